@@ -1,0 +1,1776 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace ZENRIVAN.Browsy_DOD_PS_PR
+{
+    /// <summary>
+    /// KMP designer generated row designer based on the following Multi Row datasource: 
+    /// &quot;PS.Browsy_DOD_PS_PR.Browse_Sciezki_SCDIR&quot;
+    /// </summary>
+    public partial class Browse_Sciezki_SCDIRTableRow : UserControl
+    {
+        /// <summary>
+        /// Top and bottom lines are 2 px high at y -1 and y 19 in a 20 px row, so only one pixel of
+        /// each shows inside the row.
+        /// </summary>
+        private Label borderLabelTop;
+        private Label borderLabelBottom;
+        /// <summary>
+        /// Vertical separators 103 to 153 are 51 lines, one 5 px left of each of the 51 editors.
+        /// For example, the border at 95 precedes the editor at 100. No separator follows the last
+        /// editor.
+        /// </summary>
+        private Label borderLabel103;
+        private Label borderLabel104;
+        private Label borderLabel105;
+        private Label borderLabel106;
+        private Label borderLabel107;
+        private Label borderLabel108;
+        private Label borderLabel109;
+        private Label borderLabel110;
+        private Label borderLabel111;
+        private Label borderLabel112;
+        private Label borderLabel113;
+        private Label borderLabel114;
+        private Label borderLabel115;
+        private Label borderLabel116;
+        private Label borderLabel117;
+        private Label borderLabel118;
+        private Label borderLabel119;
+        private Label borderLabel120;
+        private Label borderLabel121;
+        private Label borderLabel122;
+        private Label borderLabel123;
+        private Label borderLabel124;
+        private Label borderLabel125;
+        private Label borderLabel126;
+        private Label borderLabel127;
+        private Label borderLabel128;
+        private Label borderLabel129;
+        private Label borderLabel130;
+        private Label borderLabel131;
+        private Label borderLabel132;
+        private Label borderLabel133;
+        private Label borderLabel134;
+        private Label borderLabel135;
+        private Label borderLabel136;
+        private Label borderLabel137;
+        private Label borderLabel138;
+        private Label borderLabel139;
+        private Label borderLabel140;
+        private Label borderLabel141;
+        private Label borderLabel142;
+        private Label borderLabel143;
+        private Label borderLabel144;
+        private Label borderLabel145;
+        private Label borderLabel146;
+        private Label borderLabel147;
+        private Label borderLabel148;
+        private Label borderLabel149;
+        private Label borderLabel150;
+        private Label borderLabel151;
+        private Label borderLabel152;
+        private Label borderLabel153;
+        /// <summary>
+        /// Every editor is read-only, and TabIndex runs 1 to 51 in declaration order. Mask lengths
+        /// set the column widths: 10 characters in 85 px, 15 in 110, 80 in 565, and 35 in 250.
+        /// </summary>
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Naza_programu;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Nazwa_Logiczna;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_SC_biezacy;
+        /// <summary>
+        /// The year editors are bounded 0 to 9999, so four right-aligned digits fit their 32 px
+        /// width.
+        /// </summary>
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_B_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_SC_nastepny;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_N_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A1;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_1;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_1_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A2;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_2;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_2_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A3;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_3;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_3_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A4;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_4;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_4_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A5;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_5;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_5_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A6;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_6;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_6_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A7;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_7;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_7_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A8;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_8;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_8_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A9;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_9;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_9_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A10;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_10;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_10_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A11;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_11;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_11_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A12;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_12;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_12_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A13;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_13;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_13_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A14;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_14;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_14_Rok;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Sc_A15;
+        private KMPRuntime.UI.TextEditor EdittableSciezki_SCDIR_Opis_15;
+        private KMPRuntime.UI.NumberEditor EdittableSciezki_SCDIR_Rok_15_Rok;
+
+        /// <summary>
+        /// Builds one fixed-height grid row. Each editor wires Enter and Validated handlers that
+        /// must exist in another part of this partial class, or it won't compile. Layout is
+        /// suspended until every control is added, then applied once. Widening a column means
+        /// shifting every later editor and border and updating the 14696 width in three places:
+        /// both horizontal borders and the row Size.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.EdittableSciezki_SCDIR_Naza_programu = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_SC_biezacy = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_B_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_SC_nastepny = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_N_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A1 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_1 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_1_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A2 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_2 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_2_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A3 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_3 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_3_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A4 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_4 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_4_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A5 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_5 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_5_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A6 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_6 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_6_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A7 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_7 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_7_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A8 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_8 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_8_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A9 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_9 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_9_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A10 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_10 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_10_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A11 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_11 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_11_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A12 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_12 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_12_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A13 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_13 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_13_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A14 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_14 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_14_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableSciezki_SCDIR_Sc_A15 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Opis_15 = new KMPRuntime.UI.TextEditor();
+            this.EdittableSciezki_SCDIR_Rok_15_Rok = new KMPRuntime.UI.NumberEditor();
+            this.SuspendLayout();
+            // 
+            // EdittableSciezki_SCDIR_Naza_programu
+            // 
+            this.EdittableSciezki_SCDIR_Naza_programu.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Naza_programu.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Naza_programu.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Naza_programu.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Naza_programu.Location = new Point(5, 3);
+            this.EdittableSciezki_SCDIR_Naza_programu.Mask = "UUUUUUUUUU";
+            this.EdittableSciezki_SCDIR_Naza_programu.Name = "EdittableSciezki_SCDIR_Naza_programu";
+            this.EdittableSciezki_SCDIR_Naza_programu.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Naza_programu.Size = new Size(85, 13);
+            this.EdittableSciezki_SCDIR_Naza_programu.TabIndex = 1;
+            this.EdittableSciezki_SCDIR_Naza_programu.TabStop = true;
+            this.EdittableSciezki_SCDIR_Naza_programu.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Naza_programu_Enter);
+            this.EdittableSciezki_SCDIR_Naza_programu.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Naza_programu_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Nazwa_Logiczna
+            // 
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Location = new Point(100, 3);
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Mask = "XXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Name = "EdittableSciezki_SCDIR_Nazwa_Logiczna";
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Size = new Size(110, 13);
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.TabIndex = 2;
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.TabStop = true;
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Nazwa_Logiczna_Enter);
+            this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Nazwa_Logiczna_Validated);
+            // 
+            // EdittableSciezki_SCDIR_SC_biezacy
+            // 
+            this.EdittableSciezki_SCDIR_SC_biezacy.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_SC_biezacy.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_SC_biezacy.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_SC_biezacy.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_SC_biezacy.Location = new Point(220, 3);
+            this.EdittableSciezki_SCDIR_SC_biezacy.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_SC_biezacy.Name = "EdittableSciezki_SCDIR_SC_biezacy";
+            this.EdittableSciezki_SCDIR_SC_biezacy.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_SC_biezacy.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_SC_biezacy.TabIndex = 3;
+            this.EdittableSciezki_SCDIR_SC_biezacy.TabStop = true;
+            this.EdittableSciezki_SCDIR_SC_biezacy.Enter += new EventHandler(this.EdittableSciezki_SCDIR_SC_biezacy_Enter);
+            this.EdittableSciezki_SCDIR_SC_biezacy.Validated += new EventHandler(this.EdittableSciezki_SCDIR_SC_biezacy_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Rok_B_Rok
+            // 
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Location = new Point(795, 3);
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Name = "EdittableSciezki_SCDIR_Rok_B_Rok";
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.TabIndex = 4;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_B_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_B_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_B_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_SC_nastepny
+            // 
+            this.EdittableSciezki_SCDIR_SC_nastepny.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_SC_nastepny.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_SC_nastepny.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_SC_nastepny.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_SC_nastepny.Location = new Point(840, 3);
+            this.EdittableSciezki_SCDIR_SC_nastepny.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_SC_nastepny.Name = "EdittableSciezki_SCDIR_SC_nastepny";
+            this.EdittableSciezki_SCDIR_SC_nastepny.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_SC_nastepny.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_SC_nastepny.TabIndex = 5;
+            this.EdittableSciezki_SCDIR_SC_nastepny.TabStop = true;
+            this.EdittableSciezki_SCDIR_SC_nastepny.Enter += new EventHandler(this.EdittableSciezki_SCDIR_SC_nastepny_Enter);
+            this.EdittableSciezki_SCDIR_SC_nastepny.Validated += new EventHandler(this.EdittableSciezki_SCDIR_SC_nastepny_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Rok_N_Rok
+            // 
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Location = new Point(1415, 3);
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Name = "EdittableSciezki_SCDIR_Rok_N_Rok";
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.TabIndex = 6;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_N_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_N_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_N_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A1
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A1.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A1.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A1.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A1.Location = new Point(1461, 3);
+            this.EdittableSciezki_SCDIR_Sc_A1.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A1.Name = "EdittableSciezki_SCDIR_Sc_A1";
+            this.EdittableSciezki_SCDIR_Sc_A1.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A1.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A1.TabIndex = 7;
+            this.EdittableSciezki_SCDIR_Sc_A1.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A1.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A1_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A1.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A1_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_1
+            // 
+            this.EdittableSciezki_SCDIR_Opis_1.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_1.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_1.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_1.Location = new Point(2036, 3);
+            this.EdittableSciezki_SCDIR_Opis_1.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_1.Name = "EdittableSciezki_SCDIR_Opis_1";
+            this.EdittableSciezki_SCDIR_Opis_1.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_1.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_1.TabIndex = 8;
+            this.EdittableSciezki_SCDIR_Opis_1.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_1.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_1_Enter);
+            this.EdittableSciezki_SCDIR_Opis_1.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_1_Validated);
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Location = new Point(2296, 3);
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Name = "EdittableSciezki_SCDIR_Rok_1_Rok";
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.TabIndex = 9;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_1_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_1_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_1_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A2
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A2.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A2.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A2.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A2.Location = new Point(2340, 3);
+            this.EdittableSciezki_SCDIR_Sc_A2.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A2.Name = "EdittableSciezki_SCDIR_Sc_A2";
+            this.EdittableSciezki_SCDIR_Sc_A2.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A2.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A2.TabIndex = 10;
+            this.EdittableSciezki_SCDIR_Sc_A2.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A2.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A2_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A2.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A2_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_2
+            // 
+            this.EdittableSciezki_SCDIR_Opis_2.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_2.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_2.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_2.Location = new Point(2915, 3);
+            this.EdittableSciezki_SCDIR_Opis_2.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_2.Name = "EdittableSciezki_SCDIR_Opis_2";
+            this.EdittableSciezki_SCDIR_Opis_2.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_2.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_2.TabIndex = 11;
+            this.EdittableSciezki_SCDIR_Opis_2.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_2.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_2_Enter);
+            this.EdittableSciezki_SCDIR_Opis_2.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_2_Validated);
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Location = new Point(3175, 3);
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Name = "EdittableSciezki_SCDIR_Rok_2_Rok";
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.TabIndex = 12;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_2_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_2_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_2_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A3
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A3.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A3.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A3.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A3.Location = new Point(3219, 3);
+            this.EdittableSciezki_SCDIR_Sc_A3.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A3.Name = "EdittableSciezki_SCDIR_Sc_A3";
+            this.EdittableSciezki_SCDIR_Sc_A3.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A3.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A3.TabIndex = 13;
+            this.EdittableSciezki_SCDIR_Sc_A3.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A3.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A3_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A3.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A3_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_3
+            // 
+            this.EdittableSciezki_SCDIR_Opis_3.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_3.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_3.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_3.Location = new Point(3794, 3);
+            this.EdittableSciezki_SCDIR_Opis_3.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_3.Name = "EdittableSciezki_SCDIR_Opis_3";
+            this.EdittableSciezki_SCDIR_Opis_3.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_3.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_3.TabIndex = 14;
+            this.EdittableSciezki_SCDIR_Opis_3.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_3.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_3_Enter);
+            this.EdittableSciezki_SCDIR_Opis_3.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_3_Validated);
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Location = new Point(4054, 3);
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Name = "EdittableSciezki_SCDIR_Rok_3_Rok";
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.TabIndex = 15;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_3_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_3_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_3_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A4
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A4.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A4.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A4.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A4.Location = new Point(4098, 3);
+            this.EdittableSciezki_SCDIR_Sc_A4.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A4.Name = "EdittableSciezki_SCDIR_Sc_A4";
+            this.EdittableSciezki_SCDIR_Sc_A4.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A4.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A4.TabIndex = 16;
+            this.EdittableSciezki_SCDIR_Sc_A4.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A4.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A4_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A4.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A4_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_4
+            // 
+            this.EdittableSciezki_SCDIR_Opis_4.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_4.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_4.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_4.Location = new Point(4672, 3);
+            this.EdittableSciezki_SCDIR_Opis_4.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_4.Name = "EdittableSciezki_SCDIR_Opis_4";
+            this.EdittableSciezki_SCDIR_Opis_4.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_4.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_4.TabIndex = 17;
+            this.EdittableSciezki_SCDIR_Opis_4.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_4.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_4_Enter);
+            this.EdittableSciezki_SCDIR_Opis_4.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_4_Validated);
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Location = new Point(4932, 3);
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Name = "EdittableSciezki_SCDIR_Rok_4_Rok";
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.TabIndex = 18;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_4_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_4_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_4_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A5
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A5.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A5.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A5.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A5.Location = new Point(4976, 3);
+            this.EdittableSciezki_SCDIR_Sc_A5.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A5.Name = "EdittableSciezki_SCDIR_Sc_A5";
+            this.EdittableSciezki_SCDIR_Sc_A5.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A5.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A5.TabIndex = 19;
+            this.EdittableSciezki_SCDIR_Sc_A5.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A5.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A5_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A5.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A5_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_5
+            // 
+            this.EdittableSciezki_SCDIR_Opis_5.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_5.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_5.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_5.Location = new Point(5551, 3);
+            this.EdittableSciezki_SCDIR_Opis_5.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_5.Name = "EdittableSciezki_SCDIR_Opis_5";
+            this.EdittableSciezki_SCDIR_Opis_5.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_5.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_5.TabIndex = 20;
+            this.EdittableSciezki_SCDIR_Opis_5.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_5.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_5_Enter);
+            this.EdittableSciezki_SCDIR_Opis_5.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_5_Validated);
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Location = new Point(5811, 3);
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Name = "EdittableSciezki_SCDIR_Rok_5_Rok";
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.TabIndex = 21;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_5_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_5_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_5_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A6
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A6.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A6.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A6.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A6.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A6.Location = new Point(5855, 3);
+            this.EdittableSciezki_SCDIR_Sc_A6.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A6.Name = "EdittableSciezki_SCDIR_Sc_A6";
+            this.EdittableSciezki_SCDIR_Sc_A6.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A6.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A6.TabIndex = 22;
+            this.EdittableSciezki_SCDIR_Sc_A6.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A6.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A6_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A6.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A6_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_6
+            // 
+            this.EdittableSciezki_SCDIR_Opis_6.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_6.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_6.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_6.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_6.Location = new Point(6430, 3);
+            this.EdittableSciezki_SCDIR_Opis_6.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_6.Name = "EdittableSciezki_SCDIR_Opis_6";
+            this.EdittableSciezki_SCDIR_Opis_6.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_6.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_6.TabIndex = 23;
+            this.EdittableSciezki_SCDIR_Opis_6.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_6.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_6_Enter);
+            this.EdittableSciezki_SCDIR_Opis_6.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_6_Validated);
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Location = new Point(6690, 3);
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Name = "EdittableSciezki_SCDIR_Rok_6_Rok";
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.TabIndex = 24;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_6_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_6_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_6_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A7
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A7.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A7.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A7.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A7.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A7.Location = new Point(6734, 3);
+            this.EdittableSciezki_SCDIR_Sc_A7.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A7.Name = "EdittableSciezki_SCDIR_Sc_A7";
+            this.EdittableSciezki_SCDIR_Sc_A7.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A7.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A7.TabIndex = 25;
+            this.EdittableSciezki_SCDIR_Sc_A7.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A7.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A7_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A7.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A7_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_7
+            // 
+            this.EdittableSciezki_SCDIR_Opis_7.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_7.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_7.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_7.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_7.Location = new Point(7309, 3);
+            this.EdittableSciezki_SCDIR_Opis_7.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_7.Name = "EdittableSciezki_SCDIR_Opis_7";
+            this.EdittableSciezki_SCDIR_Opis_7.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_7.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_7.TabIndex = 26;
+            this.EdittableSciezki_SCDIR_Opis_7.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_7.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_7_Enter);
+            this.EdittableSciezki_SCDIR_Opis_7.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_7_Validated);
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Location = new Point(7569, 3);
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Name = "EdittableSciezki_SCDIR_Rok_7_Rok";
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.TabIndex = 27;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_7_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_7_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_7_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A8
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A8.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A8.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A8.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A8.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A8.Location = new Point(7612, 3);
+            this.EdittableSciezki_SCDIR_Sc_A8.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A8.Name = "EdittableSciezki_SCDIR_Sc_A8";
+            this.EdittableSciezki_SCDIR_Sc_A8.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A8.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A8.TabIndex = 28;
+            this.EdittableSciezki_SCDIR_Sc_A8.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A8.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A8_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A8.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A8_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_8
+            // 
+            this.EdittableSciezki_SCDIR_Opis_8.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_8.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_8.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_8.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_8.Location = new Point(8188, 3);
+            this.EdittableSciezki_SCDIR_Opis_8.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_8.Name = "EdittableSciezki_SCDIR_Opis_8";
+            this.EdittableSciezki_SCDIR_Opis_8.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_8.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_8.TabIndex = 29;
+            this.EdittableSciezki_SCDIR_Opis_8.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_8.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_8_Enter);
+            this.EdittableSciezki_SCDIR_Opis_8.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_8_Validated);
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Location = new Point(8448, 3);
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Name = "EdittableSciezki_SCDIR_Rok_8_Rok";
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.TabIndex = 30;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_8_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_8_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_8_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A9
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A9.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A9.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A9.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A9.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A9.Location = new Point(8491, 3);
+            this.EdittableSciezki_SCDIR_Sc_A9.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A9.Name = "EdittableSciezki_SCDIR_Sc_A9";
+            this.EdittableSciezki_SCDIR_Sc_A9.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A9.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A9.TabIndex = 31;
+            this.EdittableSciezki_SCDIR_Sc_A9.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A9.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A9_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A9.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A9_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_9
+            // 
+            this.EdittableSciezki_SCDIR_Opis_9.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_9.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_9.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_9.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_9.Location = new Point(9066, 3);
+            this.EdittableSciezki_SCDIR_Opis_9.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_9.Name = "EdittableSciezki_SCDIR_Opis_9";
+            this.EdittableSciezki_SCDIR_Opis_9.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_9.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_9.TabIndex = 32;
+            this.EdittableSciezki_SCDIR_Opis_9.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_9.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_9_Enter);
+            this.EdittableSciezki_SCDIR_Opis_9.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_9_Validated);
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Location = new Point(9326, 3);
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Name = "EdittableSciezki_SCDIR_Rok_9_Rok";
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.TabIndex = 33;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_9_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_9_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_9_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A10
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A10.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A10.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A10.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A10.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A10.Location = new Point(9370, 3);
+            this.EdittableSciezki_SCDIR_Sc_A10.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A10.Name = "EdittableSciezki_SCDIR_Sc_A10";
+            this.EdittableSciezki_SCDIR_Sc_A10.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A10.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A10.TabIndex = 34;
+            this.EdittableSciezki_SCDIR_Sc_A10.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A10.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A10_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A10.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A10_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_10
+            // 
+            this.EdittableSciezki_SCDIR_Opis_10.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_10.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_10.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_10.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_10.Location = new Point(9945, 3);
+            this.EdittableSciezki_SCDIR_Opis_10.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_10.Name = "EdittableSciezki_SCDIR_Opis_10";
+            this.EdittableSciezki_SCDIR_Opis_10.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_10.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_10.TabIndex = 35;
+            this.EdittableSciezki_SCDIR_Opis_10.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_10.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_10_Enter);
+            this.EdittableSciezki_SCDIR_Opis_10.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_10_Validated);
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Location = new Point(10205, 3);
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Name = "EdittableSciezki_SCDIR_Rok_10_Rok";
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.TabIndex = 36;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_10_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_10_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_10_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A11
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A11.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A11.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A11.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A11.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A11.Location = new Point(10255, 3);
+            this.EdittableSciezki_SCDIR_Sc_A11.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A11.Name = "EdittableSciezki_SCDIR_Sc_A11";
+            this.EdittableSciezki_SCDIR_Sc_A11.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A11.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A11.TabIndex = 37;
+            this.EdittableSciezki_SCDIR_Sc_A11.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A11.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A11_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A11.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A11_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_11
+            // 
+            this.EdittableSciezki_SCDIR_Opis_11.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_11.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_11.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_11.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_11.Location = new Point(10830, 3);
+            this.EdittableSciezki_SCDIR_Opis_11.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_11.Name = "EdittableSciezki_SCDIR_Opis_11";
+            this.EdittableSciezki_SCDIR_Opis_11.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_11.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_11.TabIndex = 38;
+            this.EdittableSciezki_SCDIR_Opis_11.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_11.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_11_Enter);
+            this.EdittableSciezki_SCDIR_Opis_11.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_11_Validated);
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Location = new Point(11090, 3);
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Name = "EdittableSciezki_SCDIR_Rok_11_Rok";
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.TabIndex = 39;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_11_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_11_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_11_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A12
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A12.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A12.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A12.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A12.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A12.Location = new Point(11140, 3);
+            this.EdittableSciezki_SCDIR_Sc_A12.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A12.Name = "EdittableSciezki_SCDIR_Sc_A12";
+            this.EdittableSciezki_SCDIR_Sc_A12.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A12.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A12.TabIndex = 40;
+            this.EdittableSciezki_SCDIR_Sc_A12.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A12.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A12_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A12.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A12_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_12
+            // 
+            this.EdittableSciezki_SCDIR_Opis_12.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_12.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_12.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_12.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_12.Location = new Point(11715, 3);
+            this.EdittableSciezki_SCDIR_Opis_12.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_12.Name = "EdittableSciezki_SCDIR_Opis_12";
+            this.EdittableSciezki_SCDIR_Opis_12.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_12.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_12.TabIndex = 41;
+            this.EdittableSciezki_SCDIR_Opis_12.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_12.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_12_Enter);
+            this.EdittableSciezki_SCDIR_Opis_12.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_12_Validated);
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Location = new Point(11975, 3);
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Name = "EdittableSciezki_SCDIR_Rok_12_Rok";
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.TabIndex = 42;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_12_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_12_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_12_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A13
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A13.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A13.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A13.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A13.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A13.Location = new Point(12025, 3);
+            this.EdittableSciezki_SCDIR_Sc_A13.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A13.Name = "EdittableSciezki_SCDIR_Sc_A13";
+            this.EdittableSciezki_SCDIR_Sc_A13.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A13.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A13.TabIndex = 43;
+            this.EdittableSciezki_SCDIR_Sc_A13.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A13.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A13_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A13.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A13_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_13
+            // 
+            this.EdittableSciezki_SCDIR_Opis_13.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_13.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_13.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_13.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_13.Location = new Point(12600, 3);
+            this.EdittableSciezki_SCDIR_Opis_13.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_13.Name = "EdittableSciezki_SCDIR_Opis_13";
+            this.EdittableSciezki_SCDIR_Opis_13.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_13.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_13.TabIndex = 44;
+            this.EdittableSciezki_SCDIR_Opis_13.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_13.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_13_Enter);
+            this.EdittableSciezki_SCDIR_Opis_13.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_13_Validated);
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Location = new Point(12860, 3);
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Name = "EdittableSciezki_SCDIR_Rok_13_Rok";
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.TabIndex = 45;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_13_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_13_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_13_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A14
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A14.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A14.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A14.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A14.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A14.Location = new Point(12910, 3);
+            this.EdittableSciezki_SCDIR_Sc_A14.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A14.Name = "EdittableSciezki_SCDIR_Sc_A14";
+            this.EdittableSciezki_SCDIR_Sc_A14.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A14.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A14.TabIndex = 46;
+            this.EdittableSciezki_SCDIR_Sc_A14.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A14.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A14_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A14.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A14_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_14
+            // 
+            this.EdittableSciezki_SCDIR_Opis_14.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_14.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_14.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_14.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_14.Location = new Point(13485, 3);
+            this.EdittableSciezki_SCDIR_Opis_14.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_14.Name = "EdittableSciezki_SCDIR_Opis_14";
+            this.EdittableSciezki_SCDIR_Opis_14.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_14.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_14.TabIndex = 47;
+            this.EdittableSciezki_SCDIR_Opis_14.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_14.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_14_Enter);
+            this.EdittableSciezki_SCDIR_Opis_14.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_14_Validated);
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Location = new Point(13745, 3);
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Name = "EdittableSciezki_SCDIR_Rok_14_Rok";
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.TabIndex = 48;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_14_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_14_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_14_Rok_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Sc_A15
+            // 
+            this.EdittableSciezki_SCDIR_Sc_A15.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Sc_A15.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Sc_A15.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Sc_A15.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Sc_A15.Location = new Point(13795, 3);
+            this.EdittableSciezki_SCDIR_Sc_A15.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Sc_A15.Name = "EdittableSciezki_SCDIR_Sc_A15";
+            this.EdittableSciezki_SCDIR_Sc_A15.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Sc_A15.Size = new Size(565, 13);
+            this.EdittableSciezki_SCDIR_Sc_A15.TabIndex = 49;
+            this.EdittableSciezki_SCDIR_Sc_A15.TabStop = true;
+            this.EdittableSciezki_SCDIR_Sc_A15.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A15_Enter);
+            this.EdittableSciezki_SCDIR_Sc_A15.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A15_Validated);
+            // 
+            // EdittableSciezki_SCDIR_Opis_15
+            // 
+            this.EdittableSciezki_SCDIR_Opis_15.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Opis_15.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Opis_15.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Opis_15.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Opis_15.Location = new Point(14370, 3);
+            this.EdittableSciezki_SCDIR_Opis_15.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableSciezki_SCDIR_Opis_15.Name = "EdittableSciezki_SCDIR_Opis_15";
+            this.EdittableSciezki_SCDIR_Opis_15.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Opis_15.Size = new Size(250, 13);
+            this.EdittableSciezki_SCDIR_Opis_15.TabIndex = 50;
+            this.EdittableSciezki_SCDIR_Opis_15.TabStop = true;
+            this.EdittableSciezki_SCDIR_Opis_15.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_15_Enter);
+            this.EdittableSciezki_SCDIR_Opis_15.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_15_Validated);
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.BackColor = SystemColors.ButtonFace;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(177)));
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.ForeColor = SystemColors.WindowText;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Location = new Point(14630, 3);
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Name = "EdittableSciezki_SCDIR_Rok_15_Rok";
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.ReadOnly = true;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Size = new Size(32, 13);
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.TabIndex = 51;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.TabStop = true;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.TextAlign = ContentAlignment.MiddleRight;
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_15_Rok_Enter);
+            this.EdittableSciezki_SCDIR_Rok_15_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_15_Rok_Validated);
+            // 
+            // borderLabelTop
+            // 
+            this.borderLabelTop = new Label();
+            this.borderLabelTop.Name = "borderLabelTop";
+            this.borderLabelTop.Text = "";
+            this.borderLabelTop.Location = new Point(0, -1);
+            this.borderLabelTop.Size = new Size(14696, 2);
+            this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabelTop);
+            // 
+            // borderLabelBottom
+            // 
+            this.borderLabelBottom = new Label();
+            this.borderLabelBottom.Name = "borderLabelBottom";
+            this.borderLabelBottom.Text = "";
+            this.borderLabelBottom.Location = new Point(0, 19);
+            this.borderLabelBottom.Size = new Size(14696, 2);
+            this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabelBottom);
+            // 
+            // borderLabel103
+            // 
+            this.borderLabel103 = new Label();
+            this.borderLabel103.Name = "borderLabel103";
+            this.borderLabel103.AutoSize = false;
+            this.borderLabel103.Text = "";
+            this.borderLabel103.Location = new Point(0, 0);
+            this.borderLabel103.Size = new Size(2, 20);
+            this.borderLabel103.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel103);
+            // 
+            // borderLabel104
+            // 
+            this.borderLabel104 = new Label();
+            this.borderLabel104.Name = "borderLabel104";
+            this.borderLabel104.AutoSize = false;
+            this.borderLabel104.Text = "";
+            this.borderLabel104.Location = new Point(95, 0);
+            this.borderLabel104.Size = new Size(2, 20);
+            this.borderLabel104.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel104);
+            // 
+            // borderLabel105
+            // 
+            this.borderLabel105 = new Label();
+            this.borderLabel105.Name = "borderLabel105";
+            this.borderLabel105.AutoSize = false;
+            this.borderLabel105.Text = "";
+            this.borderLabel105.Location = new Point(215, 0);
+            this.borderLabel105.Size = new Size(2, 20);
+            this.borderLabel105.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel105);
+            // 
+            // borderLabel106
+            // 
+            this.borderLabel106 = new Label();
+            this.borderLabel106.Name = "borderLabel106";
+            this.borderLabel106.AutoSize = false;
+            this.borderLabel106.Text = "";
+            this.borderLabel106.Location = new Point(790, 0);
+            this.borderLabel106.Size = new Size(2, 20);
+            this.borderLabel106.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel106);
+            // 
+            // borderLabel107
+            // 
+            this.borderLabel107 = new Label();
+            this.borderLabel107.Name = "borderLabel107";
+            this.borderLabel107.AutoSize = false;
+            this.borderLabel107.Text = "";
+            this.borderLabel107.Location = new Point(835, 0);
+            this.borderLabel107.Size = new Size(2, 20);
+            this.borderLabel107.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel107);
+            // 
+            // borderLabel108
+            // 
+            this.borderLabel108 = new Label();
+            this.borderLabel108.Name = "borderLabel108";
+            this.borderLabel108.AutoSize = false;
+            this.borderLabel108.Text = "";
+            this.borderLabel108.Location = new Point(1410, 0);
+            this.borderLabel108.Size = new Size(2, 20);
+            this.borderLabel108.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel108);
+            // 
+            // borderLabel109
+            // 
+            this.borderLabel109 = new Label();
+            this.borderLabel109.Name = "borderLabel109";
+            this.borderLabel109.AutoSize = false;
+            this.borderLabel109.Text = "";
+            this.borderLabel109.Location = new Point(1456, 0);
+            this.borderLabel109.Size = new Size(2, 20);
+            this.borderLabel109.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel109);
+            // 
+            // borderLabel110
+            // 
+            this.borderLabel110 = new Label();
+            this.borderLabel110.Name = "borderLabel110";
+            this.borderLabel110.AutoSize = false;
+            this.borderLabel110.Text = "";
+            this.borderLabel110.Location = new Point(2031, 0);
+            this.borderLabel110.Size = new Size(2, 20);
+            this.borderLabel110.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel110);
+            // 
+            // borderLabel111
+            // 
+            this.borderLabel111 = new Label();
+            this.borderLabel111.Name = "borderLabel111";
+            this.borderLabel111.AutoSize = false;
+            this.borderLabel111.Text = "";
+            this.borderLabel111.Location = new Point(2291, 0);
+            this.borderLabel111.Size = new Size(2, 20);
+            this.borderLabel111.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel111);
+            // 
+            // borderLabel112
+            // 
+            this.borderLabel112 = new Label();
+            this.borderLabel112.Name = "borderLabel112";
+            this.borderLabel112.AutoSize = false;
+            this.borderLabel112.Text = "";
+            this.borderLabel112.Location = new Point(2335, 0);
+            this.borderLabel112.Size = new Size(2, 20);
+            this.borderLabel112.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel112);
+            // 
+            // borderLabel113
+            // 
+            this.borderLabel113 = new Label();
+            this.borderLabel113.Name = "borderLabel113";
+            this.borderLabel113.AutoSize = false;
+            this.borderLabel113.Text = "";
+            this.borderLabel113.Location = new Point(2910, 0);
+            this.borderLabel113.Size = new Size(2, 20);
+            this.borderLabel113.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel113);
+            // 
+            // borderLabel114
+            // 
+            this.borderLabel114 = new Label();
+            this.borderLabel114.Name = "borderLabel114";
+            this.borderLabel114.AutoSize = false;
+            this.borderLabel114.Text = "";
+            this.borderLabel114.Location = new Point(3170, 0);
+            this.borderLabel114.Size = new Size(2, 20);
+            this.borderLabel114.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel114);
+            // 
+            // borderLabel115
+            // 
+            this.borderLabel115 = new Label();
+            this.borderLabel115.Name = "borderLabel115";
+            this.borderLabel115.AutoSize = false;
+            this.borderLabel115.Text = "";
+            this.borderLabel115.Location = new Point(3214, 0);
+            this.borderLabel115.Size = new Size(2, 20);
+            this.borderLabel115.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel115);
+            // 
+            // borderLabel116
+            // 
+            this.borderLabel116 = new Label();
+            this.borderLabel116.Name = "borderLabel116";
+            this.borderLabel116.AutoSize = false;
+            this.borderLabel116.Text = "";
+            this.borderLabel116.Location = new Point(3789, 0);
+            this.borderLabel116.Size = new Size(2, 20);
+            this.borderLabel116.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel116);
+            // 
+            // borderLabel117
+            // 
+            this.borderLabel117 = new Label();
+            this.borderLabel117.Name = "borderLabel117";
+            this.borderLabel117.AutoSize = false;
+            this.borderLabel117.Text = "";
+            this.borderLabel117.Location = new Point(4049, 0);
+            this.borderLabel117.Size = new Size(2, 20);
+            this.borderLabel117.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel117);
+            // 
+            // borderLabel118
+            // 
+            this.borderLabel118 = new Label();
+            this.borderLabel118.Name = "borderLabel118";
+            this.borderLabel118.AutoSize = false;
+            this.borderLabel118.Text = "";
+            this.borderLabel118.Location = new Point(4092, 0);
+            this.borderLabel118.Size = new Size(2, 20);
+            this.borderLabel118.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel118);
+            // 
+            // borderLabel119
+            // 
+            this.borderLabel119 = new Label();
+            this.borderLabel119.Name = "borderLabel119";
+            this.borderLabel119.AutoSize = false;
+            this.borderLabel119.Text = "";
+            this.borderLabel119.Location = new Point(4668, 0);
+            this.borderLabel119.Size = new Size(2, 20);
+            this.borderLabel119.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel119);
+            // 
+            // borderLabel120
+            // 
+            this.borderLabel120 = new Label();
+            this.borderLabel120.Name = "borderLabel120";
+            this.borderLabel120.AutoSize = false;
+            this.borderLabel120.Text = "";
+            this.borderLabel120.Location = new Point(4928, 0);
+            this.borderLabel120.Size = new Size(2, 20);
+            this.borderLabel120.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel120);
+            // 
+            // borderLabel121
+            // 
+            this.borderLabel121 = new Label();
+            this.borderLabel121.Name = "borderLabel121";
+            this.borderLabel121.AutoSize = false;
+            this.borderLabel121.Text = "";
+            this.borderLabel121.Location = new Point(4971, 0);
+            this.borderLabel121.Size = new Size(2, 20);
+            this.borderLabel121.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel121);
+            // 
+            // borderLabel122
+            // 
+            this.borderLabel122 = new Label();
+            this.borderLabel122.Name = "borderLabel122";
+            this.borderLabel122.AutoSize = false;
+            this.borderLabel122.Text = "";
+            this.borderLabel122.Location = new Point(5546, 0);
+            this.borderLabel122.Size = new Size(2, 20);
+            this.borderLabel122.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel122);
+            // 
+            // borderLabel123
+            // 
+            this.borderLabel123 = new Label();
+            this.borderLabel123.Name = "borderLabel123";
+            this.borderLabel123.AutoSize = false;
+            this.borderLabel123.Text = "";
+            this.borderLabel123.Location = new Point(5806, 0);
+            this.borderLabel123.Size = new Size(2, 20);
+            this.borderLabel123.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel123);
+            // 
+            // borderLabel124
+            // 
+            this.borderLabel124 = new Label();
+            this.borderLabel124.Name = "borderLabel124";
+            this.borderLabel124.AutoSize = false;
+            this.borderLabel124.Text = "";
+            this.borderLabel124.Location = new Point(5850, 0);
+            this.borderLabel124.Size = new Size(2, 20);
+            this.borderLabel124.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel124);
+            // 
+            // borderLabel125
+            // 
+            this.borderLabel125 = new Label();
+            this.borderLabel125.Name = "borderLabel125";
+            this.borderLabel125.AutoSize = false;
+            this.borderLabel125.Text = "";
+            this.borderLabel125.Location = new Point(6425, 0);
+            this.borderLabel125.Size = new Size(2, 20);
+            this.borderLabel125.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel125);
+            // 
+            // borderLabel126
+            // 
+            this.borderLabel126 = new Label();
+            this.borderLabel126.Name = "borderLabel126";
+            this.borderLabel126.AutoSize = false;
+            this.borderLabel126.Text = "";
+            this.borderLabel126.Location = new Point(6685, 0);
+            this.borderLabel126.Size = new Size(2, 20);
+            this.borderLabel126.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel126);
+            // 
+            // borderLabel127
+            // 
+            this.borderLabel127 = new Label();
+            this.borderLabel127.Name = "borderLabel127";
+            this.borderLabel127.AutoSize = false;
+            this.borderLabel127.Text = "";
+            this.borderLabel127.Location = new Point(6729, 0);
+            this.borderLabel127.Size = new Size(2, 20);
+            this.borderLabel127.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel127);
+            // 
+            // borderLabel128
+            // 
+            this.borderLabel128 = new Label();
+            this.borderLabel128.Name = "borderLabel128";
+            this.borderLabel128.AutoSize = false;
+            this.borderLabel128.Text = "";
+            this.borderLabel128.Location = new Point(7304, 0);
+            this.borderLabel128.Size = new Size(2, 20);
+            this.borderLabel128.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel128);
+            // 
+            // borderLabel129
+            // 
+            this.borderLabel129 = new Label();
+            this.borderLabel129.Name = "borderLabel129";
+            this.borderLabel129.AutoSize = false;
+            this.borderLabel129.Text = "";
+            this.borderLabel129.Location = new Point(7564, 0);
+            this.borderLabel129.Size = new Size(2, 20);
+            this.borderLabel129.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel129);
+            // 
+            // borderLabel130
+            // 
+            this.borderLabel130 = new Label();
+            this.borderLabel130.Name = "borderLabel130";
+            this.borderLabel130.AutoSize = false;
+            this.borderLabel130.Text = "";
+            this.borderLabel130.Location = new Point(7608, 0);
+            this.borderLabel130.Size = new Size(2, 20);
+            this.borderLabel130.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel130);
+            // 
+            // borderLabel131
+            // 
+            this.borderLabel131 = new Label();
+            this.borderLabel131.Name = "borderLabel131";
+            this.borderLabel131.AutoSize = false;
+            this.borderLabel131.Text = "";
+            this.borderLabel131.Location = new Point(8182, 0);
+            this.borderLabel131.Size = new Size(2, 20);
+            this.borderLabel131.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel131);
+            // 
+            // borderLabel132
+            // 
+            this.borderLabel132 = new Label();
+            this.borderLabel132.Name = "borderLabel132";
+            this.borderLabel132.AutoSize = false;
+            this.borderLabel132.Text = "";
+            this.borderLabel132.Location = new Point(8442, 0);
+            this.borderLabel132.Size = new Size(2, 20);
+            this.borderLabel132.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel132);
+            // 
+            // borderLabel133
+            // 
+            this.borderLabel133 = new Label();
+            this.borderLabel133.Name = "borderLabel133";
+            this.borderLabel133.AutoSize = false;
+            this.borderLabel133.Text = "";
+            this.borderLabel133.Location = new Point(8486, 0);
+            this.borderLabel133.Size = new Size(2, 20);
+            this.borderLabel133.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel133);
+            // 
+            // borderLabel134
+            // 
+            this.borderLabel134 = new Label();
+            this.borderLabel134.Name = "borderLabel134";
+            this.borderLabel134.AutoSize = false;
+            this.borderLabel134.Text = "";
+            this.borderLabel134.Location = new Point(9061, 0);
+            this.borderLabel134.Size = new Size(2, 20);
+            this.borderLabel134.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel134);
+            // 
+            // borderLabel135
+            // 
+            this.borderLabel135 = new Label();
+            this.borderLabel135.Name = "borderLabel135";
+            this.borderLabel135.AutoSize = false;
+            this.borderLabel135.Text = "";
+            this.borderLabel135.Location = new Point(9321, 0);
+            this.borderLabel135.Size = new Size(2, 20);
+            this.borderLabel135.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel135);
+            // 
+            // borderLabel136
+            // 
+            this.borderLabel136 = new Label();
+            this.borderLabel136.Name = "borderLabel136";
+            this.borderLabel136.AutoSize = false;
+            this.borderLabel136.Text = "";
+            this.borderLabel136.Location = new Point(9365, 0);
+            this.borderLabel136.Size = new Size(2, 20);
+            this.borderLabel136.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel136);
+            // 
+            // borderLabel137
+            // 
+            this.borderLabel137 = new Label();
+            this.borderLabel137.Name = "borderLabel137";
+            this.borderLabel137.AutoSize = false;
+            this.borderLabel137.Text = "";
+            this.borderLabel137.Location = new Point(9940, 0);
+            this.borderLabel137.Size = new Size(2, 20);
+            this.borderLabel137.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel137);
+            // 
+            // borderLabel138
+            // 
+            this.borderLabel138 = new Label();
+            this.borderLabel138.Name = "borderLabel138";
+            this.borderLabel138.AutoSize = false;
+            this.borderLabel138.Text = "";
+            this.borderLabel138.Location = new Point(10200, 0);
+            this.borderLabel138.Size = new Size(2, 20);
+            this.borderLabel138.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel138);
+            // 
+            // borderLabel139
+            // 
+            this.borderLabel139 = new Label();
+            this.borderLabel139.Name = "borderLabel139";
+            this.borderLabel139.AutoSize = false;
+            this.borderLabel139.Text = "";
+            this.borderLabel139.Location = new Point(10250, 0);
+            this.borderLabel139.Size = new Size(2, 20);
+            this.borderLabel139.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel139);
+            // 
+            // borderLabel140
+            // 
+            this.borderLabel140 = new Label();
+            this.borderLabel140.Name = "borderLabel140";
+            this.borderLabel140.AutoSize = false;
+            this.borderLabel140.Text = "";
+            this.borderLabel140.Location = new Point(10825, 0);
+            this.borderLabel140.Size = new Size(2, 20);
+            this.borderLabel140.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel140);
+            // 
+            // borderLabel141
+            // 
+            this.borderLabel141 = new Label();
+            this.borderLabel141.Name = "borderLabel141";
+            this.borderLabel141.AutoSize = false;
+            this.borderLabel141.Text = "";
+            this.borderLabel141.Location = new Point(11085, 0);
+            this.borderLabel141.Size = new Size(2, 20);
+            this.borderLabel141.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel141);
+            // 
+            // borderLabel142
+            // 
+            this.borderLabel142 = new Label();
+            this.borderLabel142.Name = "borderLabel142";
+            this.borderLabel142.AutoSize = false;
+            this.borderLabel142.Text = "";
+            this.borderLabel142.Location = new Point(11135, 0);
+            this.borderLabel142.Size = new Size(2, 20);
+            this.borderLabel142.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel142);
+            // 
+            // borderLabel143
+            // 
+            this.borderLabel143 = new Label();
+            this.borderLabel143.Name = "borderLabel143";
+            this.borderLabel143.AutoSize = false;
+            this.borderLabel143.Text = "";
+            this.borderLabel143.Location = new Point(11710, 0);
+            this.borderLabel143.Size = new Size(2, 20);
+            this.borderLabel143.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel143);
+            // 
+            // borderLabel144
+            // 
+            this.borderLabel144 = new Label();
+            this.borderLabel144.Name = "borderLabel144";
+            this.borderLabel144.AutoSize = false;
+            this.borderLabel144.Text = "";
+            this.borderLabel144.Location = new Point(11970, 0);
+            this.borderLabel144.Size = new Size(2, 20);
+            this.borderLabel144.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel144);
+            // 
+            // borderLabel145
+            // 
+            this.borderLabel145 = new Label();
+            this.borderLabel145.Name = "borderLabel145";
+            this.borderLabel145.AutoSize = false;
+            this.borderLabel145.Text = "";
+            this.borderLabel145.Location = new Point(12020, 0);
+            this.borderLabel145.Size = new Size(2, 20);
+            this.borderLabel145.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel145);
+            // 
+            // borderLabel146
+            // 
+            this.borderLabel146 = new Label();
+            this.borderLabel146.Name = "borderLabel146";
+            this.borderLabel146.AutoSize = false;
+            this.borderLabel146.Text = "";
+            this.borderLabel146.Location = new Point(12595, 0);
+            this.borderLabel146.Size = new Size(2, 20);
+            this.borderLabel146.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel146);
+            // 
+            // borderLabel147
+            // 
+            this.borderLabel147 = new Label();
+            this.borderLabel147.Name = "borderLabel147";
+            this.borderLabel147.AutoSize = false;
+            this.borderLabel147.Text = "";
+            this.borderLabel147.Location = new Point(12855, 0);
+            this.borderLabel147.Size = new Size(2, 20);
+            this.borderLabel147.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel147);
+            // 
+            // borderLabel148
+            // 
+            this.borderLabel148 = new Label();
+            this.borderLabel148.Name = "borderLabel148";
+            this.borderLabel148.AutoSize = false;
+            this.borderLabel148.Text = "";
+            this.borderLabel148.Location = new Point(12905, 0);
+            this.borderLabel148.Size = new Size(2, 20);
+            this.borderLabel148.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel148);
+            // 
+            // borderLabel149
+            // 
+            this.borderLabel149 = new Label();
+            this.borderLabel149.Name = "borderLabel149";
+            this.borderLabel149.AutoSize = false;
+            this.borderLabel149.Text = "";
+            this.borderLabel149.Location = new Point(13480, 0);
+            this.borderLabel149.Size = new Size(2, 20);
+            this.borderLabel149.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel149);
+            // 
+            // borderLabel150
+            // 
+            this.borderLabel150 = new Label();
+            this.borderLabel150.Name = "borderLabel150";
+            this.borderLabel150.AutoSize = false;
+            this.borderLabel150.Text = "";
+            this.borderLabel150.Location = new Point(13740, 0);
+            this.borderLabel150.Size = new Size(2, 20);
+            this.borderLabel150.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel150);
+            // 
+            // borderLabel151
+            // 
+            this.borderLabel151 = new Label();
+            this.borderLabel151.Name = "borderLabel151";
+            this.borderLabel151.AutoSize = false;
+            this.borderLabel151.Text = "";
+            this.borderLabel151.Location = new Point(13790, 0);
+            this.borderLabel151.Size = new Size(2, 20);
+            this.borderLabel151.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel151);
+            // 
+            // borderLabel152
+            // 
+            this.borderLabel152 = new Label();
+            this.borderLabel152.Name = "borderLabel152";
+            this.borderLabel152.AutoSize = false;
+            this.borderLabel152.Text = "";
+            this.borderLabel152.Location = new Point(14365, 0);
+            this.borderLabel152.Size = new Size(2, 20);
+            this.borderLabel152.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel152);
+            // 
+            // borderLabel153
+            // 
+            this.borderLabel153 = new Label();
+            this.borderLabel153.Name = "borderLabel153";
+            this.borderLabel153.AutoSize = false;
+            this.borderLabel153.Text = "";
+            this.borderLabel153.Location = new Point(14625, 0);
+            this.borderLabel153.Size = new Size(2, 20);
+            this.borderLabel153.BorderStyle = BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel153);
+
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Naza_programu);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Nazwa_Logiczna);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_SC_biezacy);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_B_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_SC_nastepny);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_N_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A1);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_1);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_1_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A2);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_2);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_2_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A3);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_3);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_3_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A4);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_4);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_4_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A5);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_5);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_5_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A6);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_6);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_6_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A7);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_7);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_7_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A8);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_8);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_8_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A9);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_9);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_9_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A10);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_10);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_10_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A11);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_11);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_11_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A12);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_12);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_12_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A13);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_13);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_13_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A14);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_14);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_14_Rok);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A15);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_15);
+            this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_15_Rok);
+            this.Size = new Size(14696, 20);
+            this.Enter += new EventHandler(this.Browse_Sciezki_SCDIRTableRow_Enter);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using Numbers=KMPRuntime.Lang.Numbers;
+
+namespace ZENRIVAN.GR_Podz_kontrach_WYDRUK {
+
+	public class Report_GR_Podz_kontrach_WYDRUK_L2: TextOutputForm {
+
+		private GR_Podz_kontrach_WYDRUK parent;
+
+		public Report_GR_Podz_kontrach_WYDRUK_L2() {
+		}
+
+		public Report_GR_Podz_kontrach_WYDRUK_L2(GR_Podz_kontrach_WYDRUK parent) {
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() {
+			// The size is 273 columns by 1 row, so the 272-wide field fits inside the band.
+			return new int[] { 273, 1 };
+		}
+
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+
+		}
+
+		public override void Read() {
+			this.parent.L2.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L2.FormatLinia_wydruku);
+		}
+	}
+}

@@ -1,0 +1,2266 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data;
+using KMPRuntime.Runtime;
+using KMPRuntime.Attribute;
+using KMPRuntime.DAL;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Network;
+using KMPRuntime.UI;
+using ZENRIVAN.Model;
+namespace ZENRIVAN.iBrows_170_226
+{
+public class Browse_K_DyspozycjaPotrPMTable_1 : UserControl
+{
+	public KMPRuntime.Lang.FieldStack reflect;
+	private KMPRuntime.Database.DataFilter dataFilter;
+	[KMPRuntime.Attribute.ParentProgram(false,false)]public Browse_K_DyspozycjaPotrPM parentTask;
+	private Panel DataPanel;
+	private VScrollBar DataScroll;
+	private Browse_K_DyspozycjaPotrPMTable_1Row[] Rows;
+	public Browse_K_DyspozycjaPotrPMTable_1Row SelectedRow;
+	public KMPRuntime.Flow.TableHandler tableHandler;
+	/// <summary>
+	/// Filtered record index shown in Rows[0]; the window covers this value to this value +
+	/// Rows.Length - 1.
+	/// </summary>
+	private int dataScrollPosition;
+	public KMPRuntime.Database.DataEngine DataSourcetableK_DyspozycjaPotrPM;
+	public KMPRuntime.UI.WideLabel LabelLpZapisu;
+	public KMPRuntime.UI.WideLabel LabelRok;
+	public KMPRuntime.UI.WideLabel LabelNrDyspozycji;
+	public KMPRuntime.UI.WideLabel LabelNrEwid;
+	public KMPRuntime.UI.WideLabel LabelNrUmowyPM;
+	public KMPRuntime.UI.WideLabel LabelCelPozyczkiPodstawowy;
+	public KMPRuntime.UI.WideLabel LabelNazwiskoImie;
+	public KMPRuntime.UI.WideLabel LabelKwotaRaty;
+	public KMPRuntime.UI.WideLabel LabelSkl_KwotaRaty;
+	public KMPRuntime.UI.WideLabel LabelKwotaOdsetek;
+	public KMPRuntime.UI.WideLabel LabelSkl_KwotaOdsetek;
+	public KMPRuntime.UI.WideLabel LabelKwotaSkladki;
+	public KMPRuntime.UI.WideLabel LabelSkl_KwotaSkladki;
+	public KMPRuntime.UI.WideLabel LabelLpRaty;
+	public KMPRuntime.UI.WideLabel LabelRokObrach;
+	public KMPRuntime.UI.WideLabel LabelMiesiacObrach;
+	public KMPRuntime.UI.WideLabel LabelNrListy;
+	public KMPRuntime.UI.WideLabel LabelDataListyPlac;
+	public KMPRuntime.UI.WideLabel LabelOperatorPlac;
+	public KMPRuntime.UI.WideLabel LabelNrParyFK;
+	public KMPRuntime.UI.WideLabel LabelA1;
+	public KMPRuntime.UI.WideLabel LabelA2;
+	public KMPRuntime.UI.WideLabel LabelA3;
+	public KMPRuntime.UI.WideLabel LabelA4;
+	public KMPRuntime.UI.WideLabel LabelA5;
+	public KMPRuntime.UI.WideLabel LabelA5_1;
+	public KMPRuntime.UI.WideLabel LabelA5_2;
+	public KMPRuntime.UI.WideLabel LabelA5_3;
+	public KMPRuntime.UI.WideLabel LabelA5_4;
+	public KMPRuntime.UI.WideLabel LabelA5_5;
+	public KMPRuntime.UI.WideLabel LabelK1;
+	public KMPRuntime.UI.WideLabel LabelK2;
+	public KMPRuntime.UI.WideLabel LabelK3;
+	public KMPRuntime.UI.WideLabel LabelL1;
+	public KMPRuntime.UI.WideLabel LabelL2;
+	public KMPRuntime.UI.WideLabel LabelL3;
+	public KMPRuntime.UI.WideLabel LabelL4;
+	public KMPRuntime.UI.WideLabel LabelL5;
+	public KMPRuntime.UI.WideLabel LabelD1;
+	public KMPRuntime.UI.WideLabel LabelD2;
+	public KMPRuntime.UI.WideLabel LabelD3;
+	public KMPRuntime.UI.WideLabel LabelD4;
+	public KMPRuntime.UI.WideLabel LabelD5;
+	public KMPRuntime.UI.WideLabel LabelN1;
+	public KMPRuntime.UI.WideLabel LabelN2;
+	public KMPRuntime.UI.WideLabel LabelN3;
+	public KMPRuntime.UI.WideLabel LabelN4;
+	public KMPRuntime.UI.WideLabel LabelN5;
+	public KMPRuntime.UI.WideLabel LabelA30_1;
+	public KMPRuntime.UI.WideLabel LabelA30_2;
+	public KMPRuntime.UI.WideLabel LabelA50;
+	public KMPRuntime.UI.WideLabel LabelOper;
+	public KMPRuntime.UI.WideLabel LabelDataCzas;
+	private Label borderLabel107;
+	private Label borderLabel108;
+	private Label borderLabel109;
+	private Label borderLabel110;
+	private Label borderLabel111;
+	private Label borderLabel112;
+	private Label borderLabel113;
+	private Label borderLabel114;
+	private Label borderLabel115;
+	private Label borderLabel116;
+	private Label borderLabel117;
+	private Label borderLabel118;
+	private Label borderLabel119;
+	private Label borderLabel120;
+	private Label borderLabel121;
+	private Label borderLabel122;
+	private Label borderLabel123;
+	private Label borderLabel124;
+	private Label borderLabel125;
+	private Label borderLabel126;
+	private Label borderLabel127;
+	private Label borderLabel128;
+	private Label borderLabel129;
+	private Label borderLabel130;
+	private Label borderLabel131;
+	private Label borderLabel132;
+	private Label borderLabel133;
+	private Label borderLabel134;
+	private Label borderLabel135;
+	private Label borderLabel136;
+	private Label borderLabel137;
+	private Label borderLabel138;
+	private Label borderLabel139;
+	private Label borderLabel140;
+	private Label borderLabel141;
+	private Label borderLabel142;
+	private Label borderLabel143;
+	private Label borderLabel144;
+	private Label borderLabel145;
+	private Label borderLabel146;
+	private Label borderLabel147;
+	private Label borderLabel148;
+	private Label borderLabel149;
+	private Label borderLabel150;
+	private Label borderLabel151;
+	private Label borderLabel152;
+	private Label borderLabel153;
+	private Label borderLabel154;
+	private Label borderLabel155;
+	private Label borderLabel156;
+	private Label borderLabel157;
+	private Label borderLabel158;
+	private Label borderLabel159;
+	public TableK_DyspozycjaPotrPM tableK_DyspozycjaPotrPM = new TableK_DyspozycjaPotrPM();
+	public bool dbInit = true;
+	/// <summary>
+	/// Row number currently copied into tableK_DyspozycjaPotrPM, or TABLE_ROW_NOT_LOADED.
+	/// </summary>
+	private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+	public Browse_K_DyspozycjaPotrPMTable_1()
+	{
+		InitializeComponent();
+		// In the designer no rows are built, so the grid shows only headers and nothing touches
+		// the data runtime.
+		if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+		{
+			Rows = new Browse_K_DyspozycjaPotrPMTable_1Row[0];
+			return;
+		};
+		this.SuspendLayout();
+		// Create rows
+		Rows = new Browse_K_DyspozycjaPotrPMTable_1Row[26];
+		for (int i=0; i<Rows.Length; i++)
+		{
+			Rows[i] = new Browse_K_DyspozycjaPotrPMTable_1Row();
+			Rows[i].Table = this;
+			Rows[i].RowNumber = i;
+			Rows[i].Location = new Point(0,i*20);
+			// Only the first row is visible at start; the rows show their content when
+			// InitializeData is called on them.
+			Rows[i].Visible = (i==0);
+			DataPanel.Controls.Add(Rows[i]);
+		};
+		this.ResumeLayout(false);
+		this.PerformLayout();
+	}
+	public virtual void UnregisterUpdateHandlers()
+	{
+	}
+	
+	private void RegisterFields()
+	{
+		// Without a parent task there is no field stack; RegisterSearchableControls and
+		// InitializeData make the same check.
+		if (parentTask == null) return;
+		reflect = new FieldStack(parentTask,false);
+		tableK_DyspozycjaPotrPM.RegisterLpZapisu(reflect);
+		tableK_DyspozycjaPotrPM.RegisterRok(reflect);
+		tableK_DyspozycjaPotrPM.RegisterNrDyspozycji(reflect);
+		tableK_DyspozycjaPotrPM.RegisterNrEwid(reflect);
+		tableK_DyspozycjaPotrPM.RegisterNrUmowyPM(reflect);
+		tableK_DyspozycjaPotrPM.RegisterCelPozyczkiPodstawowy(reflect);
+		tableK_DyspozycjaPotrPM.RegisterNazwiskoImie(reflect);
+		tableK_DyspozycjaPotrPM.RegisterKwotaRaty(reflect);
+		tableK_DyspozycjaPotrPM.RegisterSkl_KwotaRaty(reflect);
+		tableK_DyspozycjaPotrPM.RegisterKwotaOdsetek(reflect);
+		tableK_DyspozycjaPotrPM.RegisterSkl_KwotaOdsetek(reflect);
+		tableK_DyspozycjaPotrPM.RegisterKwotaSkladki(reflect);
+		tableK_DyspozycjaPotrPM.RegisterSkl_KwotaSkladki(reflect);
+		tableK_DyspozycjaPotrPM.RegisterLpRaty(reflect);
+		tableK_DyspozycjaPotrPM.RegisterRokObrach(reflect);
+		tableK_DyspozycjaPotrPM.RegisterMiesiacObrach(reflect);
+		tableK_DyspozycjaPotrPM.RegisterNrListy(reflect);
+		tableK_DyspozycjaPotrPM.RegisterDataListyPlac(reflect);
+		tableK_DyspozycjaPotrPM.RegisterOperatorPlac(reflect);
+		tableK_DyspozycjaPotrPM.RegisterNrParyFK(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA3(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA4(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA5(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA5_1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA5_2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA5_3(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA5_4(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA5_5(reflect);
+		tableK_DyspozycjaPotrPM.RegisterK1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterK2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterK3(reflect);
+		tableK_DyspozycjaPotrPM.RegisterL1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterL2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterL3(reflect);
+		tableK_DyspozycjaPotrPM.RegisterL4(reflect);
+		tableK_DyspozycjaPotrPM.RegisterL5(reflect);
+		tableK_DyspozycjaPotrPM.RegisterD1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterD2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterD3(reflect);
+		tableK_DyspozycjaPotrPM.RegisterD4(reflect);
+		tableK_DyspozycjaPotrPM.RegisterD5(reflect);
+		tableK_DyspozycjaPotrPM.RegisterN1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterN2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterN3(reflect);
+		tableK_DyspozycjaPotrPM.RegisterN4(reflect);
+		tableK_DyspozycjaPotrPM.RegisterN5(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA30_1(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA30_2(reflect);
+		tableK_DyspozycjaPotrPM.RegisterA50(reflect);
+		tableK_DyspozycjaPotrPM.RegisterOper(reflect);
+		tableK_DyspozycjaPotrPM.RegisterDataCzas(reflect);
+	}
+	/// <summary>
+	/// Loads one datasource row into tableK_DyspozycjaPotrPM and caches which row that is; returns
+	/// false when there is no datasource or the row does not exist, leaving the cache marked as not
+	/// loaded.
+	/// </summary>
+	public virtual bool DataInitialize(int RowNumber)
+	{
+		// If ROWNO2=ROWNO then SKIP
+		if (RowNumber == TableDataRow) return true;
+		// Simulate KSource=NIL
+		TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+		UnregisterUpdateHandlers();
+		// LOADDATA STATIC ASSIGNED BY ROWAFTERKEY ROWNO2
+		if (!parentTask.executionControl.IsCreateMode || RowNumber != 0)
+		{
+			// Reset table identity
+			tableK_DyspozycjaPotrPM.ResetIdentity();
+			// Check DataSource set
+			if (DataSourcetableK_DyspozycjaPotrPM == null) return false;
+			// Check row exists in datasource
+			if (!DataSourcetableK_DyspozycjaPotrPM.HasRow(RowNumber)) return false;
+			// Copy datasource row data to table
+			DataRowView dataView = DataSourcetableK_DyspozycjaPotrPM.ReadRow(RowNumber);
+			// The identity is read before the fields, after ResetIdentity, so the table refers to
+			// this row only.
+			tableK_DyspozycjaPotrPM.ReadIdentity(dataView);
+			tableK_DyspozycjaPotrPM.ReadLpZapisu(dataView);
+			tableK_DyspozycjaPotrPM.ReadRok(dataView);
+			tableK_DyspozycjaPotrPM.ReadNrDyspozycji(dataView);
+			tableK_DyspozycjaPotrPM.ReadNrEwid(dataView);
+			tableK_DyspozycjaPotrPM.ReadNrUmowyPM(dataView);
+			tableK_DyspozycjaPotrPM.ReadCelPozyczkiPodstawowy(dataView);
+			tableK_DyspozycjaPotrPM.ReadNazwiskoImie(dataView);
+			tableK_DyspozycjaPotrPM.ReadKwotaRaty(dataView);
+			tableK_DyspozycjaPotrPM.ReadSkl_KwotaRaty(dataView);
+			tableK_DyspozycjaPotrPM.ReadKwotaOdsetek(dataView);
+			tableK_DyspozycjaPotrPM.ReadSkl_KwotaOdsetek(dataView);
+			tableK_DyspozycjaPotrPM.ReadKwotaSkladki(dataView);
+			tableK_DyspozycjaPotrPM.ReadSkl_KwotaSkladki(dataView);
+			tableK_DyspozycjaPotrPM.ReadLpRaty(dataView);
+			tableK_DyspozycjaPotrPM.ReadRokObrach(dataView);
+			tableK_DyspozycjaPotrPM.ReadMiesiacObrach(dataView);
+			tableK_DyspozycjaPotrPM.ReadNrListy(dataView);
+			tableK_DyspozycjaPotrPM.ReadDataListyPlac(dataView);
+			tableK_DyspozycjaPotrPM.ReadOperatorPlac(dataView);
+			tableK_DyspozycjaPotrPM.ReadNrParyFK(dataView);
+			tableK_DyspozycjaPotrPM.ReadA1(dataView);
+			tableK_DyspozycjaPotrPM.ReadA2(dataView);
+			tableK_DyspozycjaPotrPM.ReadA3(dataView);
+			tableK_DyspozycjaPotrPM.ReadA4(dataView);
+			tableK_DyspozycjaPotrPM.ReadA5(dataView);
+			tableK_DyspozycjaPotrPM.ReadA5_1(dataView);
+			tableK_DyspozycjaPotrPM.ReadA5_2(dataView);
+			tableK_DyspozycjaPotrPM.ReadA5_3(dataView);
+			tableK_DyspozycjaPotrPM.ReadA5_4(dataView);
+			tableK_DyspozycjaPotrPM.ReadA5_5(dataView);
+			tableK_DyspozycjaPotrPM.ReadK1(dataView);
+			tableK_DyspozycjaPotrPM.ReadK2(dataView);
+			tableK_DyspozycjaPotrPM.ReadK3(dataView);
+			tableK_DyspozycjaPotrPM.ReadL1(dataView);
+			tableK_DyspozycjaPotrPM.ReadL2(dataView);
+			tableK_DyspozycjaPotrPM.ReadL3(dataView);
+			tableK_DyspozycjaPotrPM.ReadL4(dataView);
+			tableK_DyspozycjaPotrPM.ReadL5(dataView);
+			tableK_DyspozycjaPotrPM.ReadD1(dataView);
+			tableK_DyspozycjaPotrPM.ReadD2(dataView);
+			tableK_DyspozycjaPotrPM.ReadD3(dataView);
+			tableK_DyspozycjaPotrPM.ReadD4(dataView);
+			tableK_DyspozycjaPotrPM.ReadD5(dataView);
+			tableK_DyspozycjaPotrPM.ReadN1(dataView);
+			tableK_DyspozycjaPotrPM.ReadN2(dataView);
+			tableK_DyspozycjaPotrPM.ReadN3(dataView);
+			tableK_DyspozycjaPotrPM.ReadN4(dataView);
+			tableK_DyspozycjaPotrPM.ReadN5(dataView);
+			tableK_DyspozycjaPotrPM.ReadA30_1(dataView);
+			tableK_DyspozycjaPotrPM.ReadA30_2(dataView);
+			tableK_DyspozycjaPotrPM.ReadA50(dataView);
+			tableK_DyspozycjaPotrPM.ReadOper(dataView);
+			tableK_DyspozycjaPotrPM.ReadDataCzas(dataView);
+		}
+		else
+		{ // Reset data for create mode first record
+			tableK_DyspozycjaPotrPM.ResetIdentity();
+			tableK_DyspozycjaPotrPM.LpZapisu = (long)0;
+			tableK_DyspozycjaPotrPM.Rok = 0;
+			tableK_DyspozycjaPotrPM.NrDyspozycji = (long)0;
+			tableK_DyspozycjaPotrPM.NrEwid = (long)0;
+			tableK_DyspozycjaPotrPM.NrUmowyPM = "";
+			tableK_DyspozycjaPotrPM.CelPozyczkiPodstawowy = "";
+			tableK_DyspozycjaPotrPM.NazwiskoImie = "";
+			tableK_DyspozycjaPotrPM.KwotaRaty = 0m;
+			tableK_DyspozycjaPotrPM.Skl_KwotaRaty = "";
+			tableK_DyspozycjaPotrPM.KwotaOdsetek = 0m;
+			tableK_DyspozycjaPotrPM.Skl_KwotaOdsetek = "";
+			tableK_DyspozycjaPotrPM.KwotaSkladki = 0m;
+			tableK_DyspozycjaPotrPM.Skl_KwotaSkladki = "";
+			tableK_DyspozycjaPotrPM.LpRaty = (long)0;
+			tableK_DyspozycjaPotrPM.RokObrach = (long)0;
+			tableK_DyspozycjaPotrPM.MiesiacObrach = (long)0;
+			tableK_DyspozycjaPotrPM.NrListy = (long)0;
+			tableK_DyspozycjaPotrPM.DataListyPlac = "";
+			tableK_DyspozycjaPotrPM.OperatorPlac = "";
+			tableK_DyspozycjaPotrPM.NrParyFK = "";
+			tableK_DyspozycjaPotrPM.A1 = "";
+			tableK_DyspozycjaPotrPM.A2 = "";
+			tableK_DyspozycjaPotrPM.A3 = "";
+			tableK_DyspozycjaPotrPM.A4 = "";
+			tableK_DyspozycjaPotrPM.A5 = "";
+			tableK_DyspozycjaPotrPM.A5_1 = "";
+			tableK_DyspozycjaPotrPM.A5_2 = "";
+			tableK_DyspozycjaPotrPM.A5_3 = "";
+			tableK_DyspozycjaPotrPM.A5_4 = "";
+			tableK_DyspozycjaPotrPM.A5_5 = "";
+			tableK_DyspozycjaPotrPM.K1 = "";
+			tableK_DyspozycjaPotrPM.K2 = "";
+			tableK_DyspozycjaPotrPM.K3 = "";
+			tableK_DyspozycjaPotrPM.L1 = false;
+			tableK_DyspozycjaPotrPM.L2 = false;
+			tableK_DyspozycjaPotrPM.L3 = false;
+			tableK_DyspozycjaPotrPM.L4 = false;
+			tableK_DyspozycjaPotrPM.L5 = false;
+			tableK_DyspozycjaPotrPM.D1 = "";
+			tableK_DyspozycjaPotrPM.D2 = "";
+			tableK_DyspozycjaPotrPM.D3 = "";
+			tableK_DyspozycjaPotrPM.D4 = "";
+			tableK_DyspozycjaPotrPM.D5 = "";
+			tableK_DyspozycjaPotrPM.N1 = 0m;
+			tableK_DyspozycjaPotrPM.N2 = 0m;
+			tableK_DyspozycjaPotrPM.N3 = 0m;
+			tableK_DyspozycjaPotrPM.N4 = 0m;
+			tableK_DyspozycjaPotrPM.N5 = 0m;
+			tableK_DyspozycjaPotrPM.A30_1 = "";
+			tableK_DyspozycjaPotrPM.A30_2 = "";
+			tableK_DyspozycjaPotrPM.A50 = "";
+			tableK_DyspozycjaPotrPM.Oper = "";
+			// Dates are reset to Dates.InitialDate rather than left from the previous row.
+			tableK_DyspozycjaPotrPM.DataCzas = Dates.InitialDate;
+		}
+		// Set only after a successful load or reset, so a later call with the same number takes
+		// the early return.
+		TableDataRow = RowNumber;
+		// RETURN LGCL
+		return true;
+	}
+	/// <summary>
+	/// On first use, or after ResetData sets dbInit, this takes a fresh table object and the
+	/// parent's current datasource; the filter is built once from the datasource row count and
+	/// stays until ResetData clears it.
+	/// </summary>
+	private void InitializeData()
+	{
+		if (parentTask == null) return;
+		if (dbInit)
+		{
+			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+			tableK_DyspozycjaPotrPM = new TableK_DyspozycjaPotrPM();
+			DataSourcetableK_DyspozycjaPotrPM = null;
+			DataSourcetableK_DyspozycjaPotrPM = parentTask.DataSourcetableK_DyspozycjaPotrPM;
+			dbInit = false;
+		}
+		if (dataFilter == null)
+		{  // Create filter index
+			// Assumes the datasource is set at this point; RowCount is called on it directly.
+			dataFilter = new DataFilter(DataSourcetableK_DyspozycjaPotrPM.RowCount());
+		}
+	}
+	/// <summary>
+	/// Returns false both when the row load fails and when the filter holds no rows.
+	/// </summary>
+	public virtual bool FetchData()
+	{
+		if (!SetupRowsPosition()) return false;
+		return (dataFilter.IndexSize() > 0);
+	}
+	private bool Range()
+	{
+		return true;
+	}
+	
+	private bool Locate()
+	{
+		return true;
+	}
+	/// <summary>
+	/// TableWheelLock stops a wheel event from re-entering while a row change is running;
+	/// DisableKeys also blocks the wheel. A wheel turn moves one row whatever its size: negative
+	/// Delta moves down, positive moves up.
+	/// </summary>
+	private void Browse_K_DyspozycjaPotrPMTable_1_Wheel(object sender, MouseEventArgs e)
+	{
+		if (parentTask.executionControl == null ||
+			parentTask.executionControl.TableWheelLock ||
+			parentTask.executionControl.DisableKeys) return;
+		parentTask.executionControl.TableWheelLock = true;
+		ChangeRow(e.Delta<0 ? 1: -1);
+		parentTask.executionControl.TableWheelLock = false;
+	}
+	
+	/// <summary>
+	/// Order matters: the data and filter must exist before the table handler, which takes the
+	/// datasource, filter and row count, and the fields must be registered before searchable values
+	/// read them.
+	/// </summary>
+	public virtual bool InitializeTable(bool findRow)
+	{
+		 // Data Read 
+		InitializeData();
+		 // Register Fields
+		RegisterFields();
+		 // Unregister update handlers
+		UnregisterUpdateHandlers();
+		 // Register Searchable Controls
+		RegisterSearchableControls();
+		 // Create table handler
+		bool result = true;
+		// Without a filter (no parent task) no handler is built and the result stays true.
+		if (dataFilter != null)
+		{
+			tableHandler = new TableHandler(parentTask.executionControl,DataScroll,dataFilter,
+			DataSourcetableK_DyspozycjaPotrPM,new TableHandler.BoolDelegate(Range),new TableHandler.BoolDelegate(Locate),new TableHandler.BoolDelegate(SetupRowsPosition),new TableHandler.BoolDelegateInt(DataInitialize),new TableHandler.DelegateIntInt(InitializeRow),Rows.Length,dataScrollPosition);
+			result = tableHandler.InitializeView(findRow);
+			// The handler may move the window while it finds the start row, so its position is
+			// copied back.
+			dataScrollPosition = tableHandler.dataScrollPosition;
+		};
+		return result;
+	}
+	public virtual void TerminateTable()
+	{
+		UnregisterUpdateHandlers();
+	}
+	public virtual void InitializeRow(int row, int data)
+	{
+		Rows[row].InitializeData(data);
+	}
+	
+	private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+	{
+		InitializeData();
+		// A failed row load ends the task rather than leaving the grid on a record that was not
+		// loaded.
+		if (!SetupRowsPosition() && parentTask != null) parentTask.Terminate();
+	}
+	/// <summary>
+	/// Moves the selection to a clicked row; does nothing for a row past the end of the filtered
+	/// data or for the row already selected.
+	/// </summary>
+	public virtual void TaskRecordInitialize(int row)
+	{
+		if (row + dataScrollPosition >= dataFilter.IndexSize()) return;
+		if (row + dataScrollPosition == DataScroll.Value) return;
+		DataScroll.Value = row + dataScrollPosition;
+		if (!SetupRowsPosition() && parentTask != null) parentTask.Terminate();
+	}
+	/// <summary>
+	/// Keeps the visible window of Rows.Length (26) records around DataScroll.Value, marks the
+	/// selected row, loads that record into the task and repaints rows; returns false only when the
+	/// task's row load fails.
+	/// </summary>
+	private bool SetupRowsPosition()
+	{
+		if (dataFilter == null) return true;
+		bool result = true;
+		int previousScrollPosition = dataScrollPosition;
+		// Scrolling above the window makes the selected record the new top row, so the window
+		// moves only as far as needed.
+		if (DataScroll.Value < dataScrollPosition)
+		{
+			dataScrollPosition = DataScroll.Value;
+		};
+		// Scrolling below the window makes the selected record the new bottom row. Example: with
+		// 26 rows, position 0 and value 30, position becomes 30 - 26 + 1 = 5, so rows 0..25 show
+		// records 5..30 and row 25 is selected.
+		if (DataScroll.Value >= dataScrollPosition + Rows.Length)
+		{
+			dataScrollPosition = DataScroll.Value-Rows.Length;
+			dataScrollPosition++;
+		};
+		// Exactly one row ends up selected, the one whose record index equals DataScroll.Value;
+		// SelectedRow keeps the last one found and is not cleared otherwise.
+		for (int i=0; i<Rows.Length; i++)
+		{
+			if (i+dataScrollPosition == DataScroll.Value)
+			{
+				Rows[i].SelectRow(true);
+				SelectedRow = Rows[i];
+			}
+			else
+			{
+				Rows[i].SelectRow(false);
+			}
+		};
+		// Load task data if datascroll changed
+		if (parentTask != null && parentTask.executionControl.IsActive && 
+			DataScroll.Value >= 0 && 
+			parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))
+		{
+			// A pending row find is cancelled before loading, so it cannot move the selection
+			// after the user has moved it.
+			if (tableHandler != null) tableHandler.CancelRowFind();
+			result = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
+		};
+		// When the window did not move, only the selected row is redrawn, plus any row whose
+		// filter index is -1, which is cleared; other rows keep their content.
+		if (previousScrollPosition == dataScrollPosition)
+		{	// One record changed only
+			// Valid because the two checks above keep DataScroll.Value - dataScrollPosition
+			// between 0 and Rows.Length - 1.
+			Rows[DataScroll.Value-dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
+			for (int i=0; i<Rows.Length; i++) if (dataFilter.Index(i+dataScrollPosition) == -1) Rows[i].InitializeData(-1);
+		}
+		else
+		{	// Initialize all records
+			// When the window moved, every row is redrawn from the filter index, and rows past the
+			// end get -1.
+			for (int i=0; i<Rows.Length; i++)
+			{
+				Rows[i].InitializeData(dataFilter.Index(i+dataScrollPosition));
+			}
+		};
+		return result;
+	}
+	/// <summary>
+	/// Common.TableRowChange gives the target scroll value for the move, bounded by
+	/// DataScroll.Maximum; when it equals the current value, nothing is reloaded.
+	/// </summary>
+	private void ChangeRow(int delta)
+	{
+		if (Common.TableRowChange(DataScroll.Value,delta,DataScroll.Maximum) == DataScroll.Value) return;
+		DataScroll.Value = Common.TableRowChange(DataScroll.Value,delta,DataScroll.Maximum);
+		if (!SetupRowsPosition() && parentTask != null) parentTask.Terminate();
+	}
+	
+	public virtual void NextRow()
+	{
+		ChangeRow(1);
+	}
+	
+	public virtual void PreviousRow()
+	{
+		ChangeRow(-1);
+	}
+	
+	/// <summary>
+	/// A page is Rows.Length (26) rows.
+	/// </summary>
+	public virtual void NextScreen()
+	{
+		ChangeRow(Rows.Length);
+	}
+	
+	public virtual void PreviousScreen()
+	{
+		ChangeRow(-Rows.Length);
+	}
+	
+	/// <summary>
+	/// The delta is the distance to DataScroll.Maximum, so the target is the last value.
+	/// </summary>
+	public virtual void LastRow()
+	{
+		ChangeRow(DataScroll.Maximum-DataScroll.Value);
+	}
+	
+	/// <summary>
+	/// The delta -Value targets scroll value 0.
+	/// </summary>
+	public virtual void FirstRow()
+	{
+		ChangeRow(-DataScroll.Value);
+	}
+	
+	public virtual void LoadData()
+	{
+	}
+	
+	/// <summary>
+	/// Clearing the filter and setting dbInit makes the next InitializeData rebuild both from the
+	/// parent's datasource.
+	/// </summary>
+	public virtual void ResetData()
+	{
+		LoadData();
+		dataFilter = null;
+		dbInit = true;
+	}
+	
+	/// <summary>
+	/// Resetting CurrentDataRow to -1 makes SetupRowsPosition reload the selected record even if
+	/// its index is unchanged.
+	/// </summary>
+	public virtual bool ViewRefresh()
+	{
+		ResetData();
+		InitializeTable(false);
+		parentTask.executionControl.CurrentDataRow = -1;
+		SetupRowsPosition();
+		return (dataFilter.IndexSize() > 0);
+	}
+	/// <summary>
+	/// Search values are delegates, so they read whatever row is loaded in tableK_DyspozycjaPotrPM
+	/// when the search runs. The list is cleared first so repeated initialization does not
+	/// duplicate entries; order follows the columns.
+	/// </summary>
+	private void RegisterSearchableControls()
+	{
+		if (parentTask == null) return;
+		parentTask.executionControl.ClearSearchableValues();
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.LpZapisu_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.Rok_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.NrDyspozycji_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.NrEwid_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.NrUmowyPM;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.CelPozyczkiPodstawowy;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.NazwiskoImie;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.KwotaRaty_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.Skl_KwotaRaty;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.KwotaOdsetek_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.Skl_KwotaOdsetek;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.KwotaSkladki_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.Skl_KwotaSkladki;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.LpRaty_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.RokObrach_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.MiesiacObrach_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.NrListy_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.DataListyPlac;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.OperatorPlac;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.NrParyFK;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A1;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A2;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A3;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A4;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A5;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A5_1;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A5_2;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A5_3;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A5_4;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A5_5;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.K1;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.K2;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.K3;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.L1_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.L2_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.L3_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.L4_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.L5_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.D1;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.D2;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.D3;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.D4;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.D5;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.N1_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.N2_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.N3_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.N4_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.N5_String;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A30_1;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A30_2;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.A50;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.Oper;
+		}));
+		parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(	delegate()
+		{
+			return tableK_DyspozycjaPotrPM.DataCzas_String;
+		}));
+	}
+	private void InitializeComponent()
+	{
+		LabelLpZapisu = new KMPRuntime.UI.WideLabel();
+		LabelRok = new KMPRuntime.UI.WideLabel();
+		LabelNrDyspozycji = new KMPRuntime.UI.WideLabel();
+		LabelNrEwid = new KMPRuntime.UI.WideLabel();
+		LabelNrUmowyPM = new KMPRuntime.UI.WideLabel();
+		LabelCelPozyczkiPodstawowy = new KMPRuntime.UI.WideLabel();
+		LabelNazwiskoImie = new KMPRuntime.UI.WideLabel();
+		LabelKwotaRaty = new KMPRuntime.UI.WideLabel();
+		LabelSkl_KwotaRaty = new KMPRuntime.UI.WideLabel();
+		LabelKwotaOdsetek = new KMPRuntime.UI.WideLabel();
+		LabelSkl_KwotaOdsetek = new KMPRuntime.UI.WideLabel();
+		LabelKwotaSkladki = new KMPRuntime.UI.WideLabel();
+		LabelSkl_KwotaSkladki = new KMPRuntime.UI.WideLabel();
+		LabelLpRaty = new KMPRuntime.UI.WideLabel();
+		LabelRokObrach = new KMPRuntime.UI.WideLabel();
+		LabelMiesiacObrach = new KMPRuntime.UI.WideLabel();
+		LabelNrListy = new KMPRuntime.UI.WideLabel();
+		LabelDataListyPlac = new KMPRuntime.UI.WideLabel();
+		LabelOperatorPlac = new KMPRuntime.UI.WideLabel();
+		LabelNrParyFK = new KMPRuntime.UI.WideLabel();
+		LabelA1 = new KMPRuntime.UI.WideLabel();
+		LabelA2 = new KMPRuntime.UI.WideLabel();
+		LabelA3 = new KMPRuntime.UI.WideLabel();
+		LabelA4 = new KMPRuntime.UI.WideLabel();
+		LabelA5 = new KMPRuntime.UI.WideLabel();
+		LabelA5_1 = new KMPRuntime.UI.WideLabel();
+		LabelA5_2 = new KMPRuntime.UI.WideLabel();
+		LabelA5_3 = new KMPRuntime.UI.WideLabel();
+		LabelA5_4 = new KMPRuntime.UI.WideLabel();
+		LabelA5_5 = new KMPRuntime.UI.WideLabel();
+		LabelK1 = new KMPRuntime.UI.WideLabel();
+		LabelK2 = new KMPRuntime.UI.WideLabel();
+		LabelK3 = new KMPRuntime.UI.WideLabel();
+		LabelL1 = new KMPRuntime.UI.WideLabel();
+		LabelL2 = new KMPRuntime.UI.WideLabel();
+		LabelL3 = new KMPRuntime.UI.WideLabel();
+		LabelL4 = new KMPRuntime.UI.WideLabel();
+		LabelL5 = new KMPRuntime.UI.WideLabel();
+		LabelD1 = new KMPRuntime.UI.WideLabel();
+		LabelD2 = new KMPRuntime.UI.WideLabel();
+		LabelD3 = new KMPRuntime.UI.WideLabel();
+		LabelD4 = new KMPRuntime.UI.WideLabel();
+		LabelD5 = new KMPRuntime.UI.WideLabel();
+		LabelN1 = new KMPRuntime.UI.WideLabel();
+		LabelN2 = new KMPRuntime.UI.WideLabel();
+		LabelN3 = new KMPRuntime.UI.WideLabel();
+		LabelN4 = new KMPRuntime.UI.WideLabel();
+		LabelN5 = new KMPRuntime.UI.WideLabel();
+		LabelA30_1 = new KMPRuntime.UI.WideLabel();
+		LabelA30_2 = new KMPRuntime.UI.WideLabel();
+		LabelA50 = new KMPRuntime.UI.WideLabel();
+		LabelOper = new KMPRuntime.UI.WideLabel();
+		LabelDataCzas = new KMPRuntime.UI.WideLabel();
+		DataPanel = new Panel();
+		DataScroll = new VScrollBar();
+		this.SuspendLayout();
+		// 
+		// borderLabel107
+		// 
+		this.borderLabel107 = new Label();
+		this.borderLabel107.Name = "borderLabel107";
+		this.borderLabel107.AutoSize = false;
+		this.borderLabel107.Text = "";
+		this.borderLabel107.Location = new Point(0,0);
+		this.borderLabel107.Size = new Size(2,18);
+		this.borderLabel107.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel107);
+		// 
+		// borderLabel108
+		// 
+		this.borderLabel108 = new Label();
+		this.borderLabel108.Name = "borderLabel108";
+		this.borderLabel108.AutoSize = false;
+		this.borderLabel108.Text = "";
+		this.borderLabel108.Location = new Point(81,0);
+		this.borderLabel108.Size = new Size(2,18);
+		this.borderLabel108.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel108);
+		// 
+		// borderLabel109
+		// 
+		this.borderLabel109 = new Label();
+		this.borderLabel109.Name = "borderLabel109";
+		this.borderLabel109.AutoSize = false;
+		this.borderLabel109.Text = "";
+		this.borderLabel109.Location = new Point(124,0);
+		this.borderLabel109.Size = new Size(2,18);
+		this.borderLabel109.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel109);
+		// 
+		// borderLabel110
+		// 
+		this.borderLabel110 = new Label();
+		this.borderLabel110.Name = "borderLabel110";
+		this.borderLabel110.AutoSize = false;
+		this.borderLabel110.Text = "";
+		this.borderLabel110.Location = new Point(205,0);
+		this.borderLabel110.Size = new Size(2,18);
+		this.borderLabel110.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel110);
+		// 
+		// borderLabel111
+		// 
+		this.borderLabel111 = new Label();
+		this.borderLabel111.Name = "borderLabel111";
+		this.borderLabel111.AutoSize = false;
+		this.borderLabel111.Text = "";
+		this.borderLabel111.Location = new Point(290,0);
+		this.borderLabel111.Size = new Size(2,18);
+		this.borderLabel111.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel111);
+		// 
+		// borderLabel112
+		// 
+		this.borderLabel112 = new Label();
+		this.borderLabel112.Name = "borderLabel112";
+		this.borderLabel112.AutoSize = false;
+		this.borderLabel112.Text = "";
+		this.borderLabel112.Location = new Point(410,0);
+		this.borderLabel112.Size = new Size(2,18);
+		this.borderLabel112.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel112);
+		// 
+		// borderLabel113
+		// 
+		this.borderLabel113 = new Label();
+		this.borderLabel113.Name = "borderLabel113";
+		this.borderLabel113.AutoSize = false;
+		this.borderLabel113.Text = "";
+		this.borderLabel113.Location = new Point(542,0);
+		this.borderLabel113.Size = new Size(2,18);
+		this.borderLabel113.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel113);
+		// 
+		// borderLabel114
+		// 
+		this.borderLabel114 = new Label();
+		this.borderLabel114.Name = "borderLabel114";
+		this.borderLabel114.AutoSize = false;
+		this.borderLabel114.Text = "";
+		this.borderLabel114.Location = new Point(908,0);
+		this.borderLabel114.Size = new Size(2,18);
+		this.borderLabel114.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel114);
+		// 
+		// borderLabel115
+		// 
+		this.borderLabel115 = new Label();
+		this.borderLabel115.Name = "borderLabel115";
+		this.borderLabel115.AutoSize = false;
+		this.borderLabel115.Text = "";
+		this.borderLabel115.Location = new Point(1026,0);
+		this.borderLabel115.Size = new Size(2,18);
+		this.borderLabel115.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel115);
+		// 
+		// borderLabel116
+		// 
+		this.borderLabel116 = new Label();
+		this.borderLabel116.Name = "borderLabel116";
+		this.borderLabel116.AutoSize = false;
+		this.borderLabel116.Text = "";
+		this.borderLabel116.Location = new Point(1114,0);
+		this.borderLabel116.Size = new Size(2,18);
+		this.borderLabel116.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel116);
+		// 
+		// borderLabel117
+		// 
+		this.borderLabel117 = new Label();
+		this.borderLabel117.Name = "borderLabel117";
+		this.borderLabel117.AutoSize = false;
+		this.borderLabel117.Text = "";
+		this.borderLabel117.Location = new Point(1232,0);
+		this.borderLabel117.Size = new Size(2,18);
+		this.borderLabel117.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel117);
+		// 
+		// borderLabel118
+		// 
+		this.borderLabel118 = new Label();
+		this.borderLabel118.Name = "borderLabel118";
+		this.borderLabel118.AutoSize = false;
+		this.borderLabel118.Text = "";
+		this.borderLabel118.Location = new Point(1339,0);
+		this.borderLabel118.Size = new Size(2,18);
+		this.borderLabel118.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel118);
+		// 
+		// borderLabel119
+		// 
+		this.borderLabel119 = new Label();
+		this.borderLabel119.Name = "borderLabel119";
+		this.borderLabel119.AutoSize = false;
+		this.borderLabel119.Text = "";
+		this.borderLabel119.Location = new Point(1458,0);
+		this.borderLabel119.Size = new Size(2,18);
+		this.borderLabel119.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel119);
+		// 
+		// borderLabel120
+		// 
+		this.borderLabel120 = new Label();
+		this.borderLabel120.Name = "borderLabel120";
+		this.borderLabel120.AutoSize = false;
+		this.borderLabel120.Text = "";
+		this.borderLabel120.Location = new Point(1559,0);
+		this.borderLabel120.Size = new Size(2,18);
+		this.borderLabel120.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel120);
+		// 
+		// borderLabel121
+		// 
+		this.borderLabel121 = new Label();
+		this.borderLabel121.Name = "borderLabel121";
+		this.borderLabel121.AutoSize = false;
+		this.borderLabel121.Text = "";
+		this.borderLabel121.Location = new Point(1640,0);
+		this.borderLabel121.Size = new Size(2,18);
+		this.borderLabel121.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel121);
+		// 
+		// borderLabel122
+		// 
+		this.borderLabel122 = new Label();
+		this.borderLabel122.Name = "borderLabel122";
+		this.borderLabel122.AutoSize = false;
+		this.borderLabel122.Text = "";
+		this.borderLabel122.Location = new Point(1721,0);
+		this.borderLabel122.Size = new Size(2,18);
+		this.borderLabel122.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel122);
+		// 
+		// borderLabel123
+		// 
+		this.borderLabel123 = new Label();
+		this.borderLabel123.Name = "borderLabel123";
+		this.borderLabel123.AutoSize = false;
+		this.borderLabel123.Text = "";
+		this.borderLabel123.Location = new Point(1808,0);
+		this.borderLabel123.Size = new Size(2,18);
+		this.borderLabel123.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel123);
+		// 
+		// borderLabel124
+		// 
+		this.borderLabel124 = new Label();
+		this.borderLabel124.Name = "borderLabel124";
+		this.borderLabel124.AutoSize = false;
+		this.borderLabel124.Text = "";
+		this.borderLabel124.Location = new Point(1889,0);
+		this.borderLabel124.Size = new Size(2,18);
+		this.borderLabel124.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel124);
+		// 
+		// borderLabel125
+		// 
+		this.borderLabel125 = new Label();
+		this.borderLabel125.Name = "borderLabel125";
+		this.borderLabel125.AutoSize = false;
+		this.borderLabel125.Text = "";
+		this.borderLabel125.Location = new Point(1970,0);
+		this.borderLabel125.Size = new Size(2,18);
+		this.borderLabel125.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel125);
+		// 
+		// borderLabel126
+		// 
+		this.borderLabel126 = new Label();
+		this.borderLabel126.Name = "borderLabel126";
+		this.borderLabel126.AutoSize = false;
+		this.borderLabel126.Text = "";
+		this.borderLabel126.Location = new Point(2055,0);
+		this.borderLabel126.Size = new Size(2,18);
+		this.borderLabel126.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel126);
+		// 
+		// borderLabel127
+		// 
+		this.borderLabel127 = new Label();
+		this.borderLabel127.Name = "borderLabel127";
+		this.borderLabel127.AutoSize = false;
+		this.borderLabel127.Text = "";
+		this.borderLabel127.Location = new Point(2175,0);
+		this.borderLabel127.Size = new Size(2,18);
+		this.borderLabel127.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel127);
+		// 
+		// borderLabel128
+		// 
+		this.borderLabel128 = new Label();
+		this.borderLabel128.Name = "borderLabel128";
+		this.borderLabel128.AutoSize = false;
+		this.borderLabel128.Text = "";
+		this.borderLabel128.Location = new Point(2202,0);
+		this.borderLabel128.Size = new Size(2,18);
+		this.borderLabel128.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel128);
+		// 
+		// borderLabel129
+		// 
+		this.borderLabel129 = new Label();
+		this.borderLabel129.Name = "borderLabel129";
+		this.borderLabel129.AutoSize = false;
+		this.borderLabel129.Text = "";
+		this.borderLabel129.Location = new Point(2230,0);
+		this.borderLabel129.Size = new Size(2,18);
+		this.borderLabel129.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel129);
+		// 
+		// borderLabel130
+		// 
+		this.borderLabel130 = new Label();
+		this.borderLabel130.Name = "borderLabel130";
+		this.borderLabel130.AutoSize = false;
+		this.borderLabel130.Text = "";
+		this.borderLabel130.Location = new Point(2258,0);
+		this.borderLabel130.Size = new Size(2,18);
+		this.borderLabel130.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel130);
+		// 
+		// borderLabel131
+		// 
+		this.borderLabel131 = new Label();
+		this.borderLabel131.Name = "borderLabel131";
+		this.borderLabel131.AutoSize = false;
+		this.borderLabel131.Text = "";
+		this.borderLabel131.Location = new Point(2285,0);
+		this.borderLabel131.Size = new Size(2,18);
+		this.borderLabel131.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel131);
+		// 
+		// borderLabel132
+		// 
+		this.borderLabel132 = new Label();
+		this.borderLabel132.Name = "borderLabel132";
+		this.borderLabel132.AutoSize = false;
+		this.borderLabel132.Text = "";
+		this.borderLabel132.Location = new Point(2312,0);
+		this.borderLabel132.Size = new Size(2,18);
+		this.borderLabel132.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel132);
+		// 
+		// borderLabel133
+		// 
+		this.borderLabel133 = new Label();
+		this.borderLabel133.Name = "borderLabel133";
+		this.borderLabel133.AutoSize = false;
+		this.borderLabel133.Text = "";
+		this.borderLabel133.Location = new Point(2362,0);
+		this.borderLabel133.Size = new Size(2,18);
+		this.borderLabel133.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel133);
+		// 
+		// borderLabel134
+		// 
+		this.borderLabel134 = new Label();
+		this.borderLabel134.Name = "borderLabel134";
+		this.borderLabel134.AutoSize = false;
+		this.borderLabel134.Text = "";
+		this.borderLabel134.Location = new Point(2412,0);
+		this.borderLabel134.Size = new Size(2,18);
+		this.borderLabel134.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel134);
+		// 
+		// borderLabel135
+		// 
+		this.borderLabel135 = new Label();
+		this.borderLabel135.Name = "borderLabel135";
+		this.borderLabel135.AutoSize = false;
+		this.borderLabel135.Text = "";
+		this.borderLabel135.Location = new Point(2462,0);
+		this.borderLabel135.Size = new Size(2,18);
+		this.borderLabel135.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel135);
+		// 
+		// borderLabel136
+		// 
+		this.borderLabel136 = new Label();
+		this.borderLabel136.Name = "borderLabel136";
+		this.borderLabel136.AutoSize = false;
+		this.borderLabel136.Text = "";
+		this.borderLabel136.Location = new Point(2512,0);
+		this.borderLabel136.Size = new Size(2,18);
+		this.borderLabel136.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel136);
+		// 
+		// borderLabel137
+		// 
+		this.borderLabel137 = new Label();
+		this.borderLabel137.Name = "borderLabel137";
+		this.borderLabel137.AutoSize = false;
+		this.borderLabel137.Text = "";
+		this.borderLabel137.Location = new Point(2562,0);
+		this.borderLabel137.Size = new Size(2,18);
+		this.borderLabel137.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel137);
+		// 
+		// borderLabel138
+		// 
+		this.borderLabel138 = new Label();
+		this.borderLabel138.Name = "borderLabel138";
+		this.borderLabel138.AutoSize = false;
+		this.borderLabel138.Text = "";
+		this.borderLabel138.Location = new Point(2634,0);
+		this.borderLabel138.Size = new Size(2,18);
+		this.borderLabel138.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel138);
+		// 
+		// borderLabel139
+		// 
+		this.borderLabel139 = new Label();
+		this.borderLabel139.Name = "borderLabel139";
+		this.borderLabel139.AutoSize = false;
+		this.borderLabel139.Text = "";
+		this.borderLabel139.Location = new Point(2705,0);
+		this.borderLabel139.Size = new Size(2,18);
+		this.borderLabel139.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel139);
+		// 
+		// borderLabel140
+		// 
+		this.borderLabel140 = new Label();
+		this.borderLabel140.Name = "borderLabel140";
+		this.borderLabel140.AutoSize = false;
+		this.borderLabel140.Text = "";
+		this.borderLabel140.Location = new Point(2776,0);
+		this.borderLabel140.Size = new Size(2,18);
+		this.borderLabel140.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel140);
+		// 
+		// borderLabel141
+		// 
+		this.borderLabel141 = new Label();
+		this.borderLabel141.Name = "borderLabel141";
+		this.borderLabel141.AutoSize = false;
+		this.borderLabel141.Text = "";
+		this.borderLabel141.Location = new Point(2826,0);
+		this.borderLabel141.Size = new Size(2,18);
+		this.borderLabel141.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel141);
+		// 
+		// borderLabel142
+		// 
+		this.borderLabel142 = new Label();
+		this.borderLabel142.Name = "borderLabel142";
+		this.borderLabel142.AutoSize = false;
+		this.borderLabel142.Text = "";
+		this.borderLabel142.Location = new Point(2876,0);
+		this.borderLabel142.Size = new Size(2,18);
+		this.borderLabel142.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel142);
+		// 
+		// borderLabel143
+		// 
+		this.borderLabel143 = new Label();
+		this.borderLabel143.Name = "borderLabel143";
+		this.borderLabel143.AutoSize = false;
+		this.borderLabel143.Text = "";
+		this.borderLabel143.Location = new Point(2926,0);
+		this.borderLabel143.Size = new Size(2,18);
+		this.borderLabel143.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel143);
+		// 
+		// borderLabel144
+		// 
+		this.borderLabel144 = new Label();
+		this.borderLabel144.Name = "borderLabel144";
+		this.borderLabel144.AutoSize = false;
+		this.borderLabel144.Text = "";
+		this.borderLabel144.Location = new Point(2976,0);
+		this.borderLabel144.Size = new Size(2,18);
+		this.borderLabel144.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel144);
+		// 
+		// borderLabel145
+		// 
+		this.borderLabel145 = new Label();
+		this.borderLabel145.Name = "borderLabel145";
+		this.borderLabel145.AutoSize = false;
+		this.borderLabel145.Text = "";
+		this.borderLabel145.Location = new Point(3026,0);
+		this.borderLabel145.Size = new Size(2,18);
+		this.borderLabel145.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel145);
+		// 
+		// borderLabel146
+		// 
+		this.borderLabel146 = new Label();
+		this.borderLabel146.Name = "borderLabel146";
+		this.borderLabel146.AutoSize = false;
+		this.borderLabel146.Text = "";
+		this.borderLabel146.Location = new Point(3108,0);
+		this.borderLabel146.Size = new Size(2,18);
+		this.borderLabel146.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel146);
+		// 
+		// borderLabel147
+		// 
+		this.borderLabel147 = new Label();
+		this.borderLabel147.Name = "borderLabel147";
+		this.borderLabel147.AutoSize = false;
+		this.borderLabel147.Text = "";
+		this.borderLabel147.Location = new Point(3189,0);
+		this.borderLabel147.Size = new Size(2,18);
+		this.borderLabel147.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel147);
+		// 
+		// borderLabel148
+		// 
+		this.borderLabel148 = new Label();
+		this.borderLabel148.Name = "borderLabel148";
+		this.borderLabel148.AutoSize = false;
+		this.borderLabel148.Text = "";
+		this.borderLabel148.Location = new Point(3270,0);
+		this.borderLabel148.Size = new Size(2,18);
+		this.borderLabel148.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel148);
+		// 
+		// borderLabel149
+		// 
+		this.borderLabel149 = new Label();
+		this.borderLabel149.Name = "borderLabel149";
+		this.borderLabel149.AutoSize = false;
+		this.borderLabel149.Text = "";
+		this.borderLabel149.Location = new Point(3351,0);
+		this.borderLabel149.Size = new Size(2,18);
+		this.borderLabel149.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel149);
+		// 
+		// borderLabel150
+		// 
+		this.borderLabel150 = new Label();
+		this.borderLabel150.Name = "borderLabel150";
+		this.borderLabel150.AutoSize = false;
+		this.borderLabel150.Text = "";
+		this.borderLabel150.Location = new Point(3432,0);
+		this.borderLabel150.Size = new Size(2,18);
+		this.borderLabel150.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel150);
+		// 
+		// borderLabel151
+		// 
+		this.borderLabel151 = new Label();
+		this.borderLabel151.Name = "borderLabel151";
+		this.borderLabel151.AutoSize = false;
+		this.borderLabel151.Text = "";
+		this.borderLabel151.Location = new Point(3551,0);
+		this.borderLabel151.Size = new Size(2,18);
+		this.borderLabel151.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel151);
+		// 
+		// borderLabel152
+		// 
+		this.borderLabel152 = new Label();
+		this.borderLabel152.Name = "borderLabel152";
+		this.borderLabel152.AutoSize = false;
+		this.borderLabel152.Text = "";
+		this.borderLabel152.Location = new Point(3670,0);
+		this.borderLabel152.Size = new Size(2,18);
+		this.borderLabel152.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel152);
+		// 
+		// borderLabel153
+		// 
+		this.borderLabel153 = new Label();
+		this.borderLabel153.Name = "borderLabel153";
+		this.borderLabel153.AutoSize = false;
+		this.borderLabel153.Text = "";
+		this.borderLabel153.Location = new Point(3789,0);
+		this.borderLabel153.Size = new Size(2,18);
+		this.borderLabel153.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel153);
+		// 
+		// borderLabel154
+		// 
+		this.borderLabel154 = new Label();
+		this.borderLabel154.Name = "borderLabel154";
+		this.borderLabel154.AutoSize = false;
+		this.borderLabel154.Text = "";
+		this.borderLabel154.Location = new Point(3908,0);
+		this.borderLabel154.Size = new Size(2,18);
+		this.borderLabel154.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel154);
+		// 
+		// borderLabel155
+		// 
+		this.borderLabel155 = new Label();
+		this.borderLabel155.Name = "borderLabel155";
+		this.borderLabel155.AutoSize = false;
+		this.borderLabel155.Text = "";
+		this.borderLabel155.Location = new Point(4026,0);
+		this.borderLabel155.Size = new Size(2,18);
+		this.borderLabel155.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel155);
+		// 
+		// borderLabel156
+		// 
+		this.borderLabel156 = new Label();
+		this.borderLabel156.Name = "borderLabel156";
+		this.borderLabel156.AutoSize = false;
+		this.borderLabel156.Text = "";
+		this.borderLabel156.Location = new Point(4251,0);
+		this.borderLabel156.Size = new Size(2,18);
+		this.borderLabel156.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel156);
+		// 
+		// borderLabel157
+		// 
+		this.borderLabel157 = new Label();
+		this.borderLabel157.Name = "borderLabel157";
+		this.borderLabel157.AutoSize = false;
+		this.borderLabel157.Text = "";
+		this.borderLabel157.Location = new Point(4476,0);
+		this.borderLabel157.Size = new Size(2,18);
+		this.borderLabel157.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel157);
+		// 
+		// borderLabel158
+		// 
+		this.borderLabel158 = new Label();
+		this.borderLabel158.Name = "borderLabel158";
+		this.borderLabel158.AutoSize = false;
+		this.borderLabel158.Text = "";
+		this.borderLabel158.Location = new Point(4841,0);
+		this.borderLabel158.Size = new Size(2,18);
+		this.borderLabel158.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel158);
+		// 
+		// borderLabel159
+		// 
+		this.borderLabel159 = new Label();
+		this.borderLabel159.Name = "borderLabel159";
+		this.borderLabel159.AutoSize = false;
+		this.borderLabel159.Text = "";
+		this.borderLabel159.Location = new Point(4926,0);
+		this.borderLabel159.Size = new Size(2,18);
+		this.borderLabel159.BorderStyle = BorderStyle.Fixed3D;
+		this.Controls.Add(this.borderLabel159);
+		// 
+		// LabelDataCzas
+		// 
+		this.LabelDataCzas.AllowBreak = true;
+		this.LabelDataCzas.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelDataCzas.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelDataCzas.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelDataCzas.Location = new System.Drawing.Point(4931, 3);
+		this.LabelDataCzas.Name = "LabelDataCzas";
+		this.LabelDataCzas.Size = new System.Drawing.Size(51, 13);
+		this.LabelDataCzas.TabIndex = 0;
+		this.LabelDataCzas.TabStop = false;
+		this.LabelDataCzas.Text = "DataCzas";
+		// 
+		// LabelOper
+		// 
+		this.LabelOper.AllowBreak = true;
+		this.LabelOper.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelOper.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelOper.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelOper.Location = new System.Drawing.Point(4846, 3);
+		this.LabelOper.Name = "LabelOper";
+		this.LabelOper.Size = new System.Drawing.Size(28, 13);
+		this.LabelOper.TabIndex = 0;
+		this.LabelOper.TabStop = false;
+		this.LabelOper.Text = "Oper";
+		// 
+		// LabelA50
+		// 
+		this.LabelA50.AllowBreak = true;
+		this.LabelA50.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA50.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA50.Location = new System.Drawing.Point(4481, 3);
+		this.LabelA50.Name = "LabelA50";
+		this.LabelA50.Size = new System.Drawing.Size(24, 13);
+		this.LabelA50.TabIndex = 0;
+		this.LabelA50.TabStop = false;
+		this.LabelA50.Text = "A50";
+		// 
+		// LabelA30_2
+		// 
+		this.LabelA30_2.AllowBreak = true;
+		this.LabelA30_2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA30_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA30_2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA30_2.Location = new System.Drawing.Point(4256, 3);
+		this.LabelA30_2.Name = "LabelA30_2";
+		this.LabelA30_2.Size = new System.Drawing.Size(36, 13);
+		this.LabelA30_2.TabIndex = 0;
+		this.LabelA30_2.TabStop = false;
+		this.LabelA30_2.Text = "A30_2";
+		// 
+		// LabelA30_1
+		// 
+		this.LabelA30_1.AllowBreak = true;
+		this.LabelA30_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA30_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA30_1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA30_1.Location = new System.Drawing.Point(4031, 3);
+		this.LabelA30_1.Name = "LabelA30_1";
+		this.LabelA30_1.Size = new System.Drawing.Size(36, 13);
+		this.LabelA30_1.TabIndex = 0;
+		this.LabelA30_1.TabStop = false;
+		this.LabelA30_1.Text = "A30_1";
+		// 
+		// LabelN5
+		// 
+		this.LabelN5.AllowBreak = true;
+		this.LabelN5.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelN5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelN5.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelN5.Location = new System.Drawing.Point(3912, 3);
+		this.LabelN5.Name = "LabelN5";
+		this.LabelN5.Size = new System.Drawing.Size(19, 13);
+		this.LabelN5.TabIndex = 0;
+		this.LabelN5.TabStop = false;
+		this.LabelN5.Text = "N5";
+		// 
+		// LabelN4
+		// 
+		this.LabelN4.AllowBreak = true;
+		this.LabelN4.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelN4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelN4.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelN4.Location = new System.Drawing.Point(3794, 3);
+		this.LabelN4.Name = "LabelN4";
+		this.LabelN4.Size = new System.Drawing.Size(19, 13);
+		this.LabelN4.TabIndex = 0;
+		this.LabelN4.TabStop = false;
+		this.LabelN4.Text = "N4";
+		// 
+		// LabelN3
+		// 
+		this.LabelN3.AllowBreak = true;
+		this.LabelN3.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelN3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelN3.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelN3.Location = new System.Drawing.Point(3675, 3);
+		this.LabelN3.Name = "LabelN3";
+		this.LabelN3.Size = new System.Drawing.Size(19, 13);
+		this.LabelN3.TabIndex = 0;
+		this.LabelN3.TabStop = false;
+		this.LabelN3.Text = "N3";
+		// 
+		// LabelN2
+		// 
+		this.LabelN2.AllowBreak = true;
+		this.LabelN2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelN2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelN2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelN2.Location = new System.Drawing.Point(3556, 3);
+		this.LabelN2.Name = "LabelN2";
+		this.LabelN2.Size = new System.Drawing.Size(19, 13);
+		this.LabelN2.TabIndex = 0;
+		this.LabelN2.TabStop = false;
+		this.LabelN2.Text = "N2";
+		// 
+		// LabelN1
+		// 
+		this.LabelN1.AllowBreak = true;
+		this.LabelN1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelN1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelN1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelN1.Location = new System.Drawing.Point(3438, 3);
+		this.LabelN1.Name = "LabelN1";
+		this.LabelN1.Size = new System.Drawing.Size(19, 13);
+		this.LabelN1.TabIndex = 0;
+		this.LabelN1.TabStop = false;
+		this.LabelN1.Text = "N1";
+		// 
+		// LabelD5
+		// 
+		this.LabelD5.AllowBreak = true;
+		this.LabelD5.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelD5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelD5.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelD5.Location = new System.Drawing.Point(3356, 3);
+		this.LabelD5.Name = "LabelD5";
+		this.LabelD5.Size = new System.Drawing.Size(19, 13);
+		this.LabelD5.TabIndex = 0;
+		this.LabelD5.TabStop = false;
+		this.LabelD5.Text = "D5";
+		// 
+		// LabelD4
+		// 
+		this.LabelD4.AllowBreak = true;
+		this.LabelD4.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelD4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelD4.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelD4.Location = new System.Drawing.Point(3275, 3);
+		this.LabelD4.Name = "LabelD4";
+		this.LabelD4.Size = new System.Drawing.Size(19, 13);
+		this.LabelD4.TabIndex = 0;
+		this.LabelD4.TabStop = false;
+		this.LabelD4.Text = "D4";
+		// 
+		// LabelD3
+		// 
+		this.LabelD3.AllowBreak = true;
+		this.LabelD3.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelD3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelD3.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelD3.Location = new System.Drawing.Point(3194, 3);
+		this.LabelD3.Name = "LabelD3";
+		this.LabelD3.Size = new System.Drawing.Size(19, 13);
+		this.LabelD3.TabIndex = 0;
+		this.LabelD3.TabStop = false;
+		this.LabelD3.Text = "D3";
+		// 
+		// LabelD2
+		// 
+		this.LabelD2.AllowBreak = true;
+		this.LabelD2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelD2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelD2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelD2.Location = new System.Drawing.Point(3112, 3);
+		this.LabelD2.Name = "LabelD2";
+		this.LabelD2.Size = new System.Drawing.Size(19, 13);
+		this.LabelD2.TabIndex = 0;
+		this.LabelD2.TabStop = false;
+		this.LabelD2.Text = "D2";
+		// 
+		// LabelD1
+		// 
+		this.LabelD1.AllowBreak = true;
+		this.LabelD1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelD1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelD1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelD1.Location = new System.Drawing.Point(3031, 3);
+		this.LabelD1.Name = "LabelD1";
+		this.LabelD1.Size = new System.Drawing.Size(19, 13);
+		this.LabelD1.TabIndex = 0;
+		this.LabelD1.TabStop = false;
+		this.LabelD1.Text = "D1";
+		// 
+		// LabelL5
+		// 
+		this.LabelL5.AllowBreak = true;
+		this.LabelL5.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelL5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelL5.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelL5.Location = new System.Drawing.Point(2981, 3);
+		this.LabelL5.Name = "LabelL5";
+		this.LabelL5.Size = new System.Drawing.Size(18, 13);
+		this.LabelL5.TabIndex = 0;
+		this.LabelL5.TabStop = false;
+		this.LabelL5.Text = "L5";
+		// 
+		// LabelL4
+		// 
+		this.LabelL4.AllowBreak = true;
+		this.LabelL4.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelL4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelL4.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelL4.Location = new System.Drawing.Point(2931, 3);
+		this.LabelL4.Name = "LabelL4";
+		this.LabelL4.Size = new System.Drawing.Size(18, 13);
+		this.LabelL4.TabIndex = 0;
+		this.LabelL4.TabStop = false;
+		this.LabelL4.Text = "L4";
+		// 
+		// LabelL3
+		// 
+		this.LabelL3.AllowBreak = true;
+		this.LabelL3.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelL3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelL3.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelL3.Location = new System.Drawing.Point(2881, 3);
+		this.LabelL3.Name = "LabelL3";
+		this.LabelL3.Size = new System.Drawing.Size(18, 13);
+		this.LabelL3.TabIndex = 0;
+		this.LabelL3.TabStop = false;
+		this.LabelL3.Text = "L3";
+		// 
+		// LabelL2
+		// 
+		this.LabelL2.AllowBreak = true;
+		this.LabelL2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelL2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelL2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelL2.Location = new System.Drawing.Point(2831, 3);
+		this.LabelL2.Name = "LabelL2";
+		this.LabelL2.Size = new System.Drawing.Size(18, 13);
+		this.LabelL2.TabIndex = 0;
+		this.LabelL2.TabStop = false;
+		this.LabelL2.Text = "L2";
+		// 
+		// LabelL1
+		// 
+		this.LabelL1.AllowBreak = true;
+		this.LabelL1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelL1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelL1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelL1.Location = new System.Drawing.Point(2781, 3);
+		this.LabelL1.Name = "LabelL1";
+		this.LabelL1.Size = new System.Drawing.Size(18, 13);
+		this.LabelL1.TabIndex = 0;
+		this.LabelL1.TabStop = false;
+		this.LabelL1.Text = "L1";
+		// 
+		// LabelK3
+		// 
+		this.LabelK3.AllowBreak = true;
+		this.LabelK3.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelK3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelK3.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelK3.Location = new System.Drawing.Point(2710, 3);
+		this.LabelK3.Name = "LabelK3";
+		this.LabelK3.Size = new System.Drawing.Size(18, 13);
+		this.LabelK3.TabIndex = 0;
+		this.LabelK3.TabStop = false;
+		this.LabelK3.Text = "K3";
+		// 
+		// LabelK2
+		// 
+		this.LabelK2.AllowBreak = true;
+		this.LabelK2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelK2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelK2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelK2.Location = new System.Drawing.Point(2639, 3);
+		this.LabelK2.Name = "LabelK2";
+		this.LabelK2.Size = new System.Drawing.Size(18, 13);
+		this.LabelK2.TabIndex = 0;
+		this.LabelK2.TabStop = false;
+		this.LabelK2.Text = "K2";
+		// 
+		// LabelK1
+		// 
+		this.LabelK1.AllowBreak = true;
+		this.LabelK1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelK1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelK1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelK1.Location = new System.Drawing.Point(2568, 3);
+		this.LabelK1.Name = "LabelK1";
+		this.LabelK1.Size = new System.Drawing.Size(18, 13);
+		this.LabelK1.TabIndex = 0;
+		this.LabelK1.TabStop = false;
+		this.LabelK1.Text = "K1";
+		// 
+		// LabelA5_5
+		// 
+		this.LabelA5_5.AllowBreak = true;
+		this.LabelA5_5.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA5_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA5_5.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA5_5.Location = new System.Drawing.Point(2518, 3);
+		this.LabelA5_5.Name = "LabelA5_5";
+		this.LabelA5_5.Size = new System.Drawing.Size(30, 13);
+		this.LabelA5_5.TabIndex = 0;
+		this.LabelA5_5.TabStop = false;
+		this.LabelA5_5.Text = "A5_5";
+		// 
+		// LabelA5_4
+		// 
+		this.LabelA5_4.AllowBreak = true;
+		this.LabelA5_4.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA5_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA5_4.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA5_4.Location = new System.Drawing.Point(2468, 3);
+		this.LabelA5_4.Name = "LabelA5_4";
+		this.LabelA5_4.Size = new System.Drawing.Size(30, 13);
+		this.LabelA5_4.TabIndex = 0;
+		this.LabelA5_4.TabStop = false;
+		this.LabelA5_4.Text = "A5_4";
+		// 
+		// LabelA5_3
+		// 
+		this.LabelA5_3.AllowBreak = true;
+		this.LabelA5_3.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA5_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA5_3.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA5_3.Location = new System.Drawing.Point(2418, 3);
+		this.LabelA5_3.Name = "LabelA5_3";
+		this.LabelA5_3.Size = new System.Drawing.Size(30, 13);
+		this.LabelA5_3.TabIndex = 0;
+		this.LabelA5_3.TabStop = false;
+		this.LabelA5_3.Text = "A5_3";
+		// 
+		// LabelA5_2
+		// 
+		this.LabelA5_2.AllowBreak = true;
+		this.LabelA5_2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA5_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA5_2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA5_2.Location = new System.Drawing.Point(2368, 3);
+		this.LabelA5_2.Name = "LabelA5_2";
+		this.LabelA5_2.Size = new System.Drawing.Size(30, 13);
+		this.LabelA5_2.TabIndex = 0;
+		this.LabelA5_2.TabStop = false;
+		this.LabelA5_2.Text = "A5_2";
+		// 
+		// LabelA5_1
+		// 
+		this.LabelA5_1.AllowBreak = true;
+		this.LabelA5_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA5_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA5_1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA5_1.Location = new System.Drawing.Point(2318, 3);
+		this.LabelA5_1.Name = "LabelA5_1";
+		this.LabelA5_1.Size = new System.Drawing.Size(30, 13);
+		this.LabelA5_1.TabIndex = 0;
+		this.LabelA5_1.TabStop = false;
+		this.LabelA5_1.Text = "A5_1";
+		// 
+		// LabelA5
+		// 
+		this.LabelA5.AllowBreak = true;
+		this.LabelA5.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA5.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA5.Location = new System.Drawing.Point(2290, 3);
+		this.LabelA5.Name = "LabelA5";
+		this.LabelA5.Size = new System.Drawing.Size(18, 13);
+		this.LabelA5.TabIndex = 0;
+		this.LabelA5.TabStop = false;
+		this.LabelA5.Text = "A5";
+		// 
+		// LabelA4
+		// 
+		this.LabelA4.AllowBreak = true;
+		this.LabelA4.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA4.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA4.Location = new System.Drawing.Point(2262, 3);
+		this.LabelA4.Name = "LabelA4";
+		this.LabelA4.Size = new System.Drawing.Size(18, 13);
+		this.LabelA4.TabIndex = 0;
+		this.LabelA4.TabStop = false;
+		this.LabelA4.Text = "A4";
+		// 
+		// LabelA3
+		// 
+		this.LabelA3.AllowBreak = true;
+		this.LabelA3.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA3.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA3.Location = new System.Drawing.Point(2235, 3);
+		this.LabelA3.Name = "LabelA3";
+		this.LabelA3.Size = new System.Drawing.Size(18, 13);
+		this.LabelA3.TabIndex = 0;
+		this.LabelA3.TabStop = false;
+		this.LabelA3.Text = "A3";
+		// 
+		// LabelA2
+		// 
+		this.LabelA2.AllowBreak = true;
+		this.LabelA2.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA2.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA2.Location = new System.Drawing.Point(2208, 3);
+		this.LabelA2.Name = "LabelA2";
+		this.LabelA2.Size = new System.Drawing.Size(18, 13);
+		this.LabelA2.TabIndex = 0;
+		this.LabelA2.TabStop = false;
+		this.LabelA2.Text = "A2";
+		// 
+		// LabelA1
+		// 
+		this.LabelA1.AllowBreak = true;
+		this.LabelA1.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelA1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelA1.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelA1.Location = new System.Drawing.Point(2180, 3);
+		this.LabelA1.Name = "LabelA1";
+		this.LabelA1.Size = new System.Drawing.Size(18, 13);
+		this.LabelA1.TabIndex = 0;
+		this.LabelA1.TabStop = false;
+		this.LabelA1.Text = "A1";
+		// 
+		// LabelNrParyFK
+		// 
+		this.LabelNrParyFK.AllowBreak = true;
+		this.LabelNrParyFK.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelNrParyFK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelNrParyFK.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelNrParyFK.Location = new System.Drawing.Point(2060, 3);
+		this.LabelNrParyFK.Name = "LabelNrParyFK";
+		this.LabelNrParyFK.Size = new System.Drawing.Size(50, 13);
+		this.LabelNrParyFK.TabIndex = 0;
+		this.LabelNrParyFK.TabStop = false;
+		this.LabelNrParyFK.Text = "NrParyFK";
+		// 
+		// LabelOperatorPlac
+		// 
+		this.LabelOperatorPlac.AllowBreak = true;
+		this.LabelOperatorPlac.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelOperatorPlac.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelOperatorPlac.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelOperatorPlac.Location = new System.Drawing.Point(1975, 3);
+		this.LabelOperatorPlac.Name = "LabelOperatorPlac";
+		this.LabelOperatorPlac.Size = new System.Drawing.Size(68, 13);
+		this.LabelOperatorPlac.TabIndex = 0;
+		this.LabelOperatorPlac.TabStop = false;
+		this.LabelOperatorPlac.Text = "OperatorPlac";
+		// 
+		// LabelDataListyPlac
+		// 
+		this.LabelDataListyPlac.AllowBreak = true;
+		this.LabelDataListyPlac.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelDataListyPlac.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelDataListyPlac.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelDataListyPlac.Location = new System.Drawing.Point(1894, 3);
+		this.LabelDataListyPlac.Name = "LabelDataListyPlac";
+		this.LabelDataListyPlac.Size = new System.Drawing.Size(70, 13);
+		this.LabelDataListyPlac.TabIndex = 0;
+		this.LabelDataListyPlac.TabStop = false;
+		this.LabelDataListyPlac.Text = "DataListyPlac";
+		// 
+		// LabelNrListy
+		// 
+		this.LabelNrListy.AllowBreak = true;
+		this.LabelNrListy.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelNrListy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelNrListy.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelNrListy.Location = new System.Drawing.Point(1812, 3);
+		this.LabelNrListy.Name = "LabelNrListy";
+		this.LabelNrListy.Size = new System.Drawing.Size(38, 13);
+		this.LabelNrListy.TabIndex = 0;
+		this.LabelNrListy.TabStop = false;
+		this.LabelNrListy.Text = "NrListy";
+		// 
+		// LabelMiesiacObrach
+		// 
+		this.LabelMiesiacObrach.AllowBreak = true;
+		this.LabelMiesiacObrach.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelMiesiacObrach.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelMiesiacObrach.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelMiesiacObrach.Location = new System.Drawing.Point(1726, 3);
+		this.LabelMiesiacObrach.Name = "LabelMiesiacObrach";
+		this.LabelMiesiacObrach.Size = new System.Drawing.Size(76, 13);
+		this.LabelMiesiacObrach.TabIndex = 0;
+		this.LabelMiesiacObrach.TabStop = false;
+		this.LabelMiesiacObrach.Text = "MiesiacObrach";
+		// 
+		// LabelRokObrach
+		// 
+		this.LabelRokObrach.AllowBreak = true;
+		this.LabelRokObrach.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelRokObrach.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelRokObrach.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelRokObrach.Location = new System.Drawing.Point(1645, 3);
+		this.LabelRokObrach.Name = "LabelRokObrach";
+		this.LabelRokObrach.Size = new System.Drawing.Size(60, 13);
+		this.LabelRokObrach.TabIndex = 0;
+		this.LabelRokObrach.TabStop = false;
+		this.LabelRokObrach.Text = "RokObrach";
+		// 
+		// LabelLpRaty
+		// 
+		this.LabelLpRaty.AllowBreak = true;
+		this.LabelLpRaty.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelLpRaty.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelLpRaty.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelLpRaty.Location = new System.Drawing.Point(1564, 3);
+		this.LabelLpRaty.Name = "LabelLpRaty";
+		this.LabelLpRaty.Size = new System.Drawing.Size(39, 13);
+		this.LabelLpRaty.TabIndex = 0;
+		this.LabelLpRaty.TabStop = false;
+		this.LabelLpRaty.Text = "LpRaty";
+		// 
+		// LabelSkl_KwotaSkladki
+		// 
+		this.LabelSkl_KwotaSkladki.AllowBreak = true;
+		this.LabelSkl_KwotaSkladki.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelSkl_KwotaSkladki.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelSkl_KwotaSkladki.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelSkl_KwotaSkladki.Location = new System.Drawing.Point(1462, 3);
+		this.LabelSkl_KwotaSkladki.Name = "LabelSkl_KwotaSkladki";
+		this.LabelSkl_KwotaSkladki.Size = new System.Drawing.Size(91, 13);
+		this.LabelSkl_KwotaSkladki.TabIndex = 0;
+		this.LabelSkl_KwotaSkladki.TabStop = false;
+		this.LabelSkl_KwotaSkladki.Text = "Skl_KwotaSkladki";
+		// 
+		// LabelKwotaSkladki
+		// 
+		this.LabelKwotaSkladki.AllowBreak = true;
+		this.LabelKwotaSkladki.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelKwotaSkladki.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelKwotaSkladki.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelKwotaSkladki.Location = new System.Drawing.Point(1344, 3);
+		this.LabelKwotaSkladki.Name = "LabelKwotaSkladki";
+		this.LabelKwotaSkladki.Size = new System.Drawing.Size(70, 13);
+		this.LabelKwotaSkladki.TabIndex = 0;
+		this.LabelKwotaSkladki.TabStop = false;
+		this.LabelKwotaSkladki.Text = "KwotaSkladki";
+		// 
+		// LabelSkl_KwotaOdsetek
+		// 
+		this.LabelSkl_KwotaOdsetek.AllowBreak = true;
+		this.LabelSkl_KwotaOdsetek.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelSkl_KwotaOdsetek.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelSkl_KwotaOdsetek.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelSkl_KwotaOdsetek.Location = new System.Drawing.Point(1238, 3);
+		this.LabelSkl_KwotaOdsetek.Name = "LabelSkl_KwotaOdsetek";
+		this.LabelSkl_KwotaOdsetek.Size = new System.Drawing.Size(96, 13);
+		this.LabelSkl_KwotaOdsetek.TabIndex = 0;
+		this.LabelSkl_KwotaOdsetek.TabStop = false;
+		this.LabelSkl_KwotaOdsetek.Text = "Skl_KwotaOdsetek";
+		// 
+		// LabelKwotaOdsetek
+		// 
+		this.LabelKwotaOdsetek.AllowBreak = true;
+		this.LabelKwotaOdsetek.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelKwotaOdsetek.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelKwotaOdsetek.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelKwotaOdsetek.Location = new System.Drawing.Point(1119, 3);
+		this.LabelKwotaOdsetek.Name = "LabelKwotaOdsetek";
+		this.LabelKwotaOdsetek.Size = new System.Drawing.Size(75, 13);
+		this.LabelKwotaOdsetek.TabIndex = 0;
+		this.LabelKwotaOdsetek.TabStop = false;
+		this.LabelKwotaOdsetek.Text = "KwotaOdsetek";
+		// 
+		// LabelSkl_KwotaRaty
+		// 
+		this.LabelSkl_KwotaRaty.AllowBreak = true;
+		this.LabelSkl_KwotaRaty.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelSkl_KwotaRaty.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelSkl_KwotaRaty.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelSkl_KwotaRaty.Location = new System.Drawing.Point(1031, 3);
+		this.LabelSkl_KwotaRaty.Name = "LabelSkl_KwotaRaty";
+		this.LabelSkl_KwotaRaty.Size = new System.Drawing.Size(78, 13);
+		this.LabelSkl_KwotaRaty.TabIndex = 0;
+		this.LabelSkl_KwotaRaty.TabStop = false;
+		this.LabelSkl_KwotaRaty.Text = "Skl_KwotaRaty";
+		// 
+		// LabelKwotaRaty
+		// 
+		this.LabelKwotaRaty.AllowBreak = true;
+		this.LabelKwotaRaty.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelKwotaRaty.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelKwotaRaty.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelKwotaRaty.Location = new System.Drawing.Point(912, 3);
+		this.LabelKwotaRaty.Name = "LabelKwotaRaty";
+		this.LabelKwotaRaty.Size = new System.Drawing.Size(58, 13);
+		this.LabelKwotaRaty.TabIndex = 0;
+		this.LabelKwotaRaty.TabStop = false;
+		this.LabelKwotaRaty.Text = "KwotaRaty";
+		// 
+		// LabelNazwiskoImie
+		// 
+		this.LabelNazwiskoImie.AllowBreak = true;
+		this.LabelNazwiskoImie.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelNazwiskoImie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelNazwiskoImie.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelNazwiskoImie.Location = new System.Drawing.Point(548, 3);
+		this.LabelNazwiskoImie.Name = "LabelNazwiskoImie";
+		this.LabelNazwiskoImie.Size = new System.Drawing.Size(70, 13);
+		this.LabelNazwiskoImie.TabIndex = 0;
+		this.LabelNazwiskoImie.TabStop = false;
+		this.LabelNazwiskoImie.Text = "NazwiskoImie";
+		// 
+		// LabelCelPozyczkiPodstawowy
+		// 
+		this.LabelCelPozyczkiPodstawowy.AllowBreak = true;
+		this.LabelCelPozyczkiPodstawowy.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelCelPozyczkiPodstawowy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelCelPozyczkiPodstawowy.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelCelPozyczkiPodstawowy.Location = new System.Drawing.Point(415, 3);
+		this.LabelCelPozyczkiPodstawowy.Name = "LabelCelPozyczkiPodstawowy";
+		this.LabelCelPozyczkiPodstawowy.Size = new System.Drawing.Size(122, 13);
+		this.LabelCelPozyczkiPodstawowy.TabIndex = 0;
+		this.LabelCelPozyczkiPodstawowy.TabStop = false;
+		this.LabelCelPozyczkiPodstawowy.Text = "CelPozyczkiPodstawowy";
+		// 
+		// LabelNrUmowyPM
+		// 
+		this.LabelNrUmowyPM.AllowBreak = true;
+		this.LabelNrUmowyPM.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelNrUmowyPM.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelNrUmowyPM.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelNrUmowyPM.Location = new System.Drawing.Point(295, 3);
+		this.LabelNrUmowyPM.Name = "LabelNrUmowyPM";
+		this.LabelNrUmowyPM.Size = new System.Drawing.Size(68, 13);
+		this.LabelNrUmowyPM.TabIndex = 0;
+		this.LabelNrUmowyPM.TabStop = false;
+		this.LabelNrUmowyPM.Text = "NrUmowyPM";
+		// 
+		// LabelNrEwid
+		// 
+		this.LabelNrEwid.AllowBreak = true;
+		this.LabelNrEwid.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelNrEwid.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelNrEwid.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelNrEwid.Location = new System.Drawing.Point(210, 3);
+		this.LabelNrEwid.Name = "LabelNrEwid";
+		this.LabelNrEwid.Size = new System.Drawing.Size(39, 13);
+		this.LabelNrEwid.TabIndex = 0;
+		this.LabelNrEwid.TabStop = false;
+		this.LabelNrEwid.Text = "NrEwid";
+		// 
+		// LabelNrDyspozycji
+		// 
+		this.LabelNrDyspozycji.AllowBreak = true;
+		this.LabelNrDyspozycji.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelNrDyspozycji.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelNrDyspozycji.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelNrDyspozycji.Location = new System.Drawing.Point(129, 3);
+		this.LabelNrDyspozycji.Name = "LabelNrDyspozycji";
+		this.LabelNrDyspozycji.Size = new System.Drawing.Size(66, 13);
+		this.LabelNrDyspozycji.TabIndex = 0;
+		this.LabelNrDyspozycji.TabStop = false;
+		this.LabelNrDyspozycji.Text = "NrDyspozycji";
+		// 
+		// LabelRok
+		// 
+		this.LabelRok.AllowBreak = true;
+		this.LabelRok.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelRok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelRok.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelRok.Location = new System.Drawing.Point(86, 3);
+		this.LabelRok.Name = "LabelRok";
+		this.LabelRok.Size = new System.Drawing.Size(25, 13);
+		this.LabelRok.TabIndex = 0;
+		this.LabelRok.TabStop = false;
+		this.LabelRok.Text = "Rok";
+		// 
+		// LabelLpZapisu
+		// 
+		this.LabelLpZapisu.AllowBreak = true;
+		this.LabelLpZapisu.BackColor = System.Drawing.SystemColors.ButtonFace;
+		this.LabelLpZapisu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.LabelLpZapisu.ForeColor = System.Drawing.SystemColors.WindowText;
+		this.LabelLpZapisu.Location = new System.Drawing.Point(5, 3);
+		this.LabelLpZapisu.Name = "LabelLpZapisu";
+		this.LabelLpZapisu.Size = new System.Drawing.Size(49, 13);
+		this.LabelLpZapisu.TabIndex = 0;
+		this.LabelLpZapisu.TabStop = false;
+		this.LabelLpZapisu.Text = "LpZapisu";
+		// 
+		// DataPanel
+		// 
+		this.DataPanel.Name = "DataPanel";
+		this.DataPanel.Location = new System.Drawing.Point(0,18);
+		this.DataPanel.Size = new System.Drawing.Size(5031,518);
+		// 
+		// DataScroll
+		// 
+		this.DataScroll.Name = "DataScroll";
+		this.DataScroll.Minimum=0;
+		this.DataScroll.Maximum=1;
+		this.DataScroll.Size = new System.Drawing.Size(20,50);
+		this.DataScroll.LargeChange=1;
+		this.DataScroll.Dock = DockStyle.Right;
+		this.Controls.Add(this.LabelLpZapisu);
+		this.Controls.Add(this.LabelRok);
+		this.Controls.Add(this.LabelNrDyspozycji);
+		this.Controls.Add(this.LabelNrEwid);
+		this.Controls.Add(this.LabelNrUmowyPM);
+		this.Controls.Add(this.LabelCelPozyczkiPodstawowy);
+		this.Controls.Add(this.LabelNazwiskoImie);
+		this.Controls.Add(this.LabelKwotaRaty);
+		this.Controls.Add(this.LabelSkl_KwotaRaty);
+		this.Controls.Add(this.LabelKwotaOdsetek);
+		this.Controls.Add(this.LabelSkl_KwotaOdsetek);
+		this.Controls.Add(this.LabelKwotaSkladki);
+		this.Controls.Add(this.LabelSkl_KwotaSkladki);
+		this.Controls.Add(this.LabelLpRaty);
+		this.Controls.Add(this.LabelRokObrach);
+		this.Controls.Add(this.LabelMiesiacObrach);
+		this.Controls.Add(this.LabelNrListy);
+		this.Controls.Add(this.LabelDataListyPlac);
+		this.Controls.Add(this.LabelOperatorPlac);
+		this.Controls.Add(this.LabelNrParyFK);
+		this.Controls.Add(this.LabelA1);
+		this.Controls.Add(this.LabelA2);
+		this.Controls.Add(this.LabelA3);
+		this.Controls.Add(this.LabelA4);
+		this.Controls.Add(this.LabelA5);
+		this.Controls.Add(this.LabelA5_1);
+		this.Controls.Add(this.LabelA5_2);
+		this.Controls.Add(this.LabelA5_3);
+		this.Controls.Add(this.LabelA5_4);
+		this.Controls.Add(this.LabelA5_5);
+		this.Controls.Add(this.LabelK1);
+		this.Controls.Add(this.LabelK2);
+		this.Controls.Add(this.LabelK3);
+		this.Controls.Add(this.LabelL1);
+		this.Controls.Add(this.LabelL2);
+		this.Controls.Add(this.LabelL3);
+		this.Controls.Add(this.LabelL4);
+		this.Controls.Add(this.LabelL5);
+		this.Controls.Add(this.LabelD1);
+		this.Controls.Add(this.LabelD2);
+		this.Controls.Add(this.LabelD3);
+		this.Controls.Add(this.LabelD4);
+		this.Controls.Add(this.LabelD5);
+		this.Controls.Add(this.LabelN1);
+		this.Controls.Add(this.LabelN2);
+		this.Controls.Add(this.LabelN3);
+		this.Controls.Add(this.LabelN4);
+		this.Controls.Add(this.LabelN5);
+		this.Controls.Add(this.LabelA30_1);
+		this.Controls.Add(this.LabelA30_2);
+		this.Controls.Add(this.LabelA50);
+		this.Controls.Add(this.LabelOper);
+		this.Controls.Add(this.LabelDataCzas);
+		this.Controls.Add(this.DataPanel);
+		DataPanel.Controls.Add(DataScroll);
+		this.Location = new System.Drawing.Point(5,13);
+		this.Size = new System.Drawing.Size(5035,540);
+		DataScroll.Scroll += new ScrollEventHandler(DataScroll_Scroll);
+		this.MouseWheel += new MouseEventHandler(Browse_K_DyspozycjaPotrPMTable_1_Wheel);
+		this.ResumeLayout(false);
+		this.PerformLayout();
+		this.SuspendLayout();
+	}
+}
+}

@@ -1,0 +1,1934 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Text;
+using KMPRuntime.UI;
+
+namespace ZENRIVAN.iBrows_251_286
+{
+    /// <summary>
+    /// One row of the browse table. It shows a single K_LinkDysp_Wyplum record in a strip of
+    /// editors. It loads them from the table's current record and writes user edits back to the
+    /// task's record, and the border labels mark whether the row is selected.
+    /// </summary>
+    public class Browse_K_LinkDysp_WyplumTableRow : System.Windows.Forms.UserControl
+    {
+        /// <summary>
+        /// The row's index within the table. The Enter handler passes it to TaskRecordInitialize so
+        /// that the record under this row becomes current.
+        /// </summary>
+        public int RowNumber;
+        /// <summary>
+        /// Set through Table. Almost every member reaches the task through this reference, so it
+        /// must be assigned before the row takes focus or loads data.
+        /// </summary>
+        private Browse_K_LinkDysp_WyplumTable parentTable;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_LpZapisu;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_TYP;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_D_LpZapisu;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_D_Rok;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_D_NrDyspozycji;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_D_Kod_Cel;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_D_ZrodloDanych;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_D_Kwota1;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_D_Kwota2;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_W_Rok;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_W_Miesiac;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_W_Nr_Listy;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_W_Nr_Umowy;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_W_KodSkladnika;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_W_Zlecenie;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_KluczDod;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_A1;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_A2;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_A5_1;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_A5_2;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_A20_1;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_A20_2;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_N1;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_N2;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_N3;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_N4;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_N5;
+        public KMPRuntime.UI.NumberEditor EdittableK_LinkDysp_Wyplum_N6;
+        public KMPRuntime.UI.TextEditor EdittableK_LinkDysp_Wyplum_Oper;
+        public KMPRuntime.UI.DateEditor EdittableK_LinkDysp_Wyplum_DataCzas;
+        /// <summary>
+        /// The border labels are laid out as a grid. Top and bottom span the full 3068-pixel row
+        /// width, and the numbered ones are 2-pixel vertical separators between columns. SelectRow
+        /// switches all of them together.
+        /// </summary>
+        private System.Windows.Forms.Label borderLabelTop;
+        private System.Windows.Forms.Label borderLabelBottom;
+        private System.Windows.Forms.Label borderLabel65;
+        private System.Windows.Forms.Label borderLabel66;
+        private System.Windows.Forms.Label borderLabel67;
+        private System.Windows.Forms.Label borderLabel68;
+        private System.Windows.Forms.Label borderLabel69;
+        private System.Windows.Forms.Label borderLabel70;
+        private System.Windows.Forms.Label borderLabel71;
+        private System.Windows.Forms.Label borderLabel72;
+        private System.Windows.Forms.Label borderLabel73;
+        private System.Windows.Forms.Label borderLabel74;
+        private System.Windows.Forms.Label borderLabel75;
+        private System.Windows.Forms.Label borderLabel76;
+        private System.Windows.Forms.Label borderLabel77;
+        private System.Windows.Forms.Label borderLabel78;
+        private System.Windows.Forms.Label borderLabel79;
+        private System.Windows.Forms.Label borderLabel80;
+        private System.Windows.Forms.Label borderLabel81;
+        private System.Windows.Forms.Label borderLabel82;
+        private System.Windows.Forms.Label borderLabel83;
+        private System.Windows.Forms.Label borderLabel84;
+        private System.Windows.Forms.Label borderLabel85;
+        private System.Windows.Forms.Label borderLabel86;
+        private System.Windows.Forms.Label borderLabel87;
+        private System.Windows.Forms.Label borderLabel88;
+        private System.Windows.Forms.Label borderLabel89;
+        private System.Windows.Forms.Label borderLabel90;
+        private System.Windows.Forms.Label borderLabel91;
+        private System.Windows.Forms.Label borderLabel92;
+        private System.Windows.Forms.Label borderLabel93;
+        private System.Windows.Forms.Label borderLabel94;
+        private System.Windows.Forms.Label borderLabel95;
+        private System.Windows.Forms.Label borderLabel96;
+
+        public Browse_K_LinkDysp_WyplumTableRow()
+        {
+            InitializeComponent();
+        }
+        public virtual Browse_K_LinkDysp_WyplumTable Table
+        {
+            get { return parentTable; }
+            set { parentTable = value; }
+        }
+        /// <summary>
+        /// Casts the table's generic task reference to the concrete browse task. The cast throws if
+        /// the table is hosted by a different task type, and it fails on null if Table has not been
+        /// assigned yet.
+        /// </summary>
+        private Browse_K_LinkDysp_Wyplum parentTask
+        {
+            get { return (Browse_K_LinkDysp_Wyplum)Table.parentTask; }
+        }
+        /// <summary>
+        /// Entering the row makes its record current, but only when the table is not in the middle
+        /// of its own data initialisation and the task already holds focus. Without the dbInit
+        /// check, focus moves caused by loading rows would re-enter record initialisation. Without
+        /// the focus check, a row would switch the record while another form is active.
+        /// </summary>
+        private void Browse_K_LinkDysp_WyplumTableRow_Enter(object sender, EventArgs e)
+        {
+            if (!Table.dbInit && parentTask.ContainsFocus)
+                Table.TaskRecordInitialize(RowNumber);
+        }
+        /// <summary>
+        /// Clicking a separator label focuses the whole row, so it goes through the same Enter path
+        /// as tabbing into it.
+        /// </summary>
+        private void borderLabel_Click(object sender, EventArgs e)
+        {
+            Runtime.Focus(this);
+        }
+        /// <summary>
+        /// Fills every editor from the record that Table.DataInitialize positions for this row. The
+        /// editor values are read from Table.tableK_LinkDysp_Wyplum, while the Validated handlers
+        /// write to parentTask.tableK_LinkDysp_Wyplum.
+        /// </summary>
+        public virtual void InitializeData(int RowNumber)
+        {
+            // A false result means there is no record for this row number, for example past the
+            // end of the data. The row is then hidden rather than left showing stale values.
+            if (Table.DataInitialize(RowNumber))
+            {
+                // ReadOnly is recomputed on every load from the task's select mode. This overrides
+                // the ReadOnly = true set in InitializeComponent, so the editors are editable only
+                // outside select mode. Each field repeats the same three steps: set ReadOnly, read
+                // the record value, then push it only if it differs.
+                EdittableK_LinkDysp_Wyplum_LpZapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_LpZapisu = Table.tableK_LinkDysp_Wyplum.LpZapisu;
+                EdittableK_LinkDysp_Wyplum_LpZapisu.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_LpZapisu);
+                EdittableK_LinkDysp_Wyplum_TYP.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_TYP = Table.tableK_LinkDysp_Wyplum.TYP;
+                EdittableK_LinkDysp_Wyplum_TYP.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_TYP);
+                EdittableK_LinkDysp_Wyplum_D_LpZapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_D_LpZapisu = Table.tableK_LinkDysp_Wyplum.D_LpZapisu;
+                EdittableK_LinkDysp_Wyplum_D_LpZapisu.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_D_LpZapisu);
+                EdittableK_LinkDysp_Wyplum_D_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_D_Rok = Table.tableK_LinkDysp_Wyplum.D_Rok;
+                EdittableK_LinkDysp_Wyplum_D_Rok.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_D_Rok);
+                EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_D_NrDyspozycji = Table.tableK_LinkDysp_Wyplum.D_NrDyspozycji;
+                EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_D_NrDyspozycji);
+                EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.ReadOnly = parentTask.executionControl.IsSelectMode;
+                // This value comes from the nested DW_NrEwidencyjny part of the record, not from a
+                // top-level field. The matching Validated handler writes it back to the same
+                // place.
+                decimal __EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal = Table.tableK_LinkDysp_Wyplum.DW_NrEwidencyjny.Konto_anal_;
+                EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal);
+                EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku = Table.tableK_LinkDysp_Wyplum.D_NrUmowy_Wniosku;
+                EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku);
+                EdittableK_LinkDysp_Wyplum_D_Kod_Cel.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_D_Kod_Cel = Table.tableK_LinkDysp_Wyplum.D_Kod_Cel;
+                EdittableK_LinkDysp_Wyplum_D_Kod_Cel.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_D_Kod_Cel);
+                EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_D_ZrodloDanych = Table.tableK_LinkDysp_Wyplum.D_ZrodloDanych;
+                EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_D_ZrodloDanych);
+                EdittableK_LinkDysp_Wyplum_D_Kwota1.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_D_Kwota1 = Table.tableK_LinkDysp_Wyplum.D_Kwota1;
+                EdittableK_LinkDysp_Wyplum_D_Kwota1.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_D_Kwota1);
+                EdittableK_LinkDysp_Wyplum_D_Kwota2.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_D_Kwota2 = Table.tableK_LinkDysp_Wyplum.D_Kwota2;
+                EdittableK_LinkDysp_Wyplum_D_Kwota2.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_D_Kwota2);
+                EdittableK_LinkDysp_Wyplum_W_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_W_Rok = Table.tableK_LinkDysp_Wyplum.W_Rok;
+                EdittableK_LinkDysp_Wyplum_W_Rok.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_W_Rok);
+                EdittableK_LinkDysp_Wyplum_W_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_W_Miesiac = Table.tableK_LinkDysp_Wyplum.W_Miesiac;
+                EdittableK_LinkDysp_Wyplum_W_Miesiac.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_W_Miesiac);
+                EdittableK_LinkDysp_Wyplum_W_Nr_Listy.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_W_Nr_Listy = Table.tableK_LinkDysp_Wyplum.W_Nr_Listy;
+                EdittableK_LinkDysp_Wyplum_W_Nr_Listy.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_W_Nr_Listy);
+                EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_W_Nr_Umowy = Table.tableK_LinkDysp_Wyplum.W_Nr_Umowy;
+                EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_W_Nr_Umowy);
+                EdittableK_LinkDysp_Wyplum_W_KodSkladnika.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_W_KodSkladnika = Table.tableK_LinkDysp_Wyplum.W_KodSkladnika;
+                EdittableK_LinkDysp_Wyplum_W_KodSkladnika.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_W_KodSkladnika);
+                EdittableK_LinkDysp_Wyplum_W_Zlecenie.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_W_Zlecenie = Table.tableK_LinkDysp_Wyplum.W_Zlecenie;
+                EdittableK_LinkDysp_Wyplum_W_Zlecenie.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_W_Zlecenie);
+                EdittableK_LinkDysp_Wyplum_KluczDod.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_KluczDod = Table.tableK_LinkDysp_Wyplum.KluczDod;
+                EdittableK_LinkDysp_Wyplum_KluczDod.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_KluczDod);
+                EdittableK_LinkDysp_Wyplum_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_A1 = Table.tableK_LinkDysp_Wyplum.A1;
+                EdittableK_LinkDysp_Wyplum_A1.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_A1);
+                EdittableK_LinkDysp_Wyplum_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_A2 = Table.tableK_LinkDysp_Wyplum.A2;
+                EdittableK_LinkDysp_Wyplum_A2.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_A2);
+                EdittableK_LinkDysp_Wyplum_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_A5_1 = Table.tableK_LinkDysp_Wyplum.A5_1;
+                EdittableK_LinkDysp_Wyplum_A5_1.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_A5_1);
+                EdittableK_LinkDysp_Wyplum_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_A5_2 = Table.tableK_LinkDysp_Wyplum.A5_2;
+                EdittableK_LinkDysp_Wyplum_A5_2.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_A5_2);
+                EdittableK_LinkDysp_Wyplum_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_A20_1 = Table.tableK_LinkDysp_Wyplum.A20_1;
+                EdittableK_LinkDysp_Wyplum_A20_1.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_A20_1);
+                EdittableK_LinkDysp_Wyplum_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_A20_2 = Table.tableK_LinkDysp_Wyplum.A20_2;
+                EdittableK_LinkDysp_Wyplum_A20_2.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_A20_2);
+                EdittableK_LinkDysp_Wyplum_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_N1 = Table.tableK_LinkDysp_Wyplum.N1;
+                EdittableK_LinkDysp_Wyplum_N1.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_N1);
+                EdittableK_LinkDysp_Wyplum_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_N2 = Table.tableK_LinkDysp_Wyplum.N2;
+                EdittableK_LinkDysp_Wyplum_N2.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_N2);
+                EdittableK_LinkDysp_Wyplum_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_N3 = Table.tableK_LinkDysp_Wyplum.N3;
+                EdittableK_LinkDysp_Wyplum_N3.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_N3);
+                EdittableK_LinkDysp_Wyplum_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_N4 = Table.tableK_LinkDysp_Wyplum.N4;
+                EdittableK_LinkDysp_Wyplum_N4.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_N4);
+                EdittableK_LinkDysp_Wyplum_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_N5 = Table.tableK_LinkDysp_Wyplum.N5;
+                EdittableK_LinkDysp_Wyplum_N5.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_N5);
+                EdittableK_LinkDysp_Wyplum_N6.ReadOnly = parentTask.executionControl.IsSelectMode;
+                decimal __EdittableK_LinkDysp_Wyplum_N6 = Table.tableK_LinkDysp_Wyplum.N6;
+                EdittableK_LinkDysp_Wyplum_N6.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_N6);
+                EdittableK_LinkDysp_Wyplum_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string __EdittableK_LinkDysp_Wyplum_Oper = Table.tableK_LinkDysp_Wyplum.Oper;
+                EdittableK_LinkDysp_Wyplum_Oper.SetTextIfDifferent(__EdittableK_LinkDysp_Wyplum_Oper);
+                EdittableK_LinkDysp_Wyplum_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
+                // DataCzas is a DateTime, so the date editor receives the full date and time value
+                // from the record.
+                DateTime __EdittableK_LinkDysp_Wyplum_DataCzas = Table.tableK_LinkDysp_Wyplum.DataCzas;
+                EdittableK_LinkDysp_Wyplum_DataCzas.SetValueIfDifferent(__EdittableK_LinkDysp_Wyplum_DataCzas);
+                // The row becomes visible only after every editor is filled, so a reused row never
+                // shows values left over from its previous record.
+                this.Visible = true;
+            }
+            else
+                this.Visible = false;
+        }
+        /// <summary>
+        /// Marks the row as selected (single-line borders) or not selected (3D borders). The border
+        /// styles change even when focus is elsewhere. The two branches must list the same labels,
+        /// or a separator would keep the wrong style after deselection.
+        /// </summary>
+        public virtual void SelectRow(bool selected)
+        {
+            if (selected)
+            {
+                // Showing and focusing the row happens only while the task contains focus. Without
+                // this check, selecting a row from code while another window is active would pull
+                // focus into this task.
+                if (parentTask.ContainsFocus)
+                {
+                    this.Visible = true;
+                    // Focusing the row raises its Enter event, which can call TaskRecordInitialize
+                    // for this row under the conditions checked there.
+                    Runtime.Focus(this);
+                }
+                borderLabelTop.BorderStyle = BorderStyle.FixedSingle;
+                borderLabelBottom.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel65.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel66.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel67.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel68.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel69.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel70.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel71.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel72.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel73.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel74.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel75.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel76.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel77.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel78.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel79.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel80.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel81.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel82.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel83.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel84.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel85.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel86.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel87.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel88.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel89.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel90.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel91.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel92.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel93.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel94.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel95.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel96.BorderStyle = BorderStyle.FixedSingle;
+            }
+            else
+            {
+                borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+                borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel65.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel66.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel67.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel68.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel69.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel70.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel71.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel72.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel73.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel74.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel75.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel76.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel77.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel78.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel79.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel80.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel81.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel82.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel83.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel84.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel85.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel86.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel87.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel88.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel89.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel90.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel91.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel92.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel93.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel94.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel95.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel96.BorderStyle = BorderStyle.Fixed3D;
+            }
+        }
+        /// <summary>
+        /// The Enter handlers all follow one pattern. They record the editor as the current
+        /// control, and they clear the status line only when focus really moved to a different
+        /// control. A message produced by the flow for the same control therefore stays visible.
+        /// </summary>
+        private void EdittableK_LinkDysp_Wyplum_LpZapisu_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        /// <summary>
+        /// The Validated handlers all follow one pattern. The value is written back only when
+        /// binding is on and the editor is enabled, writable and changed by the user. Values put in
+        /// by InitializeData are therefore never copied back, and neither are edits made in select
+        /// mode. After that, PreviousControl and CurrentControl are set before ExecuteFlow runs, so
+        /// the flow sees where focus came from and where it is going.
+        /// </summary>
+        private void EdittableK_LinkDysp_Wyplum_LpZapisu_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_LpZapisu.Enabled) && (!EdittableK_LinkDysp_Wyplum_LpZapisu.ReadOnly) && (EdittableK_LinkDysp_Wyplum_LpZapisu.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.LpZapisu = (long)EdittableK_LinkDysp_Wyplum_LpZapisu.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_LpZapisu;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_TYP_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        /// <summary>
+        /// TYP is not stored as typed. FindRangedText resolves the text against the current value
+        /// and the field's allowed range.
+        /// </summary>
+        private void EdittableK_LinkDysp_Wyplum_TYP_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_TYP.Enabled) && (!EdittableK_LinkDysp_Wyplum_TYP.ReadOnly) && (EdittableK_LinkDysp_Wyplum_TYP.IsUserModified))
+            {
+                string newValue = Common.FindRangedText(EdittableK_LinkDysp_Wyplum_TYP.Text, parentTask.tableK_LinkDysp_Wyplum.TYP, parentTask.tableK_LinkDysp_Wyplum.range_TYP);
+                // The resolved value is written to both the record and the editor, so the screen
+                // shows what was actually stored, not the raw input.
+                parentTask.tableK_LinkDysp_Wyplum.TYP = newValue;
+                EdittableK_LinkDysp_Wyplum_TYP.Text = newValue;
+            }
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_TYP;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_LpZapisu_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_LpZapisu_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_LpZapisu.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_LpZapisu.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_LpZapisu.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_LpZapisu = (long)EdittableK_LinkDysp_Wyplum_D_LpZapisu.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_LpZapisu;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Rok_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Rok_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_Rok.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_Rok.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_Rok.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_Rok = (int)EdittableK_LinkDysp_Wyplum_D_Rok.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_Rok;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_NrDyspozycji_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_NrDyspozycji_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_NrDyspozycji = (long)EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_NrDyspozycji;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Enabled) && (!EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.ReadOnly) && (EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.DW_NrEwidencyjny.Konto_anal_ = (long)EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_NrUmowy_Wniosku = EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Kod_Cel_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Kod_Cel_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_Kod_Cel.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_Kod_Cel.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_Kod_Cel = EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_Kod_Cel;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_ZrodloDanych_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_ZrodloDanych_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_ZrodloDanych = EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_ZrodloDanych;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Kwota1_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Kwota1_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_Kwota1.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_Kwota1.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_Kwota1.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_Kwota1 = EdittableK_LinkDysp_Wyplum_D_Kwota1.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_Kwota1;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Kwota2_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_D_Kwota2_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_D_Kwota2.Enabled) && (!EdittableK_LinkDysp_Wyplum_D_Kwota2.ReadOnly) && (EdittableK_LinkDysp_Wyplum_D_Kwota2.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.D_Kwota2 = EdittableK_LinkDysp_Wyplum_D_Kwota2.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_D_Kwota2;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Rok_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Rok_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_W_Rok.Enabled) && (!EdittableK_LinkDysp_Wyplum_W_Rok.ReadOnly) && (EdittableK_LinkDysp_Wyplum_W_Rok.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.W_Rok = (int)EdittableK_LinkDysp_Wyplum_W_Rok.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_W_Rok;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Miesiac_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Miesiac_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_W_Miesiac.Enabled) && (!EdittableK_LinkDysp_Wyplum_W_Miesiac.ReadOnly) && (EdittableK_LinkDysp_Wyplum_W_Miesiac.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.W_Miesiac = (int)EdittableK_LinkDysp_Wyplum_W_Miesiac.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_W_Miesiac;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Nr_Listy_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Nr_Listy_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Enabled) && (!EdittableK_LinkDysp_Wyplum_W_Nr_Listy.ReadOnly) && (EdittableK_LinkDysp_Wyplum_W_Nr_Listy.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.W_Nr_Listy = (int)EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_W_Nr_Listy;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Nr_Umowy_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Nr_Umowy_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Enabled) && (!EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.ReadOnly) && (EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.W_Nr_Umowy = (int)EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_W_Nr_Umowy;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_KodSkladnika_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_KodSkladnika_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Enabled) && (!EdittableK_LinkDysp_Wyplum_W_KodSkladnika.ReadOnly) && (EdittableK_LinkDysp_Wyplum_W_KodSkladnika.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.W_KodSkladnika = EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_W_KodSkladnika;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Zlecenie_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_W_Zlecenie_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_W_Zlecenie.Enabled) && (!EdittableK_LinkDysp_Wyplum_W_Zlecenie.ReadOnly) && (EdittableK_LinkDysp_Wyplum_W_Zlecenie.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.W_Zlecenie = EdittableK_LinkDysp_Wyplum_W_Zlecenie.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_W_Zlecenie;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_KluczDod_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_KluczDod_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_KluczDod.Enabled) && (!EdittableK_LinkDysp_Wyplum_KluczDod.ReadOnly) && (EdittableK_LinkDysp_Wyplum_KluczDod.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.KluczDod = EdittableK_LinkDysp_Wyplum_KluczDod.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_KluczDod;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_A1_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_A1_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_A1.Enabled) && (!EdittableK_LinkDysp_Wyplum_A1.ReadOnly) && (EdittableK_LinkDysp_Wyplum_A1.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.A1 = EdittableK_LinkDysp_Wyplum_A1.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_A1;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_A2_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_A2_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_A2.Enabled) && (!EdittableK_LinkDysp_Wyplum_A2.ReadOnly) && (EdittableK_LinkDysp_Wyplum_A2.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.A2 = EdittableK_LinkDysp_Wyplum_A2.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_A2;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_A5_1_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_A5_1_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_A5_1.Enabled) && (!EdittableK_LinkDysp_Wyplum_A5_1.ReadOnly) && (EdittableK_LinkDysp_Wyplum_A5_1.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.A5_1 = EdittableK_LinkDysp_Wyplum_A5_1.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_A5_1;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_A5_2_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_A5_2_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_A5_2.Enabled) && (!EdittableK_LinkDysp_Wyplum_A5_2.ReadOnly) && (EdittableK_LinkDysp_Wyplum_A5_2.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.A5_2 = EdittableK_LinkDysp_Wyplum_A5_2.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_A5_2;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_A20_1_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_A20_1_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_A20_1.Enabled) && (!EdittableK_LinkDysp_Wyplum_A20_1.ReadOnly) && (EdittableK_LinkDysp_Wyplum_A20_1.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.A20_1 = EdittableK_LinkDysp_Wyplum_A20_1.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_A20_1;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_A20_2_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_A20_2_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_A20_2.Enabled) && (!EdittableK_LinkDysp_Wyplum_A20_2.ReadOnly) && (EdittableK_LinkDysp_Wyplum_A20_2.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.A20_2 = EdittableK_LinkDysp_Wyplum_A20_2.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_A20_2;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_N1_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_N1_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_N1.Enabled) && (!EdittableK_LinkDysp_Wyplum_N1.ReadOnly) && (EdittableK_LinkDysp_Wyplum_N1.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.N1 = (long)EdittableK_LinkDysp_Wyplum_N1.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_N1;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_N2_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_N2_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_N2.Enabled) && (!EdittableK_LinkDysp_Wyplum_N2.ReadOnly) && (EdittableK_LinkDysp_Wyplum_N2.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.N2 = (long)EdittableK_LinkDysp_Wyplum_N2.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_N2;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_N3_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_N3_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_N3.Enabled) && (!EdittableK_LinkDysp_Wyplum_N3.ReadOnly) && (EdittableK_LinkDysp_Wyplum_N3.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.N3 = EdittableK_LinkDysp_Wyplum_N3.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_N3;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_N4_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_N4_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_N4.Enabled) && (!EdittableK_LinkDysp_Wyplum_N4.ReadOnly) && (EdittableK_LinkDysp_Wyplum_N4.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.N4 = EdittableK_LinkDysp_Wyplum_N4.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_N4;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_N5_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_N5_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_N5.Enabled) && (!EdittableK_LinkDysp_Wyplum_N5.ReadOnly) && (EdittableK_LinkDysp_Wyplum_N5.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.N5 = EdittableK_LinkDysp_Wyplum_N5.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_N5;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_N6_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_N6_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_N6.Enabled) && (!EdittableK_LinkDysp_Wyplum_N6.ReadOnly) && (EdittableK_LinkDysp_Wyplum_N6.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.N6 = EdittableK_LinkDysp_Wyplum_N6.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_N6;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_Oper_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_Oper_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_Oper.Enabled) && (!EdittableK_LinkDysp_Wyplum_Oper.ReadOnly) && (EdittableK_LinkDysp_Wyplum_Oper.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.Oper = EdittableK_LinkDysp_Wyplum_Oper.Text;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_Oper;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        private void EdittableK_LinkDysp_Wyplum_DataCzas_Enter(object sender, EventArgs e)
+        {
+            parentTask.executionControl.CurrentControl = (Control)sender;
+            if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
+        }
+        private void EdittableK_LinkDysp_Wyplum_DataCzas_Validated(object sender, EventArgs e)
+        {
+            if ((parentTask.executionControl.BindControls) && (EdittableK_LinkDysp_Wyplum_DataCzas.Enabled) && (!EdittableK_LinkDysp_Wyplum_DataCzas.ReadOnly) && (EdittableK_LinkDysp_Wyplum_DataCzas.IsUserModified))
+                parentTask.tableK_LinkDysp_Wyplum.DataCzas = EdittableK_LinkDysp_Wyplum_DataCzas.Value;
+            parentTask.executionControl.PreviousControl = EdittableK_LinkDysp_Wyplum_DataCzas;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+        }
+        /// <summary>
+        /// Builds the editors in column order. Their TabIndex values run from 1 to 32, left to
+        /// right. Each editor's X position matches the gap just after a separator label, so a
+        /// column cannot be resized without moving its separator as well. Every editor starts
+        /// ReadOnly, and InitializeData later decides whether it can be edited.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_TYP = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_W_Rok = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_KluczDod = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_A1 = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_A2 = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_A5_1 = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_A5_2 = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_A20_1 = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_A20_2 = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_N1 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_N2 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_N3 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_N4 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_N5 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_N6 = new KMPRuntime.UI.NumberEditor();
+            this.EdittableK_LinkDysp_Wyplum_Oper = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_LinkDysp_Wyplum_DataCzas = new KMPRuntime.UI.DateEditor();
+            this.SuspendLayout();
+            // 
+            // EdittableK_LinkDysp_Wyplum_LpZapisu
+            // 
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Location = new System.Drawing.Point(5, 3);
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Name = "EdittableK_LinkDysp_Wyplum_LpZapisu";
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.TabIndex = 1;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_LpZapisu_Enter);
+            this.EdittableK_LinkDysp_Wyplum_LpZapisu.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_LpZapisu_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_TYP
+            // 
+            this.EdittableK_LinkDysp_Wyplum_TYP.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_TYP.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_TYP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_TYP.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_TYP.Location = new System.Drawing.Point(86, 3);
+            this.EdittableK_LinkDysp_Wyplum_TYP.Mask = "UU";
+            this.EdittableK_LinkDysp_Wyplum_TYP.Name = "EdittableK_LinkDysp_Wyplum_TYP";
+            this.EdittableK_LinkDysp_Wyplum_TYP.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_TYP.Size = new System.Drawing.Size(21, 13);
+            this.EdittableK_LinkDysp_Wyplum_TYP.TabIndex = 2;
+            this.EdittableK_LinkDysp_Wyplum_TYP.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_TYP.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_TYP_Enter);
+            this.EdittableK_LinkDysp_Wyplum_TYP.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_TYP_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_LpZapisu
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Location = new System.Drawing.Point(122, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Name = "EdittableK_LinkDysp_Wyplum_D_LpZapisu";
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.TabIndex = 3;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_LpZapisu_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_LpZapisu.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_LpZapisu_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_Rok
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Location = new System.Drawing.Point(204, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Name = "EdittableK_LinkDysp_Wyplum_D_Rok";
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Size = new System.Drawing.Size(32, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.TabIndex = 4;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Rok_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_Rok.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Rok_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_NrDyspozycji
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Location = new System.Drawing.Point(252, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Name = "EdittableK_LinkDysp_Wyplum_D_NrDyspozycji";
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.TabIndex = 5;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal
+            // 
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.HasPadding = true;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Location = new System.Drawing.Point(342, 3);
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Maximum = new decimal(new int[] {
+            1410065407,
+            2,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Name = "EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal";
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Size = new System.Drawing.Size(62, 13);
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.TabIndex = 6;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal_Enter);
+            this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Location = new System.Drawing.Point(452, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Mask = "XXXXXXXXXXXXXXX";
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Name = "EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku";
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Size = new System.Drawing.Size(110, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.TabIndex = 7;
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_Kod_Cel
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Location = new System.Drawing.Point(575, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Mask = "UUUUUUU";
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Name = "EdittableK_LinkDysp_Wyplum_D_Kod_Cel";
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Size = new System.Drawing.Size(61, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.TabIndex = 8;
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_ZrodloDanych
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Location = new System.Drawing.Point(646, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Mask = "XX";
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Name = "EdittableK_LinkDysp_Wyplum_D_ZrodloDanych";
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Size = new System.Drawing.Size(19, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.TabIndex = 9;
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_Kwota1
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.DecimalPlaces = 2;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Location = new System.Drawing.Point(742, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Maximum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            131072});
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Minimum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            -2147352576});
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Name = "EdittableK_LinkDysp_Wyplum_D_Kwota1";
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Size = new System.Drawing.Size(109, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.TabIndex = 10;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Kwota1_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota1.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Kwota1_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_D_Kwota2
+            // 
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.DecimalPlaces = 2;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Location = new System.Drawing.Point(861, 3);
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Maximum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            131072});
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Minimum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            -2147352576});
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Name = "EdittableK_LinkDysp_Wyplum_D_Kwota2";
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Size = new System.Drawing.Size(109, 13);
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.TabIndex = 11;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Kwota2_Enter);
+            this.EdittableK_LinkDysp_Wyplum_D_Kwota2.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_D_Kwota2_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_W_Rok
+            // 
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Location = new System.Drawing.Point(980, 3);
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Name = "EdittableK_LinkDysp_Wyplum_W_Rok";
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Size = new System.Drawing.Size(32, 13);
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.TabIndex = 12;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Rok_Enter);
+            this.EdittableK_LinkDysp_Wyplum_W_Rok.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Rok_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_W_Miesiac
+            // 
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Location = new System.Drawing.Point(1032, 3);
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Name = "EdittableK_LinkDysp_Wyplum_W_Miesiac";
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Size = new System.Drawing.Size(19, 13);
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.TabIndex = 13;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Miesiac_Enter);
+            this.EdittableK_LinkDysp_Wyplum_W_Miesiac.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Miesiac_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_W_Nr_Listy
+            // 
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.HasPadding = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Location = new System.Drawing.Point(1100, 3);
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Name = "EdittableK_LinkDysp_Wyplum_W_Nr_Listy";
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Size = new System.Drawing.Size(32, 13);
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.TabIndex = 14;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy_Enter);
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_W_Nr_Umowy
+            // 
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Location = new System.Drawing.Point(1168, 3);
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Name = "EdittableK_LinkDysp_Wyplum_W_Nr_Umowy";
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Size = new System.Drawing.Size(54, 13);
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.TabIndex = 15;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy_Enter);
+            this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_W_KodSkladnika
+            // 
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Location = new System.Drawing.Point(1249, 3);
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Mask = "UUUUUUU";
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Name = "EdittableK_LinkDysp_Wyplum_W_KodSkladnika";
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Size = new System.Drawing.Size(61, 13);
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.TabIndex = 16;
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika_Enter);
+            this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_W_Zlecenie
+            // 
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Location = new System.Drawing.Point(1346, 3);
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Mask = "UUUUUUUUUUUUUUU";
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Name = "EdittableK_LinkDysp_Wyplum_W_Zlecenie";
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Size = new System.Drawing.Size(125, 13);
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.TabIndex = 17;
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Zlecenie_Enter);
+            this.EdittableK_LinkDysp_Wyplum_W_Zlecenie.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_W_Zlecenie_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_KluczDod
+            // 
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Location = new System.Drawing.Point(1481, 3);
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Name = "EdittableK_LinkDysp_Wyplum_KluczDod";
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Size = new System.Drawing.Size(285, 13);
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.TabIndex = 18;
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_KluczDod_Enter);
+            this.EdittableK_LinkDysp_Wyplum_KluczDod.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_KluczDod_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_A1
+            // 
+            this.EdittableK_LinkDysp_Wyplum_A1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_A1.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_A1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_A1.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_A1.Location = new System.Drawing.Point(1776, 3);
+            this.EdittableK_LinkDysp_Wyplum_A1.Mask = "X";
+            this.EdittableK_LinkDysp_Wyplum_A1.Name = "EdittableK_LinkDysp_Wyplum_A1";
+            this.EdittableK_LinkDysp_Wyplum_A1.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_A1.Size = new System.Drawing.Size(12, 13);
+            this.EdittableK_LinkDysp_Wyplum_A1.TabIndex = 19;
+            this.EdittableK_LinkDysp_Wyplum_A1.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_A1.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A1_Enter);
+            this.EdittableK_LinkDysp_Wyplum_A1.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A1_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_A2
+            // 
+            this.EdittableK_LinkDysp_Wyplum_A2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_A2.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_A2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_A2.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_A2.Location = new System.Drawing.Point(1804, 3);
+            this.EdittableK_LinkDysp_Wyplum_A2.Mask = "X";
+            this.EdittableK_LinkDysp_Wyplum_A2.Name = "EdittableK_LinkDysp_Wyplum_A2";
+            this.EdittableK_LinkDysp_Wyplum_A2.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_A2.Size = new System.Drawing.Size(12, 13);
+            this.EdittableK_LinkDysp_Wyplum_A2.TabIndex = 20;
+            this.EdittableK_LinkDysp_Wyplum_A2.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_A2.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A2_Enter);
+            this.EdittableK_LinkDysp_Wyplum_A2.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A2_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_A5_1
+            // 
+            this.EdittableK_LinkDysp_Wyplum_A5_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_A5_1.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Location = new System.Drawing.Point(1831, 3);
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Mask = "XXXXX";
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Name = "EdittableK_LinkDysp_Wyplum_A5_1";
+            this.EdittableK_LinkDysp_Wyplum_A5_1.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Size = new System.Drawing.Size(40, 13);
+            this.EdittableK_LinkDysp_Wyplum_A5_1.TabIndex = 21;
+            this.EdittableK_LinkDysp_Wyplum_A5_1.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A5_1_Enter);
+            this.EdittableK_LinkDysp_Wyplum_A5_1.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A5_1_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_A5_2
+            // 
+            this.EdittableK_LinkDysp_Wyplum_A5_2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_A5_2.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Location = new System.Drawing.Point(1881, 3);
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Mask = "XXXXX";
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Name = "EdittableK_LinkDysp_Wyplum_A5_2";
+            this.EdittableK_LinkDysp_Wyplum_A5_2.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Size = new System.Drawing.Size(40, 13);
+            this.EdittableK_LinkDysp_Wyplum_A5_2.TabIndex = 22;
+            this.EdittableK_LinkDysp_Wyplum_A5_2.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A5_2_Enter);
+            this.EdittableK_LinkDysp_Wyplum_A5_2.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A5_2_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_A20_1
+            // 
+            this.EdittableK_LinkDysp_Wyplum_A20_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_A20_1.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Location = new System.Drawing.Point(1931, 3);
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Mask = "XXXXXXXXXXXXXXXXXXXX";
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Name = "EdittableK_LinkDysp_Wyplum_A20_1";
+            this.EdittableK_LinkDysp_Wyplum_A20_1.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Size = new System.Drawing.Size(145, 13);
+            this.EdittableK_LinkDysp_Wyplum_A20_1.TabIndex = 23;
+            this.EdittableK_LinkDysp_Wyplum_A20_1.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A20_1_Enter);
+            this.EdittableK_LinkDysp_Wyplum_A20_1.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A20_1_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_A20_2
+            // 
+            this.EdittableK_LinkDysp_Wyplum_A20_2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_A20_2.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Location = new System.Drawing.Point(2086, 3);
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Mask = "XXXXXXXXXXXXXXXXXXXX";
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Name = "EdittableK_LinkDysp_Wyplum_A20_2";
+            this.EdittableK_LinkDysp_Wyplum_A20_2.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Size = new System.Drawing.Size(145, 13);
+            this.EdittableK_LinkDysp_Wyplum_A20_2.TabIndex = 24;
+            this.EdittableK_LinkDysp_Wyplum_A20_2.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A20_2_Enter);
+            this.EdittableK_LinkDysp_Wyplum_A20_2.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_A20_2_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_N1
+            // 
+            this.EdittableK_LinkDysp_Wyplum_N1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_N1.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_N1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_N1.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_N1.Location = new System.Drawing.Point(2241, 3);
+            this.EdittableK_LinkDysp_Wyplum_N1.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_N1.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            this.EdittableK_LinkDysp_Wyplum_N1.Name = "EdittableK_LinkDysp_Wyplum_N1";
+            this.EdittableK_LinkDysp_Wyplum_N1.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_N1.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_LinkDysp_Wyplum_N1.TabIndex = 25;
+            this.EdittableK_LinkDysp_Wyplum_N1.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_N1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_N1.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N1_Enter);
+            this.EdittableK_LinkDysp_Wyplum_N1.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N1_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_N2
+            // 
+            this.EdittableK_LinkDysp_Wyplum_N2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_N2.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_N2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_N2.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_N2.Location = new System.Drawing.Point(2322, 3);
+            this.EdittableK_LinkDysp_Wyplum_N2.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.EdittableK_LinkDysp_Wyplum_N2.Minimum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            -2147483648});
+            this.EdittableK_LinkDysp_Wyplum_N2.Name = "EdittableK_LinkDysp_Wyplum_N2";
+            this.EdittableK_LinkDysp_Wyplum_N2.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_N2.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_LinkDysp_Wyplum_N2.TabIndex = 26;
+            this.EdittableK_LinkDysp_Wyplum_N2.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_N2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_N2.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N2_Enter);
+            this.EdittableK_LinkDysp_Wyplum_N2.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N2_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_N3
+            // 
+            this.EdittableK_LinkDysp_Wyplum_N3.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_N3.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_N3.DecimalPlaces = 2;
+            this.EdittableK_LinkDysp_Wyplum_N3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_N3.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_N3.Location = new System.Drawing.Point(2404, 3);
+            this.EdittableK_LinkDysp_Wyplum_N3.Maximum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            131072});
+            this.EdittableK_LinkDysp_Wyplum_N3.Minimum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            -2147352576});
+            this.EdittableK_LinkDysp_Wyplum_N3.Name = "EdittableK_LinkDysp_Wyplum_N3";
+            this.EdittableK_LinkDysp_Wyplum_N3.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_N3.Size = new System.Drawing.Size(109, 13);
+            this.EdittableK_LinkDysp_Wyplum_N3.TabIndex = 27;
+            this.EdittableK_LinkDysp_Wyplum_N3.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_N3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_N3.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N3_Enter);
+            this.EdittableK_LinkDysp_Wyplum_N3.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N3_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_N4
+            // 
+            this.EdittableK_LinkDysp_Wyplum_N4.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_N4.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_N4.DecimalPlaces = 2;
+            this.EdittableK_LinkDysp_Wyplum_N4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_N4.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_N4.Location = new System.Drawing.Point(2522, 3);
+            this.EdittableK_LinkDysp_Wyplum_N4.Maximum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            131072});
+            this.EdittableK_LinkDysp_Wyplum_N4.Minimum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            -2147352576});
+            this.EdittableK_LinkDysp_Wyplum_N4.Name = "EdittableK_LinkDysp_Wyplum_N4";
+            this.EdittableK_LinkDysp_Wyplum_N4.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_N4.Size = new System.Drawing.Size(109, 13);
+            this.EdittableK_LinkDysp_Wyplum_N4.TabIndex = 28;
+            this.EdittableK_LinkDysp_Wyplum_N4.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_N4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_N4.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N4_Enter);
+            this.EdittableK_LinkDysp_Wyplum_N4.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N4_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_N5
+            // 
+            this.EdittableK_LinkDysp_Wyplum_N5.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_N5.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_N5.DecimalPlaces = 2;
+            this.EdittableK_LinkDysp_Wyplum_N5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_N5.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_N5.Location = new System.Drawing.Point(2641, 3);
+            this.EdittableK_LinkDysp_Wyplum_N5.Maximum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            131072});
+            this.EdittableK_LinkDysp_Wyplum_N5.Minimum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            -2147352576});
+            this.EdittableK_LinkDysp_Wyplum_N5.Name = "EdittableK_LinkDysp_Wyplum_N5";
+            this.EdittableK_LinkDysp_Wyplum_N5.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_N5.Size = new System.Drawing.Size(109, 13);
+            this.EdittableK_LinkDysp_Wyplum_N5.TabIndex = 29;
+            this.EdittableK_LinkDysp_Wyplum_N5.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_N5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_N5.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N5_Enter);
+            this.EdittableK_LinkDysp_Wyplum_N5.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N5_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_N6
+            // 
+            this.EdittableK_LinkDysp_Wyplum_N6.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_N6.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_N6.DecimalPlaces = 2;
+            this.EdittableK_LinkDysp_Wyplum_N6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_N6.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_N6.Location = new System.Drawing.Point(2760, 3);
+            this.EdittableK_LinkDysp_Wyplum_N6.Maximum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            131072});
+            this.EdittableK_LinkDysp_Wyplum_N6.Minimum = new decimal(new int[] {
+            276447231,
+            23283,
+            0,
+            -2147352576});
+            this.EdittableK_LinkDysp_Wyplum_N6.Name = "EdittableK_LinkDysp_Wyplum_N6";
+            this.EdittableK_LinkDysp_Wyplum_N6.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_N6.Size = new System.Drawing.Size(109, 13);
+            this.EdittableK_LinkDysp_Wyplum_N6.TabIndex = 30;
+            this.EdittableK_LinkDysp_Wyplum_N6.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_N6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.EdittableK_LinkDysp_Wyplum_N6.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N6_Enter);
+            this.EdittableK_LinkDysp_Wyplum_N6.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_N6_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_Oper
+            // 
+            this.EdittableK_LinkDysp_Wyplum_Oper.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_Oper.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_Oper.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_Oper.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_Oper.Location = new System.Drawing.Point(2879, 3);
+            this.EdittableK_LinkDysp_Wyplum_Oper.Mask = "XXXXXXXXXX";
+            this.EdittableK_LinkDysp_Wyplum_Oper.Name = "EdittableK_LinkDysp_Wyplum_Oper";
+            this.EdittableK_LinkDysp_Wyplum_Oper.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_Oper.Size = new System.Drawing.Size(75, 13);
+            this.EdittableK_LinkDysp_Wyplum_Oper.TabIndex = 31;
+            this.EdittableK_LinkDysp_Wyplum_Oper.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_Oper.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_Oper_Enter);
+            this.EdittableK_LinkDysp_Wyplum_Oper.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_Oper_Validated);
+            // 
+            // EdittableK_LinkDysp_Wyplum_DataCzas
+            // 
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Location = new System.Drawing.Point(2964, 3);
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Name = "EdittableK_LinkDysp_Wyplum_DataCzas";
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.ReadOnly = true;
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Size = new System.Drawing.Size(78, 13);
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.TabIndex = 32;
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.TabStop = true;
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Enter += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_DataCzas_Enter);
+            this.EdittableK_LinkDysp_Wyplum_DataCzas.Validated += new System.EventHandler(this.EdittableK_LinkDysp_Wyplum_DataCzas_Validated);
+            // 
+            // borderLabelTop
+            // 
+            this.borderLabelTop = new System.Windows.Forms.Label();
+            this.borderLabelTop.Name = "borderLabelTop";
+            this.borderLabelTop.Text = "";
+            this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
+            this.borderLabelTop.Size = new System.Drawing.Size(3068, 2);
+            this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabelTop);
+            // 
+            // borderLabelBottom
+            // 
+            this.borderLabelBottom = new System.Windows.Forms.Label();
+            this.borderLabelBottom.Name = "borderLabelBottom";
+            this.borderLabelBottom.Text = "";
+            this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
+            this.borderLabelBottom.Size = new System.Drawing.Size(3068, 2);
+            this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabelBottom);
+            // 
+            // borderLabel65
+            // 
+            this.borderLabel65 = new System.Windows.Forms.Label();
+            this.borderLabel65.Name = "borderLabel65";
+            this.borderLabel65.AutoSize = false;
+            this.borderLabel65.Text = "";
+            this.borderLabel65.Location = new System.Drawing.Point(0, 0);
+            this.borderLabel65.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel65.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel65);
+            // 
+            // borderLabel66
+            // 
+            this.borderLabel66 = new System.Windows.Forms.Label();
+            this.borderLabel66.Name = "borderLabel66";
+            this.borderLabel66.AutoSize = false;
+            this.borderLabel66.Text = "";
+            this.borderLabel66.Location = new System.Drawing.Point(81, 0);
+            this.borderLabel66.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel66.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel66);
+            // 
+            // borderLabel67
+            // 
+            this.borderLabel67 = new System.Windows.Forms.Label();
+            this.borderLabel67.Name = "borderLabel67";
+            this.borderLabel67.AutoSize = false;
+            this.borderLabel67.Text = "";
+            this.borderLabel67.Location = new System.Drawing.Point(118, 0);
+            this.borderLabel67.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel67.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel67);
+            // 
+            // borderLabel68
+            // 
+            this.borderLabel68 = new System.Windows.Forms.Label();
+            this.borderLabel68.Name = "borderLabel68";
+            this.borderLabel68.AutoSize = false;
+            this.borderLabel68.Text = "";
+            this.borderLabel68.Location = new System.Drawing.Point(199, 0);
+            this.borderLabel68.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel68.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel68);
+            // 
+            // borderLabel69
+            // 
+            this.borderLabel69 = new System.Windows.Forms.Label();
+            this.borderLabel69.Name = "borderLabel69";
+            this.borderLabel69.AutoSize = false;
+            this.borderLabel69.Text = "";
+            this.borderLabel69.Location = new System.Drawing.Point(248, 0);
+            this.borderLabel69.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel69.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel69);
+            // 
+            // borderLabel70
+            // 
+            this.borderLabel70 = new System.Windows.Forms.Label();
+            this.borderLabel70.Name = "borderLabel70";
+            this.borderLabel70.AutoSize = false;
+            this.borderLabel70.Text = "";
+            this.borderLabel70.Location = new System.Drawing.Point(338, 0);
+            this.borderLabel70.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel70.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel70);
+            // 
+            // borderLabel71
+            // 
+            this.borderLabel71 = new System.Windows.Forms.Label();
+            this.borderLabel71.Name = "borderLabel71";
+            this.borderLabel71.AutoSize = false;
+            this.borderLabel71.Text = "";
+            this.borderLabel71.Location = new System.Drawing.Point(448, 0);
+            this.borderLabel71.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel71.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel71);
+            // 
+            // borderLabel72
+            // 
+            this.borderLabel72 = new System.Windows.Forms.Label();
+            this.borderLabel72.Name = "borderLabel72";
+            this.borderLabel72.AutoSize = false;
+            this.borderLabel72.Text = "";
+            this.borderLabel72.Location = new System.Drawing.Point(570, 0);
+            this.borderLabel72.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel72.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel72);
+            // 
+            // borderLabel73
+            // 
+            this.borderLabel73 = new System.Windows.Forms.Label();
+            this.borderLabel73.Name = "borderLabel73";
+            this.borderLabel73.AutoSize = false;
+            this.borderLabel73.Text = "";
+            this.borderLabel73.Location = new System.Drawing.Point(641, 0);
+            this.borderLabel73.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel73.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel73);
+            // 
+            // borderLabel74
+            // 
+            this.borderLabel74 = new System.Windows.Forms.Label();
+            this.borderLabel74.Name = "borderLabel74";
+            this.borderLabel74.AutoSize = false;
+            this.borderLabel74.Text = "";
+            this.borderLabel74.Location = new System.Drawing.Point(738, 0);
+            this.borderLabel74.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel74.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel74);
+            // 
+            // borderLabel75
+            // 
+            this.borderLabel75 = new System.Windows.Forms.Label();
+            this.borderLabel75.Name = "borderLabel75";
+            this.borderLabel75.AutoSize = false;
+            this.borderLabel75.Text = "";
+            this.borderLabel75.Location = new System.Drawing.Point(856, 0);
+            this.borderLabel75.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel75.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel75);
+            // 
+            // borderLabel76
+            // 
+            this.borderLabel76 = new System.Windows.Forms.Label();
+            this.borderLabel76.Name = "borderLabel76";
+            this.borderLabel76.AutoSize = false;
+            this.borderLabel76.Text = "";
+            this.borderLabel76.Location = new System.Drawing.Point(975, 0);
+            this.borderLabel76.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel76.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel76);
+            // 
+            // borderLabel77
+            // 
+            this.borderLabel77 = new System.Windows.Forms.Label();
+            this.borderLabel77.Name = "borderLabel77";
+            this.borderLabel77.AutoSize = false;
+            this.borderLabel77.Text = "";
+            this.borderLabel77.Location = new System.Drawing.Point(1028, 0);
+            this.borderLabel77.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel77.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel77);
+            // 
+            // borderLabel78
+            // 
+            this.borderLabel78 = new System.Windows.Forms.Label();
+            this.borderLabel78.Name = "borderLabel78";
+            this.borderLabel78.AutoSize = false;
+            this.borderLabel78.Text = "";
+            this.borderLabel78.Location = new System.Drawing.Point(1095, 0);
+            this.borderLabel78.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel78.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel78);
+            // 
+            // borderLabel79
+            // 
+            this.borderLabel79 = new System.Windows.Forms.Label();
+            this.borderLabel79.Name = "borderLabel79";
+            this.borderLabel79.AutoSize = false;
+            this.borderLabel79.Text = "";
+            this.borderLabel79.Location = new System.Drawing.Point(1162, 0);
+            this.borderLabel79.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel79.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel79);
+            // 
+            // borderLabel80
+            // 
+            this.borderLabel80 = new System.Windows.Forms.Label();
+            this.borderLabel80.Name = "borderLabel80";
+            this.borderLabel80.AutoSize = false;
+            this.borderLabel80.Text = "";
+            this.borderLabel80.Location = new System.Drawing.Point(1244, 0);
+            this.borderLabel80.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel80.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel80);
+            // 
+            // borderLabel81
+            // 
+            this.borderLabel81 = new System.Windows.Forms.Label();
+            this.borderLabel81.Name = "borderLabel81";
+            this.borderLabel81.AutoSize = false;
+            this.borderLabel81.Text = "";
+            this.borderLabel81.Location = new System.Drawing.Point(1341, 0);
+            this.borderLabel81.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel81.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel81);
+            // 
+            // borderLabel82
+            // 
+            this.borderLabel82 = new System.Windows.Forms.Label();
+            this.borderLabel82.Name = "borderLabel82";
+            this.borderLabel82.AutoSize = false;
+            this.borderLabel82.Text = "";
+            this.borderLabel82.Location = new System.Drawing.Point(1476, 0);
+            this.borderLabel82.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel82.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel82);
+            // 
+            // borderLabel83
+            // 
+            this.borderLabel83 = new System.Windows.Forms.Label();
+            this.borderLabel83.Name = "borderLabel83";
+            this.borderLabel83.AutoSize = false;
+            this.borderLabel83.Text = "";
+            this.borderLabel83.Location = new System.Drawing.Point(1771, 0);
+            this.borderLabel83.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel83.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel83);
+            // 
+            // borderLabel84
+            // 
+            this.borderLabel84 = new System.Windows.Forms.Label();
+            this.borderLabel84.Name = "borderLabel84";
+            this.borderLabel84.AutoSize = false;
+            this.borderLabel84.Text = "";
+            this.borderLabel84.Location = new System.Drawing.Point(1799, 0);
+            this.borderLabel84.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel84.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel84);
+            // 
+            // borderLabel85
+            // 
+            this.borderLabel85 = new System.Windows.Forms.Label();
+            this.borderLabel85.Name = "borderLabel85";
+            this.borderLabel85.AutoSize = false;
+            this.borderLabel85.Text = "";
+            this.borderLabel85.Location = new System.Drawing.Point(1826, 0);
+            this.borderLabel85.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel85.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel85);
+            // 
+            // borderLabel86
+            // 
+            this.borderLabel86 = new System.Windows.Forms.Label();
+            this.borderLabel86.Name = "borderLabel86";
+            this.borderLabel86.AutoSize = false;
+            this.borderLabel86.Text = "";
+            this.borderLabel86.Location = new System.Drawing.Point(1876, 0);
+            this.borderLabel86.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel86.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel86);
+            // 
+            // borderLabel87
+            // 
+            this.borderLabel87 = new System.Windows.Forms.Label();
+            this.borderLabel87.Name = "borderLabel87";
+            this.borderLabel87.AutoSize = false;
+            this.borderLabel87.Text = "";
+            this.borderLabel87.Location = new System.Drawing.Point(1926, 0);
+            this.borderLabel87.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel87.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel87);
+            // 
+            // borderLabel88
+            // 
+            this.borderLabel88 = new System.Windows.Forms.Label();
+            this.borderLabel88.Name = "borderLabel88";
+            this.borderLabel88.AutoSize = false;
+            this.borderLabel88.Text = "";
+            this.borderLabel88.Location = new System.Drawing.Point(2081, 0);
+            this.borderLabel88.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel88.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel88);
+            // 
+            // borderLabel89
+            // 
+            this.borderLabel89 = new System.Windows.Forms.Label();
+            this.borderLabel89.Name = "borderLabel89";
+            this.borderLabel89.AutoSize = false;
+            this.borderLabel89.Text = "";
+            this.borderLabel89.Location = new System.Drawing.Point(2236, 0);
+            this.borderLabel89.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel89.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel89);
+            // 
+            // borderLabel90
+            // 
+            this.borderLabel90 = new System.Windows.Forms.Label();
+            this.borderLabel90.Name = "borderLabel90";
+            this.borderLabel90.AutoSize = false;
+            this.borderLabel90.Text = "";
+            this.borderLabel90.Location = new System.Drawing.Point(2318, 0);
+            this.borderLabel90.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel90.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel90);
+            // 
+            // borderLabel91
+            // 
+            this.borderLabel91 = new System.Windows.Forms.Label();
+            this.borderLabel91.Name = "borderLabel91";
+            this.borderLabel91.AutoSize = false;
+            this.borderLabel91.Text = "";
+            this.borderLabel91.Location = new System.Drawing.Point(2399, 0);
+            this.borderLabel91.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel91.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel91);
+            // 
+            // borderLabel92
+            // 
+            this.borderLabel92 = new System.Windows.Forms.Label();
+            this.borderLabel92.Name = "borderLabel92";
+            this.borderLabel92.AutoSize = false;
+            this.borderLabel92.Text = "";
+            this.borderLabel92.Location = new System.Drawing.Point(2518, 0);
+            this.borderLabel92.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel92.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel92);
+            // 
+            // borderLabel93
+            // 
+            this.borderLabel93 = new System.Windows.Forms.Label();
+            this.borderLabel93.Name = "borderLabel93";
+            this.borderLabel93.AutoSize = false;
+            this.borderLabel93.Text = "";
+            this.borderLabel93.Location = new System.Drawing.Point(2636, 0);
+            this.borderLabel93.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel93.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel93);
+            // 
+            // borderLabel94
+            // 
+            this.borderLabel94 = new System.Windows.Forms.Label();
+            this.borderLabel94.Name = "borderLabel94";
+            this.borderLabel94.AutoSize = false;
+            this.borderLabel94.Text = "";
+            this.borderLabel94.Location = new System.Drawing.Point(2755, 0);
+            this.borderLabel94.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel94.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel94);
+            // 
+            // borderLabel95
+            // 
+            this.borderLabel95 = new System.Windows.Forms.Label();
+            this.borderLabel95.Name = "borderLabel95";
+            this.borderLabel95.AutoSize = false;
+            this.borderLabel95.Text = "";
+            this.borderLabel95.Location = new System.Drawing.Point(2874, 0);
+            this.borderLabel95.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel95.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel95);
+            // 
+            // borderLabel96
+            // 
+            this.borderLabel96 = new System.Windows.Forms.Label();
+            this.borderLabel96.Name = "borderLabel96";
+            this.borderLabel96.AutoSize = false;
+            this.borderLabel96.Text = "";
+            this.borderLabel96.Location = new System.Drawing.Point(2959, 0);
+            this.borderLabel96.Size = new System.Drawing.Size(2, 20);
+            this.borderLabel96.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Controls.Add(this.borderLabel96);
+            // 
+            // Browse_K_LinkDysp_WyplumTableRow
+            // 
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_LpZapisu);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_TYP);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_LpZapisu);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_Rok);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_NrDyspozycji);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_DW_NrEwidencyjny_Konto_anal);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_NrUmowy_Wniosku);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_Kod_Cel);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_ZrodloDanych);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_Kwota1);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_D_Kwota2);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_W_Rok);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_W_Miesiac);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_W_Nr_Listy);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_W_Nr_Umowy);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_W_KodSkladnika);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_W_Zlecenie);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_KluczDod);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_A1);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_A2);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_A5_1);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_A5_2);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_A20_1);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_A20_2);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_N1);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_N2);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_N3);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_N4);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_N5);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_N6);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_Oper);
+            this.Controls.Add(this.EdittableK_LinkDysp_Wyplum_DataCzas);
+            this.Size = new System.Drawing.Size(3068, 20);
+            this.Enter += new System.EventHandler(this.Browse_K_LinkDysp_WyplumTableRow_Enter);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using Drawing = System.Drawing;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using KMPRuntime.Report;
+using KMPRuntime.Database;
+using KMPRuntime.Attribute;
+using ZENRIVAN.Main_Program;
+using ZENRIVAN.Global_Settings;
+using ZENRIVAN.Functions;
+using ZENRIVAN.Forms;
+using ZENRIVAN.CommonView;
+using ZENRIVAN.CommonResource;
+using ZENRIVAN.TblRes_Extension;
+using ZENRIVAN.View_Extension;
+using ZENRIVAN.View_Manager;
+using ZENRIVAN.Model;
+using ZENRIVAN.Data_Engines;
+
+namespace ZENRIVAN.iExport_1_76
+{
+    public partial class Export_SLOW_grupy_ub_DRAMERO
+    {
+        /// <summary>
+        /// Factory used by the parent program. It goes through the constructor that sets parent,
+        /// which Run needs for the output path.
+        /// </summary>
+        public static Export_SLOW_grupy_ub_DRAMERO Provide(iExport_1_76 parentControl)
+        {
+           return new Export_SLOW_grupy_ub_DRAMERO(parentControl);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using KMPRuntime.Report;
+using KMPRuntime;
+using KMPRuntime.Attributes;
+using KMPRuntime.Lang;
+
+namespace ZENRIVAN.iImport_1_76 {
+/// <summary>
+/// Fixed-width layout for one stored-printouts register record per line. Fields are separated by a
+/// single blank column, and Read must use exactly the same columns as Generate.
+/// </summary>
+public class Report_Import_Baza_wydrukow_Import_Baza_wydrukow : TextOutputForm {
+private Import_Baza_wydrukow parent;
+public Report_Import_Baza_wydrukow_Import_Baza_wydrukow() {
+}
+public Report_Import_Baza_wydrukow_Import_Baza_wydrukow(Import_Baza_wydrukow parent) {
+this.parent = parent;
+}
+/// <summary>
+/// The width of 374 is where the last field ends: 354 + 20. Widening or adding a field must move
+/// this value too.
+/// </summary>
+protected override int[] GetSize() {
+return new int[] {374,1};
+}
+/// <summary>
+/// Data is an object array of strings whose element order matches the column order below. A shorter
+/// array throws when indexed.
+/// </summary>
+protected override void Generate(OutputRecord record) {
+TextField(0,0,10,1,(string)((object[])record.Data)[0]);
+TextField(11,0,12,1,(string)((object[])record.Data)[1]);
+TextField(24,0,70,1,(string)((object[])record.Data)[2]);
+TextField(95,0,50,1,(string)((object[])record.Data)[3]);
+TextField(146,0,10,1,(string)((object[])record.Data)[4]);
+TextField(157,0,8,1,(string)((object[])record.Data)[5]);
+// Size and the three numeric fields are right-aligned, so their text lines up on the right edge of
+// the column.
+TextField(166,0,10,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
+TextField(177,0,1,1,(string)((object[])record.Data)[7]);
+TextField(179,0,1,1,(string)((object[])record.Data)[8]);
+TextField(181,0,1,1,(string)((object[])record.Data)[9]);
+TextField(183,0,25,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
+TextField(209,0,25,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
+TextField(235,0,25,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
+TextField(261,0,10,1,(string)((object[])record.Data)[13]);
+TextField(272,0,10,1,(string)((object[])record.Data)[14]);
+TextField(283,0,10,1,(string)((object[])record.Data)[15]);
+TextField(294,0,5,1,(string)((object[])record.Data)[16]);
+TextField(300,0,5,1,(string)((object[])record.Data)[17]);
+TextField(306,0,5,1,(string)((object[])record.Data)[18]);
+TextField(312,0,20,1,(string)((object[])record.Data)[19]);
+TextField(333,0,20,1,(string)((object[])record.Data)[20]);
+TextField(354,0,20,1,(string)((object[])record.Data)[21]);
+}
+/// <summary>
+/// Loads one fixed-width line back into the current table record, using the same positions as
+/// Generate.
+/// </summary>
+public override void Read() {
+parent.tableBaza_wydrukow.Operator= Language.ValStr(TextRead(0,0,10,1),parent.tableBaza_wydrukow.FormatOperator);
+parent.tableBaza_wydrukow.Nazwa_pliku.Krotki_plik= Language.ValStr(TextRead(11,0,12,1),parent.tableBaza_wydrukow.Nazwa_pliku.FormatKrotki_plik);
+parent.tableBaza_wydrukow.Pelna_sciezka_pliku= Language.ValStr(TextRead(24,0,70,1),parent.tableBaza_wydrukow.FormatPelna_sciezka_pliku);
+parent.tableBaza_wydrukow.Komentarz= Language.ValStr(TextRead(95,0,50,1),parent.tableBaza_wydrukow.FormatKomentarz);
+// Date, time, size, flag and numeric columns go through the _String setters without ValStr, so
+// those setters do the parsing.
+parent.tableBaza_wydrukow.Data_utworzenia_String= (TextRead(146,0,10,1));
+parent.tableBaza_wydrukow.Godzina_String= (TextRead(157,0,8,1));
+parent.tableBaza_wydrukow.Wielkosc_pliku_String= (TextRead(166,0,10,1));
+// The flag columns are one character wide, so only a single character survives a round trip.
+parent.tableBaza_wydrukow.Logical_8.Tak_Nie_String= (TextRead(177,0,1,1));
+parent.tableBaza_wydrukow.Logical_9.Tak_Nie_String= (TextRead(179,0,1,1));
+parent.tableBaza_wydrukow.Logical_10.Tak_Nie_String= (TextRead(181,0,1,1));
+parent.tableBaza_wydrukow.Numeric_11.Obroty_String= (TextRead(183,0,25,1));
+parent.tableBaza_wydrukow.Numeric_12.Obroty_String= (TextRead(209,0,25,1));
+parent.tableBaza_wydrukow.Numeric_13.Obroty_String= (TextRead(235,0,25,1));
+parent.tableBaza_wydrukow.Date_14_String= (TextRead(261,0,10,1));
+parent.tableBaza_wydrukow.Date_15_String= (TextRead(272,0,10,1));
+parent.tableBaza_wydrukow.Date_16_String= (TextRead(283,0,10,1));
+parent.tableBaza_wydrukow.Alpha_17= Language.ValStr(TextRead(294,0,5,1),parent.tableBaza_wydrukow.FormatAlpha_17);
+parent.tableBaza_wydrukow.Alpha_18= Language.ValStr(TextRead(300,0,5,1),parent.tableBaza_wydrukow.FormatAlpha_18);
+parent.tableBaza_wydrukow.Alpha_19= Language.ValStr(TextRead(306,0,5,1),parent.tableBaza_wydrukow.FormatAlpha_19);
+parent.tableBaza_wydrukow.Alpha_20= Language.ValStr(TextRead(312,0,20,1),parent.tableBaza_wydrukow.FormatAlpha_20);
+parent.tableBaza_wydrukow.Alpha_21= Language.ValStr(TextRead(333,0,20,1),parent.tableBaza_wydrukow.FormatAlpha_21);
+parent.tableBaza_wydrukow.Alpha_22= Language.ValStr(TextRead(354,0,20,1),parent.tableBaza_wydrukow.FormatAlpha_22);
+}
+}
+}
