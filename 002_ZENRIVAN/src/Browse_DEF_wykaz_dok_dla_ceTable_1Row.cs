@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
-using KMPRuntime.Filter;
-using KMPRuntime.Print;
-using _SYSTEM_LIBRARY_.PS.BDoInterface;
 
 //##PROTECTEDSTART - PS.iBrows_170.Browse_DEF_wykaz_dok_dla_ce.ADDITIONAL_IMPORTS
 

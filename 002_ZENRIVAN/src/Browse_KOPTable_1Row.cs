@@ -1,20 +1,11 @@
 using System.Windows.Forms ;
 using System.Drawing ;
-using KalendarzMies ;
-using Operators ;
-using Messenger ;
-using Common ;
-using FastReport ;
-using KadryPlace ;
 using System . Diagnostics ;
 using System . Threading ;
 using ZENRIVAN . iBrowse ;
 using System . Collections ;
 using iMa . CSV ;
-using iMa ;
 using ZENRIVAN.iBrows_170_226 ;
-using ZENRIVAN.iBrows_170_226.iBrowse ;
-using ZENRIVAN.iBrows_170_226.iMa ;
 namespace ZENRIVAN . iBrows_170_226
 {
 public

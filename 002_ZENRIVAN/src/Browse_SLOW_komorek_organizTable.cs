@@ -14,7 +14,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using Browse_SLOW_komorek_organizTask = ZENRIVAN.iBrows_1_76.Browse_SLOW_komorek_organiz;
-using SocjalnyTest.Properties; 
 namespace ZENRIVAN  {
 	namespace iBrows_1_76  {
 		

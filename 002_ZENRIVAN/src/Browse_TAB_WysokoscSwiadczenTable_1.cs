@@ -10,8 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Component;
-using KMPRuntime.Devices;
 
 namespace ZENRIVAN
 { 

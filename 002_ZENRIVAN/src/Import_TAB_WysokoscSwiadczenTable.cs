@@ -1,7 +1,6 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemUI;
 using KMPRuntime.UI;
 using System;
 using System.Data;

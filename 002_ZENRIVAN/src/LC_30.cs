@@ -10,7 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 using Browse_SLOW_komorek_organizTask =  ZENRIVAN.iBrows_1_76.Browse_SLOW_komorek_organiz;
-using SocjalnyTest.Properties; 
 namespace ZENRIVAN 
 {
 	namespace iBrows_1_76 

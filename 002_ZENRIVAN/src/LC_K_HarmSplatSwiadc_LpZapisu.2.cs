@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Class;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dataset;
-using KMPRuntime.Schema;
-using KMPRuntime.Math;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Datavision;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 namespace ZENRIVAN {

@@ -1,8 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.DBF;
-using KMPRuntime.Types;
 using KMPRuntime.Report;
-using KMPRuntime.ASql;
 
 namespace ZENRIVAN
 {

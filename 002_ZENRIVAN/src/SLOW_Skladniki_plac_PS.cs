@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 

@@ -2,7 +2,6 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.ExtendedControl;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

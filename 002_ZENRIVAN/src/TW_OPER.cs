@@ -4,14 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
-using KMPRuntime.Forms;
-using KMPRuntime.Transfer;
-using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
-using KMPRuntime.Runtime;
-using KMPRuntime.Tools;
-using KMPRuntime.Messages;
 
 using ZENRIVAN.ParaB_obsluga_PROC;
 

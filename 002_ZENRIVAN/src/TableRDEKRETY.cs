@@ -2,19 +2,8 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Database;
-using KMPRuntime.Formats;
-using KMPRuntime.IO.CSV;
-using Applications;
 using ZENRIVAN;
-using PS.GUI;
-using PS.Forms;
-using PS.SuperForms;
-using PS.Classes;
-using PS.Reports;
-using PS.DrzewkoL;
 
 namespace ZENRIVAN
 {

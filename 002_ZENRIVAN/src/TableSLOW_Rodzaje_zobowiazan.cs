@@ -4,12 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Text;
 using KMPRuntime.Lang;
-using N = KMPRuntime.Lang.Nullable;
-using R = KMPRuntime.Lang.Resource;
-using LRemoting = KMPRuntime.Lang.Remoting;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Update;
-using KMPRuntime.Database.SQLSafe;
 using System.Windows.Forms;
 using System.Runtime;
 namespace ZENRIVAN

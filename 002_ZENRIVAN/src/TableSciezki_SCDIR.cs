@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Database;
 
 namespace ZENRIVAN
 {

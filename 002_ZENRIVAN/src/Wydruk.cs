@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;

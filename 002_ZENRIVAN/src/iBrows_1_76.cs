@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Screen;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Print;
-using KMPRuntime.Struct;
-using KMPRuntime.Tool;
 using ZENRIVAN;
 namespace ZENRIVAN
 	{

@@ -2,17 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Data;
-using KMPRuntime.Controls;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ListClass = System.Collections.ArrayList;
-using PS.Dowolne;
-using PS.Equal;
-using PS.Generated;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 
 
 namespace ZENRIVAN

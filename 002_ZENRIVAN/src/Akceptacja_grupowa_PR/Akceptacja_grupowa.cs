@@ -2,10 +2,8 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
 {
   using System;
   using KMPRuntime.Lang;
-  using KMPRuntime.Windows;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using KMPRuntime.Drivers;
   using KMPRuntime.Flow;
 
   /// <summary>

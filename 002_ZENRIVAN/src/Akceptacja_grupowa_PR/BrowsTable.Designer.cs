@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
-using PS.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

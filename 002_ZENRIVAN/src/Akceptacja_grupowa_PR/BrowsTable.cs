@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using PS.UI;
 
 namespace ZENRIVAN.Akceptacja_grupowa_PR
 {

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using System.Data;
 using KMPRuntime.Database;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

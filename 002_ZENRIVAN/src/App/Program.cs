@@ -1,23 +1,9 @@
 using System;
 using System.Configuration;
 using System.Windows.Forms;
-using KMPRuntime.Database.ConnectionManager;
-using KMPRuntime.Documents;
-using KMPRuntime.Flow.VM.Common;
-using KMPRuntime.Lang.Constants;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Flow.VM;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime.Globals;
-using KMPRuntime.Lang.FormHost;
-using KMPRuntime.Lang.TypeModel;
-using KMPRuntime.Flow.Commands;
-using KMPRuntime.KMPActions;
-using KMPRuntime.Logs;
-using KMPRuntime.Database.TransactionBlock;
-using KMPRuntime.Lang.Formats;
 using ZENRIVAN.Const;
 
 namespace ZENRIVAN.App

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Service;
 using ZENRIVAN.Data_DataSTR_PROC;
 using ZENRIVAN.Model;
 using ZENRIVAN.SL_Miesiac_do_typu_MC_F5;

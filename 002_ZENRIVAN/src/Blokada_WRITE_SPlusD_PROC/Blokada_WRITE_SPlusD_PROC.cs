@@ -3,9 +3,7 @@ using System;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 using KMPRuntime;
-using KMPRuntime.FileManager;
 using KMPRuntime.Flow;
-using KMPRuntime.Properties;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Blokada_WRITE_SPlusD_PROC {

@@ -1,35 +1,14 @@
 #region Using directives
 using System;
-using PS.Cmd;
-using PS.Func;
 using ZENRIVAN.Model;
-using PS.PC;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using KMPRuntime.Browse;
-using KMPRuntime.Common;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using KMPRuntime.Component;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Scheduler;
-using KMPRuntime.Session;
-using KMPRuntime.Validation;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Columns;
 using System.Linq;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors.Repository;
-using Common;
-using DevExpress.Utils;
 #endregion
 
 #pragma warning disable 162

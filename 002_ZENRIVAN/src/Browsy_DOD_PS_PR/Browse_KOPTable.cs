@@ -5,26 +5,14 @@ using System.ComponentModel;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Content;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.CRUD;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.String;
-using KMPRuntime.Lang.Text;
-using KMPRuntime.Lang.I18N;
-using KMPRuntime.Lang.Win;
-using KMPRuntime.DynamicReflection;
-using KMPRuntime.Tasks;
-using KMPRuntime.Validation;
 
 using ZENRIVAN.Model;
-using ZENRIVAN.Validation;
-using ZENRIVAN.Report;
 using ZENRIVAN.Browsy_DOD_PS_PR;
-using ZENRIVAN.Browsy_DOD_PS_PR.Reports;
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR {
     public partial class Browse_KOPTable : UserControl {

@@ -4,18 +4,9 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Security;
-using CommonDataEntry.Extensions;
-using CommonDataEntry.PatientSummaryInfoUtils;
-using ZENRIVAN.Browsy_DOD_PS_PR.Common;
-using CDE.UI.Printing;
-using KMPRuntime.Sql;
-using Y3;
 
 using System.Windows.Forms;
 

@@ -7,7 +7,6 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Data;
 	using KMPRuntime.UI;
 	
 	using ZENRIVAN;

@@ -4,12 +4,8 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using CALSALOR.CALSALORBrowse;
-using CALSALOR.Logging;
-using CALSALOR;
 
 
-using CALSALOR;
 
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using SocjalnyTest;
 using KMPRuntime.Flow;
-using KMPRuntime.KDS.Entities;
 using ZENRIVAN.Browsy_DOD_PS_PR;
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR

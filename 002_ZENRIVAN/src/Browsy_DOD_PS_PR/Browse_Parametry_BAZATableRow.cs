@@ -7,14 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using StimulsoftCorporation.Reports;
-using StimulsoftCorporation.Components;
-using StimulsoftCorporation.Components.SystemDialogs;
-using StimulsoftCorporation.Controls;
 using System.Collections.Generic;
-using KMPRuntime.Schema;
-using KMPRuntime.Printing;
-using KMPRuntime.Meta;
 namespace ZENRIVAN.Browsy_DOD_PS_PR
 {
     /// <summary>

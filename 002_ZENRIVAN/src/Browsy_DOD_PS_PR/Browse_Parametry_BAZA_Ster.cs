@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Environment;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR {

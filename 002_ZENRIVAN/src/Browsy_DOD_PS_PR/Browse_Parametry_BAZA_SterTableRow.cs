@@ -6,8 +6,6 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
     using System.Drawing;
     using System.Collections.Generic;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
-    using KMPRuntime.Collections;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
 

@@ -7,7 +7,6 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Definition;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

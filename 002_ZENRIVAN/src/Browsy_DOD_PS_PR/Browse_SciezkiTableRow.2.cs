@@ -1,12 +1,7 @@
 namespace ZENRIVAN.Browsy_DOD_PS_PR {
-    using KMPRuntime.Flow.FormStack;
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Data.Tables;
     using KMPRuntime.Flow;
-    using KMPRuntime.Diagnostic;
-    using KMPManager.ProgramData;
-    using RuntimeTest.ProgramData;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-using ZENRIVAN.Socjalny_AD_PS_PR.BrowsyAlias_Socjalny_PS_PR;
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR
 {

@@ -8,9 +8,6 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 
 	using KMPRuntime.UI;
 
-	using Common = KMPRuntime.Common;
-	using Xml = KMPRuntime.XmlSerialization;
-	using KMPRuntime.Serialization;
 
 	#endregion // Using directives
 

@@ -9,7 +9,6 @@ using KMPRuntime.UI;
 #endregion
 namespace ZENRIVAN.Browsy_DOD_PS_PR
 {
-	using SocjalnyTest;
 	
 	public partial class Browse_SciezkiTableRow : System.Windows.Forms.UserControl
 	{

@@ -2,24 +2,6 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 {
     using System;
     using System.Windows.Forms;
-    using KMP.Expression.Functions;
-    using Kadrowo.Interfejs_Uzytkownika;
-    using __Zdarzenia__;
-    using Kadrowo;
-    using DW.Kadrowo;
-    using DW.Kadrowo.BrowsyModul.PanelNaglowka;
-    using SocjalnyTest.PS;
-    using SocjalnyTest.PS.Tabele;
-    using SocjalnyTest.PS.Parametry;
-    using Socjalny.PS.Zestawy;
-    using Socjalny.PS.Listy;
-    using Socjalny.PS.Okna;
-    using Socjalny.PS.Journaly;
-    using Socjalny.PS.Pliki;
-    using Socjalny.PS.Raporty;
-    using Kwerendy;
-    using SocjalnyTest;
-    using KMP.Expression.C1;
 
     public partial class Browse_Sciezki_SCDIRTableRow : System.Windows.Forms.UserControl
     {

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 
-using ZENRIVAN.Tables.DOD_PS_PR;
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR
 {

@@ -2,16 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using KMPRuntime.UI.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.Table;
 using KMPRuntime.Flow;
-using KMPRuntime.Types;
-using KMPRuntime.Types.Common;
 
-using KMPRuntime.Types.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.UI.MessageBox;
 
 namespace ZENRIVAN.Browsy_Pomocnik_PR
 {

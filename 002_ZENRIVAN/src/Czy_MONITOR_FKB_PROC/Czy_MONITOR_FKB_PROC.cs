@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.View;
-using KMPRuntime.Windows;
 namespace ZENRIVAN.Czy_MONITOR_FKB_PROC {
     /// <summary>
     /// Shows a permission-denied message unless P_Czy_brak_komunika_ suppresses it.

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.View;
-using KMPRuntime.Windows;
 namespace ZENRIVAN.Czy_PROG_Archiwalny_PROC {
     /// <summary>
     /// Sets RET_Czy_FK_archiwaln to true when the running application's name contains "ARCH" past

@@ -4,11 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
-using DBengine = KMPRuntime.Database.SQLComponent;
 using ZENRIVAN.Model;
-using IAFramework;
-using IAFramework.MAF.Controls;
 
 namespace ZENRIVAN.Czy_ma_potracenia_sadowe_PROC
 {

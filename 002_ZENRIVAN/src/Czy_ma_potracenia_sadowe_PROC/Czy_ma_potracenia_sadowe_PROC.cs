@@ -5,13 +5,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Pragma;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Widgets;
 using ZENRIVAN;
-using PS.Daj_UP_Data_NrE_Dod_PROC;
-using PS.Daj_UP_Data_NrE_PROC;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Czy_ma_potracenia_sadowe_PROC {
 /// <summary>

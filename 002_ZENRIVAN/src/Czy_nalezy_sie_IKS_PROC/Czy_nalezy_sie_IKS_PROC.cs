@@ -6,9 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using S=KMPRuntime.Lang.Statement;
-using SF=KMPRuntime.Lang.StatementFunctions;
-using L=KMPRuntime.Lang.Language;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Czy_nalezy_sie_IKS_PROC  
 {

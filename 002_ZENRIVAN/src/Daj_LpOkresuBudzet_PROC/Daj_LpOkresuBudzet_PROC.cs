@@ -1,8 +1,5 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Binder;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Oracle;
-using KMPRuntime.Database.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

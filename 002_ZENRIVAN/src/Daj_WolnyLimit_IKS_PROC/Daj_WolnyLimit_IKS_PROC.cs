@@ -5,13 +5,11 @@ namespace ZENRIVAN.Daj_WolnyLimit_IKS_PROC {
   using System.Data;
   using System.Data.SqlClient;
   using System.Runtime.CompilerServices;
-  using ZENRIVAN.Properties;
   using ZENRIVAN.Czy_nalezy_sie_IKS_PROC;
   using ZENRIVAN.Daj_kod_IKS_podst_true_PROC;
   using ZENRIVAN.Model;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using KMPRuntime.GUI;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;

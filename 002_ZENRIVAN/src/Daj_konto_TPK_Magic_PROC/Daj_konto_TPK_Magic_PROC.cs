@@ -3,9 +3,6 @@ namespace ZENRIVAN.Daj_konto_TPK_Magic_PROC {
     using System.Windows.Forms;
     using System;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Config;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.View;
-using KMPRuntime.Windows;
 namespace ZENRIVAN.Daj_nawe_m_caw_miesiacu_PROC {
     /// <summary>
     /// Returns the Polish locative month name (as used after "w") for the month number in

@@ -6,15 +6,9 @@ namespace ZENRIVAN.Daj_sciezke_TEMP_PROC
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.DataObjects;
     using ZENRIVAN.Model;
     using ADO = ZENRIVAN.Model;
-    using KMP.Database;
-    using KMP.Collections;
-    using KMPRuntime.DataObjects.Files;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
-    using KMPRuntime.Interop;
     using KMPRuntime.Attribute;
 
     public class Daj_sciezke_TEMP_PROC

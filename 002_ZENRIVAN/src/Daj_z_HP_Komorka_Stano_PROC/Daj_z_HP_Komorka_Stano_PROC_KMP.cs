@@ -6,19 +6,10 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Business;
 using KMPRuntime.Flow;
-using KMPRuntime.Printing;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows.Back;
-using KMPRuntime.Windows.Boss;
-using KMPRuntime.Setup;
-using KMPRuntime.Support;
-using KMPRuntime.User;
-using KMPRuntime.Xml;
 
 using ZENRIVAN.Model;
-using PS.Daj_UP_Data_NrE_Dod_PROC;
 
 namespace ZENRIVAN.Daj_z_HP_Komorka_Stano_PROC
 {

@@ -4,15 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Net.Mail;
-using ZENRIVAN.Daj_z_STRING_P1_P11_PROC.Properties;
-using ZENRIVAN.SocjalnyTest;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
-using KMPRuntime.Attribute.DB;
 namespace ZENRIVAN.Daj_z_STRING_P1_P11_PROC
 {
 public class Daj_z_STRING_P1_P11_PROC

@@ -5,10 +5,7 @@ using KMPRuntime.Attribute;
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using KMPRuntime.System;
-using ZENRIVAN.User;
 using ZENRIVAN.Model;
-using KMPRuntime.Form;
 
 
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR

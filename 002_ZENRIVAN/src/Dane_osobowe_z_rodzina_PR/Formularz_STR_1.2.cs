@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using System.Data;
 using System;
-using KMPRuntime.KMP;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 {
     public partial class Formularz_STR_1: System.Windows.Forms.Form

@@ -1,23 +1,9 @@
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Common;
-    using KMPRuntime.Commands;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.DataObjects;
-    using KMPRuntime.Database.Model;
-    using KmpToNetMapper = KMPRuntime.Data.KmpToNetMapper;
-    using KMPRuntime.DataFormat;
-    using KMPRuntime.Drivers;
-    using KMPRuntime.EntryServices;
-    using KMPRuntime.HtmlUtils;
     using KMPRuntime.Lang;
-    using KMPRuntime.Log;
-    using KMPRuntime.Web;
     using System.Drawing.Printing;
-    using KMPRuntime.Common.XmlDialog;
-    using KMPRuntime.Exceptions;
 
     public partial class Formularz_STR_1 : Form {
         /// <summary>

@@ -3,23 +3,11 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.DataModel;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Devices;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Fun;
 using KMPRuntime.Report;
-using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.Metaclasses;
-using static KMPRuntime.Lang.Runtime;
-using static KMPRuntime.Lang.Math;
-using static KMPRuntime.Lang.Idents;
-using static KMPRuntime.Fun.Math;
-using static KMPRuntime.Fun.Strings;
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 {
   #region Main form Formularz_STR_1

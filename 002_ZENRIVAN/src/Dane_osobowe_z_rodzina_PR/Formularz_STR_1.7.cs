@@ -1,13 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using ExePathProvider;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Expressions;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KmpLogLib;
 
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 {

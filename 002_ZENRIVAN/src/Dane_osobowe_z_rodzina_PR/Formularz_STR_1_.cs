@@ -6,8 +6,6 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.UI;
-	using KMPRuntime.Util;
-	using KMPRuntime.Help;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using Microsoft.Win32;

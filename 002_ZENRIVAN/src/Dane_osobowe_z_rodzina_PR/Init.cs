@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Ui;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 	public class Init {

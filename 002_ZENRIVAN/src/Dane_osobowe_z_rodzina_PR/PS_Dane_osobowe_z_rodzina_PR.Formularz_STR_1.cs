@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
 
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 	public partial class Formularz_STR_1 : System.Windows.Forms.Form {

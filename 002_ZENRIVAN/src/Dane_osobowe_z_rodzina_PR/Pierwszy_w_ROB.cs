@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using System.IO.Ports;
-using PS.Class_converters;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Cache;
 
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
     /// <summary>

@@ -1,7 +1,6 @@
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
     using System;        
     using KMPRuntime.Attribute;
-    using Socjalny;
     using System.Windows.Forms;
     using ZENRIVAN.Model;
     public  class Wprowadz_danych {

@@ -7,10 +7,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
-using KMPRuntime.View;
-using KMPRuntime.Model2;
-using KMPRuntime.Language;
-using KMPRuntime.Firebird;
 using KMPRuntime;
 
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR

@@ -33,7 +33,6 @@ using DBCOLUMN=System.Int32;
 
 // .NET Mappings (ClassLibraryKPRuntime2013.Lang)
 using KMP=KMPRuntime.Lang.Language;
-using DotNetMappings=KMPRuntime.Lang.Mappings;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
@@ -252,7 +251,6 @@ using DBCOLUMN=System.Int32;
 
 // .NET Mappings (ClassLibraryKPRuntime2013.Lang)
 using KMP=KMPRuntime.Lang.Language;
-using DotNetMappings=KMPRuntime.Lang.Mappings;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 

@@ -17,8 +17,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Divers;
-using KMPRuntime.Table;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Debugger

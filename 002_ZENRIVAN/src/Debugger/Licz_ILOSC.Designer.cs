@@ -3,7 +3,6 @@ namespace ZENRIVAN.Debugger {
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
-  using KMPRuntime.Graphics;
   using KMPRuntime.Lang;
   using IO                              = System.IO;
   using System;

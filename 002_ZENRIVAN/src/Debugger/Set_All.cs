@@ -8,7 +8,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Backup;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

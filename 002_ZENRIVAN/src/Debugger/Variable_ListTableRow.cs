@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.UI;
-using PS.Messages;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Diagnostics;

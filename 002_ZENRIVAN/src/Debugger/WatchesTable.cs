@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Debugger;
 using System.Data;
 using System;
 using System.Drawing;
@@ -13,7 +12,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Attribute;
 using System.Drawing.Imaging;
-using KMPRuntime.Lang.Converter;
     #endregion
     /// <summary>
     /// This control is a watch-list grid that shows a 9-row window over a filtered list of watched

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.UI;
-using ZENRIVAN.Types;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -1,7 +1,5 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Kernel;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Attribute;
 
 // Translization of process PS.Decyzja_Tak_Nie_Nast_Poprzed

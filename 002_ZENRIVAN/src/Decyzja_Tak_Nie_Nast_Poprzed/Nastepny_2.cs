@@ -5,13 +5,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Classes;
-using KMPRuntime.FlowViewCtl;
-using KMPRuntime.Pages;
-using KMPRuntime.Util;
-using KMPRuntime.TabControl;
 using KMPRuntime.Database;
-using static KMPRuntime.Database.DB;
 
 
 namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed

@@ -7,10 +7,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Runtime.DataAccess;
-    using KMPRuntime.Runtime.Connection;
-    using KMPRuntime.Runtime.Connection.Extension;
-    using KMPRuntime.Event;
     using ZENRIVAN.iPobierz_jeden_znak_z_klaw_;
     public class Selekcja
     {

@@ -1,14 +1,8 @@
 using System;
 using System.Collections;
 using System.Drawing.Printing;
-using KMPRuntime.Country;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Pattern;
-using KMPRuntime.PlugIn;
-using KMPRuntime.Xml;
-using PO;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.EKRAN_Aplikacji_INFO {

@@ -2,12 +2,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {
     using System;
     using KMPRuntime;
-    using KMPRuntime.Form;
     using KMPRuntime.Lang;
-    using KMPRuntime.Sql;
-    using KMPRuntime.Out;
     using KMPRuntime.Report;
-    using KMPRuntime.Drv.Oledb;
     using System.Windows.Forms;
 
     public partial class DopiszZmien : Form

@@ -1,8 +1,6 @@
-using KMPRuntime.IO;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Registry;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.Client;	
 	using KMPRuntime.UI;
 
 	public partial class DopiszZmien : System.Windows.Forms.Form

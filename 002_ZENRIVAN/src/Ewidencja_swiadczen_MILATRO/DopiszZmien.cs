@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UI.EventManager;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
 using System.ComponentModel;

@@ -6,14 +6,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Adapter;
-using KMPRuntime.View;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Database;
-using KMPRuntime.Lang.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Print;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {
 /// <summary>

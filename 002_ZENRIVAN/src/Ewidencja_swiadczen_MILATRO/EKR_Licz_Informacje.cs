@@ -1,6 +1,4 @@
-using KMPRuntime.Const;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using ZENRIVAN.Daj_KwoteWolnaRok_Rok_ER_PROC;
 using ZENRIVAN.Daj_WolnyLimit_IKS_PROC;

@@ -2,24 +2,9 @@ using System.Runtime.CompilerServices;
 using System;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Composition;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Indexing;
-using KMPRuntime.Iso;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using KMPRuntime.Standard;
-using KMPRuntime.Task;
-using KMPRuntime.Telemetry;
-using KMPRuntime.Transport;
-using EntryPointAttribute = KMPRuntime.SystemOfSystems.Composite.EntryPointAttribute;
-using SetAttribute = KMPRuntime.SystemOfSystems.Composite.SetAttribute;
-using GetAttribute = KMPRuntime.SystemOfSystems.Composite.GetAttribute;
-using ImportModelAttribute = KMPRuntime.SystemOfSystems.Composite.ImportModelAttribute;
-using ComponentAttribute = KMPRuntime.SystemOfSystems.Infrastructure.ComponentAttribute;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO

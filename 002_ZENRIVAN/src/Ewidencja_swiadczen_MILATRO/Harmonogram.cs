@@ -1,17 +1,9 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Action;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Variant;
-using KMPRuntime.SQL;
-using KMPRuntime.Services;
-using LibKMP.Parsers;
-using PragmaSight.SQL.Database;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

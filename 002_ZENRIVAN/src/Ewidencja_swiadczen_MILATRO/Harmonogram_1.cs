@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO

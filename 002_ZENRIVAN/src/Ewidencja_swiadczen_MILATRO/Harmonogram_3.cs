@@ -3,7 +3,6 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using ZENRIVAN.Model;
-    using ZENRIVAN.Model.LibraryRPC;
     using System;
     using System.Collections;
     using System.Data;

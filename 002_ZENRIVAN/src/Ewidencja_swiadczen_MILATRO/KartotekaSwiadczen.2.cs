@@ -3,13 +3,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using ZENRIVAN.Model;
 using ZENRIVAN;
-using KMPDateFunctions;
-using KMPFieldTypes;
-using KMPKMPGridRecord;
-using KMPKMPGridComponent;
 using KMPRuntime;
-using KMPRuntime.Expressions.Predicates;
-using KMPRuntime.Functions;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 

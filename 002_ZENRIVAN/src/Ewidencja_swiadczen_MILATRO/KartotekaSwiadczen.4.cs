@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using ZENRIVAN.Ewidencja_swiadczen_MILATRO;
-using ZENRIVAN.SocjalnyTest;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

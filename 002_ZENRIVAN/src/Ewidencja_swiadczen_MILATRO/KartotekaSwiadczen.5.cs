@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 using ZENRIVAN.Model;
-using PS.Library;
 using ZENRIVAN.Main_Program;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO

@@ -6,9 +6,6 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.GUI;
-    using KMPRuntime.GFX;
-    using KMP_Import;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
 

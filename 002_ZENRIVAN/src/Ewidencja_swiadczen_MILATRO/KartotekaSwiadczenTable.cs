@@ -10,13 +10,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
    using KMPRuntime.Flow;
    using KMPRuntime.UI;
    using Model = ZENRIVAN.Model;
-   using Setting = KMPRuntime.Setting;
-   using SQLFunction = KMPRuntime.SQLFunction;
-   using Srv = KMPRuntime.Srv;
    using Common = KMPRuntime.Lang.Common;
    using Language = KMPRuntime.Lang.Language;
-   using LanguageHandle = KMPRuntime.Lang.LanguageHandle;
-   using Money = KMPRuntime.Lang.Money;
    using Strings = KMPRuntime.Lang.Strings;
 
    /// <summary>

@@ -13,16 +13,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Xml;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
-using KMPRuntime.Net;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using ZENRIVAN.Const;
-using Timer = KMPRuntime.Flow.Timer;
 
 /// <summary>
 /// One display row of the benefits list. The parent table fills it through InitializeData and marks

@@ -9,8 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Option;
-using KMPRuntime.Interop;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

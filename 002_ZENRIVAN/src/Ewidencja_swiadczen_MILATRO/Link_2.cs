@@ -3,13 +3,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Form;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Menu;
-using KMPRuntime.Service;
 using KMPRuntime.Flow;
-using KMPRuntime.Module.Control;
 using ZENRIVAN.Ewidencja_swiadczen_MILATRO;
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

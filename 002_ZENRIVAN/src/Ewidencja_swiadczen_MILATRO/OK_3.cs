@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Class;
 using KMPRuntime.Report;
-using Socjalny;
-using Socjalny.Tests;
-using SocjalnyTest;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

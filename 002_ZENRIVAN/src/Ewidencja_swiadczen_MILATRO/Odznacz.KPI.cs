@@ -6,10 +6,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Compiler;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.Type;
   
     public class Odznacz
     {

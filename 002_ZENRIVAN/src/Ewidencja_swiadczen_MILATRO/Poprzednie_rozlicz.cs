@@ -6,9 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
-using KMPRuntime.Table;
-using KMPRuntime.VirtualMachine;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.UI;
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {
 	/// <summary>

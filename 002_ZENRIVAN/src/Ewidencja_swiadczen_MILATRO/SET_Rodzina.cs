@@ -1,17 +1,12 @@
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SqlExpress;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Forms;
-using KMPRuntime.Charts;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.System.Windows.Forms;
 
 using KMPRuntime;
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.Numeric;
 using KMPRuntime.Attribute;
-using KMPRuntime.Util.Convert;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using ZENRIVAN.Model.FunctionSPB;
 using ZENRIVAN.Data_DataSTR_PROC;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO

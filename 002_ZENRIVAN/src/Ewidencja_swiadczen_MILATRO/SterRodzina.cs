@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

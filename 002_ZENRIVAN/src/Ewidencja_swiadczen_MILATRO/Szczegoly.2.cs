@@ -6,14 +6,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.KPA;
-using KMPRuntime.Service;
 using KMPRuntime.Report;
-using KMPRuntime.Syntax;
-using KMPRuntime.Xml;
-using KMPRuntime.Network;
 using System.Runtime.CompilerServices;
-using ZENRIVAN.Components;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO

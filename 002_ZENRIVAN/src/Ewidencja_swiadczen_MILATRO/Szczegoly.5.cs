@@ -4,8 +4,6 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Template;
-using KMPRuntime.Configurations;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {

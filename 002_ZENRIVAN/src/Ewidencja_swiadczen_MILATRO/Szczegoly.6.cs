@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
-using System.Transactions;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.Drivers;
 using KMPRuntime.Lang;
-using KMPRuntime.Logging;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Expression;
 using KMPRuntime.UI;
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

@@ -2,8 +2,6 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {
     using System;
     using System.ComponentModel;
-    using KMPRuntime.DBD;
-    using KMPRuntime.KMPD.Windows.Forms;
     using KMPRuntime.Lang;
     using ZENRIVAN.Model;
 

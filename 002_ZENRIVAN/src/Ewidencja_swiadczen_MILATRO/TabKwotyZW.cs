@@ -5,10 +5,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 
     using KMPRuntime;
     using KMPRuntime.Database;
-    using KMPRuntime.Debug;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Attribute.Program;
     using KMPRuntime.Flow;
 
     using ZENRIVAN.Model;

@@ -6,13 +6,9 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.UI;
-using KMPRuntime.Globalization;
-using KMPRuntime.Globalization.Formatting;
 
 using ZENRIVAN;
 

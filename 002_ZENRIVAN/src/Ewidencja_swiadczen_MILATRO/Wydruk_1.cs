@@ -7,7 +7,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Table;
 using ZENRIVAN.Model;
 using ZENRIVAN.Stopka_Koniec_wydruku_PROC;
 

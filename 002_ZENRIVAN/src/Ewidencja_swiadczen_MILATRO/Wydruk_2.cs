@@ -10,10 +10,6 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
   using KMPRuntime.Report;
   using ZENRIVAN.Model;
 
-  using static KMPRuntime.Lang.Dates;
-  using static KMPRuntime.Lang.Language;
-  using static KMPRuntime.Lang.Runtime;
-  using static KMPRuntime.Lang.Strings;
 
   public class Wydruk_2
   {

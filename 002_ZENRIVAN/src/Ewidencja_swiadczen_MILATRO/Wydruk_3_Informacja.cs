@@ -5,8 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Timer;
-using KMPRuntime.Media;
 using KMPRuntime;
 using ZENRIVAN.Model;
 

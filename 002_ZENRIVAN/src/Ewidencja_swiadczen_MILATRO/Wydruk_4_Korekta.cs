@@ -11,7 +11,6 @@ using KMPRuntime.Report;
 using ZENRIVAN.Daj_z_HP_Komorka_Stano_PROC;
 using ZENRIVAN.Model;
 using ZENRIVAN.Stopka_Koniec_wydruku_PROC;
-using static KMPRuntime.Lang.Language;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {

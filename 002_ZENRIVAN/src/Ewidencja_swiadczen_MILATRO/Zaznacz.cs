@@ -2,14 +2,10 @@ using System;
 using System.Collections;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
-using ZENRIVAN.Functions;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {

@@ -1,13 +1,9 @@
 using System;
 using System.Collections;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
-using ZENRIVAN.Functions;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Numeric;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using ZENRIVAN.Model.FunctionSPB;
 
 
 

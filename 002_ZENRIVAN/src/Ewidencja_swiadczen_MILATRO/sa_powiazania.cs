@@ -1,8 +1,6 @@
 using KMPRuntime;
 using ZENRIVAN.Model;
 using ZENRIVAN.Const;
-using PS.Filters;
-using PS.Sort;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,32 +9,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Records;
-using KMPRuntime.Webs;
 using ZENRIVAN;
-using PS.APIClient;
-using PS.Controls;
-using PS.Dict;
-using PS.Export;
-using PS.Form;
-using PS.Form.Base;
-using PS.Grid;
 using System.Windows.Forms;
-using TextJustify;
 using KMPRuntime.Auth;
-using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.System.Misc;
-using static ZENRIVAN.Jezyk.Dictionary;
-using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.Field;
-using static KMPRuntime.Flow.VariableFlow;
-using static KMPRuntime.Strings.Strings;
-using static ZENRIVAN.Ewidencja_swiadczen_MILATRO.TitleForm;
-using static ZENRIVAN.Model.Model;
-using static ZENRIVAN.Const.Const;
 
-using SocjalnyTest;
 
 /*separator*/
 

@@ -2,7 +2,6 @@
 #pragma warning disable 1591
 namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 {
-    using KMPRuntime.EF;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;

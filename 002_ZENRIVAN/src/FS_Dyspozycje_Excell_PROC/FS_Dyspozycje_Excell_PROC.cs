@@ -3,15 +3,8 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
-using KMPRuntime.Grid;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.LegacyFile;
-using KMPRuntime.Page;
-using KMPRuntime.SQL;
-using KMPRuntime.Thread;
 
 namespace ZENRIVAN.FS_Dyspozycje_Excell_PROC
 {

@@ -10,7 +10,6 @@ using KMPRuntime.Report;
 
 using ZENRIVAN.iTN_decyzja;
 using ZENRIVAN.iNaglowek_wydruku_WYDRUK;
-using PS.iUstawienia_parametry_kodow_drukarki;
 using ZENRIVAN.iNagl_strony_linia_2_PROC;
 
 using ZENRIVAN.Model;

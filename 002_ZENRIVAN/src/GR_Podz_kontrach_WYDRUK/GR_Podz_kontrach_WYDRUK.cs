@@ -1,37 +1,11 @@
 namespace ZENRIVAN.GR_Podz_kontrach_WYDRUK
 {
 	using Microsoft.VisualBasic;
-	using KMPRuntime.Binding;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using System.Data.OleDb;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Report.LIST;
-	using KMPRuntime.Sort;
-	using KMPRuntime.Commands;
-	using KMPRuntime.ControlText;
 	using KMPRuntime.Database;
-	using KMPRuntime.Database.DAO;
-	using KMPRuntime.Database.Format;
-	using KMPRuntime.Database.Hash;
-	using KMPRuntime.Database.Key;
-	using KMPRuntime.Database.Operation;
-	using KMPRuntime.Database.ODBC;
-	using KMPRuntime.Database.ODBC.JETCompactAccess;
-	using KMPRuntime.Database.ODBC.MySQLConnectorOdbc;
-	using KMPRuntime.Database.ODBC.Oracle;
-	using KMPRuntime.Database.ODBC.PostgreSqlOdbc;
-	using KMPRuntime.Database.ODBC.SQLNcli;
-	using KMPRuntime.Database.ODBC.SQLServer;
-	using KMPRuntime.Date;
-	using KMPRuntime.IO;
-	using KMPRuntime.ISAM;
-	using KMPRuntime.Math;
-	using KMPRuntime.Memos;
-	using KMPRuntime.Print;
-	using KMPRuntime.Timeouts;
-	using KMPRuntime.Variables;
 
 	#pragma warning disable 1591
 	public partial class GR_Podz_kontrach_WYDRUK

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using Numbers=KMPRuntime.Lang.Numbers;
 
 namespace ZENRIVAN.GR_Podz_kontrach_WYDRUK {
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Action;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

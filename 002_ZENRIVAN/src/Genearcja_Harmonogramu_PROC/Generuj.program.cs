@@ -3,9 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.Genearcja_Harmonogramu_PROC

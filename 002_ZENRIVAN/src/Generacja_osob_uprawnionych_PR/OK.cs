@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Code;
-using ZENRIVAN.Generacja_osob_uprawnionych_PR.Mnemonics;
-using KMPRuntime.Function;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -14,7 +14,6 @@ namespace ZENRIVAN.HARM_Wydruk_PM_003_PR
 
     using ZENRIVAN.GR_Podz_kontrach_WYDRUK;
     using ZENRIVAN.Model;
-    using ZENRIVAN.Programy;
     using ZENRIVAN.Stopka_Koniec_wydruku_PROC;
 
     #endregion

@@ -4,18 +4,13 @@ using System.Data;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.General;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Element;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Reflection;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using PS.Script;
 
 namespace ZENRIVAN.Harmonogram_ONLINE_PROC
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using SocjalnyTest;
 using KMPRuntime;
 
 namespace ZENRIVAN.Harmonogram_ONLINE_PROC

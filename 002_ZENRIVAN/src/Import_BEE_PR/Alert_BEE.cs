@@ -8,16 +8,11 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Procedure;
 using Attr = KMPRuntime.Attribute;
 using Sys = System.Data;
-using Ini = KMPRuntime.Inifile;
-using Adhoc = KMPRuntime.Adhoc;
-using Str = KMPRuntime.Lang.Strings;
 using Num = KMPRuntime.Lang.Numbers;
 using Lan = KMPRuntime.Lang.Language;
 using kbd = KMPRuntime.Lang.Keyboard;
-using Msg = KMPRuntime.Lang.Messages;
 using ZENRIVAN;
 
 namespace ZENRIVAN.Import_BEE_PR

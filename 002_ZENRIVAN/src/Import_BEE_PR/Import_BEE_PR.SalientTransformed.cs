@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
-using KMPRuntime.Common.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Presentation;
-using KMPRuntime.Printing;
 using ZENRIVAN.Model;
 
 

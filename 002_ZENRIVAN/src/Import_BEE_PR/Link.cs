@@ -1,35 +1,11 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Database.ORM;
-using KMPRuntime.Data.PersistentObject;
-using KMPRuntime.Data.Window;
-using KMPRuntime.Linq;
-using SocjalnyTest.Properties;
-using KMPRuntime.Resource;
-using KMPRuntime.UI.Control;
-using KMPRuntime.UI.Data;
-using KMPRuntime.UI.Frame;
-using KMPRuntime.UI.Frame.Dialog;
-using KMPRuntime.UI.Frame.View;
-using KMPRuntime.UI.Layout;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime;
-using KMPRuntime.Data.BL;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
-using ZENRIVAN.Model.RSSPort;
-using ZENRIVAN.Data.UI;
-using ZENRIVAN.UI.Control;
-using ZENRIVAN.UI.Data;
-using ZENRIVAN.Data.BL;
-using ZENRIVAN.Data;
-using ZENRIVAN.Data.WebDAV;
-using ZENRIVAN.WebDAV;
-using ZENRIVAN.Data.ExportImport;
 using ZENRIVAN.GR_Podz_kontrach_WYDRUK;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using ZENRIVAN.Import;
 namespace ZENRIVAN.Import_BEE_PR {
     /// <summary>
     /// Writes one row into the tax-relief register for the current file line, adding to an existing

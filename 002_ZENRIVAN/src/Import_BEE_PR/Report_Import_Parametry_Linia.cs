@@ -1,6 +1,3 @@
-using KMPRuntime.Database.ORM;
-using KMPRuntime.Data.PersistentObject;
-using KMPRuntime.UI.Control;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Report;

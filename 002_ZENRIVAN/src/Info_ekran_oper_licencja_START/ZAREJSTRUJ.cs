@@ -1,12 +1,9 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Service;
 using KMPRuntime.UI;
-using SocjalnyTest;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -4,8 +4,6 @@ using ZENRIVAN.K_SwiadczDoUlgiER_Wydruk_PR;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
-using KMPRuntime.GUI;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
 

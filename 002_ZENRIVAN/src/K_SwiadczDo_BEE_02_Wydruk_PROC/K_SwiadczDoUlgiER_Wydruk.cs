@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;

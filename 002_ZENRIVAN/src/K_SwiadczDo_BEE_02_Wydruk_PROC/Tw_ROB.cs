@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Standard;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.K_SwiadczDo_BEE_02_Wydruk_PROC

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FendaRex.Utils;
 using KMPRuntime.Flow;
 namespace ZENRIVAN.Kart_finansowa_WYDRUK_PROC {
 /// <summary>

@@ -5,34 +5,8 @@ using System.Data.Common;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.GPFormula;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Converter;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQL;
-using KMPRuntime.Object;
-using KMPRuntime.HierarchyObject;
-using KMPRuntime.ViewObject;
-using KMPRuntime.Staff;
-using KMPRuntime.Tag;
-using KMPRuntime.Control;
-using KMPRuntime.Control.Standard;
-using KMPRuntime.Control.Standard.Graph;
-using KMPRuntime.Control.DataSource;
-using KMPRuntime.Control.Container;
-using KMPRuntime.Control.Decorator;
-using KMPRuntime.Control.Format;
-using KMPRuntime.Control.Print;
-using KMPRuntime.Control.Logic;
-using KMPRuntime.Control.TreeView;
-using KMPRuntime.Control.MenuBar;
-using KMPRuntime.Control.ScreenComponent;
-using KMPRuntime.Control.ScreenComponent.Mask;
-using KMPRuntime.Control.ToolBar;
-using KMPRuntime.Control.StatusBar;
-using KMPRuntime.Control.Taskbar;
-using Declaration = KMPRuntime.Control.StructuralElement.Declaration;
 
 namespace ZENRIVAN.Kart_finansowa_WYDRUK_PROC
 {

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
 using ZENRIVAN.Stopka_Koniec_wydruku_PROC;
-using ADB = KMPRuntime.Database.DataEngine;
 
 namespace ZENRIVAN.Kart_finansowa_WYDRUK_PROC
 {

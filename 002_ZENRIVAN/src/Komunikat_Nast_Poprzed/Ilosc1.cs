@@ -12,11 +12,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
-using KMPRuntime.Tasks;
-using Entities;
 
 namespace ZENRIVAN.Komunikat_Nast_Poprzed
 {

@@ -8,13 +8,7 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed {
 	using System.Collections;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Forms;
-	using Wyzwalacze;
-	using DataList;
-	using Controls.Impromptu;
 	using ZENRIVAN;
-	using PZ;
-	using Deklaracje;
 
 	
 	/// <summary>

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Tools;
 using KMPRuntime.Flow;
 
 namespace ZENRIVAN.Komunikat_Nast_Poprzed

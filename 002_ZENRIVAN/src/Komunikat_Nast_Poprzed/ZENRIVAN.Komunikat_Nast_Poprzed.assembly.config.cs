@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.External;
 using KMPRuntime.Flow;
 
 namespace ZENRIVAN.Komunikat_Nast_Poprzed

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Strings = KMPRuntime.Lang.Strings;
 using KMPRuntime.Attribute;
-using Dta = KMPRuntime.Tables;
 
 namespace ZENRIVAN.Kontrola_struktury_CSV_PROC
 {

@@ -2,11 +2,8 @@ namespace ZENRIVAN.Kontrola_struktury_CSV_PROC
 {
     using System;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataBase;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.DataManager;
-    using KMPRuntime.Print;
     	
     /// <summary>
     /// Checks a whole number one character per row. It uses the same loop as Num, but only minus

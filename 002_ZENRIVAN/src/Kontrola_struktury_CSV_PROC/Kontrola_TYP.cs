@@ -2,11 +2,8 @@ namespace ZENRIVAN.Kontrola_struktury_CSV_PROC
 {
     using System;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataBase;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.DataManager;
-    using KMPRuntime.Print;
     	
     /// <summary>
     /// Checks one CSV column value against the type code in P_Typ and sets the shared error flag

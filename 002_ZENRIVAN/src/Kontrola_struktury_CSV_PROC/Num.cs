@@ -2,11 +2,8 @@ namespace ZENRIVAN.Kontrola_struktury_CSV_PROC
 {
     using System;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataBase;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.DataManager;
-    using KMPRuntime.Print;
     	
     /// <summary>
     /// Checks a real number one character per row. Digits and the signs minus, dot and comma are

@@ -4,20 +4,9 @@ using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.Classes;
 using KMPRuntime.Lang;
-using KMPRuntime.Mathematics;
-using KMPRuntime.Windows;
-using KMPRuntime.IO;
 using KMPRuntime.Report;
-using KMPRuntime.Linq;
 using KMPRuntime;
-using KMPRuntime.DBMS;
-using KMPRuntime.Globalisation;
-using KMPRuntime.Logging;
-using KMPRuntime.Globals;
-using KMPRuntime.Kernel;
 using ZENRIVAN.Kontrola_struktury_CSV_PROC;
 
 

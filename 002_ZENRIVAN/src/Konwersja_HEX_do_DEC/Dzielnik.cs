@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using FormsDialog = System.Windows.Forms.MessageBox;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Form;
-using KMPRuntime.KPD.KnowledgePartDiagram;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.CallByReference;
-using KMPRuntime.Program;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
@@ -16,12 +12,10 @@ using KMPRuntime.Flow;
 
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using ZENRIVAN.UI;
 
 
 
 
-using SocjalnyTest;
 
 namespace ZENRIVAN.Kopiowanie_definicji_Budz_PROC
 {

@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Form;
-using KMPRuntime.KPD.KnowledgePartDiagram;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.CallByReference;
-using KMPRuntime.Program;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
@@ -17,12 +13,10 @@ using KMPRuntime.Flow;
 
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using ZENRIVAN.UI;
 
 
 
 
-using SocjalnyTest;
 
 namespace ZENRIVAN.Kopiowanie_definicji_Budz_PROC
 {

@@ -1,11 +1,8 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
-using KMPRuntime.Field;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Visual;
 using System.Data;
 using System.Windows.Forms;
 using ZENRIVAN.Model;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using KMPRuntime.Runtime;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Korekta_swiadczenia_PROC
 {

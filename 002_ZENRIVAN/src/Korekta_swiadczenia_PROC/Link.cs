@@ -1,7 +1,6 @@
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;

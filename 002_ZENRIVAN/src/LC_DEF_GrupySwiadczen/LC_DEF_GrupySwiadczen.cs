@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using ZENRIVAN.Model;
 using System;
 using System.Collections;

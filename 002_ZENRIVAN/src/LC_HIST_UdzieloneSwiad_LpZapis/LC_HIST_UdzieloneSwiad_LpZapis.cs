@@ -1,15 +1,10 @@
 using KMPRuntime;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
-using KMPRuntime.Storage;
-using KMPRuntime.Table;
 using KMPRuntime.Auth;
 using System;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 
 namespace ZENRIVAN.LC_HIST_UdzieloneSwiad_LpZapis
 {

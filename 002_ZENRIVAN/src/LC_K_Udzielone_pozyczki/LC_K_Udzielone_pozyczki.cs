@@ -8,7 +8,6 @@ namespace ZENRIVAN.LC_K_Udzielone_pozyczki {
     using System.Collections.Generic;
     using System.Data;
     using System.Windows.Forms;
-    using KMPRuntime.Units;
     using KMPRuntime.Attribute;
     
     

@@ -9,7 +9,6 @@ using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Toolset;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;

@@ -4,14 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Classes;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Security;
-using KMPRuntime.UserForms;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.LC_TAB_NrWniosku {

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.KMP;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Controls;
-using KMPRuntime.GUI.Components;
-using KMPRuntime.GUI.Forms;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

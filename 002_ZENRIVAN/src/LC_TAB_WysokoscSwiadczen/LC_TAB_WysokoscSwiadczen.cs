@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Display;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 

@@ -3,13 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Auth;
-using KMPRuntime.Configuration;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
-using KMPRuntime.Window;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using KMPRuntime.Toolkit;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

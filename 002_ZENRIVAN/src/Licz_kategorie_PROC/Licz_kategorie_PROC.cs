@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Liczby_Rzym_Arab_PROC;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 
 namespace ZENRIVAN.Licz_kategorie_PROC
 {

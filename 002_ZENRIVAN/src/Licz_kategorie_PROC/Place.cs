@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Data;
-using KMPRuntime.Toolkit;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

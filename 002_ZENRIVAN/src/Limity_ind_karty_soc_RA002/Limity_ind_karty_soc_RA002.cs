@@ -1,13 +1,9 @@
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Client;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Locale;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
-using KMPRuntime.Converter;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Limity_ind_karty_soc_RA002
 {

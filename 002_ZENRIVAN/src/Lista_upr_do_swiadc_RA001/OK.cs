@@ -1,13 +1,9 @@
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Client;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Locale;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
-using KMPRuntime.Converter;
 namespace ZENRIVAN.Lista_upr_do_swiadc_RA001
 {
    /// <summary>

@@ -1,14 +1,10 @@
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Client;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Locale;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
-using KMPRuntime.Converter;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Lista_upr_do_swiadc_RA001
 {

@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.HWM;
-using KMPRuntime.KMPCall;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using Logger;
 using ZENRIVAN;
 
 namespace ZENRIVAN.Lista_wyplat_Generacja_PR

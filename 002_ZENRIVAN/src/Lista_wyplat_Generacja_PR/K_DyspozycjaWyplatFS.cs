@@ -2,17 +2,10 @@ using System.Data;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Profile;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
-using KMPRuntime.Integration;
-using KMPRuntime.OpenOffice;
-using KMPRuntime.Data;
-using KMPRuntime.RTL;
-using KMPRuntime.XPath;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Lista_wyplat_Generacja_PR

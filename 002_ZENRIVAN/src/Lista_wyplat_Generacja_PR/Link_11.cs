@@ -1,24 +1,12 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.ProgramLink;
-using KMPRuntime.Parameter;
 using KMPRuntime.Auth;
-using KMPRuntime.Mapping.Graph;
-using KMPRuntime.Mapping.SQL;
 using KMPRuntime.Database;
-using KMPRuntime.Application;
-using PS.ps;
-using PS.Database;
-using PS.ShowForm;
-using ZENRIVAN.Model.Interface;
 using ZENRIVAN.Model;
 using ZENRIVAN.Debugger;
-using PS.ProgramModules;
-using Baza;
 using ZENRIVAN.Lista_wyplat_Generacja_PR;
 using ZENRIVAN.iKomunikat_Plus_zabezp_;
 

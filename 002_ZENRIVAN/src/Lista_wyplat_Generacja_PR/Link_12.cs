@@ -8,8 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
-using KMPRuntime.Widget.Theme;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

@@ -7,13 +7,9 @@ namespace ZENRIVAN.Lista_wyplat_Generacja_PR
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Database;
-  using KMPRuntime.Database.Storages;
-  using KMPRuntime.Database.Tokenizer;
-  using KMPRuntime.Database.Tokens;
   using KMPRuntime.Attribute;
   using System.Data;
   using System.Windows.Forms;
-  using KMPRuntime.Resources;
 
   public class Link_14 
   {

@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataControl;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using System.Data;
 using ZENRIVAN.Model;
-using KMPRuntime.Specialized;
 
 namespace ZENRIVAN.Lista_wyplat_Generacja_PR
 {

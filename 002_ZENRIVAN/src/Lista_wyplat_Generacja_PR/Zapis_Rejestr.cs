@@ -7,10 +7,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Operators;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.UI.Output;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Lista_wyplat_Generacja_PR

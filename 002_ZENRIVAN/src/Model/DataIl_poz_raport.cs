@@ -1,9 +1,7 @@
 namespace ZENRIVAN.Model
 {
-    using PS.Controller;
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Expressions;
 
     /// <summary>
     /// Holds an integer count for a report, with the three-digit display format "###". Changes set

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Model

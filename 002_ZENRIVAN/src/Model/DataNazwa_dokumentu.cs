@@ -1,9 +1,7 @@
 namespace ZENRIVAN.Model
 {
-    using PS.Controller;
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Expressions;
 
     /// <summary>
     /// Holds a document name, kept in the ZeroStr form for format_Nazwa_dokumentu. Changes set the

@@ -1,9 +1,7 @@
 namespace ZENRIVAN.Model
 {
-    using PS.Controller;
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Expressions;
 
     /// <summary>
     /// Holds an integer number with display format "##P0". Changes set isDirty_Numer and raise

@@ -1,9 +1,7 @@
 namespace ZENRIVAN.Model
 {
-    using PS.Controller;
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Expressions;
 
     /// <summary>
     /// Holds an integer position, stored raw and shown through the two-digit "##" format. Changes

@@ -1,10 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using ZENRIVAN.Data;
-using ZENRIVAN.Db;
-using ZENRIVAN.Db.Table;
-using ZENRIVAN.Perm;
 
 namespace ZENRIVAN.Model {
     /// <summary>

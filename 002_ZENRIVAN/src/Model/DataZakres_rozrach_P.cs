@@ -1,9 +1,7 @@
 namespace ZENRIVAN.Model
 {
-    using PS.Controller;
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Expressions;
 
     /// <summary>
     /// Holds a settlement-scope selector in the ZeroStr form of the one-character "U" format. The

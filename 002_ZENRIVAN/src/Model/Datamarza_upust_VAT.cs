@@ -1,7 +1,6 @@
 namespace ZENRIVAN.Model
 {
     using System;
-    using KMPRuntime.DataSet;
     using KMPRuntime.Lang;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace ZENRIVAN.Model {
 	using System.Windows.Forms;
 	using System.Text;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Database;
 	using System.Runtime.CompilerServices;
 	

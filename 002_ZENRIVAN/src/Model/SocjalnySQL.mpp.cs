@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Database;
-using KMPRuntime.Trans;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 

@@ -9,8 +9,6 @@ using System.Text;
 using System.Linq;
 
 using KMPRuntime.Lang;
-using KMPRuntime.WWW;
-using KMPRuntime.Config;
 using KMPRuntime;
 using Storage = KMPRuntime.Database.Storage;
 

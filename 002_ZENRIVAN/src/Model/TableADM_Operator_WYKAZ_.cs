@@ -3,10 +3,6 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
-using ZENRIVAN.GUI;
-using ZENRIVAN.Logic;
-using ZENRIVAN.Remote;
 using ZENRIVAN.Model;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.KMPSystemGlobal;
 
 namespace ZENRIVAN.Model
 {

@@ -2,14 +2,7 @@ namespace ZENRIVAN.Model
 {
   using System.Data.SqlClient;
 
-  using global::Model;
-  using KMPRuntime.OperatorUtil;
-  using KMPRuntime.Client;
-  using KMPRuntime.Actions;
   using KMPRuntime.Database;
-  using KMPRuntime.Driver;
-  using KMPRuntime.KmpExceptions;
-  using KMPRuntime.Security;
 
   public partial class TableDodatkowe_kody_DR : global::KMPRuntime.Database.ISqlTable
   {

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using KMPRuntime.Reflection;
 
 namespace ZENRIVAN.Model
 {

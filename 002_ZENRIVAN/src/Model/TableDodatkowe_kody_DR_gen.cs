@@ -3,9 +3,6 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.Forms;
-using KMPRuntime.Configuration;
 
 namespace ZENRIVAN.Model {
 	///<summary>

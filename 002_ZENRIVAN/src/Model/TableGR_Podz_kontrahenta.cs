@@ -3,9 +3,7 @@ using System.Text;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools;
 
 namespace ZENRIVAN.Model
 {

@@ -1,9 +1,6 @@
 using KMPRuntime.Database;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using ZENRIVAN.Debug;
-using ZENRIVAN.Nomenclature;
-using ZENRIVAN.Nomenclature.Models;
 using KMPRuntime.Lang;
 using KMPRuntime;
 

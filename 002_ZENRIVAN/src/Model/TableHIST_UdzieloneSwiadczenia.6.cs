@@ -1,14 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.AST;
-using KMPRuntime.ControlFlow;
 using KMPRuntime.Database;
-using KMPRuntime.ErrorCalls;
-using KMPRuntime.Evaluation;
-using KMPRuntime.Lang.Types;
-using KMPRuntime.Operators;
-using KMPRuntime.IO;
 
 using KMPRuntime.Database;
 

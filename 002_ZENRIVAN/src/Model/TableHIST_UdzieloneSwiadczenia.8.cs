@@ -1,4 +1,3 @@
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 
 namespace ZENRIVAN.Model

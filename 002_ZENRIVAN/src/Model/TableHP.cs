@@ -4,9 +4,7 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Operator;
 using KMPRuntime;
-using KMPRuntime.Configuration;
 
 
 namespace ZENRIVAN.Model

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using ZENRIVAN.Framework;
-using ZENRIVAN.Socjalny;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.Model {

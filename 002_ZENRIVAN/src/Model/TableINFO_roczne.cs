@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 
 namespace ZENRIVAN.Model
 {

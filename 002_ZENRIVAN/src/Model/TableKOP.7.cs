@@ -4,8 +4,6 @@ using System.Windows;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
-using Convert = KMPRuntime.Lang.Convert;
 
 namespace ZENRIVAN.Model
 {

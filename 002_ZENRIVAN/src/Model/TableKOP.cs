@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
 
 namespace ZENRIVAN.Model
 {

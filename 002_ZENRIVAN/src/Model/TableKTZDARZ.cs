@@ -2,17 +2,11 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Toolconfig;
-using KMPRuntime.Settings;
-using KMPRuntime.SourcePairing;
-using KMPRuntime.Templates.Business;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel.Design;
 using System.Text;
-using DataModuleAndModel;
 using System.Runtime.CompilerServices;
 
 namespace ZENRIVAN.Model

@@ -1,8 +1,6 @@
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.NetSys;
 
-using SocjalnyTest;
 
 namespace ZENRIVAN.Model
 {

@@ -3,10 +3,7 @@ using System.Data.Common;
 using System.Security;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
-using KMPRuntime.Crypt;
 
 namespace ZENRIVAN.Model
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using KMPRuntime.Database;
-using ZENRIVAN.Database;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Model

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 
 namespace ZENRIVAN.Model
 {

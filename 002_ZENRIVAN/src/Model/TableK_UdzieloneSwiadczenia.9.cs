@@ -1,6 +1,5 @@
 using KMPRuntime.Database;
 using System.Text;
-using SocjalnyTest;
 
 namespace ZENRIVAN.Model
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 
 namespace ZENRIVAN.Model {
   /// <summary>

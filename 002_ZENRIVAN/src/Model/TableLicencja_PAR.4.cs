@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Patterns;
 
 namespace ZENRIVAN.Model
 {

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Formatters;
 namespace ZENRIVAN.Model {
 	public partial class TableLicencja_PAR : ISqlTable {
 		/// <summary>

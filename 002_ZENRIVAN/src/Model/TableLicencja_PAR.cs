@@ -1,13 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Api;
-using KMPRuntime.Windows;
-using KMPRuntime.FileIO;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
-using KMPRuntime.IO.Ports;
-using KMPRuntime.Constants;
 
 namespace ZENRIVAN.Model
 {

@@ -4,12 +4,7 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Context;
-using KMPRuntime.Template;
 
-using MSSQL = KMPRuntime.Database.MSSQL;
-using Command = KMPRuntime.Database.Command;
-using Environment = KMPRuntime.Context.Environment;
 
 namespace ZENRIVAN.Model
 {

@@ -3,12 +3,8 @@ namespace ZENRIVAN.Model
 	#region Namespace Directives
 	using System;
 	using System.Data;
-	using KMPRuntime.Lang.Linq;
-	using KMPRuntime.Collections.Arrays;
-	using KMPRuntime.Collections.Sets;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Reflection;
 	#endregion
 	public partial class TableNormy_czasu_pracy : ISqlTable
 	{

@@ -4,14 +4,7 @@ namespace ZENRIVAN.Model
     using System.Collections.Generic;
 	using KMPRuntime.Lang;
     using KMPRuntime.Database;
-	using KMPRuntime.Database.Settings;
-	using KMPRuntime.Helpers;
-    using KMPRuntime.Logic;
-    using KMPRuntime.Model.ModelData;
-	using KMPRuntime.Threading;
 	using KMPRuntime.UI;
-	using KMPRuntime.UI.Cache;
-	using KMPRuntime.UI.Controls;
 
     public partial class TableNormy_czasu_pracy : ISqlTable
     {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Tasks;
-using KMPRuntime.Entity;
 
 namespace ZENRIVAN.Model
 {

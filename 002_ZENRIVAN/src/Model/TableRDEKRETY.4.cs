@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Messages;
-using KMPRuntime.RootLib;
 namespace ZENRIVAN.Model {
 public partial class TableRDEKRETY:ISqlTable { //VER3.2
  #region Prepares

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Database;
 using System.Data.OleDb;
-using KMPRuntime.Commands;
-using KMPRuntime.Generators;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Model

@@ -1,11 +1,7 @@
 using System.Text;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using ZENRIVAN.Codding_rules;
-using ZENRIVAN.Database;
-using ZENRIVAN.GUI;
 using ZENRIVAN.Model;
-using ZENRIVAN.Reporting;
 
 namespace ZENRIVAN.Model
 {

@@ -10,11 +10,6 @@ namespace ZENRIVAN.Model
     
     using System.IO;
     using System.Windows.Forms;
-    using KMPRuntime.Database.Filters;
-    using KMPRuntime.KmpControlsLibrary;
-    using KMPRuntime.ApplicationModel;
-    using KMPRuntime.Security;
-    using KMPRuntime.Database.Tables;
 
     // ROB/K_O_P%: ROB_K_O_P_
     public class TableROB_K_O_P_ : ISqlTable

@@ -2,7 +2,6 @@ namespace ZENRIVAN.Model
 {
 	using System.Text;
 	using KMPRuntime.Database;
-	using SocjalnyTest;
 
 	/// <summary>
 		/// 

@@ -3,12 +3,10 @@ using System.Text;
 using System.Data;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 namespace ZENRIVAN.Model
 {
-using Std;
 /// <summary>
 /// Row holder for the slkorg lookup table in the KPDIR database; the row's key is the pair KOD and
 /// NAZWA, so a change to either column moves the row.

@@ -4,14 +4,7 @@ using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using System.Data;
-using KMPRuntime.Expr;
-using KMPRuntime.Expr.LegacyParser;
-using KMPRuntime.Expr.Operations;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.Lang.Types;
 using System.Windows.Forms;
-using KMPRuntime.UI.Binding;
-using KMPRuntime.Expr.Lexer;
 
 namespace ZENRIVAN.Model
 {

@@ -5,13 +5,7 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.File;
-using KMPRuntime.Net;
-using KMPRuntime.Object;
-using KMPRuntime.Serialization;
-using KMPRuntime.Classes;
 using KMPRuntime.UI;
-using KMPRuntime.Services;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Model

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Data;
-using KMPRuntime.Database.Controls;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Model

@@ -4,13 +4,7 @@ using System.Data;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Core;
-using KMPRuntime.Web;
 using KMPRuntime.UI;
-using KMPRuntime.UI.MsWinForms;
-using IError = KMPRuntime.Error.IError;
-using KMPError = KMPRuntime.Error.KMPError;
-using KMPContract = KMPRuntime.KMPContract;
 
 namespace ZENRIVAN.Model
 {

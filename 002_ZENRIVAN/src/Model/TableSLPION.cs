@@ -3,12 +3,10 @@ using System.Text;
 using System.Data;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 namespace ZENRIVAN.Model
 {
-using Std;
 /// <summary>
 /// Row holder for the slpion lookup table; same layout as the organisation code table but with
 /// NAZWA limited to 30 characters.

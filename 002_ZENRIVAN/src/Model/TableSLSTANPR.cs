@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.IO;
 using KMPRuntime.Database;
 
 namespace ZENRIVAN.Model

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using System.Text;
 

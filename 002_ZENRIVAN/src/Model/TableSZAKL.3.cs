@@ -1,9 +1,6 @@
 using System;
-using KMPRuntime.Database.DBExceptions;
-using KMPRuntime.Database.DBException;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using ExceptionHelpers = KMPRuntime.Database.DBException.ExceptionHelpers;
 namespace ZENRIVAN.Model{
 	public partial class TableSZAKL : ISqlTable{
 		public virtual decimal WBORR {

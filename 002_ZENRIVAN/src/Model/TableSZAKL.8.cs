@@ -1,5 +1,4 @@
 using KMPRuntime.Database;
-using KMPRuntime.KmpDataSet;
 
 namespace ZENRIVAN.Model
 {

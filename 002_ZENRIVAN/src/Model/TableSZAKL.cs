@@ -1,10 +1,7 @@
 using System;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Templates;
-using KMPRuntime.Templates.List;
 namespace ZENRIVAN.Model {
 	public partial class TableSZAKL : ISqlTable {
 

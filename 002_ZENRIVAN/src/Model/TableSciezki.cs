@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using System.Text;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using KMPRuntime.Security;
 using System.Data.SqlClient;
 using System.Data;
 using System.Text;

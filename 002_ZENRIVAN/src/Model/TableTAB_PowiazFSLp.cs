@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using KMPRuntime.Structure;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Communication;
 using System.Windows.Forms;
 
 namespace ZENRIVAN.Model

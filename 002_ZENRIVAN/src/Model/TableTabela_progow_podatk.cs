@@ -3,7 +3,6 @@ using System.Data;
 using System.Text;
 using System.Collections.Generic;
 
-using KMPRuntime.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 

@@ -5,13 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DBV2;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using ZENRIVAN.Global.Vars;
-using ZENRIVAN.Database;
-using ZENRIVAN.Headers;
 namespace ZENRIVAN.Naprawa_Harmonogramu_PR
 {
   /// <summary>

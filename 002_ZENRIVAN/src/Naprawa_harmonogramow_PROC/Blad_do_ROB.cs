@@ -12,7 +12,6 @@ using global::System.Windows.Forms;
 using global::System.Runtime.CompilerServices;
 using global::KMPRuntime.Lang;
 using global::KMPRuntime.Database;
-using global::KMPRuntime.Visual;
 using global::KMPRuntime.Flow;
 using global::KMPRuntime.Attribute;
 

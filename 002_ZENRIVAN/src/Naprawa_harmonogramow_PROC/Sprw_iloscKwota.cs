@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;

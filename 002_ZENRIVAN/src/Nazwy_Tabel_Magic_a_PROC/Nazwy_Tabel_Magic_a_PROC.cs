@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Collections;
 
 namespace ZENRIVAN.Nazwy_Tabel_Magic_a_PROC {
     public class Nazwy_Tabel_Magic_a_PROC {

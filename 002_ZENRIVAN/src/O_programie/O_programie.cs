@@ -11,11 +11,8 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using PS.UI;
-using PS.Common;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using PCS = KMPRuntime.Lang.Strings.PointedStr;
 
 namespace ZENRIVAN.O_programie {
     public class O_programie : System.Windows.Forms.Form {

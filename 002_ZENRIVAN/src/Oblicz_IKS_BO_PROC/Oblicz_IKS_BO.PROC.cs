@@ -3,16 +3,12 @@ namespace ZENRIVAN.Oblicz_IKS_BO_PROC
     using System;
     using System.Collections;
     using System.Data;
-    using SocjalnyTest.ControllersKMP;
     using System.Collections.Generic;
-    using KMPRuntime.SourceCommon;
     using KMPRuntime.Lang;
     using ZENRIVAN.Model;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using System.Windows.Forms;
-    using KMPRuntime.Geometry;
-    using KMPRuntime.Windows;
     
     
     /// <summary>

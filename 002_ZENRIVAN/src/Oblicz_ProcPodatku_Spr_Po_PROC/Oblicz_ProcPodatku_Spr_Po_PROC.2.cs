@@ -3,7 +3,6 @@
 namespace ZENRIVAN.Oblicz_ProcPodatku_Spr_Po_PROC {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Interface.Custom;
     using KMPRuntime.Lang;
     using System;
     using System.Collections;
@@ -13,8 +12,6 @@ namespace ZENRIVAN.Oblicz_ProcPodatku_Spr_Po_PROC {
     using System.Linq.Expressions;
     using System.Windows.Forms;
     using ZENRIVAN.Model;
-    using f = ZENRIVAN.Function;
-    using c = ZENRIVAN.Constants;
 
     public class Sumuj_KaPod {
         

@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Console;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;
 

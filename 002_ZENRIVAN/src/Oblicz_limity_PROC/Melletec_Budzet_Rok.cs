@@ -5,7 +5,6 @@ namespace ZENRIVAN.Oblicz_limity_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using ZENRIVAN.Model;
-    using SocjalnyTest;
     using System;
     
     

@@ -1,7 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.View.WinForms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System;
@@ -12,7 +10,6 @@ using System.Drawing.Printing;
 using System.Timers;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static KMPRuntime.Lang.Language;
 using ZENRIVAN.Model;
 using ZENRIVAN.Oblicz_proc_podatku_PROC;
 

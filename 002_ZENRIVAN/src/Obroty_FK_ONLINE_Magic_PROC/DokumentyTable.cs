@@ -7,7 +7,6 @@ using System.Resources;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Scr;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;

@@ -3,12 +3,8 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Main;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Database;
-using KMPRuntime.Flow.Devices;
-using KMPRuntime.Expr;
 namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 {
 	/// <summary>

@@ -1,14 +1,9 @@
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Main;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Reports;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.Database;
-using KMPRuntime.Flow.Devices;
-using KMPRuntime.Expr;
 namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 {
 	/// <summary>

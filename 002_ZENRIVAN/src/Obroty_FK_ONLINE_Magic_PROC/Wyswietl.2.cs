@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Interpreter;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using programKMP.ExprDLL;
 using ZENRIVAN.Model;
-using SocjalnyTest.Service;
 
 
 namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC

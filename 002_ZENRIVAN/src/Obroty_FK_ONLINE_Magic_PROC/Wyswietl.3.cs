@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC

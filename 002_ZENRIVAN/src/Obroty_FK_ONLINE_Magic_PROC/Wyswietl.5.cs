@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
-using KMPRuntime.KmpPlatform;
 using KMPRuntime.UI;
-using SocjalnyTest;
 using ks = ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC;
 
 

@@ -5,7 +5,6 @@ namespace ZENRIVAN.PAR_Odczyt_String_PROC {
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Controls;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

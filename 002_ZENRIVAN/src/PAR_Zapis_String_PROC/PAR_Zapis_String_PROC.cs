@@ -7,23 +7,11 @@ namespace ZENRIVAN.PAR_Zapis_String_PROC
     using System.Collections;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Utils;
-    using KMPRuntime.Device;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Menu;
-    using Fields = KMPRuntime.Lang.Fields;
     using Point = System.Drawing.Point;
     using Keys = System.Windows.Forms.Keys;
-    using File = ZENRIVAN.Model.File;
-    using FormMasterPleaseWait = KMPRuntime.Flow.FormMasterPleaseWait;
-    using ArchivesMenu = KMPRuntime.SystemX.ArchivesMenu;
-    using Variables = KMPRuntime.Flow.Variables;
-    using FormMasterMessage = KMPRuntime.Flow.FormMasterMessage;
-    using Page = KMPRuntime.Print.Page;
-    using Forms = KMPRuntime.Flow.Forms;
     using FormStack = KMPRuntime.Flow.FormStack;
-    using ApplicationWindow = KMPRuntime.Flow.ApplicationWindow;
 
     /// <summary>
     /// Runs once per call: loads the period number and symbol through LC_Parametry, then hands off

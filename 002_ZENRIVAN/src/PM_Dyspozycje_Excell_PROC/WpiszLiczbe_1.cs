@@ -9,7 +9,6 @@ namespace ZENRIVAN.PM_Dyspozycje_Excell_PROC
   using KMPRuntime.Report;
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
-  using KMPRuntime.Forms;
 
   using ZENRIVAN.PM_Dyspozycje_Excell_PROC;
   using ZENRIVAN.POZ_Dyspoycja_WYDRUK_001_PROC;

@@ -6,22 +6,14 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Const;
-using KMPRuntime.Convert;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Window;
 
-using Convert = KMPRuntime.Convert.Convert;
 
 
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using PS.LinkClass;
-using PS_WPRaportEksportOpenXMLManager;
-using PS_WPRaportOpenXMLManager;
 
 namespace ZENRIVAN.PM_Dyspozycje_Excell_PROC
 {

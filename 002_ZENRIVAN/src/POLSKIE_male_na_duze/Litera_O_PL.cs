@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Glue;
-using KMPRuntime.Logging;
-using SocjalnyTest;
 namespace ZENRIVAN.POLSKIE_male_na_duze {
 /// <summary>
 /// <strong>Litera_O_PL</strong> program replaces every Polish letter 'ó' in the word with 'Ó'

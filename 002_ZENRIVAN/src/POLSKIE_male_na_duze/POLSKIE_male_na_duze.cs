@@ -4,13 +4,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Common;
-using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.Environment;
-using static KMPRuntime.Lang.Stream;
-using static KMPRuntime.Lang.Screen;
-using static KMPRuntime.Lang.VCCompatibility;
 
 namespace ZENRIVAN.POLSKIE_male_na_duze
 {

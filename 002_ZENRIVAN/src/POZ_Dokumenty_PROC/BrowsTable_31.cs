@@ -4,13 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.UI;
-using KMPRuntime.Var;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.POZ_Dokumenty_PROC
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.BC;
 
 namespace ZENRIVAN.POZ_Dokumenty_PROC
 {

@@ -8,7 +8,6 @@ namespace ZENRIVAN.POZ_Dyspoycja_WYDRUK_001_PROC
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
-  using KMPRuntime.Forms;
 
   using ZENRIVAN.iKasuj_ROB;
   using ZENRIVAN.iNazwa_ROB_losowy;

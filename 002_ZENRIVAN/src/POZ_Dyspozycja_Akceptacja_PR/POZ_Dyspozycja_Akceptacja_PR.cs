@@ -2,7 +2,6 @@ namespace ZENRIVAN.POZ_Dyspozycja_Akceptacja_PR {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Global;
 	using KMPRuntime.Database;
 	using KMPRuntime.Auth;
 	using ZENRIVAN.Wczytanie_roku_PROC;

@@ -8,12 +8,7 @@ namespace ZENRIVAN.POZ_Dyspozycja_dla_plac_PR {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Io;
     using KMPRuntime.Lang;
-    using KMPRuntime.Language;
-    using KMPRuntime.SqlConversion;
-    using KMPRuntime.SystemInterface;
-    using Access.Access;
     
     public class Generacja {
         

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
-using KMPRuntime.Generator;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

@@ -3,7 +3,6 @@ namespace ZENRIVAN.POZ_Dyspozycja_dla_plac_PR {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Global;
 	using KMPRuntime.Database;
 	using KMPRuntime.Auth;
 	using ZENRIVAN.Data_DataSTR_PROC;

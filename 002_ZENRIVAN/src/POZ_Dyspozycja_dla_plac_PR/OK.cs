@@ -3,26 +3,11 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Header;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Main;
-using KMPRuntime.GUI;
 using KMPRuntime.Report;
-using KMPRuntime.Library;
-using KMPRuntime.Controls;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using ZENRIVAN.Enums;
-using ZENRIVAN.Sets;
-using ZENRIVAN.Report;
-using ZENRIVAN.PodProgramy;
-using ZENRIVAN.Header;
-using ZENRIVAN.DataSet;
-using ZENRIVAN.Constants;
-using ZENRIVAN.Library;
-using ZENRIVAN.Utils;
-using ZENRIVAN.Controls;
 using ZENRIVAN.POZ_Dyspozycja_dla_plac_PR;
 
 #pragma warning disable 1591

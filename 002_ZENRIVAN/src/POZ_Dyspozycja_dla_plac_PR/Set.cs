@@ -5,26 +5,11 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Header;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Main;
-using KMPRuntime.GUI;
 using KMPRuntime.Report;
-using KMPRuntime.Library;
-using KMPRuntime.Controls;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using ZENRIVAN.Enums;
-using ZENRIVAN.Sets;
-using ZENRIVAN.Report;
-using ZENRIVAN.PodProgramy;
-using ZENRIVAN.Header;
-using ZENRIVAN.DataSet;
-using ZENRIVAN.Constants;
-using ZENRIVAN.Library;
-using ZENRIVAN.Utils;
-using ZENRIVAN.Controls;
 using SL = ZENRIVAN.SL_Miesiac_do_typu_MC_F5;
 
 #pragma warning disable 1591

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.POZ_Dyspozycja_wydruk_001_PR

@@ -6,15 +6,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
-using KMPRuntime.Printouts;
 using KMPRuntime.Report;
-using KMPRuntime.Service;
-using KMPRuntime.Xml.Xsd;
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR {
   public class Akceptacja {

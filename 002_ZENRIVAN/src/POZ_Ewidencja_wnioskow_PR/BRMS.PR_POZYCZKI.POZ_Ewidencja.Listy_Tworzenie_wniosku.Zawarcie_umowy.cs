@@ -5,9 +5,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.Exceptions;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lexicon;
 	using KMPRuntime.Attribute;
 	using K = KMPRuntime.Lang;
 	using KMPRuntime.UI;

@@ -2,26 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.General;
 using KMPRuntime.Flow;
-using KMPRuntime.Ftp;
-using KMPRuntime.Web;
-using KMPRuntime.Sdi;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPLogger;
 using ZENRIVAN;            
-using ZENRIVAN.BO_Table;
-using ZENRIVAN.BO.Table;
-using ZENRIVAN.BO.UI;
 using ZENRIVAN.Const;
-using ZENRIVAN.Cmd;
-using ZENRIVAN.DB;
-using ZENRIVAN.DM;
-using ZENRIVAN.DM.DS;
-using ZENRIVAN.DM.WQ;
-using ZENRIVAN.DM.Free;
-using ZENRIVAN.LateBinding;
 using ZENRIVAN.POZ_Ewidencja_wnioskow_PR;
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 {

@@ -4,14 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.GUILib;
-using KMPRuntime.Data;
-using KMPRuntime.Query;
-using KMPRuntime.Dbi;
-using KMPRuntime.Types;
-using KMPRuntime.SqlGen.Gupra;
-using KMPRuntime.SqlGen.MsSql;
-using JPR = KMPBuilder.JPR;
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR {
 public partial class Edycja : Form{

@@ -3,16 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.DBSupport;
-using KMPRuntime.DBSupport.SqlType;
 using KMPRuntime.Flow;
-using KMPRuntime.Reporting;
-using KMPRuntime.Flow.Interceptors;
-using KMPRuntime.Xml;
-using KMPRuntime.Java;
-using KMPRuntime.IO;
-using KMPRuntime.Encoding;
-using PS.Base;
 using ZENRIVAN.Main_Program;
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR

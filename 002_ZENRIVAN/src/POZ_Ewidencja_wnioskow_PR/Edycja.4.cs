@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using KPX_KMP_IT_SA.UI;
-using KPX_KMP_IT_SA.Logic;
-using KPX_KMP_IT_SA.SQLInterface;
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 {

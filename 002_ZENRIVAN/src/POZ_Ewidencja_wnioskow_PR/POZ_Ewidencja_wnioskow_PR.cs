@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using ZENRIVAN.POZ_Ewidencja_wnioskow_PR;
-using ZENRIVAN.K_Lista_wnioskowER_Wydruk_PR;
-using SocjalnyTest;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
-using KMPRuntime.GUI;
 using KMPRuntime.Report;
 using ZENRIVAN.Wczytanie_Rok_Status_poz_PROC;
 using ZENRIVAN.Model;
-using ZENRIVAN.Wybor_sortowania_POZ_PROC;
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 {
 #pragma warning disable 109,162

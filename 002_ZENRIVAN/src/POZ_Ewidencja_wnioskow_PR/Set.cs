@@ -2,9 +2,7 @@ using System;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.View;
 using ZENRIVAN.Model;
-using PS.Backbone;
 
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR

@@ -2,18 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using SocjalnyTest;
-using KMPRuntime.Classes;
-using KMPRuntime.Modal;
 using KMPRuntime.Lang;
-using KMPRuntime.Strings;
 using KMPRuntime.UI;
-using KMPRuntime.UI.DBGrid;
-using KMPRuntime.UI.Classes;
-using KMPRuntime.Data;
-using KMPRuntime.Math;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Collections;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR

@@ -3,14 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using System.Transactions;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.DebugInfo;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.Sql;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.POZ_Gener_Harmo_NAPRAWA_PROC
 {

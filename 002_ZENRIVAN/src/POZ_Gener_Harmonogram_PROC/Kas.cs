@@ -1,7 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Numeric;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ZENRIVAN;
-using PS.Class;
 using ZENRIVAN.Model;
-using PS.Proc;
-using PS.Form;
 using ZENRIVAN.POZ_Gener_Harmonogram_PROC;
 
 namespace ZENRIVAN.POZ_Gener_Harmonogram_PROC

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Data_DataSTR_PROC;
-using PS.LC_K_HarmSplatSwiadc_LpZapisu;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.POZ_Gener_Harmonogram_PROC

@@ -6,12 +6,6 @@ using ZENRIVAN.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Iso;
-using KMPRuntime.Const;
-using KMPRuntime.Log;
-using KMPRuntime.Events;
-using KMPRuntime.Misc;
-using KMPRuntime.Printing;
 using KMPRuntime.Lang;
 
 

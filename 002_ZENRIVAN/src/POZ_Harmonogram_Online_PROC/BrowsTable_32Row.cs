@@ -4,17 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Auxil;
-using KMPRuntime.Db;
-using KMPRuntime.Ex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using BaseTables = SocjalnyTest.BaseTables;
 using ZENRIVAN.Const;
-using PS.Tables;
-using SystemMethods = Socjalny.SystemMethods;
 
 namespace ZENRIVAN.POZ_Harmonogram_Online_PROC
 {

@@ -2,23 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using BaseFrame;
-using KMP_Contractors;
-using KMP_Materials;
-using KMP_Employees;
-using KMP_Locations;
-using KMP_Foreman_Orders;
-using KMP_Deliveries;
-using KMP_Purchases;
-using KMP_Journals;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Comm;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
-using UFFormRuntime = KMPRuntime.Form;
 
 namespace ZENRIVAN.POZ_Harmonogram_Online_PROC
 {

@@ -9,11 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Control;
-using KMPRuntime.Plot;
-using ZENRIVAN.ModelWydruk;
 using ZENRIVAN.Model;
-using Structure;
 using ZENRIVAN.Stopka_Koniec_wydruku_PROC;
 #pragma warning disable 109
 namespace ZENRIVAN.POZ_Harmonogram_Online_PROC

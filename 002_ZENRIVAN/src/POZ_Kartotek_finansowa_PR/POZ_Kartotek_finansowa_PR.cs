@@ -2,9 +2,7 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.FormsEncapsulation;
 using KMPRuntime.Attribute;
-using KMPRuntime.Encapsulation;
 
 namespace ZENRIVAN.POZ_Kartotek_finansowa_PR {
 	  /// <summary>

@@ -9,7 +9,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Modules;
 using ZENRIVAN.POZ_Kartotek_finansowa_WYD;
 using ZENRIVAN.iNazwa_ROB_losowy;
 using ZENRIVAN.TW_Rob_Kart_Finan_Magic_PROC;

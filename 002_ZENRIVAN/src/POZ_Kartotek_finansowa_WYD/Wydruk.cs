@@ -5,12 +5,9 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD {
     using System.Data.SqlClient;
     using System.Windows.Forms;
     
-    using KMPRuntime.Collections;
-    using KMPRuntime.Form;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Calendar;
     using KMPRuntime.Auth;
 
     using KMPRuntime.Attribute;

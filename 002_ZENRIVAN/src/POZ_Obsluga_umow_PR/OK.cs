@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Forms;
 using ZENRIVAN.iTN_decyzja;
 
 namespace ZENRIVAN.POZ_Obsluga_umow_PR

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Shared;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Compat;
 
 namespace ZENRIVAN.POZ_Obsluga_umow_PR
 {

@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Validate;
 using System.Windows.Forms;
 using System;
 using ZENRIVAN.POZ_Obsluga_umow_PR;

@@ -1,30 +1,13 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.IO;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Class;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZENRIVAN;
 using Model=ZENRIVAN.Model;
-using tableK_Ubezpieczyciele=ZENRIVAN.Model.tableK_Ubezpieczyciele;
-using Tables=PS.Tables;
-using tableK_Promocje=ZENRIVAN.Model.tableK_Promocje;
-using ZmienneUzytkownika=PS.zmienneuzytkownika.ZmienneUzytkownika;
-using Wersja=PS.Globals.Wersja;
-using ParametryGlobalne=PS.Globals.ParametryGlobalne;
-using ZmienneProgramuWeb=PS.Globals.ZmienneProgramuWeb;
-using ZmiennePubliczneAlias=PS.Globals.ZmiennePubliczneAlias;
-using tableK_Agencje=ZENRIVAN.Model.tableK_Agencje;
-using tableK_Inne_slowniki=ZENRIVAN.Model.tableK_Inne_slowniki;
-using tableK_Nazwy_agro=ZENRIVAN.Model.tableK_Nazwy_agro;
-using tableK_Prowizje=ZENRIVAN.Model.tableK_Prowizje;
-using tableK_Spolki_dzialajace=ZENRIVAN.Model.tableK_Spolki_dzialajace;
-using PS.Common;
 
 namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 	/// <summary>Program SZCZEGOLY_UMOWY (SZCZEG)</summary>

@@ -1,10 +1,8 @@
 using System.Data;
-using KMPRuntime.Shared;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.POZ_Obsluga_umow_PR

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ZENRIVAN.Function;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Flow;

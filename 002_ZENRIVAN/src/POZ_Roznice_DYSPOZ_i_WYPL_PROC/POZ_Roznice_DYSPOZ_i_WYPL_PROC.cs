@@ -6,17 +6,11 @@ using System.Data;
 using System.Windows.Forms;
 using KMPForm = System.Windows.Forms.Form;
 using MTSForm = System.Windows.Forms.Form;
-using KMP;
-using KMPCommon;
-using KMPDB;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Preprocessor;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Database;
-using KMPReport;
 using System.Runtime.CompilerServices;
 using ZENRIVAN.Model;
 

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using KMPAttribute = KMPRuntime.Attribute;
 using KMPDatabase = KMPRuntime.Database;
 using KMPFlow = KMPRuntime.Flow;
-using KMPForm = KMPRuntime.Form;
 using KMPLang = KMPRuntime.Lang;
 using KMPReport = KMPRuntime.Report;
 using ZENRIVAN.Model;

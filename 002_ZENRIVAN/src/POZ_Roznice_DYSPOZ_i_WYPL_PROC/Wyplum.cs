@@ -3,9 +3,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using ZENRIVAN.Model;
 using System.Data;
 

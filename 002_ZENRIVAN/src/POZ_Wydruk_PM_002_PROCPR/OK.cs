@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Datalink;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;

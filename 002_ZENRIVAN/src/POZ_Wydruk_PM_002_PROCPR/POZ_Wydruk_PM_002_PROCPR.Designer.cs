@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.DataObjects;
-using KMPRuntime.Library;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 
 using ZENRIVAN.Model;

@@ -1,41 +1,11 @@
-using KMPRuntime.Lang.Base;
 using System;
 using System.Runtime.Remoting;
 using Microsoft.Win32;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.Data.SqlClient;
-using KMPRuntime.XML;
-using KMPRuntime.Lang.Reflection;
-using KMPRuntime.Lang.Diagnostics;
-using KMPRuntime.Lang.Serialization;
-using KMPRuntime.Lang.Collections;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Common;
 using Runtime = KMPRuntime;
-using Harbour = KMPRuntime.MemVarClass;
-using Header = KMPRuntime.Header;
-using KMPRuntime.Lang.Configuration;
 using System.Data.SqlClient;
 using HWND = System.IntPtr;
-using KMPRuntime.Band;
-using KMPRuntime.Band.Visual;
-using Core;
-using Core.PolishTax;
-using Db;
-using Excel;
-using KMPControls;
-using KMPControls.DBO;
-using KMPDataSetLib;
-using KMPDataSetLib.DataSets;
-using KMPLayout;
-using KMPRuntime.Data.Schema;
-using KMPRuntime.Excel;
-using KMPRuntime.Forms;
-using KMPRuntime.Lang.DB;
-using KMPRuntime.Text;
-using KMPRuntime.XML.Band;
-using KMPRuntime.XML.Band.Visual;
 /// kdn 9.0
 
 #pragma warning disable 1591

@@ -11,7 +11,6 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using static KMPRuntime.Lang.Strings;
     
     public partial class POZ_Zyranci_PROC : System.Windows.Forms.Form
     {

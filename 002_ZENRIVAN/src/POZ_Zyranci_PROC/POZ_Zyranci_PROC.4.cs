@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data.Common;
 using KMPRuntime;
-using KMPRuntime.Dialogs;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Other;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 

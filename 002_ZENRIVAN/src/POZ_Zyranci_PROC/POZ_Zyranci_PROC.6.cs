@@ -3,14 +3,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
-using KMPRuntime.Kernel;
-using KMP_POZ_Utils;
-using KMPVarsForm;
-using KMP_WMUKDataBank;
-using KPR_Exceptions;
-using PS.POZ_Etap1_PROC;
-using PPFA_UmowyOPrace;
 
 namespace ZENRIVAN.POZ_Zyranci_PROC
 {

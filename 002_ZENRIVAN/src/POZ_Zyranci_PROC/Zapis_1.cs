@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
 using ZENRIVAN.Data_DataSTR_PROC;
-using ZENRIVAN.Model.Parameters;
 
 namespace ZENRIVAN.POZ_Zyranci_PROC
 {

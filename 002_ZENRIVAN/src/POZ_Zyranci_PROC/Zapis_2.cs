@@ -2,8 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Widget;
-using KMPRuntime.IO;
 using System.Data;
 using System.IO.Ports;
 using ZENRIVAN.Model;

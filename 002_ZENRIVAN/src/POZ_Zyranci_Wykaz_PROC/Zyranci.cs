@@ -1,10 +1,7 @@
 namespace ZENRIVAN.POZ_Zyranci_Wykaz_PROC {
     using System;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Color;
-    using KMPRuntime.Conv;
     using KMPRuntime.Database;
-    using KMPRuntime.Directory;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     

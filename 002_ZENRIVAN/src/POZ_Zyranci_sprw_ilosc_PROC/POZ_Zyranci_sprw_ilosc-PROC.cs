@@ -7,7 +7,6 @@ namespace ZENRIVAN.POZ_Zyranci_sprw_ilosc_PROC {
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.Printing;
   using KMPRuntime.Attribute;
 
   using ZENRIVAN.Model;

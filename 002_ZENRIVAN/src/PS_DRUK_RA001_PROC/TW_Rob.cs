@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using static KMPRuntime.BuiltIn.Functions;
 
 namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 	/// <summary>Karta kart: DRUK</summary>

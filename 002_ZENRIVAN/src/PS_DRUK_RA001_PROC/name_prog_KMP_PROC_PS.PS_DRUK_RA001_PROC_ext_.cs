@@ -6,17 +6,12 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 	using System.Data;
     
     using KMPRuntime.Lang;
-    using KMPRuntime.Console;
-    using KMPRuntime.Graphics;
-    using KMPRuntime.Activity;
-    using KMPRuntime.Activity.Wizard;
     using KMPRuntime.Flow;
 
 	using System.Data.SqlClient;
 
 	using System.Collections.Generic;
 
-	using KMPRuntime.DataAccess;
     
     using attribute = KMPRuntime.Attribute;
 

@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using static KMPRuntime.BuiltIn.Functions;
 
 namespace ZENRIVAN.PS_DRUK_RA002_PROC {
 	/// <summary>Karta kart: Wydruk karty kontroli poprawności danych w rocznej informacji o wysokości świadczenia wychowawczego - z podanym parametrem</summary>

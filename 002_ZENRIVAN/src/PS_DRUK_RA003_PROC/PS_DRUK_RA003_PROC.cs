@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.OLE;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.PS_DRUK_RA003_PROC {
     /// <summary>

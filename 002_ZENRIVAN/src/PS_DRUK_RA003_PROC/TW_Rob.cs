@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.RTBox;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Date;
-using KMPRuntime.Element;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.PS_DRUK_RA003_PROC

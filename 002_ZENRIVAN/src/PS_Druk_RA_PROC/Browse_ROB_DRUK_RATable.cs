@@ -7,10 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PS.Menu;
 using ZENRIVAN.Model;
-using PS.Lang;
-using PS.PS_Common;
 
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

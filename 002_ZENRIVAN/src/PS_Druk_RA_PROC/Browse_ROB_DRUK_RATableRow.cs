@@ -6,24 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Cfg;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Calc;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.OS;
-using KMPRuntime.Print;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 
-using AppsCommon;
 
-using ZENRIVAN.PS_DRUKI_RA_SERVER;
-using ZENRIVAN.PS_SOCJ_2011a;
-using ZENRIVAN.PS_SOCJ_2012a;
-using ZENRIVAN.PS_SOCJ_2012b;
-using ZENRIVAN.PS_SOCJ_2013a;
 
 #endregion
 

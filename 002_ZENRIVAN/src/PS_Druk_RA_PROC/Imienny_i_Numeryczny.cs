@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Attribute;
-using KMPRuntime.GUIObj;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 

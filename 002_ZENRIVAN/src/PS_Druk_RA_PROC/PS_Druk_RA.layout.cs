@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
-using KMPRuntime.Record;
 using ZENRIVAN.Model;
 using ZENRIVAN;
 

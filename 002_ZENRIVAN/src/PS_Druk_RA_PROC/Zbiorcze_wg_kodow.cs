@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PS.Classes;
-using PS.Hooks;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using PS.Mixin;
-using PS.Special;
-using PS.Typedef;
 using ZENRIVAN.Model;
 using KMPRuntime.Report;
 using ZENRIVAN.Stopka_Koniec_wydruku_PROC;

@@ -16,8 +16,6 @@ using ZENRIVAN.SL_RodzSwEdycja_PRF5;
 using ZENRIVAN.iNacisnij_klawisz;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
-using KMPRuntime.Cache;
 using ZENRIVAN.Main_Program;
 using KMPRuntime.Attribute;
 namespace ZENRIVAN.PS_Druk_RA_Wybor_RA006

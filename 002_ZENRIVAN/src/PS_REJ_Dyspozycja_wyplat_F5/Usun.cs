@@ -6,7 +6,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5
     using System.Windows.Forms;
     using System.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Config;
     using KMPRuntime.Database;    
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

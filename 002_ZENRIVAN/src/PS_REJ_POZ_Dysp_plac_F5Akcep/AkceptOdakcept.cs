@@ -3,16 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataAccess.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using UserProgram;
-using UserProgram.HOC.PS.PS_REJ_POZ_Dysp_plac_F5Akcep;
-using UserProgram.HOC.PS.PS_REJ_POZ_Dysp_plac_F5Akcep.PS_REJ_POZ_Dysp_plac_F5AkcepTableDef;
 
 
 namespace ZENRIVAN.PS_REJ_POZ_Dysp_plac_F5Akcep

@@ -5,16 +5,10 @@ namespace ZENRIVAN.PS_REJ_POZ_Dysp_plac_F5Akcep {
     using System.Windows.Forms;
 
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
-    using KMPRuntime.DataAccess;
-    using KMPRuntime.DataAccess.SQL;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 
-    using UserProgram;
-    using UserProgram.HOC.PS.PS_REJ_POZ_Dysp_plac_F5Akcep;
-    using UserProgram.HOC.PS.PS_REJ_POZ_Dysp_plac_F5Akcep.PS_REJ_POZ_Dysp_plac_F5AkcepTableDef;
 
     /// <summary>
     /// Summary description for BrowsTable_33Row.

@@ -3,21 +3,9 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Action;
 using KMPRuntime.Attribute;
-using KMPRuntime.Convert;
-using KMPRuntime.Data;
-using KMPRuntime.ErrorMessage;
 using KMPRuntime.Flow;
-using KMPRuntime.Keyboard;
-using KMPRuntime.Layout;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.MessageAction;
-using KMPRuntime.Object;
-using KMPRuntime.Resource;
-using KMPRuntime.SQL;
-using KMPRuntime.Symbols;
 
 /// <summary>
 /// Acceptance step for one payment order: reopens the order's browse view once per pass for as long

@@ -6,10 +6,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 
-using DataBase = KMPRuntime.Database.DataBase;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {

@@ -2,19 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Expr;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.SqlDb;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Cfg;
-using KMPRuntime.Settl;
-using KMPRuntime.Library.Const;
-using KMPRuntime.Library.Flow;
-using KMPRuntime.Library.StdFun;
 using ZENRIVAN.Const;
-using CPC.Const;
 using Label = System.Windows.Forms.Label;
 
 namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {

@@ -2,16 +2,12 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using PS.KMP.KMPBase;
 using ZENRIVAN.Model;
-using AS.adecoSQL.Base;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using ZENRIVAN.iTN_decyzja;
 
 namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {

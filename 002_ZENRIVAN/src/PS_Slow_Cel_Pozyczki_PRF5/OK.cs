@@ -1,15 +1,11 @@
 using System.Collections;
 using System.Windows.Forms;
-using PS.KMP.KMPBase;
 using ZENRIVAN.Model;
-using AS.adecoSQL.Base;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 
 namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {
 	/// <summary>

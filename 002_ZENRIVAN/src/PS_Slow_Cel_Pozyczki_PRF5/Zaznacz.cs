@@ -1,19 +1,10 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Expr;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Data;
-using KMPRuntime.SqlDb;
-using KMPRuntime.Services;
 using KMPRuntime.Auth;
-using KMPRuntime.Settl;
-using KMPRuntime.Cfg;
 using KMPRuntime.Attribute;
-using KMPRuntime.Library.Flow;
 using  ZENRIVAN.Const;
-using CPC.Const;
 
 namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {
 	/// 	

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 
 using KMPRuntime.Flow;
-using KMPRuntime.Cfg;
 using KMPRuntime.Attribute;
-using KMPRuntime.Library.Flow;
 
 
 namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Validate;
-using KMPRuntime.DataProvider;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.EmbeddedSQL;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5

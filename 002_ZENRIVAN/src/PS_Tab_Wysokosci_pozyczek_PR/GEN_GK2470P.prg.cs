@@ -7,14 +7,9 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using Terminator = KMPRuntime.Lang.Terminator;
-using Events = KMPRuntime.Visual.Events;
-using Colors = KMPRuntime.Visual.Colors;
-using Control = KMPRuntime.Visual.Control;
 
 namespace ZENRIVAN.PS_Tab_Wysokosci_pozyczek_PR
 {

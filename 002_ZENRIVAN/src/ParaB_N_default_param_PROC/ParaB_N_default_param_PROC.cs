@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 
 using ZENRIVAN.Model;

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;

@@ -4,7 +4,6 @@ using KMPRuntime.Auth;
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using PS.Class_converters;
 
 namespace ZENRIVAN.ParaB_obs_par_operatora_PR
 {

@@ -7,8 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Toolkit;
-using SocjalnyTest;
 
 namespace ZENRIVAN.ParaB_obsluga_PROC
 {

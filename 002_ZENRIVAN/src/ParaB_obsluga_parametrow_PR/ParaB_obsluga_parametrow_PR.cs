@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Kbs;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.POS;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
 {
     /// <summary>

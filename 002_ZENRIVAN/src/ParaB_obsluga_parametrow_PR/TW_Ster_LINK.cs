@@ -5,7 +5,6 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Query;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;

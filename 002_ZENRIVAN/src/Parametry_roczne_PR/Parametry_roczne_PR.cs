@@ -1,5 +1,4 @@
 using ZENRIVAN.Model;
-using PS.TestBase;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

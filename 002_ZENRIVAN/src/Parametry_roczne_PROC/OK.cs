@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Tools;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

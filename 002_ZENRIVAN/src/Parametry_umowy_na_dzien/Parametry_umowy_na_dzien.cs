@@ -4,8 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Data;
 using System.Collections.Generic;
-using PS.Warunki_z_HP;
-using PS.Wybor_umowy;
 
 namespace ZENRIVAN.Parametry_umowy_na_dzien {
     /// <summary>

@@ -8,7 +8,6 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using SocjalnyTest.My;
 	
 	
 	/// <summary>

@@ -7,7 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.CreateSql;
 
 using ZENRIVAN.Model;
 using ZENRIVAN.Daj_Liczbe_ze_STRING_a_PROC;

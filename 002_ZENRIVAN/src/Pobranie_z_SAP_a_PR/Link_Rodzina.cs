@@ -4,17 +4,12 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Collections;
-using KMP.Controller.Configuration;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Menu;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 
-using ZENRIVAN.Store;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR

@@ -6,12 +6,9 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using Attribute = KMPRuntime.Attribute.SystemAttr;
 using SEqu = KMPRuntime.Lang.Strings;
 using CEqu = KMPRuntime.Lang.Language;
-using DEqu = KMPRuntime.Lang.Dates;
 using ZENRIVAN.Model;
-using ZENRIVAN.Globals;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 {

@@ -1,7 +1,6 @@
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 {
   using ZENRIVAN.Model;
-  using PS.RPT;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Attribute;

@@ -3,10 +3,8 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 	using System.Collections;
 	using System.Collections.Generic;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Convert;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.StringList;
 	using ZENRIVAN;
 	using ZENRIVAN.Model;
 	

@@ -1,10 +1,7 @@
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Ent;
-    using KMPRuntime.Reports;
     using KMPRuntime.Flow;
-    using KMPRuntime.Data.Ent;
     using System.Collections;
     
     public class OSW

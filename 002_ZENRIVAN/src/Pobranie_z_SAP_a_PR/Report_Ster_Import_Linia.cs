@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Expression;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 	public class Report_Ster_Import_Linia : KMPRuntime.Report.TextOutputForm {

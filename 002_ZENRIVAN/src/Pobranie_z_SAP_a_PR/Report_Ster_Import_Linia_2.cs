@@ -4,12 +4,8 @@ using System.Drawing.Printing;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.CreateSql;
 using KMPRuntime.Database;
-using KMPRuntime.Module;
 using KMPRuntime.Report;
-using KMPRuntime.Ini;
-using KMPRuntime.Qry;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR

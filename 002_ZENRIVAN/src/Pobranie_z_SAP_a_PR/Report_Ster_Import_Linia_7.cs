@@ -1,13 +1,9 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using KMP.Controller.Configuration;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Menu;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 

@@ -2,8 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
-using KSession;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR

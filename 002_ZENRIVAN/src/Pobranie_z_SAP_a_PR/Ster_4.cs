@@ -10,7 +10,6 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.Actions;
 	using ZENRIVAN.Model;
 	
 	/// <summary>

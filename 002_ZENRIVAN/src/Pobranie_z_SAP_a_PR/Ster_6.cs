@@ -11,14 +11,10 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Manager;
 
-    using KMPRuntime.Math;
     using KMPRuntime.Report;
 
     using KMPRuntime;
-    using Runtime = KMPRuntime.UI.Manager.Runtime;
-    using Utilities = KMPRuntime.Lang.Utilities;
 
     using ZENRIVAN.Model;
 

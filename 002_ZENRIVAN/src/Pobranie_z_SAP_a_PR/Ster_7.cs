@@ -9,9 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
-using KMPRuntime.Communicate;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR {

@@ -7,7 +7,6 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Functions;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 	using ZENRIVAN.Model;

@@ -4,7 +4,6 @@ using System.Data;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

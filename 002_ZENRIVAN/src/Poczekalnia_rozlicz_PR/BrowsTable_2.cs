@@ -1,5 +1,4 @@
 namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -12,7 +11,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using SocjalnyTest;
 
 	/// <summary>
 	/// Scrolling view of granted benefits for the year, showing seven rows at a time. The data row

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Winforms;
 #endregion
 
 namespace ZENRIVAN.Poczekalnia_rozlicz_PR

@@ -4,7 +4,6 @@ using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Communication;
 
 namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
     /// <summary>

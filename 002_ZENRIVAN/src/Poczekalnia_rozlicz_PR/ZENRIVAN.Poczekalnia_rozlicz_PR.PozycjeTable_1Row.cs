@@ -3,12 +3,9 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Types;
     using KMPRuntime.UI;
-    using NativeAPI = KMPRuntime.KMPRuntimeAPI;
     
     
     /// <summary>

@@ -6,12 +6,9 @@ namespace ZENRIVAN.Porownanie_kwot_dysp_PROC
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Base;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Text;
-    using KMPRuntime.Visual;
     using ZENRIVAN;
     using ZENRIVAN.iCentr;
     using ZENRIVAN.Model;

@@ -6,7 +6,6 @@ namespace ZENRIVAN.Prezentacja_K_LinkDyspW_PR
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collection;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

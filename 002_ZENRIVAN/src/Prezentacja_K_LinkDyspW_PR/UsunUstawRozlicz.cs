@@ -6,11 +6,7 @@ namespace ZENRIVAN.Prezentacja_K_LinkDyspW_PR {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Controls.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.Controls;
-    using KMPRuntime.Enterprise;
-    using KMPRuntime.Graphics;
     using KMPRuntime;
     
     /// <summary>

@@ -1,16 +1,13 @@
 using System;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
 using System.Collections;
 using ZENRIVAN.Model;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Native;
 using System.Runtime.CompilerServices;
-using Content;
 
 namespace ZENRIVAN.Prezentacja_LWyplat_PROC {
     /// <summary>

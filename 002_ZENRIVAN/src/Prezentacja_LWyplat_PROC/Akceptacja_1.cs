@@ -8,8 +8,6 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Runtime;
-using KMPRuntime.Miscellaneous;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

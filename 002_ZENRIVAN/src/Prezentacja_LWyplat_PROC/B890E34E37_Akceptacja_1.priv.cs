@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Runtime;
-using KMPRuntime.Miscellaneous;
 using KMPRuntime.Database;
 
 using ZENRIVAN.Model;

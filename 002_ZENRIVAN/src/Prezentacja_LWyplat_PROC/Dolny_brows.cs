@@ -16,7 +16,6 @@ using KMPRuntime.UI;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 
-using KMPRuntime.Database.DataClasses;
 
 namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 {

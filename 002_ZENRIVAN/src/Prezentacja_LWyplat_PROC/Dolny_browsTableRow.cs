@@ -3,15 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using KMPRuntime.Data;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using SocjalnyTest;
 
-using ZENRIVAN.Prezentacja_LWyplat;
 
 namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 {

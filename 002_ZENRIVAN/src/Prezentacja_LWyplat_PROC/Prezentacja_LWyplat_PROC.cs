@@ -9,10 +9,7 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dms;
 using KMPRuntime.Lang;
-using KMPRuntime.Adapter;
-using KMPRuntime.Debugging;
 
 
 using ZENRIVAN.Model;

@@ -1,6 +1,5 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
 using System.Collections;
 using System.Data;
@@ -8,9 +7,7 @@ using ZENRIVAN.Model;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Native;
 using System.Runtime.CompilerServices;
-using Content;
 
 namespace ZENRIVAN.Prezentacja_LWyplat_PROC {
     /// <summary>

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 
 
 namespace ZENRIVAN.Prezentacja_LWyplat_PROC {

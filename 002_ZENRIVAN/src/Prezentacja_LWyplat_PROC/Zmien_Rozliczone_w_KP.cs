@@ -3,9 +3,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using KMPRuntime.Attribute;
-using PS.Log;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Prezentacja_LWyplat_PROC

@@ -6,9 +6,7 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Runtime;
 using KMPRuntime.Database;
-using KMPRuntime.Miscellaneous;
 using KMPRuntime.Attribute;
 
 using ZENRIVAN.Model;

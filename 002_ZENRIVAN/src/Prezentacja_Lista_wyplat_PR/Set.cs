@@ -6,15 +6,8 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Controls;
 
 
-using shortint = KMPRuntime.Lang.ShortInt;
-using longint = KMPRuntime.Lang.LongInt;
-using longword = KMPRuntime.Lang.LongWord;
-using word = KMPRuntime.Lang.Word;
-using mlstring = KMPRuntime.Lang.MLString;
-using real = KMPRuntime.Lang.Real;
 
 using KMPRuntime.Attribute;
 using ZENRIVAN.Prezentacja_Lista_wyplat_PR;

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO

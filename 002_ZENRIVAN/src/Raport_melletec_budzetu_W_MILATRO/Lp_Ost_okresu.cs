@@ -1,4 +1,3 @@
-using KMPRuntime.Forms;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using System.Data;

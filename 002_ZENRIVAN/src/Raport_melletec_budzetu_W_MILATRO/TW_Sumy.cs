@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemSupport;
 using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;

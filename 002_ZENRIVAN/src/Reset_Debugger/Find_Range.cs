@@ -5,10 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Variables;
-using KMPRuntime.Video;
 using KMPRuntime.Database;
-using KMPRuntime.KMPInput;
 
 using ZENRIVAN.Reset_Debugger;
 using ZENRIVAN.Model;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Model;
 using ZENRIVAN.Model;
-using CSLib;
 using System;
 using System.Collections;
 using System.IO.Ports;

@@ -10,9 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Peer;
-using KMPRuntime.DbDriver;
-using KMPRuntime.Data.Sql;
 
 namespace ZENRIVAN.SLOW_Banki_i_konta
 {

@@ -3,8 +3,6 @@ using System;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
-using KMPRuntime.Reports;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 

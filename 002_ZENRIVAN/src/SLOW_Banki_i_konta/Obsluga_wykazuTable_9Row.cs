@@ -5,11 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Model;
-using KMPRuntime.Controls;
 
 namespace ZENRIVAN.SLOW_Banki_i_konta
 {

@@ -1,5 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;

@@ -2,7 +2,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using ZENRIVAN.SLOW_Banki_i_konta.Workers;
 namespace ZENRIVAN.SLOW_Banki_i_konta {
 
     public class Report_Wydruk_Pocz_str_1_8 : TextOutputForm {

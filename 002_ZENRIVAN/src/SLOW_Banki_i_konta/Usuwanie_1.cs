@@ -1,19 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Application;
-using KMPRuntime.Compat;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
-using KMPRuntime.Editing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Reporting;
-using PS.iDecyzja;
 using ZENRIVAN.iTN_decyzja;
 using ZENRIVAN.Model;
-using PS.PrintJob;
 
 namespace ZENRIVAN.SLOW_Banki_i_konta {
 	/// <summary>

@@ -4,12 +4,9 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Ext.AXADB;
 using ZENRIVAN.Model;
 
 using ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO;
-using SocjalnyTest;
 using Region = System.Int32;
 using Date = System.DateTime;
 using Codes = System.Int32;

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.ReportElem;
 namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
     /// <summary>
     /// One detail line per dictionary entry: the code in the first column and its insurance type in

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.ReportElem;
 namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
     /// <summary>
     /// One-line header block read back into V_Nagl_6, the same variable the continuation header and

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.ReportElem;
 namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
     /// <summary>
     /// First-page header: a title line, a fixed code tag, then a framed two-column table head for

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.ReportElem;
 namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
     /// <summary>
     /// Continuation header for later pages: page number, date-time and a header line, then the same

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.ReportElem;
 namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
     /// <summary>
     /// Interruption block: three 78-column lines of caller-supplied text, with two blank rows left

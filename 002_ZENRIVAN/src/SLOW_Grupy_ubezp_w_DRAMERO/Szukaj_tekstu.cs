@@ -5,14 +5,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using PS.Library;
 using ZENRIVAN.Model;
 using ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO;
-using Socjalny.Toolbar;
-using StatEwid.Toolbar;
-using StatRz.Toolbar;
-using SYM_MODEL;
-using SymbolFind = StatEwid.Find.SymbolFind;
 
 namespace   ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 {

@@ -9,8 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using Microsoft.VisualBasic.PowerPacks.Printing;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 using Microsoft.VisualBasic;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.SLOW_Kasy_chorych

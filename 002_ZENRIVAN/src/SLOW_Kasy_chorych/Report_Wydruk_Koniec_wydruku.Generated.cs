@@ -1,12 +1,4 @@
 using System.Windows.Forms;
-using KMP.Expressions;
-using KMP.Batch;
-using KMP.HandleObject;
-using KMP.Lang;
-using KMP.Lang.Archive;
-using KMP.Record;
-using KMP.EmulatorBDE.BatchTypes;
-using KMP;
 namespace ZENRIVAN.SLOW_Kasy_chorych
 {
 /// <summary>

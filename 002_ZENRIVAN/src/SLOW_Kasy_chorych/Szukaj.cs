@@ -8,12 +8,10 @@ namespace ZENRIVAN.SLOW_Kasy_chorych
     using System.Windows.Forms;
 
     using KMPRuntime.Attribute;
-    using KMPRuntime.Converters;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Typedef;
 
     using ZENRIVAN.Main_Program;
     using ZENRIVAN.Model;

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using System.Collections.Generic;
 using System;
 using System.Data;
-using Interfejs.SQL;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia

@@ -5,7 +5,6 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia {
    using KMPRuntime.Database;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.Support;
    using KMPRuntime.Report;
 
    /// <summary>

@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System.Collections.Generic;
 using System.Data;
-using Interfejs.SQL;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia

@@ -1,6 +1,4 @@
-using KMPRuntime.Sql;
 using KMPRuntime;
-using PS.Tables;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 using System.Data;

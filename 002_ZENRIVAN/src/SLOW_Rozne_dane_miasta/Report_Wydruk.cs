@@ -1,14 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Kadry;
-using RR.Kadry.JS_Functions;
 using KMPRuntime;
-using KMPColl;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
-using KMPRuntime.Interface;
 using KMPRuntime.Report;
-using SSRU = Socjalny_KP.SqlSrv.RDataCommon.ReportUtils;
 namespace ZENRIVAN.SLOW_Rozne_dane_miasta {
     public class Report_Wydruk_Naglowek_3 : TextOutputForm {
 

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.FileSys;
 using ZENRIVAN.Main_Program;
 
 

@@ -1,7 +1,6 @@
 namespace ZENRIVAN.SLOW_Rozne_dane_miasta {
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using PS.SLOW_Program;
 using System;
 using System.Data.OleDb;
 using System.Collections;
@@ -9,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

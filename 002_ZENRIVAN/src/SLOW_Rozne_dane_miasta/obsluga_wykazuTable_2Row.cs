@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.SLOW_Rozne_dane_miasta
 {

@@ -1,6 +1,5 @@
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using PS.Poprawa_w_KOP;
 using ZENRIVAN.iNacisnij_klawisz;
 using ZENRIVAN.POLSKIE_male_na_duze;
 using KMPRuntime.Attribute;

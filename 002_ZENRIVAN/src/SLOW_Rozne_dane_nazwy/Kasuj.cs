@@ -1,15 +1,11 @@
 using ZENRIVAN.iTN_decyzja;
 using ZENRIVAN.Model;
-using PS.Poprawa_w_KOP;
-using Socjalny;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Intrinsic;
 using KMPRuntime.Lang;
 using System;
 using System.Data;
-using config = Socjalny.Properties.Settings;
 
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {
     /// <summary>

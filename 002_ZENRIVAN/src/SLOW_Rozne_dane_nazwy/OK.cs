@@ -1,8 +1,6 @@
 using ZENRIVAN.Model;
-using config = Socjalny.Properties.Settings;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Intrinsic;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Templates;
 using KMPRuntime.Database;
 
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {

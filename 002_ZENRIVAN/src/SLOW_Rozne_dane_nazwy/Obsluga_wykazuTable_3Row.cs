@@ -6,11 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 //
 using KMPRuntime.Lang;
-using KMPRuntime.Configuration;
-using KMPRuntime.Environment;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using G = KMPRuntime.Globals;
 
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 {

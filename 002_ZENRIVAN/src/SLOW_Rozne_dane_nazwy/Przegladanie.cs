@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Templates;
 using KMPRuntime.Database;
 
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {

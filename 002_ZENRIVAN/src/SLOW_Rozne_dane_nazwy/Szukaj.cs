@@ -1,23 +1,11 @@
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 {
 	using Lang = KMPRuntime.Lang;
-	using Calendar = KMPRuntime.Lang.Calendar;
-	using Environment = KMPRuntime.Lang.Environment;
-	using Database = KMPRuntime.Database.Database;
-	using DataEngine = KMPRuntime.Database.DataEngine;
-	using TableReference = KMPRuntime.Database.TableReference;
 	using FormStack = KMPRuntime.Flow.FormStack;
-	using Int = KMPRuntime.Lang.Int;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
-	using FieldStack = KMPRuntime.Lang.FieldStack;
 	using EventDefs = KMPRuntime.Lang.EventDefs;
-	using WideLabel = KMPRuntime.UI.WideLabel;
-	using TextEditor = KMPRuntime.UI.TextEditor;
-	using CursorParkControl = KMPRuntime.UI.CursorParkControl;
 	using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
-	using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
-	using ParentProgram = KMPRuntime.Attribute.ParentProgram;
 	using Strings = KMPRuntime.Lang.Strings;
 	using Runtime = KMPRuntime.Lang.Runtime;
 	using Program = ZENRIVAN.Main_Program.Main_Program;

@@ -4,11 +4,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using Socjalny;
 
 
 namespace ZENRIVAN.SLOW_Rozne_dane_nazwy

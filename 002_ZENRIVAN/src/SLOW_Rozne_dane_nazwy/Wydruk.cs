@@ -1,15 +1,10 @@
 using System;
 using KMPRuntime.Database;
-using KMPRuntime.Form2;
 using KMPRuntime.Flow;
-using KMPRuntime.Page;
 using KMPRuntime.Report;
-using KMPRuntime.Report.FOP;
-using KMPRuntime.Search;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Connection;
 using ZENRIVAN.Model;
 using ZENRIVAN.SLOW_Rozne_dane_nazwy;
 

@@ -1,9 +1,7 @@
 using ZENRIVAN.Model;
-using Socjalny;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Intrinsic;
 using KMPRuntime.Lang;
 using System.Data;
 

@@ -1,15 +1,5 @@
-using KMPRuntime.Data;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
-using KMPRuntime.Man;
-using KMPRuntime.Primitives;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
-using KMPRuntime.Sessions;
-using KMPRuntime.Strings;
-using KMPRuntime.UIElements;
-using KMPRuntime.Windows;
-using ZENRIVAN.Kadry_new_Generic_diller_2004;
 using ZENRIVAN.SLOW_Rozne_dane_nazwy;
 using System.Windows.Forms;
 

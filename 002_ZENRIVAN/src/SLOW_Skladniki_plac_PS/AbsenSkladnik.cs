@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Runtime.CompilerServices;

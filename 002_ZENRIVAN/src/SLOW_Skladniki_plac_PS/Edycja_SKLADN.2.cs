@@ -7,13 +7,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.Data;
-  using KMPRuntime.Mapping;
   using KMPRuntime.Flow;
-  using KMPRuntime.GUI;
-  using KMPRuntime.GUI.Controls;
-  using Tables = PS.Tables;
-  using Views = PS.Views;
 
   public partial class Edycja_SKLADN : System.Windows.Forms.Form
   {

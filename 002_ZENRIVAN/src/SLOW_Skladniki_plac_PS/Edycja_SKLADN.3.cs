@@ -3,14 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SQLEngine;
-using SQLEngine.Display;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using SocjalnyTest;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 

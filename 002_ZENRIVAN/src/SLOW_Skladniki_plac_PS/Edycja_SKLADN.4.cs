@@ -1,22 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.KmpConfig;
-using KMPRuntime.Lang.KmpConfigRuntime;
-using KMPRuntime.Mobile;
-using KMPRuntime.Print;
-using KMPRuntime.Print.PCLConverter;
-using KMPRuntime.Reports;
-using KMPRuntime.Server;
-using KMPRuntime.Server.ApplicationServer;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Activation;
-using KMPRuntime.UI.Common;
-using KMPRuntime.UI.CustomControls;
-using KMPRuntime.UI.Hints;
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
      public partial class Edycja_SKLADN : Form {
           private void BindControls() {

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using PLSLOW20.MSLOW.SLOW80;
-using PLSLOW20.MSLOW.SLOW80.ClassesLs43;
 using System.Data.SqlClient;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS {

@@ -5,11 +5,7 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.Windows.Forms;
-using KMPRuntime.IO;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 {

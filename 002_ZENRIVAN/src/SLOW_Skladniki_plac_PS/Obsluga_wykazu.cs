@@ -7,7 +7,6 @@ using System.ComponentModel;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Const;
-using PS.sprawdz_dynamiczne_Menu;
 using ZENRIVAN.iKomunikat_Plus_zabezp_;
 using ZENRIVAN.iTN_decyzja;
 using ZENRIVAN.SLOW_Tabele_skladnikow_plac;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.UI;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS {

@@ -8,16 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.Language;
-using static KMPRuntime.System.SystemBox;
-using static KMPRuntime.Lang.Translate;
-using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.TimeAndDate;
-using static KMPRuntime.Mathematics.Mathematics;
-using static KMPRuntime.Epp.EppFunctions;
-using static KMPRuntime.Epp.EppBorderButtons;
 
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Models;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
     /// <summary>

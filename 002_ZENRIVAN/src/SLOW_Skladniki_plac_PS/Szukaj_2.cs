@@ -9,10 +9,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
 
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.BuiltinFunction;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
-	using KMPRuntime.Mathematic;
 	using KMPRuntime.Attribute;
 
 	/// <summary>

@@ -5,18 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Core;
 using KMPRuntime.UI;
 using ZENRIVAN;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using PS.DataSource;
-using SocjalnyTest;
-using SocjalnyTest.Properties;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 {

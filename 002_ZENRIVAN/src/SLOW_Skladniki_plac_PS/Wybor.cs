@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SIL;
 using KMPRuntime.UI;
 using System.ComponentModel;
 

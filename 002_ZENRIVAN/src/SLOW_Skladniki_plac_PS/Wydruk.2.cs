@@ -2,10 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Report;
-using static KMPRuntime.Report.TextOutputForm;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 {

@@ -7,11 +7,8 @@ using ZENRIVAN.Model;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Draw;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.System32;
-using KMPRuntime.SQLMapper;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Sql;
-using KMPRuntime.View;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Report;

@@ -9,12 +9,7 @@ using ZENRIVAN;
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 {
     using ZENRIVAN.iNacisnij_klawisz;
-    using ZENRIVAN.Polskie_male_na_duze;
-    using ZENRIVAN.OK;
     using ZENRIVAN.Uzupelnienie_opisu_klucza;
-    using ZENRIVAN.aSLOW_waluty;
-    using ZENRIVAN.Rodzaje_przychodow;
-    using ZENRIVAN.Zapisz;
 
 #pragma warning disable 169
 #pragma warning disable 108

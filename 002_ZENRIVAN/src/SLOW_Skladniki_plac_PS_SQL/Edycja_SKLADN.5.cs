@@ -6,8 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using ZENRIVAN.SLOW_Skladniki_plac_PS_SQL.Klasy;
-using OperationMode = KMPRuntime.Flow.OperationMode;
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 {
 	public partial class Edycja_SKLADN : System.Windows.Forms.Form

@@ -1,12 +1,9 @@
 using ZENRIVAN.Main_Program;
 using KMPRuntime.UI;
-using KMPRuntime.Shared;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using System;
 using System.ComponentModel;
 using System.Data.OleDb;

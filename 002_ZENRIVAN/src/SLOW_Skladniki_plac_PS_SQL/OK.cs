@@ -1,19 +1,10 @@
 using System;
 using System.Windows.Forms;
-using KMPLib;
-using MOST_Base;
-using MOST_Contr;
 using ZENRIVAN.Model;
-using ZENRIVAN.Model.AbstraktParentPS;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.MetaFields;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Parameters;
-using KMPRuntime.Database.SQL;
-using KMPRuntime.Form;
 using IntPtrSized = System.UInt64;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL

@@ -6,18 +6,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 	using System.Collections;
 	using System.Windows.Forms;
 	using System.Diagnostics;
-	using KMPRuntime.Data;
 	using KMPRuntime.Database;
-	using KMPRuntime.StringHelper;
 	using KMPRuntime.Flow;
-	using KMPRuntime.IniConnector;
-	using KMPRuntime.Network;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Collections.SpecializedT;
 
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Flow.TableOperation;
 	/// <summary>
 	/// Obsluga_wykazu
 	/// </summary>

@@ -8,11 +8,9 @@ using System.Drawing;
 using System.Diagnostics;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Converter;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sort;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL

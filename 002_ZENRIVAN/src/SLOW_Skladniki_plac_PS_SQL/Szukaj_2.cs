@@ -1,19 +1,11 @@
 #pragma warning disable 109
 using System;
-using KMPRuntime.DataAccess;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using ZENRIVAN.Execution;
-using ZENRIVAN.TableDefs;
-using ZENRIVAN.BatchProc;
-using ZENRIVAN.DialogLib;
-using ZENRIVAN.ReportLib;
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.FunctionLib;
 using System.Drawing;
-using KMPRuntime.Middleware;
 using System.ComponentModel;
 using System.Collections;
 using KMPRuntime.Attribute;

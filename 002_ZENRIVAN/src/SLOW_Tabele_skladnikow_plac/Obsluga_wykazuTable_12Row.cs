@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using SocjalnyTest;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac {
   /// <summary>

@@ -8,8 +8,6 @@ using ZENRIVAN.iNacisnij_klawisz;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.SLOW_Typy_absencji

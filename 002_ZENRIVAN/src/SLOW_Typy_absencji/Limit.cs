@@ -6,10 +6,8 @@ namespace ZENRIVAN.SLOW_Typy_absencji
     using System.Windows.Forms;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Printing;
     using KMPRuntime.Lang;
     using KMPRuntime.Auth;
-    using KMPRuntime.Exec;
     using KMPRuntime.Attribute;
     using System.Runtime.CompilerServices;
     using ZENRIVAN.SLOW_Typy_absencji;

@@ -4,14 +4,9 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.GTK;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using Source;
-using Source.PS;
-using KODE;
 
 namespace ZENRIVAN.SLOW_Typy_absencji
 {

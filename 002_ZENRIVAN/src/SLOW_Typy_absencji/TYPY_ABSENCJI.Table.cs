@@ -6,13 +6,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-using ZENRIVAN.Global;
-using ZENRIVAN.Base;
 using ZENRIVAN.SLOW_Typy_absencji;
 
 namespace ZENRIVAN.SLOW_Typy_absencji 

@@ -6,9 +6,6 @@ using ZENRIVAN.Model;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using StringConvert = KMPRuntime.Lang.PSLangLib;
-using DateTimeConvert = KMPRuntime.Lang.PSLangLib;
-using NumberConvert = KMPRuntime.Lang.PSLangLib;
 namespace ZENRIVAN.SLOW_Urzedy_Skarbowe
 {
     /// <summary>

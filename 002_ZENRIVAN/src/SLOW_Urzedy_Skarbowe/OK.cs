@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using ZENRIVAN.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using StringConvert = KMPRuntime.Lang.PSLangLib;
-using DateTimeConvert = KMPRuntime.Lang.PSLangLib;
-using NumberConvert = KMPRuntime.Lang.PSLangLib;
 namespace ZENRIVAN.SLOW_Urzedy_Skarbowe
 {
     /// <summary>

@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
-using KMPRuntime.Debugger.API;
-using KMPRuntime.Sql;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
 using ZENRIVAN.SLOW_Urzedy_Skarbowe;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using System.Windows.Forms;
-using GlobalSettings = Settings;
 
 namespace ZENRIVAN.SLOW_Waluty
 {

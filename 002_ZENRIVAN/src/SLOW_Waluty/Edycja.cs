@@ -10,7 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.SourceData;
 using KMPRuntime.Attribute;
 
 using ZENRIVAN.Model;

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using System.Data;
 using System.Windows.Forms;
-using GlobalSettings = Settings;
 
 namespace ZENRIVAN.SLOW_Waluty
 {

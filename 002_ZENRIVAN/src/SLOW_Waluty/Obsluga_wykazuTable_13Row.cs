@@ -3,17 +3,9 @@ namespace ZENRIVAN.SLOW_Waluty {
     using System.Drawing;
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;
-    using KMPRuntime.IO;
-    using KMPRuntime.Drawing;
-    using KMPRuntime.Drawing.Compatibility;
-    using KMPRuntime.Data;
-    using KMPRuntime.Resources;
-    using KMPRuntime.ComponentModel;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Lang.Events;
-    using KMPRuntime.Lang.Handlers;
     
     public class Obsluga_wykazuTable_13Row : UserControl {
         

@@ -1,5 +1,4 @@
 using ZENRIVAN.SLOW_Waluty;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

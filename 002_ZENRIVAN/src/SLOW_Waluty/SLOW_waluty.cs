@@ -3,7 +3,6 @@
 #pragma warning disable 0162
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -7,7 +7,6 @@ namespace ZENRIVAN.SLOW_Waluty {
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;

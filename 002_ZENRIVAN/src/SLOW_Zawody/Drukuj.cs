@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Device;
-using KMPRuntime.Exchange;
 using KMPRuntime.Flow;
-using KMPRuntime.Io;
 using KMPRuntime.Lang;
-using KMPRuntime.Release;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.SLOW_Zawody

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Table;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
-using KMPRuntime.Exchange;
 using KMPRuntime.Flow;
-using KMPRuntime.Io;
 using KMPRuntime.Lang;
-using KMPRuntime.Release;
 
 namespace ZENRIVAN.SLOW_Zawody
 {

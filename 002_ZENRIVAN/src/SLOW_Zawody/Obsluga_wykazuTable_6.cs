@@ -8,7 +8,6 @@ namespace ZENRIVAN.SLOW_Zawody
 	using System.Windows.Forms;
 	using System.ComponentModel;
 
-	using KMPRuntime.Exceptions;
 
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;

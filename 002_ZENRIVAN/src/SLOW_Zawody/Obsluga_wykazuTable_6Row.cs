@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using KMPRuntime;
-using KMPRuntime.BaseDefinitions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

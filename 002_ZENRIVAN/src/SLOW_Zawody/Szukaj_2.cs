@@ -7,11 +7,8 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using SocjalnyTest;
-using Type = KMPRuntime.DB.Type;
 namespace ZENRIVAN.SLOW_Zawody
 {
     /// <summary>

@@ -8,10 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
-using PS.Screen;
-using PS.Data;
-using PS.Class;
-using PS.Control;
 using KMPRuntime.Database;
 
 namespace ZENRIVAN.SL_BudzetOkresy_PRF5

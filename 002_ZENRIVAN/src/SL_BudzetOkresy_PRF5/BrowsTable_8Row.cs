@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {

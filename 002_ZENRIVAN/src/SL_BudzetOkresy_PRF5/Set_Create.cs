@@ -6,9 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Std;
-using KMPRuntime.Tools;
-using KMPRuntime.Windows;
 
 using ZENRIVAN;
 

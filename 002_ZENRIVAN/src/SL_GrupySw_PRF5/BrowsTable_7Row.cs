@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using ZENRIVAN.SL_GrupySw_PRF5.SL_GrupySw_PRF.Log;
-using ZENRIVAN.SL_GrupySw_PRF5.SL_GrupySw_PRF;
-using ZENRIVAN.SL_GrupySw_PRF5.Functions;
-using ZENRIVAN.SL_GrupySw_PRF5.CustomEvents;
 using ZENRIVAN.SL_GrupySw_PRF5;
-using KMP;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Tasks;
 
 namespace ZENRIVAN.SL_GrupySw_PRF5
 {

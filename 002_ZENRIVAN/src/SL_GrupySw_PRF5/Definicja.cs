@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using Diverse = KMPRuntime.Diverse;
 using KMPRuntime.UI;
-using KMPRuntime.Script;
 
 namespace ZENRIVAN.SL_GrupySw_PRF5
 {

@@ -11,8 +11,6 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Engine;
-	using KMPRuntime.Model;
 	
 	public class DefinicjaTable
 		: UserControl

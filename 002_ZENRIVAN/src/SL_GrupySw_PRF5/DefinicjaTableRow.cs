@@ -4,12 +4,8 @@ namespace ZENRIVAN.SL_GrupySw_PRF5 {
    using System.Windows.Forms;
    using KMPRuntime.Auth;
    using KMPRuntime.Flow;
-   using KMPRuntime.Flow.FormStack;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lang.DataBindings;
-   using KMPRuntime.Trace;
    using KMPRuntime.UI;
-   using KMPRuntime.UDD;
    using KMPRuntime;
    using ZENRIVAN;
    ///<summary>

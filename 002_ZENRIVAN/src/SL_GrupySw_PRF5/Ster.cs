@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using Decimal = KMPRuntime.Lang.Decimal;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.SL_GrupySw_PRF5

@@ -5,8 +5,6 @@ namespace ZENRIVAN.SL_GrupySw_PRF5 {
 	using System.Windows.Forms;
 	using ZENRIVAN;
 	using ZENRIVAN.Model;
-	using ZENRIVAN.Controller;
-	using KMPRuntime.Query;
 	using KMPRuntime.Database;
 	
 	public class BrowsTable_7 : System.Windows.Forms.UserControl {

@@ -4,7 +4,6 @@ using System.Data;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using Decimal = KMPRuntime.Lang.Decimal;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.SL_GrupySw_PRF5

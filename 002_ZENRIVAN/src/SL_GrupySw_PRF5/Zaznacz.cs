@@ -2,12 +2,8 @@ namespace ZENRIVAN.SL_GrupySw_PRF5 {
    using System.Collections.Generic;
    using KMPRuntime.Attribute;
    using KMPRuntime.Flow;
-   using KMPRuntime.Flow.FormStack;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lang.DataBindings;
-   using KMPRuntime.Trace;
    using KMPRuntime.UI;
-   using KMPRuntime.UDD;
    using KMPRuntime;
    using ZENRIVAN;
    using LC_DEF_GrupySwiadczen = ZENRIVAN.LC_DEF_GrupySwiadczen.LC_DEF_GrupySwiadczen;

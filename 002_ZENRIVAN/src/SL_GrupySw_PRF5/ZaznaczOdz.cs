@@ -2,12 +2,8 @@ namespace ZENRIVAN.SL_GrupySw_PRF5 {
    using System;
    using KMPRuntime.Attribute;
    using KMPRuntime.Flow;
-   using KMPRuntime.Flow.FormStack;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lang.DataBindings;
-   using KMPRuntime.Trace;
    using KMPRuntime.UI;
-   using KMPRuntime.UDD;
    using KMPRuntime;
    /// <summary>
    /// Toggles whether the current benefit belongs to the edited group, then flags the group as

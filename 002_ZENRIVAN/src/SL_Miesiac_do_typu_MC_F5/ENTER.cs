@@ -3,10 +3,8 @@ using System;
 using ZENRIVAN.SL_Miesiac_do_typu_MC_F5;
 /// <summary>Class ENTER, Action ENTER</summary>
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mathematical;
 namespace ZENRIVAN.SL_Miesiac_do_typu_MC_F5 {
 	public class ENTER {
 		#region CONTROLS

@@ -2,9 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using ZENRIVAN.Framework;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
 namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 {
 public partial class BrowsTable_6

@@ -7,9 +7,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
-using ZENRIVAN.Framework;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
 using KMPRuntime.Attribute;
 namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 {

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Json;
-using KMPRuntime.Syscall;
 using KMPRuntime.Flow;
 namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 {

@@ -5,16 +5,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Font;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Tabellen;
-	using KMPRuntime.Wnd;
-	using KMPRuntime.Wnd.AMouseEvent;
-	using KMPRuntime.Wnd.Button;
-	using KMPRuntime.Wnd.Container;
-	using KMPRuntime.Wnd.HLine;
-	using KMPRuntime.Wnd.Info;
-	using KMPRuntime.Wnd.VLine;
 
   /// <summary>
   /// Deletes the dictionary entry selected in the browse after the user confirms. The browse is

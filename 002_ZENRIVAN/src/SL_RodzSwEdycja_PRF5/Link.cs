@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
-using KMPRuntime.Display;
-using KMPRuntime.Providers;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

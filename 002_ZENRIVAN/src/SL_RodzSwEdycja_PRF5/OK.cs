@@ -4,16 +4,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Font;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Tabellen;
-	using KMPRuntime.Wnd;
-	using KMPRuntime.Wnd.AMouseEvent;
-	using KMPRuntime.Wnd.Button;
-	using KMPRuntime.Wnd.Container;
-	using KMPRuntime.Wnd.HLine;
-	using KMPRuntime.Wnd.Info;
-	using KMPRuntime.Wnd.VLine;
 
   /// <summary>
   /// This is the OK action of the edit screen. It marks the edit for saving and asks the edit

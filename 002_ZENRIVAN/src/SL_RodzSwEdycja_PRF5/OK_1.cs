@@ -1,10 +1,7 @@
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
-using KMPRuntime.Display;
-using KMPRuntime.Providers;
 using KMPRuntime.Attribute;
 
 

@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
-using KMPRuntime.Display;
-using KMPRuntime.Providers;
 using KMPRuntime.Attribute;
 
 

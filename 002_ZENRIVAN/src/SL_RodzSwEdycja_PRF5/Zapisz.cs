@@ -5,16 +5,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Font;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Tabellen;
-	using KMPRuntime.Wnd;
-	using KMPRuntime.Wnd.AMouseEvent;
-	using KMPRuntime.Wnd.Button;
-	using KMPRuntime.Wnd.Container;
-	using KMPRuntime.Wnd.HLine;
-	using KMPRuntime.Wnd.Info;
-	using KMPRuntime.Wnd.VLine;
 
   /// <summary>
   /// Saves the benefit type being edited. It loads the one dictionary row whose code matches the

@@ -11,12 +11,9 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exception;
 using KMPRuntime.Flow;
 
-using TaskClass = ZENRIVAN.START_OpUlga_BEE_ALERT_PR.Brows;
 
-using PS.Controls;
 using ZENRIVAN.Model;
 
 

@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
-using KMPRuntime.ProjectGenerator.Components;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.START_OpUlga_BEE_ALERT_PR

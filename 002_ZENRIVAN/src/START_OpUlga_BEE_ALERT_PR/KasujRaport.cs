@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ZENRIVAN.iTN_decyzja;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

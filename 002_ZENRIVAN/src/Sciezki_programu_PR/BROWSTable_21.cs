@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Reports;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Sciezki_programu_PR
 {

@@ -5,11 +5,7 @@ using System.Data.Sql;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Lib;
 using KMPRuntime.UI;
-using Data;
-using SocjalnyTest;
 
 namespace ZENRIVAN.Sciezki_programu_PR
 {

@@ -1,10 +1,5 @@
 namespace ZENRIVAN.Sciezki_programu_PR {
     using global::System;
-	using global::KMPRuntime.Events;
-	using global::KMPRuntime.WindowManagement;
-	using global::KMPRuntime.FormControls;
-	using global::KMPRuntime.Collections;
-	using global::KMPRuntime.Misc;
 	using global::KMPRuntime.UI;
 	using global::System.Data;
 	using global::System.Diagnostics;

@@ -1,12 +1,10 @@
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Core;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Xml.Serialization;
 using ZENRIVAN.Model;
-using PS.Functions;
 
 
 namespace ZENRIVAN.Sciezki_programu_PR

@@ -4,11 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.In;
-using KMPRuntime.Out;
-using KMPRuntime.String;
-using KMPRuntime.Serialize;
-using PPP = KMPRuntime.PropertyPresentationOptions;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

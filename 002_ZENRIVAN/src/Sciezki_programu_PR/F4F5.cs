@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;

@@ -4,9 +4,7 @@ using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.Win32;
 using System.Windows.Forms;
 
 /* Task: LINK_CREATE */

@@ -9,7 +9,6 @@ namespace ZENRIVAN.Sciezki_programu_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
 
 	#region BROWSTable_21Row
 	/// <summary>

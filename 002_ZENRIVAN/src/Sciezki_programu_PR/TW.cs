@@ -3,9 +3,7 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.Win32;
 using System.Windows.Forms;
 
 /* Task: TW */

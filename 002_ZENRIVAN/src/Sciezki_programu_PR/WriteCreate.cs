@@ -4,8 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Serialize;
-using PPP = KMPRuntime.PropertyPresentationOptions;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Sciezki_programu_PR

@@ -5,13 +5,10 @@ namespace ZENRIVAN.Slownik_analityk_PR
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.Gui;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Library;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Types.Runtime.UI;
 	using KMPRuntime.Attribute;
 	
 	public class Brows_SZUKTable : UserControl

@@ -4,13 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Unify;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Isam;
-using KMPRuntime.PDF;
 using KMPRuntime.UI;
-using ZENRIVAN.SL;
 
 namespace ZENRIVAN.Slownik_analityk_PR {
     /// <summary>

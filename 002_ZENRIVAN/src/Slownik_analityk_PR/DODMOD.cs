@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Registry;
-using KMPRuntime.Windows;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using System.Windows.Forms;

@@ -6,11 +6,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Persistence;
-    using KMPRuntime.Encryption;
 
     /// <summary>
     /// Child step of Typ_P that saves the contractor's dictionary record keyed by RD_Analityk and

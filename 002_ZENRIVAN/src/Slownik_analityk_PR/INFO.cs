@@ -2,15 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Collections;
-using KMPRuntime.Mathematics;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.DataImport;
-using KMPRuntime.IO;
-using KMPRuntime.Graph;
 using ZENRIVAN.iInfo_roczne_NIC_PROC;
 using ZENRIVAN.Model;
-using ZENRIVAN.KOM;
 
 namespace ZENRIVAN.Slownik_analityk_PR
 {

@@ -12,11 +12,9 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Slownik_analityk_PR;
-using ZENRIVAN.SocjalnY_I_MRJ;
 using ZENRIVAN.Model;
 using ZENRIVAN.Analiza_KL_Glownego_PROC;
 using ZENRIVAN.Prop_analityki_dla_KL_GL_PROC;
-using SocjalnyTest;
 
   /// <summary>
   /// Modal entry of a counterparty key for Typ_K. Everything is passed back through parent fields

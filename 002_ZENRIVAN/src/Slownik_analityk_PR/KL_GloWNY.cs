@@ -5,11 +5,9 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Reports;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Analiza_KL_Glownego_PROC;
 

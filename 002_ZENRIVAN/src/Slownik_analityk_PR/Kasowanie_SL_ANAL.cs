@@ -5,14 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Progress;
-using KMPRuntime.Windows.Controls;
-using KMPRuntime.Windows.Printing;
-using KMPRuntime.Assets.Document;
-using KMPRuntime.Assets.Document.Excel;
-using KMPRuntime.Library;
-using KMPRuntime.File;
-using KMPRuntime.Mathematics;
 
 namespace ZENRIVAN.Slownik_analityk_PR
 {

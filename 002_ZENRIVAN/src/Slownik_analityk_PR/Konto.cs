@@ -5,14 +5,11 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.KMP_Base;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.CSharp;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 
-using PS.PS_Modul;
 using ZENRIVAN.Model;
 // ------------------------------------------
 namespace ZENRIVAN.Slownik_analityk_PR

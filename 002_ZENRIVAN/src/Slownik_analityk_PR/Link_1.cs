@@ -11,7 +11,6 @@ using System.Drawing.Imaging;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;

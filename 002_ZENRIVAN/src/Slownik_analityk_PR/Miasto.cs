@@ -13,14 +13,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using static KMPRuntime.Flow.ProgramTrace;
-using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Files;
-using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Attribute.AttrInitializer;
-using static KMPRuntime.Attribute.AttrFinalizer;
-using static KMPRuntime.Lang.Runtime;
 
 
 

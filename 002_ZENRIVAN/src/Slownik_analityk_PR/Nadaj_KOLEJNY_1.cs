@@ -5,7 +5,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Mapset;
     using ZENRIVAN.Model;
     
     

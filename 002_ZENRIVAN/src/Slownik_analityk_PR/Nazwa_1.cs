@@ -7,15 +7,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Unit;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Gfx;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
-using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgram;
 namespace ZENRIVAN.Slownik_analityk_PR
 {
 	/// <summary>

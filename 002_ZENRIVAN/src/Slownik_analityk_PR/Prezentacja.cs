@@ -10,14 +10,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
     using KMPRuntime.Database;
     using System.Runtime.CompilerServices;
     using KMPRuntime.Lang;
-    using CString = KMPRuntime.Lang.CString;
     using KMPRuntime.Flow;
-    using KMPRuntime.Devices;
-    using KMPRuntime.DevicesWindows;
-    using KMPRuntime.Data;
     using KMPRuntime.Report;
-    using KMPRuntime.RuntimeLibrary;
-    using KMPRuntime.Providers.DataProviders.SQL;
 
     public class Prezentacja
     {

@@ -8,7 +8,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
    using System.Collections.Generic;
    using KMPRuntime.Lang;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Windows;
    using KMPRuntime.Database;
    using KMPRuntime.Flow;
 

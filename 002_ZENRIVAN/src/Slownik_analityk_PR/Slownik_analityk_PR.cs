@@ -1,14 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.Providers;
-using KMPRuntime.Extensions;
-using KMPRuntime.Form;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mathematics;
 using KMPRuntime.Attribute;
-using KMPRuntime.Operations;
 using KMPRuntime.Auth;
 using ZENRIVAN.Model;
 using ZENRIVAN.Czy_PROG_Archiwalny_PROC;

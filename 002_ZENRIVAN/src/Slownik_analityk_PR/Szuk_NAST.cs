@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Unify;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Isam;
-using KMPRuntime.PDF;
 using KMPRuntime.UI;
-using ZENRIVAN.SL;
 
 namespace ZENRIVAN.Slownik_analityk_PR
 {

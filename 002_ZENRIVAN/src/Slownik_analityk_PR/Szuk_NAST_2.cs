@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.User;
-using KMPRuntime.Windows;
 namespace ZENRIVAN.Slownik_analityk_PR {
     /// <summary>
     /// Batch step that loads the current analytic record into the search settings four levels up,

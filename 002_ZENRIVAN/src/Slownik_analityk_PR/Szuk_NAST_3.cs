@@ -6,28 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Data;
 using KMP = KMPRuntime;
-using KMPh = KMPRuntime.H;
-using KMPType = KMPRuntime.Type;
-using KMPNumber = KMPRuntime.Number;
-using KMPChar = KMPRuntime.Char;
-using KMPLogical = KMPRuntime.Logical;
-using KMPDate = KMPRuntime.Date;
-using FormStack = KMPRuntime.Flow.FormStack;
-using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
-using KMPSQL = KMPRuntime.SQL;
-using KMPDevices = KMPRuntime.Devices;
-using KMPSource = KMPRuntime.Source;
-using KMPStrings = KMPRuntime.Strings;
-using KMPFileIO = KMPRuntime.FileIO;
-using KMPMath = KMPRuntime.Math;
-using KMPSystem = KMPRuntime.System;
-using MHKMPE = KMPRuntime.MH.KMPExportIO;
-using KMPExportIO = KMPRuntime.KMPExportIO;
-using KMPReflect = KMPRuntime.Reflect;
-using KMPProcess = KMPRuntime.Process;
-using KMPDataSet = KMPRuntime.DataSet;
-using KMPFilter = KMPRuntime.Filter;
-using KMPDrawing = KMPRuntime.Drawing;
 
 namespace ZENRIVAN.Slownik_analityk_PR
 {

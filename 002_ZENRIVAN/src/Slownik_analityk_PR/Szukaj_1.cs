@@ -4,9 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Std;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.Slownik_analityk_PR

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.State;
 using KMPRuntime.UI;
 using ZENRIVAN.Main_Program;
 

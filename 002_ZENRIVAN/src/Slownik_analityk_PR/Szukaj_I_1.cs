@@ -11,9 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using static KMPRuntime.Lang.Runtime;
-using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Strings;
 
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Szukanie_inne_POM;

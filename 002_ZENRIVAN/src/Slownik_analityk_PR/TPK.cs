@@ -3,14 +3,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections;
-using KMPRuntime.Mathematics;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.DataImport;
-using KMPRuntime.IO;
-using KMPRuntime.Graph;
 using ZENRIVAN.Model;
-using ZENRIVAN.KOM;
 
 namespace ZENRIVAN.Slownik_analityk_PR
 {

@@ -3,11 +3,9 @@ namespace ZENRIVAN.Slownik_analityk_PR
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Fields;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Variables;
     using System.Collections;
     using System.Data;
     using System.Windows.Forms;

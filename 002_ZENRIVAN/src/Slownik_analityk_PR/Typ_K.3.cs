@@ -2,12 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Transactions;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Security;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.Slownik_analityk_PR {
 public partial class Typ_K: System.Windows.Forms.UserControl {

@@ -14,7 +14,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
-    using KMPRuntime.IO;
 
     /// <summary>
     /// Edit window for one record of table 5_SL_anal. v_TRYB selects the behaviour: "C" enables the

@@ -6,14 +6,9 @@ namespace ZENRIVAN.Slownik_analityk_PR
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
-	using KMPRuntime.Graphics;
 	using KMPRuntime.Database;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Text;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Compare;
-	using KDictionary = KMPRuntime.Lang.DictionaryBase<string, string>;
 
 	public class Typu_ITableRow : System.Windows.Forms.UserControl
 		{

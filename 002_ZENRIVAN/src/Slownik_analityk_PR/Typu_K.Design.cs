@@ -1,9 +1,6 @@
-using KMPRuntime.Db;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using SocjalnyTest;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

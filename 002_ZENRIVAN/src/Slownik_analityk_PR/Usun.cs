@@ -3,7 +3,6 @@ using System.Data;
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Windows;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Slownik_analityk_PR {
   public class Usun {

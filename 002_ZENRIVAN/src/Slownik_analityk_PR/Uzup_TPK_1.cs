@@ -6,11 +6,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Persistence;
-    using KMPRuntime.Encryption;
 
     /// <summary>
     /// Child step of Typ_P that copies the short name from the parent's v_NZ_SKR onto every

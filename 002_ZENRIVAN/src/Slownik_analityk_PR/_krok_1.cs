@@ -1,16 +1,7 @@
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using ProcessGUI=KMPRuntime.Flow.ProcessGUI;
-using FieldDescriptor=KMPRuntime.Attribute.FieldDescriptor;
-using FieldLinkInfo=KMPRuntime.Attribute.FieldLinkInfo;
-using ProgramKind=KMPRuntime.Attribute.ProgramKind;
-using ProgramKindType=KMPRuntime.Attribute.ProgramKindType;
-using ProgramParameterInfo=KMPRuntime.Attribute.ProgramParameterInfo;
-using ParentProgramAttribute=KMPRuntime.Attribute.ParentProgram;
-using SubformAttribute=KMPRuntime.Attribute.Subform;
 using TableLayoutPanel=System.Windows.Forms.TableLayoutPanel;
-using TableRowDefinition=KMPRuntime.Flow.TableRowDefinition;
 using Control=System.Windows.Forms.Control;
 
 namespace ZENRIVAN.Slownik_analityk_PR

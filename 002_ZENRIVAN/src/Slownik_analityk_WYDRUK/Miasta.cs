@@ -7,9 +7,7 @@ using System.Xml.Serialization;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.SearchProvider;
 
-using StatusMessageKind = KMPRuntime.Lang.Runtime.StatusMessageKind;
 
 namespace ZENRIVAN.Slownik_analityk_WYDRUK
 {

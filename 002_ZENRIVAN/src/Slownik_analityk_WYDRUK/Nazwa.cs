@@ -8,8 +8,6 @@ using ZENRIVAN.Model;
 
 using System.Collections;
 using System.Data.SqlClient;
-using KMPRuntime.ADO;
-using PS.Domain;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 

@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Files;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 

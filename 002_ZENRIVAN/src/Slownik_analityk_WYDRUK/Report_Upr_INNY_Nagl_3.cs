@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.Slownik_analityk_WYDRUK {

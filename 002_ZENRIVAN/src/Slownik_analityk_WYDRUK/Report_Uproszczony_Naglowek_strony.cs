@@ -2,13 +2,9 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
-using KMPRuntime.Resource;
 
 using KMPRuntime.Report;
-using K = KMPRuntime.KMPGlobal;
 using ZENRIVAN.Slownik_analityk_WYDRUK;
-using ZENRIVAN.U_Comarch;
 namespace ZENRIVAN.Slownik_analityk_WYDRUK
 {
 	using System;

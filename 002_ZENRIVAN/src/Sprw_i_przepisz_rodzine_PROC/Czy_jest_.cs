@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 
 namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
 {

@@ -5,10 +5,8 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection.Linq;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Stan_rodzinny_NOWY_DBON

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using Common = KMPRuntime.Lang.Common;
 using Runtime = KMPRuntime.Lang.Runtime;
 
 using System.Collections;

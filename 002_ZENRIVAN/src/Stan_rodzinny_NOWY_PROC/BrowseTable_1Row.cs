@@ -4,11 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.JSON;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
-using KMPRuntime.Rpt;
 using ZENRIVAN.Stan_rodzinny_NOWY_PROC;
 namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 {

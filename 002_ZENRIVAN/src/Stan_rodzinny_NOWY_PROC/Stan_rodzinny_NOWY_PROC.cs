@@ -1,16 +1,13 @@
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using KMPRuntime.Database;
-using KMPRuntime.Component;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Open;
 using KMPRuntime.Auth;
 
 namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {

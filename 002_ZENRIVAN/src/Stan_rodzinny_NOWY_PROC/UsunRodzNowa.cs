@@ -9,11 +9,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Execution;
 	using KMPRuntime.Report;
-	using KMPRuntime.ReportView;
 
-	using ZENRIVAN.Utility;
 	using ZENRIVAN.Model;
 
 	/// <summary>

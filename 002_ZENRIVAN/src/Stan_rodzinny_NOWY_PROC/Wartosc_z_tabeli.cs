@@ -8,10 +8,8 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Collection.Linq;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC

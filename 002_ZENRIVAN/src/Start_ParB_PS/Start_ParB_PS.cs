@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Kbs;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.POS;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 namespace ZENRIVAN.Start_ParB_PS
 {
     /// <summary>

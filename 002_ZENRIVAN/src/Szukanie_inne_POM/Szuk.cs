@@ -15,18 +15,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using ObjectDump = KMPRuntime.Diagnostics.ObjectDump;
-using Socjalny;
-using LibraryClasses;
-using Domain;
-using System.ComponentModel.DataAnnotations;
 
 using ZENRIVAN.Model;
 
-using Suggestion;
-using ColumnSuggestion;
-using StringEx;
-using LookupEvent;
 using KMPRuntime.Database;
 
 namespace ZENRIVAN.Szukanie_inne_POM {

@@ -10,9 +10,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Math;
     using KMPRuntime.UI;
-    using KMPRuntime.Utility;
     
     /// <summary>
     /// Dialog for adding (P_Edycja false) or editing (P_Edycja true) one TAB_Powiaz_PM_LP loan

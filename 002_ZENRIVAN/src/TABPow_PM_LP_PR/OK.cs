@@ -4,16 +4,8 @@ using System.Windows.Forms;
 using System.Runtime.Remoting;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Transfer;
-using KMPRuntime.User;
-using KMPRuntime.Util;
-using KMPRuntime.Xml;
 using ZENRIVAN;
 using ZENRIVAN.TABPow_PM_LP_PR;
 

@@ -1,4 +1,3 @@
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -5,15 +5,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.VML;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Reports;
-using KMPRuntime.MC;
-using KMPRuntime.Wcf;
-using static KMPRuntime.Lang.Runtime;
-using KMPRuntime.Net.Json;
 namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 {
     public class BrowsTable_11Row : UserControl

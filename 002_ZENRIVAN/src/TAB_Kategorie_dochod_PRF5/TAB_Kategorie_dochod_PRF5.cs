@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Type;
 
 namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 {

@@ -5,7 +5,6 @@ namespace ZENRIVAN.TAB_Kwoty_Nieopodatkowa_ne
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Mvc;
 	using System.Windows.Forms;
 	
 	public partial class BrowsTable_10Row : System.Windows.Forms.UserControl

@@ -4,7 +4,6 @@ namespace ZENRIVAN.TAB_Kwoty_Nieopodatkowa_ne
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Mvc;
 	using System.Drawing;
 	using System.Windows.Forms;
 	

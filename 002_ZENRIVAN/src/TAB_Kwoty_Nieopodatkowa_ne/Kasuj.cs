@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Components.Pif;
 using ZENRIVAN.Model;
 using ZENRIVAN.iTN_decyzja;
 

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Components.Pif;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.TAB_Kwoty_Nieopodatkowa_ne

@@ -4,16 +4,10 @@ namespace ZENRIVAN.TAB_NRWniosku_SprZapis_PROC {
 	using System.Data;
 	using System.Windows.Forms;
 	using global::System.Data.Common;
-	using global::PS.Table;
 	using global::KMPRuntime.Database;
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.Lang;
-	using global::KMPRuntime.Lang.Logic;
 	using global::KMPRuntime.UI;
-	using global::KMPRuntime.SDB;
-	using global::KMPRuntime.Form;
-	using global::KMPRuntime.File;
-	using global::KMPRuntime.Net;
 
 	public class Usun {
 		public ExecutionControl executionControl;

@@ -4,7 +4,6 @@ using System.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;

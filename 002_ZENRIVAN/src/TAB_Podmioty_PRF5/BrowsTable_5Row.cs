@@ -1,16 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Application;
-using KMPRuntime.Connection;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Variants;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Type;
-using KMPRuntime.Type.Variants;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.TAB_Podmioty_PRF5

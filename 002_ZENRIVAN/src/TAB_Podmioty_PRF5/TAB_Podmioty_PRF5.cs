@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using Model = ZENRIVAN.Model;
-using SBA = ZENRIVAN.Model.SBA;
 using KMPRuntime.UI;
 namespace  ZENRIVAN.TAB_Podmioty_PRF5
 {

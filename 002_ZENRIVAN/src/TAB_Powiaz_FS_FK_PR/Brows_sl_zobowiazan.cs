@@ -9,10 +9,8 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using M = KMPRuntime.Lang.Expression;
     using Keyboard = KMPRuntime.Lang.Keyboard;
     using Runtime = KMPRuntime.Lang.Runtime;
-    using EventDefs = KMPRuntime.Lang.EventDefs;
 
     public class Brows_sl_zobowiazan : System.Windows.Forms.Form
     {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Analyze.Symbol;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

@@ -5,18 +5,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using Microsoft.VisualBasic;
-using KMPRuntime.Declarations;
-using KMPRuntime.File;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Source;
-using KMPRuntime.Access;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Designtime;
 using KMPRuntime.UI;
-using KMPRuntime.Binding;
-using KMPRuntime.Export;
 using KMPRuntime;
 
 namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR

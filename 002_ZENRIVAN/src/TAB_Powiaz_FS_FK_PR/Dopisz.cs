@@ -6,7 +6,6 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
   using System.Windows.Forms;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using KMPRuntime.DataMask;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;

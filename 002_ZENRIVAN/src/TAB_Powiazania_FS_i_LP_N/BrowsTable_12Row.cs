@@ -4,11 +4,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime.Lang;
-using Db=KMPRuntime.Data.Db;
 using KMPRuntime.UI;
-using KMPRuntime.Configuration;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 {
 	/// <summary>

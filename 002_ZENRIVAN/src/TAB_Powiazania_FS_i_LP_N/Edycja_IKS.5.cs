@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.UI;
 
-using SocjalnyTest;
 
 namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N {
 	/// <summary>

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlTypes;
-using KMPRuntime.Config;
 using KMPRuntime.Lang;
-using SocjalnyTest.CsDalLib;
 
 namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 {

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SBVE;
 
 namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 {

@@ -3,14 +3,8 @@ namespace ZENRIVAN.TW_Rob_Kart_Finan_Magic_PROC
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.Attribute;
-using KMPRuntime.Grid;
-using KMPRuntime.Mapping;
 using KMPRuntime.Flow;
-using KMPRuntime.Debugging;
-using KMPRuntime.ConsMsg;
-using KMPRuntime.Exceptions;
 using System.Data;
 using ZENRIVAN.Model;
 

@@ -8,7 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime;
-using SRuntime = KMPRuntime.Lang.Strings;
 
 
 namespace ZENRIVAN.TW_Rob_Kart_Finan_Magic_PROC

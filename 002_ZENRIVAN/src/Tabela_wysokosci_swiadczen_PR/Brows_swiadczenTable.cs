@@ -4,20 +4,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Types;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Trace;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Setup;
-using KMPRuntime.Common;
-using KMPRuntime.See;
 using KMPRuntime.UI;
-using ZENRIVAN.Common;
-using ZENRIVAN.Global;
 using ZENRIVAN.Model;
-using ZENRIVAN.Screen;
 
 namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR
 {

@@ -2,17 +2,9 @@
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.BasicTypes;
-using KMPRuntime.Context;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
-using KMPRuntime.RunTime;
-using KMPRuntime.Selection;
-using KMPRuntime.TypeDefinition;
-using KMPRuntime.ViewModel;
-using KMPRuntime.WindowsForms;
 using ZENRIVAN.LC_TAB_WysokoscSwiadczen;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR {

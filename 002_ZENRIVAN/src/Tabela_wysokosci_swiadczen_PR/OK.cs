@@ -3,8 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Flow.exceptions;
-using KMPRuntime.Forms;
 namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR
 {
 	public class OK

@@ -1,17 +1,9 @@
 #pragma warning disable 0162
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.BasicTypes;
-using KMPRuntime.Context;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
-using KMPRuntime.RunTime;
-using KMPRuntime.Selection;
-using KMPRuntime.TypeDefinition;
-using KMPRuntime.ViewModel;
-using KMPRuntime.WindowsForms;
 using ZENRIVAN.LC_TAB_WysokoscSwiadczen;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR {

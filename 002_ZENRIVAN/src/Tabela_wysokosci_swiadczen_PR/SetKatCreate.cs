@@ -5,10 +5,7 @@ namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Template;
-	using KMPRuntime.CodeEditor;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.GessComponent;
 	using System.Runtime.CompilerServices;
 	using ZENRIVAN.Tabela_wysokosci_swiadczen_PR;
 	using KMPRuntime.Database;

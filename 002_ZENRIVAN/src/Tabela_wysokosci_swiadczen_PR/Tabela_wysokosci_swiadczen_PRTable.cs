@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Environment;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

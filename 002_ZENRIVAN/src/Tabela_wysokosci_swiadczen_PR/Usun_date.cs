@@ -1,9 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Kernel;
 using KMPRuntime.Lang;
-using KMPRuntime.RunTime;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,7 +9,6 @@ using System.Data;
 using System.Linq;
 using ZENRIVAN.Model;
 using ZENRIVAN.iTN_decyzja;
-using KMPRuntime.Standard;
 
 namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR
 {

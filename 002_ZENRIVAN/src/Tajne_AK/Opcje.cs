@@ -1,25 +1,18 @@
 using System;
-using KMPRuntime.Runtime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using System.Data;
-using KMPRuntime.User;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
-using ZENRIVAN.Code;
 using ZENRIVAN.Debugger;
 using ZENRIVAN.Reset_Debugger;
 using ZENRIVAN.iUzytkownicy_ilosc_PR;
 using ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR;
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.Pomoce_Global;
-using ZENRIVAN.Report;
 using ZENRIVAN.Tajne_AK;
-using ZENRIVAN.Zrodla_danych;
 using System.Configuration;
 
 namespace ZENRIVAN.Tajne_AK

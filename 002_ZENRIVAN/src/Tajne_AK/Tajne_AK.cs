@@ -1,20 +1,12 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 
-using ZENRIVAN.Form;
 using ZENRIVAN.Const;
 using ZENRIVAN.Model;
-using ZENRIVAN.Report.Common;
-using ZENRIVAN.Report;
-using ZENRIVAN.Report.IDO;
-using ZENRIVAN.Db;
-using ZENRIVAN.Service;
 
 namespace ZENRIVAN.Tajne_AK
 {

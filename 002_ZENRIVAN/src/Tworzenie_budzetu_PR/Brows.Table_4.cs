@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
-using KMPRuntime.Constants;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Tools;
 using KMPRuntime.UI;
 
 using ZENRIVAN.Model;

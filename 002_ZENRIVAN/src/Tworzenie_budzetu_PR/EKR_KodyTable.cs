@@ -8,8 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Session;
-using KMPRuntime.Config;
 using System.Data;
 namespace ZENRIVAN.Tworzenie_budzetu_PR
 {

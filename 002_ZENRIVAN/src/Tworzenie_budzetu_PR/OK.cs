@@ -4,7 +4,6 @@ using KMPRuntime.Flow ;
 using KMPRuntime.Lang ;
 using KMPRuntime.Database ;
 using KMPRuntime.Attribute ;
-using KMPRuntime.Launcher ;
  
 namespace ZENRIVAN.Tworzenie_budzetu_PR
 {

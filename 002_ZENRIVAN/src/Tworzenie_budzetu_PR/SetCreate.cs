@@ -5,7 +5,6 @@ using KMPRuntime.Flow ;
 using KMPRuntime.Lang ;
 using KMPRuntime.Database ;
 using KMPRuntime.Attribute ;
-using KMPRuntime.Launcher ;
 using ZENRIVAN.Model ;
  
 namespace ZENRIVAN.Tworzenie_budzetu_PR

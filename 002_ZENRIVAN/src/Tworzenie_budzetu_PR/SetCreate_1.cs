@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.OnScreen;
 using ZENRIVAN;
 using ZENRIVAN.Tworzenie_budzetu_PR;
 using ZENRIVAN.Model;

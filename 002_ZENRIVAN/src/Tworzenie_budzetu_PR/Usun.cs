@@ -5,13 +5,7 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
-using KMPRuntime.Log;
-using KMPRuntime.Status;
 using KMPRuntime.Database;
-using KMPRuntime.Printer;
-using KMPRuntime.Preview;
-using KMPRuntime.Persistent;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

@@ -6,10 +6,7 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 	using global::KMPRuntime.Database;
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.Lang;
-	using global::KMPRuntime.Runtime;
 	using global::KMPRuntime.Attribute;
-	using global::KMPRuntime.BusinessWorkflows;
-	using global::PS.BusinessWorkflows;
 	using ZENRIVAN.Const;
 	using ZENRIVAN.Model;
 

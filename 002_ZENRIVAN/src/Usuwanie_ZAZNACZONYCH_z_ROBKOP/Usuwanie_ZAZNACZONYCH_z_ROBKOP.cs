@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Http;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.Usuwanie_ZAZNACZONYCH_z_ROBKOP {

@@ -1,5 +1,4 @@
 namespace ZENRIVAN.WYD_ListaWyplat_PROC {
-	using ZENRIVAN.Docs;
 	public partial class Browse_ROB_Ogolny_z_TypemTableRow : System.Windows.Forms.UserControl {
 		#region Methods
 

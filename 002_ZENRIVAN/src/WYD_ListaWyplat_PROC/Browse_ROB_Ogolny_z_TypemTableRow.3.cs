@@ -8,7 +8,6 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using ZENRIVAN.WYD_ListaWyplat_PROC;

@@ -3,10 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Xml;
-using KMPRuntime.Data;
-using KMPRuntime.DataSources;
 using KMPRuntime.UI;
 using System.ComponentModel;
 

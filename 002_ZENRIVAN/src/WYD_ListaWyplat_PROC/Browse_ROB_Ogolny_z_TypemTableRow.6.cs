@@ -6,9 +6,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Task;
 using KMPRuntime.Flow;
 
 namespace ZENRIVAN.WYD_ListaWyplat_PROC

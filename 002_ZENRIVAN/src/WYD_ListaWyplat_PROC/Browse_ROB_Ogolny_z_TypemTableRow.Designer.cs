@@ -1,10 +1,8 @@
-using KMPRuntime.KMPD;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.API;
 using System.Windows.Forms;
 
 namespace ZENRIVAN.WYD_ListaWyplat_PROC

@@ -1,15 +1,10 @@
 namespace ZENRIVAN.WYD_ListaWyplat_PROC
 {
 	using System;
-	using KMPRuntime.ConstMod;
-	using KMPRuntime.OutputWriter;
-	using KMPRuntime.Format;
-	using KMPRuntime.Connector;
 	using KMPRuntime;
 	using ZENRIVAN;
 	using ZENRIVAN.Model;
 	using ZENRIVAN.iCentr;
-	using Plik.Plik;
 	using ZENRIVAN.Czy_ma_potracenia_sadowe_PROC;
 	using System.Collections;
 	using ZENRIVAN.GR_Podz_kontrach_WYDRUK;

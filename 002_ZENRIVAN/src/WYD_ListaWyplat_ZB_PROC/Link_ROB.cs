@@ -6,12 +6,9 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
-using KMPRuntime.Script;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
-using GUI;
 
 namespace ZENRIVAN.WYD_ListaWyplat_ZB_PROC {
   /// <summary>

@@ -3,15 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
-using KMPRuntime.Options;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using ZENRIVAN.Form;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.WYD_ListaWyplat_ZB_PROC {

@@ -1,19 +1,10 @@
 using System;
 using ZENRIVAN;
-using PSI;
 using ZENRIVAN.Model;
 using KMPRuntime.Database;
-using KMPRuntime.DataType;
 using KMPRuntime.Flow;
-using KMPRuntime.Exception;
-using KMPRuntime.CS;
-using KMPRuntime.Visual;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Query;
-using KMPRuntime.Lang.ErrorHandling;
-using Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using global::System.Linq;
 using global::System.Collections.Generic;
 

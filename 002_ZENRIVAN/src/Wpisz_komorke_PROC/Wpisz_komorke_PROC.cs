@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZENRIVAN.Dane;
 using ZENRIVAN.Model;
-using ZENRIVAN.Print;
-using SocjalnyTest;
 
 
 namespace ZENRIVAN.Wpisz_komorke_PROC	{

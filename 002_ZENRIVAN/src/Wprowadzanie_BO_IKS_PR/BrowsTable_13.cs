@@ -8,7 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using SocjalnyTest;
 using Common = KMPRuntime.Lang.Common;
 using Strings = KMPRuntime.Lang.Strings;
 using ZENRIVAN.Model;

@@ -5,13 +5,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.IO;
-using KMPRuntime.Media;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using SM = KMPRuntime.UI.ScreenMetrics;
-using PS.SqlBase;
 
 namespace ZENRIVAN.Wprowadzanie_BO_IKS_PR
 {

@@ -3,10 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Util;
-using KMPRuntime.Control;
 /// <summary>
 /// Namespace for a KMP Type application.
 /// </summary>

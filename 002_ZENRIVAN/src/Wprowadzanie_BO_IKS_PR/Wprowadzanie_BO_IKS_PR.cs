@@ -5,13 +5,9 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using PS.Book;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
-using PS.Procedure;
 using KMPRuntime.Flow;
-using PS.SqlTable;
-using KMPRuntime.Library;
 using KMPRuntime.Lang;
 #endregion
 

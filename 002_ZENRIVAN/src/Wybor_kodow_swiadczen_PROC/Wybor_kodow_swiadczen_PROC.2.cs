@@ -4,14 +4,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.DataModel;
-using KMPRuntime.DataReport;
 using KMPRuntime.Flow;
-using KMPRuntime.GUIRepresentation;
 using KMPRuntime.Lang;
-using KMPRuntime.Cobol.PrimitiveTypes;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 
 namespace ZENRIVAN.Wybor_kodow_swiadczen_PROC
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.FormStack;
 using ZENRIVAN.Const;
 
 namespace ZENRIVAN.Wybor_pozycji_budzetu_F5

@@ -8,7 +8,6 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5 {
   using ZENRIVAN.Model;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Program;
   using KMPRuntime.UI;
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using KMPRuntime.System;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
@@ -14,9 +11,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using System.Data.Odbc;
 using DateTime = System.DateTime;
-using KMPRuntime.Functions;
-using MIN = KMPRuntime.Lang.Common.MIN;
-using MAX = KMPRuntime.Lang.Common.MAX;
 using ZENRIVAN.Model;
 
 

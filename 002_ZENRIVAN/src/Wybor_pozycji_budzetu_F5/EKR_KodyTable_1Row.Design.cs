@@ -7,7 +7,6 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5 {
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.ProgramManager;
 	using KMPRuntime.UI;
 	
 	/// <summary>

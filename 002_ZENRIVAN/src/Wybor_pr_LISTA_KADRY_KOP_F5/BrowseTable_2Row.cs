@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using KMPRuntime.Lang.Constants;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.IO;
 
 /// <summary>
 /// One row of the staff list. Table must be assigned before the row receives focus or data, since

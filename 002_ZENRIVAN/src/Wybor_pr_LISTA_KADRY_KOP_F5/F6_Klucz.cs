@@ -8,8 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
-using KMPRuntime.Calendar;
 
 namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 {

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.EXML.Expr;
-using KMPRuntime.JSON;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using System.Drawing;
 using System.Windows.Forms;
-using PS.GUI.Base;
 using ZENRIVAN.Const;
 
 namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5

@@ -7,15 +7,12 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
 	using System.Windows.Forms;
 	
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Program;
 	using KMPRuntime.UI;
 	
 	using ZENRIVAN.Model;
-	using PS.Wybor_prac_KOP_F5;
 
 	public partial class F7_Klucz :  Form
 	{

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using SocjalnyTest;
 using ZENRIVAN.Model;
 using ZENRIVAN.Data_DataSTR_PROC;
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
     using System.Collections;
     using System.Windows.Forms;
     using KMPLIB = KMPRuntime.Flow;
-    using KMPENV = KMPRuntime.Kernel;
     using KMPBASE = KMPRuntime.Lang;
     using KMPATTRS = KMPRuntime.Attribute;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using SocjalnyTest;
 using System.Data.SqlClient;
 
 namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5

@@ -1,13 +1,10 @@
 namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
 {
   using System.Data;
-  using KMPRuntime.Util;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using Api.Globals;
   using KMPRuntime.Attribute;
-  using PS.Api.Lang;
   using KMPRuntime;
   
   /// <summary>

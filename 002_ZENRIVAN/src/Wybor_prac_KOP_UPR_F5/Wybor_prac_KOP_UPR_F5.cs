@@ -9,19 +9,8 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
     using KMPRuntime.Auth;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Query;
 
-    using Bindings.BMAAPI;
-    using Bindings.Encjon;
-    using Bindings;
-    using DMConverter;
-    using Exceptions;
-    using GenericFunction;
-    using HistoryManagement;
-    using KMPAppAccess;
-    using MemWriter;
     using Model;
-    using UniExceptions;
     using System.Runtime.Remoting.Lifetime;
     using ZENRIVAN;
     using ZENRIVAN.PAR_Odczyt_Num_PROC;

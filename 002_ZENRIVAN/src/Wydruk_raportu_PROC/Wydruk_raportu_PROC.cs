@@ -6,12 +6,8 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Connect;
 using KMPRuntime.Report;
-using KMPRuntime.Controls;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Client;
 using Strings = KMPRuntime.Lang.Strings;
 
 namespace ZENRIVAN.Wydruk_raportu_PROC

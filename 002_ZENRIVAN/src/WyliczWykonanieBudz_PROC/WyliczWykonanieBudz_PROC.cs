@@ -8,7 +8,6 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.ProgramManager;
 	using KMPRuntime.UI;
 	using ZENRIVAN.Model;
 

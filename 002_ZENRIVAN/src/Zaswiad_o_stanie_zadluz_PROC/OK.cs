@@ -1,10 +1,7 @@
-using KMPRuntime.DBAccess;
 using KMPRuntime.Flow;
-using KMPRuntime.Html;
 using KMPRuntime.Lang;
 using System;
 using System.Collections;
-using SocjalnyTest;
 using System.Data.Common;
 using System.Collections.Generic;
 namespace ZENRIVAN.Zaswiad_o_stanie_zadluz_PROC {

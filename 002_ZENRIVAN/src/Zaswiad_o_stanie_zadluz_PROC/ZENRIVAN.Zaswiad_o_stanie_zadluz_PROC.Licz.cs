@@ -11,7 +11,6 @@ using KMPRuntime.Attribute;
 using ZENRIVAN.iNazwa_ROB_losowy;
 using ZENRIVAN.iKasuj_ROB;
 using ZENRIVAN.DataSTR_Data_PROC;
-using ZENRIVAN.Daj_UP_Data_NrE_Dod_PROC;
 using ZENRIVAN.Daj_z_HP_Komorka_Stano_PROC;
 #pragma warning disable 162
 

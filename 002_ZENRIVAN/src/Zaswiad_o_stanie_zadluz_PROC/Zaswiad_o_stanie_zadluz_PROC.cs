@@ -10,7 +10,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.Zaswiad_o_stanie_zadluz_PROC {

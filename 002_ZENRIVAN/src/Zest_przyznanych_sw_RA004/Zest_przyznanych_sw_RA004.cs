@@ -2,12 +2,9 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Window;
-using KMPRuntime.Grid;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.Zest_przyznanych_sw_RA004 {

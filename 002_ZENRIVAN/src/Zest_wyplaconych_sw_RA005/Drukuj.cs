@@ -1,11 +1,8 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Window;
-using KMPRuntime.Grid;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.Zest_wyplaconych_sw_RA005 {

@@ -9,12 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using PS.Globalne_komponenty_PROC;
-using PS.Globalne_komponenty_WYDRUK;
-using PS.Globalne_komponenty_SQL_UI;
-using PS.Globalne_komponenty_System_PROC;
-using PS.Globalne_komponenty_System_WYDRUK;
-using Field = KMPRuntime.Lang.FieldStack.Field;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK

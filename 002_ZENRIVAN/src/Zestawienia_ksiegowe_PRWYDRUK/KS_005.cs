@@ -7,12 +7,10 @@ using System.Runtime;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
 using KMPRuntime.Attribute;
-using KMPRuntime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Query;
 
 namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK
 {

@@ -5,9 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Graphics;
-using PS.Controls;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK {

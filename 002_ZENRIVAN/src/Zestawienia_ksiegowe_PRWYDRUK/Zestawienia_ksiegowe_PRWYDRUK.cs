@@ -6,12 +6,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.CallStackManager;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Messages;
-using KMPRuntime.Sql;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK {

@@ -2,26 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Windows;
 
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using KMPRuntime.DataRow;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.DataGrid;
-using KMPRuntime.SQL;
-using KMPRuntime.Text;
-using KMPRuntime.Windows.Functions;
 using ZENRIVAN;
 using ZENRIVAN.GR_Podz_kontrach_WYDRUK;
-using ZENRIVAN.SLOW_Symfa_15;
 using System.Data;
 using target = ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK;
-using ZENRIVAN.SQL;
-using ZENRIVAN.F_Main;
-using KMPRuntime.Code;
-using ZENRIVAN.Global;
 
 namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK {
     public class _3_TW_Rob {

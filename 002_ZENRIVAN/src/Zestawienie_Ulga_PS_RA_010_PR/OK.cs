@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.User;
 using ZENRIVAN.Daj_KwoteWolnaRok_Rok_ER_PROC;
 using ZENRIVAN.Zestawienie_Ulga_PS_RA_010_PR;
 using System;

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.User;
 using ZENRIVAN;
 using ZENRIVAN.Daj_KwoteWolnaRok_Rok_ER_PROC;
 using ZENRIVAN.GR_Podz_kontrach_WYDRUK;

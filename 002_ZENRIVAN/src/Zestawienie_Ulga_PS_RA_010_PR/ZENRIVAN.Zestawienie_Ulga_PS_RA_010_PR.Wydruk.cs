@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Database;
-using CALSALORRuntime.Report;
-using CALSALORRuntime.Flow;
 using Lang = CALSALORRuntime.Lang;
 
 namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_010_PR {

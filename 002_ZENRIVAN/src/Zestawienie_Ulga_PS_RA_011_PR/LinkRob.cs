@@ -1,9 +1,7 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Constant;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.BasicClasses;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_011_PR

@@ -1,8 +1,6 @@
-using KMPRuntime.Env;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Cor;
 
 namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_011_PR {
     public class OK {

@@ -8,8 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Process;
-using KMPRuntime.Reports;
 
 using ZENRIVAN.Model;
 using ProgGR_Podz_kontrach_WYDRUK = ZENRIVAN.GR_Podz_kontrach_WYDRUK.GR_Podz_kontrach_WYDRUK;

@@ -1,8 +1,6 @@
 using System.Data.OleDb;
 using System.Data.Odbc;
 using KMPRuntime;
-using KMPRuntime.Presentation;
-using KMPRuntime.Confidential;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

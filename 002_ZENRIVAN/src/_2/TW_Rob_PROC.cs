@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Query;
-using KMPRuntime.Render;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;

@@ -11,10 +11,7 @@ namespace ZENRIVAN._S_T_A_R_T_O_W_Y
   using KMPRuntime.UI;
   using ZENRIVAN.Main_Program;
   using ZENRIVAN.Model;
-  using ZENRIVAN.Model.ADMConnectionString;
-  using ZENRIVAN.Model.SOCOWNERConnectionString;
   using ZENRIVAN;
-  using PS.WW;
 
 public class Dane_SYSTEM : Form
   {

@@ -3,14 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
-using R97_S_T_A_R_T_O_W_Y;
 
 namespace ZENRIVAN._S_T_A_R_T_O_W_Y
 {

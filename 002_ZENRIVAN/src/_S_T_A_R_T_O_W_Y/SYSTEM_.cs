@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 

@@ -6,7 +6,6 @@ namespace ZENRIVAN._S_T_A_R_T_O_W_Y {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Gui;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
 
@@ -202,7 +201,6 @@ namespace ZENRIVAN._S_T_A_R_T_O_W_Y {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Gui;
 	using KMPRuntime.Attribute;
 
 	/// <summary>
@@ -379,7 +377,6 @@ namespace ZENRIVAN._S_T_A_R_T_O_W_Y {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Gui;
 	using KMPRuntime.Attribute;
 
 	/// <summary>

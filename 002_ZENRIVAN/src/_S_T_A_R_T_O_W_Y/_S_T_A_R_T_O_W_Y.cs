@@ -5,7 +5,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Czy_SAP_PROC;
-using PS.Sciezki_dla_PS;
 using ZENRIVAN.Info_ekran_oper_licencja_START;
 using ZENRIVAN.EKRAN_Aplikacji_INFO;
 using ZENRIVAN.Model;

@@ -2,7 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dialog;
 
 using System.Data;
 using System.Windows.Forms;

@@ -12,11 +12,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Messaging;
 
 using ZENRIVAN.Main_Program;
 
-using iGetaway_168_115;
 using ZENRIVAN.Model;
 using ZENRIVAN;
 

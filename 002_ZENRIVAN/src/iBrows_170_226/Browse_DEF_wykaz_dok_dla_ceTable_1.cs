@@ -9,9 +9,7 @@ namespace ZENRIVAN.iBrows_170_226
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
-    using KMPRuntime.Context;
 
     using ZENRIVAN.Model;
 

@@ -7,10 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Presentation;
-using KMPRuntime.Report.Data;
-using KMPRuntime.Routines;
-using KMPRuntime.Sql;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226 {

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using KMPBrowse;
-using KMPComponents;
-using PS.Generated;
 using KMPRuntime.Flow;
-using KMPRuntime.Logging;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226 {

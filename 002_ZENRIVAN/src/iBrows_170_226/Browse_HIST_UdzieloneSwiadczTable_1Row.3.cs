@@ -1,4 +1,3 @@
-using DatabaseAccessLayer;
 
 
 namespace ZENRIVAN.iBrows_170_226

@@ -1,6 +1,4 @@
 using KMPRuntime;
-using GeneratedCode.DataModel;
-using GeneratedCode.DataModel.Enums;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;

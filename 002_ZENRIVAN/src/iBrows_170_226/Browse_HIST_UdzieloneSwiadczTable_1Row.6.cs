@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.KMPUtils;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_170_226 {

@@ -11,13 +11,8 @@ namespace ZENRIVAN.iBrows_170_226
     using system_runtime_interopservices = global::System.Runtime.InteropServices;
     using system_windows_forms = global::System.Windows.Forms;
     using kmpruntime = global::KMPRuntime;
-    using kmpruntime_Base = global::KMPRuntime.Base;
     using kmpruntime_Database = global::KMPRuntime.Database;
-    using kmpruntime_Data = global::KMPRuntime.Data;
-    using kmpruntime_Distribution = global::KMPRuntime.Distribution;
     using kmpruntime_Flow = global::KMPRuntime.Flow;
-    using kmpruntime_Packages = global::KMPRuntime.Packages;
-    using kmpruntime_Source = global::KMPRuntime.Source;
     using kmpruntime_UI = global::KMPRuntime.UI;
     
     

@@ -1,13 +1,11 @@
 namespace ZENRIVAN.iBrows_170_226
 {
-    using KMP;
     using System;
     using System.Drawing;
     using System.Data.Sql;
     using System.Data.SqlClient;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using SocjalnyTest;
     
     public partial class Browse_HIST_UdzieloneSwiadczTable_1Row : UserControl
     {

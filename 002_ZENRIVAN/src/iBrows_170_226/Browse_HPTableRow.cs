@@ -7,9 +7,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Math;
-using KMPRuntime.Print;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_170_226

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control.VisualSubtasking;
 using ZENRIVAN.Model;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -9,7 +8,6 @@ using KMPRuntime;
 using System.Windows.Forms;
 using ZENRIVAN.iBrows_170_226;
 using System.Data;
-using KMPRuntime.Control.Container;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -3,9 +3,7 @@ namespace ZENRIVAN.iBrows_170_226
 	using System.Windows.Forms;
 	
 	using System.Data.Common;
-	using KMPRuntime.Controls.RuntimeControls.Common;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Repositories;
 	using ZENRIVAN.Model;
 	
 	

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using KMPRuntime.Progress;
 using KMPRuntime.UI;
 using ZENRIVAN.iBrows_170_226;
 

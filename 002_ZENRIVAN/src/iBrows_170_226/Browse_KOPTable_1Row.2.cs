@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.UI;
-using SocjalnyTest;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

@@ -1,15 +1,9 @@
 namespace ZENRIVAN.iBrows_170_226 {
-    using KMPRuntime.Data;
-    using KMPRuntime.Flow.FormStack;
     using System;
     using System.ComponentModel;
     using System.Data.OleDb;
     using System.Windows.Forms;
-    using KMPRuntime.Flow.Controllers;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Controls;
-    using KMPRuntime.Util;
-    using KMPRuntime.Http;
 
     public partial class Browse_KOPTable_1Row : System.Windows.Forms.UserControl {
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools;
 using KMPRuntime;
 
 namespace ZENRIVAN.iBrows_170_226

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime;

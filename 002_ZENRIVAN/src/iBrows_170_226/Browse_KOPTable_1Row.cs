@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using ZENRIVAN;
 using KMPRuntime.Lang;
 

@@ -2,13 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.StandardComponents;
 using KMPRuntime.Flow;
-using KMPRuntime.Diagnostics;
 
 using ZENRIVAN.iBrows_170_226;
-using ZENRIVAN.iData_103_226;
-using ZENRIVAN.iData_110_226;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_170_226
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.UI;
-    using SocjalnyTest.DataClasses.Entities;
     
     public partial class Browse_KOP_oswiadczeniaTableRow : UserControl {
         

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Lang;
 
 using KMPRuntime.UI;
-using KMPRuntime.XMLContent;
 
 namespace ZENRIVAN.iBrows_170_226 {
 	public partial class Browse_KOP_oswiadczeniaTableRow: UserControl {

@@ -3,20 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Initialize;
-using KMPRuntime.Containers;
-using KMPRuntime.Encapsulation;
-using KMPRuntime.BaseControls;
-using KMPRuntime.Datasources;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Services;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Licensing;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.UI;
-using KMPRuntime.Notification;
-using KMPRuntime.Config;
 
 namespace ZENRIVAN.iBrows_170_226
 {

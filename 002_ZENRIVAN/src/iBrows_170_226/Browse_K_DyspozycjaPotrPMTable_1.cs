@@ -3,13 +3,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Runtime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DAL;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Network;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_170_226

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.UI;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
-using SocjalnyTest.Reporting;
-using KMPRuntime.iTable;
 using KMPRuntime;
 
 namespace ZENRIVAN.iBrows_170_226 {	/// <summary>

@@ -1,15 +1,6 @@
-using KMPRuntime.Common.Location;
 using KMPRuntime.UI;
-using KMPRuntime.Collections.Cursors;
-using KMPRuntime.Common;
-using KMPRuntime.Runtime;
-using KMPRuntime.Flow.Union;
-using KMPRuntime.Collections;
-using KMPRuntime.Collections.Serialization;
-using KMPRuntime.Flow.FormStack;
 using System.Collections;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Forms;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -3,14 +3,10 @@
 #region __GLOBALITEMS
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.BLL;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Util;
 #endregion __GLOBALITEMS
 
 #region __PROGRAMSPECIFICITEMS
-using shared;
 #endregion __PROGRAMSPECIFICITEMS
 
 #endregion __USING

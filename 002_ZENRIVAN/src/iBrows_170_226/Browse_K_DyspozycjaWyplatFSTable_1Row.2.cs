@@ -8,21 +8,11 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.KSDataAccess;
-using KMPRuntime.KSReportProcessing;
-using KMPHelp;
-using KMPRuntime.KSMenu;
 using System.Data.SqlClient;
-using KMPRuntime.KSUMaps;
-using ZENRIVAN.Tables;
-using ZENRIVAN.Libraries;
-using ZENRIVAN.Browses;
 using Microsoft.Win32;
 
-using Browse_K_DyspozycjaWyplatFSTable_1Row_BusinessClasses;
 namespace ZENRIVAN.iBrows_170_226
 {
 	public partial class Browse_K_DyspozycjaWyplatFSTable_1Row: System.Windows.Forms.UserControl

@@ -2,14 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.Data.DAC;
-using KMPRuntime.Data.DataView;
-using KMPRuntime.Data.IData;
-using KMPRuntime.Data.Data;
-using KMPRuntime.Data.Service;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Interfaces;
 using KMPRuntime.UI;
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -5,9 +5,7 @@ namespace ZENRIVAN.iBrows_170_226 {
     
     using System;
     using KMPRuntime;
-    using KMPRuntime.RTBaseClasses;
     using KMPRuntime.Lang;
-    using KMPRuntime.Remoting;    
     
     public partial class Browse_K_DyspozycjaWyplatFSTable_1Row : System.Windows.Forms.UserControl
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SocjalnyTest;
 namespace ZENRIVAN.iBrows_170_226 {
     partial class Browse_K_HarmonogramSplatSwiTable_1Row : UserControl {
 

@@ -4,16 +4,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.DataSource;
-using KMPRuntime.Extensions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
-using ZENRIVAN.ComLib_170_226;
-using ZENRIVAN.DataStruct;
-using ZENRIVAN.Utils;
 
 namespace ZENRIVAN.iBrows_170_226
 {

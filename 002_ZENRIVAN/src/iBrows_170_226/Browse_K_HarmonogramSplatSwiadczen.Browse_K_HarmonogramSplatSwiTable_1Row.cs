@@ -2,17 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.DB;
-using KMPRuntime.EXA;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using SE = KMPRuntime.Lang.Syre.SyreExpression;
-using E = KMPRuntime.EXA.Expression;
-using KMPRuntime.EXA.DB;
-using RS = KMPRuntime.EXA.Expression.ReplaceSieve;
-using KMPRuntime.EXA.SQL;
-using KMPRuntime.EXA.Midas;
-using Midas = KMPRuntime.EXA.Midas;
 
 namespace ZENRIVAN.iBrows_170_226 
 {

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Security;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_170_226 {
  public class Browse_K_LinkDysp_WyplumTable_1 : UserControl

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using ZENRIVAN.Controller;
 
 
 namespace ZENRIVAN.iBrows_170_226

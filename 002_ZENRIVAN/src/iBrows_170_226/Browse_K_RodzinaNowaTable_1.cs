@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using ZENRIVAN.Controller;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Reports;
 using KMPRuntime.Report;
 using KMPRuntime;
 namespace ZENRIVAN.iBrows_170_226

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Primitives;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Primitives.Controls;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using ValidParams = SocjalnyTest.ValidParams;
 using ZENRIVAN;
 using ZENRIVAN.Model;
 

@@ -1,8 +1,5 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Part;
 using KMPRuntime.Attribute;
-using KMP.CodeGenerator.Query;
-using KMPRuntime.Part.Table;
 
 namespace ZENRIVAN.iBrows_170_226
 {

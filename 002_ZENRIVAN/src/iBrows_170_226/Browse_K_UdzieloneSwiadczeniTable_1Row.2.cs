@@ -1,12 +1,9 @@
 namespace ZENRIVAN.iBrows_170_226 { 
 using System;
 using System.Windows.Forms;
-using KMPCoreInterface;
 using ZENRIVAN;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Browse;
-using KMPTextBox = KMPRuntime.UI.TextEditor;
 public partial class Browse_K_UdzieloneSwiadczeniTable_1Row : System.Windows.Forms.UserControl
 {
 	/// <summary>

@@ -3,19 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Classes;
-using KMPRuntime.Classes.Interfaces;
-using KMPRuntime.Classes.UserClasses;
 using KMPRuntime.Flow;
-using KMPRuntime.Navigator;
-using KMPRuntime.Search;
-using KMPRuntime.Tools;
-using KMPRuntime.Tools.Files;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
 
-using Interfaces;
-using Initializers;
 
 namespace ZENRIVAN.iBrows_170_226
 {

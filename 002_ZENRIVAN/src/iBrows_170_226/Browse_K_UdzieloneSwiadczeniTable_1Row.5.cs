@@ -6,17 +6,9 @@ namespace ZENRIVAN.iBrows_170_226
     using System.Windows.Forms;
     using System.Drawing.Design;
     using System.Windows.Forms.Design;
-    using VirtualTable;
     using KMPRuntime.Flow;
-    using KMPRuntime.KMPGeneratedClasses;
-    using KMPRuntime.Serialization;
-    using KMPRuntime.UI.CustomControls;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.WebBrowser;
-    using KMPRuntime.Utils;
-    using KMPRuntime.VirtualTable;
     using ZENRIVAN.iBrows_170_226;
-    using PS.Browse_K_UdzieloneSwiadczeniTable;
     
     public partial class Browse_K_UdzieloneSwiadczeniTable_1Row : UserControl
     {

@@ -2,13 +2,9 @@ namespace ZENRIVAN.iBrows_170_226 {
     using System;
     using System.Collections;
     using System.Windows.Forms;
-    using SocjalnyTest.UI;
-    using SocjalnyTest.Constants;
     using KMPRuntime;
-    using KMPRuntime.Events;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.StoredProcs;
     
     public partial class Browse_K_UdzieloneSwiadczeniTable_1Row : System.Windows.Forms.UserControl {
         /// <summary>

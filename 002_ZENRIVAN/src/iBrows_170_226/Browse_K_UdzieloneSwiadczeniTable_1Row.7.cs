@@ -1,15 +1,9 @@
 namespace ZENRIVAN.iBrows_170_226
 {
-  using KMPRuntime.ut;
-  using KMPRuntime.GR;
-  using KMPRuntime.Db;
   using KMPRuntime.Flow;
-  using KMPRuntime.Loc;
-  using KMPRuntime.UIH.Sys;
   using System;
   using System.Collections;
   using System.Windows.Forms;
-  using Decl = SocjalnyTest.Decl;
   public partial class Browse_K_UdzieloneSwiadczeniTable_1Row : UserControl
   {
     private void EdittableK_UdzieloneSwiadczenia_A30_2_Validated(object sender, System.EventArgs e) {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Windows;
 
 using KMPRuntime;
-using KMPRuntime.DataAccess;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 

@@ -1,15 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using ZENRIVAN.KPAX;
-using ZENRIVAN.KPAX.KPAXPublic;
-using KadryPlaceDataAccess;
-using ZENRIVAN.Lib;
-using KCC;
-using ZENRIVAN.Utils;
-using KadryPlace;
-using ZENRIVAN.Async;
-using ZENRIVAN.Data;
 
 
 

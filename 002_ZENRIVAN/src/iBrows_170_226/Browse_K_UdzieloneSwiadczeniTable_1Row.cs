@@ -3,13 +3,8 @@ using System;
 using System.Windows.Forms;
     using KMPRuntime.UI;
     using KMPRuntime;
-    using KMPRuntime.CodeChefs;
     using KMPRuntime.Database;
-    using KMPRuntime.DataQuery;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
-    using KMPRuntime.Sql;
-    using KMPRuntime.Forms;
   public partial class Browse_K_UdzieloneSwiadczeniTable_1Row : UserControl{
   /// <summary>
   /// Index of this row within the parent table. It is passed unchanged to TaskRecordInitialize when

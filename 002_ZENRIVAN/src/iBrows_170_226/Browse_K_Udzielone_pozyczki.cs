@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using ZENRIVAN.iBrows_170_226.View;
 using ZENRIVAN.iBrows_170_226;
 using ZENRIVAN.Model;
 

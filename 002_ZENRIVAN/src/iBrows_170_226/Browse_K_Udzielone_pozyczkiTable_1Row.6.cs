@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime.UI;
-using SocjalnyTest;
 namespace ZENRIVAN.iBrows_170_226
 {
 	public partial class Browse_K_Udzielone_pozyczkiTable_1Row : UserControl

@@ -1,5 +1,4 @@
 using System;
-using KMP=KMPRuntime.KMP;
 
 namespace ZENRIVAN.iBrows_170_226
 {

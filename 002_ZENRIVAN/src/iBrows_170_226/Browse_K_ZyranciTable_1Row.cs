@@ -6,16 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using System.ComponentModel;
-using KmpCommon;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Timers;
 using KMPRuntime.Flow;
-using KMPRuntime.Debug;
 using KMPRuntime;
-using KMPRuntime.Sql;
-using KMPRuntime.Rpg;
  
 #endregion
 

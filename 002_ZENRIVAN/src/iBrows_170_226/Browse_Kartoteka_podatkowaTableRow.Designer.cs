@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Library;
-using KMPRuntime.Native;
-using KMPRuntime.Support;
 using KMPRuntime.UI;
-using KMPRuntime.XmlSupport;
-using KMPRuntime.OtherSupport;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 
-using KMPRuntime.Storage;
-using KMPRuntime.UI.SpecificationInterpreter;
 
 
 

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.DAL;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Localizations;
 using KMPRuntime.UI;
-using KMPRuntime.Validator;
 
 namespace ZENRIVAN.iBrows_170_226 {
     public partial class Browse_Listy_plac_rokTableRow : UserControl {

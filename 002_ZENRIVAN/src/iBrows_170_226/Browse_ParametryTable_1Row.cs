@@ -4,12 +4,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Specifics;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 
-using SocjalnyTest;
 
 namespace ZENRIVAN.iBrows_170_226
 {

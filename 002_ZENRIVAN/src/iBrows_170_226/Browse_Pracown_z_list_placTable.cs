@@ -8,14 +8,10 @@ namespace ZENRIVAN.iBrows_170_226
 
   using KMPRuntime.UI;
   using KMPRuntime;
-  using KMPRuntime.Global;
   using KMPRuntime.Flow;
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
-  using ZENRIVAN.Lib;
   using ZENRIVAN.Model;
-  using ZENRIVAN.Controls;
-  using ZENRIVAN.Print;
 
 
   /// <summary>

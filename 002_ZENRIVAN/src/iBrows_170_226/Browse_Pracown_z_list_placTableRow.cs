@@ -3,16 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Expressions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Persistence;
-using KMPRuntime.UI.Tasking;
-using KMPRuntime.Web;
-using TableClasses;
-using GUI_Classes;
-using QueryClasses;
 
 namespace ZENRIVAN.iBrows_170_226
 {

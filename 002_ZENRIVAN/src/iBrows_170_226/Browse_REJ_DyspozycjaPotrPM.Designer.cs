@@ -2,10 +2,8 @@ namespace ZENRIVAN.iBrows_170_226 {
     using System;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DMessages;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Reporting;
     using KMPRuntime.UI;
     using ZENRIVAN.Model;
     using System.Collections.Generic;

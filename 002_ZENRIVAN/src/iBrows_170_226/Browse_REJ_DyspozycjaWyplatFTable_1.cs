@@ -5,13 +5,11 @@ namespace ZENRIVAN.iBrows_170_226
   using System.ComponentModel;
   using System.Drawing;
   using System.Windows.Forms;
-  using KMPRuntime.App;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using KMPRuntime.Debug;
   using System.Data.SqlClient;
   using System.Data;
   using ZENRIVAN.Model;

@@ -4,14 +4,9 @@ namespace ZENRIVAN.iBrows_170_226
 	using System.Collections;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.Ctl;
-	using KMPRuntime.Data;
-	using KMPRuntime.Kernel;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Debugger;
-	using KMPRuntime.Utils;
 	using Control=System.Windows.Forms.Control;
 
 	/// <summary>

@@ -9,9 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using PS.Lang;
 using ZENRIVAN.Model;
-using PS.Test;
 
 namespace ZENRIVAN.iBrows_170_226
 {

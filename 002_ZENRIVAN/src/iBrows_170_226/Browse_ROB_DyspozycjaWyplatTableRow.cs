@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 #line default

@@ -1,8 +1,6 @@
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
 using KMPRuntime.Lang;
-using KMPRuntime.Settings;
-using KMPRuntime.Settings.Compiler;
 using System;
 using System.Data;
 using System.Drawing;

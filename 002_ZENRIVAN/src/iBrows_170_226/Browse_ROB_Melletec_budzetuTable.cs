@@ -9,9 +9,7 @@ using System.Drawing;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Localization;
 using KMPRuntime.UI;
-using KMPRuntime.Utilities;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226

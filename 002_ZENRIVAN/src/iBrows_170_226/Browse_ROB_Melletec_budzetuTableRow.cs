@@ -3,10 +3,8 @@ using KMPRuntime.Lang;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using ZENRIVAN.Bs_388;
 
 
 // Browse_ROB_Melletec_budzetu:Table - Browse_ROB_Melletec_budzetuTableRow

@@ -9,7 +9,6 @@ namespace ZENRIVAN.iBrows_170_226
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;
-	using KMPRuntime.ExN;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Formulas;
-using KMPRuntime.Printing;
 namespace ZENRIVAN.iBrows_170_226 {
 	public partial class Browse_ROB_Ogolny_z_TypemTable_1Row : System.Windows.Forms.UserControl {
 		/// <summary>

@@ -1,18 +1,10 @@
 namespace ZENRIVAN.iBrows_170_226
 {
   using System;
-  using Framework.Reports;
-  using Framework.UI.Controls;
   using KMPRuntime.UI;
   using App;
-  using WM_AtributyWarstwy1;
   using ZENRIVAN.iBrows_170_226;
-  using kpb;
-  using ZENRIVAN.Rtm;
-  using Framework;
-  using Border;
   using System.Windows.Forms;
-  using Im;
   
   
   public partial class Browse_ROB_Ogolny_z_TypemTable_1Row : System.Windows.Forms.UserControl

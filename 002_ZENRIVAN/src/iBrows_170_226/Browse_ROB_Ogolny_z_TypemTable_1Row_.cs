@@ -7,20 +7,8 @@ namespace ZENRIVAN.iBrows_170_226
 	using System.Collections.Generic;
 	using System.Data.SqlClient;
 	using System.Xml.Serialization;
-	using KMPRuntime.Collections;
-	using KMPRuntime.Cache.SQLite;
-	using KMPRuntime.DataAccess;
-	using KMPRuntime.ExecutionFlow;
-	using KMPRuntime.Exceptions;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Localization;
-	using KMPRuntime.ReportProvider;
-	using KMPRuntime.Security;
-	using KMPRuntime.SystemData;
 	using KMPRuntime.UI;
-	using KMPRuntime.Xml;
-	using KMPRuntime.Logging;
-	using ZENRIVAN.iBrows_170_226.Utilities;
 	using ZENRIVAN;
 	using ZENRIVAN.iBrows_170_226;
 	public partial class Browse_ROB_Ogolny_z_TypemTable_1Row : System.Windows.Forms.UserControl

@@ -5,11 +5,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Planner;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 	public partial class Browse_RodzinaTable

@@ -9,14 +9,11 @@ using System.ComponentModel;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using Arithmetic;
 using ZENRIVAN.Model;
 	public partial class Browse_RodzinaTable: UserControl
 	{

@@ -9,9 +9,6 @@ namespace ZENRIVAN.iBrows_170_226
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Filesystem;
-    using KMPRuntime.Services;
-    using KMPRuntime.Plugins;
 
     public class Browse_RodzinaTableRow : UserControl
     {

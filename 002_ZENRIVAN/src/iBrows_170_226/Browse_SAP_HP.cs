@@ -5,12 +5,10 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Settings;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Task;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.UI;
-using Socjalny;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -1,16 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.Execution;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Dialogs;
-using KMPRuntime.Runtime;
-using SocjalnyTest;
-using SocjalnyTest.BSS;
 
 namespace ZENRIVAN.iBrows_170_226 
 {

@@ -6,10 +6,8 @@ namespace ZENRIVAN.iBrows_170_226
 	using System.ComponentModel;
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using ZENRIVAN.SocjalnyTest;
 
 	/// <summary>
 	/// One row of the budget browse grid. It shows the record that the parent table loads for

@@ -10,12 +10,9 @@ namespace ZENRIVAN.iBrows_170_226 {
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Database;
-  using KMPRuntime.Utility;
   using KMPRuntime.UI;
   using KMPRuntime.Attribute;
 
-  using static KMPRuntime.Lang.EventDefs;
-  using static KMPRuntime.Flow.ExecutionControl;
 
   #region Task class Browse_SLOW_cel_pozyczki
   public class Browse_SLOW_cel_pozyczki : Form {

@@ -5,11 +5,9 @@ using System.Security;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ReportForge;
 using KMPRuntime.UI;
 
 using ZENRIVAN.Model;

@@ -11,17 +11,12 @@ namespace ZENRIVAN.iBrows_170_226
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Messages;
 	using KMPRuntime.Report;
-	using KMPRuntime.Thread;
 	using KMPRuntime.UI;
-	using KMPRuntime.UI.Forms;
-	using KMPRuntime.Utils;
 	
 	using ZENRIVAN.iBrows_170_226;
 	
 	using ZENRIVAN.Model;
-	using ZENRIVAN.Model.ReportStructure;
 	
 	public class Browse_SLOW_GrupySwiadczenTable_1:System.Windows.Forms.UserControl
 	{

@@ -6,20 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.DBFunctions;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Preferences;
-using KMPRuntime.Templates;
-using KMPRuntime.TaskRunner;
-using KMPRuntime.Data.TableOperations;
-using KMPRuntime.Data.EventHandling;
 using System.Runtime;
-using ZENRIVAN.TablesAndViews_450_344;
-using ZENRIVAN.iBrows_33_277;
-using ZENRIVAN.Tasks_460_345;
-using ZENRIVAN.TablesAndViews_488_339;
 namespace ZENRIVAN.iBrows_170_226
 {
     /// <summary>

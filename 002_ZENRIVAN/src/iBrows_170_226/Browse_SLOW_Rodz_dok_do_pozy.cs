@@ -6,11 +6,9 @@ using System.Diagnostics;
 using System.Windows.Forms;
 
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQLAssert;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.ActiveX;
 using KMPRuntime.Attribute;
 
 using ZENRIVAN.Model;

@@ -2,14 +2,10 @@ using System;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.DA;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Connect;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using SocjalnyTest.Components;
-using SocjalnyTest;
 using ZENRIVAN.iBrows_170_226;
 
 namespace ZENRIVAN.iBrows_170_226

@@ -3,16 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Reporting;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Settings;
-using KMPRuntime.Windows.Forms;
 
-using KMPTask;
-using ZENRIVAN.SocjalnyTest;
 
 namespace ZENRIVAN.iBrows_170_226 {
     public partial class Browse_SLOW_Rodzaje_swiadczeTable_1Row : System.Windows.Forms.UserControl {

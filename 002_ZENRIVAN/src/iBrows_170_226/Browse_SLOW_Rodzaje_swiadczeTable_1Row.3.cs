@@ -3,16 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Presentation;
 using KMPRuntime.UI;
-using KMPRuntime.KMPProgram;
-using KMPRuntime.Sql;
-using KMPRuntime.Criteria.BasicCriteria;
-using KMPRuntime.Criteria.JoinCriteria;
-using KMPRuntime.Criteria.OrderCriteria;
-using KMPRuntime.Criteria.GroupCriteria;
-using KMPRuntime.Window;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -5,8 +5,6 @@ namespace ZENRIVAN.iBrows_170_226
 	using System.Windows.Forms;
     using System.Data.SqlClient;
     using KMPRuntime;
-	using KMPRuntime.Data;
-	using KMPRuntime.Dialog;
 	using KMPRuntime.UI;
 	
 	public partial class Browse_SLOW_Rodzaje_swiadczeTable_1Row : System.Windows.Forms.UserControl

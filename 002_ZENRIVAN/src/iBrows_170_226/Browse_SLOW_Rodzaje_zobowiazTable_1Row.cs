@@ -1,11 +1,7 @@
 namespace ZENRIVAN.iBrows_170_226
 {
     using KMPRuntime;
-    using KMPRuntime.DB.iRecords;
-    using KMPRuntime.DB.DBSupport;
-    using KMPRuntime.Runtime;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
     using KMPRuntime.Flow;
     using System;
     using System.Collections;

@@ -6,25 +6,10 @@ namespace ZENRIVAN.iBrows_170_226 {
   using System.Windows.Forms;
   using KMPRuntime.UI;
   using KMPRuntime.Database;
-  using KMPRuntime.Input;
-  using KMPRuntime.Server;
   using KMPRuntime.Lang;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Graphics;
-  using KMPRuntime.Print;
   using KMPRuntime.Flow;
-  using ZENRIVAN.Case_447;
-  using ZENRIVAN.Case_384;
-  using ZENRIVAN.fUsrCntrlList_MFNBase;
-  using KMPRuntime.Exceptions;
-  using ZENRIVAN.KMPCustomServer;
-  using KMPRuntime.Language;
-  using KMPRuntime.Protocol;
-  using KMPRuntime.Scripting;
-  using KMPRuntime.Struct;
   using ZENRIVAN.Model;
-  using KMPRuntime.Export;
-  using KMPRuntime.Variants;
 
   public class Browse_SLOW_cel_pozyczkiTable_1 : UserControl {
 

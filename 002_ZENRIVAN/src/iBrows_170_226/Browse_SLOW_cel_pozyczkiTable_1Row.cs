@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Resources;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

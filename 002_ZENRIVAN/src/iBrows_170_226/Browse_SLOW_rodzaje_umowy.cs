@@ -7,7 +7,6 @@ using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.iBrows_170_226;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

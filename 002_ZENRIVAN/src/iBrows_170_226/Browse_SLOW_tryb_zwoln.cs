@@ -7,7 +7,6 @@ namespace ZENRIVAN.iBrows_170_226
     using System.Windows.Forms;
 
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

@@ -6,18 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Xml;
 using KMPRuntime.UI;
-using KMPRuntime.Windows;
-using KMPRuntime.Lang.Log;
-using KMPRuntime.Lang.Valid;
-using KMPRuntime.Lang.Text;
 using ZENRIVAN.Model;
-using PS.Lib.UI;
-using PS.Lib.Lang;
-using PS.Lib.Converters;
-using PS.Lib;
-using PS.Lib.Valid;
 using ZENRIVAN.Main_Program;
 namespace ZENRIVAN.iBrows_170_226
 {

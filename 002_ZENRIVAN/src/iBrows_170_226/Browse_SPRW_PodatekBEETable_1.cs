@@ -10,7 +10,6 @@ namespace ZENRIVAN.iBrows_170_226
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Reflect;
 
 	/// <summary>
 	/// Scrolling list of tax records. A fixed set of row controls is reused as a window over the

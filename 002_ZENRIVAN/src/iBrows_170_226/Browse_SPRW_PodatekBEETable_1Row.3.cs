@@ -2,15 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KmpTSql;
 using KMPRuntime;
-using KMPRuntime.KmpProvider;
-using KMPRuntime.TSqlLibs.Browser;
-using KMPRuntime.TSqlLibs.Common;
-using KMPRuntime.TSqlLibs.FocusManager;
-using KMPRuntime.TSqlLibs.MainForm;
-using KMPRuntime.TSqlLibs.MainProperties;
-using KMPRuntime.TSqlLibs.SQLUtil;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_170_226

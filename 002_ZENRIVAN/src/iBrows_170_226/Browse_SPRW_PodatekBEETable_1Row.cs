@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_170_226

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 

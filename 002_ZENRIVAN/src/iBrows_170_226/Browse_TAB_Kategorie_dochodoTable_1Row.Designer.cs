@@ -3,9 +3,7 @@ namespace ZENRIVAN.iBrows_170_226
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Collections;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using System.Drawing;

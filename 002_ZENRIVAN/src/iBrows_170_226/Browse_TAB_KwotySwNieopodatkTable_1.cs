@@ -5,11 +5,9 @@ namespace ZENRIVAN.iBrows_170_226 {
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Flow;
-    using KMPRuntime.Script;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using searchTask = KMPRuntime.Flow.ExecutionControl.SearchValue;
 
     public class Browse_TAB_KwotySwNieopodatkTable_1 : System.Windows.Forms.UserControl {
 

@@ -6,9 +6,7 @@ using System.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
-using SocjalnyTest.PS;
 
 namespace ZENRIVAN.iBrows_170_226
 {

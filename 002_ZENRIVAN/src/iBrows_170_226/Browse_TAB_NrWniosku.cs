@@ -16,7 +16,6 @@ namespace ZENRIVAN.iBrows_170_226
   using KMPRuntime.UI;
   using ZENRIVAN.Model;
   using ZENRIVAN.Main_Program;
-  using PS.StronaGlowna_0000;
 
   public class Browse_TAB_NrWniosku: Form
   {

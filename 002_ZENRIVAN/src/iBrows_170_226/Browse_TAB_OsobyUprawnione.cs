@@ -5,16 +5,12 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataType;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
-using KMPRuntime.Import;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using ZENRIVAN.Model.Access;
 
 namespace ZENRIVAN.iBrows_170_226
 {

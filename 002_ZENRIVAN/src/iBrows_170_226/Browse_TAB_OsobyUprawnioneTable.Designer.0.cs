@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using System.Collections.Generic;
 using System.ComponentModel;
 namespace ZENRIVAN.iBrows_170_226

@@ -6,8 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Preferences;
-using Settings = ZENRIVAN.Configuration.PSSettings;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_170_226

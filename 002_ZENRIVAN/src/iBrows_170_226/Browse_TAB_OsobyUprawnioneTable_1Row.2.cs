@@ -5,13 +5,10 @@ namespace ZENRIVAN.iBrows_170_226
 	#endregion
 	#region UI Imports
 	using KMPRuntime;
-	using KMPRuntime.Core;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using SocjalnyTest.BusinessLogic;
 	using System.ComponentModel;
 	using System.Drawing.Imaging;
-	using SocjalnyTest.Tables;
 	using System.Windows.Forms;
 	#endregion
 	#region Named imports

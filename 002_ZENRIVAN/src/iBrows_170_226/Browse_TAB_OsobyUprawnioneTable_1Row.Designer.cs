@@ -6,36 +6,13 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Security.Cryptography;
 using System.Web;
-using System.Web.Caching;
-using System.Web.SessionState;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using KMPRuntime.XMPP;
 using KMPRuntime;
-using KMPRuntime.Color;
-using KMPRuntime.ContextDomain;
-using KMPRuntime.ContextData;
-using KMPRuntime.Culture;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataFormat;
-using KMPRuntime.FilePath;
-using KMPRuntime.Geometry;
-using KMPRuntime.I18N;
-using KMPRuntime.Infrastructure;
-using KMPRuntime.JavaScript;
-using KMPRuntime.Logger;
-using KMPRuntime.Logic;
-using KMPRuntime.Misc;
-using KMPRuntime.NDataFrame;
-using KMPRuntime.Organization;
-using KMPRuntime.Security;
-using KMPRuntime.String;
 using KMPRuntime.UI;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iBrows_170_226
 {

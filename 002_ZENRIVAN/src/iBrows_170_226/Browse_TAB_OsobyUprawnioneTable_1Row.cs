@@ -3,9 +3,6 @@ namespace ZENRIVAN.iBrows_170_226
     using System;
     using System.Collections;
     using System.Windows.Forms;
-    using KMPRuntime.Cfg;
-    using KMPRuntime.Cfg.Db;
-    using KMPRuntime.Data.Dml;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

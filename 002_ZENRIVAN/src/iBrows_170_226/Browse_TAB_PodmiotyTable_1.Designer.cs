@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using InputType = KMPRuntime.Lang.InputType;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226

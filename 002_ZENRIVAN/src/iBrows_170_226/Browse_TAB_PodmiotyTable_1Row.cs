@@ -5,11 +5,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Menu;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.Constants;
-using AppBase;
 
 namespace ZENRIVAN.iBrows_170_226 {
 //

@@ -7,10 +7,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Diag;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226

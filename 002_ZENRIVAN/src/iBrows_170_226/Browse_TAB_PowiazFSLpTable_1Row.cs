@@ -3,13 +3,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Resources;
-using KMPRuntime.Activation;
-using KMPRuntime.Reports;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -6,50 +6,10 @@ namespace ZENRIVAN.iBrows_170_226 {
     using System.Windows.Forms;
 
     using ZENRIVAN;
-    using ZENRIVAN._ASM;
-    using ZENRIVAN.PROCEDURA;
-    using ZENRIVAN.PROCEDURA_1;
-    using ZENRIVAN.PROCEDURA_11;
-    using ZENRIVAN.PROCEDURA_12;
-    using ZENRIVAN.PROCEDURA_17;
-    using ZENRIVAN.PROCEDURA_18;
-    using ZENRIVAN.PROCEDURA_2;
-    using ZENRIVAN.PROCEDURA_21;
-    using ZENRIVAN.PROCEDURA_29;
-    using ZENRIVAN.PROCEDURA_3;
-    using ZENRIVAN.PROCEDURA_34;
-    using ZENRIVAN.PROCEDURA_42;
-    using ZENRIVAN.PROCEDURA_50;
-    using ZENRIVAN.PROCEDURA_99;
-    using ZENRIVAN.ROZLICZENIA_2;
-    using ZENRIVAN.ROZLICZENIA_6;
-    using ZENRIVAN.SPEC_0;
-    using ZENRIVAN.SPEC_10;
-    using ZENRIVAN.SPEC_12;
-    using ZENRIVAN.SPEC_18;
-    using ZENRIVAN.SPEC_2;
-    using ZENRIVAN.SPEC_24;
-    using ZENRIVAN.SPEC_25;
-    using ZENRIVAN.SPEC_3;
-    using ZENRIVAN.SPEC_4;
-    using ZENRIVAN.SPEC_5;
-    using ZENRIVAN.SPEC_50;
-    using ZENRIVAN.SPEC_6;
-    using ZENRIVAN.SPEC_8;
-    using ZENRIVAN.TABELE;
-    using ZENRIVAN.iFind_1501;
-    using ZENRIVAN.iFind_2;
-    using ZENRIVAN.iFind_2500;
-    using ZENRIVAN.DataManager;
 
-    using KMPRuntime.Data;
-    using KMPRuntime.Data.Runtime;
-    using KMPRuntime.Execution;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Utils;
-    using KMPRuntime.Forms;
 
     /// <summary>
     /// One row of the grid. It is a fixed strip 2241 by 20 pixels with 24 editors, 2 horizontal and

@@ -3,17 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using KMPLocalUIServices;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using DateField = KMPRuntime.Database.DateField;
-using DateTimeField = KMPRuntime.Database.DateTimeField;
-using DecimalField = KMPRuntime.Database.DecimalField;
-using IntField = KMPRuntime.Database.IntField;
-using NChar = KMPRuntime.Database.NChar;
-using NVarChar = KMPRuntime.Database.NVarChar;
-using TimeField = KMPRuntime.Database.TimeField;
-using VarChar = KMPRuntime.Database.VarChar;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226

@@ -5,7 +5,6 @@ using System.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
 #pragma warning disable 109

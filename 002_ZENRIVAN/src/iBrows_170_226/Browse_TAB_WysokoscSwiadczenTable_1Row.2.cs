@@ -1,18 +1,10 @@
-using KMPDB;
-using KMPDB.ReverseLookup;
-using KMPBPMSADDB;
-using KMPBPMSADDB.ReverseLookup;
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.DynamicLists;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.ConditionStacks;
 using System;
 using System.Collections;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using KMPRuntime.Validation;
 
 namespace ZENRIVAN.iBrows_170_226
 {

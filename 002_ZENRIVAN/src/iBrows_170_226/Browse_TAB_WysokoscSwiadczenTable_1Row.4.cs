@@ -2,13 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
-using KMPRuntime.UI.CrossTabs;
-using KMPRuntime.UI.Chart;
-using KMPRuntime.UI.Indicators;
 namespace ZENRIVAN.iBrows_170_226
 {
 	public partial class Browse_TAB_WysokoscSwiadczenTable_1Row : System.Windows.Forms.UserControl

@@ -11,7 +11,6 @@ namespace ZENRIVAN.iBrows_170_226
   using System.ComponentModel;
   using KMPRuntime;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Config;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Database;

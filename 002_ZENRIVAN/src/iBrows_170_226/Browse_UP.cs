@@ -13,7 +13,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataObject;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -8,8 +8,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
-using KMPRuntime.Db;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 namespace ZENRIVAN.iBrows_170_226 {

@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using System.Collections;
 using System.ComponentModel;
 using System.Resources;
-using KMPRuntime.Db;
-using KMPRuntime.Serial;
-using KMPRuntime.Cache;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Reports;
-using KMPRuntime.Resources;
-using KMPRuntime.Documents;
 
 
 namespace ZENRIVAN.iBrows_170_226 {

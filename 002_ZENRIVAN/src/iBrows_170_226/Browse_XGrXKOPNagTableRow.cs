@@ -5,13 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Grids;
-using KMPRuntime.Resources;
-using KMPRuntime.Operators;
 using KMPRuntime.Flow;
-using KMPRuntime.Interfaces;
-using KMPRuntime.Dlls;
-using ZENRIVAN.iBrows_170_226.Globals;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 
 using ZENRIVAN.Model;
 using KMPRuntime.Attribute;
-using KMPRuntime.Constants;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.File;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

@@ -10,8 +10,6 @@ namespace ZENRIVAN.iBrows_170_226 {
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.DB;
-    using KMPRuntime.Things;
 
     public class Browse_XGrXKOPTableRow : UserControl {
         public int RowNumber;

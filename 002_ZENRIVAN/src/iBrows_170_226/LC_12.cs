@@ -4,13 +4,7 @@ using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Protocol;
-using KMPRuntime.Utils;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
-using KMPRuntime.MDI;
-using KMPRuntime.Printing;
-using KMPRuntime.SqlBuilder;
 
 namespace ZENRIVAN.iBrows_170_226 {
   public class LC_12

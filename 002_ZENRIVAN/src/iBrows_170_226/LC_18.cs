@@ -3,11 +3,9 @@ namespace ZENRIVAN.iBrows_170_226 {
 	using System.Windows.Forms;
 	using System.Collections;
 
-	using KMPRuntime.ProgramCache;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Communication;
 	using KMPRuntime.UI;
 
 	// Locals

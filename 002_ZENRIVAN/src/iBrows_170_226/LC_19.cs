@@ -1,7 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Metadata;
 
 namespace ZENRIVAN.iBrows_170_226
 {

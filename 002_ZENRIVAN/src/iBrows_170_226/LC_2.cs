@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Application;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
 using KMPRuntime.Attribute;

@@ -5,10 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Lang.Statement;
-using KMPRuntime.Forms;
-using KMPRuntime.Reports;
-using KMPRuntime.FileConvert;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226

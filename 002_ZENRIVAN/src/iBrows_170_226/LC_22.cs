@@ -2,12 +2,7 @@ using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.ModifSet;
 using KMPRuntime.Database;
-using SocjalnyTest;
-using SocjalnyTest.Resources;
-using SocjalnyTest.DictLib;
-using SocjalnyTest.LibReports;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -1,5 +1,4 @@
 namespace ZENRIVAN.iBrows_170_226 {
-	using ZENRIVAN.iBrowsCS;
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;

@@ -3,25 +3,8 @@ namespace ZENRIVAN.iBrows_170_226 {
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Imv;
-    using KMPRuntime.Imv.Control;
-    using KMPRuntime.Imv.Control.FormsExtended;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lib;
-    using KMPRuntime.Print;
-    using KMPRuntime.Print.PDF;
-    using KMPRuntime.Lang.Library;
-    using KMPRuntime.Lang.Plugin;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.Engine;
-    using KMPRuntime.Database.Engine.Connection;
-    using KMPRuntime.Database.Engine.Connection.Exceptions;
-    using KMPRuntime.Database.Engine.Exceptions;
-    using KMPRuntime.Database.Engine.Query;
-    using KMPRuntime.Database.Engine.Query.Api;
-    using KMPRuntime.Database.Engine.Query.Fql;
-    using KMPRuntime.Database.Engine.Table;
-    using KMPRuntime.Database.Engine.Call;
     using ZENRIVAN.Model;
     
     

@@ -3,10 +3,8 @@ namespace ZENRIVAN.iBrows_170_226 {
     using ZENRIVAN.Model;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Form;
     using System;
 
-    using Event = KMPRuntime.Lang.Event;
 
     public class LC_29 {
         public KMPRuntime.Flow.ExecutionControl executionControl;

@@ -7,9 +7,7 @@ namespace ZENRIVAN.iBrows_170_226
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using ZENRIVAN.Model;
-	using KMPRuntime.Controls;
 	using KMPRuntime.Database;
-	using KMPRuntime.Win;
 	
 	public class LC_3
 	{

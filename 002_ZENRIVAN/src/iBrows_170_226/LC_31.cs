@@ -2,9 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Media;
 using ZENRIVAN.Model;
-using static KMPRuntime.Lang.EventDefs;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using KMPControls.ASRS;
-using KMPServices;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Statistics;
 using KMPRuntime.Database;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.Controls;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.iBrows_170_226 {

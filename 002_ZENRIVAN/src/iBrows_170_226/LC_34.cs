@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -1,14 +1,8 @@
 namespace ZENRIVAN.iBrows_170_226 {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.EFormLib;
-    using KMPRuntime.Enums;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Utilities;
-    using KMPRuntime.ViewObjects;
-    using PS.Global_170_226;
-    using PS.Vars;
     using System;
     using System.Collections.Generic;
     

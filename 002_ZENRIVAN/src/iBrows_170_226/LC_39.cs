@@ -1,20 +1,15 @@
 namespace ZENRIVAN.iBrows_170_226 {
 #pragma warning disable 0219
 #pragma warning disable 0162
-    using KMPRuntime.Lang.Ds;
-    using _ = KMPRuntime.Lang.Escape;
     using KMPRuntime.Attribute;
 
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Library;
-    using KMPRuntime.Multiplatform;
     using System.Collections.Generic;
     using System.Linq;
     using ZENRIVAN.Model;
 
-    using static ZENRIVAN.iBrows_170_226.Global;
 
     public class LC_39
     {

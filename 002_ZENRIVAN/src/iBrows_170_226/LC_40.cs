@@ -2,9 +2,7 @@ using System;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Diag;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

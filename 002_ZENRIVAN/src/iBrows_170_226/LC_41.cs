@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections;
 using System.Collections.Generic;
-using static KMPRuntime.Flow.Bindings;
 
 namespace ZENRIVAN.iBrows_170_226
 {

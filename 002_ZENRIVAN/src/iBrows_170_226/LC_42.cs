@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
 using System;
 using System.Windows.Forms;
 using ZENRIVAN.Model;

@@ -1,8 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Subfiles;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemRecords;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 

@@ -1,17 +1,10 @@
 namespace ZENRIVAN.iBrows_170_226 {
 	using System.Windows.Forms;
 	using ZENRIVAN.Model;
-	using SocjalnyTest.Source;
-	using SocjalnyTest.Source.BinaryBuilder;
-	using SocjalnyTest.Source.Controls;
-	using SocjalnyTest.Source.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.ExecuteLogic.RuntimeHelp;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Configuration;
-	using KMPRuntime.Serialization;
 
 	/// <summary>
 	/// Processing task behind the Browse_TAB_IloscSwiadczen view; Provide creates a new instance

@@ -3,27 +3,9 @@ using System.Windows.Forms;
 using System.Data.Common;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Collection;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
-using KMPRuntime.Costume;
-using KMPRuntime.Utils;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
-using KMPRuntime.Translate;
-using KMPRuntime.Drawing;
-using KMPRuntime.Objects;
-using KMPRuntime.Export;
-using KMPRuntime.Code;
-using KMPRuntime.Mail;
-using KMPRuntime.Files;
-using SocjalnyTest.Files;
-using SocjalnyTest.Setup;
-using SocjalnyTest.Services;
-using ZENRIVAN.iSetup_3_20;
-using ZENRIVAN.iBrows_142_33;
-using ZENRIVAN.iBrows_170_2;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -3,7 +3,6 @@ namespace ZENRIVAN.iBrows_170_226
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Util;
     using KMPRuntime.Lang;
     using ZENRIVAN.Model;
     public class LC_6

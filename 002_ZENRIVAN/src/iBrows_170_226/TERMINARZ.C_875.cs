@@ -5,8 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Standard;
-using KMPRuntime.Toolbox;
 namespace ZENRIVAN.iBrows_170_226
 {
 	public class LC_14

@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.Device;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Sys;
 using _KP=ZENRIVAN.iBrows_170_226;
 using _KF=KMPRuntime.Flow.FormStack;
 

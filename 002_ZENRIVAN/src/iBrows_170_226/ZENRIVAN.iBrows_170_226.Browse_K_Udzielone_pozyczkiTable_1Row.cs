@@ -6,12 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Interface;
-using KMPRuntime.File;
-using KMPRuntime.File.Interface;
 using KMPRuntime;
-using KMPRuntime.Interface;
 
 namespace ZENRIVAN.iBrows_170_226
 {

@@ -10,7 +10,6 @@ namespace ZENRIVAN.iBrows_170_226
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using ZENRIVAN.Repository;
     using ZENRIVAN.Model;
 
     public class Browse_ROB_AkceptacjaTableRow : UserControl

@@ -8,11 +8,9 @@ namespace ZENRIVAN.iBrows_170_226
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Text;
 
     using KMPRuntime.Attribute;
     
-    using ZENRIVAN.Repository;
     using ZENRIVAN.Model;
     
     public class LC_17

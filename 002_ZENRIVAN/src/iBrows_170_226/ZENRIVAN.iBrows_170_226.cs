@@ -5,11 +5,8 @@ namespace ZENRIVAN.iBrows_170_226
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime;
-	using KMPRuntime.Net;
 	
 	// TableRow
 	public class Browse_UPTableRow : System.Windows.Forms.UserControl

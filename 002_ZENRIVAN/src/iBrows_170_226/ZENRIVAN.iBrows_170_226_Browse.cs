@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Debugger;
 
 
 namespace ZENRIVAN.iBrows_170_226 {

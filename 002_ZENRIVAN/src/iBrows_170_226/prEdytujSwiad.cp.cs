@@ -4,7 +4,6 @@ namespace ZENRIVAN.iBrows_170_226
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Interface;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using ZENRIVAN.Model;

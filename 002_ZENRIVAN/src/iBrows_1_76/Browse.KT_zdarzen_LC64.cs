@@ -3,9 +3,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZENRIVAN.Controller;
 using ZENRIVAN.Model;
-using ZENRIVAN.View;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KPMDataAccess;
 
 namespace ZENRIVAN.iBrows_1_76
 {       

@@ -3,7 +3,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using System.Windows.Forms;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Data;
 	public partial class Browse_5_RDekretyTableRow : UserControl {
 		/// <summary>
 		/// This is the row's position within the table, used when the row asks the table to

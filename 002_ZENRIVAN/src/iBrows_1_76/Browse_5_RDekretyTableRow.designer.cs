@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.DataInterfaces;
 using KMPRuntime.Flow;
-using KMPRuntime.Reporting;
 using srvsql = System.Data.SqlClient;
 namespace ZENRIVAN.iBrows_1_76 {
 	public partial class Browse_5_RDekretyTableRow : System.Windows.Forms.UserControl {

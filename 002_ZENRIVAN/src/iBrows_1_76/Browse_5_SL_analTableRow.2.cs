@@ -3,9 +3,7 @@ namespace ZENRIVAN.iBrows_1_76 {
     using System.Collections;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using KMPRuntime.Db;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logic;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
 

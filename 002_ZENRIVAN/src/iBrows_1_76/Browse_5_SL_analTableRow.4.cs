@@ -6,10 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using System.Collections.Generic;
-using KMPRuntime.Xml;
-using KMPRuntime.Data.Xml;
-using KMPRuntime.Properties;
-using KMPRuntime.BI;
 
 namespace ZENRIVAN.iBrows_1_76
 {	

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Microsoft.Win32;
 
-using cat = KMPRuntime.Lang.Catalog;
 
 namespace ZENRIVAN.iBrows_1_76
 {

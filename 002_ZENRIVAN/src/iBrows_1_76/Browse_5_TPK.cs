@@ -5,26 +5,11 @@ namespace ZENRIVAN.iBrows_1_76 {
     using System.Drawing;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using KMPRuntime.AppStart;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;
-    using KMPRuntime.Tests;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Import;
-    using KMPRuntime.Graph;
-    using KMPRuntime.ISODateTime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Launcher;
-    using KMPRuntime.Remote;
-    using KMPRuntime.SmartCard;
-    using KMPRuntime.Stream;
-    using KMPRuntime.Stream.Zip;
-    using KMPRuntime.Utils;
-    using KMPRuntime.WebServices.Client;
-    using KMPRuntime.WebServices.Client.Config;
-    using KMPRuntime.WebServices.Client.Log;
-    using ZENRIVAN.Database.PSSocjalnyMSSQL_Context_1;
     using ZENRIVAN.Main_Program;
     using ZENRIVAN.Model;
     

@@ -3,16 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Net;
-using KMPRuntime.Net.Html;
-using KMPRuntime.Reports;
-using KMPRuntime.Studio.UI;
-using KMPRuntime.Auditing;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -5,9 +5,7 @@ using System.Data.OleDb;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
-using KMPRuntime.Task;
 
 namespace ZENRIVAN.iBrows_1_76
 {

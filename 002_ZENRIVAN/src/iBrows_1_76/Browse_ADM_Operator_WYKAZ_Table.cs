@@ -5,13 +5,9 @@ using System.Drawing;
 using System.Diagnostics;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DotNET;
-using KMPRuntime.API.DotNET;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Alert;
-using App = KMPRuntime.API.DotNET.App;
 using Debug = System.Diagnostics.Debug;
 
 namespace ZENRIVAN.iBrows_1_76

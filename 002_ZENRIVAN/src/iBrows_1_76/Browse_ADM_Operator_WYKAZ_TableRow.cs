@@ -6,8 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.XAdapters;
-using Socjalny;
 namespace ZENRIVAN.iBrows_1_76
 {
 	/// <summary>

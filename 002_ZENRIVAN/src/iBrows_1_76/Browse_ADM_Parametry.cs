@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 using System;

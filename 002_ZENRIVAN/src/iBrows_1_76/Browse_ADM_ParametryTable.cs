@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Converter = KMPRuntime.Database.Converter;
 using Font = System.Drawing.Font;
 using ZENRIVAN.Model;
 

@@ -4,11 +4,8 @@ namespace ZENRIVAN.iBrows_1_76
 	using System.Windows.Forms;
 	using System.Collections;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Types;
 	using KMPRuntime.UI;
-	using KMPRuntime.UI.DataSets;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.FormStack;
 
 	public partial class Browse_ADM_ParametryTableRow : System.Windows.Forms.UserControl {
 		#region 

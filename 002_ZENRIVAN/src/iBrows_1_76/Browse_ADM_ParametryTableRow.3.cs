@@ -1,9 +1,6 @@
-using ZENRIVAN.Labs;
-using ZENRIVAN.iBrows_1_76.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

@@ -9,7 +9,6 @@ namespace ZENRIVAN.iBrows_1_76
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Message;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;

@@ -5,9 +5,7 @@ namespace ZENRIVAN.iBrows_1_76 {
   using System.Windows.Forms;
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.DB;
   using KMPRuntime.Flow;
-  using KMPRuntime.Visual;
   using KMPRuntime.UI;
 
   /// <summary>

@@ -4,14 +4,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
-using KMPRuntime.Filter;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using ZENRIVAN.Dictionary;
 using ZENRIVAN.Model;
  
 namespace ZENRIVAN.iBrows_1_76

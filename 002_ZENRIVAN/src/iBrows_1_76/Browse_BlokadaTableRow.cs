@@ -8,14 +8,8 @@ using System.Xml.Linq;
 
 
 using KMPRuntime.Lang;
-using KMPRuntime.Entity;
 using KMPRuntime.Flow;
-using KMPRuntime.Entity.EntityRelationship;
 using KMPRuntime.UI;
-using Socjalny;
-using KMPRuntime.DB.Dataset;
-using KMPRuntime.DB.Clause;
-using IEntity = KMPRuntime.Entity.IEntity;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_1_76
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Classes;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;

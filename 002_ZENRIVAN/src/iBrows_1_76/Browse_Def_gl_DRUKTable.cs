@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 using Microsoft.Win32;
-using KMPRuntime.Util;
 
 //------------------------------------------------------------------------------
 //

@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using ZENRIVAN.iBrows_1_76;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.DB;
 	using KMPRuntime.UI;
 	
 	using System.Data.SqlClient;

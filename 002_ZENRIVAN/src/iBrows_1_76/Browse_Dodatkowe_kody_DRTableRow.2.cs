@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Socjalny;
 using KMPRuntime.UI;
-using iBrows;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -3,11 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Configuration;
-using ZENRIVAN.iBrows_1_76.Tasks;
-using ZENRIVAN.iBrows_1_76.Tables;
 namespace ZENRIVAN.iBrows_1_76
 {
 	public partial class Browse_Dodatkowe_kody_DRTableRow : System.Windows.Forms.UserControl

@@ -4,16 +4,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using KMPRuntime.Flow.Controller;
-	using KMPRuntime.Flow.Model;
-	using KMPRuntime.Flow.ModelController;
-	using KMPRuntime.Flow.FormStack;
-	using KMPRuntime.Flow.Globals;
-	using KMPRuntime.Rt;
-	using KMPRuntime.Rt.RtUtils;
-	using KMPRuntime.Rt.Sql.Database;
-	using KMPRuntime.Rt.Sql.Schema;
-	using KMPRuntime.Rt.Sql;
 	
 	public partial class Browse_Dodatkowe_kody_DRTableRow : System.Windows.Forms.UserControl {
 	

@@ -7,16 +7,10 @@ namespace ZENRIVAN.iBrows_1_76
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.Data.OleDb;
-	using KMPRuntime.Data;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.IOInterfaces;
-	using KMPRuntime.Misc;
-	using MenuMain = MDIMenu_Record_1_11;
-	using SocjalnyTest;
     using ZENRIVAN.iBrows_1_76;
 	using KMPRuntime.Lang;
-	using Disk = Param_file_1_3;
 	
 	public class Browse_DrukarkiTableRow : UserControl
 

@@ -4,15 +4,10 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Expression;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.SQL;
-using KMPRuntime.Native;
-using ZENRIVAN.iBrows_1_76.Extension;
 using ZENRIVAN.Model;
-using Environment = KMPRuntime.Config.Environment;
 
 
 

@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using ZENRIVAN.iBrows_1_76.Extension;
 using ZENRIVAN.Model;
 
 

@@ -7,7 +7,6 @@
   using KMPRuntime.Flow;
   using KMPRuntime.UI;
   using KMPRuntime.Database;
-  using KMPRuntime.Display;
   using KMPRuntime.Attribute;
   using ZENRIVAN.Model;
 

@@ -8,7 +8,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
-	using ZENRIVAN.Model.Extensions;
 
 	using KMPRuntime.Attribute;
 	/// <summary>

@@ -10,10 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Program;
-using KMPRuntime.Configuration;
 using KMPRuntime.Attribute;
-using KMPRuntime.Xml;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

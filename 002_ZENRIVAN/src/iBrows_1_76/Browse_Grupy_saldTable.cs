@@ -7,11 +7,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Localization;
-using KMPRuntime.Messages;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
-using PS.Strings;
 using System.Linq;
 
 namespace ZENRIVAN.iBrows_1_76 {

@@ -1,14 +1,11 @@
 namespace ZENRIVAN.iBrows_1_76
 {
-  using ZENRIVAN.Base;
-  using ZENRIVAN.Dictionaries;
   using ZENRIVAN.Main_Program;
   using ZENRIVAN.Model;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Reporting;
   using KMPRuntime.UI;
   using System;
   using System.Collections.Generic;

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Communication;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_1_76{

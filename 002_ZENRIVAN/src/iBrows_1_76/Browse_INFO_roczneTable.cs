@@ -7,7 +7,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Configuration;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.UI;
 	using ZENRIVAN.Model;

@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using Socjalny;
-using Socjalny.Record;
-using ZENRIVAN.Tables;
-using KMPRuntime.Messages;
 namespace ZENRIVAN.iBrows_1_76
 {
     /// <summary>

@@ -8,7 +8,6 @@ namespace ZENRIVAN.iBrows_1_76
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Device;
 
     /// <summary>
     /// Task rules that walk the calendar records row by row. Each loaded row is written back, and

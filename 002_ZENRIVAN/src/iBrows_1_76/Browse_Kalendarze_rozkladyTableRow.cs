@@ -9,7 +9,6 @@ namespace ZENRIVAN.iBrows_1_76
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Device;
     using ZENRIVAN.Model;
 
     public partial class Browse_Kalendarze_rozkladyTableRow

@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Conversion;
-using KMPRuntime.DBSupport;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 
 namespace ZENRIVAN.iBrows_1_76
 {

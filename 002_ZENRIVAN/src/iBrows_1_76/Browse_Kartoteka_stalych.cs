@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using System.Data;
 	using System.Resources;
 	using System.Windows.Forms;
-	using KMPRuntime.AbstractClasses;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;

@@ -4,12 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Validation;
 using KMPRuntime.Flow;
-using KMPLibrary;
-using SystemSecurity;
-using ZENRIVAN.iBrows_1_76.Library;
-using ZENRIVAN.iBrows_1_76.MasterDetails;
 
 namespace ZENRIVAN.iBrows_1_76 {
   public partial class Browse_Licencja_PARTableRow : System.Windows.Forms.UserControl {

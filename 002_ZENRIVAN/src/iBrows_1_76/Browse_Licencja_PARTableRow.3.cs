@@ -4,22 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime;
-using KMPRuntime.Rsam;
-using KMPRuntime.Crypt;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
-using KMPRuntime.Network.SMTP;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
-using KMPRuntime.Network;
-using KMPRuntime.PLib;
-using KMPRuntime.Process;
-using plugin;
-using plugin.NetPlugin;
-using plugin.LibraryPlugin;
-using testspace;
-using KMP;
-using KMP.Debuger;
 namespace ZENRIVAN.iBrows_1_76
 {
 public partial class Browse_Licencja_PARTableRow : System.Windows.Forms.UserControl

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.XML;
-using KMPRuntime.ISO;
 
 using ZENRIVAN.iBrows_1_76;
 

@@ -5,23 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Base;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 
-using KMPRuntime.Table;
-using KMPRuntime.Tree;
-using KMPRuntime.Task;
-using Crownwood.Magic.Docking;
-using KMPRuntime.Events;
-using KMPRuntime.UIControls;
-using KMPRuntime.Converters;
-using KMPRuntime.Extenders;
-using SocjalnyTest;
-using SqlRepo;
-using KMPRuntime.Region;
 
 using System.Drawing.Printing;
 

@@ -7,9 +7,7 @@ using System.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
-using ZENRIVAN.Report;
 using System.Drawing;
-using ZENRIVAN.DB;
 
 namespace ZENRIVAN.iBrows_1_76
 {

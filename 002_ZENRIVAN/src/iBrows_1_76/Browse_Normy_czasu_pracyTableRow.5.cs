@@ -6,14 +6,8 @@ namespace ZENRIVAN.iBrows_1_76
 	using System.Collections;
 	using System.Windows.Forms;
 	using KMPRuntime;
-	using KMPRuntime.IO;
-	using KMPRuntime.IO.CFO;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Reporting;
-	using KMPRuntime.NumberWords;
-	using ZENRIVAN.Personel.PF_Integracja_z_KSH.SocjalnyTest.DataAccess;
-	using ZENRIVAN.Personel.PF_Integracja_z_KSH.SocjalnyTest.RowActions;
 
 
 	public partial class Browse_Normy_czasu_pracyTableRow : UserControl

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
-using ZENRIVAN.Lib;
 using ZENRIVAN.Main_Program;
 
 namespace ZENRIVAN.iBrows_1_76

@@ -6,8 +6,6 @@ namespace ZENRIVAN.iBrows_1_76 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.Edits;
-    using KMPRuntime.Internal;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;

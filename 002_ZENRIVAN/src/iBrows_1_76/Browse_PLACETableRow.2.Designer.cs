@@ -1,6 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.Reporting;
 using KMPRuntime.UI;
 using System;
 using System.Runtime.CompilerServices;

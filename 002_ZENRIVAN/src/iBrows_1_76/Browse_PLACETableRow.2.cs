@@ -5,14 +5,8 @@ namespace ZENRIVAN.iBrows_1_76
   using System.ComponentModel;
   using System.Windows.Forms;
   using System.Data.SqlTypes;
-  using SocjalnyTest;
-  using SocjalnyTest.Socjalny.ListEclasses;
-  using SocjalnyTest.Socjalny.ExeClasses;
-  using KMPRuntime.Logic;
   using KMPRuntime.UI;
   using KMPRuntime.Flow;
-  using KMPRuntime.DB;
-  using KMPRuntime.Runtime;
   using KMPRuntime.Lang;
   
   public partial class Browse_PLACETableRow : UserControl

@@ -4,15 +4,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Utils;
 using KMPRuntime.UI;
-using KMPRuntime.Threading;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Providers;
-using KMPRuntime.VisualStyles.VisualThemesFactory;
 using NetRuntimeSystem = System;
-using BaseAPI = KMPRuntime.Flow.BaseAPI;
 using System.Collections.Generic;
 
 public partial class Browse_PLACETableRow:System.Windows.Forms.UserControl

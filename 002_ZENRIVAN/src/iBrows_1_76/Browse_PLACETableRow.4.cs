@@ -1,9 +1,7 @@
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ZENRIVAN.SocjalnyUW;
 
 namespace ZENRIVAN.iBrows_1_76 {
 	public partial class Browse_PLACETableRow : UserControl {

@@ -2,8 +2,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using System;
 	using System.Resources;
 	using System.Collections;
-	using KMPRuntime.PropertiesIO;
-	using KMPRuntime.DB;
 	using KMPRuntime.UI;
 	
 	

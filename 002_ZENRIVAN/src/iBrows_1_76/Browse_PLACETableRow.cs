@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.Events;
-using KMPRuntime.Queries;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using KMPRuntime.Lang;

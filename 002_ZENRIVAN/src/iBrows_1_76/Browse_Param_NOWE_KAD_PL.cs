@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using PS.Functions;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Events;
-using KMPRuntime.Lang.Triggers;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

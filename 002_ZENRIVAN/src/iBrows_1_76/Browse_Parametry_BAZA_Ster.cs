@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.OleDb;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exec;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

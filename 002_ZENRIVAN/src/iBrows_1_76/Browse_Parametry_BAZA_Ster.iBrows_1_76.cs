@@ -13,7 +13,6 @@ namespace ZENRIVAN.iBrows_1_76
 	using System.Windows.Forms; // Control
 	
 	using KMPRuntime.Database;
-	using KMPRuntime.DataHandlers;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
@@ -21,7 +20,6 @@ namespace ZENRIVAN.iBrows_1_76
 	using KMPRuntime.Attribute;
 	
 	using P=KMPRuntime.Lang.Runtime;
-	using Entry = KMPRuntime.Lang.KbEntry;
 
 	public class Browse_Parametry_BAZA_SterTable_1Row : UserControl
 	{

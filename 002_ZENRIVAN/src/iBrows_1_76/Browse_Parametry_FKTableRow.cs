@@ -4,9 +4,6 @@ namespace ZENRIVAN.iBrows_1_76
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.UI;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Files;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
 

@@ -7,7 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Graph;
 using System.Data;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_1_76

@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang ;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.Config;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 

@@ -3,26 +3,15 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Collections;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Mapper;
-using KMPRuntime.Printing;
-using KMPRuntime.SAPB1;
-using KMPRuntime.SQL2005;
-using KMPRuntime.Services;
 using KMPRuntime.UI;
 
 using KMPRuntime.Attribute;
 
 using ZENRIVAN.Model;
-using ADORunTime;
 
-using KMPRuntime.Excel;
 namespace ZENRIVAN.iBrows_1_76
 {
 	public class Browse_Rodzaj_dok_ : Form

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using ZENRIVAN.iBrows_1_76;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;

@@ -4,8 +4,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using ZENRIVAN.Model;
-using ZENRIVAN.iActive_1_76;
-using ZENRIVAN.iServ_1_76;
 using ZENRIVAN.iBrows_1_76;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptions;
 using KMPRuntime.UI;
 namespace ZENRIVAN.iBrows_1_76
 {

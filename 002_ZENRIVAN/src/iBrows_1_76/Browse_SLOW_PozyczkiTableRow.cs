@@ -4,13 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Services;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Kernel;
-using ZENRIVAN.TABLES;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using KMPPkg = KMPRuntime;
 using DBcomp = KMPRuntime.Database;
-using Exep = KMPRuntime.Lang.Exception;
 using Csquasi = ZENRIVAN.Model;
-using velibrary = ZENRIVAN.Resources;
 using Com = KMPRuntime.Lang.Common;
 
 namespace ZENRIVAN.iBrows_1_76 {

@@ -1,4 +1,3 @@
-using KMPRuntime.Variable;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using System;

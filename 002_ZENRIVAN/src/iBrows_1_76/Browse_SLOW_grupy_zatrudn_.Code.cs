@@ -5,11 +5,9 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Utils;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Databridge;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Utils;
-using KMPRuntime.Databridge;
 
 namespace ZENRIVAN.iBrows_1_76
 {

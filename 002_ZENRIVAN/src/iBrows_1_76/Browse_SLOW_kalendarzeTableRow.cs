@@ -5,8 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iBrows_1_76
 {

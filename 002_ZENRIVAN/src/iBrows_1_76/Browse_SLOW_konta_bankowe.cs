@@ -9,11 +9,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xbase;
 using ZENRIVAN;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using KMPRuntime.BusObj;
 
 namespace ZENRIVAN.iBrows_1_76 {
     /// <summary>

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iBrows_1_76
 {

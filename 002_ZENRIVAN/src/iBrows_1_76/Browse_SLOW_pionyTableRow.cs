@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -9,7 +9,6 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Periphery;
 	using KMPRuntime.UI;
 	using Table = ZENRIVAN.Model;
 

@@ -11,16 +11,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.CORBA;
-using KMPRuntime.Util;
-using KMPRuntime.Import;
-using KMPRuntime.Export;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
-using ZENRIVAN.Locales;
-using ZENRIVAN.LocalClasses;
 using ZENRIVAN.Model;
-using ZENRIVAN.LocalForms;
 /// <summary>
 /// One row of the seniority-types browse. The table reuses this control for each visible row and
 /// sets RowNumber and Table before it calls InitializeData.

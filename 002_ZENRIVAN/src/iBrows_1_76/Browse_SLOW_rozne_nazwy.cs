@@ -8,8 +8,6 @@ namespace ZENRIVAN.iBrows_1_76
     using System.Diagnostics;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.File;
-    using KMPRuntime.Math;
     using KMPRuntime.UI;
     using KMPRuntime.Report;
     using KMPRuntime.Flow;

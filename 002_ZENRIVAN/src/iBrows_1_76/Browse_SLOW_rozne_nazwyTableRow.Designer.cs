@@ -5,7 +5,6 @@ namespace ZENRIVAN.iBrows_1_76 {
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.System;
     using KMPRuntime.UI;
 
     public class Browse_SLOW_rozne_nazwyTableRow : System.Windows.Forms.UserControl

@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using PS.dBrows_1_76;
 
 
 namespace ZENRIVAN.iBrows_1_76

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Baza;
 using KMPRuntime.UI;
-using ZENRIVAN.Baza_1_76.Baza;
-using ZENRIVAN.Browse_SLOW_skladniki_placTask;
 
 namespace ZENRIVAN.iBrows_1_76 {
   public partial class Browse_SLOW_skladniki_placTableRow : System.Windows.Forms.UserControl {

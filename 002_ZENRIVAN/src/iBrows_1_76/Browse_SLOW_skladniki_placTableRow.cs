@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_1_76
     using ZENRIVAN.iBrows_1_76;
     using KMPRuntime;
     using KMPRuntime.UI;
-    using KMPRuntime.Data;
     
 
     // Implementation of single row

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
-using KMPRuntime.Graph;
-using KMPRuntime.QualityManagement;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 

@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_1_76
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.KMP.Data;
     using KMPRuntime.UI;
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Server;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;

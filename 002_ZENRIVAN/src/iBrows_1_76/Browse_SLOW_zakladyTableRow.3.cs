@@ -3,7 +3,6 @@ using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using System.Data.Common;
 using System.Collections.Generic;

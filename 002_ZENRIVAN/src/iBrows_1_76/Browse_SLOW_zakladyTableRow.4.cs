@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 
 
 namespace ZENRIVAN.iBrows_1_76

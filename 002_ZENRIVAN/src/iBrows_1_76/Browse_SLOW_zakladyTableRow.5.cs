@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Security;
 
 namespace ZENRIVAN.iBrows_1_76
 {

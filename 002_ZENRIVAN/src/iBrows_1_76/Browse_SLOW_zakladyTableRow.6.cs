@@ -1,14 +1,10 @@
-using KMPSQLSERVER;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SocjalnyTest;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_1_76 {

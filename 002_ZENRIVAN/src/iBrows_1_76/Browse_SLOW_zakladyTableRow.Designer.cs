@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.RunController;
 using KMPRuntime.UI;
-using KMPRuntime.Properties;
-using KMPRuntime.Globalization;
-using KMPRuntime.EntityFramework;
 
 namespace ZENRIVAN.iBrows_1_76 {
     public partial class Browse_SLOW_zakladyTableRow : UserControl {

@@ -13,13 +13,10 @@ namespace ZENRIVAN.iBrows_1_76
    using System.Security;
    using KMPRuntime;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Ascii;
    using KMPRuntime.Database;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.Memory;
    using KMPRuntime.UI;
-   using Ascii = KMPRuntime.Ascii.Ascii;
    using ZENRIVAN.Model;
 
    public class Browse_SL_masekTable: UserControl

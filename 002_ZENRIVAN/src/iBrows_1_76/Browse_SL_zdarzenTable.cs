@@ -7,10 +7,8 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Header;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Variable;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

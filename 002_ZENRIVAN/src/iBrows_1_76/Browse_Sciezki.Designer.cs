@@ -4,7 +4,6 @@ namespace ZENRIVAN.iBrows_1_76
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using Compiler=KMPRuntime.Compiler;
 
     public class Browse_Sciezki : System.Windows.Forms.Form
     {

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
-using KMPRuntime.Visual;
 using ZENRIVAN.iBrows_1_76;
 
 namespace ZENRIVAN.iBrows_1_76 {

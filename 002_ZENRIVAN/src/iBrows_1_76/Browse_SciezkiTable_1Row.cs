@@ -4,15 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Core;
-using KMPRuntime.Common;
 using KMPRuntime.Flow;
-using KMPRuntime.Panels;
 using KMPRuntime.UI;
-using SocjalnyTest.Task.DataSets;
-using SocjalnyTest.Task.Structs;
-using SocjalnyTest.Task.SQLStatements;
-using SocjalnyTest.Task.Validators;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -4,10 +4,7 @@ using System.ComponentModel ;
 using System.Windows.Forms ;
 using KMPRuntime.UI ;
 using KMPRuntime.Lang ;
-using KMPRuntime.Util ;
 using KMPRuntime.Flow ;
-using KMPRuntime.Data ;
-using KMPRuntime.Security ;
 using KMPRuntime ;
 
 namespace ZENRIVAN.iBrows_1_76

@@ -9,18 +9,11 @@ namespace ZENRIVAN.iBrows_1_76
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
-	using Socjalny;
 	using KMPRuntime;
-	using KMPRuntime.ExceptionManagment;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Collections;
-	using KMPRuntime.Data;
 	using KMPRuntime.UI;
-	using KMPRuntime.Security;
-	using KMPRuntime.Threading;
 	using KMPRuntime.Lang;
 	
-	using ActTask = ZENRIVAN.iBrows_1_76.Browse_Sciezki_SCDIRActTask;
 
 	#endregion
 

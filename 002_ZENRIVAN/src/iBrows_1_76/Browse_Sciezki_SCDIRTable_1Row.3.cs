@@ -5,20 +5,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using KMPRuntime;
-using KMPRuntime.ApplicationsManagement;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Flow;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Flow;
-using KMPRuntime.Utilities;
-using KMPRuntime.VisualComponents;
-using KMPRuntime.Data.Mapping;
-using KMPRuntime.ExecutionControl;
-using KMPService.ClientUtilities;
-using Argument = KMPRuntime.Core.Argument;
-using BasicTask = KMPRuntime.ApplicationsManagement.BasicTask;
-using TasksCalling = KMPRuntime.Flow.TasksCalling;
 
 namespace ZENRIVAN.iBrows_1_76 
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Reflection;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_1_76

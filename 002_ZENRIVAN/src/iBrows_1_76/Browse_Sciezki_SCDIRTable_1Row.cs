@@ -1,16 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
-using KMPRuntime.Eureka;
-using KMPRuntime.System;
-using KMPRuntime.Date;
-using KMPRuntime.Interval;
-using KMPRuntime.Money;
-using KMPRuntime.SortedBag;
-using KMPRuntime.ElementaryBag;
 using KMPRuntime.UI;
-using KMPRuntime.Symbols;
 using System.ComponentModel;
 using System.Runtime.Remoting.Contexts;
 

@@ -6,13 +6,7 @@ namespace ZENRIVAN.iBrows_1_76
 
 
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.FormStack;
-	using KMPRuntime.CodeTimer;
 	using KMPRuntime.UI;
-    using KMPRuntime.Db;
-    using TysDb = KMPRuntime.Db;
-    using KMPRuntime.Application;
-    using SocjalnyTest;
 
 
 	public partial class Browse_Sciezki_SCDIRTable_1Row : System.Windows.Forms.UserControl

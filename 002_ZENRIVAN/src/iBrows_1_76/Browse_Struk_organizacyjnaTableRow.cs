@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using KMPRuntime.Native;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Printing;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iBrows_1_76

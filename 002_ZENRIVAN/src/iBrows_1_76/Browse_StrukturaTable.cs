@@ -9,10 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Dock;
 using KMPRuntime.Lang;
-using KMPRuntime.FileSystem;
-using DatabaseEngine;
 using ZENRIVAN.Model;
 using ZENRIVAN.iBrows_1_76;
 

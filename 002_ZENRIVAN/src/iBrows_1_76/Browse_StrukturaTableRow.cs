@@ -8,9 +8,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Business;
-using KMPRuntime.Security;
-using KMPRuntime.Devices;
 
 namespace ZENRIVAN.iBrows_1_76
 {

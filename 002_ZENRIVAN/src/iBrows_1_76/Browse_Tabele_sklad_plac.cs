@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_1_76
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Collection;
     using KMPRuntime.Attribute;
     using System;
     using System.Collections.Generic;

@@ -7,7 +7,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Shell;
 
 namespace ZENRIVAN.iBrows_1_76
 {

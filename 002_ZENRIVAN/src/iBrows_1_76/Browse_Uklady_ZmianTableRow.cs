@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Collections;
-using SocjalnyTest;
 using KMPRuntime;
 using ZENRIVAN.iBrows_1_76;
 

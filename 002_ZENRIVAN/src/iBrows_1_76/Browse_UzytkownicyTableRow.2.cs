@@ -4,16 +4,11 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using KMPRuntime.UI;
-using KMPRuntime.EntityObject;
 
 using ZENRIVAN.iBrows_1_76;
-using ZENRIVAN.iMenu;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Session;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Print;
 
 namespace ZENRIVAN.iBrows_1_76
 {

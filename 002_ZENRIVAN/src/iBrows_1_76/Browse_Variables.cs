@@ -6,9 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.Constants;
 using ZENRIVAN.Model;
-using ZENRIVAN.Look_Tables;
 
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

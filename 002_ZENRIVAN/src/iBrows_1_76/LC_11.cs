@@ -1,10 +1,8 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Date;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZENRIVAN.Controls;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.ErrorHandling;
-using KMPRuntime.Peripherals;
 using KMPRuntime.Attribute;
 namespace ZENRIVAN.iBrows_1_76 {
   using ZENRIVAN.Model;

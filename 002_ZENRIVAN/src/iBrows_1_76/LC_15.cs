@@ -1,18 +1,9 @@
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.Direct;
 using KMPRuntime.Lang;
-using KMPRuntime.Common;
-using KMPRuntime.Visual;
-using KMPRuntime.Controls;
-using KMPRuntime.Format;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Dataflow;
 using ZENRIVAN.Model;
-using ZENRIVAN.Output;
-using ZENRIVAN.DataAdapter;
-using ZENRIVAN.Control;
 
 namespace ZENRIVAN.iBrows_1_76
 {

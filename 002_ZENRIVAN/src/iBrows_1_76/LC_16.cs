@@ -3,18 +3,10 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.BrowseForm;
 using KMPRuntime.Database;
-using KMPRuntime.ErrorReporting;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
-using KMPRuntime.SOAP;
-using KMPRuntime.Types;
-using KMPRuntime.Util;
-using KMPRuntime.VisualForm;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using KmpRuntime = KMPRuntime.Lang;
 using Flow = KMPRuntime.Flow;
-using Draw = KMPRuntime.Display;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -2,13 +2,9 @@ namespace ZENRIVAN.iBrows_1_76 {
     using System.Windows.Forms;
     using System.Data.SqlClient;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Car;
     using KMPRuntime.Database;
-    using KMPRuntime.Drivers;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logging;
-    using KMPRuntime.System;
     using KMPRuntime.UI;
     using AlphaTask_SLOW_rozne_nazwy1 = ZENRIVAN.iBrows_1_76.Browse_SLOW_rozne_nazwy;
 	using ZENRIVAN.Model;

@@ -4,8 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Types;
 using KMPRuntime.Flow;
-using KMPRuntime.JasperRuntime;
-using KMPRuntime.Utils;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

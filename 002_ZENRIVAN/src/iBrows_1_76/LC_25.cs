@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Printer;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 

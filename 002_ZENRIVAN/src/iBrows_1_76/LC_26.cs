@@ -6,19 +6,13 @@ namespace ZENRIVAN.iBrows_1_76 {
 
 	using KMPRuntime.Flow;
 
-	using ZENRIVAN.Log;
 
-	using ZENRIVAN.Utils;
 
 	using KMPRuntime.Attribute;
 
-	using KMPRuntime.Auxili;
 
-	using KMPRuntime.Excep;
 
-	using KMPRuntime.Sys;
 
-	using KMPRuntime.Objects;
 
 	using KMPRuntime.Lang;
 

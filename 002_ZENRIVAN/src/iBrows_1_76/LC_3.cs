@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ZENRIVAN.Lib;
 using ZENRIVAN.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Collections;
-using SocjalnyTest;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

@@ -1,14 +1,8 @@
 using System.Collections.Generic;
-using KMPRuntime.WinProcedures;
-using KMPRuntime.DeclClasses;
-using KMPRuntime.DeclData;
-using KMPRuntime.DeclProcedures;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Symbol;
 
 using ZENRIVAN.Model;
 

@@ -8,16 +8,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.CORBA;
-using KMPRuntime.Util;
-using KMPRuntime.Import;
-using KMPRuntime.Export;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
-using ZENRIVAN.Locales;
-using ZENRIVAN.LocalClasses;
 using ZENRIVAN.Model;
-using ZENRIVAN.LocalForms;
 /// <summary>
 /// Logic for the seniority-types browse. It opens a record source ordered by the first key, loads
 /// and writes rows, then asks the view to refresh.

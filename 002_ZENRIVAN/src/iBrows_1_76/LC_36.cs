@@ -1,10 +1,8 @@
 using KMPRuntime;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
-using ZENRIVAN.Model.Enum;
 using ZENRIVAN.iBrows_1_76;
 namespace ZENRIVAN.iBrows_1_76
 {

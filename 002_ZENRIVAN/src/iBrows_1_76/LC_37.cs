@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
 
 namespace ZENRIVAN.iBrows_1_76
 {

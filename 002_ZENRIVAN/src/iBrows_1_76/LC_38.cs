@@ -2,11 +2,9 @@ namespace ZENRIVAN.iBrows_1_76
 {
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Tasks;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.SQLEngine;
     using System.Collections;
     using System.Windows.Forms;
     using ZENRIVAN.Model;

@@ -4,13 +4,11 @@ namespace ZENRIVAN.iBrows_1_76 {
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collection;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using ZENRIVAN;
     using ZENRIVAN.Model;
-    using ZENRIVAN.ViewModel;
 
     public class LC_39
 	{

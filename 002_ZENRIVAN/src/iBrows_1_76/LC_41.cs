@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.ICBC;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76 {

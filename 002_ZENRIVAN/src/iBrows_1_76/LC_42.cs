@@ -1,16 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using KMPRuntime.Operation;
-using KMPRuntime.Visual;
 using KMPRuntime.Database;
-using KMPRuntime.Material;
-using KMPRuntime.Messages;
-using KMPRuntime.Device;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
-using Database;
 
 namespace ZENRIVAN.iBrows_1_76
 {

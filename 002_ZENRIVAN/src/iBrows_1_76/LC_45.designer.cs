@@ -1,13 +1,10 @@
 namespace ZENRIVAN.iBrows_1_76 {
 using System;
-using KMPRuntime.Runtime;
 using KMPRuntime.Database;
 using System.Collections;
-using KMPRuntime.Util;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.XmlContainer;
 using ZENRIVAN.Model;
 
 

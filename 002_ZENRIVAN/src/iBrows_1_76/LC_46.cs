@@ -2,7 +2,6 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 

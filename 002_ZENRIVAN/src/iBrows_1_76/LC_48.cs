@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using KMPRuntime.Files.Interfaces;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using SocjalnyTest.Properties;
 
 namespace ZENRIVAN.iBrows_1_76
 {

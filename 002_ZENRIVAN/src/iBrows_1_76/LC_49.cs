@@ -4,14 +4,9 @@ using System.Collections;
 using System.Reflection.Emit;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Client;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Objects;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Virtual;
-using KMPRuntime.System;
-using KMPRuntime.Translation;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_1_76
 {

@@ -4,15 +4,12 @@ namespace ZENRIVAN.iBrows_1_76
 	using System.Collections;
 	using System.Windows.Forms;
 	using ZENRIVAN.Model;
-	using ZENRIVAN.Internal;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.UI;
 	using KMPRuntime.Report;
-	using KMPRuntime.Trigger;
-	using KMPRuntime.Settings;
 
 	public class LC_51
 	{

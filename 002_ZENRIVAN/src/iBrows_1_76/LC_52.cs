@@ -2,12 +2,9 @@ using ZENRIVAN.iBrows_1_76;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
-using ZENRIVAN.ResGen;
 using KMPRuntime.Database;
 using System;
-using KMPRuntime.Communication;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.iBrows_1_76
 {

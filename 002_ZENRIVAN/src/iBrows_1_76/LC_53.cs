@@ -6,9 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using ZENRIVAN.Element;
 using System.Collections.Generic;
-using SocjalnyTest;
 
 
 namespace ZENRIVAN.iBrows_1_76 {

@@ -2,13 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Network;
 using KMPRuntime.Flow;
-using SocjalnyTest;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

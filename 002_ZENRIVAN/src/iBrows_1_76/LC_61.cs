@@ -2,21 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using JRuntime = KMPRuntime;
-using Operand = KMPRuntime.Lang.Operand;
-using Execute = KMPRuntime.Lang.Execute;
-using FieldStack = KMPRuntime.Lang.FieldStack;
-using CombinedStack = KMPRuntime.Lang.CombinedStack;
-using BaseType = KMPRuntime.Lang.BaseType;
-using DataField = KMPRuntime.Lang.DataField;
-using ParmStack = KMPRuntime.Lang.ParmStack;
-using ScreenField = KMPRuntime.Lang.ScreenField;
-using EventDefs = KMPRuntime.Lang.EventDefs;
-using Keyboard = KMPRuntime.Lang.Keyboard;
 
-using FormStack = KMPRuntime.Flow.FormStack;
-using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
-using DBConv = KMPRuntime.Lang.Convert;
-using DataEngine = KMPRuntime.Database.DataEngine;
 
 // Columns in order
 //  1 Symbol.Symbol_MASKI

@@ -1,12 +1,9 @@
 namespace ZENRIVAN.iBrows_1_76 {
     using KMPRuntime;
     using KMPRuntime.Flow;
-    using KMPRuntime.Math;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using SocjalnyTest;
-    using SocjalnyTest.Model;
 
     public class LC_63 {
         public ExecutionControl executionControl;

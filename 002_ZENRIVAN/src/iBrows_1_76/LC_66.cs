@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using Function = KMPRuntime.Flow.BuildInMethods;
 using Key = KMPRuntime.Lang.Keyboard;
 using Event = KMPRuntime.Lang.EventDefs;
 

@@ -1,15 +1,11 @@
 using System.Timers;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Form.ASCX;
 using System.Windows.Forms;
-using KMPRuntime.Polish;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_1_76

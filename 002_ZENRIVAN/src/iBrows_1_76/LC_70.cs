@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
-using PS.Lib;
 namespace ZENRIVAN.iBrows_1_76
 {
 	public class LC_70

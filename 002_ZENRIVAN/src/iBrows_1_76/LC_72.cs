@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

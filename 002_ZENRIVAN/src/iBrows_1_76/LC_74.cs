@@ -1,10 +1,7 @@
 using KMPRuntime.Database;
 using System;
 using ZENRIVAN.Model;
-using KMPRuntime.Control;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using ZENRIVAN.UserLib;
 namespace ZENRIVAN.iBrows_1_76
 {
    public class LC_74

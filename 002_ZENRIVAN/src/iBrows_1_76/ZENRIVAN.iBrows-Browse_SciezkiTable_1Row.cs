@@ -1,33 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMP;
-using KMPRuntime.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.UI;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using ZENRIVAN;
-using KMPRuntime.Data.SQL;
-using KMP.Common;
-using KMP.Common.DAT;
 using ZENRIVAN.iBrows_1_76;
-using Socjalny;
-using Socjalny.Report;
-using ZENRIVAN.dBrows_1_76;
-using ZENRIVAN.DB;
-using ZENRIVAN.DB.Datasets;
-using ZENRIVAN.DB.Schema;
-using ZENRIVAN.DB.SQLProcedures;
-using ZENRIVAN.OP;
-using ZENRIVAN.OP.DBJoins;
-using ZENRIVAN.OP.DBSpJoins;
-using ZENRIVAN.OP.DBTables;
-using ZENRIVAN.OP.DBViews;
-using ZENRIVAN.OP.Datasets;
-using ZENRIVAN.OP.Reports;
-using ZENRIVAN.OP.VirtualSP;
-using ZENRIVAN.Op;
 
 namespace ZENRIVAN.iBrows_1_76
 {

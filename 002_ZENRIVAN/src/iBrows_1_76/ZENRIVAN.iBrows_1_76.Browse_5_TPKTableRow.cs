@@ -5,9 +5,7 @@ namespace ZENRIVAN.iBrows_1_76
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.UI.Types;
 	using ZENRIVAN.iBrows_1_76;
-	using SType = KMPRuntime.Lang.SType;
 	
 	
 	public partial class Browse_5_TPKTableRow : System.Windows.Forms.UserControl

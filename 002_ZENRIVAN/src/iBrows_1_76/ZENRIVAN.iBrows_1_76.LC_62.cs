@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
 using KMPRuntime.Attribute;
 namespace ZENRIVAN.iBrows_1_76 {
 /// <summary>

@@ -1,16 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Print;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.DATE;
-using KMPRuntime.stat_fun;
-using MpDb;
-using SocjalnyInterface;
-using SocjalnyMenus;
 
 namespace ZENRIVAN.iBrows_1_76
 {

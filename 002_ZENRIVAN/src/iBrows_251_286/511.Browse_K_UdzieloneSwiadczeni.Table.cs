@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
-using ZENRIVAN.Model.Validator;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -5,11 +5,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using KMPRuntime.Print;
-using KMPRuntime.Format;
-using KMPRuntime.KMPScript;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -2,10 +2,6 @@
 
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Graphics;
-using KMPRuntime.Graphics.GridView;
-using KMPRuntime.Graphics.Print;
-using KMPRuntime.Collection;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;
 

@@ -7,14 +7,9 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.ComponentModel;
 
-using KMPRuntime.Types;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
-using KMPRuntime.BL;
 using KMPRuntime.UI;
-using KMPRuntime.Strings;
-using KMPRuntime.Print;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -1,21 +1,9 @@
 namespace ZENRIVAN.iBrows_251_286
 {
-    using KMPRuntime.Abstract;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.ExecutionControl;
-    using KMPRuntime.Helpers;
-    using KMPRuntime.Messages;
     using System.Windows.Forms;
-    using KMP_JednostkaOrg;
-    using KMP_System;
-    using KMP_ZdarzeniaLosowe_PS;
-    using KMPDBInterface.Abstract;
-    using PS.iBrows_6_15;
-    using PS.iDialogs_251_286;
     using ZENRIVAN.Model;
-    using ZENRIVAN.Model.GUIApplication;
-    using SocjalnyTest.Helper.Application;
 
     public partial class Browse_HIST_UdzieloneSwiadczTable : UserControl
     {

@@ -1,13 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Password;
-using KMPRuntime.Math;
 using ZENRIVAN.Model;
 using KMPRuntime.Attribute;
 

@@ -1,20 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using KMP;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using ZENRIVAN;
-using ZENRIVAN.Data;
-using iBrows_251_286;
 using ZENRIVAN.iBrows_251_286;
-using ZENRIVAN.iBrows_div217;
-using ZENRIVAN.Reports_Library;
-using KMP.Components.Report;
-using connection;
-using DatabaseSchema;
-using KMPRuntime.Screen;
 
 namespace ZENRIVAN.iBrows_251_286 {
   public partial class Browse_HIST_UdzieloneSwiadczTableRow: UserControl {

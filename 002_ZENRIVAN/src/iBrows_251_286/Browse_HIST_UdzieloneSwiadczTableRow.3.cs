@@ -1,8 +1,6 @@
 namespace ZENRIVAN.iBrows_251_286 {
-    using KMPRuntime.DatabaseFacade;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
     using System;
     
     

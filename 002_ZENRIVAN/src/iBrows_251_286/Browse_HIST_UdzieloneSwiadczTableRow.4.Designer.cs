@@ -1,8 +1,4 @@
 using System;
-using Enums;
-using KMPRuntime.Libs;
-using KMPRuntime.Libs.Databases;
-using KMPRuntime.Libs.Tables;
 using KMPRuntime.UI;
 using ZENRIVAN.iBrows_251_286;
 using System.Drawing;

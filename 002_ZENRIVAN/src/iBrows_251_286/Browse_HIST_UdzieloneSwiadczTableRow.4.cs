@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
-using KMPRuntime.Json;
-using KMPRuntime.Flow.FormStack;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iBrows_251_286 {
     public partial class Browse_HIST_UdzieloneSwiadczTableRow : System.Windows.Forms.UserControl {

@@ -1,12 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AdatyWspolne;
-using KMP.Baza;
-using KMP.Dane;
-using KMPDominanta.Kontrolki;
-using KMPDominanta.Dane;
-using KMP.BazaKlas;
 
 
 namespace ZENRIVAN.iBrows_251_286

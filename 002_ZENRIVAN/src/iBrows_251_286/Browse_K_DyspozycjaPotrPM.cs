@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Odbc;
 using KMPRuntime.UI;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Database;
 using ZENRIVAN.Main_Program;
 using KMPRuntime.Lang;

@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.ComponentModel;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Forms;
-using KMPRuntime.Data.Query;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Control;
-using LocalRuler = KMPRuntime.Lang.Ruler;
 
 namespace ZENRIVAN.iBrows_251_286
 {

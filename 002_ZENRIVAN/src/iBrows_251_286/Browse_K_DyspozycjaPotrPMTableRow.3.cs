@@ -2,10 +2,6 @@ using System.Windows.Forms;
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Schema;
-using KMPRuntime.MainWindow;
-using KMPRuntime.Util;
 using System.Resources;
 using System.Collections.Generic;
 

@@ -4,20 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grid;
 using KMPRuntime.Flow;
-using KMPRuntime.Application;
-using KMPRuntime.DB;
-using KMPRuntime.Misc;
-using KMPRuntime.Reports;
-using KMPRuntime.DataExchange;
 
-using ZENRIVAN.BRL.Framework;
-using ZENRIVAN.BRL.Framework.Metabase;
-using ZENRIVAN.PASS.K_DyspozycjaWyplat;
-using ZENRIVAN.PASS.K_DyspozycjaWyplat.Table;
 
 namespace ZENRIVAN.iBrows_251_286
 {

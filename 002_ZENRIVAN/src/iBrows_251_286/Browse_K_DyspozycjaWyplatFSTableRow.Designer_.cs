@@ -6,30 +6,16 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
-using KMPRuntime.Data;
-using KMPRuntime.Debug;
-using KMPRuntime.DynamicEntities;
 using KMPRuntime.Flow;
-using KMPRuntime.Presentation.Controls;
-using KMPRuntime.Presentation.Forms;
-using KMPRuntime.Security;
-using KMPRuntime.Storage;
 using KMPRuntime.UI;
 
-using ControlUtils												= KMPRuntime.Flow.ControlUtils;
 using Button													= System.Windows.Forms.Button;
 using Color														= System.Drawing.Color;
 using DataGridView												= System.Windows.Forms.DataGridView;
 using DataGridViewColumn										= System.Windows.Forms.DataGridViewColumn;
-using Demo														= KMPRuntime.Demo;
 using Label														= System.Windows.Forms.Label;
 using Math														= System.Math;
-using Messages													= KMPRuntime.Presentation.Messages;
-using ProcedureParameters										= KMPRuntime.Storage.ProcedureParameters;
-using Task														= KMPRuntime.Task;
 using System.Collections.Generic;
-using SocjalnyTest.Presentation;
 #endregion
 
 public 	partial class Browse_K_DyspozycjaWyplatFSTableRow : System.Windows.Forms.UserControl {

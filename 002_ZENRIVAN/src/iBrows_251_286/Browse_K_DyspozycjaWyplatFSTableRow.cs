@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using HTypes;
-using KDBRuntime;
 using KMPRuntime.UI;
-using HotRuntime;
 
 namespace ZENRIVAN.iBrows_251_286
 {

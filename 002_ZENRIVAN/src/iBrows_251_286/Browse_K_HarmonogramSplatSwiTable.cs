@@ -11,12 +11,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-using ZENRIVAN.Server;
 using ZENRIVAN.Model;
-using ZENRIVAN.BLKernel;
-using ZENRIVAN.ConfigurationServiceRef;
-using VSSOAPExecServiceRef;
-using KMP.Configuration;
 
 namespace ZENRIVAN.iBrows_251_286 {
   /// <summary>

@@ -1,21 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMP;
-using KMP.common;
-using KMP.colib;
-using KMP.converters;
-using KMPExLib;
-using TestLib;
-using KMPDatabase;
-using KMPCONV;
-using KMPCOMMON;
-using KMPLOGGING;
 using System.Data.SqlClient;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPLIB;
-using DatabaseLanguage;  
 namespace  ZENRIVAN.iBrows_251_286
 {
 	/// <summary>

@@ -1,6 +1,3 @@
-using KMPRuntime.DBCommon;
-using KMPRuntime.Helpers;
-using KMPRuntime.Messages;
 
 namespace ZENRIVAN.iBrows_251_286 {
     public partial class Browse_K_HarmonogramSplatSwiTableRow : System.Windows.Forms.UserControl {

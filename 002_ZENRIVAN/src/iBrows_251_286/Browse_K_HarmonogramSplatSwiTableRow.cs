@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
-using Socjalny;
 using System;
 using System.Windows.Forms;
 

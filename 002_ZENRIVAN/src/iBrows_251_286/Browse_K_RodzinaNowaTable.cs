@@ -1,22 +1,12 @@
 using KMPRuntime.UI;
-using SocjalnyTest.Model;
-using SocjalnyTest;
-using KMPRuntime.Browses;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Log;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.DB;
 using KMPRuntime.Attribute;
-using KMPRuntime.MDI;
-using KMPRuntime.Error;
-using KMPRuntime.Reports;
-using KMPRuntime.Application;
 namespace ZENRIVAN.iBrows_251_286
 {
 	public class Browse_K_RodzinaNowaTable : UserControl

@@ -1,11 +1,9 @@
 namespace ZENRIVAN.iBrows_251_286 {
     using KMPRuntime.Attribute;
-    using KMPRuntime.Cefik;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Export;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -1,11 +1,7 @@
 using System;
-using KMPRuntime.Presentation;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Lang.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using SKADRO_TYP;
 namespace ZENRIVAN.iBrows_251_286
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DataAccess;
 
 
 namespace ZENRIVAN.iBrows_251_286

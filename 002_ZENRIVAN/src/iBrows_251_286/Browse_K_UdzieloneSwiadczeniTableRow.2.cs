@@ -2,16 +2,8 @@ namespace ZENRIVAN.iBrows_251_286
 {
     using System;
     using System.Windows.Forms;
-    using HotTie;
-    using KMP;
-    using KMP.Signals;
-    using KMP.Binding;
-    using KMP.Raport;
     using KMPRuntime;
-    using KMPRuntime.Services;
-    using KMPRuntime.Services.MainMenu;
     using KMPRuntime.UI;
-    using KMPRuntime.Services.Validation;
 
     public partial class Browse_K_UdzieloneSwiadczeniTableRow : UserControl
     {

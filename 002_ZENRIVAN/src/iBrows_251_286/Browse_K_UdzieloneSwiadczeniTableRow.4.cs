@@ -1,16 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Config;
-using KMPRuntime.DAL;
 using KMPRuntime.UI;
-using KMPRuntime.DataView;
 using KMPRuntime.Flow;
-using KMPRuntime.Types;
-using KMPRuntime.Const;
 using KMPRuntime;
-using KMPRuntime.DataPort;
-using Socjalny.App;
 #region Imports
 
 #endregion

@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.KmpSql;
-using KMPRuntime.Primitives;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_251_286 {

@@ -3,20 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.ADO;
-using KMPRuntime.CodeSupport;
-using KMPRuntime.Common;
-using KMPRuntime.Connection;
-using KMPRuntime.Debugger;
 using KMPRuntime.Flow;
-using KMPRuntime.Menu;
-using KMPRuntime.Regix;
 using KMPRuntime.Report;
-using KMPRuntime.Tree;
 using KMPRuntime.UI;
-using KMPRuntime.XmlLib;
-using ZENRIVAN.Socjalny;
-using Procedure = ZENRIVAN.Socjalny.Procedure;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -3,12 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Fields;
-using KMPRuntime.UI.Shortcuts;
-using KMPRuntime.Lang.Tasks;
-using KMPRuntime.DbProvider;
-using KMPRuntime.DbProvider.Remote;
-using ZENRIVAN.SocjalnyTest;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ZENRIVAN.Core.Model;
-using ZENRIVAN.Misc;
-using ZENRIVAN.CustomerPanel;
 
 namespace ZENRIVAN.iBrows_251_286
 {

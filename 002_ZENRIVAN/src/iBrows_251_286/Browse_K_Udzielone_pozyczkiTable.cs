@@ -6,11 +6,8 @@ namespace ZENRIVAN.iBrows_251_286{
     using System.Data;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.Console;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Util;
-    using KMPRuntime.Print;
     using KMPRuntime.UI;
     using ZENRIVAN.Model;
     using ZENRIVAN.iBrows_251_286;

@@ -3,16 +3,8 @@ using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommonTypes;
-using KMPRuntime.Controls;
-using KMPRuntime.Broker;
 using KMPRuntime.Flow;
-using KMPRuntime.Protocols;
 using KMPRuntime.UI;
-using Edit;
-using CTipyUslugi = Social.CTipyUslugi;
-using Social;
-using Browse_K_Udzielone_pozyczki;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -1,17 +1,9 @@
 using System;
-using SocjalnyTest;
 using System.Windows.Forms;
-using KMPRuntime.Controls;
 using System.ComponentModel;
-using KMPRuntime.DAL;
-using KMPRuntime.Scripting;
-using KMPRuntime.Data;
 using System.Data.SqlClient;
 using KMPRuntime.UI;
-using KMPRuntime.Web;
 using KMPRuntime.Flow;
-using KMPRuntime.Communication.Help;
-using KMPRuntime.Utils;
 
 //Destination Namespace: ZENRIVAN.iBrows_251_286
 namespace ZENRIVAN.iBrows_251_286

@@ -6,7 +6,6 @@ namespace ZENRIVAN.iBrows_251_286 {
     using KMPRuntime.UI;
     using ZENRIVAN;
     using ZENRIVAN.Main_Program;
-    using ZENRIVAN.Main_Program.Global_Shared;
     using ZENRIVAN.Model;
     using System;
     using System.Collections.Generic;

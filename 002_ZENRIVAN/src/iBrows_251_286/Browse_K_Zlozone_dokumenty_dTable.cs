@@ -5,16 +5,12 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Table;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using BrowseElements=KMPRuntime.Table.BrowseElements;
 using DataColumn=System.Data.DataColumn;
 using DataRow=System.Data.DataRow;
-using KMPRuntime.Database.Data;
-using PS_Native = KMPRuntime.PSNative;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_251_286 {

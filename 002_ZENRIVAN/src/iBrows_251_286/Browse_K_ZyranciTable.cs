@@ -7,7 +7,6 @@ using System.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Shared;
 using ZENRIVAN.Model;
 
 #region Namespace ZENRIVAN.iBrows_251_286

@@ -6,13 +6,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.NETLib;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
-using ZENRIVAN.iSocjalny;
-using Dramero_Socjalny;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -10,17 +10,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 
-using KMP;
 
-using KMPClasses;
 
-using KMPLogic;
 
 using KMPRuntime;
 
-using KMPRuntime.Db;
 
-using KMPRuntime.Execution;
 
 using KMPRuntime.Flow;
 
@@ -28,7 +23,6 @@ using KMPRuntime.Lang;
 
 using KMPRuntime.UI;
 
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -8,7 +8,6 @@ namespace ZENRIVAN.iBrows_251_286
 
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 
 	/// <summary>

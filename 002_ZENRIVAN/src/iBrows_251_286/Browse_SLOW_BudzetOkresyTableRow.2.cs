@@ -5,11 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Tasks;
-using KMPRuntime.Flow.MenuPackage;
 using System.Security.Cryptography;
-using RuntimeConnections;
-using KMPControls;
 namespace ZENRIVAN.iBrows_251_286
 {
   public partial class Browse_SLOW_BudzetOkresyTableRow:System.Windows.Forms.UserControl

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using KMPRuntime.DataAccess;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_251_286

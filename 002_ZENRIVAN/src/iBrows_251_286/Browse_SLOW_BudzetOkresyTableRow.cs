@@ -4,11 +4,9 @@ namespace ZENRIVAN.iBrows_251_286
    using System.Collections;
    using System.Windows.Forms;
 
-   using KMPRuntime.Data;
    using KMPRuntime.Lang;
    using KMPRuntime.Flow;
    using KMPRuntime.UI;
-   using Class = KMPRuntime.Lang.Class;
 
    
    public partial class Browse_SLOW_BudzetOkresyTableRow : UserControl

@@ -8,7 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using PS.Library;
 
 namespace ZENRIVAN.iBrows_251_286 {
 	/// <summary>

@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Run;
-using KMPRuntime.Run.Database;
 using MainHandlers = KMPRuntime.Flow.FormStack.Stack.MainHandlers;
 
 namespace ZENRIVAN.iBrows_251_286

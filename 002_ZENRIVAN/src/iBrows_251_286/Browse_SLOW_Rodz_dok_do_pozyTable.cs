@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Controller;
-using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;
-using PS.Dictionaries;
 namespace ZENRIVAN.iBrows_251_286 {
     //Type of table row containing data (as separate class)
     //TableDataRowsLimit: 14

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_251_286

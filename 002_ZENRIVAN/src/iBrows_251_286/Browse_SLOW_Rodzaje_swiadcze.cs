@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Utils;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;

@@ -1,22 +1,12 @@
 namespace ZENRIVAN.iBrows_251_286
 {
-    using ZENRIVAN.WindowsApp;
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using KMPRuntime.Db;
-    using KMPRuntime.Db.BizObj;
-    using KMPRuntime.Document;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Mobile.Sdc;
-    using KMPRuntime.Mobile.Sdc.Placeholder;
-    using KMPRuntime.Module;
     using KMPRuntime.Report;
-    using KMPRuntime.RichClient.ErrHandling;
-    using KMPRuntime.Security;
     using KMPRuntime.UI;
-    using KMPRuntime.Web;
 
     public partial class Browse_SLOW_Rodzaje_swiadczeTableRow : UserControl
     {

@@ -8,12 +8,9 @@ namespace ZENRIVAN.iBrows_251_286
     using System.Data;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DSL;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Print;
     using KMPRuntime.UI;
-    using KMPRuntime.UserSettings;
     using ZENRIVAN.Model;
     
     /// <summary>

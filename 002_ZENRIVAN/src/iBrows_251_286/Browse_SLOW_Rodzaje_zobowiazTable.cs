@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using ZENRIVAN.Model;
-using KMPRuntime.Runtime;
-using KMPRuntime.DataHelper;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

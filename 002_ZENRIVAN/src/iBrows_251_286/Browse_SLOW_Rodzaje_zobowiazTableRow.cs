@@ -4,27 +4,10 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using KMPTasks = KomponentaSocjalnyBL.Tasks;
-using KMPDataBase = KomponentaSocjalnyBL.DataBase;
-using KMPActions = KomponentaSocjalnyBL.Actions;
-using KMPConstants = KomponentaSocjalnyBL.Constants;
-using KMPExpressions = KomponentaSocjalnyBL.Expressions;
-using KMPParameters = KomponentaSocjalnyBL.ExecutionControlParameters;
 using KMPRuntime;
-using KMPRuntime.BaseClasses;
-using KMPRuntime.Actions;
-using KMPRuntime.Annotations;
-using KMPRuntime.Configuration;
-using KMPRuntime.DML;
-using KMPRuntime.Expressions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Modes;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
-using KMPRuntime.UI.CRI.Controls;
-using KMPRuntime.UI.CRI.Menus;
-using KMPRuntime.Validation;
 
 namespace ZENRIVAN.iBrows_251_286
 {

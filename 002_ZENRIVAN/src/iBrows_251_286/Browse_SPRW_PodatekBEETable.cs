@@ -1,6 +1,5 @@
 namespace ZENRIVAN.iBrows_251_286
 {
-  using KMPRuntime.Form;
   using System;
   using System.Windows.Forms;
   using System.ComponentModel;
@@ -11,9 +10,7 @@ namespace ZENRIVAN.iBrows_251_286
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.User;
   using KMPRuntime.Report;
-  using KMPRuntime.Print;
   using km_t_ = System.Single;
   using km_x_ = System.Int32;
   using km_b_ = System.Byte;

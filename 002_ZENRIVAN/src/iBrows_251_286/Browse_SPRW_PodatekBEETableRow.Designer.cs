@@ -1,17 +1,13 @@
 namespace ZENRIVAN.iBrows_251_286 {
     using KMPRuntime.Lang;
     using System.Security;
-    using KMPRuntime.KKernel;
     using System.Data.SqlTypes;
     using System.Collections;
-    using KMPRuntime.Data;
     using System;
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using System.Windows.Forms;
     using KMPRuntime.UI;
     using System.Collections.Generic;
-    using BISTools;
     using System.Data.SqlClient;
     
     

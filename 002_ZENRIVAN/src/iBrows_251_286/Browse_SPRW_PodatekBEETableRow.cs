@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Compatibility;
 
 namespace ZENRIVAN.iBrows_251_286
 {

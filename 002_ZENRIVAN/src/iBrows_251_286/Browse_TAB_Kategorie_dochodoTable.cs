@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using ZENRIVAN.Model;
-using ZENRIVAN.View;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -4,15 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Socjalny;
 
-using KMPRuntime.Data;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Web;
-using DB_Socjalny = Socjalny.DB;
 
 
 namespace ZENRIVAN.iBrows_251_286

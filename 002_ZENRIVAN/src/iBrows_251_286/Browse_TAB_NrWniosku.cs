@@ -8,8 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Call;
-using KMPRuntime.File;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.iBrows_251_286 {

@@ -2,20 +2,9 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Data.TableSchema;
-using KMPRuntime.Data.ExecutionSensors;
-using KMPRuntime.Data.SQLDiagnostics;
 using KMPRuntime.UI;
-using KMPCommons;
-using KMPCommons.Tasks.Common;
-using KMPCommons.Tasks.SearchOp;
-using KMPRuntime.Security;
 
-using SocjalnyTest;
 
 
 

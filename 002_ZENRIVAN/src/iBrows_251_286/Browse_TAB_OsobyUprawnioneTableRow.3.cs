@@ -1,7 +1,5 @@
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using SocjalnyTest;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -10,18 +10,12 @@ namespace ZENRIVAN.iBrows_251_286
     using System.Windows.Forms;
 
     using KMPRuntime;
-    using KMPRuntime.Cal;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
-    using PS.Constants;
-    using PS.Data;
-    using PS.Defs;
-    using PS.BridgeTypes;
     using ZENRIVAN.Model;
-    using PS.Util;
     using ZENRIVAN.Main_Program;
     using __PROGRAMS = ZENRIVAN.iBrows_251_286.iBrows_251_286;
 

@@ -7,8 +7,6 @@ using System.Data.OleDb;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using LF = KMPRuntime.Flow.LogicalFilesystem;
-using KMPMarshal = KMPRuntime.Flow.KMPMarshal;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_251_286 {

@@ -7,9 +7,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.ClassLib;
-using KMPRuntime.Data;
-using KMPRuntime.Reports;
 
 namespace ZENRIVAN.iBrows_251_286        
 {

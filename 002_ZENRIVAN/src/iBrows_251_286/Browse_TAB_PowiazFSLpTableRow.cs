@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iBrows_251_286 {

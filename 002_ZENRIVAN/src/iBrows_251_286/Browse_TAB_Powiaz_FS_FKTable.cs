@@ -9,7 +9,6 @@ using KMPRuntime.Lang ;
 using KMPRuntime.Flow ;
 using KMPRuntime.UI ;
 using KMPRuntime.Database ;
-using KMPRuntime.Text ;
 using ZENRIVAN.Model ;
 using ZENRIVAN.iBrows_251_286 ;
 

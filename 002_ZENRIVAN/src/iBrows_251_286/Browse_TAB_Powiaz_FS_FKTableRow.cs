@@ -6,14 +6,10 @@ namespace ZENRIVAN.iBrows_251_286
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.DatabaseAccess;
-    using KMPRuntime.Dialog;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.RuntimeScripting;
     using KMPRuntime.UI;
-    using static KMPRuntime.Lang.Runtime;
     public class Browse_TAB_Powiaz_FS_FKTableRow : UserControl
     {
         /// <summary>

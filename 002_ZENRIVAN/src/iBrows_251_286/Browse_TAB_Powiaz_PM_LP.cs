@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.IO;
 
 namespace ZENRIVAN.iBrows_251_286
 {

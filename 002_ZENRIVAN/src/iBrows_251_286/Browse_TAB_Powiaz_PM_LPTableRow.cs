@@ -4,16 +4,8 @@ namespace ZENRIVAN.iBrows_251_286
 	using System.Collections;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.DB;
-	using KMPRuntime.Collections;
-	using KMPRuntime.Connectivity;
-	using KMPRuntime.Data;
-	using KMPRuntime.Error;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Transactions;
-	using KMPRuntime.Translation;
-	using KMPRuntime.Utility;
 	using KMPRuntime.UI;
 	
 	/// <summary>

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Collections;
 using KMPRuntime.Attribute;
 
 

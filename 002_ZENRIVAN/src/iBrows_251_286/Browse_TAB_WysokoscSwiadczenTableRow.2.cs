@@ -5,12 +5,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 	using System.ComponentModel;
 	using System.Collections;
 	using KMPRuntime;
-	using KMPRuntime.Events;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.VAM;
-	using KMPRuntime.Flow.FormStack;
-	using KMPRuntime.Task;
-	using KMPRuntime.Data.SqlClient;
 	using KMPRuntime.UI;
 	using myType=ZENRIVAN.iBrows_251_286;
 

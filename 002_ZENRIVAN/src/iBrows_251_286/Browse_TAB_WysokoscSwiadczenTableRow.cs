@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Server;
-using KMPRuntime.Util.Report;
-using KMPRuntime.ADO;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 
 /// <summary>
 /// One row of the browse grid. It holds fourteen editors, one per record field, and the border

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
 
 using ZENRIVAN;
-using ZENRIVAN.Form;
-using ZENRIVAN.Form.Validator;
 using ZENRIVAN.iBrows_251_286;
 
 namespace ZENRIVAN.iBrows_251_286

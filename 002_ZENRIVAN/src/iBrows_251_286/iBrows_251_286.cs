@@ -7,13 +7,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.GL;
-using KMPRuntime.Gui;
-using KMPRuntime.Export;
-using KMPRuntime.Misc;
 
 namespace ZENRIVAN.iBrows_251_286
 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQLRuntime.DataBus;
-using KMPRuntime.SQLRuntime.Queries;
 using KMPRuntime.UI;
 using ZENRIVAN.Const;
 using ZENRIVAN.iBrows_STER_SQL;

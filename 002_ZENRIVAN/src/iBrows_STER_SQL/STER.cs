@@ -5,7 +5,6 @@ using System.Collections;
 
 using KPA=KMPRuntime.Attribute;
 using KPL=KMPRuntime.Lang;
-using KPD=KMPRuntime.Data;
 using KPF=KMPRuntime.Flow;
 using ZENRIVAN.iBrows_STER_SQL;
 

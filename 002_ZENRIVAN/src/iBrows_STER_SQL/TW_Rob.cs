@@ -3,49 +3,30 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using System.Windows.Forms;
 using span = System.TimeSpan;
-using static KMPRuntime.Flow.FormStack;
-
-using static KMPRuntime.Lang.Strings;
 
 
-using static KMPRuntime.KTypes.Basic;
-
-using static KMPRuntime.Lang.Language;
-
-using static KMPRuntime.Lang.Macros;
-
-using static KMPRuntime.Lang.Runtime;
-
-using static KMPRuntime.Lang.DateAndTime;
-
-using static KMPRuntime.Lang.Memos;
-
-using static KMPRuntime.Lang.Databases;
-
-using static KMPRuntime.Lang.Arrays;
-
-using static KMPRuntime.Lang.Keyboard;
-
-using static KMPRuntime.KTypes.Words.Range;
-
-using static KMPRuntime.Message.MessageBox;
-
-using static KMPRuntime.Lang.Math;
-
-using static KMPRuntime.Lang.View;
 
 
-using static KMPRuntime.Palette;
 
-using static ZENRIVAN.Controller.SDBG;
+
+
+
+
+
+
+
+
+
+
+
+
+
 
 using datetime = System.DateTime;
 
-using static ZENRIVAN.Controller.Ctr;
 
 using KMPRuntime.Flow;
 
-using KMPRuntime.Table;
 
 using KMPRuntime.Attribute;
 

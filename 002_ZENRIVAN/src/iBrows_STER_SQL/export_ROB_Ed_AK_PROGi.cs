@@ -5,9 +5,7 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Infra;
 using KMPRuntime.Attribute;
-using KMPRuntime.FormMan;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 

@@ -3,7 +3,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using SocjalnyTest;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.Form;
-using KMPRuntime.Restricted;
 using KMPRuntime.Flow;
 namespace ZENRIVAN.iBrows_STER_SQL_PROC
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using SocjalnyTest;
 using ZENRIVAN.iCentr;
 using ZENRIVAN.Model;
 using KMPRuntime.Lang;

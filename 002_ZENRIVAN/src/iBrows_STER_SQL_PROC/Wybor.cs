@@ -14,7 +14,6 @@ using KMPRuntime.UI;
 using ZENRIVAN;
 using ZENRIVAN.Const;
 using ZENRIVAN.iKomunikat_Plus_zabezp_;
-using ZENRIVAN.iWyborSterowanieWydruku;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 

@@ -1,21 +1,13 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using System.Data;
 
-using ZENRIVAN.Form;
 using ZENRIVAN.Const;
 using ZENRIVAN.Model;
-using ZENRIVAN.Report.Common;
-using ZENRIVAN.Report;
-using ZENRIVAN.Report.IDO;
-using ZENRIVAN.Db;
-using ZENRIVAN.Service;
 
 namespace ZENRIVAN.iDo_schowka
 {

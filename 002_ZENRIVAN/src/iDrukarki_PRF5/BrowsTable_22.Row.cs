@@ -3,14 +3,9 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Net;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Remoting;
-using corDrukarki;
-using corDrukarki.Interface;
 
 namespace ZENRIVAN.iDrukarki_PRF5
 {

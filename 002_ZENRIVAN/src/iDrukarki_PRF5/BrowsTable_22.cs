@@ -23,8 +23,6 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using K=KMPRuntime.Lang.Statement;
-using F=KMPRuntime.Lang.Function;
 
 using dataModel = ZENRIVAN.Model;
 

@@ -1,12 +1,5 @@
 using System.ComponentModel;
-using KMPRuntime.Chemistry;
-using KMPRuntime.Config;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Tools;
-using KMPRuntime.Dimensions;
 using KMPRuntime.Lang;
-using KMPRuntime.Udostepnij;
-using KMPRuntime.Widgets;
 using ZENRIVAN.Model;
 using System.Windows.Forms;
 

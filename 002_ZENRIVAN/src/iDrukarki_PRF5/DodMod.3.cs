@@ -2,9 +2,6 @@ namespace ZENRIVAN.iDrukarki_PRF5
 {
 	using System;
 	using KMPRuntime;
-	using KMPRuntime.KMPLogicalTree;
-	using KMPRuntime.KMPControls;
-	using KMPRuntime.KMPPresentationModel;
 	using KMPRuntime.Database;
 	using ZENRIVAN.Model;
 	using System.Windows.Forms;

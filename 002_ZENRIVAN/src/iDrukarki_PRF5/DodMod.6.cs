@@ -9,20 +9,9 @@ using V = KMPRuntime.Lang.Runtime;
 using KMPRuntime.Lang; 
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
-using KMPRuntime.Data;
-using PSGlobalEvents;
-using PP_Global;
-using PSGlobals;
 using ZENRIVAN.iDrukarki_PRF5;
-using PS.iDrukarki_PRF2;
-using SocjalnyTest;
-using Socjalny;
 using ZENRIVAN.Main_Program;
-using PS.iTranslacja;
-using PS.iGlobalVar;
 using ZENRIVAN.iNacisnij_klawisz;
-using PS.iDodatkowa_definicja;
 
 public partial class DodMod: Form {
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Control;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iDrukarki_PRF5
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ZENRIVAN.IO;
-using ZENRIVAN.Data;
-using ZENRIVAN.Data.Database;
-using ZENRIVAN.PRF_Data;
 
 namespace ZENRIVAN.iDrukarki_PRF5
 {

@@ -8,11 +8,7 @@ using System.Security.Cryptography;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Base;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Doc;
-using KMPRuntime.Tool;
 using KMPRuntime.Database;
 public partial class DodMod : Form
 {

@@ -1,16 +1,13 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.File;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Range;
 using KMPRuntime.Flow;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using System.Windows.Forms.Design;
-using KMPRuntime.Runtime;
 
 namespace ZENRIVAN.iDrukarki_PRF5
 {

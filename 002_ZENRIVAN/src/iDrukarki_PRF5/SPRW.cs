@@ -4,12 +4,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using global;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
-using ZENRIVAN.Controls.Model;
-using Socjalny;
 
 namespace ZENRIVAN.iDrukarki_PRF5
 {

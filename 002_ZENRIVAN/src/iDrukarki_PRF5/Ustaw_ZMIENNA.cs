@@ -1,14 +1,11 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.File;
 using KMPRuntime.Attribute;
-using KMPRuntime.Range;
 using KMPRuntime.Flow;
 using System;
 using System.Windows.Forms;
 using System.Collections;
 using System.Windows.Forms.Design;
-using KMPRuntime.Runtime;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iDrukarki_PRF5

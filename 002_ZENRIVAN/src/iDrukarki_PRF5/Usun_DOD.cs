@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Engine;
 using KMPRuntime.Lang;
-using KMPRuntime.Pattern;
 using KMPRuntime.Database;
 using ZENRIVAN;
 using ZENRIVAN.Model;
-using PS.View;
 
 #pragma warning disable 109
 

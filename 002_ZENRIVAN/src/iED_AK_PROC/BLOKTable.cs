@@ -10,11 +10,9 @@ using System.Security.Cryptography;
 using Microsoft.Win32.SafeHandles;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using ZENRIVAN.Misc;
 namespace ZENRIVAN.iED_AK_PROC
 {
 	public class BLOKTable: System.Windows.Forms.UserControl

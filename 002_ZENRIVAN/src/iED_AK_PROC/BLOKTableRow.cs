@@ -9,10 +9,8 @@ using System.Security.Cryptography;
 using Microsoft.Win32.SafeHandles;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using ZENRIVAN.Misc;
 namespace ZENRIVAN.iED_AK_PROC
 {
 	public class BLOKTableRow: System.Windows.Forms.UserControl

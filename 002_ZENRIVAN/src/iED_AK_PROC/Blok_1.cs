@@ -5,9 +5,7 @@ namespace ZENRIVAN.iED_AK_PROC
   using System;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using ZENRIVAN.Classes;
   using ZENRIVAN.iCentr;
-  using ZENRIVAN.iD;
   using ZENRIVAN.iObsluga_wydrukow_WYDRUK;
   using ZENRIVAN.iPobr_PAR_Wydr_WYDRUK;
   using ZENRIVAN.Model;

@@ -4,10 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Object;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
 

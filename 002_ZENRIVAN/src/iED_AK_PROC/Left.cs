@@ -5,7 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iED_AK_PROC

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Exception;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

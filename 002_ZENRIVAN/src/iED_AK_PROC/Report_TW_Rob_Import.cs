@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Exception;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

@@ -6,9 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Constraints;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Service;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

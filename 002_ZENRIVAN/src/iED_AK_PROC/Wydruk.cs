@@ -5,13 +5,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DevExpress;
 using System.Collections.Generic;
 using ZENRIVAN.Model;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList;
-using ZENRIVAN.Rozne;
 namespace ZENRIVAN.iED_AK_PROC
 {
     /// <summary>

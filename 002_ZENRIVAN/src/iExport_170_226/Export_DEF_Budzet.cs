@@ -1,12 +1,10 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Enums;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
 using ZENRIVAN.Model;
 using System.Collections;
 using System.ComponentModel;

@@ -13,10 +13,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.QueryModel;
-using KMPRuntime.Database.QueryModel.Operation;
 using KMPRuntime.Report;
-using KMPRuntime.Report.DOM;
 
 namespace ZENRIVAN.iExport_170_226
 {

@@ -5,27 +5,14 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 
-using PS.Dictionary;
 using ZENRIVAN.Model;
-using PS.Utilities;
 using ZENRIVAN.Main_Program;
 
-using PS.Pracownicy;
-using PS.Skroty_Kodow;
-using PS.Wspolne;
-using PS.Absencje;
-using PS.Slowniki;
-using PS.Listy_plac;
-using PS.Operator;
-using PS.Planowanie;
-using PS.Ogolne;
-using PS.Listy_pomocnicze;
 using ZENRIVAN;
 
 

@@ -10,12 +10,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Reflection;
 
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 using ZENRIVAN.iExport_170_226;
-using ZENRIVAN.View;
 
 namespace ZENRIVAN.iExport_170_226 {
 	/// <summary>

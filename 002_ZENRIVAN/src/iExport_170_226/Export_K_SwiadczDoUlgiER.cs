@@ -1,13 +1,10 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Utility;
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
 

@@ -11,13 +11,9 @@ namespace ZENRIVAN.iExport_170_226
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Report;
-	using KMPRuntime.Report.CrossReference;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Query;
-	using KMPRuntime.Query.Api;
-	using KMPRuntime.Compat;
 	using Microsoft.Win32;
 
 	/// <summary>

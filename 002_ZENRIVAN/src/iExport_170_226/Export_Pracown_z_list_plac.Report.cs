@@ -2,7 +2,6 @@
 
 namespace ZENRIVAN.iExport_170_226 {
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 
 /// <summary>
 /// Fixed-width line layout for one payroll-list employee record. Generate writes the fields and

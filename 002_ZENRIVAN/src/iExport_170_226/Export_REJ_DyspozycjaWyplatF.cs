@@ -11,7 +11,6 @@ namespace ZENRIVAN.iExport_170_226
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Expr;
     using KMPRuntime.Attribute;
     using KMPRuntime.Report;
     using KMPRuntime;

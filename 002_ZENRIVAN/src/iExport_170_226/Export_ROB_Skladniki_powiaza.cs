@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 

@@ -8,22 +8,13 @@ using KMPRuntime.UI;
 using ZENRIVAN.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.UI.Builder;
 using KMPRuntime;
-using KMPRuntime.UI.Runtime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Kohana;
-using KMPRuntime.IO;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Net.Mail;
 using System.Drawing;
-using KMPRuntime.Report.Excel;
-using WIN32;
-using KMPRuntime.Print;
 using System.Net.Sockets;
-using KMPRuntime.PostgreSQL;
-using Npgsql;
 using ZENRIVAN.Main_Program;
 namespace ZENRIVAN.iExport_170_226 {
     /// <summary>

@@ -8,10 +8,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using TableSLOW_Rodzaje_swiadczen_socj = ZENRIVAN.Model.TableSLOW_Rodzaje_swiadczen_socj;
 
 namespace ZENRIVAN.iExport_170_226
 {

@@ -26,23 +26,18 @@ using KMPRuntime.UI;
 
 using KMPRuntime.Flow;
 
-using KMPRuntime.Toolbar;
 
 using KMPRuntime.Report;
 
-using AspectStack = KMPRuntime.Lang.AspectStack;
 
 using S = KMPRuntime.Lang.Strings;
 
 using Language = KMPRuntime.Lang.Language;
 
-using DateTime = KMPRuntime.Lang.DateTime;
 
-using Application = KMPRuntime.Flow.Application;
 
 using Runtime = KMPRuntime.Lang.Runtime;
 
-using FieldAttributes = KMPRuntime.Attribute.FieldAttributes;
 
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iExport_170_226

@@ -10,7 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Print;
 using KMPRuntime.Flow;
 
 namespace ZENRIVAN.iExport_170_226

@@ -5,7 +5,6 @@ using ZENRIVAN.Main_Program;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Report;
 using System.ComponentModel;
 using System.Drawing;

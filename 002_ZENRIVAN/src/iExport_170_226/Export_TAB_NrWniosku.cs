@@ -8,12 +8,10 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Conditions;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
-using PS.Supervisor;
 namespace ZENRIVAN.iExport_170_226
 {
 	/// <summary>

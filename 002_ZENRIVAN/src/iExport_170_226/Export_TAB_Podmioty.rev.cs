@@ -1,16 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Session;
 using KMPRuntime.Lang;
-using KMPRuntime.Routine;
-using KMPRuntime.Routine.Expr;
 using KMPRuntime.UI;
-using KMPRuntime.Toolkit.DataControl;
-using KMPRuntime.Toolkit.Chart;
-using KMPRuntime.Toolkit.Web;
-using KMPRuntime.VPS;
-using KMPRuntime.Standard;
-using ZENRIVAN.PSElements;
-using ZENRIVAN.PSCommon;
 
 
 namespace ZENRIVAN.iExport_170_226 {

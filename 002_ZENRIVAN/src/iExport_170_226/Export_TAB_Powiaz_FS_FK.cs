@@ -14,13 +14,9 @@ namespace ZENRIVAN.iExport_170_226 {
   using KMPRuntime.Flow;
   using KMPRuntime.Database;
   using KMPRuntime.Report;
-  using KMPRuntime.Format.PArray;
   using KMPRuntime.UI;
   using KMPRuntime.Attribute;
 
-  using KMPRuntime.Math;
-  using strings = KMPRuntime.Lang.Strings;
-  using fileUtil = KMPRuntime.Lang.File;
   using global = ZENRIVAN.Main_Program;
   using Language = KMPRuntime.Lang.Language;
 

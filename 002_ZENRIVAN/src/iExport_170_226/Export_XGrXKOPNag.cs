@@ -9,11 +9,8 @@ using ZENRIVAN.Model;
 using ZENRIVAN.iExport_170_226;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MOP;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 

@@ -1,7 +1,6 @@
 namespace ZENRIVAN.iExport_170_226
 {
     using KMPRuntime.Lang;
-    using KMPRuntime.SQL;
     using KMPRuntime.Report;
 
     /// <summary>

@@ -3,11 +3,9 @@ namespace ZENRIVAN.iExport_170_226 {
     using System.Windows.Forms;
     using System.Data.OleDb;
     using System.Data.SqlClient;
-    using Kadm2;
     using KMPRuntime;
     using KMPRuntime.Lang;
     using System.Data.Common;
-    using _CMPLibrary;
     using KMPRuntime.Report;
     
     

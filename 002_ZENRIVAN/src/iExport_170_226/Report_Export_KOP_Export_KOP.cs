@@ -1,4 +1,3 @@
-using KMPRuntime.DataAccess;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iExport_170_226

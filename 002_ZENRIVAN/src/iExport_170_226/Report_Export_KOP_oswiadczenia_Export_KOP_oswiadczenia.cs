@@ -1,12 +1,8 @@
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
-using KMPRuntime.Interp;
 using KMPRuntime.Report;
-using KMPRuntime.Common.UITools;
-using KMPRuntime.Run;
 
 
 namespace ZENRIVAN.iExport_170_226 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Mail;
 using System.Net.Mail;
 
 

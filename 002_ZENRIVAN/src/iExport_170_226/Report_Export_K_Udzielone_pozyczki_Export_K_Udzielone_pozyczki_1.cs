@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
-using KMPExc = KMPRuntime.Lang.Exc;
 using KMPLayout = KMPRuntime.Lang;
 using KMPRep = KMPRuntime.Report;
-using KMPRunt = KMPRuntime.SQL;
 using ZENRIVAN.iExport_170_226;
 
 namespace ZENRIVAN.iExport_170_226

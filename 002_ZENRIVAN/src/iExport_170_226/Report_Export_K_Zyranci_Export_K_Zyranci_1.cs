@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using KMPRuntime.Bll;
 using System.Data.SqlClient;
 using KMPRuntime.Report;
 using Lang = KMPRuntime.Lang;

@@ -1,13 +1,8 @@
 using KMPRuntime;
-using KMPRuntime.Windows;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
 using ZENRIVAN;
-using ZENRIVAN.Biura;
-using ZENRIVAN.Urzad;
-using ZENRIVAN.Interpreter;
 
 namespace ZENRIVAN.iExport_170_226 
 {

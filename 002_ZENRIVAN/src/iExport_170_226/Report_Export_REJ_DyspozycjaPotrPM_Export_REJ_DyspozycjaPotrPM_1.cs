@@ -1,10 +1,7 @@
 using System.Data.Sql;
 using System.Data.SqlClient;
-using KMPRuntime.Data;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Reflection;
 using LC = KMPRuntime.Lang.Language;
 namespace ZENRIVAN.iExport_170_226
 {

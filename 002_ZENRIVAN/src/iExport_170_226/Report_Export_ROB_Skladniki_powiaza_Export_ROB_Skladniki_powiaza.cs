@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Draw;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_170_226

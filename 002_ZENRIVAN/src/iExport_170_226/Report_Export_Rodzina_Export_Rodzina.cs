@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
-using KMPRuntime.Search;
 
 namespace ZENRIVAN.iExport_170_226
 {

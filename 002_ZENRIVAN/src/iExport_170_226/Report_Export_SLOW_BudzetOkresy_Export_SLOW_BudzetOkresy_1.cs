@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime;
 

@@ -3,16 +3,8 @@ using System.Data.Common;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using KMPRuntime;
-using KMPRuntime.BMP;
 using KMPRuntime.Report;
-using KMPRuntime.Collections;
-using KMPRuntime.IO;
-using KMPRuntime.Query;
-using KMPRuntime.Req;
-using KMPRuntime.LabelExp;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
-using KMPRuntime.Currency;
 
 namespace ZENRIVAN.iExport_170_226
 {

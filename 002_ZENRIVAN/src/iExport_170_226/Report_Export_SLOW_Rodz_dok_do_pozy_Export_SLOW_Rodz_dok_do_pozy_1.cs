@@ -1,13 +1,10 @@
 using ZENRIVAN;
 using KMPRuntime.Lang;
 //---------- DELPHI USES -----------
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
 using KMPRuntime;
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using PS_Model;
 //------- END OF DELPHI USES --------
 namespace ZENRIVAN.iExport_170_226
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPDataSource;
 using ZENRIVAN.iExport_170_226;
 
 namespace ZENRIVAN.iExport_170_226

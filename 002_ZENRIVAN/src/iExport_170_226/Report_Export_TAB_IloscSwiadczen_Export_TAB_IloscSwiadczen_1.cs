@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Report;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime;
 
 namespace ZENRIVAN.iExport_170_226

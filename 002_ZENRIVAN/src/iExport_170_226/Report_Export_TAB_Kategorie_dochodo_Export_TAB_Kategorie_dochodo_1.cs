@@ -2,8 +2,6 @@ namespace ZENRIVAN.iExport_170_226
 {
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using KMPRuntime.Runtime;
-  using KMPRuntime.Sql;
   using KMPRuntime.UI;
 
   // Wydruk

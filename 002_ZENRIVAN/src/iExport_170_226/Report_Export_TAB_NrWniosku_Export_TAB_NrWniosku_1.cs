@@ -1,12 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Row;
-using KMPRuntime.Data.Table;
-using KMPRuntime.Expression;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
-using KMPRuntime.Template.Tree;
 
 namespace ZENRIVAN.iExport_170_226
 {

@@ -3,7 +3,6 @@ namespace ZENRIVAN.iExport_170_226
   using System.Windows.Forms;
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.Query;
   using KMPRuntime.Report;
 
   /// <summary>

@@ -1,15 +1,7 @@
 using KMPRuntime.Database;
-using KMPRuntime.Db.Queries;
-using KMPRuntime.Decimal;
-using KMPRuntime.Delegates;
-using KMPRuntime.Filters;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Queue;
 using KMPRuntime.Report;
-using KMPRuntime.Utils;
 using ZENRIVAN;
-using SocjalnyTest.PS.iExport_170_226;
 using System;
 using System.Runtime;
 using System.Windows.Forms;

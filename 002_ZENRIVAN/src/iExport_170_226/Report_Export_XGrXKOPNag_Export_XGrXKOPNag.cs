@@ -1,12 +1,6 @@
-using KMPNet;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Common;
-using KMPRuntime.WinForms;
-using KMPRuntime.IO;
-using KMPRuntime.Query;
-using SocjalnyXGrXKOPNagTable;
 
 namespace ZENRIVAN.iExport_170_226 {
   public class Report_Export_XGrXKOPNag_Export_XGrXKOPNag : TextOutputForm {

@@ -11,21 +11,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQLSupport;
 using KMPRuntime.UI;
-using Alias = KMPRuntime.Lang.Alias;
-using Date = KMPRuntime.Lang.Date;
-using DateTime = KMPRuntime.Lang.DateTime;
-using Double = KMPRuntime.Lang.Double;
 using Language = KMPRuntime.Lang.Language;
-using Logic = KMPRuntime.Lang.Logic;
-using Memo = KMPRuntime.Lang.Memo;
-using Number = KMPRuntime.Lang.Number;
 using Runtime = KMPRuntime.Lang.Runtime;
-using String = KMPRuntime.Lang.String;
-using SystemVar = KMPRuntime.Lang.Var;
-using Time = KMPRuntime.Lang.Time;
-using Transaction = KMPRuntime.Database.Transaction;
 
 namespace ZENRIVAN.iExport_170_226
 {

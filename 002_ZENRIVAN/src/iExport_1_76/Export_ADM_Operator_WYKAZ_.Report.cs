@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
-using KMPRuntime.ConfigAPI.Report;
-using ZENRIVAN.iExport_1_76.Reports;
 
 namespace ZENRIVAN.iExport_1_76
 {

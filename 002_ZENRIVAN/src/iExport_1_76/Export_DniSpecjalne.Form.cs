@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Report;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Plik;
-using KMPRuntime.Xml;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.iExport_1_76
 {

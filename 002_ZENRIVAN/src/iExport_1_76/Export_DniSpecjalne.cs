@@ -11,7 +11,6 @@ namespace ZENRIVAN.iExport_1_76 {
     using KMPRuntime.Database;
     using KMPRuntime.Report;
     using KMPRuntime.Flow;
-    using KMPRuntime.SmartLink;
 
     
     public class Export_DniSpecjalne : System.Windows.Forms.Form {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using SocjalnyTest.Globals;
-using SocjalnyTest.Utils.Win.Report;
 
 
 namespace ZENRIVAN.iExport_1_76

@@ -7,14 +7,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Control;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using PS.Print;
-using PS.View;
 
 namespace ZENRIVAN.iExport_1_76
 {

@@ -6,21 +6,10 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Mouse;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
-using KMPRuntime.Document;
-using KMPRuntime.Drawing;
 using KMPRuntime.Report;
-using KMPRuntime.History;
 using KMPRuntime.Attribute;
-using KMPRuntime.ProcessControl;
-using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.Reservered;
 using ZENRIVAN.Model;
-using PS.Data;
-using PS.Process;
-using PS.Special;
 using ZENRIVAN.Main_Program;
 namespace ZENRIVAN.iExport_1_76
 {

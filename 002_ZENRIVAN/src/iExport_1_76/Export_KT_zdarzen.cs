@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Script;
 using KMPRuntime.UI;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;

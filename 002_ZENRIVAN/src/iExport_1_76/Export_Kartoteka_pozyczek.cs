@@ -9,24 +9,16 @@ namespace ZENRIVAN.iExport_1_76
     using System.Drawing;
     using System.Windows.Forms;
 
-    using KMPRuntime.Assert;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Variant;
     using KMPRuntime.UI;
 
     using ZENRIVAN.Model;
-    using Filters = ZENRIVAN.Global.Filters;
-    using Parameters = ZENRIVAN.Global.Parameters;
-    using Const = ZENRIVAN.Global.Const;
     using ZENRIVAN.Main_Program;
     using ZENRIVAN.SL_Miesiac_do_typu_MC_F5;
-    using ZENRIVAN.SL_Pobierz_rok.SL_Pobierz_rok_F1;
-    using ZENRIVAN.Print_Preview;
-    using ZENRIVAN.Base;
 
 #pragma warning disable 0109
 

@@ -1,15 +1,8 @@
 namespace ZENRIVAN.iExport_1_76 {
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Db;
-    using KMPRuntime.Debug;
-    using KMPRuntime.Field;
-    using KMPRuntime.File;
-    using KMPRuntime.Grid;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Table;
-    using KMPRuntime.Tree;
     
     
     /// <summary>

@@ -6,10 +6,8 @@ namespace ZENRIVAN.iExport_1_76 {
  using System.Collections.Generic;
  using KMPRuntime.Attribute;
  using KMPRuntime.Database;
- using KMPRuntime.Editor;
  using KMPRuntime.Flow;
  using KMPRuntime.Lang;
- using KMPRuntime.Lang.ExpressionSyntax;
  using KMPRuntime.Report;
  using KMPRuntime.UI;
  using ZENRIVAN.Model;

@@ -1,34 +1,15 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Functions = KMPRuntime.Lang.Functions;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using DataBuffer = KMPRuntime.Database.DataBuffer;
-using DataEngine = KMPRuntime.Database.DataEngine;
 using Dates = KMPRuntime.Lang.Dates;
-using Date = KMPRuntime.Lang.Date;
 using Language = KMPRuntime.Lang.Language;
-using Types = KMPRuntime.Lang.Types;
 using Strings = KMPRuntime.Lang.Strings;
-using Arrays = KMPRuntime.Lang.Arrays;
-using NumberEditor = KMPRuntime.UI.NumberEditor;
-using TableLookup = KMPRuntime.UI.TableLookup;
-using ComboEditor = KMPRuntime.UI.ComboEditor;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using Runtime = KMPRuntime.Lang.Runtime;
-using FieldStack = KMPRuntime.Lang.FieldStack;
-using WideLabel = KMPRuntime.UI.WideLabel;
-using CursorParkControl = KMPRuntime.UI.CursorParkControl;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
-using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
 using FormStack = KMPRuntime.Flow.FormStack;
-using TextOutputEngine = KMPRuntime.Report.TextOutputEngine;
-using ParentProgram = KMPRuntime.Attribute.ParentProgram;
-using MenuProgram = KMPRuntime.Attribute.MenuProgram;
-using DataFrame = KMPRuntime.Attribute.DataFrame;
-using ProcessSetting = KMPRuntime.System.ProcessSetting;
-using ProcessExecute = KMPRuntime.System.ProcessExecute;
 
 namespace ZENRIVAN.iExport_1_76
 {

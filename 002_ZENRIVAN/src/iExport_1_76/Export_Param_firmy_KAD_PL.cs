@@ -13,7 +13,6 @@ namespace ZENRIVAN.iExport_1_76
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lib;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	/// <summary>

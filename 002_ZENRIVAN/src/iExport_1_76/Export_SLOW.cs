@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Exec;
 using KMPRuntime.Report;
-using KMPRuntime.SqlServer;
 using ZENRIVAN.iExport_1_76;
 
 namespace ZENRIVAN.iExport_1_76

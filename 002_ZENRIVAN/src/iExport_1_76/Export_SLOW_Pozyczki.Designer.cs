@@ -1,16 +1,10 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Button;
-using KMPRuntime.Collections;
-using KMPRuntime.Content;
 using KMPRuntime.Database;
-using KMPRuntime.Dialog;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using ZENRIVAN.iExport_1_76.Properties;
 using ZENRIVAN.Model;
 using System;
 using System.Collections;

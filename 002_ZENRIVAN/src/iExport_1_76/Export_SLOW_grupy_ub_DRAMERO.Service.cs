@@ -10,16 +10,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.Global_Settings;
-using ZENRIVAN.Functions;
-using ZENRIVAN.Forms;
-using ZENRIVAN.CommonView;
-using ZENRIVAN.CommonResource;
-using ZENRIVAN.TblRes_Extension;
-using ZENRIVAN.View_Extension;
-using ZENRIVAN.View_Manager;
 using ZENRIVAN.Model;
-using ZENRIVAN.Data_Engines;
 
 namespace ZENRIVAN.iExport_1_76
 {

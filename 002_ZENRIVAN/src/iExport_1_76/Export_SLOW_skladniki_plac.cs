@@ -7,12 +7,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sort;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iExport_1_76

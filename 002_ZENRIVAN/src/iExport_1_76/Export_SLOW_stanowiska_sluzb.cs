@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iExport_1_76
 {

@@ -5,17 +5,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DataModel;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Menus;
-using KMPRuntime.Plugin;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 using ZENRIVAN.iExport_1_76;
-using ZENRIVAN.Report_Export_SLOW_zawody;
 
 
 namespace ZENRIVAN.iExport_1_76

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.ActiveX;
 using ZENRIVAN.Model;
 using System.Collections.Generic;
 using ZENRIVAN.Main_Program;

@@ -12,16 +12,13 @@ namespace ZENRIVAN.iExport_1_76
 
 	using ZENRIVAN.Main_Program;
 	using ZENRIVAN.iExport_1_76;
-	using ZENRIVAN.Query_Builder;
 	using KMPRuntime;
-	using KMPRuntime.Mathematics;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.UI;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
-	using Database = KMPRuntime.Database.Database;
 
 	/// <summary> 
 	/// Summary description for Export_Tabela_progow_podatk.

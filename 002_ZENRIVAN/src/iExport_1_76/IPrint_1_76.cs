@@ -2,12 +2,8 @@ using System;
 using System.Resources;
 using System.Windows.Forms;
 
-using KMPRuntime.GUI;
-using KMPRuntime.JAccess;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Table;
-using KMPRuntime.Templates;
 
 namespace ZENRIVAN.iExport_1_76
 {

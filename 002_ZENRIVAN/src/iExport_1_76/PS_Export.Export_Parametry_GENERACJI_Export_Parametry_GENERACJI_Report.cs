@@ -3,8 +3,6 @@
 //============================================================
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.Visual;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_1_76

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 
 
 namespace ZENRIVAN.iExport_1_76

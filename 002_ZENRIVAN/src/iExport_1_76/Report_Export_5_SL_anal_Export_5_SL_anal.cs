@@ -1,11 +1,4 @@
-using KMPRuntime.Collections;
-using KMPRuntime.Config;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Extensions;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Extensions;
-using KMPRuntime.Operator;
-using KMPRuntime.Operator.Extensions;
 using KMPRuntime.Report;
 using System;
 using System.Data;

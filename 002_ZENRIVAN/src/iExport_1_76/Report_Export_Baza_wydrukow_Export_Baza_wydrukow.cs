@@ -1,4 +1,3 @@
-using KMPRuntime.CPL;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,8 +1,5 @@
-using Socjalny;
 using KMPRuntime.Lang;
-using KMPRuntime.Exp;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 
 namespace ZENRIVAN.iExport_1_76
 {

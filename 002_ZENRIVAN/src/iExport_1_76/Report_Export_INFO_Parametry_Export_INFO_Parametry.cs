@@ -2,9 +2,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Obiekty;
-using KMPRuntime.Params;
-using KMPRuntime.Print;
 namespace ZENRIVAN.iExport_1_76 {
 /// <summary>
 /// One-line text layout for the INFO_Parametry record: four fields in fixed columns, which Read

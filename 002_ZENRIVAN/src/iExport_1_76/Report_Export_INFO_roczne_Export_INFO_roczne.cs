@@ -1,4 +1,3 @@
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using Report = KMPRuntime.Report;
-using Sql = KMPRuntime.Sql;
 using Lang = KMPRuntime.Lang;
-using Utils = KMPRuntime.Utils;
-using Session = KMPRuntime.Session;
-using Widgets = KMPRuntime.Widgets;
 
 using ZENRIVAN.iExport_1_76;
 

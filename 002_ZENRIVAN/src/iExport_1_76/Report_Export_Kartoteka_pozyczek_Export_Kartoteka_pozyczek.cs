@@ -1,12 +1,7 @@
 using KMPRuntime.Lang;
-using SocjalnyTest;
-using SocjalnyTest.DataSetFuncions;
-using PKX.DataBase;
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Logic;
-using KMPRuntime.General;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_1_76 {

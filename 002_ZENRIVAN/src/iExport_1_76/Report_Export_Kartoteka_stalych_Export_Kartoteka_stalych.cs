@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.TextUserInterface;
 using KMPRuntime.Lang;
-using KMPRuntime.Report.ReportUserInterface;
-using KMPRuntime.Runtime;
-using ZENRIVAN.iSoc;
 
 namespace ZENRIVAN.iExport_1_76
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_1_76

@@ -1,9 +1,4 @@
-using KMPRuntime.DataSource;
-using KMPRuntime.Controls;
-using KMPRuntime.Commands;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Params;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iExport_1_76

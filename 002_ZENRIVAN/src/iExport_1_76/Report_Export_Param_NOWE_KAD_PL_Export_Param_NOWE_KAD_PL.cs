@@ -1,16 +1,8 @@
 namespace ZENRIVAN.iExport_1_76
 {
     using KMPRuntime;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Data;
-    using KMPRuntime.Gui;
-    using KMPRuntime.Runtime.Data;
     using KMPRuntime.Lang;
-    using KMPRuntime.Remoting;
-    using KMPRuntime.Runtime.Linq;
     using KMPRuntime.Report;
-    using _oTableNames_;
-    using SocjalnyTest;
     using System.Linq.Expressions;
     using System.Data.SqlClient;
     public class Report_Export_Param_NOWE_KAD_PL_Export_Param_NOWE_KAD_PL : KMPRuntime.Report.TextOutputForm

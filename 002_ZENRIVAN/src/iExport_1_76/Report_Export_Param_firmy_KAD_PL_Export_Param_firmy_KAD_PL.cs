@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Report;
-using MyTable;
 
 namespace ZENRIVAN.iExport_1_76 {
 	public class Report_Export_Param_firmy_KAD_PL_Export_Param_firmy_KAD_PL : TextOutputForm {

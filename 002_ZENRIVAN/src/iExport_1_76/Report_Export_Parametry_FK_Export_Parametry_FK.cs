@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Interop;
 using KMPRuntime.Lang;
-using KMPRuntime.Window;
 using KMPRuntime.Report;
-using KMPRuntime.Odbc;
 
 using ZENRIVAN.iExport_1_76;
 

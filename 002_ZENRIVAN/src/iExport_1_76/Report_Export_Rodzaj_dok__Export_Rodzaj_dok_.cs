@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.iExport_1_76{
 public class Report_Export_Rodzaj_dok__Export_Rodzaj_dok_: TextOutputForm{

@@ -1,10 +1,4 @@
-using KMPRuntime.Controllers;
 using System.Windows.Forms;
-using ZENRIVAN.iSocjalny_1_76.Tables;
-using ZENRIVAN.iSocjalny_1_76.Enums;
-using ZENRIVAN.iSocjalny_1_76.Sets;
-using ZENRIVAN.iSocjalny_1_76.Services;
-using ZENRIVAN.iSocjalny_1_76;
 
 namespace ZENRIVAN.iExport_1_76
 {

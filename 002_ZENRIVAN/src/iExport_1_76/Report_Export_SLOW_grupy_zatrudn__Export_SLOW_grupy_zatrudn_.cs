@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.InputOutput;
-using KMPRuntime.Debug;
-using KMPRuntime.Data;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_1_76

@@ -2,8 +2,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Check;
-using KMPRuntime.Db;
 
 namespace ZENRIVAN.iExport_1_76
 {

@@ -3,7 +3,6 @@ namespace ZENRIVAN.iExport_1_76
   using KMPRuntime;
   using KMPRuntime.Report;
   using KMPRuntime.Lang;
-  using KMPRuntime.Db;
 
   public class Report_Export_SLOW_komorek_organiz_Export_SLOW_komorek_organiz : TextOutputForm
   {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.CS;
 using KMPRuntime.Report;
 using Lang = KMPRuntime.Lang;
 namespace ZENRIVAN.iExport_1_76

@@ -1,10 +1,5 @@
 namespace ZENRIVAN.iExport_1_76 {
-using KMPRuntime.Action;
-using KMPRuntime.Data;
-using KMPRuntime.Form;
-using KMPRuntime.Function;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using System.Resources;
 using System.Windows.Forms;

@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
-using KMPRuntime.Structures;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_1_76

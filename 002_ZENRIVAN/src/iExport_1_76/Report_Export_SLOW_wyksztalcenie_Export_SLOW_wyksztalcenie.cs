@@ -2,11 +2,6 @@ using System.Windows.Forms;
 using KPR = KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.OutLines;
-using KMMySql = KMPRuntime.MySql;
-using KList = KMPRuntime.KmpParameters.KmpList;
-using KMPRuntime.KmpParameters;
-using SocjalnyTest.Tables;
 using ZENRIVAN.iExport_1_76;
 namespace ZENRIVAN.iExport_1_76 {
 	public class Report_Export_SLOW_wyksztalcenie_Export_SLOW_wyksztalcenie : TextOutputForm {

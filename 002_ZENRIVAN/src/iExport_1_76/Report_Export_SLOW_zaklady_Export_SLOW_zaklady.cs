@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SocjalnyTest;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,7 +1,6 @@
 namespace ZENRIVAN.iExport_1_76 {
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Var;
 	using KMPRuntime.UI;
 	using KMPRuntime.Report;
 

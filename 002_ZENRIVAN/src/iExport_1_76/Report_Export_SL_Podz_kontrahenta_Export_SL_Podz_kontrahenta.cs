@@ -1,5 +1,4 @@
 namespace ZENRIVAN.iExport_1_76 {
-    using SocjalnyTest;
 
     /// <summary>
     /// Application record Export_SL_Podz_kontrahenta

@@ -2,22 +2,12 @@ using System;
 using System.Runtime;
 using System.Data.Sql;
 using System.Security;
-using System.Transactions;
 using System.Windows.Forms;
-using KMP;
 using KMPRuntime;
-using KMPRuntime.Connection;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
-using KMPRuntime.TextOutput;
 using KMPRuntime.Lang;
-using NPOI.HSSF.UserModel;
-using NPOI.HSSF.Util;
-using NPOI.SS.UserModel;
-using Tabdes;
 using ZENRIVAN;
 
-using tab = ZENRIVAN.tabSocjalny;
 using prog = ZENRIVAN.iExport_1_76.Export_SL_masek;
 
 

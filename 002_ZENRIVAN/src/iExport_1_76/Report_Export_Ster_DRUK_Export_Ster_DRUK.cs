@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Callback;
-using KMPRuntime.Console;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Resource;
 using KMPRuntime.UI;
 using ZENRIVAN;
 using ZENRIVAN.Model;

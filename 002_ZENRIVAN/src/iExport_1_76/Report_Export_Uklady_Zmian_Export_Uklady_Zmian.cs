@@ -1,36 +1,6 @@
 using System.Windows;
-using System.Windows.Controls;
 using KMPRuntime;
-using KMPRuntime.DataBinding;
 using ZENRIVAN.iExport_1_76;
-using ZENRIVAN.iExport_1_76.Procedures;
-using ZENRIVAN.iExport_1_76.Benefity_Dodatki;
-using ZENRIVAN.iExport_1_76.Ewidencja_urlopow;
-using ZENRIVAN.iExport_1_76.MBO_app;
-using ZENRIVAN.iExport_1_76.Kompletny;
-using ZENRIVAN.iExport_1_76.Procedury_wyciagniec;
-using ZENRIVAN.iExport_1_76.Procedury_Zewnetrzne_po_eksporcie;
-using ZENRIVAN.iExport_1_76.Procedury_Zewnetrzne_przed_eksportem;
-using ZENRIVAN.iExport_1_76.Procedury_Zewnetrzne;
-using ZENRIVAN.iExport_1_76.Historia_pracownika;
-using ZENRIVAN.iExport_1_76.PIT;
-using ZENRIVAN.iExport_1_76.PIT_SCHEM;
-using ZENRIVAN.iExport_1_76.Skladki_DRAMERO;
-using ZENRIVAN.iExport_1_76.Zaliczki;
-using ZENRIVAN.iExport_1_76.Wskazniki;
-using ZENRIVAN.iExport_1_76.Wskazniki_SCHEM;
-using ZENRIVAN.iExport_1_76.Kadry;
-using ZENRIVAN.iExport_1_76.Zrodla_Podst_Wymiar;
-using ZENRIVAN.iExport_1_76.Import;
-using ZENRIVAN.iExport_1_76.Import_IB;
-using ZENRIVAN.iExport_1_76.Import_SP;
-using ZENRIVAN.iExport_1_76.Import_US;
-using ZENRIVAN.iExport_1_76.Module_Export_NFZ;
-using ZENRIVAN.iExport_1_76.Import_Platnik;
-using ZENRIVAN.iExport_1_76.Import_PUE_DRAMERO;
-using ZENRIVAN.iExport_1_76.Nieobecnosci;
-using ZENRIVAN.iExport_1_76.Nieobecnosci_do_zmiana_na_inne_wydarzenia;
-using ZENRIVAN.iExport_1_76.System_INFO;
 
 
 namespace ZENRIVAN.iExport_1_76

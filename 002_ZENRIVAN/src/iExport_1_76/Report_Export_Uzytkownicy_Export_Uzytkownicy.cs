@@ -4,7 +4,6 @@ namespace ZENRIVAN.iExport_1_76
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using Matisse;
 
 	// class
 	// Report_Export_Uzytkownicy_Export_Uzytkownicy

@@ -1,10 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.FixedString;
 using KMPRuntime.Report;
-using KMPRuntime.File;
-using KMPRuntime.ListExpression;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.iExport_1_76
 {

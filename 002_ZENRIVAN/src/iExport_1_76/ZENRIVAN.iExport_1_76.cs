@@ -5,11 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPCOBOL;
-using KMPRuntime.KMPCOBOL.FileSection;
-using KMPRuntime.KMPCOBOL.Vulcan;
-using KMPRuntime.KMPCOBOL.GeneratedClient;
-using KMPRuntime.KMPCOBOL.Vulcan.View;
 
 namespace ZENRIVAN.iExport_1_76
 {

@@ -1,15 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.List;
-using KMPRuntime.Input;
-using KMPRuntime.Output;
-using KMPRuntime.Field;
-using KMPRuntime.Date;
-using KMPRuntime.Table;
-using KMPRuntime.Labels;
-using KMPRuntime.Widget;
 using KMPRuntime.Report;
-using KMPRuntime.TextMenu;
 
 /// <summary>
 /// <para>KMP master for iExport</para>

@@ -6,7 +6,6 @@ namespace ZENRIVAN.iExport_1_76
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
     using ZENRIVAN.Model;
     using System;
     using System.ComponentModel;

@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Display;
 using KMPRuntime.Attribute;
 using System.Collections.Generic;
 using System.Windows.Forms;

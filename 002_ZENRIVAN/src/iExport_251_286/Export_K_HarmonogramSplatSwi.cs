@@ -1,21 +1,13 @@
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.CharArray;
 using KMPRuntime.Database;
-using KMPRuntime.Datastore;
-using KMPRuntime.Dialog;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
 using ZENRIVAN.iExport_251_286;
-using ZENRIVAN.iOFormatki;
 using ZENRIVAN.Model;
-using ZENRIVAN.Run;
-using ZENRIVAN.SaldoAsync;
 using ZENRIVAN.iImport;
-using ZENRIVAN.Utils;
 using System.Drawing.Printing;
 
 

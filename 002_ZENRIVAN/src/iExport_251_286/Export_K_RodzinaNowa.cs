@@ -2,8 +2,6 @@
 
 using System;
 using KMPRuntime;
-using KMPRuntime.Editor.ScreenForm;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -5,7 +5,6 @@ namespace ZENRIVAN.iExport_251_286
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using KMPRuntime.Report;
-    using KMPRuntime.Config;
     using ZENRIVAN.Model;
     
     

@@ -2,8 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Defines;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.iExport_251_286 {

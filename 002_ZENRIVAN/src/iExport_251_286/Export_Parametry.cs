@@ -1,14 +1,8 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Command;
 using KMPRuntime.Database;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Base;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.System;
-using KMPRuntime.Xml;
 using System.Data;
 using ZENRIVAN.Model;
 

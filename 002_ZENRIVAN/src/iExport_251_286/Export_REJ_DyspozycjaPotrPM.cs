@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iExport_251_286 {
   using KMPRuntime.Attribute;
-  using KMPRuntime.DecoratedObject;
 
   
   /// <summary>

@@ -5,11 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.Screen;
 using KMPRuntime.Report;
-using KMPRuntime.Resource;
-using KMPRuntime.Printer.Format;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iExport_251_286
 {

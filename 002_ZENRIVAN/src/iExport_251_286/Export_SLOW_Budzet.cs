@@ -2,11 +2,8 @@ namespace ZENRIVAN.iExport_251_286 {
     using System.Collections;
     using System.Data;
     using System.Windows.Forms;
-    using KMPRuntime.Serializable;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.KMPAttribute;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Form;
     using KMPRuntime.Report;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -1,7 +1,6 @@
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Declarations;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

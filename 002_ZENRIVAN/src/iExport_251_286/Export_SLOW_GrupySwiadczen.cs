@@ -1,15 +1,8 @@
 using KMPRuntime;
-using KMPRuntime.Service;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Base;
 using KMPRuntime.Attribute;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.Messaging;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
 using ZENRIVAN.iExport_251_286;

@@ -3,9 +3,7 @@ using System.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Application;
 using KMPRuntime.Lang;
-using KMPRuntime.Excel;
 using Microsoft.CSharp;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iExport_251_286

@@ -1,13 +1,10 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SystemDll;
-using KMPRuntime.Spread.Extension;
 using KMPRuntime;
 
 namespace ZENRIVAN.iExport_251_286

@@ -1,5 +1,4 @@
 using KMPRuntime.Report;
-using KMPRuntime.Lib;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iExport_251_286

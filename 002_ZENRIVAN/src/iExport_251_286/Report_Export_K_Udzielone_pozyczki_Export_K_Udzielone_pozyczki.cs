@@ -2,7 +2,6 @@ namespace ZENRIVAN.iExport_251_286
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using SocjalnyTest;
 
     /// <summary>
     /// One fixed-width text line per loan record. Generate writes a record's fields at fixed

@@ -2,11 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
-using KMPRuntime.Resource;
-using KMPRuntime.Printer;
 using KMPRuntime.Report;
-using KMPRuntime.Printer.Format;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iExport_251_286
 {

@@ -1,6 +1,5 @@
 namespace ZENRIVAN.iExport_251_286 {
 	using System;
-	using KMPRuntime.Bd;
 	using KMPRuntime.Lang;
 
 	public class Report_Export_SLOW_BudzetOkresy_Export_SLOW_BudzetOkresy : KMPRuntime.Report.TextOutputForm {

@@ -1,6 +1,4 @@
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface;
 using KMPRuntime.Report;
 using System;
 using System.Windows.Forms;

@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Base;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

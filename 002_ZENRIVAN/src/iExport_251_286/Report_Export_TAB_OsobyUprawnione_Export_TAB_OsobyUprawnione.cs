@@ -2,7 +2,6 @@ using KMPRuntime.Report;
 using ZENRIVAN.iExport_251_286;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Configuration;
 using KMPRuntime;
 using ZENRIVAN.Model;
 

@@ -1,10 +1,4 @@
-using KMPRuntime.Databases;
 using KMPRuntime.Lang;
-using SQL.Schema;
-using tController;
-using Controls;
-using Compiler;
-using KMPRuntime.IO;
 using System.Windows.Forms;
 
 namespace ZENRIVAN.iExport_251_286

@@ -2,16 +2,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Fields;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
-using KMPRuntime.Math;
-using KMPRuntime.Dialogs;
-using KMPRuntime.Dates;
-using KMPRuntime.Parameters;
-using KMPRuntime.Print;
-using KMPRuntime.Sql;
-using SocjalnyTest;
 
 
 namespace ZENRIVAN.iExport_251_286 {

@@ -2,13 +2,6 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Ext;
-using SocjalnyTest;
-using CommonSql;
-using DAO74;
-using DAO80;
-using DAO83;
-using WekTools;
 using ZENRIVAN;
 
 

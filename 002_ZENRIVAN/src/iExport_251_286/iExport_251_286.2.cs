@@ -1,7 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using System.Data;

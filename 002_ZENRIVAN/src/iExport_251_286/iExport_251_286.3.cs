@@ -6,14 +6,11 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Video;
 using KMPRuntime.Report;
 using System.Data;
 using ZENRIVAN.Model;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using PS.BuiltinProcess;
 
 
 namespace ZENRIVAN.iExport_251_286

@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Process;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iExport_251_286 {

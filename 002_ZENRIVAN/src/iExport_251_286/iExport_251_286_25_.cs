@@ -3,10 +3,8 @@ using System.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Grid;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.GUI;
 
 namespace ZENRIVAN.iExport_251_286
 {

@@ -4,24 +4,10 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Utils;
 using KMPRuntime.Auth;
-using KMPRuntime.KMPSocket;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Terminal;
-using KMPRuntime.Keyboard;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
-using KMPRuntime.Dialog;
-using KMPRuntime.LongSpace;
-using LongSpaceR = KMPRuntime.LongSpace.LongSpace_R;
-using KMPRuntime.Convert;
-using KMPRuntime.Compress;
-using KMPRuntime.Languages;
-using KMPRuntime.VersionControl;
-using KMPRuntime.Join;
-using SortDescriptor = KMPRuntime.Lang.IndexSelector.SortDescriptor;
 namespace ZENRIVAN.iImport_1
 {
 public class iImport_1

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
 
 namespace ZENRIVAN.iImport_170_226 {
 	public class Report_Import_DEF_GrupySwiadczen_Import_DEF_GrupySwiadczen_1: KMPRuntime.Report.TextOutputForm {

@@ -6,15 +6,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Applications;
 using KMPRuntime.Attribute;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iImport_170_226
 {

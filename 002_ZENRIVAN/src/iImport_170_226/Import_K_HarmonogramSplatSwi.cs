@@ -6,18 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Execution;
-using KMPRuntime.EventHandler;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
-using KMPModel;
 using KMPRuntime.Attribute;
-using SocjalnyTest;
 
 
 using ZENRIVAN.Model;

@@ -15,7 +15,6 @@ using System.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.App;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;

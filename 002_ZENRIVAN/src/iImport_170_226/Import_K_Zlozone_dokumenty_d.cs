@@ -11,7 +11,6 @@ namespace ZENRIVAN.iImport_170_226
 	using System.ComponentModel;
 	using KMPRuntime.Database;
 	using KMPRuntime.Report;
-	using KMPRuntime.Toolsets;
 	using ZENRIVAN.Main_Program;
 	using KMPRuntime.Flow;
 	

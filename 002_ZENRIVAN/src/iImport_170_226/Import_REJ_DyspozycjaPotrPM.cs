@@ -6,19 +6,11 @@ namespace ZENRIVAN.iImport_170_226
 	using global::System.Drawing;
 	using global::System.Windows.Forms;
 	using global::System.ComponentModel;
-	using global::KMPRuntime.Admin;
 	using global::KMPRuntime.Database;
-	using global::KMPRuntime.Type;
 	using global::KMPRuntime.UI;
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.Report;
-	using global::KMPRuntime.Compute;
-	using global::KMPRuntime.Code;
-	using global::KMPRuntime.Download;
 	using global::KMPRuntime.Lang;
-	using global::KMPRuntime.Http;
-	using global::KMPRuntime.Xml;
-	using global::KMPRuntime.Web;
 	using global::KMPRuntime.Attribute;
 	/// <summary>
 	/// A small dialog that reads a text file line by line into the REJ_DyspozycjaPotrPM table. It

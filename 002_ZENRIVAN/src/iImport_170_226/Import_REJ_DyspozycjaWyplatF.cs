@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQL;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using System.Data;

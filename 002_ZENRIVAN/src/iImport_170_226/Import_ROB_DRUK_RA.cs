@@ -7,15 +7,11 @@ using System.Xml.XPath;
 using System.Data;
 using System.Data.SqlClient;
 
-using KMPRuntime.MMS;
 using KMPRuntime.Lang;
-using KMPRuntime.Dbms;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Tree;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.iImport_170_226

@@ -12,11 +12,7 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using MTS.Register;
-using PCA.Usta;
-using PCA.DB;
 using System.Collections.Generic;
-using PS.Data;
 using ZENRIVAN.App;
 using ZENRIVAN.Main_Program;
 namespace ZENRIVAN.iImport_170_226

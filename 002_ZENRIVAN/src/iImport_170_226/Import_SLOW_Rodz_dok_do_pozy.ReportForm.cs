@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using Wyczyszczenie_1;
 using KMPRuntime;
-using KMPRuntime.Db;
-using KMPRuntime.Db.SqlBuilder;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.DynamicParameter;
 
 
 

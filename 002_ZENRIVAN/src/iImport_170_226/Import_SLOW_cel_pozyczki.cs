@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Main;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;

@@ -14,8 +14,6 @@ using KMPRuntime.UI;
 
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
-using PS.Global_Variables;
-using PS.Procedury_standardowe;
 
 namespace ZENRIVAN.iImport_170_226
 {

@@ -11,8 +11,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using SchemaTable = System.Data.DataTable;
 using SchemaRow = System.Data.DataRow;
-using Column = KMPRuntime.Database.SchemaColumn;
-using Resources = PS.PS_Resources;
 using ZENRIVAN.Model;
 
 

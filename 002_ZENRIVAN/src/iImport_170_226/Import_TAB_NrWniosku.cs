@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Billing;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using System;
 using System.Collections;

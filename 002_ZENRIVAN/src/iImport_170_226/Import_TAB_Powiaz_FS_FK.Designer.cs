@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Variables;
 
 namespace ZENRIVAN.iImport_170_226
 {

@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Variables;
 
 namespace ZENRIVAN.iImport_170_226
 {

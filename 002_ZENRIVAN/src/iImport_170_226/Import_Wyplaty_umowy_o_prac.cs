@@ -11,7 +11,6 @@ namespace ZENRIVAN.iImport_170_226
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.UI;
-	using KMPRuntime.Collections;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
 	using ZENRIVAN.Model;

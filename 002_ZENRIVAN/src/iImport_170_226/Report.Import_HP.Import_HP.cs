@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.ORM;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iImport_170_226

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;  // TextOutputForm
-using KMPRuntime.View;
-using KMPRuntime.Messages;
-using KMPRuntime.Job;
 using ZENRIVAN;
 
 

@@ -2,9 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPParams;
-using KMPRuntime.Db;
-using ZENRIVAN.SocjalnyTst;
 namespace ZENRIVAN.iImport_170_226
 {
 /// <summary>

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Db;
-using DbTable;
-using KPInterfaces;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Users;
 using ZENRIVAN.iImport_170_226;
 
 namespace ZENRIVAN.iImport_170_226

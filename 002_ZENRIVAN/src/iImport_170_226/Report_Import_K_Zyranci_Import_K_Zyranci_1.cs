@@ -1,13 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Pipe;
-using KMPRuntime.Data.SQL;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
-using KMPRuntime.GUI;
-using KMPRuntime.Log;
 
 namespace ZENRIVAN.iImport_170_226
 {

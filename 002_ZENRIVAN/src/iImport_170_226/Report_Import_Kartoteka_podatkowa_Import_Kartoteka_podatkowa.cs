@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Macro;
 using KMPRuntime.Lang;
-using KMPRuntime.DataQuery;
 using KMPRuntime.Report;
-using KMPRuntime.DataLayer; 
 
 namespace ZENRIVAN.iImport_170_226
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using KMPRuntime.Interfaces;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
@@ -8,7 +7,6 @@ namespace ZENRIVAN.iImport_170_226
 {
 	using System.Windows.Forms;
 	using KMPRuntime.Report;
-	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	

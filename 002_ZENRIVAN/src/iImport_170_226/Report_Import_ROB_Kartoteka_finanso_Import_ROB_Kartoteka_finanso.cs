@@ -1,10 +1,7 @@
 using System.Windows.Forms;
-using KMPRuntime.SystemRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
-using KMPRuntime.Form;
 
 namespace ZENRIVAN.iImport_170_226
 {			

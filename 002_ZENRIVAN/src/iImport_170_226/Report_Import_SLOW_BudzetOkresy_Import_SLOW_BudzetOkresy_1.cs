@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.KMPFileSystem;
 
 namespace ZENRIVAN.iImport_170_226
 {

@@ -1,7 +1,5 @@
-using KMPRuntime.DataSet;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.KatOb;
 
 namespace ZENRIVAN.iImport_170_226
 {

@@ -1,12 +1,7 @@
 namespace ZENRIVAN.iImport_170_226 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Event;
-    using KMPRuntime.Data;
-    using KMPRuntime.Data2;
-    using KMPRuntime.Standard;
     using KMPRuntime.Report;
-    using KMPRuntime.Data.Standard;
     
     /// <summary>
     /// Fixed-width layout for one dictionary record per 201-character line; Generate writes a

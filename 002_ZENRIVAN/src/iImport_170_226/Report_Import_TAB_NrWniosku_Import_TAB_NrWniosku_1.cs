@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SystemTable;
 namespace ZENRIVAN.iImport_170_226
 {
 	///TABLICA:TAB_NrWniosku(NR_WNIOSKU - 15,NR_EWID - 11,ROK - 5,NR_KOLEJNY - 10,A1 - 1,A2 - 1,A3 - 1,A5_1 - 5,A5_2 - 5,A5_3 - 5,A20_1 - 20,A20_2 - 20,L1 - 5,L2 - 5,L3 - 5,L4 - 5,L5 - 5,D1 - 10,D2 - 10,N1 - 19,N2 - 19,OPER - 10,DATA_CZAS - 10)

@@ -1,11 +1,6 @@
 using System;
-using KMPRuntime.Data.Dictionary;
-using KMPRuntime.KMPParser;
-using KMPRuntime.KMPParser.Node;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Semantic;
-using KMPRuntime.Sql;
 
 using ZENRIVAN.iImport;
 namespace ZENRIVAN.iImport_170_226 {

@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.DB.TableUtil;
 using KMPRuntime.Report;
-using Type = KMPRuntime.Lang.Type;
 
 namespace ZENRIVAN.iImport_170_226
 {

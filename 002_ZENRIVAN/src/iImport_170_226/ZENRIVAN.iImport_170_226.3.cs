@@ -1,13 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
-using KMPRuntime.Db;
-using KMPRuntime.Forms;
-using KMPRuntime.Grid;
-using KMPRuntime.Serialize;
 using KMPRuntime.Report;
 using ZENRIVAN.iImport_170_226;
-using PS.Import_Listy_plac;
 
 namespace ZENRIVAN.iImport_170_226 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using KMPRuntime.EDG;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime;

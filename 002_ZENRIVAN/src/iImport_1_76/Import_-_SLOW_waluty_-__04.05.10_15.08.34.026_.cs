@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -1,7 +1,6 @@
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 
-using KMPRuntime.Graph;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

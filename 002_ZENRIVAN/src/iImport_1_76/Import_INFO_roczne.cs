@@ -6,14 +6,10 @@ namespace ZENRIVAN.iImport_1_76
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using KMPRuntime.Calc;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Configuration;
 	using KMPRuntime.Database;
-	using KMPRuntime.Filter;
-	using KMPRuntime.Logero;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 

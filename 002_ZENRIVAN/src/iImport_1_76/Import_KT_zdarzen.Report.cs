@@ -1,10 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Coll;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
-using KMPRuntime.Calc;
 using KMPRuntime.Lang;
-using KMPRuntime.File;
 
 namespace ZENRIVAN.iImport_1_76
 {

@@ -8,7 +8,6 @@ namespace ZENRIVAN.iImport_1_76
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using KMPRuntime.Application;
     using KMPRuntime;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

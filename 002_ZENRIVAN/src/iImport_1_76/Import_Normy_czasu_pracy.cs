@@ -6,17 +6,12 @@ using System.Drawing;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SocjalnyTest;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Data;
-using ZENRIVAN.Controller;
-using ZENRIVAN.Main_Controller;
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
 namespace ZENRIVAN.iImport_1_76

@@ -12,8 +12,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Reflector;
-using KMPRuntime.Report.XMLWriter;
 using ZENRIVAN.Model;
 using KMPRuntime.Attribute;
 

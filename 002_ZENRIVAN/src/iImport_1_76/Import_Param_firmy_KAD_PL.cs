@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Document;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using ZENRIVAN;
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Setup;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
@@ -18,7 +17,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using KMPRuntime.Flow.Globals;
 using System.Collections.Generic;
 using ZENRIVAN.SL_Miesiac_do_typu_MC_F5;
 

@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UIControl;
 using ZENRIVAN.Main_Program;
 using Strings = KMPRuntime.Lang.Strings;
 

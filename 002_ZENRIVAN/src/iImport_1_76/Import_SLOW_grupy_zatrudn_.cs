@@ -9,8 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
-using KMPRuntime.Statistic;
 using KMPRuntime.UI;
 
 using MainProgram = ZENRIVAN.Main_Program.Main_Program;

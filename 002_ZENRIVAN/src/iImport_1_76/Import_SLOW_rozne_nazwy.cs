@@ -12,7 +12,6 @@ namespace ZENRIVAN.iImport_1_76 {
    using KMPRuntime.Database;
    using System.ComponentModel;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Variable;
    
    /// <summary>
    /// Modal form that imports a text file into the SLOW_rozne_nazwy table record by record, showing

@@ -8,12 +8,10 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 
-using PS.Applib;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Sequence;
 //-//
 using ZENRIVAN.Main_Program;
 //-//

@@ -2,31 +2,10 @@ namespace ZENRIVAN.iImport_1_76
 {
    using global::KMPRuntime.Attribute;
    using global::KMPRuntime.Database;
-   using global::KMPRuntime.Hosting;
    using global::KMPRuntime.Report;
    using global::KMPRuntime.UI;
-   using global::KMPRuntime.UI.Chart;
-   using global::KMPRuntime.UI.Core;
-   using global::KMPRuntime.UI.Grid;
-   using global::KMPRuntime.UI.Plugins;
-   using global::KMPRuntime.Buffer.Encoding;
-   using global::KMPRuntime.Buffer.Encoding.CRC;
-   using global::KMPRuntime.Buffer.Encoding.MD5;
-   using global::KMPRuntime.Buffer.Encoding.RSA;
-   using global::KMPRuntime.Database.Doctor.Context;
-   using global::KMPRuntime.Data.RSA;
-   using global::KMPRuntime.Data.Segment;
-   using global::KMPRuntime.Data.Section;
-   using global::KMPRuntime.Data.Structure;
-   using global::KMPRuntime.Data.Validation;
-   using global::KMPRuntime.Data.XMLDataAccess;
    using global::KMPRuntime.Lang;
    using global::KMPRuntime.Flow;
-   using global::KMPRuntime.Text.RTF;
-   using global::KMPRuntime.Text.RTF.Conversion;
-   using global::KMPRuntime.Text.Compression.CCITTG3;
-   using global::KMPRuntime.Text.Encoding;
-   using global::KMPRuntime.Math;
 
    using System;
    using System.Text;

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Parser;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Main_Program;

@@ -5,13 +5,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tools;
 using KMPRuntime.UI;
 
 using ZENRIVAN.Model;

@@ -14,7 +14,6 @@ namespace ZENRIVAN.iImport_1_76
     using System.Drawing;
     using System.Windows.Forms;
     
-    using Strings = KMPRuntime.Lang.Strings;
     
     /// <summary>
     /// Import window that reads organisational-structure records from a text file and saves each

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.OleDb;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System;
@@ -10,8 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
-using PS.Index;
-using PS._Tools;
 namespace ZENRIVAN.iImport_1_76
 {
 	public class Import_Tabela_progow_podatk : Form

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Settings;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 

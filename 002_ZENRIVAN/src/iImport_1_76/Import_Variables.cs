@@ -1,16 +1,12 @@
 using System;
 using System.Collections;
-using ZENRIVAN.AppDB;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.SMTP;
 using KMPRuntime.UI;
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.Prog;
 using ZENRIVAN.Model;
 using System.Drawing;
 using System.Collections.Generic;

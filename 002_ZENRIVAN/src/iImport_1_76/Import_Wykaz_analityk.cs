@@ -9,7 +9,6 @@ namespace ZENRIVAN.iImport_1_76
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collection;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

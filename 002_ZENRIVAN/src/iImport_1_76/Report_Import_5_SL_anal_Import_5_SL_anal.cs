@@ -1,7 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.Binding;
 using KMPRuntime.Lang;
-using KMPRuntime.Prog;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 

@@ -1,12 +1,8 @@
 #define ZENRIVAN
 namespace ZENRIVAN.iImport_1_76 {
 using KMPRuntime;
-using KMPRuntime.Log;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Dialog;
-using KMPRuntime.Data;
-using KMPRuntime.Printer;
 
 public class Report_Import_ADM_Operator_WYKAZ__Import_ADM_Operator_WYKAZ_ : TextOutputForm {
 

@@ -1,8 +1,5 @@
-using System.Ext;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Cfg;
-using KMPRuntime.Dbf;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

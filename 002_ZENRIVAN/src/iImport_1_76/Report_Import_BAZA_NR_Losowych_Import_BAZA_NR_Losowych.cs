@@ -2,14 +2,12 @@ namespace ZENRIVAN.iImport_1_76
 {
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
-	using KMPRuntime.Database.Operator;
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Report;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Database.Parameter;
 	using ZENRIVAN.Model;
 	using ZENRIVAN.Main_Program;
 

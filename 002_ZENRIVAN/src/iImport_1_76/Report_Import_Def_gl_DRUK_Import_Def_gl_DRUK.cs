@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime;
-using KMPRuntime.Attributes;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iImport_1_76 {

@@ -1,13 +1,7 @@
 namespace ZENRIVAN.iImport_1_76
 {
 	using KMPRuntime.Lang;
-	using KMPRuntime.Libraries.Date;
-	using KMPRuntime.Libraries.IO;
 	using KMPRuntime.Report;
-	using KMPRuntime.Libraries.Db.SQL;
-	using KMPRuntime.Libraries.Db.SQL.Parser;
-	using KMPRuntime.Types;
-	using sgs.Database;
 	
 	#line 1 "Report_Import_Dodatkowe_kody_DR/Design"
 	/// <summary>

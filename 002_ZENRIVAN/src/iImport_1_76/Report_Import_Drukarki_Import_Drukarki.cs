@@ -3,9 +3,6 @@
  * Mon Jul 19 00:15:17 CEST 2021
  */
 using KMPRuntime.Report;
-using KMPRuntime.Table;
-using KMPDB;
-using KMPRuntime.XMLObject;
 using System.Data.SqlClient;
 using Lang = KMPRuntime.Lang;
 

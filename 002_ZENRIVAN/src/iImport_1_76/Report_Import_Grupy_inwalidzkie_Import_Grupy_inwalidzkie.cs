@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflect;
 using KMPRuntime.Report;
-using ZENRIVAN.Dramero2005;
 namespace ZENRIVAN.iImport_1_76 {
 	public class Report_Import_Grupy_inwalidzkie_Import_Grupy_inwalidzkie : TextOutputForm {
 		private Import_Grupy_inwalidzkie parent;

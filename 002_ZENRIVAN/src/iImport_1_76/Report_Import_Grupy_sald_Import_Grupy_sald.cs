@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iImport_1_76

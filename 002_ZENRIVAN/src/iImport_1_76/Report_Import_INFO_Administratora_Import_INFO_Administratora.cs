@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.BD;
-using KMPRuntime.Form;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

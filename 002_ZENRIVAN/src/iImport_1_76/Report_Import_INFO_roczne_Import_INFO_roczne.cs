@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iImport_1_76

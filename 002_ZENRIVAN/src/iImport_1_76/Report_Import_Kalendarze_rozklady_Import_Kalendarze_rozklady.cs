@@ -3,11 +3,8 @@ namespace ZENRIVAN.iImport_1_76
 	using System;
 	using System.Windows.Forms;
 	using KMPRuntime;
-	using KMPRuntime.Editor;
-	using KMPRuntime.Gui;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Sql;
 	
 	public class Report_Import_Kalendarze_rozklady_Import_Kalendarze_rozklady: TextOutputForm
 	{

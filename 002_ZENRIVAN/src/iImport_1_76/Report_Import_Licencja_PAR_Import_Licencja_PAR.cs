@@ -1,8 +1,6 @@
 using System;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Db;
 using ZENRIVAN.iImport_1_76;
 
 namespace ZENRIVAN.iImport_1_76

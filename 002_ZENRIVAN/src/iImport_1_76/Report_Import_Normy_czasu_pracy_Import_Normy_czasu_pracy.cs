@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Report;
 
 using ZENRIVAN.iImport_1_76;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.DataLayer;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.View;
 
 namespace ZENRIVAN.iImport_1_76 {
 	/// <summary>

@@ -4,29 +4,8 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Terminal;
 using KMPRuntime.Report;
-using KMPRuntime.KmpControls;
-using KMPRuntime.Table;
-using KMPReporter;
-using Converter=KMPRuntime.Conversions.Converter;
-using Randomizer=KMPRuntime.Diagnostics.Randomizer;
-using Act=KMPRuntime.Action.Action;
-using Calendar=KMPRuntime.Date.Calendar;
-using Files=KMPRuntime.Files.Files;
-using File=KMPRuntime.Files.File;
-using TextFile=KMPRuntime.Files.TextFile;
-using BinaryFile=KMPRuntime.Files.BinaryFile;
-using Form=KMPRuntime.Form.Form;
-using Image=KMPRuntime.Form.Image;
-using Execution=KMPRuntime.Execution.Execution;
-using MathPro=KMPRuntime.MathPro.MathPro;
-using Port=KMPRuntime.Port.Port;
-using PortSerial=KMPRuntime.Port.PortSerial;
-using Report=KMPRuntime.Report.Report;
-using KmpString=KMPRuntime.Strings.KmpString;
 using Report_Import_Parametry_BAZA_Ster_Import_Parametry_BAZA_Ster=ZENRIVAN.iImport_1_76.Report_Import_Parametry_BAZA_Ster_Import_Parametry_BAZA_Ster;
-using Report_Import_Parametry_BAZA_Ster_Archiwum_Import_Parametry_BAZA_Ster=ZENRIVAN.iImport_1_76.Report_Import_Parametry_BAZA_Ster_Archiwum_Import_Parametry_BAZA_Ster;
 namespace ZENRIVAN.iImport_1_76
 {
     public class Report_Import_Parametry_BAZA_Ster_Import_Parametry_BAZA_Ster : TextOutputForm 

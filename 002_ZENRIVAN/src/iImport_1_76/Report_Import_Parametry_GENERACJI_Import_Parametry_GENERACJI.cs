@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
-using KMPRuntime.Options;
 
 // Formularz: Import_Parametry_GENERACJI
 // Tablica: Parametry_GENERACJI, Struktura: ZENRIVAN.iImport_1_76.

@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Field;
-using KMPRuntime.DataBase;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using SocjalnyTestApplication;
-using Shared.Configuration;
-using SocjalnyTest;
-using SocjalnyTest.Config;
 namespace ZENRIVAN.iImport_1_76
 { 
 public class Report_Import_SLOW_Klucze_zalicz_Import_SLOW_Klucze_zalicz : TextOutputForm

@@ -1,13 +1,6 @@
 using System.Windows.Forms;
-using KMP;
 using KMPRuntime.Report;
-using KMPRuntime.GUIWinUni;
-using KMPRuntime.DB;
-using KMPRuntime.Data;
-using KMPRuntime.Calculator;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
-using KMPRuntime.Menu;
 
 //KLASA render raportu dla Import_SLOW_Pozyczki
 

@@ -1,7 +1,5 @@
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Xml;
 
 namespace ZENRIVAN.iImport_1_76
 {

@@ -1,10 +1,6 @@
 namespace ZENRIVAN.iImport_1_76 {
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
-    using KMPRuntime.Exec;
-    using B = KMPRuntime.Exec.BasicExpr;
     using KMPRuntime.Report;
-    using KMPRuntime.Evolution;
     
     public class Report_Import_SLOW_grupy_ub_DRAMERO_Import_SLOW_grupy_ub_DRAMERO : TextOutputForm {
         private Import_SLOW_grupy_ub_DRAMERO parent;

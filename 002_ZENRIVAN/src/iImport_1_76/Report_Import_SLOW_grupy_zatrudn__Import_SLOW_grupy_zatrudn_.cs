@@ -1,10 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
-using KMPRuntime.Action;
-using KMPRuntime.Common;
 using KMPRuntime.Report;
-using KMPRuntime.DBMS;
 
 namespace ZENRIVAN.iImport_1_76
 {

@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Arithm;
 using KMPRuntime.Lang;
-using KMPRuntime.DataBase;
-using KMPRuntime.Editor;
 using KMPRuntime.Report;
-using KMPRuntime.Modules;
-using KMPRuntime.Tools;
 
 using ZENRIVAN;
 using ZENRIVAN.iImport_1_76;

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 
 namespace ZENRIVAN.iImport_1_76
 {

@@ -1,12 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Jezyk;
-using InterfaceCommon;
-using KMPRuntime.DAO;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
-using KMPRuntime.Windows;
 using KMPRuntime.Lang;
-using DEV;
 
 using System;
 using System.Drawing.Printing;

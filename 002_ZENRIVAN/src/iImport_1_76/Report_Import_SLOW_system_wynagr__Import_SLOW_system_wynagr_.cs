@@ -1,7 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Form;
 using KMPRuntime.Report;
 using ZENRIVAN.iImport_1_76;
 namespace ZENRIVAN.iImport_1_76

@@ -1,16 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Base;
-using KMPRuntime.Convert;
-using KMPRuntime.Error;
-using KMPRuntime.IO;
-using KMPRuntime.Json;
 using KMPRuntime.Lang;
-using KMPRuntime.Lex;
 using KMPRuntime.Report;
-using KMPRuntime.Sys;
-using KMPRuntime.Table;
-using KMPRuntime.Text;
-using KMPRuntime.Values;
 
 namespace ZENRIVAN.iImport_1_76 {
     /// <summary>

@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.Common;
-using KMPRuntime.DB;
-using KMPRuntime.DS;
-using KMPRuntime.Error;
-using KMPRuntime.Settings;
 using KMPRuntime.Lang;
-using KMPRuntime.SocialDBDataSetTableAdapters;
-using KMPRuntime.Filter;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iImport_1_76

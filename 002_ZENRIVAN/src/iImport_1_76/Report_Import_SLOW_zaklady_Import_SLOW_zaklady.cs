@@ -2,10 +2,8 @@ namespace ZENRIVAN.iImport_1_76 {
 using ZENRIVAN;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Oli;
 using KMPRuntime.Report;
 
 /// <summary>

@@ -1,12 +1,5 @@
-using KMPRuntime.Sql;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Dialog.Init;
-using KMPRuntime.Dialog.Filter;
-using KMPRuntime.Dialog.Edition;
-using KMPRuntime.DataForms.List;
-using KMPRuntime.DataForms.Edition;
 
 namespace ZENRIVAN.iImport_1_76 {
   /// <summary>

@@ -1,11 +1,6 @@
 namespace ZENRIVAN.iImport_1_76 {
-using KMPRuntime.Data;
-using KMPRuntime.Gui;
 using KMPRuntime.Report;
-using KMPRuntime.Designer;
-using KMPRuntime.Designer.Types;
 using KMPRuntime.Lang;
-using KMPRuntime.XML;
 using System.Windows.Forms;
 
 

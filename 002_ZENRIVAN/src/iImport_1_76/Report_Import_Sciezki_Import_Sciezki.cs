@@ -1,5 +1,4 @@
 using System;
-using KinListView;
 
 using KMPRuntime;
 using KMPRuntime.Lang;

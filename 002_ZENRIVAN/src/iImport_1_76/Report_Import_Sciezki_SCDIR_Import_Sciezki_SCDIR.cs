@@ -1,6 +1,5 @@
 namespace ZENRIVAN.iImport_1_76
 {
-	using KMPRuntime.DBTypes;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 

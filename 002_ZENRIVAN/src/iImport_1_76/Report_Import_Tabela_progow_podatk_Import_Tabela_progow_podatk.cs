@@ -1,9 +1,6 @@
 namespace ZENRIVAN.iImport_1_76 {
   using System.Data.SqlTypes;
   using KMPRuntime.Report;
-  using KMPRuntime.Runtime;
-  using KMPRuntime.Library;
-  using Socjalny;
   
   public class Report_Import_Tabela_progow_podatk_Import_Tabela_progow_podatk : TextOutputForm {
     

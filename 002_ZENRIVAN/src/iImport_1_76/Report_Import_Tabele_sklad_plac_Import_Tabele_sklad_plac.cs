@@ -1,8 +1,5 @@
 using System;
-using KMPRuntime.Folder;
 using KMPRuntime.Lang;
-using KMPRuntime.InterfaceDialogElements;
-using KMPRuntime.Serialization;
 
 namespace ZENRIVAN.iImport_1_76
 {

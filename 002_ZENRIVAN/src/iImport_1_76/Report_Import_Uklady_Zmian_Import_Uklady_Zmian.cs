@@ -1,14 +1,9 @@
 using KMPRuntime;
-using KMPRuntime.ExcelClip;
 using System.Data.SqlClient;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Tables;
-using KMPRuntime.Design;
-using KMPRuntime.DataImport;
 using System.Windows.Forms;
 using ZENRIVAN.iImport_1_76;
-using KMPRuntime.Database.WebSynchronization;
 
 namespace ZENRIVAN.iImport_1_76 {
     #region Report Definition

@@ -1,4 +1,3 @@
-using PS_Base;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iImport_1_76 {

@@ -1,15 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Db;
-using KMPRuntime.Data;
-using KMPRuntime.Language;
 using KMPRuntime.Report;
-using KMPRuntime.NRTBatch;
-using KMPRuntime.Hook;
-using KMPRuntime.Runtime;
-using KMPRuntime.Android.Widget;
-using KMPRuntime.Android.Content;
 using T = KMPRuntime.Lang.Language;
 
 namespace ZENRIVAN.iImport_1_76 {

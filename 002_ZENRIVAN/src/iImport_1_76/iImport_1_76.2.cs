@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.IO;
 using KMPRuntime.Report;
-using KMPRuntime.Element;
-using KMPRuntime.Utils;
 
 namespace ZENRIVAN.iImport_1_76 {
 	/// <summary>

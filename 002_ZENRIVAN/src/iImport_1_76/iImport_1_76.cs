@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Function;
 using KMPRuntime.Lang;
 
-using ZENRIVAN.Socjalny;
 
 
 namespace ZENRIVAN.iImport_1_76

@@ -7,9 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Filter;
 using KMPRuntime.Attribute;
-using ZENRIVAN.Library;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iImport_251_286 {
 	partial class Import_ParametryTable {

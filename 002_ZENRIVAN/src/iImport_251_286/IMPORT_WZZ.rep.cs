@@ -1,9 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Expr;
-using KMPRuntime.Item;
-using KMPRuntime.Browser;
 using KMPRuntime.Report;
 using ZENRIVAN.iImport_251_286;
 namespace ZENRIVAN.iImport_251_286{

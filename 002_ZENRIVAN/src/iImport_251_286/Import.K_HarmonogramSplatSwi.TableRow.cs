@@ -7,7 +7,6 @@ namespace ZENRIVAN.iImport_251_286
     using KMPRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Grid;
     
     public partial class Import_K_HarmonogramSplatSwiTableRow : UserControl
     {

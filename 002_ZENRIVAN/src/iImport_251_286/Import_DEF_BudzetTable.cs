@@ -12,11 +12,7 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.AppServEvents;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Application;
-using KMPRuntime.Configuration;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

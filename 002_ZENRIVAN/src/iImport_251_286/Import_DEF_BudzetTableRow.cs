@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Lang.BasicIOHandlers;
 
 namespace ZENRIVAN.iImport_251_286 
 {

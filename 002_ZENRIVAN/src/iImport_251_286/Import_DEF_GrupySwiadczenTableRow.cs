@@ -6,15 +6,8 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Expression;
-using KMPRuntime.Threading;
-using KMPRuntime.KmpLibrary;
-using KMPRuntime.KmpLibrary.DataSet;
 using KMPRuntime.Flow;
-using KMPRuntime.Collections;
-using KMPRuntime.DBMS;
 using KMPRuntime.UI;
-using KMPRuntime.UI.WinForms;
 
 
 namespace ZENRIVAN.iImport_251_286

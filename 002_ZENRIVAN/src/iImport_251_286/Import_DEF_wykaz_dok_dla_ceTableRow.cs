@@ -1,10 +1,7 @@
 using System;
-using KMPRuntime.DataBase;
-using KMPRuntime.DataBase.ODBC;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 using System.Windows.Forms;
 namespace ZENRIVAN.iImport_251_286 {
 	/// <summary>

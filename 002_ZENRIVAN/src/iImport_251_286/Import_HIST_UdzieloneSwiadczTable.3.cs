@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.KPAplSys;
-using KMPRuntime.KPConfig;
-using KMPRuntime.NetUtils;
-using KMPRuntime.Screen;
-using KMPRuntime.TextUtils;
-using KPDbDobry;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -3,14 +3,7 @@ using System.Data.Odbc;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using KMP;
-using KMPExceptions;
-using KMPExceptions.exceptions;
-using KMPX;
 using KMPRuntime;
-using PS.Socjalny;
-using PS.Socjalny.Tables;
-using PS.Socjalny.Wizards;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.KML;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iImport_251_286 {
     public partial class Import_HIST_UdzieloneSwiadczTableRow : UserControl

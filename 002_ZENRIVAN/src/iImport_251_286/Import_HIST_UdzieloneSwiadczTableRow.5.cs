@@ -7,9 +7,6 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Printing;
-using KMPRuntime.Ext;
 
 
 

@@ -3,18 +3,10 @@ namespace ZENRIVAN.iImport_251_286
   using System;
   using System.Drawing;
   using System.Windows.Forms;
-  using KPX.FS.DataAccess;
-  using KMPRuntime.DataAccess;
   using KMPRuntime.UI;
-  using KPX.FS.Forms.Common;
-  using KMPRuntime.Events;
-  using KMPRuntime.Globals;
-  using KMPRuntime.Misc;
   using System.Drawing.Design;
-  using KMPRuntime.UI.Custom;
   using ConfigurationManager=System.Configuration.ConfigurationManager;
   using HKEY = Microsoft.Win32.Registry;
-  using ZENRIVAN.SocjalnyTest;
 
 public partial class Import_HIST_UdzieloneSwiadczTableRow : UserControl
 {

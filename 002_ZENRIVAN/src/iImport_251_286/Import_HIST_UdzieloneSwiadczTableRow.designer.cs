@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using Tasks.Report1C;
 
 namespace ZENRIVAN.iImport_251_286 {
     // the auto-generated .designer.cs file should not be modified

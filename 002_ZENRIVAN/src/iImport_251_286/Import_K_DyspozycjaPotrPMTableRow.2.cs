@@ -6,16 +6,8 @@ using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Report;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Sql;
-using KMPRuntime.Data.Bound;
-using KMPRuntime.Data.Excel;
 using KMPRuntime.Flow;
-using ZENRIVAN.User.iImport_251_286_User;
 using ZENRIVAN.iImport_251_286;
-using ZENRIVAN.iBazaDanychSocjalny;
-using ZENRIVAN.iImport_251_286.MainTableRow;
 
 
 namespace ZENRIVAN.iImport_251_286

@@ -1,9 +1,7 @@
 namespace ZENRIVAN.iImport_251_286 {
     using KMPRuntime;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.NET;
     using KMPRuntime.Flow;
-    using KMPRuntime.Configuration;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -8,22 +8,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Class;
 using ZENRIVAN;
-using ZENRIVAN.sKasa;
-using ZENRIVAN.sGlobal;
-using ZENRIVAN.iActi;
-using ZENRIVAN.iCent;
-using ZENRIVAN.iMark;
-using ZENRIVAN.iOutp;
-using ZENRIVAN.iPkht;
-using ZENRIVAN.iPpan;
-using ZENRIVAN.iPPra;
-using ZENRIVAN.iPPro;
-using ZENRIVAN.iSpra;
-using ZENRIVAN.iWydr;
 using ZENRIVAN.Model;
-using ZENRIVAN.SD;
 using ZENRIVAN.Main_Program;
 
 namespace ZENRIVAN.iImport_251_286

@@ -5,9 +5,6 @@ using System.Resources;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Communication;
-using ZENRIVAN.Kadry.BusinessComponents.G_Logic;
-using ZENRIVAN.Kadry;
 		
 namespace ZENRIVAN.iImport_251_286 
 {

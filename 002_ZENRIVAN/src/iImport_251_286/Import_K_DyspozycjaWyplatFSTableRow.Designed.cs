@@ -6,8 +6,6 @@ namespace ZENRIVAN.iImport_251_286 {
 	using System.Windows.Forms;
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.UI;
-	using global::KMPRuntime.UI.ColumnBinder;
-	using global::KMPRuntime.Util;
 	
 	
 	/// <summary>

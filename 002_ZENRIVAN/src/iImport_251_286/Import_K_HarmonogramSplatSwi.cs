@@ -13,7 +13,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
-using FlowControl = KMPRuntime.Flow.ExecutionControl;
 
 
 namespace ZENRIVAN.iImport_251_286

@@ -9,9 +9,7 @@ namespace ZENRIVAN.iImport_251_286
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Forms;
     using KMPRuntime.UI;
-    using KMPRuntime.Print;
 
     public class Import_K_HarmonogramSplatSwiTable : UserControl
     {

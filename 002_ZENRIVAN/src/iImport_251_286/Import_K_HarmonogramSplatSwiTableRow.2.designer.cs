@@ -8,7 +8,6 @@ namespace ZENRIVAN.iImport_251_286 {
 	using System.ComponentModel;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using ZENRIVAN.Socjalny_252_282;
 
 
 

@@ -2,8 +2,6 @@ namespace ZENRIVAN.iImport_251_286
 {
 	using System;
 	using System.Windows.Forms;
-	using ZENRIVAN.Interfaces;
-	using KMPRuntime.SystemKernel;
 	
 	
 	/// <summary>

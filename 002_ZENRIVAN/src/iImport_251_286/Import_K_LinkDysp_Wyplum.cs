@@ -16,8 +16,6 @@ namespace ZENRIVAN.iImport_251_286
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Import;
-	using KMPRuntime.IO;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
@@ -25,7 +23,6 @@ namespace ZENRIVAN.iImport_251_286
 	using aFiles = KMPRuntime.Report.Files;
 	using aKeyboard = KMPRuntime.Lang.Keyboard;
 	using aRuntime = KMPRuntime.Lang.Runtime;
-	using aStrConv = KMPRuntime.Lang.StringConv;
 	using aStrings = KMPRuntime.Lang.Strings;
 	using aUserMessages = KMPRuntime.Lang.UserMessages;
 	using aConvert = System.Convert;

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Localisation;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 

@@ -10,9 +10,7 @@ using System.Collections;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
-using KMPRuntime.UI.ValueParsers;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 

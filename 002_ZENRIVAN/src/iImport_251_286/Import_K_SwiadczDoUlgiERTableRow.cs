@@ -5,12 +5,9 @@ namespace ZENRIVAN.iImport_251_286
   using System.ComponentModel ;
   using System.Drawing ;
   using System.Windows.Forms ;
-  using KMPRuntime.Base ;
-  using KMPRuntime.Data ;
   using KMPRuntime.Flow ;
   using KMPRuntime.UI ;
   using KMPRuntime.Lang ;
-  using KMPRuntime.Printing ;
   using TextBoxType = System.Windows.Forms.TextBox ;
 
   public class Import_K_SwiadczDoUlgiERTableRow : System.Windows.Forms.UserControl

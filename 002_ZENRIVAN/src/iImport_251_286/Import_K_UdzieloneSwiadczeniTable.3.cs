@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using PS.Utilities.Extensions;
-using KMPRuntime.IO.Import;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -1,12 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ZENRIVAN.KS.BLL;
-using KMPRuntime.ColumnDefs;
-using KMPRuntime.Controls;
-using KMPRuntime.DataRow;
-using KMPRuntime.SqlDatabaseMngr;
 using KMPRuntime.UI;
-using TableUtil = KMPRuntime.UI.Table;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -2,12 +2,9 @@ namespace ZENRIVAN.iImport_251_286
 {
     using System.Windows.Forms;
 
-    using KMPRuntime.Wyliczenia;
     using KMPRuntime;
     using KMPRuntime.UI;
 
-    using ZENRIVAN.Globalization;
-    using ZENRIVAN.KPRuntime;
     public partial class Import_K_UdzieloneSwiadczeniTableRow : System.Windows.Forms.UserControl
     {
         #region Inicjalizacja obiektów edytowalnych

@@ -1,12 +1,9 @@
 namespace ZENRIVAN.iImport_251_286 {
   using System;
 
-  using KMPRuntime.Data;
   using KMPRuntime.Flow;
-  using KMPRuntime.Reporting;
   using KMPRuntime.UI;
   using KMPRuntime.Lang;
-  using PS.iPytaniaANDSeryjne;
 
   using System.Collections;
   using System.ComponentModel;

@@ -4,14 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using KMPRuntime.Flow;
-using KMPRuntime.SQL;
-using KMPRuntime.Table;
 using KMPRuntime.UI;
-using KMPRuntime.Tools;
-using KMPRuntime.DblSQLActionService;
-using KMPRuntime.XmlModule;
-using ZENRIVAN.SocjalnyTest;
-using ZENRIVAN.Socjalny;
 
 namespace ZENRIVAN.iImport_251_286
 {

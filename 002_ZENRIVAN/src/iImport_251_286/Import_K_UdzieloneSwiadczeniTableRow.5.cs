@@ -3,13 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using KMPRuntime.App;
-using KMPRuntime.Configuration.Elements;
-using KMPRuntime.Data.Db;
-using KMPRuntime.Data.MsSql;
-using KMPRuntime.Data.MsSql.Filters;
 using KMPRuntime.Flow;
-using KMPRuntime.Reporting;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iImport_251_286

@@ -1,9 +1,5 @@
 namespace ZENRIVAN.iImport_251_286
 {
-    using PS.Def.Common;
-    using KMPRuntime.Data;
-    using KMPRuntime.Flow.Data;
-    using KMPRuntime.Log;
     using KMPRuntime.UI;
     using System;
     using System.Windows.Forms;

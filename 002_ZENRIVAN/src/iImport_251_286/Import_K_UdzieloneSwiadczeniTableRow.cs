@@ -2,8 +2,6 @@ namespace ZENRIVAN.iImport_251_286 {
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using KMPRuntime.Data;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using Runtime = KMPRuntime.Lang.Runtime;

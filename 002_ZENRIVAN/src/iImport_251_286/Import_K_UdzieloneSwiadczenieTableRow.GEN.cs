@@ -1,18 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.KMPSchema;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.DataBind;
-using KMPRuntime.Globals;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
-using KMPRuntime.Types;
-using KMPRuntime.Utils;
-using PS.K_UdzieloneSwiadczenie;
-using PS.K_UdzieloneSwiadczenia_Przyznanie;
 using System.Collections.Generic;
-using KMPRuntime.Server;
 
 namespace ZENRIVAN.iImport_251_286
 {

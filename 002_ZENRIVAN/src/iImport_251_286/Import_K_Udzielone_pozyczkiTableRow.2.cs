@@ -1,9 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.Setup;
-using KMPRuntime.Editing;
-using KMPRuntime.Globals;
 using System.Windows.Forms;
-using System.Transactions;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iImport_251_286 

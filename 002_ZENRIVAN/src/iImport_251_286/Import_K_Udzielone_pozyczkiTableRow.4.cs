@@ -1,9 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using System.Windows.Forms;
 namespace ZENRIVAN.iImport_251_286
 {

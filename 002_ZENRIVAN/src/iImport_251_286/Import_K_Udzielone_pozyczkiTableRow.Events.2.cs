@@ -5,25 +5,8 @@ namespace ZENRIVAN.iImport_251_286
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using KMPRuntime.Commands;
-    using KMPRuntime.DAO;
-    using KMPRuntime.DAO.Filters;
-    using KMPRuntime.DAO.SqlObjects;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.Exceptions;
-    using KMPRuntime.Execution;
-    using KMPRuntime.Execution.ErrorReporting;
-    using KMPRuntime.Execution.ExecutionControl;
-    using KMPRuntime.Execution.FormsProperties;
-    using KMPRuntime.Execution.UC_TaskProperties;
     using KMPRuntime.Flow;
-    using KMPRuntime.FlowControl;
-    using KMPRuntime.Helpers;
-    using KMPRuntime.KMPWebApplication;
-    using KMPRuntime.Messages;
-    using KMPRuntime.Properties;
-    using KMPRuntime.Session;
     using KMPRuntime.UI;
 
     public partial class Import_K_Udzielone_pozyczkiTableRow

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Mysql;
 namespace ZENRIVAN.iImport_251_286 {
 	public partial class Import_K_Udzielone_pozyczkiTableRow: UserControl {
 		/// <summary>

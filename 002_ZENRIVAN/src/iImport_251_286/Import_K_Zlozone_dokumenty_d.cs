@@ -9,34 +9,16 @@ namespace ZENRIVAN.iImport_251_286
 	using KMPRuntime.Database;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using ArgumentParameter = KMPRuntime.Database.ArgumentParameter;
-	using Conversions = KMPRuntime.Lang.Conversions;
-	using Databases = KMPRuntime.Database.Databases;
 	using Dates = KMPRuntime.Lang.Dates;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
 	using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
-	using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
-	using Numbers = KMPRuntime.Lang.Numbers;
-	using Objects = KMPRuntime.Lang.Objects;
-	using Reports = KMPRuntime.Report.Reports;
 	using Runtime = KMPRuntime.Lang.Runtime;
 	using Strings = KMPRuntime.Lang.Strings;
-	using Threads = KMPRuntime.Lang.Threads;
-	using TableAttribute = KMPRuntime.Database.TableAttribute;
-	using TableCollection = KMPRuntime.Database.TableCollection;
 	using UserMessages = KMPRuntime.Lang.UserMessages;
-	using UserSettings = KMPRuntime.Lang.UserSettings;
-	using FieldDescriptor = KMPRuntime.Database.FieldDescriptor;
-	using FieldStack = KMPRuntime.Lang.FieldStack;
-	using FieldTransfer = KMPRuntime.Lang.FieldTransfer;
-	using OutputAssist = KMPRuntime.Report.OutputAssist;
-	using LogicalNames = PS.Definitions.LogicalNames;
-	using ApplicationGlobals = ZENRIVAN.Main_Program.ApplicationGlobals;
 	using Main_Program = ZENRIVAN.Main_Program.Main_Program;
 	using DataDefinition = ZENRIVAN.Model.TableK_Zlozone_dokumenty_do_poz;
-	using BufferManager = ZENRIVAN.Model.Buffer.BufferManager;
 	using TableK_Zlozone_dokumenty_do_poz = ZENRIVAN.Model.TableK_Zlozone_dokumenty_do_poz;
 	
 	/// <summary>

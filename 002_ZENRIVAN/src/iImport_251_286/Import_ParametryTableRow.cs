@@ -3,17 +3,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Runtime = KMPRuntime.Lang.Runtime;
 using KMPRuntime.Flow;
-using KMPRuntime.Session;
-using KMPRuntime.Native;
-using FormStack = KMPRuntime.Flow.FormStack;
-using TextEditor = KMPRuntime.UI.TextEditor;
-using NumberEditor = KMPRuntime.UI.NumberEditor;
-using DateEditor = KMPRuntime.UI.DateEditor;
 
 /// <summary>
 /// Summary description for Import_ParametryTableRow.

@@ -11,10 +11,8 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Web;
 using KMPRuntime.Report;
 
-using SocjalnyTest;
 using ZENRIVAN.Main_Program;
 
 namespace ZENRIVAN.iImport_251_286 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Misc;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

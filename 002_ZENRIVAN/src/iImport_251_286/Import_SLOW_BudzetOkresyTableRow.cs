@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataConversion;
-using KMPRuntime.DataInterface;
-using KMPRuntime.DesignerInterface;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
 using KMPRuntime.UI;
 namespace ZENRIVAN.iImport_251_286
 {

@@ -5,14 +5,10 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Definitions;
-using KMPRuntime.Collections;
 using ZENRIVAN.Model;
-using env = KMPRuntime.Configuration.EnvironmentInfo;
 using Microsoft.Win32;
 
 namespace ZENRIVAN.iImport_251_286

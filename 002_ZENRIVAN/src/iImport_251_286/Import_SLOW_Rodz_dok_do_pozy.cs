@@ -10,10 +10,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GenericClasses;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tab;
 using KMPRuntime.UI;
 
 #endregion

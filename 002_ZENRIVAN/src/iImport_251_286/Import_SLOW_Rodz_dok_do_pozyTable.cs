@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Attribute;
-using KMPRuntime.ExecutionContext;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iImport_251_286

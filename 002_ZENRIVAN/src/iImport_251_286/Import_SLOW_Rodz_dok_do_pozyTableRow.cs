@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
-using KMPRuntime.Client;
 
 
 namespace ZENRIVAN.iImport_251_286

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Operations;
 
 namespace ZENRIVAN.iImport_251_286
 {

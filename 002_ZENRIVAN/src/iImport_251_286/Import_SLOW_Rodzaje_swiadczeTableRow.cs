@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Ctk;
-using KMPRuntime.Reporting;
-using KMPRuntime.Tools.XmlUtils;
-using Socjalny;
-using SocjalnyTest;
 using ZENRIVAN.iImport_251_286;
 namespace ZENRIVAN.iImport_251_286 {
   /// <summary>

@@ -5,7 +5,6 @@ namespace ZENRIVAN.iImport_251_286 {
     using KMPRuntime;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Properties;
 
     public partial class Import_SLOW_Rodzaje_swiadczeTableRow : UserControl {
         /// <summary>

@@ -6,12 +6,9 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.BPM;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Network;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 

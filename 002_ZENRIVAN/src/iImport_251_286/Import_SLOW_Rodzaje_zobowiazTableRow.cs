@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Designer;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System;

@@ -5,7 +5,6 @@ using KMPRuntime.UI;
 using ZENRIVAN.Model;
 using System;
 using System.Windows.Forms;
-using ParentProgram = KMPRuntime.Attribute.ParentProgram;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -5,15 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using KMPRuntime.Types;
-using ZENRIVAN.TestDb.Tables;
 
-using Socjalny.Tables;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iImport_251_286

@@ -5,14 +5,10 @@ namespace ZENRIVAN.iImport_251_286
     using System.Drawing;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using ZENRIVAN.UI;
     using ZENRIVAN.Model;
-    using ZENRIVAN.Data.iImport_251_286;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using ps = ZENRIVAN.SharedLibrary.Strings;
     using KMPRuntime.UI;
-    using ZENRIVAN.Data.Socjalny;
     using KMPRuntime.Database;
 
     public class Import_TAB_IloscSwiadczenTable : System.Windows.Forms.UserControl

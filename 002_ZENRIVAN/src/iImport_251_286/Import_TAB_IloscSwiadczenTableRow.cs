@@ -3,27 +3,12 @@ using System.Drawing;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.Data.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.I18n;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime;
-using ZENRIVAN.iAdministration;
-using ZENRIVAN.iBase;
-using ZENRIVAN.iBase_251_to_300;
-using ZENRIVAN.iBase_51_to_100;
-using ZENRIVAN.iBase_551_to_600;
-using ZENRIVAN.iBase_701_to_750;
-using ZENRIVAN.iBase_851_to_900;
-using ZENRIVAN.iBase_951_to_999;
-using ZENRIVAN.iBasic;
-using ZENRIVAN.iBasic_251_to_300;
 using ZENRIVAN.iImport;
 using ZENRIVAN.iImport_251_286;
-using ZENRIVAN.iImport_41_to_50;
-using ZENRIVAN.Services;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Tasks;
 using KMPRuntime.UI;
 using UI = KMPRuntime.UI;
 using Lang = KMPRuntime.Lang;

@@ -6,19 +6,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.Functions;
 using KMPRuntime.Attribute;
-using KMPRuntime.Batch;
-using KMPRuntime.Compare;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using ZENRIVAN.CommonModel;
-using SocjalnyTest;
 using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iImport_251_286

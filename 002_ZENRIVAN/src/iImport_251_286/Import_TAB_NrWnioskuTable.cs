@@ -4,7 +4,6 @@ namespace ZENRIVAN.iImport_251_286
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using PS.Metadata;
 	using ZENRIVAN.Model;
 	using System;
 	using System.ComponentModel;

@@ -11,7 +11,6 @@ namespace ZENRIVAN.iImport_251_286 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using Type = KMPRuntime.Database.Type;
 
 	public class Import_TAB_OsobyUprawnioneTable : System.Windows.Forms. UserControl {
 		public FieldStack reflect;

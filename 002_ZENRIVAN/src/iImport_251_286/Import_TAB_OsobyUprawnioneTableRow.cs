@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.FileSys;
 using KMPRuntime.Flow;
-using KMPRuntime.Core;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iImport_251_286

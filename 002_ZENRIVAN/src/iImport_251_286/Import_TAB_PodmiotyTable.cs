@@ -5,12 +5,9 @@ using System.Drawing;
 using System.Data;
 using ZENRIVAN.Model;
 using KMPRuntime;
-using KMPRuntime.Object;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Validation;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

@@ -6,20 +6,11 @@ using System.Xml.Serialization;
 using System.Drawing;
 using System.Diagnostics;
 using System.ComponentModel;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logln;
-using KMPRuntime.Messages;
 using KMPRuntime.UI;
-using KMPRuntime.VPKLib;
-using KMPRuntime.IO;
 using List = System.Collections.Generic.List<object>;
-using Action = KMPRuntime.Flow.Action;
 using VPK = System.Diagnostics.Process;
-using KEY = KMPRuntime.Key.KeyList;
-using STR = KMPRuntime.Lang.LangText;
-using CallType = KMPRuntime.Flow.CallType;
 using Point = System.Drawing.Point;
 
 

@@ -7,16 +7,9 @@ using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPStandard;
-using KMPRuntime.PC;
-using KMPRuntime.Serwis;
 using KMPRuntime.UI;
-using KmpGarvelor;
 using ZENRIVAN.Model;
-using PS.Rights;
-using KmpGarvelor.GarvelorUXPStandard;
 using ZENRIVAN.iImport_251_286;
 
 namespace ZENRIVAN.iImport_251_286 {

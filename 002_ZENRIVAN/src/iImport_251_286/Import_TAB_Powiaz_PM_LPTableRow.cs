@@ -8,7 +8,6 @@ namespace ZENRIVAN.iImport_251_286 {
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
   using KMPRuntime.UI;
-  using KMPRuntime.Wdbi;
   
   
   /// <summary>

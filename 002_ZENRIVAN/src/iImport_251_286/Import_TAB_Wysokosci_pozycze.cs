@@ -11,10 +11,7 @@ using ZENRIVAN.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Common;
-using KMPRuntime.Generate;
 using KMPRuntime.Report;
-using KMPRuntime.Printer;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

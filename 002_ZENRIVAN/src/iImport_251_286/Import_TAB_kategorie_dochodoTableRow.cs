@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iImport_251_286

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Report;
-using KMPRuntime.Dialogs;
 
 
 

@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using ZENRIVAN.UI;
-using ZENRIVAN.Data;
 
 namespace ZENRIVAN.iImport_251_286
 {

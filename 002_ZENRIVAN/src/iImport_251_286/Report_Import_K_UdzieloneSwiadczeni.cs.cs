@@ -1,10 +1,6 @@
 using System;
-using KMPRuntime.ProgramSql;
 using KMPRuntime.Lang;
-using KMPRuntime.Drukuj;
 using KMPRuntime.Report;
-using KPir.Validation;
-using KMPRuntime.Picture;
 
 
 namespace ZENRIVAN.iImport_251_286

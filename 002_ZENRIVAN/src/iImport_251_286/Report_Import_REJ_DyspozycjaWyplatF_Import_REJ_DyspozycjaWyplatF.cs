@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
 using KMPRuntime.Report;
 using ZENRIVAN.iImport_251_286;
 

@@ -1,8 +1,6 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 using KMPRuntime;
-using KMPRuntime.Items;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -1,8 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Publisher;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 
 namespace ZENRIVAN.iImport_251_286 {

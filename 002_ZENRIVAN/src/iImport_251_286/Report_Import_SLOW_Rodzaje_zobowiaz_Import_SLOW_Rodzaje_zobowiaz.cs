@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Runtime;
 using KMPRuntime.Database;
-using KMPRuntime.Table.Data;
-using KMPRuntime.Database.Table;
 using KMPRuntime.Report;
-using KMPRuntime.RecordEntryEnums;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iImport_251_286

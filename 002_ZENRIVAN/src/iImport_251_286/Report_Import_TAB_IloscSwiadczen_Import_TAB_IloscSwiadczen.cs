@@ -1,18 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Exceptions;
-using KMPRuntime.BazaDanych;
-using KMPRuntime.RuntimeLib;
-using KMPRuntime.Kontrola;
-using KMPRuntime.ActiveFilter;
-using Socjalny;
-using Socjalny.Bibl;
-using Socjalny.Ksiegowosc;
-using KMPRuntime.RuntimeConfiguration;
-using KMPRuntime.Desktop.Forms;
-using KMPRuntime.Desktop.Forms.Import;
-using KMPRuntime.ComponentModel;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -1,4 +1,3 @@
-using KMPRuntime.Main;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.iImport_251_286

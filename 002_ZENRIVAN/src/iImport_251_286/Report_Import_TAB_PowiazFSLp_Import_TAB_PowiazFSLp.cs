@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
-using KMPRuntime.Storage;
 using KMPRuntime.Report;
 using ZENRIVAN;
 

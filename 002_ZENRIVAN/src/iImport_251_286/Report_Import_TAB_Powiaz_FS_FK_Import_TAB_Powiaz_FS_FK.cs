@@ -1,8 +1,4 @@
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
-    using KMPRuntime.Exceptions;
-    using KMPRuntime.Data.Tab;
-    using KMPRuntime.Math;
     using KMPRuntime.Report;
     using ZENRIVAN.iImport_251_286;
 

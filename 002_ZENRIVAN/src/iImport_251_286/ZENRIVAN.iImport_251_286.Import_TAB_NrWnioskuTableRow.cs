@@ -6,7 +6,6 @@ using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
 

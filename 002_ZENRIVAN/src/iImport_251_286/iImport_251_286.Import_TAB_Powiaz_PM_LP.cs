@@ -10,12 +10,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 
-using Expression = KMPRuntime.Database.Expression;
 using Dates = KMPRuntime.Lang.Dates;
-using Environment = KMPRuntime.Lang.Environment;
-using Task = KMPRuntime.Lang.Task;
 using ZENRIVAN.Model;
 using ZENRIVAN.iImport_251_286;
 using ZENRIVAN.Main_Program;

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Util;
-using KMPRuntime.Graph;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.BaseClasses;
 
 namespace ZENRIVAN.iImport_251_286 {
 	public class iImport_251_286 {

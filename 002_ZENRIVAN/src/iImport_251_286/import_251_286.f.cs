@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 
 namespace ZENRIVAN.iImport_251_286
 {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using ZENRIVAN.Application;
 
 #endregion
 

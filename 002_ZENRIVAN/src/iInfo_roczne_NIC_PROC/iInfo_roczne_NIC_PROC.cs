@@ -1,14 +1,9 @@
 namespace ZENRIVAN.iInfo_roczne_NIC_PROC
 {
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Bitmap;
-	using KMPRuntime.Collection;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using ZENRIVAN.Controller;
 	using ZENRIVAN.Model;
-	using ZENRIVAN.Test;
-	using ZENRIVAN.View;
 	using System;
 	using System.Collections;
 	using System.Data;

@@ -7,18 +7,13 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Declaration;
-using KMPRuntime.WebServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 
 using ZENRIVAN.Const;
-using ZENRIVAN.DataDef;
 using ZENRIVAN.Main_Program;
-using ZENRIVAN.Databases;
 
 namespace ZENRIVAN.iKomunikatVerify_PROC
 {

@@ -6,8 +6,6 @@ namespace ZENRIVAN.iKomunikatVerify_PROC {
     using System.Data;
     using System.Data.Sql;
     using System.Data.SqlClient;
-    using KMPRuntime.Enums;
-    using KMPRuntime.Security;
 
     /// <summary>
     /// The main purpose of this function is to assembly by given sign '&' passed function and display all

@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Components;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools.Database;
-using KMPRuntime.Tools.IO;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iKomunikat_Plus_zabezp_ {
 	public class _chr13 {

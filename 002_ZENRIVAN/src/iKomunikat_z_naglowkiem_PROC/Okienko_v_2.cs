@@ -4,12 +4,10 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZENRIVAN.Const;
-using ZENRIVAN.UI;
 using ZENRIVAN.Main_Program;
 
 

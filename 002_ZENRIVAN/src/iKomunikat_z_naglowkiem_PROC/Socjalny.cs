@@ -1,11 +1,6 @@
-using KMPRuntime.Init;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.CodeSchema;
-using KMPRuntime.KTP.SystemObjects;
-using KMPRuntime.KTP.Interface.Basic;
-using KMPRuntime.KTP.Interface.Thin.Text;
 using ZENRIVAN.iKomunikat_z_naglowkiem_PROC;
 
 namespace ZENRIVAN.iKomunikat_z_naglowkiem_PROC {

@@ -1,9 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources.Reference;
-using KMPRuntime.Resources.View.Controls;
-using KMPRuntime.Resources.View.Forms;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

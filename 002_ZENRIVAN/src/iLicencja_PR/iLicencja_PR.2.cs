@@ -5,9 +5,6 @@ namespace ZENRIVAN.iLicencja_PR {
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Common;
-    using Db;
-    using Event;
     using ZENRIVAN.Model;
     
     

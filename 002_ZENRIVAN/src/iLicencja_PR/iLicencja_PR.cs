@@ -3,11 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Arrays;
 using KMPRuntime.Attribute;
 using ZENRIVAN.Model;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Kbs;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.POS;
 using KMPRuntime.Lang;
 namespace ZENRIVAN.iNacisnij_klawisz
 {

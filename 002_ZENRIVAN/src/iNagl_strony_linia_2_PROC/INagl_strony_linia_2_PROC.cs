@@ -8,7 +8,6 @@ namespace ZENRIVAN.iNagl_strony_linia_2_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Xml;
 	using ZENRIVAN.Model;
 
 	/// <summary>

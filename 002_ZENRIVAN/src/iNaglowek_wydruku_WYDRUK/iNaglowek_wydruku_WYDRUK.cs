@@ -7,8 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using ZENRIVAN.Model;
-using UserExitAPI;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iNaglowek_wydruku_WYDRUK
 {

@@ -5,7 +5,6 @@ namespace ZENRIVAN.iNic {
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using ZENRIVAN.Model;

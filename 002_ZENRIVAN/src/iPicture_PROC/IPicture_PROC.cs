@@ -7,7 +7,6 @@ namespace ZENRIVAN.iPicture_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Xml;
 	using ZENRIVAN.Model;
 
 	/// <summary>

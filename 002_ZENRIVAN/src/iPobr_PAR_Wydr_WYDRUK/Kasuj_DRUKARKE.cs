@@ -9,7 +9,6 @@ using Keys = System.Windows.Forms.Keys;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 {
-    using KMPSpecial;
 
     /// <summary>
     /// Runs in delete mode over every printer record of type "O" that belongs to the current user,

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK

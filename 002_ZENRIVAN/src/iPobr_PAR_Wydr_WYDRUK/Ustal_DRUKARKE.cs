@@ -9,7 +9,6 @@ using Keys = System.Windows.Forms.Keys;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 {
-    using KMPSpecial;
 
     /// <summary>
     /// Loads the current user's printer record for the symbol chosen in the parent, or prepares a

@@ -9,7 +9,6 @@ using Keys = System.Windows.Forms.Keys;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 {
-    using KMPSpecial;
 
     /// <summary>
     /// Reads the printer definition of type "D" whose operator symbol is the symbol chosen in

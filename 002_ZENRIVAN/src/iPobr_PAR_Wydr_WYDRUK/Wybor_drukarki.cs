@@ -8,7 +8,6 @@ using Keys = System.Windows.Forms.Keys;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 {
-    using KMPSpecial;
 
     /// <summary>
     /// Optionally lets the user pick a printer symbol, then loads that printer's definition into

@@ -1,11 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using ZENRIVAN.LibrarySocjalny.Container;
 using ZENRIVAN.Model;
-using KMPRuntime.Class;
-using KMPRuntime.Container;
-using KMPRuntime.Commands;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

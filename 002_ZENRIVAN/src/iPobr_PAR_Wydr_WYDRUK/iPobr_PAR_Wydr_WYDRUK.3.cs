@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Native;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
-using E=KMPRuntime.Lang.Expression;
 using Files=KMPRuntime.Lang.Files;
 using Language=KMPRuntime.Lang.Language;
 using Strings=KMPRuntime.Lang.Strings;
@@ -15,7 +12,6 @@ using EventDefs=KMPRuntime.Lang.EventDefs;
 using External=KMPRuntime.Lang.External;
 using KMRuntime=KMPRuntime.Lang.Runtime;
 using InitData=KMPRuntime.Lang.InitData;
-using Constants=ZENRIVAN.Model.Constants;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
 using ZENRIVAN.Main_Program;
 using ZENRIVAN.Model;
 

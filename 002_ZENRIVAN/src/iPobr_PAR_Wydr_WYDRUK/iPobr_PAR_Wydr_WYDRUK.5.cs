@@ -3,12 +3,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using ZENRIVAN.Access;
 using ZENRIVAN.Model;
-using ZENRIVAN.WydrukForm;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DBAccess;
 using ZENRIVAN.Const;
 using System.Collections.Generic;
 

@@ -2,16 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Configuration.Assemblies;
-using KMP.KPR;
-using KMPRuntime.USE;
-using ZENRIVAN.Base;
-using ZENRIVAN.Base.Style;
-using ZENRIVAN.Classes;
-using ZENRIVAN.Instances;
-using ZENRIVAN.SysConst;
-using ZENRIVAN.USE;
-using ZENRIVAN.Utils;
-using ZENRIVAN.Variables;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK {

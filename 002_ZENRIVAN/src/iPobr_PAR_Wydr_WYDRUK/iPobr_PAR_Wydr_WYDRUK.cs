@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.SystemFrm;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
-using ZENRIVAN.ITecDost.Common;
-using ZENRIVAN.Forms.Common;
-using KMPRuntime.Drawing;
-using KMPRuntime.Forms;
 namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 {
 	public partial class iPobr_PAR_Wydr_WYDRUK : Form

@@ -7,14 +7,10 @@ using System.Windows.Forms;
 using System.Data;
 using io = System.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Plugin;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Exception;
 using KMPRuntime.Attribute;
-using KMPRuntime.XRef;
-using KMPRuntime.Clipboard;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iPolaczenia_DRUKARKA_OPER_PR

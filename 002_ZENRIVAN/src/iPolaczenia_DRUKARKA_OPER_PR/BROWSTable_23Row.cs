@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Basic;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ProcesBase = KMPRuntime.Basic.Process;
 
 namespace ZENRIVAN.iPolaczenia_DRUKARKA_OPER_PR
 {

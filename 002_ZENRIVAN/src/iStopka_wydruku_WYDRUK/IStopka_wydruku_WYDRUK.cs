@@ -8,7 +8,6 @@ namespace ZENRIVAN.iStopka_wydruku_WYDRUK
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Xml;
 	using ZENRIVAN.Model;
 
 	/// <summary>

@@ -2,9 +2,6 @@ namespace ZENRIVAN.iTN_decyzja {
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Db;
-	using KMPRuntime.SocketCommunication;
-	using KMPRuntime.UIPrimitives;
 	using System.Collections;
 	public class Selekcja {
 		public ExecutionControl executionControl;

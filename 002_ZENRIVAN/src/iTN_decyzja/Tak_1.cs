@@ -1,58 +1,11 @@
 using System.Data.SqlTypes;
 using System.Collections;
-using KMPRuntime.Command;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using FldCmnProcs = KMPRuntime.Lang.FieldCommon.Procs;
 using KMPRuntime.Attribute;
-using static KMPRuntime.Lang.DBCommon;
-using static KMPRuntime.Report.ReportCommon;
-using static KMPRuntime.Report.DirectReport;
-using static KMPRuntime.Report.E2ExcelReport;
-using static KMPRuntime.Report.E2KKReport;
-using static KMPRuntime.Report.E2PDFReport;
-using KMPRuntime.Layer.Windows;
-using KMPRuntime.Layers.PolymorphicLadybug;
-using KMPRuntime.Layers.RecoveredPURE;
-using KMPRuntime.Layers.DotNet;
-using static PURENative.PUREDefine;
-using static PURENative.PUREEXT;
-using static PURENative.PUREFileUtl;
-using static PURENative.PUREGlbLibExt;
-using static PURENative.PUREFontUtl;
-using static PURENative.PUREUnit;
-using static PURENative.PUREPPG;
-using static PURENative.PUREConv;
-using static PURENative.PURESock;
-using static PURENative.PRPU;
-using static PURENative.PUREKansei;
-using static PURENative.PUREMeta;
-using static PURENative.PURESFuncL;
-using static PURENative.MSOXLUTL;
 
 
-using KMPRuntime.Query;
 
-using KP1.Data;
-using static KP1.Data.KODSYMB;
-using static KP1.Data.VTEST;
-using static KP1.Data.TDEC;
-using static KP1.Data.ZESTAW;
 
-using static KMPRuntime.Lang.PProViInterface;
-using static PPWin.PaperGeometry;
-using static KMPRuntime.Lang.FileCommon;
-using static KMPRuntime.Lang.ProgExec;
-using static KMPRuntime.Lang.CommonFields;
-using static KMPRuntime.Lang.WorkingTable;
-using static KMPRuntime.Flow.UserFunction;
-using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Lang.ProgramFlow;
-using static PURENativeVC2013.PaperSizeFunc;
-using static KMPRuntime.Lang.SQLData;
-using static KMPRuntime.Lang.RuntimeGlobal;
-using static KMPRuntime.Lang.CommonLib;
 
 namespace ZENRIVAN.iTN_decyzja
 {

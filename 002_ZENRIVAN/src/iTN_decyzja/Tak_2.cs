@@ -5,7 +5,6 @@ namespace ZENRIVAN.iTN_decyzja
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Display;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
 

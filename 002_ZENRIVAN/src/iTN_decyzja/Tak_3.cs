@@ -3,11 +3,8 @@ namespace ZENRIVAN.iTN_decyzja {
   using System.Collections;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Compat;
   using KMPRuntime.Report;
-  using SocjalnyTest;
   using System.Windows.Forms;
-  using ADONETCompat;
   using KMPRuntime.Attribute;
   
   

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using ZENRIVAN;
 

@@ -1,6 +1,5 @@
 namespace ZENRIVAN.iTN_decyzja
 {
-	using PS.iDzwiek;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

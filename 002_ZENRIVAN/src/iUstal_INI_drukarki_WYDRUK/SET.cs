@@ -26,15 +26,12 @@ namespace ZENRIVAN.iUstal_INI_drukarki_WYDRUK {
 
     using KMPRuntime.Flow;
 
-    using KMPRuntime.IO;
 
     using KMPRuntime.Lang;
 
-    using KMPRuntime.Net;
 
     using ZENRIVAN.Model;
 
-    using ZENRIVAN.Model.Parameters;
 
     /// <summary>
     /// Sub-task that looks up the "D" printer record named by the parent's chosen symbol and writes

@@ -6,10 +6,8 @@ namespace ZENRIVAN.iUstal_INI_drukarki_WYDRUK
     using System.Windows.Forms;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Printing;
     using KMPRuntime.Lang;
     using KMPRuntime.Auth;
-    using KMPRuntime.Exec;
     using KMPRuntime.Attribute;
     using System.Runtime.CompilerServices;
     using ZENRIVAN.iUstal_INI_drukarki_WYDRUK;

@@ -28,15 +28,12 @@ namespace ZENRIVAN.iUstal_INI_drukarki_WYDRUK_1 {
 
     using KMPRuntime.Flow;
 
-    using KMPRuntime.IO;
 
     using KMPRuntime.Lang;
 
-    using KMPRuntime.Net;
 
     using ZENRIVAN.Model;
 
-    using ZENRIVAN.Model.Parameters;
 
     /// <summary>
     /// Task that finds the output printer ("O") assigned to the logged-in user and starts SET to

@@ -3,29 +3,18 @@ namespace ZENRIVAN.iUzytkownicy_ilosc_PR
     using System;
     using System.Collections;
     using K = KMPRuntime.Lang.Keyboard;
-    using KC = KMPRuntime.Lang.Clipper;
     using ST = KMPRuntime.Lang.Strings;
     using M = System.Math;
-    using E = KMPRuntime.Database.DataEngine;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Solver;
-    using KMPRuntime.Math;
-    using KMPRuntime.Compare;
-    using KMPRuntime.CsvFile;
-    using KMPRuntime.Security;
-    using KMPRuntime.ProcParam;
-    using KMPRuntime.Library;
 
     using ZENRIVAN.Model;
-    using ZENRIVAN.iPodaj_haslo_PROC;
     using ZENRIVAN.iSzyfr_stringu_NR_PROC;
     /// <summary>
     /// Dialog for the licence record of the current program. It asks for a password, decodes the

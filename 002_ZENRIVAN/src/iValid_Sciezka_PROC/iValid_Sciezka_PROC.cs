@@ -7,7 +7,6 @@ namespace ZENRIVAN.iValid_Sciezka_PROC {
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using ZENRIVAN.Model;

@@ -6,10 +6,8 @@ namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR {
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using KMPRuntime.DataSources;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.ReportWriter;
 	using KMPRuntime.UI;
 
 	using ZENRIVAN.Main_Program;

@@ -3,14 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Classes;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Security;
-using KMPRuntime.UserForms;
 
 namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR {
     /// <summary>

@@ -3,12 +3,9 @@ namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR {
   using System.Drawing;
   using System.Windows.Forms;
 
-  using KMPRuntime.AppCieja;
-  using KMPRuntime.AppCieja.Config;
 
   using KMPRuntime.UI;
   using KMPRuntime;
-  using KMPRuntime.Data;
 
   public partial class iWylicz_i_wpisz_LICENCJE_PR : Form {
     private void InitializeComponent() {

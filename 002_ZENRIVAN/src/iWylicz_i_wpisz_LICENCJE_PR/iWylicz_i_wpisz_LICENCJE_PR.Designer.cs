@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.DataAccess;
 using KMPRuntime.UI;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR {
     public partial class iWylicz_i_wpisz_LICENCJE_PR : System.Windows.Forms.Form {

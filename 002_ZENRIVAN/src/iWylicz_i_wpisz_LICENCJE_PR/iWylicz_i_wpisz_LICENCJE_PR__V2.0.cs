@@ -3,11 +3,8 @@ namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR
     using System;
     using System.Collections.Generic;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
-    using KMPRuntime.Core;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using SocjalnyTest;
     
     using System.Windows.Forms;
     using System.ComponentModel;

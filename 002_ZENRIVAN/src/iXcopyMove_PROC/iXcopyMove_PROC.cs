@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using ZENRIVAN.K_MAINPROC;
 using ZENRIVAN.Model;
 
 

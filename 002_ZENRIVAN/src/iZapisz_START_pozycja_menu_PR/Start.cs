@@ -5,11 +5,9 @@ namespace ZENRIVAN.iZapisz_START_pozycja_menu_PR
   using System.Data;
   using System.Windows.Forms;
   using KMPRuntime.Database;
-  using KMPRuntime.Context;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Auth;
-  using KMPRuntime.Print;
   using KMPRuntime.Attribute;
   
   /// <summary>

@@ -1,16 +1,7 @@
 using System;
-using KMPRuntime.DBInterface;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.UI.Form;
-using KMPRuntime.UI.Report;
-using KMPRuntime.UI.Control;
-using KMPRuntime.UI.ReportControl;
-using KMPRuntime.UI.InputEngine;
-using KMPRuntime.UI.Sorter;
-using Socjalny;
-using SocjalnyTest;
 
 namespace ZENRIVAN.iZapisz_START_pozycja_menu_PR {
 	/// <summary>

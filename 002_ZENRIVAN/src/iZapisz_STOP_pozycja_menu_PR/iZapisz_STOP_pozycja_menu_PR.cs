@@ -3,11 +3,9 @@ namespace ZENRIVAN.iZapisz_STOP_pozycja_menu_PR
   using System.Collections;
   using System.Windows.Forms;
   using KMPRuntime.Database;
-  using KMPRuntime.Context;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Auth;
-  using KMPRuntime.Print;
   using KMPRuntime.Attribute;
   
   /// <summary>
