@@ -2,7 +2,6 @@ using System;
 using Infra.Bazy;
 using System.Windows.Forms;
 using System.Configuration;
-using Narzedzia;
 
 namespace AmorCS
 {

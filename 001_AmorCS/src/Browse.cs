@@ -445,7 +445,7 @@ namespace AmorCS
 					statement = statement + " ,";
 				}
 
-				string nazwaPola = pole.nazwa.ToString();
+				string nazwaPola = "[" + pole.nazwa.ToString() + "]";
 				if (pole.nullable) nazwaPola += "(NULL)";
 
 				Object value;
@@ -544,7 +544,7 @@ namespace AmorCS
 				else statement += " ,";
 
 				definicja = (Infra.Narzedzia.DefPolTabeli)pParam[i];
-				string nazwa = "[" + definicja.nazwa + "]";
+				string nazwa = "[" + definicja.nazwa + "]" + (definicja.nullable ? "(NULL)" : "");
 				
 				statement += "[" + definicja.nazwa + "]=@" + i;
 				
@@ -594,7 +594,7 @@ namespace AmorCS
 				else statement += " and ";
 
 				definicja = (Infra.Narzedzia.DefPolTabeli)pParam[i];
-				string nazwa = "[" + definicja.nazwa + "]";
+				string nazwa = "[" + definicja.nazwa + "]" + (definicja.nullable ? "(NULL)" : "");
 				
 				statement += "[" + definicja.nazwa + "]=@" + j;
 				
@@ -671,7 +671,7 @@ namespace AmorCS
 				string nazwa = "[" + def.nazwa + "]";
 				// A deleted DataRow only exposes its original version. Reading the current version
 				// throws.
-				object wartosc = wiersz[nazwa, DataRowVersion.Original]; //`original` ważne...
+				object wartosc = wiersz[nazwa + (def.nullable ? "(NULL)" : ""), DataRowVersion.Original]; //`original` ważne...
 
 				if (def.typ.ToLower() == "real" || 
 					def.typ.ToLower() == "float" || 
@@ -810,6 +810,45 @@ namespace AmorCS
                 baza.ZamknijPolaczenie();
             }
             SqlSelect();
+        }
+
+        /// <summary>
+        /// Deletes one row and what depends on it, inside the caller's transaction: rows of tables whose
+        /// foreign key to this table cascades are deleted, the other referencing columns are set to null,
+        /// and then the row itself is deleted by its primary key.
+        /// </summary>
+        private void UsunWierszInteligentnie(ArrayList listaPK, ArrayList listaFK, DataRow wiersz)
+        {
+            foreach (Infra.Narzedzia.KluczeObce fk in listaFK)
+            {
+                string ustaw = "";
+                foreach (object kolumna in fk.kolumny) ustaw += (ustaw.Length > 0 ? ", [" : "[") + kolumna + "]=null";
+                if (fk.deleteRule.ToUpper() == "CASCADE") baza.PolBezW("delete from [" + fk.tabela + "]" + WarunekWiersza(fk.kolumny), ParametryWiersza(fk.kolumnyPK, wiersz));
+                else baza.PolBezW("update [" + fk.tabela + "] set " + ustaw + WarunekWiersza(fk.kolumny), ParametryWiersza(fk.kolumnyPK, wiersz));
+            }
+            baza.PolBezW("delete from [" + tabela + "]" + WarunekWiersza(listaPK), ParametryWiersza(listaPK, wiersz));
+        }
+
+        /// <summary>" where [k0]=@0 and [k1]=@1 ..." over the given columns.</summary>
+        private static string WarunekWiersza(ArrayList kolumny)
+        {
+            string warunek = "";
+            for (int i = 0; i < kolumny.Count; i++) warunek += (i > 0 ? " and [" : " where [") + kolumny[i] + "]=@" + i;
+            return warunek;
+        }
+
+        /// <summary>The row's values of the given columns as parameters (the grid names a column "[x]" or "[x](NULL)").</summary>
+        private static object[] ParametryWiersza(ArrayList kolumny, DataRow wiersz)
+        {
+            object[] sqlPackages = new object[kolumny.Count * 3];
+            for (int i = 0; i < kolumny.Count; i++)
+            {
+                string nazwa = "[" + kolumny[i] + "]";
+                sqlPackages[i * 3] = wiersz.Table.Columns.Contains(nazwa) ? wiersz[nazwa] : wiersz[nazwa + "(NULL)"];
+                sqlPackages[i * 3 + 1] = DbType.Object;
+                sqlPackages[i * 3 + 2] = 0;
+            }
+            return sqlPackages;
         }
 
         private void Browse_Load(object sender, EventArgs e)

@@ -32,6 +32,7 @@ namespace AmorCS
             ArrayList TU = new ArrayList();
             TU = analbazy.DajNazwyTabel();
             tabeleCmBx.DataSource = TU;
+            start = false;
         }
 
         //Browse
@@ -45,12 +46,13 @@ namespace AmorCS
         }
 
         /// <summary>
-        /// The first SelectedIndexChanged only clears start and reloads nothing, because the
-        /// constructor has already loaded the table list for the current connection.
+        /// A SelectedIndexChanged raised while the constructor fills the list (once under .NET, twice
+        /// under Mono) reloads nothing, because the constructor loads the table list for the current
+        /// connection itself.
         /// </summary>
         private void bazyComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (start) start = false;
+            if (start) return;
             else
             {
                 try

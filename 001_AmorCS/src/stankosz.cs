@@ -1,0 +1,28 @@
+using System;
+using Infra.Bazy;
+using System.Data;
+namespace AmorCS
+{
+    /// <summary>
+    /// Data class for the stankosz table (cost places of the assets). Only the database is set here.
+    /// </summary>
+    public class Stankosz
+    {
+
+        /// <summary>
+        /// Shared by all instances and static methods. SetBaza must be called before any other
+        /// member, or the first database call throws NullReferenceException.
+        /// </summary>
+        private static DostepBd baza;
+
+        /// <summary>
+        /// metoda, za pomocą, której da się do klasy wstrzyknąć odpowiednią dla klasy bazę
+        /// przyda się to przy testowaniu działania klasy
+        /// </summary>
+        /// <param name="baza1"></param>
+        public static void SetBaza(DostepBd baza1)
+        {
+            baza = baza1;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AmorCS;
+using Infra.Narzedzia;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+    /// <summary>
+    /// AmorCS through its own classes, on a fresh SQLite database named by "&lt;modul&gt;.exe.config" as
+    /// AmorCntrl reads it. The tables have no keys, as SprawdzPK expects them.
+    /// </summary>
+    public class AmorCSTests : IDisposable
+    {
+        private readonly string folder;
+
+        public AmorCSTests()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "amorcs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "amor.exe.config"), "<configuration><connectionStrings><add name=\"AmorSQL\" connectionString=\"Data Source="
+                + Path.Combine(folder, "amor.db") + "\" /></connectionStrings></configuration>");
+            AmorCntrl.modul = Path.Combine(folder, "amor");
+            AmorCntrl.keyNameConnStr = "AmorSQL";
+            AmorCntrl.user = "TEST";
+            AmorCntrl.UstawDziedzinoweAmor();
+            string kwoty = string.Join(", ", typeof(Nkastra).GetFields().Where(f => f.FieldType == typeof(decimal?)).Select(f => f.Name + " decimal(15,2) not null default 0"));
+            foreach (string tabela in new[] {
+                "dokoper (Rok int, Mies int, KRST int, NrInw varchar(20), SyDok varchar(4), NR_dokumentu int)",
+                "kaopis (RokS int, KRST int, NrInw varchar(20), DotacNKUPBO decimal(15,2), UlgaBO decimal(15,2))",
+                "nkastra (Rok int, Miesiac int, KRST int, NrInw varchar(20), Sezon bit not null default 0, " + kwoty + ")",
+                "raport (Operator varchar(20), Klucz varchar(40), NrBledu int, Opis varchar(80))",
+                "sdsp (Rok int, KRST int, DSP varchar(10))", "sezon (Rok int, KRST int, NrInw varchar(20))",
+                "skrst (Rok int, KRST int, Nazwa1 varchar(40), Nazwa2 varchar(40), WDSP bit)",
+                "smod (Rok int, SyZak int, SyStan int, SyMOd int, NaMOd varchar(40), Opis varchar(80))",
+                "szakl (Rok int, SyZak int)", "paramdod (Program varchar(10), RokS int, Parametr varchar(20), Logiczny bit)" })
+                AmorCntrl.baza.PolBezW("create table " + tabela);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void SkrstAndSmodWriteAndReadBackARow()
+        {
+            new Skrst(2024, 3, "Maszyny", null, true).Dopisz();
+            new Smod(2024, 1, 2, 5, "Modernizacja", "hala").Dopisz();
+
+            Skrst skrst = Skrst.DajObiekt(2024, 3);
+            Assert.Equal(new object[] { 2024, 3, "Maszyny", null, true }, new object[] { skrst.rok, skrst.kRST, skrst.nazwa1, skrst.nazwa2, skrst.wDSP });
+            Smod smod = Smod.DajObiekt(2024, 1, 2, 5);
+            Assert.Equal(new object[] { "Modernizacja", "hala" }, new object[] { smod.naMOd, smod.opis });
+            Assert.Null(Skrst.DajObiekt(2024, 4));
+        }
+
+        [Fact]
+        public void SprawdzPKRemovesTheRepeatedKeyAndKeysTheTable()
+        {
+            new Skrst(2024, 1, "Budynki", null, true).Dopisz();
+            new Skrst(2024, 1, "Budynki", null, true).Dopisz();
+            new Skrst(2024, 2, "Maszyny", null, false).Dopisz();
+
+            SprawdzPK.Sprawdz(new Label());
+
+            Assert.Equal(new object[] { "Rok", "KRST" }, new AnalizaBazySql(AmorCntrl.baza).DajPKTabeli("skrst").ToArray());
+            Assert.Equal(new[] { 1, 2 }, AmorCntrl.baza.PolDajDT_DA("select KRST from skrst order by KRST").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            Assert.ThrowsAny<Exception>(() => new Skrst(2024, 1, "Budynki", null, true).Dopisz());
+        }
+
+        [Fact]
+        public void TestKartotekReportsTheCardThatDoesNotAddUpAndPassesASoundOne()
+        {
+            AmorCntrl.rok = 2024;
+            AmorCntrl.mies = 3;
+            AmorCntrl.baza.PolBezW("insert into nkastra (Rok, Miesiac, KRST, NrInw, WPBrutto, WPBORR, WPBOMM) values (2024, 3, 1, 'B-1', 1000, 1000, 1000)");
+            AmorCntrl.baza.PolBezW("insert into nkastra (Rok, Miesiac, KRST, NrInw, WPBrutto, WPBORR, WPBOMM) values (2024, 3, 2, 'M-7', 500, 450, 500)");
+            Label label = new Label();
+
+            Assert.False(ZamkniecieMiesRok.TestKartotek(label));
+
+            Assert.Equal("Błędów: 1", label.Text);
+            DataRow blad = AmorCntrl.baza.PolDajDT_DA("select Operator, Klucz, NrBledu from raport").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "TEST", "202432M-7", "1" }, new object[] { blad["Operator"], blad["Klucz"], blad["NrBledu"].ToString() });
+        }
+    }
+}
