@@ -1,0 +1,354 @@
+// Stand-in for KMPRuntime.Flow.ExecutionControl (the state of one running task: its mode, its window and
+// focus flow, search and sort), written from its callers in 002.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+
+namespace KMPRuntime.Flow
+{
+	/// <summary>Called as the focus passes a tab position of the task's window; false keeps it back.</summary>
+	public delegate bool GUIFlowControl(int tabIndex, bool direction, bool keyboard);
+
+	public class ExecutionControl
+	{
+		public delegate void NonparametricMethod();
+
+		/// <summary>One value of the current record that a search compares.</summary>
+		public delegate string SearchValue();
+
+		private char mode;
+		private char savedMode;
+		private bool temporaryInsert;
+		private Control changeSeen;
+		private bool reentry;
+		private bool refused;
+		private readonly List<SearchValue> searchValues = new List<SearchValue>();
+		private readonly List<SqlColumn> sortColumns = new List<SqlColumn>();
+		private string searchText = "";
+
+		/// <summary>A task in its mode: 'C' create, 'M' modify, 'Q' query, 'D' delete (the rights to switch are not checked).</summary>
+		public ExecutionControl(char mode, bool mayCreate = true, bool mayUpdate = true, bool mayDelete = true, bool mayQuery = true)
+		{
+			this.mode = savedMode = char.ToUpperInvariant(mode);
+			IsActive = true;
+			BindControls = true;
+			CurrentDataRow = -1;
+		}
+
+		public bool IsCreateMode { get { return mode == 'C'; } }
+		public bool IsUpdateMode { get { return mode == 'M'; } }
+		public bool IsSelectMode { get { return mode == 'Q'; } }
+		public bool IsDeleteMode { get { return mode == 'D'; } }
+		/// <summary>A record is being written: create or modify mode.</summary>
+		public bool IsEditing { get { return IsCreateMode || IsUpdateMode; } }
+
+		public bool IsActive { get; set; }
+		public bool IsTerminating { get; set; }
+		public bool IsOnClosed { get; set; }
+		public bool DisableKeys { get; set; }
+		public bool BindControls { get; set; }
+		public bool FinalizeRecord { get; set; }
+		public bool TableWheelLock { get; set; }
+		public int CurrentDataRow { get; set; }
+		public Control CurrentControl { get; set; }
+		public Control PreviousControl { get; set; }
+
+		public GUIFlowControl Flow { get; set; }
+		public NonparametricMethod FormInitMethod { get; set; }
+		public NonparametricMethod TerminateMethod { get; set; }
+
+		/// <summary>The order chosen in the sort dialogs, and whether one was chosen.</summary>
+		public string CustomSort { get; private set; }
+		public bool IsCustomSort { get; private set; }
+
+		/// <summary>The window (or embedded control) the task shows, while it runs.</summary>
+		internal Control Form { get; private set; }
+		/// <summary>The browse of the task's window, which searches run through.</summary>
+		internal TableHandler Table { get; set; }
+		/// <summary>A data row a search found, for the browse to show at its next refresh.</summary>
+		internal int FoundRow = -1;
+
+		public void SwitchToUpdate()
+		{
+			temporaryInsert = false;
+			mode = savedMode = 'M';
+		}
+
+		public void SwitchToSelect()
+		{
+			temporaryInsert = false;
+			mode = savedMode = 'Q';
+		}
+
+		/// <summary>Create mode for one new record; RestoreCurrentMode returns to the mode before.</summary>
+		public void SwitchToTemporaryInsert()
+		{
+			if (!temporaryInsert)
+				savedMode = mode;
+			temporaryInsert = true;
+			mode = 'C';
+		}
+
+		/// <summary>Ends a temporary insert; true when there was one.</summary>
+		public bool RestoreCurrentMode()
+		{
+			if (!temporaryInsert)
+				return false;
+			temporaryInsert = false;
+			mode = savedMode;
+			return true;
+		}
+
+		/// <summary>
+		/// True once each time the focus reached a control other than the one seen before, except while the focus
+		/// goes back from a move the flow refused (so the message the flow showed stays).
+		/// </summary>
+		public bool HasControlChanged()
+		{
+			if (CurrentControl == changeSeen)
+				return false;
+			changeSeen = CurrentControl;
+			return !refused;
+		}
+
+		/// <summary>Keys are handled while the task runs and is not busy loading or leaving.</summary>
+		public bool CanAcceptKeys(Control form, Control recordInitControl)
+		{
+			return IsActive && !DisableKeys && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
+		}
+
+		public void FocusCurrent()
+		{
+			if (CurrentControl != null && CurrentControl.Visible && CurrentControl.Enabled)
+				Runtime.Focus(CurrentControl);
+		}
+
+		/// <summary>The focus goes back to the previous control after a button; that return is no move of the flow.</summary>
+		public void SetReentryToPreviousControl()
+		{
+			if (PreviousControl != null)
+				CurrentControl = PreviousControl;
+			reentry = true;
+		}
+
+		/// <summary>Runs the task's flow for each tab position the focus passes from one control to the other.</summary>
+		public void ExecuteFlow(Control form, object from, Control to)
+		{
+			if (reentry)
+			{
+				reentry = false;
+				return;
+			}
+			if (Flow == null || to == null || ReferenceEquals(from, to) || IsTerminating)
+				return;
+			refused = true;
+			bool keyboard = Control.MouseButtons == MouseButtons.None;
+			int start = from is Control ? ((Control)from).TabIndex : -1, end = to.TabIndex;
+			if (end > start)
+			{
+				for (int tab = start + 1; tab <= end; tab++)
+					if (!Flow(tab, true, keyboard))
+						return;
+			}
+			else
+			{
+				for (int tab = start; tab > end; tab--)
+					if (!Flow(tab, false, keyboard))
+						return;
+			}
+			refused = false;
+		}
+
+		/// <summary>A task window activated after its run ended takes up its dialog again.</summary>
+		public void ReinitDialog(Form form)
+		{
+			if (IsTerminating || IsOnClosed || form == null || !form.Visible)
+				return;
+			IsActive = true;
+			FocusCurrent();
+		}
+
+		/// <summary>Lets the window system run between the passes of a task's row loop; a log-out or exit waiting in the key queue is handled here.</summary>
+		public void ApplicationEvents()
+		{
+			Application.DoEvents();
+			string key = Keyboard.PeekKeyBuffer();
+			if (GlobalEventHandler.IsGlobalEvent(key))
+				GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer());
+		}
+
+		/// <summary>Shows the task's window over the window of the task below, until the task ends.</summary>
+		public void ShowDialog(Form form)
+		{
+			Show(form, form);
+		}
+
+		/// <summary>Shows a task that is a control inside the parent's window (or in a window of its own), until it ends.</summary>
+		public void ShowControl(Control control, object parent)
+		{
+			Control host = parent as Control ?? FormStack.Stack.TopForm;
+			if (host == null || host == control || host.IsDisposed)
+			{
+				var window = new Form { Text = control.Text, ClientSize = control.Size, StartPosition = FormStartPosition.CenterScreen };
+				control.Location = Point.Empty;
+				window.Controls.Add(control);
+				control.ParentChanged += delegate { if (control.Parent != window) window.Close(); };
+				Show(window, control);
+				return;
+			}
+			Form = control;
+			IsActive = true;
+			if (control.Parent != host)
+				host.Controls.Add(control);
+			control.Visible = true;
+			control.BringToFront();
+			FormStack.Stack.Add(this);
+			try
+			{
+				if (FormInitMethod != null)
+					FormInitMethod();
+				while (!IsTerminating && control.Parent != null && !control.IsDisposed && host.Visible)
+				{
+					Application.DoEvents();
+					Thread.Sleep(10);
+				}
+			}
+			finally
+			{
+				FormStack.Stack.Remove(this);
+			}
+			if (!IsTerminating && TerminateMethod != null)
+				TerminateMethod();
+		}
+
+		/// <summary>A modal window (a nested message loop) that runs the task's FormInitMethod once shown and its TerminateMethod when closed.</summary>
+		private void Show(Form window, Control content)
+		{
+			Form owner = FormStack.Stack.TopForm;
+			Form = content;
+			IsActive = true;
+			EventHandler shown = null;
+			shown = delegate
+			{
+				window.Shown -= shown;
+				if (FormInitMethod != null && !IsTerminating)
+					FormInitMethod();
+			};
+			window.Shown += shown;
+			if (window.StartPosition == FormStartPosition.Manual && FormStack.Stack.MainForm != null)
+			{
+				Point client = FormStack.Stack.MainHandlers.GetClientPosition();
+				window.Location = new Point(client.X + window.Left, client.Y + window.Top);
+			}
+			FormStack.Stack.Add(this);
+			try
+			{
+				if (!window.IsDisposed && !IsTerminating)
+					window.ShowDialog(owner != null && owner.Visible && owner != window ? owner : null);
+			}
+			finally
+			{
+				FormStack.Stack.Remove(this);
+			}
+			if (!IsTerminating && TerminateMethod != null)
+				TerminateMethod();
+		}
+
+		public void AddSearchableValue(SearchValue value)
+		{
+			searchValues.Add(value);
+		}
+
+		public void ClearSearchableValues()
+		{
+			searchValues.Clear();
+		}
+
+		/// <summary>Asks for a text and finds the first record of the browse that holds it.</summary>
+		public bool SearchRecord()
+		{
+			string text = Prompt.AskText("Szukaj", "Szukany tekst:", searchText);
+			if (text == null || text.Trim().Length == 0)
+				return false;
+			searchText = text.Trim();
+			return Search(0);
+		}
+
+		/// <summary>Finds the next record that holds the text searched last.</summary>
+		public bool SearchNextRecord()
+		{
+			if (searchText.Length == 0)
+				return SearchRecord();
+			return Search(Table == null ? 0 : Table.Position + 1);
+		}
+
+		private bool Search(int from)
+		{
+			if (Table == null || searchValues.Count == 0)
+				return false;
+			int row = Table.Find(from, delegate
+			{
+				foreach (SearchValue value in searchValues)
+				{
+					string text = value();
+					if (text != null && text.IndexOf(searchText, StringComparison.CurrentCultureIgnoreCase) >= 0)
+						return true;
+				}
+				return false;
+			});
+			if (row < 0)
+			{
+				MessageBox.Show(FormStack.Stack.TopForm, "Nie znaleziono: " + searchText, "Szukaj", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return false;
+			}
+			FoundRow = row;
+			return true;
+		}
+
+		public void ResetSortColumns()
+		{
+			sortColumns.Clear();
+		}
+
+		public void AddSortColumn(SqlColumn column)
+		{
+			sortColumns.Add(column);
+		}
+
+		/// <summary>Lets the user choose the columns the browse is ordered by.</summary>
+		public void SortByCols(ISqlTable table)
+		{
+			var names = new List<string>();
+			foreach (SqlColumn column in sortColumns)
+				names.Add(column.Description);
+			List<int> chosen = Prompt.Choose("Sortowanie", names, true);
+			if (chosen.Count == 0)
+				return;
+			var order = new List<string>();
+			foreach (int at in chosen)
+				order.Add(sortColumns[at].Name);
+			CustomSort = string.Join(",", order.ToArray());
+			IsCustomSort = true;
+		}
+
+		/// <summary>Lets the user choose the key the browse is ordered by.</summary>
+		public void SortByIndex(ISqlTable table)
+		{
+			// KeyCount and GetKey(int, bool) of the table class (ISqlTable doesn't declare them).
+			var keys = new List<string>();
+			Type type = table.GetType();
+			int count = (int)type.GetMethod("KeyCount", Type.EmptyTypes).Invoke(table, null);
+			for (int key = 1; key <= count; key++)
+				keys.Add((string)type.GetMethod("GetKey", new[] { typeof(int), typeof(bool) }).Invoke(table, new object[] { key, true }));
+			List<int> chosen = Prompt.Choose("Sortowanie wg klucza", keys, false);
+			if (chosen.Count == 0)
+				return;
+			CustomSort = keys[chosen[0]];
+			IsCustomSort = true;
+		}
+	}
+}

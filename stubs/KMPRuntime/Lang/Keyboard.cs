@@ -1,0 +1,288 @@
+// Stand-in for KMPRuntime.Lang.Keyboard (the key queue that forms fill and tasks read), written from its
+// callers in 002. Keys and events are tokens (see EventDefs); Const/EventMap binds events to keys.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace KMPRuntime.Lang
+{
+	public static class Keyboard
+	{
+		private static readonly List<string> buffer = new List<string>();
+		private static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
+		private static readonly List<Keys> sentKeys = new List<Keys>();
+		private static string lastKey = "";
+		// Counts the key-down messages of the message loop, so that the KeyDown handler that follows a form's
+		// ProcessCmdKey for the same keystroke does not queue that key a second time.
+		private static int keystroke;
+		private static int keystrokeSeen = -1;
+
+		private static readonly string[] names = { "Esc", "Enter", "Tab", "Back", "Del", "Ins", "Up", "Down", "Left", "Rght",
+			"Home", "End", "PgUp", "PgDn" };
+		private static readonly Keys[] codes = { Keys.Escape, Keys.Return, Keys.Tab, Keys.Back, Keys.Delete, Keys.Insert, Keys.Up,
+			Keys.Down, Keys.Left, Keys.Right, Keys.Home, Keys.End, Keys.PageUp, Keys.PageDown };
+
+		static Keyboard()
+		{
+			Application.AddMessageFilter(new KeystrokeCounter());
+		}
+
+		private class KeystrokeCounter : IMessageFilter
+		{
+			public bool PreFilterMessage(ref Message m)
+			{
+				if (m.Msg == 0x100 || m.Msg == 0x104)
+					keystroke++;
+				return false;
+			}
+		}
+
+		/// <summary>Binds a key to an event: IsEventKey(key, event) is then true.</summary>
+		public static void AddEventKey(string eventName, string key)
+		{
+			List<string> keys;
+			if (!eventKeys.TryGetValue(eventName, out keys))
+				eventKeys[eventName] = keys = new List<string>();
+			if (!keys.Contains(key))
+				keys.Add(key);
+		}
+
+		/// <summary>True when the token is the event itself or a key bound to it.</summary>
+		public static bool IsEventKey(string key, string eventName)
+		{
+			if (string.IsNullOrEmpty(key) || string.IsNullOrEmpty(eventName))
+				return false;
+			List<string> keys;
+			return key == eventName || (eventKeys.TryGetValue(eventName, out keys) && keys.Contains(key));
+		}
+
+		/// <summary>Queues the keys and events of the text: each "&lt;Name&gt;" is one token, any other character one more.</summary>
+		public static void KeyPut(string keys)
+		{
+			if (keys == null)
+				return;
+			for (int i = 0; i < keys.Length; i++)
+			{
+				int end = keys[i] == '<' ? keys.IndexOf('>', i + 1) : -1;
+				if (end > i + 1)
+				{
+					buffer.Add(keys.Substring(i, end - i + 1));
+					i = end;
+				}
+				else
+					buffer.Add(keys[i].ToString());
+			}
+		}
+
+		/// <summary>Queues a key from a form's KeyDown; the keystroke its ProcessCmdKey already queued is skipped.</summary>
+		public static void KeyPut(Keys keyData)
+		{
+			if (keystrokeSeen == keystroke || IsModifierOnly(keyData))
+				return;
+			keystrokeSeen = keystroke;
+			buffer.Add(KeyName(keyData));
+		}
+
+		/// <summary>A key the user pressed (from ProcessCmdKey): queued, and it becomes the last key.</summary>
+		public static void KeyPress(Keys keyData)
+		{
+			if (IsModifierOnly(keyData))
+				return;
+			keystrokeSeen = keystroke;
+			lastKey = KeyName(keyData);
+			buffer.Add(lastKey);
+		}
+
+		public static void KeyPress(string key)
+		{
+			KeyPut(key);
+			if (buffer.Count > 0)
+				lastKey = buffer[buffer.Count - 1];
+		}
+
+		public static string PeekKeyBuffer()
+		{
+			return buffer.Count > 0 ? buffer[0] : null;
+		}
+
+		public static string PoolKeyBuffer()
+		{
+			if (buffer.Count == 0)
+				return null;
+			string key = buffer[0];
+			buffer.RemoveAt(0);
+			lastKey = key;
+			return key;
+		}
+
+		/// <summary>Takes an Esc waiting in the queue: true when the user asked to break off.</summary>
+		public static bool PoolEscKey()
+		{
+			int at = buffer.IndexOf(EventDefs.KeyEsc);
+			if (at < 0)
+				return false;
+			buffer.RemoveAt(at);
+			lastKey = EventDefs.KeyEsc;
+			return true;
+		}
+
+		public static void KeyClear()
+		{
+			buffer.Clear();
+		}
+
+		public static string GetLastKey()
+		{
+			return lastKey;
+		}
+
+		/// <summary>True when the control itself uses the key (lines of a multi-line editor, items of a list).</summary>
+		public static bool AcceptsKey(string key, Control control)
+		{
+			if (control == null || key == null)
+				return false;
+			bool vertical = key == EventDefs.KeyUp || key == EventDefs.KeyDown;
+			TextBoxBase text = control as TextBoxBase;
+			if (text != null)
+				return text.Multiline && !text.ReadOnly && (vertical || key == EventDefs.KeyEnter);
+			if (control is ButtonBase)
+				return key == EventDefs.KeyEnter;
+			return vertical && (control is ListControl || control is ListView || control is TreeView || control is DataGridView);
+		}
+
+		/// <summary>
+		/// Hands a key the task did not use back to the focused control, once the current message is handled: the
+		/// key goes through the window's key handling (ProcessCmdKey lets it pass, see IgnoreNextKey) and then to the
+		/// control. A character is typed as itself; a key with Ctrl, Alt or Shift goes
+		/// through the window system's SendKeys.
+		/// </summary>
+		public static void SendKeys(string key)
+		{
+			Keys keyData = ToKeys(key);
+			Control target = FocusedControl();
+			if (keyData == Keys.None || target == null)
+				return;
+			if (key.Length == 1)
+				keyData &= Keys.KeyCode;
+			if ((keyData & Keys.Modifiers) != 0)
+			{
+				sentKeys.Add(keyData);
+				System.Windows.Forms.SendKeys.Send(ToSendKeys(keyData));
+				return;
+			}
+			target.BeginInvoke((MethodInvoker)delegate
+			{
+				if (target.IsDisposed)
+					return;
+				sentKeys.Add(keyData);
+				Message down = Message.Create(target.Handle, 0x100, (IntPtr)(int)keyData, IntPtr.Zero);
+				if (!target.PreProcessMessage(ref down))
+				{
+					WndProc(target, down);
+					if (key.Length == 1)
+						WndProc(target, Message.Create(target.Handle, 0x102, (IntPtr)key[0], IntPtr.Zero));
+				}
+				sentKeys.Remove(keyData);
+				if (!target.IsDisposed)
+					WndProc(target, Message.Create(target.Handle, 0x101, (IntPtr)(int)keyData, IntPtr.Zero));
+			});
+		}
+
+		private static void WndProc(Control control, Message message)
+		{
+			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { message });
+		}
+
+		private static Control FocusedControl()
+		{
+			Control control = Form.ActiveForm ?? KMPRuntime.Flow.FormStack.Stack.TopForm;
+			for (ContainerControl container = control as ContainerControl; container != null && container.ActiveControl != null;
+				container = control as ContainerControl)
+				control = container.ActiveControl;
+			return control;
+		}
+
+		/// <summary>True once for a key that SendKeys handed back, so the form lets it through unqueued.</summary>
+		public static bool IgnoreNextKey(Keys keyData)
+		{
+			if (!sentKeys.Remove(keyData))
+				return false;
+			keystrokeSeen = keystroke;
+			return true;
+		}
+
+		/// <summary>Moves the focus to the previous field of the active window.</summary>
+		public static void SendShiftTabKey()
+		{
+			Form form = Form.ActiveForm ?? KMPRuntime.Flow.FormStack.Stack.TopForm;
+			if (form != null)
+				form.SelectNextControl(form.ActiveControl, false, true, true, true);
+		}
+
+		/// <summary>The token of a key: "&lt;CtrlF4&gt;", "&lt;Esc&gt;", a letter, digit or space as itself.</summary>
+		public static string KeyName(Keys keyData)
+		{
+			Keys code = keyData & Keys.KeyCode;
+			bool ctrl = (keyData & Keys.Control) != 0, alt = (keyData & Keys.Alt) != 0, shift = (keyData & Keys.Shift) != 0;
+			bool letter = code >= Keys.A && code <= Keys.Z, digit = code >= Keys.D0 && code <= Keys.D9;
+			if (!ctrl && !alt && (letter || ((digit || code == Keys.Space) && !shift)))
+				return shift ? ((char)code).ToString() : char.ToLowerInvariant((char)code).ToString();
+			int at = Array.IndexOf(codes, code);
+			string name = at >= 0 ? names[at] : letter || digit ? ((char)code).ToString() : code.ToString();
+			return "<" + (ctrl ? "Ctrl" : "") + (alt ? "Alt" : "") + (shift ? "Shift" : "") + name + ">";
+		}
+
+		/// <summary>The key of a token, or Keys.None for an event.</summary>
+		public static Keys ToKeys(string key)
+		{
+			if (string.IsNullOrEmpty(key))
+				return Keys.None;
+			if (key.Length == 1)
+			{
+				char c = key[0];
+				if (c < 128 && char.IsLetter(c))
+					return (Keys)char.ToUpperInvariant(c) | (char.IsUpper(c) ? Keys.Shift : Keys.None);
+				return char.IsDigit(c) || c == ' ' ? (Keys)c : Keys.None;
+			}
+			if (key[0] != '<' || key[key.Length - 1] != '>')
+				return Keys.None;
+			string name = key.Substring(1, key.Length - 2);
+			Keys mods = Keys.None;
+			foreach (var mod in new[] { "Ctrl", "Alt", "Shift" })
+				if (name.StartsWith(mod, StringComparison.Ordinal) && name.Length > mod.Length)
+				{
+					mods |= mod == "Ctrl" ? Keys.Control : mod == "Alt" ? Keys.Alt : Keys.Shift;
+					name = name.Substring(mod.Length);
+				}
+			int at = Array.IndexOf(names, name);
+			if (at >= 0)
+				return mods | codes[at];
+			if (name.Length == 1 && name[0] < 128 && char.IsLetterOrDigit(name[0]))
+				return mods | (Keys)char.ToUpperInvariant(name[0]);
+			int f;
+			if (name.Length > 1 && name[0] == 'F' && int.TryParse(name.Substring(1), out f) && f >= 1 && f <= 24)
+				return mods | (Keys.F1 + f - 1);
+			return Keys.None;
+		}
+
+		private static string ToSendKeys(Keys keyData)
+		{
+			Keys code = keyData & Keys.KeyCode;
+			int at = Array.IndexOf(codes, code);
+			string name = code >= Keys.A && code <= Keys.Z ? char.ToLowerInvariant((char)code).ToString()
+				: code >= Keys.D0 && code <= Keys.D9 ? ((char)code).ToString()
+				: "{" + (at >= 0 ? names[at] : code.ToString()).ToUpperInvariant().Replace("RGHT", "RIGHT").Replace("BACK", "BS") + "}";
+			return ((keyData & Keys.Control) != 0 ? "^" : "") + ((keyData & Keys.Alt) != 0 ? "%" : "")
+				+ ((keyData & Keys.Shift) != 0 ? "+" : "") + name;
+		}
+
+		private static bool IsModifierOnly(Keys keyData)
+		{
+			Keys code = keyData & Keys.KeyCode;
+			return code == Keys.ShiftKey || code == Keys.ControlKey || code == Keys.Menu || code == Keys.LShiftKey
+				|| code == Keys.RShiftKey || code == Keys.LControlKey || code == Keys.RControlKey || code == Keys.LMenu
+				|| code == Keys.RMenu || code == Keys.None;
+		}
+	}
+}

@@ -1,0 +1,180 @@
+// Stand-in for KMPRuntime.Lang.Runtime (focus, key dispatch and the task chain of the converted programs),
+// written from its callers in 002. A task is any object with the public fields "executionControl" and
+// "parent" that the converted programs declare.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
+
+namespace KMPRuntime.Lang
+{
+	public static class Runtime
+	{
+		/// <summary>
+		/// Puts the focus on the control (a window: activates it). Called while the focus is moving (a field's
+		/// Validated handler refusing the move), it is set once more when that move is over.
+		/// </summary>
+		public static void Focus(Control control)
+		{
+			if (control == null || control.IsDisposed)
+				return;
+			Form form = control as Form;
+			if (form != null)
+			{
+				form.Activate();
+				return;
+			}
+			if (!control.Focus())
+				control.Select();
+			if (control.IsHandleCreated)
+				control.BeginInvoke((MethodInvoker)delegate
+				{
+					if (!control.IsDisposed && control.CanFocus && !control.ContainsFocus)
+						control.Focus();
+				});
+		}
+
+		/// <summary>After a window closed: activates the window of the task below it.</summary>
+		public static void FocusParent(Form form)
+		{
+			Form next = form != null && form.Owner != null && form.Owner.Visible ? form.Owner : FormStack.Stack.TopForm;
+			if (next != null && next != form && next.Visible)
+				next.Activate();
+		}
+
+		/// <summary>Lets the topmost window's task handle the keys waiting in the queue.</summary>
+		public static void ProcessKeys()
+		{
+			ExecutionControl top = FormStack.Stack.Top;
+			if (top == null || top.Form == null || top.DisableKeys || !top.IsActive)
+				return;
+			MethodInfo method = top.Form.GetType().GetMethod("ProcessKeys", new[] { typeof(bool) });
+			if (method != null)
+				method.Invoke(top.Form, new object[] { false });
+		}
+
+		/// <summary>Repaints the control that has the focus, after its values were bound.</summary>
+		public static void UpdateActiveControl(ContainerControl container)
+		{
+			if (container != null && container.ActiveControl != null)
+				container.ActiveControl.Invalidate();
+		}
+
+		/// <summary>The pass of the task's row loop now running, counted from 1 (generation: tasks up the parent chain).</summary>
+		public static int IterCount(object task, int generation = 0)
+		{
+			ExecutionControl control = TaskControl(Ancestor(task, generation));
+			return control == null ? 0 : control.CurrentDataRow + 1;
+		}
+
+		/// <summary>True when a kept instance can't serve the new caller: it is gone, or it belongs to another parent.</summary>
+		public static bool CheckParent(object instance, object instanceParent, object newParent)
+		{
+			Control control = instance as Control;
+			return (control != null && control.IsDisposed) || !ReferenceEquals(instanceParent, newParent);
+		}
+
+		public static int ExecMode()
+		{
+			return 0;
+		}
+
+		public static string GetAppName()
+		{
+			return Path.GetFileNameWithoutExtension(Application.ExecutablePath);
+		}
+
+		public static Point GetMainFormLocation()
+		{
+			Form main = FormStack.Stack.MainForm;
+			return main == null ? Point.Empty : main.Location;
+		}
+
+		public static IntPtr GetWinHandle(object task, int generation)
+		{
+			Control control = Ancestor(task, generation) as Control;
+			Form form = control != null ? control.FindForm() : FormStack.Stack.TopForm;
+			return form == null ? IntPtr.Zero : form.Handle;
+		}
+
+		/// <summary>How many tasks the chain from the menu down to this task holds.</summary>
+		public static int StackDepth(object task)
+		{
+			return Chain(task).Count;
+		}
+
+		/// <summary>The names of the tasks that called this one, outermost first.</summary>
+		public static string StackNames(object task)
+		{
+			List<object> chain = Chain(task);
+			var names = new List<string>();
+			for (int i = chain.Count - 1; i > 0; i--)
+				names.Add(chain[i].GetType().Name);
+			return string.Join(";", names.ToArray());
+		}
+
+		/// <summary>Left of the task's control (its current one when no name is given), from the main window.</summary>
+		public static int ControlLeft(object task, string name, int generation)
+		{
+			return ControlPosition(task, name, generation).X;
+		}
+
+		public static int ControlTop(object task, string name, int generation)
+		{
+			return ControlPosition(task, name, generation).Y;
+		}
+
+		private static Point ControlPosition(object task, string name, int generation)
+		{
+			object owner = Ancestor(task, generation);
+			Control control = null;
+			Control form = owner as Control;
+			if (!string.IsNullOrEmpty(name) && form != null)
+			{
+				Control[] found = form.Controls.Find(name.Trim(), true);
+				control = found.Length > 0 ? found[0] : null;
+			}
+			if (control == null && TaskControl(owner) != null)
+				control = TaskControl(owner).CurrentControl;
+			if (control == null || control.IsDisposed)
+				return Point.Empty;
+			Point screen = control.PointToScreen(Point.Empty);
+			Point main = GetMainFormLocation();
+			return new Point(screen.X - main.X, screen.Y - main.Y);
+		}
+
+		internal static ExecutionControl TaskControl(object task)
+		{
+			return Member(task, "executionControl") as ExecutionControl;
+		}
+
+		private static object Ancestor(object task, int generation)
+		{
+			for (int i = 0; i < generation && task != null; i++)
+				task = Member(task, "parent");
+			return task;
+		}
+
+		private static List<object> Chain(object task)
+		{
+			var chain = new List<object>();
+			for (; task != null && !chain.Contains(task); task = Member(task, "parent"))
+				chain.Add(task);
+			return chain;
+		}
+
+		private static object Member(object task, string name)
+		{
+			if (task == null)
+				return null;
+			FieldInfo field = task.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+			if (field != null)
+				return field.GetValue(task);
+			PropertyInfo property = task.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+			return property != null && property.GetIndexParameters().Length == 0 ? property.GetValue(task, null) : null;
+		}
+	}
+}

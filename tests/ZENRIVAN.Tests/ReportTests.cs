@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using KMPRuntime.Report;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+    /// <summary>Text reports and imports as the report and import programs make them: a block per record.</summary>
+    public class ReportTests : IDisposable
+    {
+        private readonly string file = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N") + ".txt");
+
+        /// <summary>A record block like the programs' Report_* classes: a name, an amount on the right, a rule.</summary>
+        private class Row : TextOutputForm
+        {
+            public string Name, Amount;
+
+            protected override int[] GetSize()
+            {
+                return new int[] { 40, 2 };
+            }
+
+            protected override void Generate(OutputRecord record)
+            {
+                TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]);
+                TextField(12, 0, 8, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+                TextField(0, 1, 4, 1, "----");
+            }
+
+            public override void Read()
+            {
+                Name = TextRead(0, 0, 10, 1);
+                Amount = TextRead(12, 0, 8, 1);
+            }
+        }
+
+        public void Dispose()
+        {
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void ReportIsWrittenToItsFileAndCanBeAddedTo()
+        {
+            var report = new TextOutputEngine(this, file, false, true);
+            new Row();
+            report.Append(typeof(Row), new object[] { "Kowalski", "12,50" }, new object[0], new object[0]);
+            report.Append(typeof(Row), new object[] { "Nowakowska-Wiśniewska", "1.234,00" }, new object[0], new object[0]);
+            report.Generate();
+            var more = new TextOutputEngine(this, file, true, true);
+            more.Append(typeof(Row), new object[] { "Suma", "1.246,50" }, new object[0], new object[0]);
+            more.Generate();
+
+            Assert.Equal(new[] { "Kowalski       12,50", "----", "Nowakowska  1.234,00", "----", "Suma        1.246,50", "----" },
+                File.ReadAllLines(file));
+
+            new TextOutputEngine(this, file, false, true).Generate();
+            Assert.Equal(0, new FileInfo(file).Length);
+        }
+
+        [Fact]
+        public void ImportReadsRecordByRecordUntilEndOfFile()
+        {
+            File.WriteAllLines(file, new[] { "Kowalski       12,50", "----", "Nowak" });
+            var input = new TextInputEngine(this, file);
+            var form = new Row();
+            var read = new List<string>();
+            while (!Files.EOF(this, 0, 1))
+            {
+                input.Read(form);
+                read.Add(form.Name + "|" + form.Amount);
+            }
+            input.Close();
+
+            Assert.Equal(new[] { "Kowalski  |   12,50", "Nowak     |        " }, read);
+        }
+    }
+}
