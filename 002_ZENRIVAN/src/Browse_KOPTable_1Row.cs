@@ -2,9 +2,7 @@ using System.Windows.Forms ;
 using System.Drawing ;
 using System . Diagnostics ;
 using System . Threading ;
-using ZENRIVAN . iBrowse ;
 using System . Collections ;
-using iMa . CSV ;
 using ZENRIVAN.iBrows_170_226 ;
 namespace ZENRIVAN . iBrows_170_226
 {

@@ -2,6 +2,7 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using KMPRuntime.Report;
 using ZENRIVAN.ParaB_obsluga_param_wydruk;
 using ZENRIVAN.Model;
 using ZENRIVAN.iNazwa_operatora_w_nagl_PROC;
@@ -743,6 +744,354 @@ textDataParaB_obsluga_param_wydruk_KONIEC = new ZENRIVAN.ParaB_obsluga_param_wyd
 	}
 
 } // ParaB_obsluga_param_wydruk
+
+	/// <summary>
+	/// Drives the whole printout: it shows the wait message, runs the body task once per row, then
+	/// writes either the interruption notice or the footer before generating the output.
+	/// </summary>
+	public class Selekcja {
+
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+
+		public TextOutputEngine IODrukarkaEkranPlik;
+
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
+		public ParaB_obsluga_param_wydruk parent;
+
+		//Ported Task or Row
+		public Wydruk TaskWydruk;
+		public Pocz_STRONY TaskPocz_STRONY;
+
+		public ZENRIVAN.iCentr.iCentr ProgiCentr;
+		public ZENRIVAN.iStopka_wydruku_WYDRUK.iStopka_wydruku_WYDRUK ProgiStopka_wydruku_WYDRUK;
+
+		public Selekcja() {
+			this.RegisterFields();
+		}
+
+		public Selekcja(ParaB_obsluga_param_wydruk parentControl) {
+			parent = parentControl;
+			this.RegisterFields();
+		}
+
+		private void RegisterFields() {
+			reflect = new FieldStack(this, false);
+		}
+
+		public static Selekcja Provide(ParaB_obsluga_param_wydruk parentControl) {
+			return new Selekcja(parentControl);
+		}
+
+		private void TaskInitialize() {
+			if (this.ProgiCentr != null) { 
+				this.ProgiCentr.Terminate();
+			}
+			this.ProgiCentr = ZENRIVAN.iCentr.iCentr.Provide(this);
+			// Any earlier message instance is terminated first, so only one is ever active.
+			this.ProgiCentr.Run("Proszę czekać DRUKUJĘ !!!");
+		}
+
+		private void TaskFinalize() {
+			if (parent.v_Czy_nacis_ESC) {
+				// The "!" rule is as wide as the printout. L2 is a single space, so after trimming
+				// the centring pads by half of (width - 0), e.g. width 80 gives 40 spaces.
+				parent.L1.Linia_wydruku = Strings.Repeat("!", (int?)(parent.v_szerokosc_wydruku));
+				parent.L2.Linia_wydruku = Strings.Repeat(" ", (int?)(1));
+				this.IODrukarkaEkranPlik.Append(typeof(Report_ParaB_obsluga_param_wydruk_Przerwanie_wydruku), new Object[] { Language.Str(parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.Repeat(" ", (int?)((Numbers.div((parent.v_szerokosc_wydruku - Strings.SLength(Strings.STrim(parent.L2.Linia_wydruku))), 2)))) + Strings.STrim(parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new Object[0], new Object[0]);
+			}
+			if (!parent.v_Czy_nacis_ESC) {
+				this.ProgiStopka_wydruku_WYDRUK = ZENRIVAN.iStopka_wydruku_WYDRUK.iStopka_wydruku_WYDRUK.Provide(this);
+				// The footer subprogram gets the width and header line and hands both back, and
+				// they are copied into the parent.
+				this.ProgiStopka_wydruku_WYDRUK.Run(parent.v_szerokosc_wydruku, parent.v_Linia_nagl_strony.Linia_wydruku);
+				parent.v_szerokosc_wydruku = this.ProgiStopka_wydruku_WYDRUK.P_szer_wydruku;
+				parent.v_Linia_nagl_strony.Linia_wydruku = this.ProgiStopka_wydruku_WYDRUK.RET_Linia_1;
+				// The footer needs two lines. If they would overrun the page length, a
+				// continuation header is printed first.
+				if ((parent.v_NR_Lini + 2) > parent.v_DL_strony.DL_strony_wydruku) {
+					this.TaskPocz_STRONY = Pocz_STRONY.Provide(this);
+					this.TaskPocz_STRONY.Run();
+				}
+				// The trailing character 12 is passed in the KONIEC form's last column so that the
+				// output ends with a form feed.
+				this.IODrukarkaEkranPlik.Append(typeof(Report_ParaB_obsluga_param_wydruk_KONIEC), new Object[] { Language.Str(parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Language.ToChar(12), "X") }, new Object[0], new Object[0]);
+			}
+		}
+
+		private void RowInitialize() {
+			this.TaskWydruk = Wydruk.Provide(this);
+			this.TaskWydruk.Run();
+		}
+
+		public virtual void Run() {
+			// The ExecutionControl is pushed onto FormStack before any task runs and removed after
+			// Terminate. Keep this order so key events reach this form while it prints.
+			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			this.IODrukarkaEkranPlik = new TextOutputEngine(this, Strings.STrim(parent.v_plik_LOS.Pelny_plik), false, true);
+			// new form activation
+			FormStack.Stack.Add(this.executionControl);
+			// initialization all actions
+			this.TaskInitialize();
+			// The loop keeps going while RowLoadData returns true. Because brk is always true,
+			// this happens only for row 0, so the body task runs exactly once.
+			for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber++) {
+				// Initialize all ctrlUpdateData description forms
+				this.RowInitialize();
+				this.executionControl.ApplicationEvents(); // run all events plus F11 shortcut
+			}
+			// finalization all actions
+			this.TaskFinalize();
+			this.Terminate();
+			// remove current form activation
+			FormStack.Stack.Remove(this.executionControl);
+
+			if (this.IODrukarkaEkranPlik != null) {
+				// Output is produced only after every band has been appended and the tasks have
+				// ended. The engine is then cleared so it cannot be generated twice.
+				this.IODrukarkaEkranPlik.Generate();
+			}
+			this.IODrukarkaEkranPlik = null;
+		}
+
+		public virtual void Terminate() {
+			// terminate all actions
+			if (this.TaskWydruk != null) {
+				this.TaskWydruk.Terminate();
+			}
+			if (this.TaskPocz_STRONY != null) {
+				this.TaskPocz_STRONY.Terminate();
+			}
+			if (this.ProgiCentr != null) { 
+				this.ProgiCentr.Terminate();
+			}
+			if (this.ProgiStopka_wydruku_WYDRUK != null) { 
+				this.ProgiStopka_wydruku_WYDRUK.Terminate();
+			}
+			// Terminate ends every child that exists and then closes them. Null checks cover
+			// children never created, for example the footer when Escape was pressed.
+			this.CloseForm();
+		}
+
+		public virtual void CloseForm() {
+			// close all actions
+			if (this.TaskWydruk != null) {
+				this.TaskWydruk.CloseForm();
+			}
+			if (this.TaskPocz_STRONY != null) {
+				this.TaskPocz_STRONY.CloseForm();
+			}
+			if (this.ProgiCentr != null) { 
+				this.ProgiCentr.CloseForm();
+			}
+			if (this.ProgiStopka_wydruku_WYDRUK != null) { 
+				this.ProgiStopka_wydruku_WYDRUK.CloseForm();
+			}
+		}
+
+		public virtual bool RowLoadData(int RowNumber) {
+			this.executionControl.DisableKeys = true;
+			// is there select? 
+			bool loaded;
+			bool brk = true; // for correct aplication events handling
+			// brk starts as true, so the Escape poll is short-circuited and never runs here.
+			// CurrentDataRow is -1 only before the first row loads.
+			brk = brk || Keyboard.PoolEscKey();
+			if (this.executionControl.CurrentDataRow != -1) {
+				if (brk) {
+					executionControl.DisableKeys = false;
+					return false;
+				}
+			}
+
+			loaded = this.DataInitialize(RowNumber);
+			// The row number is recorded even if loading fails, so the next call sees a row
+			// already processed and stops.
+			this.executionControl.CurrentDataRow = RowNumber;
+
+			if (loaded) {
+				executionControl.DisableKeys = false;
+				return true;
+			}
+
+			executionControl.DisableKeys = false;
+			return false;
+		}
+
+		private bool DataInitialize(int RowNumber) {
+			// There is no data source, so loading always succeeds.
+			return true;
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack) {
+			// key management by task
+			if (this.TaskWydruk != null) {
+				this.TaskWydruk.ProcessKeys(sendKeyBack);
+			}
+			if (this.TaskPocz_STRONY != null) {
+				this.TaskPocz_STRONY.ProcessKeys(sendKeyBack);
+			}
+			if (this.ProgiStopka_wydruku_WYDRUK != null) {
+				this.ProgiStopka_wydruku_WYDRUK.ProcessKeys(sendKeyBack);
+			}
+			// Keys are forwarded to every active child, but the result is always false, whatever
+			// the children return.
+			return false;
+		}
+
+	}
+
+	/// <summary>
+	/// Single-line print bands L1 to L6: the only field takes the first element of the record data.
+	/// Read puts the line back into the matching L field of the program.
+	/// </summary>
+	public class Report_ParaB_obsluga_param_wydruk_L1 : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_L1() { }
+		public Report_ParaB_obsluga_param_wydruk_L1(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+			this.parent.L1.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L1.FormatLinia_wydruku);
+		}
+	}
+	public class Report_ParaB_obsluga_param_wydruk_L2 : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_L2() { }
+		public Report_ParaB_obsluga_param_wydruk_L2(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+			this.parent.L2.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L2.FormatLinia_wydruku);
+		}
+	}
+	public class Report_ParaB_obsluga_param_wydruk_L3 : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_L3() { }
+		public Report_ParaB_obsluga_param_wydruk_L3(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+			this.parent.L3.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L3.FormatLinia_wydruku);
+		}
+	}
+	public class Report_ParaB_obsluga_param_wydruk_L4 : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_L4() { }
+		public Report_ParaB_obsluga_param_wydruk_L4(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+			this.parent.L4.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L4.FormatLinia_wydruku);
+		}
+	}
+	public class Report_ParaB_obsluga_param_wydruk_L5 : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_L5() { }
+		public Report_ParaB_obsluga_param_wydruk_L5(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+			this.parent.L5.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L5.FormatLinia_wydruku);
+		}
+	}
+	public class Report_ParaB_obsluga_param_wydruk_L6 : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_L6() { }
+		public Report_ParaB_obsluga_param_wydruk_L6(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+			this.parent.L6.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L6.FormatLinia_wydruku);
+		}
+	}
+
+	/// <summary>
+	/// The report title line, centred by the caller in the print width.
+	/// </summary>
+	public class Report_ParaB_obsluga_param_wydruk_Naglowek_WYDRUKU : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_Naglowek_WYDRUKU() { }
+		public Report_ParaB_obsluga_param_wydruk_Naglowek_WYDRUKU(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 120, 1, (String)(((Object[])record.Data)[0]));
+		}
+		public override void Read() {
+		}
+	}
+
+	/// <summary>
+	/// Continuation header of every next page. The record data holds the page number, one trailing
+	/// character (form feed), the symbol, the date and time, and the page header line.
+	/// </summary>
+	public class Report_ParaB_obsluga_param_wydruk_Pocz_strony : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_Pocz_strony() { }
+		public Report_ParaB_obsluga_param_wydruk_Pocz_strony(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 3 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(3, 0, 8, 1, "... c.d.");
+			this.TextField(12, 0, 4, 1, (String)(((Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Center);
+			this.TextField(17, 0, 1, 1, (String)(((Object[])record.Data)[1]));
+			this.TextField(0, 1, 9, 1, (String)(((Object[])record.Data)[2]));
+			this.TextField(62, 1, 17, 1, (String)(((Object[])record.Data)[3]));
+			this.TextField(0, 2, 272, 1, (String)(((Object[])record.Data)[4]));
+		}
+		public override void Read() {
+			this.parent.v_NR_Strony_wydruku_String = this.TextRead(12, 0, 4, 1);
+			this.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(this.TextRead(0, 1, 9, 1), this.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+			this.parent.v_CzasData.CzasData_wydruk = Language.ValStr(this.TextRead(62, 1, 17, 1), this.parent.v_CzasData.FormatCzasData_wydruk);
+			this.parent.v_Linia_nagl_strony.Linia_wydruku = Language.ValStr(this.TextRead(0, 2, 272, 1), this.parent.v_Linia_nagl_strony.FormatLinia_wydruku);
+		}
+	}
+
+	/// <summary>
+	/// Notice of a printout broken off with Esc: a row of "!", the centred message, the "!" row.
+	/// </summary>
+	public class Report_ParaB_obsluga_param_wydruk_Przerwanie_wydruku : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_Przerwanie_wydruku() { }
+		public Report_ParaB_obsluga_param_wydruk_Przerwanie_wydruku(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 3 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 272, 1, (String)(((Object[])record.Data)[0]));
+			this.TextField(0, 1, 272, 1, (String)(((Object[])record.Data)[1]));
+			this.TextField(0, 2, 272, 1, (String)(((Object[])record.Data)[2]));
+		}
+		public override void Read() {
+			this.parent.L1.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), this.parent.L1.FormatLinia_wydruku);
+		}
+	}
+
+	/// <summary>
+	/// End of the printout: the closing line, and the form feed in the last column.
+	/// </summary>
+	public class Report_ParaB_obsluga_param_wydruk_KONIEC : TextOutputForm {
+		private ParaB_obsluga_param_wydruk parent;
+		public Report_ParaB_obsluga_param_wydruk_KONIEC() { }
+		public Report_ParaB_obsluga_param_wydruk_KONIEC(ParaB_obsluga_param_wydruk parent) { this.parent = parent; }
+		protected override int[] GetSize() { return new int[] { 273, 1 }; }
+		protected override void Generate(OutputRecord record) {
+			this.TextField(0, 0, 270, 1, (String)(((Object[])record.Data)[0]));
+			this.TextField(271, 0, 1, 1, (String)(((Object[])record.Data)[1]));
+		}
+		public override void Read() {
+			this.parent.v_Linia_nagl_strony.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 270, 1), this.parent.v_Linia_nagl_strony.FormatLinia_wydruku);
+		}
+	}
 
 } // ParaB_obsluga_param_wydruk
 } // PS

@@ -39,9 +39,9 @@ namespace ZENRIVAN {
 			#endregion databaseFields
 		
 			#region tasksSymbol
-			public Task_02.Dopisz_Task_02.Dopisz TaskDopisz;
-			public ZENRIVAN.Task_02.Uzupelnij_Task_02.Uzupelnij TaskUzupelnij;
-			public Modul_uslugowy.Czy_jest_Modul_uslugowy.Czy_jest_ TaskCzy_jest_;
+			public Dopisz TaskDopisz;
+			public Uzupelnij TaskUzupelnij;
+			public Czy_jest_ TaskCzy_jest_;
 			#endregion tasksSymbol
 		
 			#region continueSymbols
@@ -303,13 +303,13 @@ namespace ZENRIVAN {
 					v_DataWyrejstrowania.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
 				// Czy_jest_ is expected to set v_Jest through the registered field stack; the
 				// branches below depend on that value being fresh for this row.
-				TaskCzy_jest_ = Modul_uslugowy.Czy_jest_Modul_uslugowy.Czy_jest_.Provide(this);
+				TaskCzy_jest_ = Czy_jest_.Provide(this);
 				TaskCzy_jest_.Run();
 				// The two branches test v_Jest separately, and Czy_jest_ runs before them, so
 				// exactly one of Uzupelnij or Dopisz runs for each row, provided neither v_Jest
 				// test sees a value changed in between.
 				if(v_Jest) {
-					TaskUzupelnij = ZENRIVAN.Task_02.Uzupelnij_Task_02.Uzupelnij.Provide(this);
+					TaskUzupelnij = Uzupelnij.Provide(this);
 					TaskUzupelnij.Run();
 				}
 				if(!v_Jest) {
@@ -317,7 +317,7 @@ namespace ZENRIVAN {
 					// The new family entry is prepared from the current row's registration number
 					// and member number before Dopisz runs, so Dopisz sees it.
 					ProgLC_K_RodzinaNowa.Run("XKP", tableRodzina.Nr_ewidencyjny, (long) tableRodzina.LpCzR);
-					TaskDopisz = Task_02.Dopisz_Task_02.Dopisz.Provide(this);
+					TaskDopisz = Dopisz.Provide(this);
 					TaskDopisz.Run();
 				}
 			}

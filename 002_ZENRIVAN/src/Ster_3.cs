@@ -781,7 +781,7 @@ namespace Pobranie_z_SAP_a_PR
 			executionControl.DisableKeys = true;
 			bool bEOF;
 			// Ending when v_ESC is set is how the Esc answer stops the import at the next row.
-			bool bCondition = Files.EOF(this, 0, 1) || parent.parent.v_ESC;
+			bool bCondition = KMPRuntime.Report.Files.EOF(this, 0, 1) || parent.parent.v_ESC;
 			// On the very first row CurrentDataRow is -1, so end of file and Esc are not checked
 			// and one row is always loaded.
 			if (executionControl.CurrentDataRow != -1)

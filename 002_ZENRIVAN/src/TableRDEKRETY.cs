@@ -635,12 +635,12 @@ namespace ZENRIVAN
 			public virtual string GetName()
 			{
 				// Returns origSourceName, not a name added with SetSource.
-				return this.origSourceName;
+				return origSourceName;
 			}
 			
 			public virtual string GetDatabase()
 			{
-				return this.databaseName;
+				return databaseName;
 			}
 			
 			/// <summary>

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
 
 namespace ZENRIVAN
 {

@@ -219,7 +219,7 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
             tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin) AND ((@NrWnioskuMinOption = 1) OR ((NrWniosku = @NrWnioskuMin))) AND (LpCZR = @LpCZRMin)");
             // A custom sort takes precedence. Otherwise rows come in primary-key order, which sets
             // the order schedules are generated in.
-            tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort == true) ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(KMPRuntime.Lang.Database.Struct.IndexKeyType.PRIMARY_KEY, true));
+            tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort == true) ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(1, true));
             DataSourcetableK_UdzieloneSwiadczenia = tableK_UdzieloneSwiadczenia.GetSource();
             if (this.DataSourcetableK_UdzieloneSwiadczenia != null)
             {

@@ -86,7 +86,7 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
             tableK_UdzieloneSwiadczeniaLink0.SetWhereFilter("(NrEwid = @NrEwidMin) AND (NrWniosku = @NrWnioskuMin) AND (LpCZR = @LpCZRMin)");
             // Sorting by primary key makes row 0 the same record on every read when several rows
             // match.
-            tableK_UdzieloneSwiadczeniaLink0.SetOrder(tableK_UdzieloneSwiadczeniaLink0.GetKey(KMPRuntime.Lang.Database.Struct.IndexKeyType.PRIMARY_KEY, true));
+            tableK_UdzieloneSwiadczeniaLink0.SetOrder(tableK_UdzieloneSwiadczeniaLink0.GetKey(1, true));
             DataSource0tableK_UdzieloneSwiadczenia = tableK_UdzieloneSwiadczeniaLink0.GetSource();
         }
 

@@ -120,7 +120,7 @@ namespace ZENRIVAN.Aktualizacja_programu_PR
 			v_SC_Synchro.Pelny_plik = ProgDaj_SC_synchronizacji_PROC.RET_SciezkaDoSynchro.Pelny_plik;
 			// Without bat.exe the operator is told the update is not possible, and nothing is
 			// launched.
-			v_Jest_BAT_ = Files.Exists(Strings.STrim(v_SC_Synchro.Pelny_plik) + "bat.exe");
+			v_Jest_BAT_ = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_SC_Synchro.Pelny_plik) + "bat.exe");
 
 			if (!v_Jest_BAT_)
 			{
@@ -136,9 +136,9 @@ namespace ZENRIVAN.Aktualizacja_programu_PR
 
 				// ps.upd marks that an update is pending; it is deleted before the update call so
 				// the update is not started a second time.
-				if (Files.Exists(Strings.STrim(v_SC_Synchro.Pelny_plik) + "ps.upd"))
+				if (KMPRuntime.Lang.Files.Exists(Strings.STrim(v_SC_Synchro.Pelny_plik) + "ps.upd"))
 				{
-					Files.Delete(Strings.STrim(v_SC_Synchro.Pelny_plik) + "ps.upd");
+					KMPRuntime.Lang.Files.Delete(Strings.STrim(v_SC_Synchro.Pelny_plik) + "ps.upd");
 					// The exit event is queued straight after starting the updater so the program
 					// can shut down while the update runs.
 					External.ExternalProgramCall((String)(Strings.STrim(v_SC_Synchro.Pelny_plik) + "bat.exe UPDATE_INFRA A ps"));

@@ -40,7 +40,7 @@ namespace ZENRIVAN.Aktualna_umowa_na_dzien_war_HP
 		                                                          new string(new char[] {'A', 'n', 'e', 'k', 's'}),
 		                                                          new string(new char[] {'C', ' ', 'z', 'a', 'w', 'i', 'e', 's', 'z', 'e', 'n', 'i', 'e'}),
 		                                                          new string(new char[] {'Z', 'w', 'o', 'l', 'n', 'i', 'e', 'n', 'i', 'e'})};
-		public Typ_zmiany_A_lub_U_z_HP ProgTyp_zmiany_A_lub_U_z_HP;
+		public Typ_zmiany_A_lub_U_z_HP.Typ_zmiany_A_lub_U_z_HP ProgTyp_zmiany_A_lub_U_z_HP;
 		private EventHandler updateHandler_v_R_Um_dod_podst;
 		private EventHandler updateHandler_v_R_Typ_zmiany;
 		public Aktualna_umowa_na_dzien_war_HP()
@@ -233,7 +233,7 @@ namespace ZENRIVAN.Aktualna_umowa_na_dzien_war_HP
 			// v_P_Data. Its returned values then overwrite the employee, archive, contract number
 			// and change fields.
 			v_R_Data_zmiany.Data = v_P_Data.Data;
-			ProgTyp_zmiany_A_lub_U_z_HP = Typ_zmiany_A_lub_U_z_HP.Provide(this);
+			ProgTyp_zmiany_A_lub_U_z_HP = Typ_zmiany_A_lub_U_z_HP.Typ_zmiany_A_lub_U_z_HP.Provide(this);
 			ProgTyp_zmiany_A_lub_U_z_HP.Run((System.Int64?)v_P_Nr_Ewid.Konto_anal_, (System.Int64?)v_P_Nr_Arch.K_Nr_archiwalny, (System.Int32?)v_R_Nr_Umowy.Lp_dziennika, (System.DateTime?)v_R_Data_zmiany.Data, this.v_R_Typ_zmiany);
 			v_P_Nr_Ewid.Konto_anal_ = ProgTyp_zmiany_A_lub_U_z_HP.v_P_Nr_Ewid_PAR.Konto_anal_;
 			v_P_Nr_Arch.K_Nr_archiwalny = ProgTyp_zmiany_A_lub_U_z_HP.v_P_Nr_Arch_PAR.K_Nr_archiwalny;

@@ -183,7 +183,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                         // provided, so at most one of each kind is held in its field.
                         if (this.TaskBrowse_Sciezki_SCDIR != null)
                         { this.TaskBrowse_Sciezki_SCDIR.Terminate(); }
-                        this.TaskBrowse_Sciezki_SCDIR = ZENRIVAN.Browse_Sciezki_SCDIR.Browse_Sciezki_SCDIR.Provide(this);
+                        this.TaskBrowse_Sciezki_SCDIR = Browse_Sciezki_SCDIR.Provide(this);
                         this.TaskBrowse_Sciezki_SCDIR.Run();
                         this.ProcessKeys(true);
                     }
@@ -193,7 +193,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                     {
                         if (this.TaskBrowse_Sciezki != null)
                         { this.TaskBrowse_Sciezki.Terminate(); }
-                        this.TaskBrowse_Sciezki = ZENRIVAN.Browse_Sciezki.Browse_Sciezki.Provide(this);
+                        this.TaskBrowse_Sciezki = Browse_Sciezki.Provide(this);
                         this.TaskBrowse_Sciezki.Run();
                         this.ProcessKeys(true);
                     }
@@ -203,7 +203,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                     {
                         if (this.TaskBrowse_Parametry_BAZA_Ster != null)
                         { this.TaskBrowse_Parametry_BAZA_Ster.Terminate(); }
-                        this.TaskBrowse_Parametry_BAZA_Ster = ZENRIVAN.Browse_Parametry_BAZA_Ster.Browse_Parametry_BAZA_Ster.Provide(this);
+                        this.TaskBrowse_Parametry_BAZA_Ster = Browse_Parametry_BAZA_Ster.Provide(this);
                         this.TaskBrowse_Parametry_BAZA_Ster.Run();
                         this.ProcessKeys(true);
                     }
@@ -213,7 +213,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                     {
                         if (this.TaskBrowse_Parametry_BAZA != null)
                         { this.TaskBrowse_Parametry_BAZA.Terminate(); }
-                        this.TaskBrowse_Parametry_BAZA = ZENRIVAN.Browse_Parametry_BAZA.Browse_Parametry_BAZA.Provide(this);
+                        this.TaskBrowse_Parametry_BAZA = Browse_Parametry_BAZA.Provide(this);
                         this.TaskBrowse_Parametry_BAZA.Run();
                         this.ProcessKeys(true);
                     }
@@ -223,7 +223,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                     {
                         if (this.TaskBrowse_KOP != null)
                         { this.TaskBrowse_KOP.Terminate(); }
-                        this.TaskBrowse_KOP = ZENRIVAN.Browse_KOP.Browse_KOP.Provide(this);
+                        this.TaskBrowse_KOP = Browse_KOP.Provide(this);
                         this.TaskBrowse_KOP.Run();
                         this.ProcessKeys(true);
                     }
@@ -812,11 +812,11 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
-        public ZENRIVAN.Browse_Sciezki_SCDIR.Browse_Sciezki_SCDIR TaskBrowse_Sciezki_SCDIR;
-        public ZENRIVAN.Browse_Sciezki.Browse_Sciezki TaskBrowse_Sciezki;
-        public ZENRIVAN.Browse_Parametry_BAZA_Ster.Browse_Parametry_BAZA_Ster TaskBrowse_Parametry_BAZA_Ster;
-        public ZENRIVAN.Browse_Parametry_BAZA.Browse_Parametry_BAZA TaskBrowse_Parametry_BAZA;
-        public ZENRIVAN.Browse_KOP.Browse_KOP TaskBrowse_KOP;
+        public Browse_Sciezki_SCDIR TaskBrowse_Sciezki_SCDIR;
+        public Browse_Sciezki TaskBrowse_Sciezki;
+        public Browse_Parametry_BAZA_Ster TaskBrowse_Parametry_BAZA_Ster;
+        public Browse_Parametry_BAZA TaskBrowse_Parametry_BAZA;
+        public Browse_KOP TaskBrowse_KOP;
 
         #region "Browsy_DOD_PS_PR Supporting Declarations"
 

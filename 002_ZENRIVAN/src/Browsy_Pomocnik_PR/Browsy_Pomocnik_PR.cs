@@ -6,6 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
 using KMPRuntime.Attribute;
+using Lang = KMPRuntime.Lang;
 
 namespace ZENRIVAN.Browsy_Pomocnik_PR
 {

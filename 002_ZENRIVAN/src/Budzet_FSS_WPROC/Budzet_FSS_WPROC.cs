@@ -204,7 +204,7 @@ namespace ZENRIVAN.Budzet_FSS_WPROC
 
 		private void RegisterFields()
 		{
-			reflect = new FieldStack(this, registerVariables: true);
+			reflect = new FieldStack(this, true);
 			reflect.Register("[P LpOkresu]", null, typeof(long), () => P_LpOkresu, delegate(object val)
 			{
 				P_LpOkresu = (long)val;
@@ -277,13 +277,13 @@ namespace ZENRIVAN.Budzet_FSS_WPROC
 			// The filter reads only @LpOkresuMin; LpOkresuMax is still supplied with the same
 			// value, so the query matches exactly one period number.
 			tableSLOW_BudzetOkresyLink3.SetWhereFilter("(LpOkresu = @LpOkresuMin)");
-			tableSLOW_BudzetOkresyLink3.SetOrder(tableSLOW_BudzetOkresyLink3.GetKey(1, asc: true));
+			tableSLOW_BudzetOkresyLink3.SetOrder(tableSLOW_BudzetOkresyLink3.GetKey(1, true));
 			DataSource3tableSLOW_BudzetOkresy = tableSLOW_BudzetOkresyLink3.GetSource();
 		}
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', enableRead: true, enableCreate: true, enableUpdate: true, enableDelete: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			RegisterUpdateHandlers();
 			FormStack.Stack.Add(executionControl);
 			// TaskInitialize runs before InitDatabase, so the data source is still null. If

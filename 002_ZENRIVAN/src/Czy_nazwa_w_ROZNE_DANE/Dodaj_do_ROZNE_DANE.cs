@@ -23,7 +23,7 @@ namespace ZENRIVAN.Czy_nazwa_w_ROZNE_DANE
         public FieldStack reflect;
 
         // (GENERATED) Parent task variables
-        [Attribute.ParentProgram(false, true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Czy_nazwa_w_ROZNE_DANE parent;
         /// <summary>
         /// Set in InitDatabase and cleared in Terminate. Every use checks it for null, so code

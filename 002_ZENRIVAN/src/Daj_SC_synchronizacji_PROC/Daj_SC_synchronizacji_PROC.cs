@@ -127,7 +127,7 @@ reflect.Register("v-Plik ze sciezka", null, typeof(string),
     RET_SciezkaDoSynchro.Pelny_plik = "";
     // The file name has no folder part, so it is looked up relative to the process's current
     // directory.
-    if (Files.Exists(Strings.STrim(v_Plik_ze_sciezka)))
+    if (KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_ze_sciezka)))
     {
         TaskPobierz_sciezke = Pobierz_sciezke.Provide(this);
         TaskPobierz_sciezke.Run();

@@ -16,11 +16,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjk += value;
+                 onUpdate_v_bez_zapisu += value;
             }
             remove
             {
-                zjk -= value;
+                onUpdate_v_bez_zapisu -= value;
             }
 
         }
@@ -28,11 +28,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjl += value;
+                 onUpdate_v_nr_akt += value;
             }
             remove
             {
-                zjl -= value;
+                onUpdate_v_nr_akt -= value;
             }
 
         }
@@ -40,11 +40,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjm += value;
+                 onUpdate_v_status_SLOWO += value;
             }
             remove
             {
-                zjm -= value;
+                onUpdate_v_status_SLOWO -= value;
             }
 
         }
@@ -52,11 +52,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjn += value;
+                 onUpdate_v_data_urodzenia += value;
             }
             remove
             {
-                zjn -= value;
+                onUpdate_v_data_urodzenia -= value;
             }
 
         }
@@ -64,11 +64,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjo += value;
+                 onUpdate_v_plec += value;
             }
             remove
             {
-                zjo -= value;
+                onUpdate_v_plec -= value;
             }
 
         }
@@ -76,11 +76,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjp += value;
+                 onUpdate_v_dowod_osobisty += value;
             }
             remove
             {
-                zjp -= value;
+                onUpdate_v_dowod_osobisty -= value;
             }
 
         }
@@ -88,11 +88,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjq += value;
+                 onUpdate_v_data_wydania += value;
             }
             remove
             {
-                zjq -= value;
+                onUpdate_v_data_wydania -= value;
             }
 
         }
@@ -100,11 +100,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjr += value;
+                 onUpdate_v_karta_st_pobytu += value;
             }
             remove
             {
-                zjr -= value;
+                onUpdate_v_karta_st_pobytu -= value;
             }
 
         }
@@ -112,11 +112,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjs += value;
+                 onUpdate_v_as_data_zameldow += value;
             }
             remove
             {
-                zjs -= value;
+                onUpdate_v_as_data_zameldow -= value;
             }
 
         }
@@ -124,11 +124,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjt += value;
+                 onUpdate_v_ty_data_zameld += value;
             }
             remove
             {
-                zjt -= value;
+                onUpdate_v_ty_data_zameld -= value;
             }
 
         }
@@ -136,11 +136,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zju += value;
+                 onUpdate_v_emerytrencista += value;
             }
             remove
             {
-                zju -= value;
+                onUpdate_v_emerytrencista -= value;
             }
 
         }
@@ -148,11 +148,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjv += value;
+                 onUpdate_v_odpowiedz_1 += value;
             }
             remove
             {
-                zjv -= value;
+                onUpdate_v_odpowiedz_1 -= value;
             }
 
         }
@@ -160,11 +160,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjw += value;
+                 onUpdate_v_PgUp_KLAW += value;
             }
             remove
             {
-                zjw -= value;
+                onUpdate_v_PgUp_KLAW -= value;
             }
 
         }
@@ -172,11 +172,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjx += value;
+                 onUpdate_v_PgDn_KLAW += value;
             }
             remove
             {
-                zjx -= value;
+                onUpdate_v_PgDn_KLAW -= value;
             }
 
         }
@@ -184,11 +184,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjy += value;
+                 onUpdate_v_ShiftPlusF2_KLAW += value;
             }
             remove
             {
-                zjy -= value;
+                onUpdate_v_ShiftPlusF2_KLAW -= value;
             }
 
         }
@@ -196,11 +196,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zjz += value;
+                 onUpdate_v_ShiftPlusF3_KLAW += value;
             }
             remove
             {
-                zjz -= value;
+                onUpdate_v_ShiftPlusF3_KLAW -= value;
             }
 
         }
@@ -208,11 +208,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zka += value;
+                 onUpdate_v_ShiftPlusF4_KLAW += value;
             }
             remove
             {
-                zka -= value;
+                onUpdate_v_ShiftPlusF4_KLAW -= value;
             }
 
         }
@@ -275,11 +275,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zkb += value;
+                 onUpdate_v_znal_urz_sk += value;
             }
             remove
             {
-                zkb -= value;
+                onUpdate_v_znal_urz_sk -= value;
             }
 
         }
@@ -287,11 +287,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zkc += value;
+                 onUpdate_v_znal_wykszt += value;
             }
             remove
             {
-                zkc -= value;
+                onUpdate_v_znal_wykszt -= value;
             }
 
         }
@@ -299,11 +299,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zkd += value;
+                 onUpdate_v_znal_zawod_wyucz += value;
             }
             remove
             {
-                zkd -= value;
+                onUpdate_v_znal_zawod_wyucz -= value;
             }
 
         }
@@ -311,11 +311,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zke += value;
+                 onUpdate_v_znal_zawod_wykon += value;
             }
             remove
             {
-                zke -= value;
+                onUpdate_v_znal_zawod_wykon -= value;
             }
 
         }
@@ -323,11 +323,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zkf += value;
+                 onUpdate_v_znal_gr_ub_dramero += value;
             }
             remove
             {
-                zkf -= value;
+                onUpdate_v_znal_gr_ub_dramero -= value;
             }
 
         }
@@ -335,11 +335,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zkg += value;
+                 onUpdate_v_znal_kasa_ch += value;
             }
             remove
             {
-                zkg -= value;
+                onUpdate_v_znal_kasa_ch -= value;
             }
 
         }
@@ -351,11 +351,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         {
             add
             {
-                 zkh += value;
+                 onUpdate_v_KL_Ok += value;
             }
             remove
             {
-                zkh -= value;
+                onUpdate_v_KL_Ok -= value;
             }
 
         }

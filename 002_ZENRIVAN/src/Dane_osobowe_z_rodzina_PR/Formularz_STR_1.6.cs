@@ -8,6 +8,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
+using static KMPRuntime.Lang.Keyboard;
+using static KMPRuntime.Lang.EventDefs;
+using static KMPRuntime.Lang.Runtime;
 namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 {
   #region Main form Formularz_STR_1

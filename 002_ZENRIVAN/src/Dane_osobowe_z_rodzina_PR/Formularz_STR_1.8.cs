@@ -175,7 +175,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             this.Editv_nr_akt.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
             this.Editv_nr_akt.ForeColor = SystemColors.WindowText;
             this.Editv_nr_akt.Location = new Point(115, 28);
-            this.Editv_nr_akt.Mask = this.format_v_nr_akt;
+            this.Editv_nr_akt.Mask = format_v_nr_akt;
             this.Editv_nr_akt.Name = "Editv_nr_akt";
             this.Editv_nr_akt.Size = new Size(85, 18);
             this.Editv_nr_akt.TabIndex = 11;
@@ -323,7 +323,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             this.Editv_dowod_osobisty.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
             this.Editv_dowod_osobisty.ForeColor = SystemColors.WindowText;
             this.Editv_dowod_osobisty.Location = new Point(471, 57);
-            this.Editv_dowod_osobisty.Mask = this.format_v_dowod_osobisty;
+            this.Editv_dowod_osobisty.Mask = format_v_dowod_osobisty;
             this.Editv_dowod_osobisty.Name = "Editv_dowod_osobisty";
             this.Editv_dowod_osobisty.Size = new Size(78, 18);
             this.Editv_dowod_osobisty.TabIndex = 44;
@@ -384,7 +384,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             this.Editv_NIP_Nip.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
             this.Editv_NIP_Nip.ForeColor = SystemColors.WindowText;
             this.Editv_NIP_Nip.Location = new Point(551, 80);
-            this.Editv_NIP_Nip.Mask = this.format_v_ShiftPlusF3_KLAW;
+            this.Editv_NIP_Nip.Mask = format_v_ShiftPlusF3_KLAW;
             this.Editv_NIP_Nip.Name = "Editv_NIP_Nip";
             this.Editv_NIP_Nip.Size = new Size(104, 18);
             this.Editv_NIP_Nip.TabIndex = 54;

@@ -383,32 +383,32 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		/// field's setter. They stay null until something subscribes, and every setter checks for
 		/// null before invoking.
 		/// </summary>
-		EventHandler zji;
-		EventHandler zjj;
-		EventHandler zjk;
-		EventHandler zjl;
-		EventHandler zjm;
-		EventHandler zjn;
-		EventHandler zjo;
-		EventHandler zjp;
-		EventHandler zjq;
-		EventHandler zjr;
-		EventHandler zjs;
-		EventHandler zjt;
-		EventHandler zju;
-		EventHandler zjv;
-		EventHandler zjw;
-		EventHandler zjx;
-		EventHandler zjy;
-		EventHandler zjz;
-		EventHandler zka;
-		EventHandler zkb;
-		EventHandler zkc;
-		EventHandler zkd;
-		EventHandler zke;
-		EventHandler zkf;
-		EventHandler zkg;
-		EventHandler zkh;
+		EventHandler onUpdate_v_odpowiedz;
+		EventHandler onUpdate_v_zapis;
+		EventHandler onUpdate_v_bez_zapisu;
+		EventHandler onUpdate_v_nr_akt;
+		EventHandler onUpdate_v_status_SLOWO;
+		EventHandler onUpdate_v_data_urodzenia;
+		EventHandler onUpdate_v_plec;
+		EventHandler onUpdate_v_dowod_osobisty;
+		EventHandler onUpdate_v_data_wydania;
+		EventHandler onUpdate_v_karta_st_pobytu;
+		EventHandler onUpdate_v_as_data_zameldow;
+		EventHandler onUpdate_v_ty_data_zameld;
+		EventHandler onUpdate_v_emerytrencista;
+		EventHandler onUpdate_v_odpowiedz_1;
+		EventHandler onUpdate_v_PgUp_KLAW;
+		EventHandler onUpdate_v_PgDn_KLAW;
+		EventHandler onUpdate_v_ShiftPlusF2_KLAW;
+		EventHandler onUpdate_v_ShiftPlusF3_KLAW;
+		EventHandler onUpdate_v_ShiftPlusF4_KLAW;
+		EventHandler onUpdate_v_znal_urz_sk;
+		EventHandler onUpdate_v_znal_wykszt;
+		EventHandler onUpdate_v_znal_zawod_wyucz;
+		EventHandler onUpdate_v_znal_zawod_wykon;
+		EventHandler onUpdate_v_znal_gr_ub_dramero;
+		EventHandler onUpdate_v_znal_kasa_ch;
+		EventHandler onUpdate_v_KL_Ok;
 		
 		/// <summary>
 		/// The table instances are paired with the DataSource engines above by their link numbers
@@ -518,7 +518,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 					field_v_odpowiedz = value;
 					isDirty_v_odpowiedz = true;
 					// Raised only on a real change, and the arguments are null.
-					if(zji != null) zji(this, null);
+					if(onUpdate_v_odpowiedz != null) onUpdate_v_odpowiedz(this, null);
 				}
 			}
 		}
@@ -562,7 +562,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 				{
 					field_v_zapis = value;
 					isDirty_v_zapis = true;
-					if(zjj != null) zjj(this, null);
+					if(onUpdate_v_zapis != null) onUpdate_v_zapis(this, null);
 				}
 			}
 		}
@@ -598,13 +598,13 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 			}
 			set
 			{
-				// Assigning the same bool is ignored, so zjk fires only when the value actually
+				// Assigning the same bool is ignored, so onUpdate_v_bez_zapisu fires only when the value actually
 				// flips.
 				if(field_v_bez_zapisu != value)
 				{
 					field_v_bez_zapisu = value;
 					isDirty_v_bez_zapisu = true;
-					if(zjk != null) zjk(this, null);
+					if(onUpdate_v_bez_zapisu != null) onUpdate_v_bez_zapisu(this, null);
 				}
 			}
 		}
@@ -642,7 +642,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 			{
 				// The incoming value is normalized before the comparison. A value that normalizes
 				// to the stored text is not a change: it does not set isDirty_v_nr_akt and does
-				// not raise zjl.
+				// not raise onUpdate_v_nr_akt.
 				if(field_v_nr_akt != Language.ZeroStr(value, format_v_nr_akt))
 				{
 					// The stored value is always the normalized form, never the raw input.
@@ -652,7 +652,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 					isDirty_v_nr_akt = true;
 					// Raised after both the field and the dirty flag are updated, so handlers see
 					// the new value. The event arguments are null, so handlers must not read them.
-					if(zjl != null) zjl(this, null);
+					if(onUpdate_v_nr_akt != null) onUpdate_v_nr_akt(this, null);
 				}
 			}
 		}
@@ -702,13 +702,13 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 			set
 			{
 				// Same normalize-then-compare rule as v_nr_akt. A no-op assignment does not raise
-				// zjm.
+				// onUpdate_v_status_SLOWO.
 				if(field_v_status_SLOWO != Language.ZeroStr(value, format_v_status_SLOWO))
 				{
 					field_v_status_SLOWO = Language.ZeroStr(value, format_v_status_SLOWO);
 					isDirty_v_status_SLOWO = true;
 					// Handlers receive null arguments.
-					if(zjm != null) zjm(this, null);
+					if(onUpdate_v_status_SLOWO != null) onUpdate_v_status_SLOWO(this, null);
 				}
 			}
 		}
@@ -772,7 +772,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 				{
 					field_v_data_urodzenia = value;
 					isDirty_v_data_urodzenia = true;
-					if(zjn != null) zjn(this, null);
+					if(onUpdate_v_data_urodzenia != null) onUpdate_v_data_urodzenia(this, null);
 				}
 			}
 		}
@@ -816,7 +816,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 				{
 					field_v_plec = Language.ZeroStr(value, format_v_plec);
 					isDirty_v_plec = true;
-					if(zjo != null) zjo(this, null);
+					if(onUpdate_v_plec != null) onUpdate_v_plec(this, null);
 				}
 			}
 		}

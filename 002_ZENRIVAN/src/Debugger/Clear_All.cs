@@ -307,7 +307,7 @@ namespace ZENRIVAN.Debugger
 				tableVariables.ResetIdentity();
 
 				// In create mode the row starts blank, with number 0 and no watch.
-				tableVariables.Variable_No = (decimal)0;
+				tableVariables.Variable_No = 0;
 				tableVariables.Watch = false;
 			}
 

@@ -23,7 +23,7 @@ namespace ZENRIVAN.Debugger {
     public FieldStack reflect;
     public Int32 field_PRange;
     public Boolean isDirty_PRange;
-    [ParentProgram(setter: false, parentLoad: true)]
+    [ParentProgram(false, true)]
     public Variable_List parent;
     public DataEngine DataSourcetableVariables;
     private EventHandler updatePRange;

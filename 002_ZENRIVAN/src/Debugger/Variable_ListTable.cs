@@ -1029,12 +1029,12 @@ namespace ZENRIVAN.Debugger
 			{
 				if (i + dataScrollPosition == DataScroll.Value)
 				{
-					Rows[i].SelectRow(select: true);
+					Rows[i].SelectRow(true);
 					SelectedRow = Rows[i];
 				}
 				else
 				{
-					Rows[i].SelectRow(select: false);
+					Rows[i].SelectRow(false);
 				}
 			}
 			// The parent loads a record only when the selected filter index differs from its

@@ -23,7 +23,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			RegisterFields();
 		}
 		
-		public Tak_3(Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public Tak_3(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			this.parent = parentControl;
 			
@@ -35,7 +35,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			this.reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
 		
-		public static Decyzja_Tak_Nie_Nast_Poprzed.Tak_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public static ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Tak_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			return new ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Tak_3(parentControl);
 		}
@@ -153,7 +153,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			RegisterFields();
 		}
 		
-		public Nie_3(Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public Nie_3(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			this.parent = parentControl;
 			
@@ -165,7 +165,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			this.reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
 		
-		public static Decyzja_Tak_Nie_Nast_Poprzed.Nie_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public static ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nie_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			return new ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nie_3(parentControl);
 		}
@@ -271,7 +271,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			RegisterFields();
 		}
 		
-		public Nastepny_3(Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public Nastepny_3(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			this.parent = parentControl;
 			
@@ -283,7 +283,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			this.reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
 		
-		public static Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public static ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			return new ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_3(parentControl);
 		}
@@ -392,7 +392,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			RegisterFields();
 		}
 		
-		public Poprzedni_3(Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public Poprzedni_3(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			this.parent = parentControl;
 			
@@ -404,7 +404,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			this.reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
 		
-		public static Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
+		public static ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_3 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Ilosc4 parentControl)
 		{
 			return new ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_3(parentControl);
 		}

@@ -20,7 +20,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
         
         public FieldStack reflect;
         
-        [@ParentProgram(isProgram=false,neverDestroy=true)]
+        [ParentProgram(false, true)]
         public Ilosc3 parent;
         
         public Tak_2() { RegisterFields();}

@@ -44,8 +44,8 @@ public partial class DopiszZmien : System.Windows.Forms.Form
                 isDirty_v_KwotaZajSadoweIKS=true;
                 // The null check avoids calling the handler when no subscriber has attached to
                 // eventUpdate_v_KwotaZajSadoweIKS.
-                if(ahid != null){
-                   ahid(this, (EventArgs)null);
+                if(OnDataChangev_KwotaZajSadoweIKS != null){
+                   OnDataChangev_KwotaZajSadoweIKS(this, (EventArgs)null);
                 }
             }        
         }
@@ -88,8 +88,8 @@ public partial class DopiszZmien : System.Windows.Forms.Form
             if(field_v_Czy_jest_def_ProcPodat != value){
                 field_v_Czy_jest_def_ProcPodat = value;
                 isDirty_v_Czy_jest_def_ProcPodat=true;
-                if(ahie != null){
-                   ahie(this, (EventArgs)null);
+                if(OnDataChangev_Czy_jest_def_ProcPodat != null){
+                   OnDataChangev_Czy_jest_def_ProcPodat(this, (EventArgs)null);
                 }
             }        
         }
@@ -110,98 +110,98 @@ public partial class DopiszZmien : System.Windows.Forms.Form
     /// </summary>
     public event EventHandler eventUpdate_P_Modyfikacja_
     {
-        add { ahhm += value; }
-        remove { ahhm -= value; }
+        add { OnDataChangeP_Modyfikacja_ += value; }
+        remove { OnDataChangeP_Modyfikacja_ -= value; }
     }
     public event EventHandler eventUpdate_v_Wniosek_Rok
     {
-        add { ahhn += value; }
-        remove { ahhn -= value; }
+        add { OnDataChangev_Wniosek_Rok += value; }
+        remove { OnDataChangev_Wniosek_Rok -= value; }
     }
     public event EventHandler eventUpdate_v_Wniosek_Nr
     {
-        add { ahho += value; }
-        remove { ahho -= value; }
+        add { OnDataChangev_Wniosek_Nr += value; }
+        remove { OnDataChangev_Wniosek_Nr -= value; }
     }
     public event EventHandler eventUpdate_v_Jest_KOD_Swiadczenia
     {
-        add { ahhp += value; }
-        remove { ahhp -= value; }
+        add { OnDataChangev_Jest_KOD_Swiadczenia += value; }
+        remove { OnDataChangev_Jest_KOD_Swiadczenia -= value; }
     }
     public event EventHandler eventUpdate_v_Uwagi
     {
-        add { ahhq += value; }
-        remove { ahhq -= value; }
+        add { OnDataChangev_Uwagi += value; }
+        remove { OnDataChangev_Uwagi -= value; }
     }
     public event EventHandler eventUpdate_v_Poczekalnia
     {
-        add { ahhr += value; }
-        remove { ahhr -= value; }
+        add { OnDataChangev_Poczekalnia += value; }
+        remove { OnDataChangev_Poczekalnia -= value; }
     }
     public event EventHandler eventUpdate_KL_Ok
     {
-        add { ahhs += value; }
-        remove { ahhs -= value; }
+        add { OnDataChangeKL_Ok += value; }
+        remove { OnDataChangeKL_Ok -= value; }
     }
     public event EventHandler eventUpdate_v_Bylo_OK
     {
-        add { ahht += value; }
-        remove { ahht -= value; }
+        add { OnDataChangev_Bylo_OK += value; }
+        remove { OnDataChangev_Bylo_OK -= value; }
     }
     public event EventHandler eventUpdate_v_Taki_juz_jest
     {
-        add { ahhu += value; }
-        remove { ahhu -= value; }
+        add { OnDataChangev_Taki_juz_jest += value; }
+        remove { OnDataChangev_Taki_juz_jest -= value; }
     }
     public event EventHandler eventUpdate_v_LpZapisu
     {
-        add { ahhv += value; }
-        remove { ahhv -= value; }
+        add { OnDataChangev_LpZapisu += value; }
+        remove { OnDataChangev_LpZapisu -= value; }
     }
     public event EventHandler eventUpdate_v_Czy_Ilosci_OK
     {
-        add { ahhw += value; }
-        remove { ahhw -= value; }
+        add { OnDataChangev_Czy_Ilosci_OK += value; }
+        remove { OnDataChangev_Czy_Ilosci_OK -= value; }
     }
     public event EventHandler eventUpdate_v_Komunikat_Ilosci
     {
-        add { ahhx += value; }
-        remove { ahhx -= value; }
+        add { OnDataChangev_Komunikat_Ilosci += value; }
+        remove { OnDataChangev_Komunikat_Ilosci -= value; }
     }
     public event EventHandler eventUpdate_v_Warunek_UprDoKodu_sw
     {
-        add { ahhy += value; }
-        remove { ahhy -= value; }
+        add { OnDataChangev_Warunek_UprDoKodu_sw += value; }
+        remove { OnDataChangev_Warunek_UprDoKodu_sw -= value; }
     }
     public event EventHandler eventUpdate_v_ProcPodatku
     {
-        add { ahhz += value; }
-        remove { ahhz -= value; }
+        add { OnDataChangev_ProcPodatku += value; }
+        remove { OnDataChangev_ProcPodatku -= value; }
     }
     public event EventHandler eventUpdate_v_PodatekIKS
     {
-        add { ahia += value; }
-        remove { ahia -= value; }
+        add { OnDataChangev_PodatekIKS += value; }
+        remove { OnDataChangev_PodatekIKS -= value; }
     }
     public event EventHandler eventUpdate_v_Jest_zajecie_sadowe
     {
-        add { ahib += value; }
-        remove { ahib -= value; }
+        add { OnDataChangev_Jest_zajecie_sadowe += value; }
+        remove { OnDataChangev_Jest_zajecie_sadowe -= value; }
     }
     public event EventHandler eventUpdate_v_ProcZajSadowe
     {
-        add { ahic += value; }
-        remove { ahic -= value; }
+        add { OnDataChangev_ProcZajSadowe += value; }
+        remove { OnDataChangev_ProcZajSadowe -= value; }
     }
     public event EventHandler eventUpdate_v_KwotaZajSadoweIKS
     {
-        add { ahid += value; }
-        remove { ahid -= value; }
+        add { OnDataChangev_KwotaZajSadoweIKS += value; }
+        remove { OnDataChangev_KwotaZajSadoweIKS -= value; }
     }
     public event EventHandler eventUpdate_v_Czy_jest_def_ProcPodat
     {
-        add { ahie += value; }
-        remove { ahie -= value; }
+        add { OnDataChangev_Czy_jest_def_ProcPodat += value; }
+        remove { OnDataChangev_Czy_jest_def_ProcPodat -= value; }
     }
 
 

@@ -40,16 +40,16 @@ public partial class DopiszZmien : System.Windows.Forms.Form
   /// Three integer places and two decimals, so a percentage such as 100.00 or 12.50 fits; values
   /// are rounded to two places in the setter.
   /// </summary>
-  private const string format_v_LansanorPodatku = "N###.##"; //N 0
+  private const string format_v_ProcPodatku = "N###.##"; //N 0
   /// <summary>
   /// Amounts get thirteen integer places with two decimals; the setter rounds to two places to
   /// match.
   /// </summary>
   private const string format_v_PodatekIKS = "N############.##"; //N 0
   private const string format_v_Jest_zajecie_sadowe = "X"; //L
-  private const string format_v_LansanorZajSadowe = "N###.##"; //N 0
+  private const string format_v_ProcZajSadowe = "N###.##"; //N 0
   private const string format_v_KwotaZajSadoweIKS = "N############.##"; //N 0
-  private const string format_v_Czy_jest_def_LansanorPodat = "X"; //L
+  private const string format_v_Czy_jest_def_ProcPodat = "X"; //L
 
 
 /// <summary>
@@ -61,8 +61,8 @@ public KMPRuntime.Lang.FieldStack reflect;
 public decimal field_v_KwotaZajSadoweIKS; //N############.##
       public bool isDirty_v_KwotaZajSadoweIKS;
 
-public bool field_v_Czy_jest_def_LansanorPodat; //L
-      public bool isDirty_v_Czy_jest_def_LansanorPodat;
+public bool field_v_Czy_jest_def_ProcPodat; //L
+      public bool isDirty_v_Czy_jest_def_ProcPodat;
 
 /// <summary>
 /// Back-reference to the calling register form; it stays null when the parameterless constructor is
@@ -84,18 +84,18 @@ public OK TaskOK;
 /// Helper programs the form calls for numbering, limit and tax calculation, garnishment checks and
 /// dictionary lookup; they are fields so they can be created once and reused.
 /// </summary>
-public ZENRIVAN.DataSTR_Data_LANSANOR.DataSTR_Data_LANSANOR ProgDataSTR_Data_LANSANOR;
-public ZENRIVAN.OstatniNrWniosku_LANSANOR.OstatniNrWniosku_LANSANOR ProgOstatniNrWniosku_LANSANOR;
+public ZENRIVAN.DataSTR_Data_PROC.DataSTR_Data_PROC ProgDataSTR_Data_PROC;
+public ZENRIVAN.OstatniNrWniosku_PROC.OstatniNrWniosku_PROC ProgOstatniNrWniosku_PROC;
 public ZENRIVAN.LC_K_UdzieloneSwiad_LpZapis.LC_K_UdzieloneSwiad_LpZapis ProgLC_K_UdzieloneSwiad_LpZapis;
-public ZENRIVAN.TAB_NRWniosku_SprZapis_LANSANOR.TAB_NRWniosku_SprZapis_LANSANOR ProgTAB_NRWniosku_SprZapis_LANSANOR;
-public ZENRIVAN.Oblicz_limity_LANSANOR.Oblicz_limity_LANSANOR ProgOblicz_limity_LANSANOR;
-public ZENRIVAN.Oblicz_lansanor_podatku_LANSANOR.Oblicz_lansanor_podatku_LANSANOR ProgOblicz_lansanor_podatku_LANSANOR;
+public ZENRIVAN.TAB_NRWniosku_SprZapis_PROC.TAB_NRWniosku_SprZapis_PROC ProgTAB_NRWniosku_SprZapis_PROC;
+public ZENRIVAN.Oblicz_limity_PROC.Oblicz_limity_PROC ProgOblicz_limity_PROC;
+public ZENRIVAN.Oblicz_proc_podatku_PROC.Oblicz_proc_podatku_PROC ProgOblicz_proc_podatku_PROC;
 public ZENRIVAN.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-public ZENRIVAN.Czy_ma_potracenia_sadowe_LANSANOR.Czy_ma_potracenia_sadowe_LANSANOR ProgCzy_ma_potracenia_sadowe_LANSANOR;
+public ZENRIVAN.Czy_ma_potracenia_sadowe_PROC.Czy_ma_potracenia_sadowe_PROC ProgCzy_ma_potracenia_sadowe_PROC;
 public ZENRIVAN.SL_RodzSwEdycja_PRF5.SL_RodzSwEdycja_PRF5 ProgSL_RodzSwEdycja_PRF5;
-public ZENRIVAN.Czy_uprawniony_do_kodu_LANSANOR.Czy_uprawniony_do_kodu_LANSANOR ProgCzy_uprawniony_do_kodu_LANSANOR;
-public ZENRIVAN.Sprw_TabPowLP_dla_kodu_LANSANOR.Sprw_TabPowLP_dla_kodu_LANSANOR ProgSprw_TabPowLP_dla_kodu_LANSANOR;
-public ZENRIVAN.Oblicz_Ilosci_LANSANOR.Oblicz_Ilosci_LANSANOR ProgOblicz_Ilosci_LANSANOR;
+public ZENRIVAN.Czy_uprawniony_do_kodu_PROC.Czy_uprawniony_do_kodu_PROC ProgCzy_uprawniony_do_kodu_PROC;
+public ZENRIVAN.Sprw_TabPowLP_dla_kodu_PROC.Sprw_TabPowLP_dla_kodu_PROC ProgSprw_TabPowLP_dla_kodu_PROC;
+public ZENRIVAN.Oblicz_Ilosci_PROC.Oblicz_Ilosci_PROC ProgOblicz_Ilosci_PROC;
 
 /// <summary>
 /// One change event per scalar field; each fires only when the stored value actually changes, never
@@ -114,12 +114,12 @@ public event System.EventHandler OnDataChangev_LpZapisu;
 public event System.EventHandler OnDataChangev_Czy_Ilosci_OK;
 public event System.EventHandler OnDataChangev_Komunikat_Ilosci;
 public event System.EventHandler OnDataChangev_Warunek_UprDoKodu_sw;
-public event System.EventHandler OnDataChangev_LansanorPodatku;
+public event System.EventHandler OnDataChangev_ProcPodatku;
 public event System.EventHandler OnDataChangev_PodatekIKS;
 public event System.EventHandler OnDataChangev_Jest_zajecie_sadowe;
-public event System.EventHandler OnDataChangev_LansanorZajSadowe;
+public event System.EventHandler OnDataChangev_ProcZajSadowe;
 public event System.EventHandler OnDataChangev_KwotaZajSadoweIKS;
-public event System.EventHandler OnDataChangev_Czy_jest_def_LansanorPodat;
+public event System.EventHandler OnDataChangev_Czy_jest_def_ProcPodat;
 
 private System.ComponentModel.IContainer components;
 public KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
@@ -703,38 +703,38 @@ public Link TaskLink;
       }
 
 
-public decimal field_v_LansanorPodatku; //N###.##
-      public bool isDirty_v_LansanorPodatku;
-      public virtual string Formatv_LansanorPodatku { 
-get { return format_v_LansanorPodatku; }
+public decimal field_v_ProcPodatku; //N###.##
+      public bool isDirty_v_ProcPodatku;
+      public virtual string Formatv_ProcPodatku { 
+get { return format_v_ProcPodatku; }
       }    
       
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
-      public virtual decimal v_LansanorPodatku {
+      public virtual decimal v_ProcPodatku {
         get {
-          return field_v_LansanorPodatku;
+          return field_v_ProcPodatku;
         }
         set {
           // Rounding happens before the comparison, so 12.504 and 12.50 are treated as the same
           // value and raise no change event.
-          if (field_v_LansanorPodatku != Numbers.Round(value, 2))
+          if (field_v_ProcPodatku != Numbers.Round(value, 2))
           {
-            field_v_LansanorPodatku = Numbers.Round(value, 2);
-            isDirty_v_LansanorPodatku = true;
-            if (OnDataChangev_LansanorPodatku != null) OnDataChangev_LansanorPodatku(this, null);
+            field_v_ProcPodatku = Numbers.Round(value, 2);
+            isDirty_v_ProcPodatku = true;
+            if (OnDataChangev_ProcPodatku != null) OnDataChangev_ProcPodatku(this, null);
           }
         }
       }
       
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
-      public virtual string v_LansanorPodatku_String {
+      public virtual string v_ProcPodatku_String {
         get {
-          return Language.Str(v_LansanorPodatku, format_v_LansanorPodatku);
+          return Language.Str(v_ProcPodatku, format_v_ProcPodatku);
         }
         set {
           // Text is parsed with the same mask used for display, so the written form and the parsed
           // form agree.
-          v_LansanorPodatku = Language.ValDec(value, format_v_LansanorPodatku, 0);
+          v_ProcPodatku = Language.ValDec(value, format_v_ProcPodatku, 0);
         }
       }
 
@@ -807,26 +807,26 @@ get { return format_v_Jest_zajecie_sadowe; }
       }
 
 
-public decimal field_v_LansanorZajSadowe; //N###.##
-      public bool isDirty_v_LansanorZajSadowe;
-      public virtual string Formatv_LansanorZajSadowe { 
-get { return format_v_LansanorZajSadowe; }
+public decimal field_v_ProcZajSadowe; //N###.##
+      public bool isDirty_v_ProcZajSadowe;
+      public virtual string Formatv_ProcZajSadowe { 
+get { return format_v_ProcZajSadowe; }
       }    
       
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
-      public virtual decimal v_LansanorZajSadowe {
+      public virtual decimal v_ProcZajSadowe {
         get {
-          return field_v_LansanorZajSadowe;
+          return field_v_ProcZajSadowe;
         }
         set {
           // Same two-place rounding as the tax percentage: assigning 7.005 stores 7.01 under
           // midpoint-away rounding or 7.00 under banker's rounding, depending on how Numbers.Round
           // settles ties.
-          if (field_v_LansanorZajSadowe != Numbers.Round(value, 2))
+          if (field_v_ProcZajSadowe != Numbers.Round(value, 2))
           {
-            field_v_LansanorZajSadowe = Numbers.Round(value, 2);
-            isDirty_v_LansanorZajSadowe = true;
-            if (OnDataChangev_LansanorZajSadowe != null) OnDataChangev_LansanorZajSadowe(this, null);
+            field_v_ProcZajSadowe = Numbers.Round(value, 2);
+            isDirty_v_ProcZajSadowe = true;
+            if (OnDataChangev_ProcZajSadowe != null) OnDataChangev_ProcZajSadowe(this, null);
           }
         }
       }

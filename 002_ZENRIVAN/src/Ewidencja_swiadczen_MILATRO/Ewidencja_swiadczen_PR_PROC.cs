@@ -318,10 +318,10 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 				tableK_UdzieloneSwiadczenia.Rozliczone_w_KP = "";
 				tableK_UdzieloneSwiadczenia.CenaSwiadczenia = 0M;
 				tableK_UdzieloneSwiadczenia.TerminWplatPracownika = "";
-				tableK_UdzieloneSwiadczenia.IloscRat = 0L;
+				tableK_UdzieloneSwiadczenia.IloscRat = 0;
 				tableK_UdzieloneSwiadczenia.DataRezygnacji = "";
 				tableK_UdzieloneSwiadczenia.KwotaZwrotu = 0M;
-				tableK_UdzieloneSwiadczenia.IleRatZwrotu = 0L;
+				tableK_UdzieloneSwiadczenia.IleRatZwrotu = 0;
 				tableK_UdzieloneSwiadczenia.KodSwiadczenia = "";
 			}
 			return true;

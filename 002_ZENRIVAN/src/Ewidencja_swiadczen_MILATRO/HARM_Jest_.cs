@@ -331,7 +331,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			tableK_HarmonogramSplatSwiadczenLink4.CreateTable();
 			// Exact match on all three keys: only the ...Min parameters take part in the filter.
 			tableK_HarmonogramSplatSwiadczenLink4.SetWhereFilter("(NrEwid = @NrEwidMin) AND (NrWniosku = @NrWnioskuMin) AND (RodzajZobowiazania = @RodzajZobowiazaniaMin)");
-			tableK_HarmonogramSplatSwiadczenLink4.SetOrder(tableK_HarmonogramSplatSwiadczenLink4.GetKey(KeyType.LastKeyFiscal, true));
+			tableK_HarmonogramSplatSwiadczenLink4.SetOrder(tableK_HarmonogramSplatSwiadczenLink4.GetKey(tableK_HarmonogramSplatSwiadczenLink4.KeyCount(), true));
 			DataSource4tableK_HarmonogramSplatSwiadczen = tableK_HarmonogramSplatSwiadczenLink4.GetSource();
 		}
 

@@ -212,13 +212,13 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			tableK_RodzinaNowaLink58.eventUpdate_Imie1 += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink58.eventUpdate_Imie2 += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink58.Data_urodzenia.eventUpdate_Data_STRING += new EventHandler(BindControls);
-			ahdw += new EventHandler(BindControls);
-			ahdx += new EventHandler(BindControls);
+			eventUpdate_v_Jest_to_rodzina += new EventHandler(BindControls);
+			eventUpdate_v_Jest_harmonogram += new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_NrEwid += new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_NrWniosku += new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_RodzajZobowiazania += new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_DataRaty += new EventHandler(BindControls);
-			ahdy += new EventHandler(BindControls);
+			eventUpdate_v_Sa_rekordy += new EventHandler(BindControls);
 			v_PAM_Wniosek_kolor.eventUpdate_Nr_dokumentu += new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_NrEwid += new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_NrWniosku += new EventHandler(BindControls);
@@ -226,17 +226,17 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_ZrodloDanychGrupa += new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_Rok += new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_NrDyspozycji += new EventHandler(BindControls);
-			ahdz += new EventHandler(BindControls);
+			eventUpdate_v_jest_dyspozycja_wyplaty += new EventHandler(BindControls);
 			tableSPRW_PodatekBEELink88.eventUpdate_TYP += new EventHandler(BindControls);
 			tableSPRW_PodatekBEELink88.eventUpdate_K_NrEwidencyjny += new EventHandler(BindControls);
 			tableSPRW_PodatekBEELink88.eventUpdate_K_Wniosku += new EventHandler(BindControls);
 			// This event goes to Update_v_Jest_Link_w_SPR_Podatki, not to BindControls. Keep the
 			// removal in step with it.
-			ahea += new EventHandler(Update_v_Jest_Link_w_SPR_Podatki);
-			aheb += new EventHandler(BindControls);
-			ahec += new EventHandler(BindControls);
-			ahed += new EventHandler(BindControls);
-			ahee += new EventHandler(BindControls);
+			eventUpdate_v_Jest_Link_w_SPR_Podatki += new EventHandler(Update_v_Jest_Link_w_SPR_Podatki);
+			eventUpdate_v_Czy_zly_podatek_ += new EventHandler(BindControls);
+			eventUpdate_v_Kolor_Poczekalni += new EventHandler(BindControls);
+			eventUpdate_v_Kolor_Poczekalni_SZCZEGOLY += new EventHandler(BindControls);
+			eventUpdate_v_Oblicz_inf_po_usuwaniu += new EventHandler(BindControls);
 			// The parent form's values are shown on this screen too, so changes there also redraw
 			// it. The parent holds these delegates and therefore keeps this form reachable until
 			// they are removed.
@@ -318,13 +318,13 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			tableK_RodzinaNowaLink58.eventUpdate_Imie1 -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink58.eventUpdate_Imie2 -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink58.Data_urodzenia.eventUpdate_Data_STRING -= new EventHandler(BindControls);
-			ahdw -= new EventHandler(BindControls);
-			ahdx -= new EventHandler(BindControls);
+			eventUpdate_v_Jest_to_rodzina -= new EventHandler(BindControls);
+			eventUpdate_v_Jest_harmonogram -= new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_NrEwid -= new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_NrWniosku -= new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_RodzajZobowiazania -= new EventHandler(BindControls);
 			tableK_HarmonogramSplatSwiadczenLink70.eventUpdate_DataRaty -= new EventHandler(BindControls);
-			ahdy -= new EventHandler(BindControls);
+			eventUpdate_v_Sa_rekordy -= new EventHandler(BindControls);
 			v_PAM_Wniosek_kolor.eventUpdate_Nr_dokumentu -= new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_NrEwid -= new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_NrWniosku -= new EventHandler(BindControls);
@@ -332,15 +332,15 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_ZrodloDanychGrupa -= new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_Rok -= new EventHandler(BindControls);
 			tableK_DyspozycjaWyplatFSLink78.eventUpdate_NrDyspozycji -= new EventHandler(BindControls);
-			ahdz -= new EventHandler(BindControls);
+			eventUpdate_v_jest_dyspozycja_wyplaty -= new EventHandler(BindControls);
 			tableSPRW_PodatekBEELink88.eventUpdate_TYP -= new EventHandler(BindControls);
 			tableSPRW_PodatekBEELink88.eventUpdate_K_NrEwidencyjny -= new EventHandler(BindControls);
 			tableSPRW_PodatekBEELink88.eventUpdate_K_Wniosku -= new EventHandler(BindControls);
-			ahea -= new EventHandler(Update_v_Jest_Link_w_SPR_Podatki);
-			aheb -= new EventHandler(BindControls);
-			ahec -= new EventHandler(BindControls);
-			ahed -= new EventHandler(BindControls);
-			ahee -= new EventHandler(BindControls);
+			eventUpdate_v_Jest_Link_w_SPR_Podatki -= new EventHandler(Update_v_Jest_Link_w_SPR_Podatki);
+			eventUpdate_v_Czy_zly_podatek_ -= new EventHandler(BindControls);
+			eventUpdate_v_Kolor_Poczekalni -= new EventHandler(BindControls);
+			eventUpdate_v_Kolor_Poczekalni_SZCZEGOLY -= new EventHandler(BindControls);
+			eventUpdate_v_Oblicz_inf_po_usuwaniu -= new EventHandler(BindControls);
 			// The parent's subscriptions matter most here, because the parent can outlive this
 			// form.
 			parent.v_Rok.eventUpdate_Rok -= new EventHandler(BindControls);

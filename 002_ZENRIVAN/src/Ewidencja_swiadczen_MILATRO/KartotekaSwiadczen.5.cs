@@ -283,7 +283,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       TableKartotekaSwiadczen.LoadData();
       // Each step runs only if the previous one succeeded. On failure, the form still binds its
       // controls before closing.
-      ok = ok && TableKartotekaSwiadczen.InitializeTable(insertable: true);
+      ok = ok && TableKartotekaSwiadczen.InitializeTable(true);
       ok = ok && TableKartotekaSwiadczen.FetchData();
       executionControl.ExecuteFlow(this, null, ActiveControl);
       BindControls();

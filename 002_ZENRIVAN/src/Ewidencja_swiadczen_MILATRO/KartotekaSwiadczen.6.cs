@@ -22,14 +22,14 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			// Focus goes back to the previously validated control first. Then the reentry point is
-			// set and the event is queued, and ProcessKeys(system: true) handles it within this
+			// set and the event is queued, and ProcessKeys(true) handles it within this
 			// click.
 			executionControl.SetReentryToPreviousControl();
 			// Each button queues its own user-action event (here 4, elsewhere 3, 5, 6 and 15 to
 			// 19), and that number selects the action. Reusing or swapping a number between
 			// buttons runs another button's action.
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction4);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonSzczegoly_Enter(object sender, System.EventArgs e)
@@ -58,7 +58,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonDopisz_rodzine_Enter(object sender, System.EventArgs e)
@@ -85,7 +85,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction15);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonKorekta_swiadczenia_Enter(object sender, System.EventArgs e)
@@ -112,7 +112,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction18);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonDyspozycje_Enter(object sender, System.EventArgs e)
@@ -139,7 +139,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction19);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonHarmonogram_splat_Enter(object sender, System.EventArgs e)
@@ -166,7 +166,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction17);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonNowe_swiadczenie_Enter(object sender, System.EventArgs e)
@@ -193,7 +193,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction16);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonUsun_Enter(object sender, System.EventArgs e)
@@ -220,7 +220,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction3);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonDrukuj_Enter(object sender, System.EventArgs e)
@@ -247,7 +247,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction6);
-			ProcessKeys(system: true);
+			ProcessKeys(true);
 		}
 
 		private void recordInitControl_Validated(object sender, System.EventArgs e)
@@ -278,7 +278,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			KMPRuntime.Lang.Keyboard.KeyPress(keyData);
 			// True from ProcessKeys means the key was consumed, and returning true keeps Windows
 			// Forms from processing it too. Otherwise default handling runs as usual.
-			if (ProcessKeys(system: false))
+			if (ProcessKeys(false))
 			{
 				return true;
 			}

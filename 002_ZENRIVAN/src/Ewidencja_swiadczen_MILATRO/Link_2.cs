@@ -20,7 +20,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		public KMPRuntime.Lang.FieldStack reflect;
 		#endregion
 		#region Parents
-		[ParentProgram(isInternal:false, isRecursive:true)]
+		[ParentProgram(false, true)]
 		public ZENRIVAN.Ewidencja_swiadczen_MILATRO.Szczegoly parent;
 		#endregion
 		#region Declarations

@@ -139,7 +139,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			tableK_HarmonogramSplatSwiadczenLink0.SetWhereFilter("(NrEwid = @NrEwidMin) AND (NrWniosku = @NrWnioskuMin) AND (RodzajZobowiazania = @RodzajZobowiazaniaMin)");
 			// With this order, row 0 in DataInitialize is the first schedule row under the fiscal
 			// key. Only that row is ever read.
-			tableK_HarmonogramSplatSwiadczenLink0.SetOrder(tableK_HarmonogramSplatSwiadczenLink0.GetKey(KeyType.LastKeyFiscal, true));
+			tableK_HarmonogramSplatSwiadczenLink0.SetOrder(tableK_HarmonogramSplatSwiadczenLink0.GetKey(tableK_HarmonogramSplatSwiadczenLink0.KeyCount(), true));
 			// Must run after SetFields, CreateTable, SetWhereFilter and SetOrder, so the source is
 			// built with the final field list, filter and order.
 			DataSource0tableK_HarmonogramSplatSwiadczen = tableK_HarmonogramSplatSwiadczenLink0.GetSource();

@@ -143,7 +143,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					// Adding BindControls to a backing delegate puts it into the invocation list
 					// of the public event that wraps that field. Raising that event therefore
 					// always redraws the form, in addition to notifying any outside subscribers.
-					this.ahmw += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Miejsce_swiadczenia += new EventHandler( this.BindControls );
 					this.v_Gr_KTH.eventUpdate_RD_analityk_P += new EventHandler( this.Update_v_Gr_KTH );
 					this.v_Nr_KTH.eventUpdate_Konto_anal_ += new EventHandler( this.Update_v_Nr_KTH );
 					this.tableTAB_PodmiotyLink51.eventUpdate_RdAnal += new EventHandler( this.BindControls );
@@ -153,34 +153,34 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					this.v_Kwota_zaliczki.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_Nr_Faktury.eventUpdate_Nr_dokumentu += new EventHandler( this.BindControls );
 					this.v_CenaDlaPracownika.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahmx += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Procent_dofinansowania += new EventHandler( this.BindControls );
 					this.v_Kwota_dofinansowania.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_Kwota_z_IKS.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_Kwota_Podatku_IKS.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_Kwota_IKS_brutto.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahmy += new EventHandler( this.BindControls );
+					this.eventUpdate_v_KwZajecieSadoweIKS += new EventHandler( this.BindControls );
 					this.v_Kwota_Pracownika.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_Kwota_Podatku_Pracownika.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahmz += new EventHandler( this.BindControls );
+					this.eventUpdate_v_maks_ilosc_rat += new EventHandler( this.BindControls );
 					this.v_Termin_wplaty_pracownika.eventUpdate_Data += new EventHandler( this.BindControls );
-					this.ahna += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Ilosc_Rat += new EventHandler( this.BindControls );
 					this.v_Data_Rezygnacji.eventUpdate_Data += new EventHandler( this.BindControls );
 					this.v_Kwota_zwrotu.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahnb += new EventHandler( this.BindControls );
-					this.ahnc += new EventHandler( this.BindControls );
+					this.eventUpdate_v_IlosRat_zwrotu += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Akceptacja += new EventHandler( this.BindControls );
 					this.v_Operato_AKCEPT.eventUpdate_Operator += new EventHandler( this.BindControls );
 					this.v_Data_AKCEPT.eventUpdate_Data += new EventHandler( this.BindControls );
-					this.ahnd += new EventHandler( this.BindControls );
-					this.ahne += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Czas_AKCEPT += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Uwagi += new EventHandler( this.BindControls );
 					this.v_DataRozliczenia.eventUpdate_Data += new EventHandler( this.BindControls );
 					this.v_KorektaKwotyPracownika.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahnf += new EventHandler( this.BindControls );
-					this.ahng += new EventHandler( this.BindControls );
-					this.ahnh += new EventHandler( this.BindControls );
-					this.ahni += new EventHandler( this.BindControls );
-					this.ahnj += new EventHandler( this.BindControls );
-					this.ahnk += new EventHandler( this.BindControls );
-					this.ahnl += new EventHandler( this.BindControls );
+					this.eventUpdate_KL_Ok += new EventHandler( this.BindControls );
+					this.eventUpdate_KL_Anuluj += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Bylo_OK += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Jest_KOD_Swiadczenia += new EventHandler( this.BindControls );
+					this.eventUpdate_v_Jest_w_PODMIOTACH += new EventHandler( this.BindControls );
+					this.eventUpdate_v_ProcPodatku += new EventHandler( this.BindControls );
+					this.eventUpdate_v_ProcPodatkuIKS += new EventHandler( this.BindControls );
 					this.PAM_KwotaWolnaROB.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_KwotaWolnaROB.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_OgolemPracownika.eventUpdate_wartosc += new EventHandler( this.BindControls );
@@ -188,19 +188,19 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					this.v_Suma_CenSwiadczenPrac.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_MAX_LIMIT_IKS.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_LIMIT_IKS_do_wykorzystania.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahnm += new EventHandler( this.BindControls );
+					this.eventUpdate_v_MAX_PROCENT_DOFIN += new EventHandler( this.BindControls );
 					this.v_MAX_KWOTA_DOFIN.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_BUDZET_OGOLEM.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_BUDZET_KOD.eventUpdate_wartosc += new EventHandler( this.BindControls );
 					this.v_ROB_Iks_NETTO.eventUpdate_wartosc += new EventHandler( this.BindControls );
-					this.ahnn += new EventHandler( this.BindControls );
-					this.ahno += new EventHandler( this.BindControls );
-					this.ahnp += new EventHandler( this.BindControls );
-					this.ahnq += new EventHandler( this.BindControls );
+					this.eventUpdate_v_War_Upr_do_kodu_sw_ += new EventHandler( this.BindControls );
+					this.eventUpdate_v_POM_War += new EventHandler( this.BindControls );
+					this.eventUpdate_v_POM_Log += new EventHandler( this.BindControls );
+					this.eventUpdate_v_HARM_Jest_S1 += new EventHandler( this.BindControls );
 					this.v_HARM_Kwota_S1.eventUpdate_Obroty += new EventHandler( this.BindControls );
-					this.ahnr += new EventHandler( this.BindControls );
+					this.eventUpdate_v_HARM_Jest_S2 += new EventHandler( this.BindControls );
 					this.v_HARM_Kwota_S2.eventUpdate_Obroty += new EventHandler( this.BindControls );
-					this.ahns += new EventHandler( this.BindControls );
+					this.eventUpdate_v_ma_potrac_sadowe += new EventHandler( this.BindControls );
 					this.vEnabled.eventUpdate_Tak_Nie += new EventHandler( this.BindControls );
 					this.v_PAM_Zmiana_podatku.eventUpdate_Obroty += new EventHandler( this.BindControls );
 					this.v_Suma_BEE_bez_podatku.eventUpdate_Obroty += new EventHandler( this.BindControls );
@@ -236,7 +236,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					this.tableSLOW_Rodzaje_swiadczen_socjLink18.eventUpdate_Czy_zapomoga -= new EventHandler( this.BindControls );
 					this.v_Okres_OD.eventUpdate_Data -= new EventHandler( this.BindControls );
 					this.v_Okres_DO.eventUpdate_Data -= new EventHandler( this.BindControls );
-					this.ahmw -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Miejsce_swiadczenia -= new EventHandler( this.BindControls );
 					this.v_Gr_KTH.eventUpdate_RD_analityk_P -= new EventHandler( this.Update_v_Gr_KTH );
 					this.v_Nr_KTH.eventUpdate_Konto_anal_ -= new EventHandler( this.Update_v_Nr_KTH );
 					this.tableTAB_PodmiotyLink51.eventUpdate_RdAnal -= new EventHandler( this.BindControls );
@@ -246,34 +246,34 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					this.v_Kwota_zaliczki.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_Nr_Faktury.eventUpdate_Nr_dokumentu -= new EventHandler( this.BindControls );
 					this.v_CenaDlaPracownika.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahmx -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Procent_dofinansowania -= new EventHandler( this.BindControls );
 					this.v_Kwota_dofinansowania.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_Kwota_z_IKS.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_Kwota_Podatku_IKS.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_Kwota_IKS_brutto.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahmy -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_KwZajecieSadoweIKS -= new EventHandler( this.BindControls );
 					this.v_Kwota_Pracownika.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_Kwota_Podatku_Pracownika.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahmz -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_maks_ilosc_rat -= new EventHandler( this.BindControls );
 					this.v_Termin_wplaty_pracownika.eventUpdate_Data -= new EventHandler( this.BindControls );
-					this.ahna -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Ilosc_Rat -= new EventHandler( this.BindControls );
 					this.v_Data_Rezygnacji.eventUpdate_Data -= new EventHandler( this.BindControls );
 					this.v_Kwota_zwrotu.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahnb -= new EventHandler( this.BindControls );
-					this.ahnc -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_IlosRat_zwrotu -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Akceptacja -= new EventHandler( this.BindControls );
 					this.v_Operato_AKCEPT.eventUpdate_Operator -= new EventHandler( this.BindControls );
 					this.v_Data_AKCEPT.eventUpdate_Data -= new EventHandler( this.BindControls );
-					this.ahnd -= new EventHandler( this.BindControls );
-					this.ahne -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Czas_AKCEPT -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Uwagi -= new EventHandler( this.BindControls );
 					this.v_DataRozliczenia.eventUpdate_Data -= new EventHandler( this.BindControls );
 					this.v_KorektaKwotyPracownika.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahnf -= new EventHandler( this.BindControls );
-					this.ahng -= new EventHandler( this.BindControls );
-					this.ahnh -= new EventHandler( this.BindControls );
-					this.ahni -= new EventHandler( this.BindControls );
-					this.ahnj -= new EventHandler( this.BindControls );
-					this.ahnk -= new EventHandler( this.BindControls );
-					this.ahnl -= new EventHandler( this.BindControls );
+					this.eventUpdate_KL_Ok -= new EventHandler( this.BindControls );
+					this.eventUpdate_KL_Anuluj -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Bylo_OK -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Jest_KOD_Swiadczenia -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_Jest_w_PODMIOTACH -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_ProcPodatku -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_ProcPodatkuIKS -= new EventHandler( this.BindControls );
 					this.PAM_KwotaWolnaROB.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_KwotaWolnaROB.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_OgolemPracownika.eventUpdate_wartosc -= new EventHandler( this.BindControls );
@@ -281,19 +281,19 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					this.v_Suma_CenSwiadczenPrac.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_MAX_LIMIT_IKS.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_LIMIT_IKS_do_wykorzystania.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahnm -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_MAX_PROCENT_DOFIN -= new EventHandler( this.BindControls );
 					this.v_MAX_KWOTA_DOFIN.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_BUDZET_OGOLEM.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_BUDZET_KOD.eventUpdate_wartosc -= new EventHandler( this.BindControls );
 					this.v_ROB_Iks_NETTO.eventUpdate_wartosc -= new EventHandler( this.BindControls );
-					this.ahnn -= new EventHandler( this.BindControls );
-					this.ahno -= new EventHandler( this.BindControls );
-					this.ahnp -= new EventHandler( this.BindControls );
-					this.ahnq -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_War_Upr_do_kodu_sw_ -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_POM_War -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_POM_Log -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_HARM_Jest_S1 -= new EventHandler( this.BindControls );
 					this.v_HARM_Kwota_S1.eventUpdate_Obroty -= new EventHandler( this.BindControls );
-					this.ahnr -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_HARM_Jest_S2 -= new EventHandler( this.BindControls );
 					this.v_HARM_Kwota_S2.eventUpdate_Obroty -= new EventHandler( this.BindControls );
-					this.ahns -= new EventHandler( this.BindControls );
+					this.eventUpdate_v_ma_potrac_sadowe -= new EventHandler( this.BindControls );
 					this.vEnabled.eventUpdate_Tak_Nie -= new EventHandler( this.BindControls );
 					this.v_PAM_Zmiana_podatku.eventUpdate_Obroty -= new EventHandler( this.BindControls );
 					this.v_Suma_BEE_bez_podatku.eventUpdate_Obroty -= new EventHandler( this.BindControls );
@@ -338,117 +338,6 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 					BindControls();
 				}
 				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_Bylo_OK
-                public event EventHandler eventUpdate_v_Bylo_OK
-				{
-					// Synchronized accessors lock on this instance, so concurrent add and remove
-					// calls on the backing delegate cannot lose a subscriber. The same applies to
-					// every event below.
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnh += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnh -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_Jest_KOD_Swiadczenia
-                public event EventHandler eventUpdate_v_Jest_KOD_Swiadczenia
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahni += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahni -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_Jest_w_PODMIOTACH
-                public event EventHandler eventUpdate_v_Jest_w_PODMIOTACH
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnj += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnj -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_ProcPodatku
-                public event EventHandler eventUpdate_v_ProcPodatku
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnk += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnk -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_ProcPodatkuIKS
-                public event EventHandler eventUpdate_v_ProcPodatkuIKS
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnl += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnl -= value; }
-				}
-				
-				       // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_MAX_PROCENT_DOFIN
-                public event EventHandler eventUpdate_v_MAX_PROCENT_DOFIN
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnm += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnm -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_War_Upr_do_kodu_sw_
-                public event EventHandler eventUpdate_v_War_Upr_do_kodu_sw_
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnn += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnn -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_POM_War
-                public event EventHandler eventUpdate_v_POM_War
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahno += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahno -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_POM_Log
-                public event EventHandler eventUpdate_v_POM_Log
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnp += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnp -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_HARM_Jest_S1
-                public event EventHandler eventUpdate_v_HARM_Jest_S1
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnq += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnq -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_HARM_Jest_S2
-                public event EventHandler eventUpdate_v_HARM_Jest_S2
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahnr += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahnr -= value; }
-				}
-				
-                        // ZENRIVAN.Ewidencja swiadczen (MILATRO).Szczegoly.eventUpdate_v_ma_potrac_sadowe
-                public event EventHandler eventUpdate_v_ma_potrac_sadowe
-				{
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					add { ahns += value; }
-					[MethodImpl(MethodImplOptions.Synchronized)]
-					remove { ahns -= value; }
-				}
-
 				#endregion Variable Update Event Handlers
     }
 }

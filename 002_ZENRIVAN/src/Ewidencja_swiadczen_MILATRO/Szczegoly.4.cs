@@ -256,7 +256,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 				}
 				// The tax-free amount is recalculated only for pensioners, only with the PS_ELTURS
 				// right, and for the year of the payment date.
-				if (Auth.Users.HasRight(AccessRights.PS_ELTURS) && parent.parent.v_Czy_emerytrencista_)
+				if (KMPRuntime.Auth.Users.HasRight(AccessRights.PS_ELTURS) && parent.parent.v_Czy_emerytrencista_)
 				{
 					ProgBEE_Nalicz_kwote_wolna_PROC = BEE_Nalicz_kwote_wolna_PROC.BEE_Nalicz_kwote_wolna_PROC.Provide(this);
 					ProgBEE_Nalicz_kwote_wolna_PROC.Run(v_Termin_wyplaty.Data.Year, parent.parent.v_NrEwidencyjny.Konto_anal_);

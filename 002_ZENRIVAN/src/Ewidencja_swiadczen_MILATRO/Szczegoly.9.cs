@@ -21,7 +21,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			// CurrentControl has been set to the sender.
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_5_Validated(object sender, System.EventArgs e)
@@ -70,7 +70,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Termin_wplaty_pracownika_Data_Validated(object sender, System.EventArgs e)
@@ -88,7 +88,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Ilosc_Rat_Validated(object sender, System.EventArgs e)
@@ -107,7 +107,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_6_Validated(object sender, System.EventArgs e)
@@ -121,7 +121,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Data_Rezygnacji_Data_Validated(object sender, System.EventArgs e)
@@ -139,7 +139,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Kwota_zwrotu_wartosc_Validated(object sender, System.EventArgs e)
@@ -157,7 +157,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_IlosRat_zwrotu_Validated(object sender, System.EventArgs e)
@@ -176,7 +176,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_7_Validated(object sender, System.EventArgs e)
@@ -190,7 +190,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_8_Validated(object sender, System.EventArgs e)
@@ -204,7 +204,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_9_Validated(object sender, System.EventArgs e)
@@ -218,7 +218,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_10_Validated(object sender, System.EventArgs e)
@@ -232,7 +232,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EditEmpty_Name_11_Validated(object sender, System.EventArgs e)
@@ -246,7 +246,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Operato_AKCEPT_Operator_Validated(object sender, System.EventArgs e)
@@ -265,7 +265,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Data_AKCEPT_Data_Validated(object sender, System.EventArgs e)
@@ -283,7 +283,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Czas_AKCEPT_Validated(object sender, System.EventArgs e)
@@ -303,7 +303,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_Uwagi_Validated(object sender, System.EventArgs e)
@@ -321,7 +321,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Editv_DataRozliczenia_Data_Validated(object sender, System.EventArgs e)
@@ -339,7 +339,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Button__Validated(object sender, System.EventArgs e)
@@ -371,7 +371,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void Button__1_Validated(object sender, System.EventArgs e)
@@ -397,7 +397,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void ButtonWylicz_Validated(object sender, System.EventArgs e)
@@ -423,7 +423,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void CheckBoxv_Akceptacja_Validated(object sender, System.EventArgs e)
@@ -446,7 +446,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void ButtonOk_Validated(object sender, System.EventArgs e)
@@ -473,7 +473,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(KMPVMSupport.SupportKb.rge($"EwidencjaŚwiadczeńPR/PROC-1/{Resources.PS_Pm_DataControls.Szczegoly_PromptModifyRecord}"));
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void ButtonEmpty_Name_Validated(object sender, System.EventArgs e)

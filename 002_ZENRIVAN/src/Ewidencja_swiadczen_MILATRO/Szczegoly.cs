@@ -82,7 +82,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         /// they return rather than replacing it, and nothing in this file assigns the backing
         /// field, so it stays null until set elsewhere.
         /// </summary>
-        private ZENRIVAN.Model.DataData data_v_Data_Rezygnacji;
+        private ZENRIVAN.Model.DataData data_v_Data_Rezygnacji = new ZENRIVAN.Model.DataData();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataData v_Data_Rezygnacji
         {
@@ -98,7 +98,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         /// property has no setter, so it cannot take part in the dirty flag and event pattern used
         /// for the scalar fields.
         /// </summary>
-        private Datawartosc data_v_Kwota_zwrotu;
+        private Datawartosc data_v_Kwota_zwrotu = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_Kwota_zwrotu
         {
@@ -210,7 +210,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_Akceptacja
         #region v_Operato_AKCEPT
-        private ZENRIVAN.Model.DataOperator data_v_Operato_AKCEPT;
+        private ZENRIVAN.Model.DataOperator data_v_Operato_AKCEPT = new ZENRIVAN.Model.DataOperator();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataOperator v_Operato_AKCEPT
         {
@@ -221,7 +221,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_Operato_AKCEPT
         #region v_Data_AKCEPT
-        private ZENRIVAN.Model.DataData data_v_Data_AKCEPT;
+        private ZENRIVAN.Model.DataData data_v_Data_AKCEPT = new ZENRIVAN.Model.DataData();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataData v_Data_AKCEPT
         {
@@ -324,7 +324,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_Uwagi
         #region v_DataRozliczenia
-        private ZENRIVAN.Model.DataData data_v_DataRozliczenia;
+        private ZENRIVAN.Model.DataData data_v_DataRozliczenia = new ZENRIVAN.Model.DataData();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataData v_DataRozliczenia
         {
@@ -335,7 +335,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_DataRozliczenia
         #region v_KorektaKwotyPracownika
-        private Datawartosc data_v_KorektaKwotyPracownika;
+        private Datawartosc data_v_KorektaKwotyPracownika = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_KorektaKwotyPracownika
         {
@@ -661,7 +661,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_ProcPodatkuIKS
         #region PAM_KwotaWolnaROB
-        private Datawartosc data_PAM_KwotaWolnaROB;
+        private Datawartosc data_PAM_KwotaWolnaROB = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc PAM_KwotaWolnaROB
         {
@@ -680,7 +680,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 
         #endregion v_KwZajecieSadoweIKS
         #region v_KwotaWolnaROB
-        private Datawartosc data_v_KwotaWolnaROB;
+        private Datawartosc data_v_KwotaWolnaROB = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_KwotaWolnaROB
         {
@@ -691,7 +691,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_KwotaWolnaROB
         #region v_OgolemPracownika
-        private Datawartosc data_v_OgolemPracownika;
+        private Datawartosc data_v_OgolemPracownika = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_OgolemPracownika
         {
@@ -702,7 +702,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_OgolemPracownika
         #region v_Glowna_Cena_Swiadczenia
-        private Datawartosc data_v_Glowna_Cena_Swiadczenia;
+        private Datawartosc data_v_Glowna_Cena_Swiadczenia = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_Glowna_Cena_Swiadczenia
         {
@@ -713,7 +713,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_Glowna_Cena_Swiadczenia
         #region v_Suma_CenSwiadczenPrac
-        private Datawartosc data_v_Suma_CenSwiadczenPrac;
+        private Datawartosc data_v_Suma_CenSwiadczenPrac = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_Suma_CenSwiadczenPrac
         {
@@ -724,7 +724,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_Suma_CenSwiadczenPrac
         #region v_MAX_LIMIT_IKS
-        private Datawartosc data_v_MAX_LIMIT_IKS;
+        private Datawartosc data_v_MAX_LIMIT_IKS = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_MAX_LIMIT_IKS
         {
@@ -735,7 +735,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_MAX_LIMIT_IKS
         #region v_LIMIT_IKS_do_wykorzystania
-        private Datawartosc data_v_LIMIT_IKS_do_wykorzystania;
+        private Datawartosc data_v_LIMIT_IKS_do_wykorzystania = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_LIMIT_IKS_do_wykorzystania
         {
@@ -796,7 +796,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_MAX_PROCENT_DOFIN
         #region v_MAX_KWOTA_DOFIN
-        private Datawartosc data_v_MAX_KWOTA_DOFIN;
+        private Datawartosc data_v_MAX_KWOTA_DOFIN = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_MAX_KWOTA_DOFIN
         {
@@ -807,7 +807,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_MAX_KWOTA_DOFIN
         #region v_BUDZET_OGOLEM
-        private Datawartosc data_v_BUDZET_OGOLEM;
+        private Datawartosc data_v_BUDZET_OGOLEM = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_BUDZET_OGOLEM
         {
@@ -818,7 +818,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_BUDZET_OGOLEM
         #region v_BUDZET_KOD
-        private Datawartosc data_v_BUDZET_KOD;
+        private Datawartosc data_v_BUDZET_KOD = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_BUDZET_KOD
         {
@@ -829,7 +829,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_BUDZET_KOD
         #region v_ROB_Iks_NETTO
-        private Datawartosc data_v_ROB_Iks_NETTO;
+        private Datawartosc data_v_ROB_Iks_NETTO = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_ROB_Iks_NETTO
         {
@@ -1134,7 +1134,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         /// Read-only reference to a yes/no model object; its state is changed on the object itself,
         /// so no update event is raised from here.
         /// </summary>
-        private ZENRIVAN.Model.DataTak_Nie data_vEnabled;
+        private ZENRIVAN.Model.DataTak_Nie data_vEnabled = new ZENRIVAN.Model.DataTak_Nie();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataTak_Nie vEnabled
         {
@@ -1145,7 +1145,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion vEnabled
         #region v_PAM_Zmiana_podatku
-        private ZENRIVAN.Model.DataObroty data_v_PAM_Zmiana_podatku;
+        private ZENRIVAN.Model.DataObroty data_v_PAM_Zmiana_podatku = new ZENRIVAN.Model.DataObroty();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataObroty v_PAM_Zmiana_podatku
         {
@@ -1156,7 +1156,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_PAM_Zmiana_podatku
         #region v_Suma_BEE_bez_podatku
-        private ZENRIVAN.Model.DataObroty data_v_Suma_BEE_bez_podatku;
+        private ZENRIVAN.Model.DataObroty data_v_Suma_BEE_bez_podatku = new ZENRIVAN.Model.DataObroty();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataObroty v_Suma_BEE_bez_podatku
         {
@@ -1167,7 +1167,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_Suma_BEE_bez_podatku
         #region v_ZAOKPodatku_IKS
-        private Datawartosc data_v_ZAOKPodatku_IKS;
+        private Datawartosc data_v_ZAOKPodatku_IKS = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_ZAOKPodatku_IKS
         {
@@ -1181,7 +1181,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         /// <summary>
         /// Read-only reference, filled elsewhere; it stays null until then.
         /// </summary>
-        private Datawartosc data_v_ZAOKRPodatku_FS;
+        private Datawartosc data_v_ZAOKRPodatku_FS = new Datawartosc();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.Datawartosc v_ZAOKRPodatku_FS
         {

@@ -12,6 +12,9 @@ using KMPRuntime.Lang;
 using ZENRIVAN;
 using System.Windows.Forms;
 using KMPRuntime.Auth;
+using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Keyboard;
+using static KMPRuntime.Lang.Strings;
 
 
 /*separator*/
@@ -75,8 +78,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		}
 
 		public virtual string v_Sa_rek_String {
-			get { return Str(v_Sa_rek, format_v_Sa_rek); }
-			set { v_Sa_rek = ValBool(value, format_v_Sa_rek); }
+			get { return Language.Str(v_Sa_rek, format_v_Sa_rek); }
+			set { v_Sa_rek = Language.ValBool(value, format_v_Sa_rek); }
 		}
 
 

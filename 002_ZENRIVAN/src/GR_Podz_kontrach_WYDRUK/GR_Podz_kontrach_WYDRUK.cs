@@ -6,6 +6,7 @@ namespace ZENRIVAN.GR_Podz_kontrach_WYDRUK
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.Database;
+	using Strings = KMPRuntime.Lang.Strings;
 
 	#pragma warning disable 1591
 	public partial class GR_Podz_kontrach_WYDRUK

@@ -52,29 +52,29 @@ public bool isDirty_v_Jest_w_UPR;
 [KMPRuntime.Attribute.ParentProgram(false, true)]
 public Generacja_osob_uprawnionych_PR parent;
 
-public PS.Model.TableUP tableUP = new PS.Model.TableUP();
+public ZENRIVAN.Model.TableUP tableUP = new ZENRIVAN.Model.TableUP();
 
     public DataEngine DataSourcetableUP;
 
-public PS.Model.TableKOP tableKOPLink7 = new PS.Model.TableKOP();
+public ZENRIVAN.Model.TableKOP tableKOPLink7 = new ZENRIVAN.Model.TableKOP();
 
     private DataEngine DataSource7tableKOP;
 
-public PS.Model.TableTAB_OsobyUprawnione tableTAB_OsobyUprawnioneLink16 = new PS.Model.TableTAB_OsobyUprawnione();
+public ZENRIVAN.Model.TableTAB_OsobyUprawnione tableTAB_OsobyUprawnioneLink16 = new ZENRIVAN.Model.TableTAB_OsobyUprawnione();
 
     private DataEngine DataSource16tableTAB_OsobyUprawnione;
 
-public PS.Model.TableTAB_OsobyUprawnione tableTAB_OsobyUprawnioneLink20 = new PS.Model.TableTAB_OsobyUprawnione();
+public ZENRIVAN.Model.TableTAB_OsobyUprawnione tableTAB_OsobyUprawnioneLink20 = new ZENRIVAN.Model.TableTAB_OsobyUprawnione();
 
     private DataEngine DataSource20tableTAB_OsobyUprawnione;
 
 public Dopisz TaskDopisz;
 
-public PS.LC_TAB_OsobyUprawnione.LC_TAB_OsobyUprawnione ProgLC_TAB_OsobyUprawnione;
+public ZENRIVAN.LC_TAB_OsobyUprawnione.LC_TAB_OsobyUprawnione ProgLC_TAB_OsobyUprawnione;
 
-public PS.Sprw_i_przepisz_rodzine_PROC.Sprw_i_przepisz_rodzine_PROC ProgSprw_i_przepisz_rodzine_PROC;
+public ZENRIVAN.Sprw_i_przepisz_rodzine_PROC.Sprw_i_przepisz_rodzine_PROC ProgSprw_i_przepisz_rodzine_PROC;
 
-public PS.iTN_decyzja.iTN_decyzja ProgiTN_decyzja;
+public ZENRIVAN.iTN_decyzja.iTN_decyzja ProgiTN_decyzja;
 
 private System.ComponentModel.IContainer components;
 
@@ -625,7 +625,7 @@ public virtual bool v_Czy_Emeryt
                 v_Czy_pracownik)
             {
                 ProgLC_TAB_OsobyUprawnione =
-                    PS.LC_TAB_OsobyUprawnione.LC_TAB_OsobyUprawnione.Provide(
+                    ZENRIVAN.LC_TAB_OsobyUprawnione.LC_TAB_OsobyUprawnione.Provide(
                     this);
                 ProgLC_TAB_OsobyUprawnione.Run(
                     parent.v_Rok.Rok,
@@ -644,7 +644,7 @@ public virtual bool v_Czy_Emeryt
                 TaskDopisz.Run();
                 ProcessKeys(true);
                 ProgSprw_i_przepisz_rodzine_PROC =
-                    PS.
+                    ZENRIVAN.
                         Sprw_i_przepisz_rodzine_PROC.
                             Sprw_i_przepisz_rodzine_PROC.
                                 Provide(
@@ -664,7 +664,7 @@ public virtual bool v_Czy_Emeryt
         if (v_Jest_w_UPR)
         {
             ProgSprw_i_przepisz_rodzine_PROC =
-                PS.
+                ZENRIVAN.
                     Sprw_i_przepisz_rodzine_PROC.
                         Sprw_i_przepisz_rodzine_PROC.
                             Provide(
@@ -682,7 +682,7 @@ public virtual bool v_Czy_Emeryt
         if (Strings.StrEquals(Keyboard.GetLastKey(),
             EventDefs.KeyEsc))
         {
-            ProgiTN_decyzja = PS.iTN_decyzja.iTN_decyzja.Provide(
+            ProgiTN_decyzja = ZENRIVAN.iTN_decyzja.iTN_decyzja.Provide(
                 this);
             ProgiTN_decyzja.Run(
                       "Czy mam przerwać ?",

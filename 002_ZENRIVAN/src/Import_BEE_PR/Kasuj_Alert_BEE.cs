@@ -77,7 +77,7 @@ namespace ZENRIVAN.Import_BEE_PR
 			tableSPRW_PodatekBEE.SetWhereFilter("((@TYPMinOption = 1) OR ((TYP = @TYPMin)))" );
 			tableSPRW_PodatekBEE.SetOrder((executionControl.IsCustomSort)
 			 ? executionControl.CustomSort
-			 : tableSPRW_PodatekBEE.GetKey(4));
+			 : tableSPRW_PodatekBEE.GetKey(4, false));
 			DataSourcetableSPRW_PodatekBEE = tableSPRW_PodatekBEE.GetSource();
 			if (DataSourcetableSPRW_PodatekBEE != null) {
 			    // Min and Max both take parent.v_TYP, so one type is targeted.

@@ -84,7 +84,7 @@ namespace ZENRIVAN.Import_BEE_PR
 			 "(NrEwidencyjny = @NrEwidencyjnyMin) AND (Rok = @RokMin) AND (Miesiac <= @MiesiacMax)");
 			tableK_SwiadczDoUlgiER.SetOrder((executionControl.IsCustomSort)
 			 ? executionControl.CustomSort
-			 : tableK_SwiadczDoUlgiER.GetKey(4));
+			 : tableK_SwiadczDoUlgiER.GetKey(4, false));
 			DataSourcetableK_SwiadczDoUlgiER = tableK_SwiadczDoUlgiER.GetSource();
 			if (DataSourcetableK_SwiadczDoUlgiER != null) {
 			    // Min and Max both get the parent's value, so each range is a single value,

@@ -83,7 +83,7 @@ namespace ZENRIVAN.Import_BEE_PR
 			tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin)");
 			tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort)
 			 ? executionControl.CustomSort
-			 : tableK_UdzieloneSwiadczenia.GetKey(2));
+			 : tableK_UdzieloneSwiadczenia.GetKey(2, false));
 			DataSourcetableK_UdzieloneSwiadczenia = tableK_UdzieloneSwiadczenia.GetSource();
 			if (DataSourcetableK_UdzieloneSwiadczenia != null) {
 			    // The person's number comes from the parent's K_SwiadczDoUlgiER record, not from

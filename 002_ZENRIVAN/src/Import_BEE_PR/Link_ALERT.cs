@@ -90,12 +90,12 @@ namespace ZENRIVAN.Import_BEE_PR
 			tableTAB_OsobyUprawnioneLink0.CreateTable();
 			tableTAB_OsobyUprawnioneLink0.SetWhereFilter("(Rok = @RokMin) AND " +
 			 "(NrEwid = @NrEwidMin)");
-			tableTAB_OsobyUprawnioneLink0.SetOrder(tableTAB_OsobyUprawnioneLink0.GetKey(1));
+			tableTAB_OsobyUprawnioneLink0.SetOrder(tableTAB_OsobyUprawnioneLink0.GetKey(1, false));
 			DataSource0tableTAB_OsobyUprawnione = tableTAB_OsobyUprawnioneLink0.GetSource();
 			tableSPRW_PodatekBEELink5.SetFields("LpZapisu,TYP,K_NrEwidencyjny,N1,N2,KluczDod,A50_1,Kwota1,Kwota2,Kwota3");
 			tableSPRW_PodatekBEELink5.CreateTable();
 			tableSPRW_PodatekBEELink5.SetWhereFilter("(LpZapisu = @LpZapisuMin)");
-			tableSPRW_PodatekBEELink5.SetOrder(tableSPRW_PodatekBEELink5.GetKey(1));
+			tableSPRW_PodatekBEELink5.SetOrder(tableSPRW_PodatekBEELink5.GetKey(1, false));
 			DataSource5tableSPRW_PodatekBEE = tableSPRW_PodatekBEELink5.GetSource();
 		}
 		#endregion Static_Functions

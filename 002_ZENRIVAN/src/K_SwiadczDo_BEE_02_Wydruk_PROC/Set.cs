@@ -17,7 +17,7 @@ public class Set
 	public FieldStack reflect;
 	
 	
-	[ParentProgram(FREE_SLOT: false, DEMAND_COMPLETE_INIT: true)]
+	[ParentProgram(false, true)]
 	public K_SwiadczDo_BEE_02_Wydruk_PROC parent;
 	private DataEngine DataSource0tableK_SwiadczDoUlgiER;
 	public ZENRIVAN.Model.TableK_SwiadczDoUlgiER

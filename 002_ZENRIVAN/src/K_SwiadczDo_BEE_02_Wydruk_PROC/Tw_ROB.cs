@@ -18,7 +18,7 @@ public class Tw_ROB
 	public FieldStack reflect;
 	
 	
-	[ParentProgram(FREE_SLOT: false, DEMAND_COMPLETE_INIT: true)]
+	[ParentProgram(false, true)]
 	public K_SwiadczDo_BEE_02_Wydruk_PROC parent;
 	public DataEngine DataSourcetableK_SwiadczDoUlgiER;
 	private DataEngine DataSource8tableROB_Ogolny_z_Typem;

@@ -13,6 +13,7 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZENRIVAN.Daj_z_STRING_P1_P11_PROC;
 using ZENRIVAN.Main_Program;
+using static KMPRuntime.Report.Files;
 
 
 namespace ZENRIVAN.Kontrola_struktury_CSV_PROC

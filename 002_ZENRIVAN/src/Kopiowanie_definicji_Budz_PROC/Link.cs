@@ -17,7 +17,7 @@ namespace ZENRIVAN.Kopiowanie_definicji_Budz_PROC
 
 		public FieldStack reflect;
 
-		[ParentProgram(packageAccess: false, dirtyCheck: true)]
+		[ParentProgram(false, true)]
 		public TW_Budzet parent;
 
 		public TableSLOW_Budzet tableSLOW_BudzetLink0 = new TableSLOW_Budzet();

@@ -28,7 +28,7 @@ namespace ZENRIVAN.Kopiowanie_definicji_Budz_PROC
 
 		public bool isDirty_v_POM_LpZapisu = false;
 
-		[ParentProgram(packageAccess: false, dirtyCheck: true)]
+		[ParentProgram(false, true)]
 		public Kopiowanie_definicji_Budz_PROC parent;
 
 		public TableSLOW_Budzet tableSLOW_Budzet = new TableSLOW_Budzet();

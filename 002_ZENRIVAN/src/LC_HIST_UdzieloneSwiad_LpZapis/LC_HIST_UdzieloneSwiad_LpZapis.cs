@@ -516,7 +516,7 @@ namespace ZENRIVAN.LC_HIST_UdzieloneSwiad_LpZapis
 			this.tableHIST_UdzieloneSwiadczeniaLink2.SetFields("LpZapisu");
 			this.tableHIST_UdzieloneSwiadczeniaLink2.CreateTable();
 			this.tableHIST_UdzieloneSwiadczeniaLink2.SetWhereFilter("");
-			this.tableHIST_UdzieloneSwiadczeniaLink2.SetOrder(this.tableHIST_UdzieloneSwiadczeniaLink2.GetKey(1));
+			this.tableHIST_UdzieloneSwiadczeniaLink2.SetOrder(this.tableHIST_UdzieloneSwiadczeniaLink2.GetKey(1, false));
 			this.DataSource2tableHIST_UdzieloneSwiadczenia = this.tableHIST_UdzieloneSwiadczeniaLink2.GetSource();
 
 			// The column list has to stay in step with the Read and Register calls for Link5.

@@ -295,7 +295,7 @@ namespace ZENRIVAN.LC_SLOW_BudzetOkresy {
 			tableSLOW_BudzetOkresyLink2.SetFields("LpOkresu");
 			tableSLOW_BudzetOkresyLink2.CreateTable();
 			tableSLOW_BudzetOkresyLink2.SetWhereFilter("");
-			tableSLOW_BudzetOkresyLink2.SetOrder(tableSLOW_BudzetOkresyLink2.GetKey(1));
+			tableSLOW_BudzetOkresyLink2.SetOrder(tableSLOW_BudzetOkresyLink2.GetKey(1, false));
 			DataSource2tableSLOW_BudzetOkresy = tableSLOW_BudzetOkresyLink2.GetSource();
 			// Every column listed here has a matching Read and blank assignment in both load paths
 			// and a Register call. A new column needs all four.

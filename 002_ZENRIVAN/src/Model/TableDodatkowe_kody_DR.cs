@@ -24,8 +24,8 @@ isDirty_ON_Dod_3=true;
 // Handlers receive this record as the sender and null as the event arguments, so a handler must
 // not read anything from its second parameter. No handler runs when the new value equals the
 // stored one.
-if(_ON_Dod_3StringUpdating!=null)
-	_ON_Dod_3StringUpdating(this,null);
+if(eventUpdate_ON_Dod_3!=null)
+	eventUpdate_ON_Dod_3(this,null);
 }}}
 		/// <summary>
 		/// Returns the same literal that the setter below uses as its fallback. If one is edited
@@ -42,8 +42,8 @@ if(_ON_Dod_3StringUpdating!=null)
 {
 field_OFF_Dod_3=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_OFF_Dod_3=true;
-if(_OFF_Dod_3StringUpdating!=null)
-	_OFF_Dod_3StringUpdating(this,null);
+if(eventUpdate_OFF_Dod_3!=null)
+	eventUpdate_OFF_Dod_3(this,null);
 }}}
 		/// <summary>
 		/// Every Format property in this class returns the same literal as the fallback in the
@@ -59,8 +59,8 @@ if(_OFF_Dod_3StringUpdating!=null)
 {
 field_Carriage_Return=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Carriage_Return=true;
-if(_Carriage_ReturnStringUpdating!=null)
-	_Carriage_ReturnStringUpdating(this,null);
+if(eventUpdate_Carriage_Return!=null)
+	eventUpdate_Carriage_Return(this,null);
 }}}
 		/// <summary>
 		/// Like the other Format properties, this getter allocates nothing and returns a constant.
@@ -74,16 +74,16 @@ if(_Carriage_ReturnStringUpdating!=null)
 {
 field_Line_spacing_1_6=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Line_spacing_1_6=true;
-if(_Line_spacing_1_6StringUpdating!=null)
-	_Line_spacing_1_6StringUpdating(this,null);
+if(eventUpdate_Line_spacing_1_6!=null)
+	eventUpdate_Line_spacing_1_6(this,null);
 }}}
 		public virtual string FormatLine_spacing_1_8{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Line_spacing_1_8{get{return field_Line_spacing_1_8;}set{if(field_Line_spacing_1_8!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Line_spacing_1_8=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Line_spacing_1_8=true;
-if(_Line_spacing_1_8StringUpdating!=null)
-	_Line_spacing_1_8StringUpdating(this,null);
+if(eventUpdate_Line_spacing_1_8!=null)
+	eventUpdate_Line_spacing_1_8(this,null);
 }}}
 		public virtual string FormatAlpha_31{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		/// <summary>
@@ -101,288 +101,288 @@ field_Alpha_31=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_31=true;
 // Only this field's event is called. Listeners on other Alpha codes are not told about this
 // change.
-if(_Alpha_31StringUpdating!=null)
-	_Alpha_31StringUpdating(this,null);
+if(eventUpdate_Alpha_31!=null)
+	eventUpdate_Alpha_31(this,null);
 }}}
 		public virtual string FormatAlpha_32{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_32{get{return field_Alpha_32;}set{if(field_Alpha_32!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_32=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_32=true;
-if(_Alpha_32StringUpdating!=null)
-	_Alpha_32StringUpdating(this,null);
+if(eventUpdate_Alpha_32!=null)
+	eventUpdate_Alpha_32(this,null);
 }}}
 		public virtual string FormatAlpha_33{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_33{get{return field_Alpha_33;}set{if(field_Alpha_33!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_33=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_33=true;
-if(_Alpha_33StringUpdating!=null)
-	_Alpha_33StringUpdating(this,null);
+if(eventUpdate_Alpha_33!=null)
+	eventUpdate_Alpha_33(this,null);
 }}}
 		public virtual string FormatAlpha_34{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_34{get{return field_Alpha_34;}set{if(field_Alpha_34!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_34=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_34=true;
-if(_Alpha_34StringUpdating!=null)
-	_Alpha_34StringUpdating(this,null);
+if(eventUpdate_Alpha_34!=null)
+	eventUpdate_Alpha_34(this,null);
 }}}
 		public virtual string FormatAlpha_35{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_35{get{return field_Alpha_35;}set{if(field_Alpha_35!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_35=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_35=true;
-if(_Alpha_35StringUpdating!=null)
-	_Alpha_35StringUpdating(this,null);
+if(eventUpdate_Alpha_35!=null)
+	eventUpdate_Alpha_35(this,null);
 }}}
 		public virtual string FormatAlpha_36{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_36{get{return field_Alpha_36;}set{if(field_Alpha_36!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_36=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_36=true;
-if(_Alpha_36StringUpdating!=null)
-	_Alpha_36StringUpdating(this,null);
+if(eventUpdate_Alpha_36!=null)
+	eventUpdate_Alpha_36(this,null);
 }}}
 		public virtual string FormatAlpha_37{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_37{get{return field_Alpha_37;}set{if(field_Alpha_37!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_37=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_37=true;
-if(_Alpha_37StringUpdating!=null)
-	_Alpha_37StringUpdating(this,null);
+if(eventUpdate_Alpha_37!=null)
+	eventUpdate_Alpha_37(this,null);
 }}}
 		public virtual string FormatAlpha_38{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_38{get{return field_Alpha_38;}set{if(field_Alpha_38!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_38=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_38=true;
-if(_Alpha_38StringUpdating!=null)
-	_Alpha_38StringUpdating(this,null);
+if(eventUpdate_Alpha_38!=null)
+	eventUpdate_Alpha_38(this,null);
 }}}
 		public virtual string FormatAlpha_39{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_39{get{return field_Alpha_39;}set{if(field_Alpha_39!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_39=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_39=true;
-if(_Alpha_39StringUpdating!=null)
-	_Alpha_39StringUpdating(this,null);
+if(eventUpdate_Alpha_39!=null)
+	eventUpdate_Alpha_39(this,null);
 }}}
 		public virtual string FormatAlpha_40{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_40{get{return field_Alpha_40;}set{if(field_Alpha_40!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_40=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_40=true;
-if(_Alpha_40StringUpdating!=null)
-	_Alpha_40StringUpdating(this,null);
+if(eventUpdate_Alpha_40!=null)
+	eventUpdate_Alpha_40(this,null);
 }}}
 		public virtual string FormatAlpha_41{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_41{get{return field_Alpha_41;}set{if(field_Alpha_41!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_41=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_41=true;
-if(_Alpha_41StringUpdating!=null)
-	_Alpha_41StringUpdating(this,null);
+if(eventUpdate_Alpha_41!=null)
+	eventUpdate_Alpha_41(this,null);
 }}}
 		public virtual string FormatAlpha_42{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_42{get{return field_Alpha_42;}set{if(field_Alpha_42!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_42=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_42=true;
-if(_Alpha_42StringUpdating!=null)
-	_Alpha_42StringUpdating(this,null);
+if(eventUpdate_Alpha_42!=null)
+	eventUpdate_Alpha_42(this,null);
 }}}
 		public virtual string FormatAlpha_43{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_43{get{return field_Alpha_43;}set{if(field_Alpha_43!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_43=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_43=true;
-if(_Alpha_43StringUpdating!=null)
-	_Alpha_43StringUpdating(this,null);
+if(eventUpdate_Alpha_43!=null)
+	eventUpdate_Alpha_43(this,null);
 }}}
 		public virtual string FormatAlpha_44{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_44{get{return field_Alpha_44;}set{if(field_Alpha_44!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_44=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_44=true;
-if(_Alpha_44StringUpdating!=null)
-	_Alpha_44StringUpdating(this,null);
+if(eventUpdate_Alpha_44!=null)
+	eventUpdate_Alpha_44(this,null);
 }}}
 		public virtual string FormatAlpha_45{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_45{get{return field_Alpha_45;}set{if(field_Alpha_45!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_45=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_45=true;
-if(_Alpha_45StringUpdating!=null)
-	_Alpha_45StringUpdating(this,null);
+if(eventUpdate_Alpha_45!=null)
+	eventUpdate_Alpha_45(this,null);
 }}}
 		public virtual string FormatAlpha_46{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_46{get{return field_Alpha_46;}set{if(field_Alpha_46!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_46=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_46=true;
-if(_Alpha_46StringUpdating!=null)
-	_Alpha_46StringUpdating(this,null);
+if(eventUpdate_Alpha_46!=null)
+	eventUpdate_Alpha_46(this,null);
 }}}
 		public virtual string FormatAlpha_47{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_47{get{return field_Alpha_47;}set{if(field_Alpha_47!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_47=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_47=true;
-if(_Alpha_47StringUpdating!=null)
-	_Alpha_47StringUpdating(this,null);
+if(eventUpdate_Alpha_47!=null)
+	eventUpdate_Alpha_47(this,null);
 }}}
 		public virtual string FormatAlpha_48{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_48{get{return field_Alpha_48;}set{if(field_Alpha_48!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_48=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_48=true;
-if(_Alpha_48StringUpdating!=null)
-	_Alpha_48StringUpdating(this,null);
+if(eventUpdate_Alpha_48!=null)
+	eventUpdate_Alpha_48(this,null);
 }}}
 		public virtual string FormatAlpha_49{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_49{get{return field_Alpha_49;}set{if(field_Alpha_49!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_49=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_49=true;
-if(_Alpha_49StringUpdating!=null)
-	_Alpha_49StringUpdating(this,null);
+if(eventUpdate_Alpha_49!=null)
+	eventUpdate_Alpha_49(this,null);
 }}}
 		public virtual string FormatAlpha_50{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_50{get{return field_Alpha_50;}set{if(field_Alpha_50!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_50=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_50=true;
-if(_Alpha_50StringUpdating!=null)
-	_Alpha_50StringUpdating(this,null);
+if(eventUpdate_Alpha_50!=null)
+	eventUpdate_Alpha_50(this,null);
 }}}
 		public virtual string FormatAlpha_51{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_51{get{return field_Alpha_51;}set{if(field_Alpha_51!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_51=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_51=true;
-if(_Alpha_51StringUpdating!=null)
-	_Alpha_51StringUpdating(this,null);
+if(eventUpdate_Alpha_51!=null)
+	eventUpdate_Alpha_51(this,null);
 }}}
 		public virtual string FormatAlpha_52{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_52{get{return field_Alpha_52;}set{if(field_Alpha_52!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_52=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_52=true;
-if(_Alpha_52StringUpdating!=null)
-	_Alpha_52StringUpdating(this,null);
+if(eventUpdate_Alpha_52!=null)
+	eventUpdate_Alpha_52(this,null);
 }}}
 		public virtual string FormatAlpha_53{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_53{get{return field_Alpha_53;}set{if(field_Alpha_53!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_53=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_53=true;
-if(_Alpha_53StringUpdating!=null)
-	_Alpha_53StringUpdating(this,null);
+if(eventUpdate_Alpha_53!=null)
+	eventUpdate_Alpha_53(this,null);
 }}}
 		public virtual string FormatAlpha_54{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_54{get{return field_Alpha_54;}set{if(field_Alpha_54!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_54=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_54=true;
-if(_Alpha_54StringUpdating!=null)
-	_Alpha_54StringUpdating(this,null);
+if(eventUpdate_Alpha_54!=null)
+	eventUpdate_Alpha_54(this,null);
 }}}
 		public virtual string FormatAlpha_55{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_55{get{return field_Alpha_55;}set{if(field_Alpha_55!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_55=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_55=true;
-if(_Alpha_55StringUpdating!=null)
-	_Alpha_55StringUpdating(this,null);
+if(eventUpdate_Alpha_55!=null)
+	eventUpdate_Alpha_55(this,null);
 }}}
 		public virtual string FormatAlpha_56{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_56{get{return field_Alpha_56;}set{if(field_Alpha_56!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_56=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_56=true;
-if(_Alpha_56StringUpdating!=null)
-	_Alpha_56StringUpdating(this,null);
+if(eventUpdate_Alpha_56!=null)
+	eventUpdate_Alpha_56(this,null);
 }}}
 		public virtual string FormatAlpha_57{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_57{get{return field_Alpha_57;}set{if(field_Alpha_57!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_57=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_57=true;
-if(_Alpha_57StringUpdating!=null)
-	_Alpha_57StringUpdating(this,null);
+if(eventUpdate_Alpha_57!=null)
+	eventUpdate_Alpha_57(this,null);
 }}}
 		public virtual string FormatAlpha_58{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_58{get{return field_Alpha_58;}set{if(field_Alpha_58!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_58=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_58=true;
-if(_Alpha_58StringUpdating!=null)
-	_Alpha_58StringUpdating(this,null);
+if(eventUpdate_Alpha_58!=null)
+	eventUpdate_Alpha_58(this,null);
 }}}
 		public virtual string FormatAlpha_59{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_59{get{return field_Alpha_59;}set{if(field_Alpha_59!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_59=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_59=true;
-if(_Alpha_59StringUpdating!=null)
-	_Alpha_59StringUpdating(this,null);
+if(eventUpdate_Alpha_59!=null)
+	eventUpdate_Alpha_59(this,null);
 }}}
 		public virtual string FormatAlpha_60{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_60{get{return field_Alpha_60;}set{if(field_Alpha_60!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_60=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_60=true;
-if(_Alpha_60StringUpdating!=null)
-	_Alpha_60StringUpdating(this,null);
+if(eventUpdate_Alpha_60!=null)
+	eventUpdate_Alpha_60(this,null);
 }}}
 		public virtual string FormatAlpha_61{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_61{get{return field_Alpha_61;}set{if(field_Alpha_61!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_61=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_61=true;
-if(_Alpha_61StringUpdating!=null)
-	_Alpha_61StringUpdating(this,null);
+if(eventUpdate_Alpha_61!=null)
+	eventUpdate_Alpha_61(this,null);
 }}}
 		public virtual string FormatAlpha_62{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_62{get{return field_Alpha_62;}set{if(field_Alpha_62!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_62=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_62=true;
-if(_Alpha_62StringUpdating!=null)
-	_Alpha_62StringUpdating(this,null);
+if(eventUpdate_Alpha_62!=null)
+	eventUpdate_Alpha_62(this,null);
 }}}
 		public virtual string FormatAlpha_63{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_63{get{return field_Alpha_63;}set{if(field_Alpha_63!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_63=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_63=true;
-if(_Alpha_63StringUpdating!=null)
-	_Alpha_63StringUpdating(this,null);
+if(eventUpdate_Alpha_63!=null)
+	eventUpdate_Alpha_63(this,null);
 }}}
 		public virtual string FormatAlpha_64{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_64{get{return field_Alpha_64;}set{if(field_Alpha_64!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_64=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_64=true;
-if(_Alpha_64StringUpdating!=null)
-	_Alpha_64StringUpdating(this,null);
+if(eventUpdate_Alpha_64!=null)
+	eventUpdate_Alpha_64(this,null);
 }}}
 		public virtual string FormatAlpha_65{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_65{get{return field_Alpha_65;}set{if(field_Alpha_65!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_65=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_65=true;
-if(_Alpha_65StringUpdating!=null)
-	_Alpha_65StringUpdating(this,null);
+if(eventUpdate_Alpha_65!=null)
+	eventUpdate_Alpha_65(this,null);
 }}}
 		public virtual string FormatAlpha_66{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		public virtual string Alpha_66{get{return field_Alpha_66;}set{if(field_Alpha_66!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 {
 field_Alpha_66=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 isDirty_Alpha_66=true;
-if(_Alpha_66StringUpdating!=null)
-	_Alpha_66StringUpdating(this,null);
+if(eventUpdate_Alpha_66!=null)
+	eventUpdate_Alpha_66(this,null);
 }}}
 		public virtual string FormatAlpha_67{get{return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}}
 		/// <summary>
@@ -396,8 +396,8 @@ if(_Alpha_66StringUpdating!=null)
 field_Alpha_67=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 // Set before the event fires, matching the order in every other setter in this class.
 isDirty_Alpha_67=true;
-if(_Alpha_67StringUpdating!=null)
-	_Alpha_67StringUpdating(this,null);
+if(eventUpdate_Alpha_67!=null)
+	eventUpdate_Alpha_67(this,null);
 }}}
 	}
 }

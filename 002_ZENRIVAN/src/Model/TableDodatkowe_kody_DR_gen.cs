@@ -179,76 +179,6 @@ namespace ZENRIVAN.Model {
 		public bool isDirty_Alpha_66 = false;
 		public bool isDirty_Alpha_67 = false;
 		
-		/// <summary>
-		/// One private handler per code column. A setter invokes its handler only after storing a
-		/// changed value. When no listener is attached the field is null and the call is skipped.
-		/// </summary>
-		private EventHandler changed_ON_Bold;
-		private EventHandler changed_OFF_Bold;
-		private EventHandler changed_ON_Italic;
-		private EventHandler changed_OFF_Italic;
-		private EventHandler changed_ON_SubScript;
-		private EventHandler changed_OFF_SubScript;
-		private EventHandler changed_ON_SuperScript;
-		private EventHandler changed_OFF_SuperScript;
-		private EventHandler changed_ON_Double_Width;
-		private EventHandler changed_OFF_Double_Width;
-		private EventHandler changed_ON_Double_Height;
-		private EventHandler changed_Off_Double_Height;
-		private EventHandler changed_ON_Double_WH;
-		private EventHandler changed_OFF_Double_WH;
-		private EventHandler changed_ON_Underline;
-		private EventHandler changed_OFF_Underline;
-		private EventHandler changed_RESET;
-		private EventHandler changed_FF_wysow_papieru;
-		private EventHandler changed_Unidirectional;
-		private EventHandler changed_Bidirectional;
-		private EventHandler changed_ON_Dod_1;
-		private EventHandler changed_OFF_Dod_1;
-		private EventHandler changed_ON_Dod_2;
-		private EventHandler changed_OFF_Dod_2;
-		private EventHandler changed_ON_Dod_3;
-		private EventHandler changed_OFF_Dod_3;
-		private EventHandler changed_Carriage_Return;
-		private EventHandler changed_Line_spacing_1_6;
-		private EventHandler changed_Line_spacing_1_8;
-		private EventHandler changed_Alpha_31;
-		private EventHandler changed_Alpha_32;
-		private EventHandler changed_Alpha_33;
-		private EventHandler changed_Alpha_34;
-		private EventHandler changed_Alpha_35;
-		private EventHandler changed_Alpha_36;
-		private EventHandler changed_Alpha_37;
-		private EventHandler changed_Alpha_38;
-		private EventHandler changed_Alpha_39;
-		private EventHandler changed_Alpha_40;
-		private EventHandler changed_Alpha_41;
-		private EventHandler changed_Alpha_42;
-		private EventHandler changed_Alpha_43;
-		private EventHandler changed_Alpha_44;
-		private EventHandler changed_Alpha_45;
-		private EventHandler changed_Alpha_46;
-		private EventHandler changed_Alpha_47;
-		private EventHandler changed_Alpha_48;
-		private EventHandler changed_Alpha_49;
-		private EventHandler changed_Alpha_50;
-		private EventHandler changed_Alpha_51;
-		private EventHandler changed_Alpha_52;
-		private EventHandler changed_Alpha_53;
-		private EventHandler changed_Alpha_54;
-		private EventHandler changed_Alpha_55;
-		private EventHandler changed_Alpha_56;
-		private EventHandler changed_Alpha_57;
-		private EventHandler changed_Alpha_58;
-		private EventHandler changed_Alpha_59;
-		private EventHandler changed_Alpha_60;
-		private EventHandler changed_Alpha_61;
-		private EventHandler changed_Alpha_62;
-		private EventHandler changed_Alpha_63;
-		private EventHandler changed_Alpha_64;
-		private EventHandler changed_Alpha_65;
-		private EventHandler changed_Alpha_66;
-		private EventHandler changed_Alpha_67;
 		#endregion
 		
 		#region "SQL Injectors" 
@@ -326,11 +256,11 @@ namespace ZENRIVAN.Model {
 					// The handler is read twice without a local copy. A listener that unsubscribes
 					// from another thread between the check and the call could leave the call with
 					// a null delegate.
-					if (this.changed_ON_Bold != null) {
+					if (this.eventUpdate_ON_Bold != null) {
 						// Listeners receive this wrapper as the sender and null instead of
 						// EventArgs.Empty, so handlers must not read members of the event
 						// arguments.
-						this.changed_ON_Bold(this, null);
+						this.eventUpdate_ON_Bold(this, null);
 					}
 				}
 			}
@@ -349,8 +279,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Bold != Language.ZeroStr(value, format_OFF_Bold)) {
 					this.field_OFF_Bold = Language.ZeroStr(value, format_OFF_Bold);
 					this.isDirty_OFF_Bold = true;
-					if (this.changed_OFF_Bold != null) {
-						this.changed_OFF_Bold(this, null);
+					if (this.eventUpdate_OFF_Bold != null) {
+						this.eventUpdate_OFF_Bold(this, null);
 					}
 				}
 			}
@@ -369,8 +299,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Italic != Language.ZeroStr(value, format_ON_Italic)) {
 					this.field_ON_Italic = Language.ZeroStr(value, format_ON_Italic);
 					this.isDirty_ON_Italic = true;
-					if (this.changed_ON_Italic != null) {
-						this.changed_ON_Italic(this, null);
+					if (this.eventUpdate_ON_Italic != null) {
+						this.eventUpdate_ON_Italic(this, null);
 					}
 				}
 			}
@@ -389,8 +319,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Italic != Language.ZeroStr(value, format_OFF_Italic)) {
 					this.field_OFF_Italic = Language.ZeroStr(value, format_OFF_Italic);
 					this.isDirty_OFF_Italic = true;
-					if (this.changed_OFF_Italic != null) {
-						this.changed_OFF_Italic(this, null);
+					if (this.eventUpdate_OFF_Italic != null) {
+						this.eventUpdate_OFF_Italic(this, null);
 					}
 				}
 			}
@@ -409,8 +339,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_SubScript != Language.ZeroStr(value, format_ON_SubScript)) {
 					this.field_ON_SubScript = Language.ZeroStr(value, format_ON_SubScript);
 					this.isDirty_ON_SubScript = true;
-					if (this.changed_ON_SubScript != null) {
-						this.changed_ON_SubScript(this, null);
+					if (this.eventUpdate_ON_SubScript != null) {
+						this.eventUpdate_ON_SubScript(this, null);
 					}
 				}
 			}
@@ -429,8 +359,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_SubScript != Language.ZeroStr(value, format_OFF_SubScript)) {
 					this.field_OFF_SubScript = Language.ZeroStr(value, format_OFF_SubScript);
 					this.isDirty_OFF_SubScript = true;
-					if (this.changed_OFF_SubScript != null) {
-						this.changed_OFF_SubScript(this, null);
+					if (this.eventUpdate_OFF_SubScript != null) {
+						this.eventUpdate_OFF_SubScript(this, null);
 					}
 				}
 			}
@@ -449,8 +379,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_SuperScript != Language.ZeroStr(value, format_ON_SuperScript)) {
 					this.field_ON_SuperScript = Language.ZeroStr(value, format_ON_SuperScript);
 					this.isDirty_ON_SuperScript = true;
-					if (this.changed_ON_SuperScript != null) {
-						this.changed_ON_SuperScript(this, null);
+					if (this.eventUpdate_ON_SuperScript != null) {
+						this.eventUpdate_ON_SuperScript(this, null);
 					}
 				}
 			}
@@ -469,8 +399,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_SuperScript != Language.ZeroStr(value, format_OFF_SuperScript)) {
 					this.field_OFF_SuperScript = Language.ZeroStr(value, format_OFF_SuperScript);
 					this.isDirty_OFF_SuperScript = true;
-					if (this.changed_OFF_SuperScript != null) {
-						this.changed_OFF_SuperScript(this, null);
+					if (this.eventUpdate_OFF_SuperScript != null) {
+						this.eventUpdate_OFF_SuperScript(this, null);
 					}
 				}
 			}
@@ -489,8 +419,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Double_Width != Language.ZeroStr(value, format_ON_Double_Width)) {
 					this.field_ON_Double_Width = Language.ZeroStr(value, format_ON_Double_Width);
 					this.isDirty_ON_Double_Width = true;
-					if (this.changed_ON_Double_Width != null) {
-						this.changed_ON_Double_Width(this, null);
+					if (this.eventUpdate_ON_Double_Width != null) {
+						this.eventUpdate_ON_Double_Width(this, null);
 					}
 				}
 			}
@@ -509,8 +439,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Double_Width != Language.ZeroStr(value, format_OFF_Double_Width)) {
 					this.field_OFF_Double_Width = Language.ZeroStr(value, format_OFF_Double_Width);
 					this.isDirty_OFF_Double_Width = true;
-					if (this.changed_OFF_Double_Width != null) {
-						this.changed_OFF_Double_Width(this, null);
+					if (this.eventUpdate_OFF_Double_Width != null) {
+						this.eventUpdate_OFF_Double_Width(this, null);
 					}
 				}
 			}
@@ -529,8 +459,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Double_Height != Language.ZeroStr(value, format_ON_Double_Height)) {
 					this.field_ON_Double_Height = Language.ZeroStr(value, format_ON_Double_Height);
 					this.isDirty_ON_Double_Height = true;
-					if (this.changed_ON_Double_Height != null) {
-						this.changed_ON_Double_Height(this, null);
+					if (this.eventUpdate_ON_Double_Height != null) {
+						this.eventUpdate_ON_Double_Height(this, null);
 					}
 				}
 			}
@@ -553,8 +483,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_Off_Double_Height != Language.ZeroStr(value, format_Off_Double_Height)) {
 					this.field_Off_Double_Height = Language.ZeroStr(value, format_Off_Double_Height);
 					this.isDirty_Off_Double_Height = true;
-					if (this.changed_Off_Double_Height != null) {
-						this.changed_Off_Double_Height(this, null);
+					if (this.eventUpdate_Off_Double_Height != null) {
+						this.eventUpdate_Off_Double_Height(this, null);
 					}
 				}
 			}
@@ -573,8 +503,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Double_WH != Language.ZeroStr(value, format_ON_Double_WH)) {
 					this.field_ON_Double_WH = Language.ZeroStr(value, format_ON_Double_WH);
 					this.isDirty_ON_Double_WH = true;
-					if (this.changed_ON_Double_WH != null) {
-						this.changed_ON_Double_WH(this, null);
+					if (this.eventUpdate_ON_Double_WH != null) {
+						this.eventUpdate_ON_Double_WH(this, null);
 					}
 				}
 			}
@@ -593,8 +523,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Double_WH != Language.ZeroStr(value, format_OFF_Double_WH)) {
 					this.field_OFF_Double_WH = Language.ZeroStr(value, format_OFF_Double_WH);
 					this.isDirty_OFF_Double_WH = true;
-					if (this.changed_OFF_Double_WH != null) {
-						this.changed_OFF_Double_WH(this, null);
+					if (this.eventUpdate_OFF_Double_WH != null) {
+						this.eventUpdate_OFF_Double_WH(this, null);
 					}
 				}
 			}
@@ -613,8 +543,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Underline != Language.ZeroStr(value, format_ON_Underline)) {
 					this.field_ON_Underline = Language.ZeroStr(value, format_ON_Underline);
 					this.isDirty_ON_Underline = true;
-					if (this.changed_ON_Underline != null) {
-						this.changed_ON_Underline(this, null);
+					if (this.eventUpdate_ON_Underline != null) {
+						this.eventUpdate_ON_Underline(this, null);
 					}
 				}
 			}
@@ -633,8 +563,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Underline != Language.ZeroStr(value, format_OFF_Underline)) {
 					this.field_OFF_Underline = Language.ZeroStr(value, format_OFF_Underline);
 					this.isDirty_OFF_Underline = true;
-					if (this.changed_OFF_Underline != null) {
-						this.changed_OFF_Underline(this, null);
+					if (this.eventUpdate_OFF_Underline != null) {
+						this.eventUpdate_OFF_Underline(this, null);
 					}
 				}
 			}
@@ -646,7 +576,7 @@ namespace ZENRIVAN.Model {
 			}
 		}
 		/// <summary>
-		/// Changing RESET raises only changed_RESET. Listeners of other codes are not notified.
+		/// Changing RESET raises only eventUpdate_RESET. Listeners of other codes are not notified.
 		/// </summary>
 		public virtual string RESET {
 			get {
@@ -656,8 +586,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_RESET != Language.ZeroStr(value, format_RESET)) {
 					this.field_RESET = Language.ZeroStr(value, format_RESET);
 					this.isDirty_RESET = true;
-					if (this.changed_RESET != null) {
-						this.changed_RESET(this, null);
+					if (this.eventUpdate_RESET != null) {
+						this.eventUpdate_RESET(this, null);
 					}
 				}
 			}
@@ -680,8 +610,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_FF_wysow_papieru != Language.ZeroStr(value, format_FF_wysow_papieru)) {
 					this.field_FF_wysow_papieru = Language.ZeroStr(value, format_FF_wysow_papieru);
 					this.isDirty_FF_wysow_papieru = true;
-					if (this.changed_FF_wysow_papieru != null) {
-						this.changed_FF_wysow_papieru(this, null);
+					if (this.eventUpdate_FF_wysow_papieru != null) {
+						this.eventUpdate_FF_wysow_papieru(this, null);
 					}
 				}
 			}
@@ -704,8 +634,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_Unidirectional != Language.ZeroStr(value, format_Unidirectional)) {
 					this.field_Unidirectional = Language.ZeroStr(value, format_Unidirectional);
 					this.isDirty_Unidirectional = true;
-					if (this.changed_Unidirectional != null) {
-						this.changed_Unidirectional(this, null);
+					if (this.eventUpdate_Unidirectional != null) {
+						this.eventUpdate_Unidirectional(this, null);
 					}
 				}
 			}
@@ -724,8 +654,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_Bidirectional != Language.ZeroStr(value, format_Bidirectional)) {
 					this.field_Bidirectional = Language.ZeroStr(value, format_Bidirectional);
 					this.isDirty_Bidirectional = true;
-					if (this.changed_Bidirectional != null) {
-						this.changed_Bidirectional(this, null);
+					if (this.eventUpdate_Bidirectional != null) {
+						this.eventUpdate_Bidirectional(this, null);
 					}
 				}
 			}
@@ -748,8 +678,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Dod_1 != Language.ZeroStr(value, format_ON_Dod_1)) {
 					this.field_ON_Dod_1 = Language.ZeroStr(value, format_ON_Dod_1);
 					this.isDirty_ON_Dod_1 = true;
-					if (this.changed_ON_Dod_1 != null) {
-						this.changed_ON_Dod_1(this, null);
+					if (this.eventUpdate_ON_Dod_1 != null) {
+						this.eventUpdate_ON_Dod_1(this, null);
 					}
 				}
 			}
@@ -768,8 +698,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Dod_1 != Language.ZeroStr(value, format_OFF_Dod_1)) {
 					this.field_OFF_Dod_1 = Language.ZeroStr(value, format_OFF_Dod_1);
 					this.isDirty_OFF_Dod_1 = true;
-					if (this.changed_OFF_Dod_1 != null) {
-						this.changed_OFF_Dod_1(this, null);
+					if (this.eventUpdate_OFF_Dod_1 != null) {
+						this.eventUpdate_OFF_Dod_1(this, null);
 					}
 				}
 			}
@@ -788,8 +718,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_ON_Dod_2 != Language.ZeroStr(value, format_ON_Dod_2)) {
 					this.field_ON_Dod_2 = Language.ZeroStr(value, format_ON_Dod_2);
 					this.isDirty_ON_Dod_2 = true;
-					if (this.changed_ON_Dod_2 != null) {
-						this.changed_ON_Dod_2(this, null);
+					if (this.eventUpdate_ON_Dod_2 != null) {
+						this.eventUpdate_ON_Dod_2(this, null);
 					}
 				}
 			}
@@ -808,8 +738,8 @@ namespace ZENRIVAN.Model {
 				if (this.field_OFF_Dod_2 != Language.ZeroStr(value, format_OFF_Dod_2)) {
 					this.field_OFF_Dod_2 = Language.ZeroStr(value, format_OFF_Dod_2);
 					this.isDirty_OFF_Dod_2 = true;
-					if (this.changed_OFF_Dod_2 != null) {
-						this.changed_OFF_Dod_2(this, null);
+					if (this.eventUpdate_OFF_Dod_2 != null) {
+						this.eventUpdate_OFF_Dod_2(this, null);
 					}
 				}
 			}

@@ -38,8 +38,8 @@ namespace ZENRIVAN.Model
 					// The handler is invoked only after the field and its dirty flag are updated,
 					// so a listener that reads the property sees the new value. The event argument
 					// is always null.
-					if(OnChanged_NrFaktury != null)
-						OnChanged_NrFaktury(this, null);
+					if(handlerUpdate_NrFaktury != null)
+						handlerUpdate_NrFaktury(this, null);
 				}
 			}
 		}
@@ -60,8 +60,8 @@ namespace ZENRIVAN.Model
 				{
 					field_TerminWplatPracownika = Language.ZeroStr(value, FormatTerminWplatPracownika);
 					isDirty_TerminWplatPracownika = true;
-					if(OnChanged_TerminWplatPracownika != null)
-						OnChanged_TerminWplatPracownika(this, null);
+					if(handlerUpdate_TerminWplatPracownika != null)
+						handlerUpdate_TerminWplatPracownika(this, null);
 				}
 			}
 		}
@@ -84,8 +84,8 @@ namespace ZENRIVAN.Model
 				{
 					field_IloscRat = value;
 					isDirty_IloscRat = true;
-					if(OnChanged_IloscRat != null)
-						OnChanged_IloscRat(this, null);
+					if(handlerUpdate_IloscRat != null)
+						handlerUpdate_IloscRat(this, null);
 				}
 			}
 		}
@@ -114,8 +114,8 @@ namespace ZENRIVAN.Model
 				{
 					field_DataZatwDoWyplaty = Language.ZeroStr(value, FormatDataZatwDoWyplaty);
 					isDirty_DataZatwDoWyplaty = true;
-					if(OnChanged_DataZatwDoWyplaty != null)
-						OnChanged_DataZatwDoWyplaty(this, null);
+					if(handlerUpdate_DataZatwDoWyplaty != null)
+						handlerUpdate_DataZatwDoWyplaty(this, null);
 				}
 			}
 		}
@@ -136,8 +136,8 @@ namespace ZENRIVAN.Model
 				{
 					field_GrAnal = Language.ZeroStr(value, FormatGrAnal);
 					isDirty_GrAnal = true;
-					if(OnChanged_GrAnal != null)
-						OnChanged_GrAnal(this, null);
+					if(handlerUpdate_GrAnal != null)
+						handlerUpdate_GrAnal(this, null);
 				}
 			}
 		}
@@ -158,8 +158,8 @@ namespace ZENRIVAN.Model
 				{
 					field_NrKthPodmSwiadczacy = value;
 					isDirty_NrKthPodmSwiadczacy = true;
-					if(OnChanged_NrKthPodmSwiadczacy != null)
-						OnChanged_NrKthPodmSwiadczacy(this, null);
+					if(handlerUpdate_NrKthPodmSwiadczacy != null)
+						handlerUpdate_NrKthPodmSwiadczacy(this, null);
 				}
 			}
 		}
@@ -182,8 +182,8 @@ namespace ZENRIVAN.Model
 				{
 					field_NazwaPodmSwiadczacy = Language.ZeroStr(value, FormatNazwaPodmSwiadczacy);
 					isDirty_NazwaPodmSwiadczacy = true;
-					if(OnChanged_NazwaPodmSwiadczacy != null)
-						OnChanged_NazwaPodmSwiadczacy(this, null);
+					if(handlerUpdate_NazwaPodmSwiadczacy != null)
+						handlerUpdate_NazwaPodmSwiadczacy(this, null);
 				}
 			}
 		}
@@ -200,8 +200,8 @@ namespace ZENRIVAN.Model
 				{
 					field_OkresSwiadczeniaOd = Language.ZeroStr(value, FormatOkresSwiadczeniaOd);
 					isDirty_OkresSwiadczeniaOd = true;
-					if(OnChanged_OkresSwiadczeniaOd != null)
-						OnChanged_OkresSwiadczeniaOd(this, null);
+					if(handlerUpdate_OkresSwiadczeniaOd != null)
+						handlerUpdate_OkresSwiadczeniaOd(this, null);
 				}
 			}
 		}
@@ -218,8 +218,8 @@ namespace ZENRIVAN.Model
 				{
 					field_OkresSwiadczeniaDo = Language.ZeroStr(value, FormatOkresSwiadczeniaDo);
 					isDirty_OkresSwiadczeniaDo = true;
-					if(OnChanged_OkresSwiadczeniaDo != null)
-						OnChanged_OkresSwiadczeniaDo(this, null);
+					if(handlerUpdate_OkresSwiadczeniaDo != null)
+						handlerUpdate_OkresSwiadczeniaDo(this, null);
 				}
 			}
 		}
@@ -239,8 +239,8 @@ namespace ZENRIVAN.Model
 				{
 					field_MiejsceSwiadczenia = Language.ZeroStr(value, FormatMiejsceSwiadczenia);
 					isDirty_MiejsceSwiadczenia = true;
-					if(OnChanged_MiejsceSwiadczenia != null)
-						OnChanged_MiejsceSwiadczenia(this, null);
+					if(handlerUpdate_MiejsceSwiadczenia != null)
+						handlerUpdate_MiejsceSwiadczenia(this, null);
 				}
 			}
 		}
@@ -257,8 +257,8 @@ namespace ZENRIVAN.Model
 				{
 					field_DataRezygnacji = Language.ZeroStr(value, FormatDataRezygnacji);
 					isDirty_DataRezygnacji = true;
-					if(OnChanged_DataRezygnacji != null)
-						OnChanged_DataRezygnacji(this, null);
+					if(handlerUpdate_DataRezygnacji != null)
+						handlerUpdate_DataRezygnacji(this, null);
 				}
 			}
 		}
@@ -280,8 +280,8 @@ namespace ZENRIVAN.Model
 					// more than 2 decimals, which matches the .## in FormatKwotaZwrotu.
 					field_KwotaZwrotu = Numbers.Round(value, 2);
 					isDirty_KwotaZwrotu = true;
-					if(OnChanged_KwotaZwrotu != null)
-						OnChanged_KwotaZwrotu(this, null);
+					if(handlerUpdate_KwotaZwrotu != null)
+						handlerUpdate_KwotaZwrotu(this, null);
 				}
 			}
 		}
@@ -305,8 +305,8 @@ namespace ZENRIVAN.Model
 				{
 					field_IleRatZwrotu = value;
 					isDirty_IleRatZwrotu = true;
-					if(OnChanged_IleRatZwrotu != null)
-						OnChanged_IleRatZwrotu(this, null);
+					if(handlerUpdate_IleRatZwrotu != null)
+						handlerUpdate_IleRatZwrotu(this, null);
 				}
 			}
 		}
@@ -328,8 +328,8 @@ namespace ZENRIVAN.Model
 				{
 					field_LpKategorii = value;
 					isDirty_LpKategorii = true;
-					if(OnChanged_LpKategorii != null)
-						OnChanged_LpKategorii(this, null);
+					if(handlerUpdate_LpKategorii != null)
+						handlerUpdate_LpKategorii(this, null);
 				}
 			}
 		}
@@ -355,8 +355,8 @@ namespace ZENRIVAN.Model
 				{
 					field_CzyIKS = value;
 					isDirty_CzyIKS = true;
-					if(OnChanged_CzyIKS != null)
-						OnChanged_CzyIKS(this, null);
+					if(handlerUpdate_CzyIKS != null)
+						handlerUpdate_CzyIKS(this, null);
 				}
 			}
 		}
@@ -383,8 +383,8 @@ namespace ZENRIVAN.Model
 				{
 					field_OperatorProwadzacy = Language.ZeroStr(value, FormatOperatorProwadzacy);
 					isDirty_OperatorProwadzacy = true;
-					if(OnChanged_OperatorProwadzacy != null)
-						OnChanged_OperatorProwadzacy(this, null);
+					if(handlerUpdate_OperatorProwadzacy != null)
+						handlerUpdate_OperatorProwadzacy(this, null);
 				}
 			}
 		}
@@ -401,8 +401,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Akceptacja = value;
 					isDirty_Akceptacja = true;
-					if(OnChanged_Akceptacja != null)
-						OnChanged_Akceptacja(this, null);
+					if(handlerUpdate_Akceptacja != null)
+						handlerUpdate_Akceptacja(this, null);
 				}
 			}
 		}
@@ -424,8 +424,8 @@ namespace ZENRIVAN.Model
 				{
 					field_OperatorAkceptujacy = Language.ZeroStr(value, FormatOperatorAkceptujacy);
 					isDirty_OperatorAkceptujacy = true;
-					if(OnChanged_OperatorAkceptujacy != null)
-						OnChanged_OperatorAkceptujacy(this, null);
+					if(handlerUpdate_OperatorAkceptujacy != null)
+						handlerUpdate_OperatorAkceptujacy(this, null);
 				}
 			}
 		}
@@ -442,8 +442,8 @@ namespace ZENRIVAN.Model
 				{
 					field_DataAkceptacji = Language.ZeroStr(value, FormatDataAkceptacji);
 					isDirty_DataAkceptacji = true;
-					if(OnChanged_DataAkceptacji != null)
-						OnChanged_DataAkceptacji(this, null);
+					if(handlerUpdate_DataAkceptacji != null)
+						handlerUpdate_DataAkceptacji(this, null);
 				}
 			}
 		}
@@ -463,8 +463,8 @@ namespace ZENRIVAN.Model
 				{
 					field_CzasAkceptacji = Language.ZeroStr(value, FormatCzasAkceptacji);
 					isDirty_CzasAkceptacji = true;
-					if(OnChanged_CzasAkceptacji != null)
-						OnChanged_CzasAkceptacji(this, null);
+					if(handlerUpdate_CzasAkceptacji != null)
+						handlerUpdate_CzasAkceptacji(this, null);
 				}
 			}
 		}
@@ -481,8 +481,8 @@ namespace ZENRIVAN.Model
 				{
 					field_TypZapisu = Language.ZeroStr(value, FormatTypZapisu);
 					isDirty_TypZapisu = true;
-					if(OnChanged_TypZapisu != null)
-						OnChanged_TypZapisu(this, null);
+					if(handlerUpdate_TypZapisu != null)
+						handlerUpdate_TypZapisu(this, null);
 				}
 			}
 		}
@@ -499,8 +499,8 @@ namespace ZENRIVAN.Model
 				{
 					field_NrRozliczenia = value;
 					isDirty_NrRozliczenia = true;
-					if(OnChanged_NrRozliczenia != null)
-						OnChanged_NrRozliczenia(this, null);
+					if(handlerUpdate_NrRozliczenia != null)
+						handlerUpdate_NrRozliczenia(this, null);
 				}
 			}
 		}
@@ -522,8 +522,8 @@ namespace ZENRIVAN.Model
 				{
 					field_DataRozliczenia = Language.ZeroStr(value, FormatDataRozliczenia);
 					isDirty_DataRozliczenia = true;
-					if(OnChanged_DataRozliczenia != null)
-						OnChanged_DataRozliczenia(this, null);
+					if(handlerUpdate_DataRozliczenia != null)
+						handlerUpdate_DataRozliczenia(this, null);
 				}
 			}
 		}
@@ -540,8 +540,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Rozliczone_w_KP = Language.ZeroStr(value, FormatRozliczone_w_KP);
 					isDirty_Rozliczone_w_KP = true;
-					if(OnChanged_Rozliczone_w_KP != null)
-						OnChanged_Rozliczone_w_KP(this, null);
+					if(handlerUpdate_Rozliczone_w_KP != null)
+						handlerUpdate_Rozliczone_w_KP(this, null);
 				}
 			}
 		}
@@ -562,8 +562,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A1 = Language.ZeroStr(value, FormatA1);
 					isDirty_A1 = true;
-					if(OnChanged_A1 != null)
-						OnChanged_A1(this, null);
+					if(handlerUpdate_A1 != null)
+						handlerUpdate_A1(this, null);
 				}
 			}
 		}
@@ -580,8 +580,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A2 = Language.ZeroStr(value, FormatA2);
 					isDirty_A2 = true;
-					if(OnChanged_A2 != null)
-						OnChanged_A2(this, null);
+					if(handlerUpdate_A2 != null)
+						handlerUpdate_A2(this, null);
 				}
 			}
 		}
@@ -598,8 +598,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A3 = Language.ZeroStr(value, FormatA3);
 					isDirty_A3 = true;
-					if(OnChanged_A3 != null)
-						OnChanged_A3(this, null);
+					if(handlerUpdate_A3 != null)
+						handlerUpdate_A3(this, null);
 				}
 			}
 		}
@@ -616,8 +616,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A4 = Language.ZeroStr(value, FormatA4);
 					isDirty_A4 = true;
-					if(OnChanged_A4 != null)
-						OnChanged_A4(this, null);
+					if(handlerUpdate_A4 != null)
+						handlerUpdate_A4(this, null);
 				}
 			}
 		}
@@ -634,8 +634,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A5 = Language.ZeroStr(value, FormatA5);
 					isDirty_A5 = true;
-					if(OnChanged_A5 != null)
-						OnChanged_A5(this, null);
+					if(handlerUpdate_A5 != null)
+						handlerUpdate_A5(this, null);
 				}
 			}
 		}
@@ -652,8 +652,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A5_1 = Language.ZeroStr(value, FormatA5_1);
 					isDirty_A5_1 = true;
-					if(OnChanged_A5_1 != null)
-						OnChanged_A5_1(this, null);
+					if(handlerUpdate_A5_1 != null)
+						handlerUpdate_A5_1(this, null);
 				}
 			}
 		}
@@ -670,8 +670,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A5_2 = Language.ZeroStr(value, FormatA5_2);
 					isDirty_A5_2 = true;
-					if(OnChanged_A5_2 != null)
-						OnChanged_A5_2(this, null);
+					if(handlerUpdate_A5_2 != null)
+						handlerUpdate_A5_2(this, null);
 				}
 			}
 		}
@@ -688,8 +688,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A5_3 = Language.ZeroStr(value, FormatA5_3);
 					isDirty_A5_3 = true;
-					if(OnChanged_A5_3 != null)
-						OnChanged_A5_3(this, null);
+					if(handlerUpdate_A5_3 != null)
+						handlerUpdate_A5_3(this, null);
 				}
 			}
 		}
@@ -706,8 +706,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A5_4 = Language.ZeroStr(value, FormatA5_4);
 					isDirty_A5_4 = true;
-					if(OnChanged_A5_4 != null)
-						OnChanged_A5_4(this, null);
+					if(handlerUpdate_A5_4 != null)
+						handlerUpdate_A5_4(this, null);
 				}
 			}
 		}
@@ -724,8 +724,8 @@ namespace ZENRIVAN.Model
 				{
 					field_A5_5 = Language.ZeroStr(value, FormatA5_5);
 					isDirty_A5_5 = true;
-					if(OnChanged_A5_5 != null)
-						OnChanged_A5_5(this, null);
+					if(handlerUpdate_A5_5 != null)
+						handlerUpdate_A5_5(this, null);
 				}
 			}
 		}
@@ -742,8 +742,8 @@ namespace ZENRIVAN.Model
 				{
 					field_K1 = Language.ZeroStr(value, FormatK1);
 					isDirty_K1 = true;
-					if(OnChanged_K1 != null)
-						OnChanged_K1(this, null);
+					if(handlerUpdate_K1 != null)
+						handlerUpdate_K1(this, null);
 				}
 			}
 		}
@@ -760,8 +760,8 @@ namespace ZENRIVAN.Model
 				{
 					field_K2 = Language.ZeroStr(value, FormatK2);
 					isDirty_K2 = true;
-					if(OnChanged_K2 != null)
-						OnChanged_K2(this, null);
+					if(handlerUpdate_K2 != null)
+						handlerUpdate_K2(this, null);
 				}
 			}
 		}
@@ -778,8 +778,8 @@ namespace ZENRIVAN.Model
 				{
 					field_K3 = Language.ZeroStr(value, FormatK3);
 					isDirty_K3 = true;
-					if(OnChanged_K3 != null)
-						OnChanged_K3(this, null);
+					if(handlerUpdate_K3 != null)
+						handlerUpdate_K3(this, null);
 				}
 			}
 		}
@@ -801,8 +801,8 @@ namespace ZENRIVAN.Model
 				{
 					field_L1 = value;
 					isDirty_L1 = true;
-					if(OnChanged_L1 != null)
-						OnChanged_L1(this, null);
+					if(handlerUpdate_L1 != null)
+						handlerUpdate_L1(this, null);
 				}
 			}
 		}
@@ -824,8 +824,8 @@ namespace ZENRIVAN.Model
 				{
 					field_L2 = value;
 					isDirty_L2 = true;
-					if(OnChanged_L2 != null)
-						OnChanged_L2(this, null);
+					if(handlerUpdate_L2 != null)
+						handlerUpdate_L2(this, null);
 				}
 			}
 		}
@@ -847,8 +847,8 @@ namespace ZENRIVAN.Model
 				{
 					field_L3 = value;
 					isDirty_L3 = true;
-					if(OnChanged_L3 != null)
-						OnChanged_L3(this, null);
+					if(handlerUpdate_L3 != null)
+						handlerUpdate_L3(this, null);
 				}
 			}
 		}
@@ -870,8 +870,8 @@ namespace ZENRIVAN.Model
 				{
 					field_L4 = value;
 					isDirty_L4 = true;
-					if(OnChanged_L4 != null)
-						OnChanged_L4(this, null);
+					if(handlerUpdate_L4 != null)
+						handlerUpdate_L4(this, null);
 				}
 			}
 		}
@@ -893,8 +893,8 @@ namespace ZENRIVAN.Model
 				{
 					field_L5 = value;
 					isDirty_L5 = true;
-					if(OnChanged_L5 != null)
-						OnChanged_L5(this, null);
+					if(handlerUpdate_L5 != null)
+						handlerUpdate_L5(this, null);
 				}
 			}
 		}
@@ -916,8 +916,8 @@ namespace ZENRIVAN.Model
 				{
 					field_D1 = Language.ZeroStr(value, FormatD1);
 					isDirty_D1 = true;
-					if(OnChanged_D1 != null)
-						OnChanged_D1(this, null);
+					if(handlerUpdate_D1 != null)
+						handlerUpdate_D1(this, null);
 				}
 			}
 		}
@@ -934,8 +934,8 @@ namespace ZENRIVAN.Model
 				{
 					field_D2 = Language.ZeroStr(value, FormatD2);
 					isDirty_D2 = true;
-					if(OnChanged_D2 != null)
-						OnChanged_D2(this, null);
+					if(eventUpdate_D2 != null)
+						eventUpdate_D2(this, null);
 				}
 			}
 		}
@@ -952,8 +952,8 @@ namespace ZENRIVAN.Model
 				{
 					field_D3 = Language.ZeroStr(value, FormatD3);
 					isDirty_D3 = true;
-					if(OnChanged_D3 != null)
-						OnChanged_D3(this, null);
+					if(eventUpdate_D3 != null)
+						eventUpdate_D3(this, null);
 				}
 			}
 		}
@@ -970,8 +970,8 @@ namespace ZENRIVAN.Model
 				{
 					field_D4 = Language.ZeroStr(value, FormatD4);
 					isDirty_D4 = true;
-					if(OnChanged_D4 != null)
-						OnChanged_D4(this, null);
+					if(eventUpdate_D4 != null)
+						eventUpdate_D4(this, null);
 				}
 			}
 		}
@@ -988,8 +988,8 @@ namespace ZENRIVAN.Model
 				{
 					field_D5 = Language.ZeroStr(value, FormatD5);
 					isDirty_D5 = true;
-					if(OnChanged_D5 != null)
-						OnChanged_D5(this, null);
+					if(eventUpdate_D5 != null)
+						eventUpdate_D5(this, null);
 				}
 			}
 		}
@@ -1010,8 +1010,8 @@ namespace ZENRIVAN.Model
 				{
 					field_ProcZajecieSadowe = Numbers.Round(value, 2);
 					isDirty_ProcZajecieSadowe = true;
-					if(OnChanged_ProcZajecieSadowe != null)
-						OnChanged_ProcZajecieSadowe(this, null);
+					if(eventUpdate_ProcZajecieSadowe != null)
+						eventUpdate_ProcZajecieSadowe(this, null);
 				}
 			}
 		}
@@ -1036,8 +1036,8 @@ namespace ZENRIVAN.Model
 				{
 					field_KwotaZajecieSadoweIKS = Numbers.Round(value, 2);
 					isDirty_KwotaZajecieSadoweIKS = true;
-					if(OnChanged_KwotaZajecieSadoweIKS != null)
-						OnChanged_KwotaZajecieSadoweIKS(this, null);
+					if(eventUpdate_KwotaZajecieSadoweIKS != null)
+						eventUpdate_KwotaZajecieSadoweIKS(this, null);
 				}
 			}
 		}
@@ -1059,8 +1059,8 @@ namespace ZENRIVAN.Model
 				{
 					field_N3 = Numbers.Round(value, 2);
 					isDirty_N3 = true;
-					if(OnChanged_N3 != null)
-						OnChanged_N3(this, null);
+					if(eventUpdate_N3 != null)
+						eventUpdate_N3(this, null);
 				}
 			}
 		}
@@ -1082,8 +1082,8 @@ namespace ZENRIVAN.Model
 				{
 					field_N4 = Numbers.Round(value, 2);
 					isDirty_N4 = true;
-					if(OnChanged_N4 != null)
-						OnChanged_N4(this, null);
+					if(eventUpdate_N4 != null)
+						eventUpdate_N4(this, null);
 				}
 			}
 		}

@@ -18,7 +18,7 @@ namespace ZENRIVAN.Model
 			// both round to 10.00. That would set the dirty flag and fire listeners for an edit
 			// that stores nothing new.
 			set { if ( field_N5 != Lang.Numbers.Round(value,2) ) 
-			{ field_N5 = Lang.Numbers.Round(value,2); isDirty_N5 = true; if ( handlerUpdate_N5 != null ) handlerUpdate_N5(this, null); } }
+			{ field_N5 = Lang.Numbers.Round(value,2); isDirty_N5 = true; if ( eventUpdate_N5 != null ) eventUpdate_N5(this, null); } }
 		}
 		/// <summary>
 		/// This text view goes through the N5 setter, so parsed input gets the same two-decimal
@@ -45,7 +45,7 @@ namespace ZENRIVAN.Model
 			// something that normalizes to the stored text is therefore a no-op: the field stays
 			// clean and no event fires.
 			set { if ( field_A30_1 != Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ) 
-			{ field_A30_1 = Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_A30_1 = true; if ( handlerUpdate_A30_1 != null ) handlerUpdate_A30_1(this, null); } }
+			{ field_A30_1 = Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_A30_1 = true; if ( eventUpdate_A30_1 != null ) eventUpdate_A30_1(this, null); } }
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace ZENRIVAN.Model
 			// The comparison uses the normalized form, so only a real difference after ZeroStr
 			// marks A30_2 dirty and notifies listeners.
 			set { if ( field_A30_2 != Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ) 
-			{ field_A30_2 = Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_A30_2 = true; if ( handlerUpdate_A30_2 != null ) handlerUpdate_A30_2(this, null); } }
+			{ field_A30_2 = Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_A30_2 = true; if ( eventUpdate_A30_2 != null ) eventUpdate_A30_2(this, null); } }
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace ZENRIVAN.Model
 			// changes after a value is stored, the stored text is not renormalized until the next
 			// assignment.
 			set { if ( field_A50 != Lang.Language.ZeroStr(value, format_A50) ) 
-			{ field_A50 = Lang.Language.ZeroStr(value, format_A50); isDirty_A50 = true; if ( handlerUpdate_A50 != null ) handlerUpdate_A50(this, null); } }
+			{ field_A50 = Lang.Language.ZeroStr(value, format_A50); isDirty_A50 = true; if ( eventUpdate_A50 != null ) eventUpdate_A50(this, null); } }
 		}
 
 		/// <summary>
@@ -87,7 +87,7 @@ namespace ZENRIVAN.Model
 			// Whole numbers need no normalization, so the raw value is compared. Re-assigning the
 			// current number leaves the dirty flag unset and raises no event.
 			set { if ( field_LpZapisuZrodla != value ) 
-			{ field_LpZapisuZrodla = value; isDirty_LpZapisuZrodla = true; if ( handlerUpdate_LpZapisuZrodla != null ) handlerUpdate_LpZapisuZrodla(this, null); } }
+			{ field_LpZapisuZrodla = value; isDirty_LpZapisuZrodla = true; if ( eventUpdate_LpZapisuZrodla != null ) eventUpdate_LpZapisuZrodla(this, null); } }
 		}
 		/// <summary>
 		/// Parsing goes through the numeric setter, so text that parses to the current number is
@@ -110,7 +110,7 @@ namespace ZENRIVAN.Model
 			// The normalization happens before the comparison, so setting an equivalent operator
 			// string does not mark the row dirty.
 			set { if ( field_Oper != Lang.Language.ZeroStr(value, "XXXXXXXXXX") ) 
-			{ field_Oper = Lang.Language.ZeroStr(value, "XXXXXXXXXX"); isDirty_Oper = true; if ( handlerUpdate_Oper != null ) handlerUpdate_Oper(this, null); } }
+			{ field_Oper = Lang.Language.ZeroStr(value, "XXXXXXXXXX"); isDirty_Oper = true; if ( eventUpdate_Oper != null ) eventUpdate_Oper(this, null); } }
 		}
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace ZENRIVAN.Model
 			// DateTime equality compares ticks exactly. A value differing only in sub-second parts
 			// still counts as a change, sets the dirty flag and fires the event.
 			set { if ( field_DataCzas != value ) 
-			{ field_DataCzas = value; isDirty_DataCzas = true; if ( handlerUpdate_DataCzas != null ) handlerUpdate_DataCzas(this, null); } }
+			{ field_DataCzas = value; isDirty_DataCzas = true; if ( eventUpdate_DataCzas != null ) eventUpdate_DataCzas(this, null); } }
 		}
 		/// <summary>
 		/// Text round-trips through DVal and Str with the same format. Parts of the time that the

@@ -331,88 +331,73 @@ namespace ZENRIVAN.Model
 		public bool isDirty_DataCzas;
 
 		// Change events
-		public event EventHandler EvChange_LpZapisu;
-		public event EventHandler EvChange_NrEwid;
-		public event EventHandler EvChange_LpCZR;
-		public event EventHandler EvChange_NrWniosku;
-		public event EventHandler EvChange_DataWniosku;
-		public event EventHandler EvChange_KodSwiadczenia;
-		public event EventHandler EvChange_Nazwisko_Imie_Uprawnionego;
-		public event EventHandler EvChange_EmerytRencista;
-		public event EventHandler EvChange_Uwagi;
-		public event EventHandler EvChange_CZR_KodPokrew;
-		public event EventHandler EvChange_TerminWyplaty;
-		public event EventHandler EvChange_CenaSwiadczenia;
-		public event EventHandler EvChange_CenaPracownika;
-		public event EventHandler EvChange_ProcentDofinansowania;
-		public event EventHandler EvChange_KwotaDofinansowania;
-		public event EventHandler EvChange_KwotaIKS;
-		public event EventHandler EvChange_KwotaPodatkuIKS;
-		public event EventHandler EvChange_KwotaPracownika;
-		public event EventHandler EvChange_KwotaPodatkuPracownika;
-		public event EventHandler EvChange_KwotaWolnaOdPodatku;
-		public event EventHandler EvChange_OgolemKwotaFSS;
-		public event EventHandler EvChange_OgolemKwotaIKS;
-		public event EventHandler EvChange_OgolemKwotaPracownika;
-		public event EventHandler EvChange_KwotaZaliczki;
-		public event EventHandler EvChange_NrFaktury;
-		public event EventHandler EvChange_TerminWplatPracownika;
-		public event EventHandler EvChange_IloscRat;
-		public event EventHandler EvChange_DataZatwDoWyplaty;
-		public event EventHandler EvChange_GrAnal;
-		public event EventHandler EvChange_NrKthPodmSwiadczacy;
-		public event EventHandler EvChange_NazwaPodmSwiadczacy;
-		public event EventHandler EvChange_OkresSwiadczeniaOd;
-		public event EventHandler EvChange_OkresSwiadczeniaDo;
-		public event EventHandler EvChange_MiejsceSwiadczenia;
-		public event EventHandler EvChange_DataRezygnacji;
-		public event EventHandler EvChange_KwotaZwrotu;
-		public event EventHandler EvChange_IleRatZwrotu;
-		public event EventHandler EvChange_LpKategorii;
-		public event EventHandler EvChange_CzyIKS;
-		public event EventHandler EvChange_OperatorProwadzacy;
-		public event EventHandler EvChange_Akceptacja;
-		public event EventHandler EvChange_OperatorAkceptujacy;
-		public event EventHandler EvChange_DataAkceptacji;
-		public event EventHandler EvChange_CzasAkceptacji;
-		public event EventHandler EvChange_TypZapisu;
-		public event EventHandler EvChange_NrRozliczenia;
-		public event EventHandler EvChange_DataRozliczenia;
-		public event EventHandler EvChange_Rozliczone_w_KP;
-		public event EventHandler EvChange_A1;
-		public event EventHandler EvChange_A2;
-		public event EventHandler EvChange_A3;
-		public event EventHandler EvChange_A4;
-		public event EventHandler EvChange_A5;
-		public event EventHandler EvChange_A5_1;
-		public event EventHandler EvChange_A5_2;
-		public event EventHandler EvChange_A5_3;
-		public event EventHandler EvChange_A5_4;
-		public event EventHandler EvChange_A5_5;
-		public event EventHandler EvChange_K1;
-		public event EventHandler EvChange_K2;
-		public event EventHandler EvChange_K3;
-		public event EventHandler EvChange_L1;
-		public event EventHandler EvChange_L2;
-		public event EventHandler EvChange_L3;
-		public event EventHandler EvChange_L4;
-		public event EventHandler EvChange_L5;
-		public event EventHandler EvChange_D1;
-		public event EventHandler EvChange_D2;
-		public event EventHandler EvChange_D3;
-		public event EventHandler EvChange_D4;
-		public event EventHandler EvChange_D5;
-		public event EventHandler EvChange_ProcZajecieSadowe;
-		public event EventHandler EvChange_KwotaZajecieSadoweIKS;
-		public event EventHandler EvChange_N3;
-		public event EventHandler EvChange_N4;
-		public event EventHandler EvChange_N5;
-		public event EventHandler EvChange_A30_1;
-		public event EventHandler EvChange_A30_2;
-		public event EventHandler EvChange_A50;
-		public event EventHandler EvChange_LpZapisuZrodla;
-		public event EventHandler EvChange_Oper;
-		public event EventHandler EvChange_DataCzas;
+		public event EventHandler handlerUpdate_LpZapisu;
+		public event EventHandler handlerUpdate_NrEwid;
+		public event EventHandler handlerUpdate_LpCZR;
+		public event EventHandler handlerUpdate_NrWniosku;
+		public event EventHandler handlerUpdate_DataWniosku;
+		public event EventHandler handlerUpdate_KodSwiadczenia;
+		public event EventHandler handlerUpdate_Nazwisko_Imie_Uprawnionego;
+		public event EventHandler handlerUpdate_EmerytRencista;
+		public event EventHandler handlerUpdate_Uwagi;
+		public event EventHandler handlerUpdate_CZR_KodPokrew;
+		public event EventHandler handlerUpdate_TerminWyplaty;
+		public event EventHandler handlerUpdate_CenaSwiadczenia;
+		public event EventHandler handlerUpdate_CenaPracownika;
+		public event EventHandler handlerUpdate_ProcentDofinansowania;
+		public event EventHandler handlerUpdate_KwotaDofinansowania;
+		public event EventHandler handlerUpdate_KwotaIKS;
+		public event EventHandler handlerUpdate_KwotaPodatkuIKS;
+		public event EventHandler handlerUpdate_KwotaPracownika;
+		public event EventHandler handlerUpdate_KwotaPodatkuPracownika;
+		public event EventHandler handlerUpdate_KwotaWolnaOdPodatku;
+		public event EventHandler handlerUpdate_OgolemKwotaFSS;
+		public event EventHandler handlerUpdate_OgolemKwotaIKS;
+		public event EventHandler handlerUpdate_OgolemKwotaPracownika;
+		public event EventHandler handlerUpdate_KwotaZaliczki;
+		public event EventHandler handlerUpdate_NrFaktury;
+		public event EventHandler handlerUpdate_TerminWplatPracownika;
+		public event EventHandler handlerUpdate_IloscRat;
+		public event EventHandler handlerUpdate_DataZatwDoWyplaty;
+		public event EventHandler handlerUpdate_GrAnal;
+		public event EventHandler handlerUpdate_NrKthPodmSwiadczacy;
+		public event EventHandler handlerUpdate_NazwaPodmSwiadczacy;
+		public event EventHandler handlerUpdate_OkresSwiadczeniaOd;
+		public event EventHandler handlerUpdate_OkresSwiadczeniaDo;
+		public event EventHandler handlerUpdate_MiejsceSwiadczenia;
+		public event EventHandler handlerUpdate_DataRezygnacji;
+		public event EventHandler handlerUpdate_KwotaZwrotu;
+		public event EventHandler handlerUpdate_IleRatZwrotu;
+		public event EventHandler handlerUpdate_LpKategorii;
+		public event EventHandler handlerUpdate_CzyIKS;
+		public event EventHandler handlerUpdate_OperatorProwadzacy;
+		public event EventHandler handlerUpdate_Akceptacja;
+		public event EventHandler handlerUpdate_OperatorAkceptujacy;
+		public event EventHandler handlerUpdate_DataAkceptacji;
+		public event EventHandler handlerUpdate_CzasAkceptacji;
+		public event EventHandler handlerUpdate_TypZapisu;
+		public event EventHandler handlerUpdate_NrRozliczenia;
+		public event EventHandler handlerUpdate_DataRozliczenia;
+		public event EventHandler handlerUpdate_Rozliczone_w_KP;
+		public event EventHandler handlerUpdate_A1;
+		public event EventHandler handlerUpdate_A2;
+		public event EventHandler handlerUpdate_A3;
+		public event EventHandler handlerUpdate_A4;
+		public event EventHandler handlerUpdate_A5;
+		public event EventHandler handlerUpdate_A5_1;
+		public event EventHandler handlerUpdate_A5_2;
+		public event EventHandler handlerUpdate_A5_3;
+		public event EventHandler handlerUpdate_A5_4;
+		public event EventHandler handlerUpdate_A5_5;
+		public event EventHandler handlerUpdate_K1;
+		public event EventHandler handlerUpdate_K2;
+		public event EventHandler handlerUpdate_K3;
+		public event EventHandler handlerUpdate_L1;
+		public event EventHandler handlerUpdate_L2;
+		public event EventHandler handlerUpdate_L3;
+		public event EventHandler handlerUpdate_L4;
+		public event EventHandler handlerUpdate_L5;
+		public event EventHandler handlerUpdate_D1;
 		#endregion
 
 		#region Source name
@@ -457,7 +442,7 @@ namespace ZENRIVAN.Model
 			// event passes null instead of EventArgs, so handlers must not read their second
 			// argument. An override of this virtual property that skips the flag or the event will
 			// hide the change from whatever saves or listens to the record.
-			set { if (field_LpZapisu != value) { field_LpZapisu = value; isDirty_LpZapisu = true; if(EvChange_LpZapisu != null) EvChange_LpZapisu(this, null); } }
+			set { if (field_LpZapisu != value) { field_LpZapisu = value; isDirty_LpZapisu = true; if(handlerUpdate_LpZapisu != null) handlerUpdate_LpZapisu(this, null); } }
 		}
 		public virtual string LpZapisu_String
 		{
@@ -474,7 +459,7 @@ namespace ZENRIVAN.Model
 		public virtual Int64 NrEwid
 		{
 			get { return field_NrEwid; }
-			set { if (field_NrEwid != value) { field_NrEwid = value; isDirty_NrEwid = true; if(EvChange_NrEwid != null) EvChange_NrEwid(this, null); } }
+			set { if (field_NrEwid != value) { field_NrEwid = value; isDirty_NrEwid = true; if(handlerUpdate_NrEwid != null) handlerUpdate_NrEwid(this, null); } }
 		}
 		public virtual string NrEwid_String
 		{
@@ -486,7 +471,7 @@ namespace ZENRIVAN.Model
 		public virtual Int64 LpCZR
 		{
 			get { return field_LpCZR; }
-			set { if (field_LpCZR != value) { field_LpCZR = value; isDirty_LpCZR = true; if(EvChange_LpCZR != null) EvChange_LpCZR(this, null); } }
+			set { if (field_LpCZR != value) { field_LpCZR = value; isDirty_LpCZR = true; if(handlerUpdate_LpCZR != null) handlerUpdate_LpCZR(this, null); } }
 		}
 		public virtual string LpCZR_String
 		{
@@ -503,7 +488,7 @@ namespace ZENRIVAN.Model
 			// counts as unchanged, so it neither sets the dirty flag nor raises the event. ZeroStr
 			// runs twice, once for the compare and once for the store, so both must give the same
 			// result.
-			set { if (field_NrWniosku != Language.ZeroStr(value, format_NrWniosku)) { field_NrWniosku = Language.ZeroStr(value, format_NrWniosku); isDirty_NrWniosku = true; if(EvChange_NrWniosku != null) EvChange_NrWniosku(this, null); } }
+			set { if (field_NrWniosku != Language.ZeroStr(value, format_NrWniosku)) { field_NrWniosku = Language.ZeroStr(value, format_NrWniosku); isDirty_NrWniosku = true; if(handlerUpdate_NrWniosku != null) handlerUpdate_NrWniosku(this, null); } }
 		}
 
 		public virtual string FormatDataWniosku { get { return format_DataWniosku; } }
@@ -513,49 +498,49 @@ namespace ZENRIVAN.Model
 			// Dates are kept as text in the "####/##/##" mask. Equality is a string compare after
 			// ZeroStr, so two spellings of the same date count as different unless normalisation
 			// makes them identical.
-			set { if (field_DataWniosku != Language.ZeroStr(value, format_DataWniosku)) { field_DataWniosku = Language.ZeroStr(value, format_DataWniosku); isDirty_DataWniosku = true; if(EvChange_DataWniosku != null) EvChange_DataWniosku(this, null); } }
+			set { if (field_DataWniosku != Language.ZeroStr(value, format_DataWniosku)) { field_DataWniosku = Language.ZeroStr(value, format_DataWniosku); isDirty_DataWniosku = true; if(handlerUpdate_DataWniosku != null) handlerUpdate_DataWniosku(this, null); } }
 		}
 
 		public virtual string FormatKodSwiadczenia { get { return format_KodSwiadczenia; } }
 		public virtual string KodSwiadczenia
 		{
 			get { return field_KodSwiadczenia; }
-			set { if (field_KodSwiadczenia != Language.ZeroStr(value, format_KodSwiadczenia)) { field_KodSwiadczenia = Language.ZeroStr(value, format_KodSwiadczenia); isDirty_KodSwiadczenia = true; if(EvChange_KodSwiadczenia != null) EvChange_KodSwiadczenia(this, null); } }
+			set { if (field_KodSwiadczenia != Language.ZeroStr(value, format_KodSwiadczenia)) { field_KodSwiadczenia = Language.ZeroStr(value, format_KodSwiadczenia); isDirty_KodSwiadczenia = true; if(handlerUpdate_KodSwiadczenia != null) handlerUpdate_KodSwiadczenia(this, null); } }
 		}
 
 		public virtual string FormatNazwisko_Imie_Uprawnionego { get { return format_Nazwisko_Imie_Uprawnionego; } }
 		public virtual string Nazwisko_Imie_Uprawnionego
 		{
 			get { return field_Nazwisko_Imie_Uprawnionego; }
-			set { if (field_Nazwisko_Imie_Uprawnionego != Language.ZeroStr(value, format_Nazwisko_Imie_Uprawnionego)) { field_Nazwisko_Imie_Uprawnionego = Language.ZeroStr(value, format_Nazwisko_Imie_Uprawnionego); isDirty_Nazwisko_Imie_Uprawnionego = true; if(EvChange_Nazwisko_Imie_Uprawnionego != null) EvChange_Nazwisko_Imie_Uprawnionego(this, null); } }
+			set { if (field_Nazwisko_Imie_Uprawnionego != Language.ZeroStr(value, format_Nazwisko_Imie_Uprawnionego)) { field_Nazwisko_Imie_Uprawnionego = Language.ZeroStr(value, format_Nazwisko_Imie_Uprawnionego); isDirty_Nazwisko_Imie_Uprawnionego = true; if(handlerUpdate_Nazwisko_Imie_Uprawnionego != null) handlerUpdate_Nazwisko_Imie_Uprawnionego(this, null); } }
 		}
 
 		public virtual string FormatEmerytRencista { get { return format_EmerytRencista; } }
 		public virtual string EmerytRencista
 		{
 			get { return field_EmerytRencista; }
-			set { if (field_EmerytRencista != Language.ZeroStr(value, format_EmerytRencista)) { field_EmerytRencista = Language.ZeroStr(value, format_EmerytRencista); isDirty_EmerytRencista = true; if(EvChange_EmerytRencista != null) EvChange_EmerytRencista(this, null); } }
+			set { if (field_EmerytRencista != Language.ZeroStr(value, format_EmerytRencista)) { field_EmerytRencista = Language.ZeroStr(value, format_EmerytRencista); isDirty_EmerytRencista = true; if(handlerUpdate_EmerytRencista != null) handlerUpdate_EmerytRencista(this, null); } }
 		}
 
 		public virtual string FormatUwagi { get { return format_Uwagi; } }
 		public virtual string Uwagi
 		{
 			get { return field_Uwagi; }
-			set { if (field_Uwagi != Language.ZeroStr(value, format_Uwagi)) { field_Uwagi = Language.ZeroStr(value, format_Uwagi); isDirty_Uwagi = true; if(EvChange_Uwagi != null) EvChange_Uwagi(this, null); } }
+			set { if (field_Uwagi != Language.ZeroStr(value, format_Uwagi)) { field_Uwagi = Language.ZeroStr(value, format_Uwagi); isDirty_Uwagi = true; if(handlerUpdate_Uwagi != null) handlerUpdate_Uwagi(this, null); } }
 		}
 
 		public virtual string FormatCZR_KodPokrew { get { return format_CZR_KodPokrew; } }
 		public virtual string CZR_KodPokrew
 		{
 			get { return field_CZR_KodPokrew; }
-			set { if (field_CZR_KodPokrew != Language.ZeroStr(value, format_CZR_KodPokrew)) { field_CZR_KodPokrew = Language.ZeroStr(value, format_CZR_KodPokrew); isDirty_CZR_KodPokrew = true; if(EvChange_CZR_KodPokrew != null) EvChange_CZR_KodPokrew(this, null); } }
+			set { if (field_CZR_KodPokrew != Language.ZeroStr(value, format_CZR_KodPokrew)) { field_CZR_KodPokrew = Language.ZeroStr(value, format_CZR_KodPokrew); isDirty_CZR_KodPokrew = true; if(handlerUpdate_CZR_KodPokrew != null) handlerUpdate_CZR_KodPokrew(this, null); } }
 		}
 
 		public virtual string FormatTerminWyplaty { get { return format_TerminWyplaty; } }
 		public virtual string TerminWyplaty
 		{
 			get { return field_TerminWyplaty; }
-			set { if (field_TerminWyplaty != Language.ZeroStr(value, format_TerminWyplaty)) { field_TerminWyplaty = Language.ZeroStr(value, format_TerminWyplaty); isDirty_TerminWyplaty = true; if(EvChange_TerminWyplaty != null) EvChange_TerminWyplaty(this, null); } }
+			set { if (field_TerminWyplaty != Language.ZeroStr(value, format_TerminWyplaty)) { field_TerminWyplaty = Language.ZeroStr(value, format_TerminWyplaty); isDirty_TerminWyplaty = true; if(handlerUpdate_TerminWyplaty != null) handlerUpdate_TerminWyplaty(this, null); } }
 		}
 
 		public virtual string FormatCenaSwiadczenia { get { return format_CenaSwiadczenia; } }
@@ -566,7 +551,7 @@ namespace ZENRIVAN.Model
 			// part of the format. For example, setting 10.004 on a field holding 10.00 is no
 			// change, and setting 10.006 stores 10.01. Only a change that survives rounding marks
 			// the field dirty and raises the event.
-			set { if (field_CenaSwiadczenia != Numbers.Round(value, 2)) { field_CenaSwiadczenia = Numbers.Round(value, 2); isDirty_CenaSwiadczenia = true; if(EvChange_CenaSwiadczenia != null) EvChange_CenaSwiadczenia(this, null); } }
+			set { if (field_CenaSwiadczenia != Numbers.Round(value, 2)) { field_CenaSwiadczenia = Numbers.Round(value, 2); isDirty_CenaSwiadczenia = true; if(handlerUpdate_CenaSwiadczenia != null) handlerUpdate_CenaSwiadczenia(this, null); } }
 		}
 		public virtual string CenaSwiadczenia_String
 		{
@@ -581,7 +566,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal CenaPracownika
 		{
 			get { return field_CenaPracownika; }
-			set { if (field_CenaPracownika != Numbers.Round(value, 2)) { field_CenaPracownika = Numbers.Round(value, 2); isDirty_CenaPracownika = true; if(EvChange_CenaPracownika != null) EvChange_CenaPracownika(this, null); } }
+			set { if (field_CenaPracownika != Numbers.Round(value, 2)) { field_CenaPracownika = Numbers.Round(value, 2); isDirty_CenaPracownika = true; if(handlerUpdate_CenaPracownika != null) handlerUpdate_CenaPracownika(this, null); } }
 		}
 		public virtual string CenaPracownika_String
 		{
@@ -593,7 +578,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal ProcentDofinansowania
 		{
 			get { return field_ProcentDofinansowania; }
-			set { if (field_ProcentDofinansowania != Numbers.Round(value, 2)) { field_ProcentDofinansowania = Numbers.Round(value, 2); isDirty_ProcentDofinansowania = true; if(EvChange_ProcentDofinansowania != null) EvChange_ProcentDofinansowania(this, null); } }
+			set { if (field_ProcentDofinansowania != Numbers.Round(value, 2)) { field_ProcentDofinansowania = Numbers.Round(value, 2); isDirty_ProcentDofinansowania = true; if(handlerUpdate_ProcentDofinansowania != null) handlerUpdate_ProcentDofinansowania(this, null); } }
 		}
 		public virtual string ProcentDofinansowania_String
 		{
@@ -605,7 +590,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaDofinansowania
 		{
 			get { return field_KwotaDofinansowania; }
-			set { if (field_KwotaDofinansowania != Numbers.Round(value, 2)) { field_KwotaDofinansowania = Numbers.Round(value, 2); isDirty_KwotaDofinansowania = true; if(EvChange_KwotaDofinansowania != null) EvChange_KwotaDofinansowania(this, null); } }
+			set { if (field_KwotaDofinansowania != Numbers.Round(value, 2)) { field_KwotaDofinansowania = Numbers.Round(value, 2); isDirty_KwotaDofinansowania = true; if(handlerUpdate_KwotaDofinansowania != null) handlerUpdate_KwotaDofinansowania(this, null); } }
 		}
 		public virtual string KwotaDofinansowania_String
 		{
@@ -617,7 +602,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaIKS
 		{
 			get { return field_KwotaIKS; }
-			set { if (field_KwotaIKS != Numbers.Round(value, 2)) { field_KwotaIKS = Numbers.Round(value, 2); isDirty_KwotaIKS = true; if(EvChange_KwotaIKS != null) EvChange_KwotaIKS(this, null); } }
+			set { if (field_KwotaIKS != Numbers.Round(value, 2)) { field_KwotaIKS = Numbers.Round(value, 2); isDirty_KwotaIKS = true; if(handlerUpdate_KwotaIKS != null) handlerUpdate_KwotaIKS(this, null); } }
 		}
 		public virtual string KwotaIKS_String
 		{
@@ -629,7 +614,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaPodatkuIKS
 		{
 			get { return field_KwotaPodatkuIKS; }
-			set { if (field_KwotaPodatkuIKS != Numbers.Round(value, 2)) { field_KwotaPodatkuIKS = Numbers.Round(value, 2); isDirty_KwotaPodatkuIKS = true; if(EvChange_KwotaPodatkuIKS != null) EvChange_KwotaPodatkuIKS(this, null); } }
+			set { if (field_KwotaPodatkuIKS != Numbers.Round(value, 2)) { field_KwotaPodatkuIKS = Numbers.Round(value, 2); isDirty_KwotaPodatkuIKS = true; if(handlerUpdate_KwotaPodatkuIKS != null) handlerUpdate_KwotaPodatkuIKS(this, null); } }
 		}
 		public virtual string KwotaPodatkuIKS_String
 		{
@@ -641,7 +626,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaPracownika
 		{
 			get { return field_KwotaPracownika; }
-			set { if (field_KwotaPracownika != Numbers.Round(value, 2)) { field_KwotaPracownika = Numbers.Round(value, 2); isDirty_KwotaPracownika = true; if(EvChange_KwotaPracownika != null) EvChange_KwotaPracownika(this, null); } }
+			set { if (field_KwotaPracownika != Numbers.Round(value, 2)) { field_KwotaPracownika = Numbers.Round(value, 2); isDirty_KwotaPracownika = true; if(handlerUpdate_KwotaPracownika != null) handlerUpdate_KwotaPracownika(this, null); } }
 		}
 		public virtual string KwotaPracownika_String
 		{
@@ -653,7 +638,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaPodatkuPracownika
 		{
 			get { return field_KwotaPodatkuPracownika; }
-			set { if (field_KwotaPodatkuPracownika != Numbers.Round(value, 2)) { field_KwotaPodatkuPracownika = Numbers.Round(value, 2); isDirty_KwotaPodatkuPracownika = true; if(EvChange_KwotaPodatkuPracownika != null) EvChange_KwotaPodatkuPracownika(this, null); } }
+			set { if (field_KwotaPodatkuPracownika != Numbers.Round(value, 2)) { field_KwotaPodatkuPracownika = Numbers.Round(value, 2); isDirty_KwotaPodatkuPracownika = true; if(handlerUpdate_KwotaPodatkuPracownika != null) handlerUpdate_KwotaPodatkuPracownika(this, null); } }
 		}
 		public virtual string KwotaPodatkuPracownika_String
 		{
@@ -665,7 +650,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaWolnaOdPodatku
 		{
 			get { return field_KwotaWolnaOdPodatku; }
-			set { if (field_KwotaWolnaOdPodatku != Numbers.Round(value, 2)) { field_KwotaWolnaOdPodatku = Numbers.Round(value, 2); isDirty_KwotaWolnaOdPodatku = true; if(EvChange_KwotaWolnaOdPodatku != null) EvChange_KwotaWolnaOdPodatku(this, null); } }
+			set { if (field_KwotaWolnaOdPodatku != Numbers.Round(value, 2)) { field_KwotaWolnaOdPodatku = Numbers.Round(value, 2); isDirty_KwotaWolnaOdPodatku = true; if(handlerUpdate_KwotaWolnaOdPodatku != null) handlerUpdate_KwotaWolnaOdPodatku(this, null); } }
 		}
 		public virtual string KwotaWolnaOdPodatku_String
 		{
@@ -677,7 +662,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal OgolemKwotaFSS
 		{
 			get { return field_OgolemKwotaFSS; }
-			set { if (field_OgolemKwotaFSS != Numbers.Round(value, 2)) { field_OgolemKwotaFSS = Numbers.Round(value, 2); isDirty_OgolemKwotaFSS = true; if(EvChange_OgolemKwotaFSS != null) EvChange_OgolemKwotaFSS(this, null); } }
+			set { if (field_OgolemKwotaFSS != Numbers.Round(value, 2)) { field_OgolemKwotaFSS = Numbers.Round(value, 2); isDirty_OgolemKwotaFSS = true; if(handlerUpdate_OgolemKwotaFSS != null) handlerUpdate_OgolemKwotaFSS(this, null); } }
 		}
 		public virtual string OgolemKwotaFSS_String
 		{
@@ -689,7 +674,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal OgolemKwotaIKS
 		{
 			get { return field_OgolemKwotaIKS; }
-			set { if (field_OgolemKwotaIKS != Numbers.Round(value, 2)) { field_OgolemKwotaIKS = Numbers.Round(value, 2); isDirty_OgolemKwotaIKS = true; if(EvChange_OgolemKwotaIKS != null) EvChange_OgolemKwotaIKS(this, null); } }
+			set { if (field_OgolemKwotaIKS != Numbers.Round(value, 2)) { field_OgolemKwotaIKS = Numbers.Round(value, 2); isDirty_OgolemKwotaIKS = true; if(handlerUpdate_OgolemKwotaIKS != null) handlerUpdate_OgolemKwotaIKS(this, null); } }
 		}
 		public virtual string OgolemKwotaIKS_String
 		{
@@ -701,7 +686,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal OgolemKwotaPracownika
 		{
 			get { return field_OgolemKwotaPracownika; }
-			set { if (field_OgolemKwotaPracownika != Numbers.Round(value, 2)) { field_OgolemKwotaPracownika = Numbers.Round(value, 2); isDirty_OgolemKwotaPracownika = true; if(EvChange_OgolemKwotaPracownika != null) EvChange_OgolemKwotaPracownika(this, null); } }
+			set { if (field_OgolemKwotaPracownika != Numbers.Round(value, 2)) { field_OgolemKwotaPracownika = Numbers.Round(value, 2); isDirty_OgolemKwotaPracownika = true; if(handlerUpdate_OgolemKwotaPracownika != null) handlerUpdate_OgolemKwotaPracownika(this, null); } }
 		}
 		public virtual string OgolemKwotaPracownika_String
 		{
@@ -713,7 +698,7 @@ namespace ZENRIVAN.Model
 		public virtual decimal KwotaZaliczki
 		{
 			get { return field_KwotaZaliczki; }
-			set { if (field_KwotaZaliczki != Numbers.Round(value, 2)) { field_KwotaZaliczki = Numbers.Round(value, 2); isDirty_KwotaZaliczki = true; if(EvChange_KwotaZaliczki != null) EvChange_KwotaZaliczki(this, null); } }
+			set { if (field_KwotaZaliczki != Numbers.Round(value, 2)) { field_KwotaZaliczki = Numbers.Round(value, 2); isDirty_KwotaZaliczki = true; if(handlerUpdate_KwotaZaliczki != null) handlerUpdate_KwotaZaliczki(this, null); } }
 		}
 		public virtual string KwotaZaliczki_String
 		{

@@ -48,8 +48,8 @@ namespace ZENRIVAN.Model
 					// handler that reads the property gets the new value. The handler is given
 					// null as the event arguments, so listeners cannot learn which field changed
 					// from the arguments. They know it only from the event they subscribed to.
-					if( handlerUpdate_Kadrowiec != null )
-						handlerUpdate_Kadrowiec( this , null );
+					if( _eventUpdate_Kadrowiec != null )
+						_eventUpdate_Kadrowiec( this , null );
 				}
 			}
 		}
@@ -70,8 +70,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Rachmistrz = KMPRuntime.Lang.Language.ZeroStr( value , @"UUUUUUUUUU" );
 					isDirty_Rachmistrz = true;
-					if( handlerUpdate_Rachmistrz != null )
-						handlerUpdate_Rachmistrz( this , null );
+					if( _eventUpdate_Rachmistrz != null )
+						_eventUpdate_Rachmistrz( this , null );
 				}
 			}
 		}
@@ -94,8 +94,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Karta_pobytu = value;
 					isDirty_Karta_pobytu = true;
-					if( handlerUpdate_Karta_pobytu != null )
-						handlerUpdate_Karta_pobytu( this , null );
+					if( _eventUpdate_Karta_pobytu != null )
+						_eventUpdate_Karta_pobytu( this , null );
 				}
 			}
 		}
@@ -137,8 +137,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Kasa_chorych = KMPRuntime.Lang.Language.ZeroStr( value , @"UUUUUUU" );
 					isDirty_Kasa_chorych = true;
-					if( handlerUpdate_Kasa_chorych != null )
-						handlerUpdate_Kasa_chorych( this , null );
+					if( _eventUpdate_Kasa_chorych != null )
+						_eventUpdate_Kasa_chorych( this , null );
 				}
 			}
 		}
@@ -159,8 +159,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Kod_zawieszenia = KMPRuntime.Lang.Language.ZeroStr( value , @"UUUUUUU" );
 					isDirty_Kod_zawieszenia = true;
-					if( handlerUpdate_Kod_zawieszenia != null )
-						handlerUpdate_Kod_zawieszenia( this , null );
+					if( _eventUpdate_Kod_zawieszenia != null )
+						_eventUpdate_Kod_zawieszenia( this , null );
 				}
 			}
 		}
@@ -181,8 +181,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_71 = KMPRuntime.Lang.Language.ZeroStr( value , @"UUUUUUU" );
 					isDirty_Alpha_71 = true;
-					if( handlerUpdate_Alpha_71 != null )
-						handlerUpdate_Alpha_71( this , null );
+					if( _eventUpdate_Alpha_71 != null )
+						_eventUpdate_Alpha_71( this , null );
 				}
 			}
 		}
@@ -203,8 +203,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_72 = KMPRuntime.Lang.Language.ZeroStr( value , @"UUUUUUU" );
 					isDirty_Alpha_72 = true;
-					if( handlerUpdate_Alpha_72 != null )
-						handlerUpdate_Alpha_72( this , null );
+					if( _eventUpdate_Alpha_72 != null )
+						_eventUpdate_Alpha_72( this , null );
 				}
 			}
 		}
@@ -225,8 +225,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_73 = KMPRuntime.Lang.Language.ZeroStr( value , @"UUUUUUU" );
 					isDirty_Alpha_73 = true;
-					if( handlerUpdate_Alpha_73 != null )
-						handlerUpdate_Alpha_73( this , null );
+					if( _eventUpdate_Alpha_73 != null )
+						_eventUpdate_Alpha_73( this , null );
 				}
 			}
 		}
@@ -249,8 +249,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Logical_74 = value;
 					isDirty_Logical_74 = true;
-					if( handlerUpdate_Logical_74 != null )
-						handlerUpdate_Logical_74( this , null );
+					if( _eventUpdate_Logical_74 != null )
+						_eventUpdate_Logical_74( this , null );
 				}
 			}
 		}
@@ -280,8 +280,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Logical_75 = value;
 					isDirty_Logical_75 = true;
-					if( handlerUpdate_Logical_75 != null )
-						handlerUpdate_Logical_75( this , null );
+					if( _eventUpdate_Logical_75 != null )
+						_eventUpdate_Logical_75( this , null );
 				}
 			}
 		}
@@ -309,8 +309,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Logical_76 = value;
 					isDirty_Logical_76 = true;
-					if( handlerUpdate_Logical_76 != null )
-						handlerUpdate_Logical_76( this , null );
+					if( _eventUpdate_Logical_76 != null )
+						_eventUpdate_Logical_76( this , null );
 				}
 			}
 		}
@@ -338,8 +338,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Logical_77 = value;
 					isDirty_Logical_77 = true;
-					if( handlerUpdate_Logical_77 != null )
-						handlerUpdate_Logical_77( this , null );
+					if( _eventUpdate_Logical_77 != null )
+						_eventUpdate_Logical_77( this , null );
 				}
 			}
 		}
@@ -367,8 +367,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Logical_78 = value;
 					isDirty_Logical_78 = true;
-					if( handlerUpdate_Logical_78 != null )
-						handlerUpdate_Logical_78( this , null );
+					if( _eventUpdate_Logical_78 != null )
+						_eventUpdate_Logical_78( this , null );
 				}
 			}
 		}
@@ -399,8 +399,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Data_um_z_kasa_chor = value;
 					isDirty_Data_um_z_kasa_chor = true;
-					if( handlerUpdate_Data_um_z_kasa_chor != null )
-						handlerUpdate_Data_um_z_kasa_chor( this , null );
+					if( _eventUpdate_Data_um_z_kasa_chor != null )
+						_eventUpdate_Data_um_z_kasa_chor( this , null );
 				}
 			}
 		}
@@ -430,8 +430,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Data_wydania_PASZP = value;
 					isDirty_Data_wydania_PASZP = true;
-					if( handlerUpdate_Data_wydania_PASZP != null )
-						handlerUpdate_Data_wydania_PASZP( this , null );
+					if( _eventUpdate_Data_wydania_PASZP != null )
+						_eventUpdate_Data_wydania_PASZP( this , null );
 				}
 			}
 		}
@@ -459,8 +459,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Data_waznosci_PASZP = value;
 					isDirty_Data_waznosci_PASZP = true;
-					if( handlerUpdate_Data_waznosci_PASZP != null )
-						handlerUpdate_Data_waznosci_PASZP( this , null );
+					if( _eventUpdate_Data_waznosci_PASZP != null )
+						_eventUpdate_Data_waznosci_PASZP( this , null );
 				}
 			}
 		}
@@ -488,8 +488,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Data_uprawn_emer_re = value;
 					isDirty_Data_uprawn_emer_re = true;
-					if( handlerUpdate_Data_uprawn_emer_re != null )
-						handlerUpdate_Data_uprawn_emer_re( this , null );
+					if( _eventUpdate_Data_uprawn_emer_re != null )
+						_eventUpdate_Data_uprawn_emer_re( this , null );
 				}
 			}
 		}
@@ -517,8 +517,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Date_83 = value;
 					isDirty_Date_83 = true;
-					if( handlerUpdate_Date_83 != null )
-						handlerUpdate_Date_83( this , null );
+					if( eventUpdate_Date_83 != null )
+						eventUpdate_Date_83( this , null );
 				}
 			}
 		}
@@ -559,8 +559,8 @@ namespace ZENRIVAN.Model
 					// reporting changes.
 					field_Numeric_84 = KMPRuntime.Lang.Numbers.Round( value , 2 );
 					isDirty_Numeric_84 = true;
-					if( handlerUpdate_Numeric_84 != null )
-						handlerUpdate_Numeric_84( this , null );
+					if( eventUpdate_Numeric_84 != null )
+						eventUpdate_Numeric_84( this , null );
 				}
 			}
 		}
@@ -590,8 +590,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Numeric_85 = KMPRuntime.Lang.Numbers.Round( value , 2 );
 					isDirty_Numeric_85 = true;
-					if( handlerUpdate_Numeric_85 != null )
-						handlerUpdate_Numeric_85( this , null );
+					if( eventUpdate_Numeric_85 != null )
+						eventUpdate_Numeric_85( this , null );
 				}
 			}
 		}
@@ -619,8 +619,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Numeric_86 = KMPRuntime.Lang.Numbers.Round( value , 2 );
 					isDirty_Numeric_86 = true;
-					if( handlerUpdate_Numeric_86 != null )
-						handlerUpdate_Numeric_86( this , null );
+					if( eventUpdate_Numeric_86 != null )
+						eventUpdate_Numeric_86( this , null );
 				}
 			}
 		}
@@ -648,8 +648,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Numeric_87 = KMPRuntime.Lang.Numbers.Round( value , 2 );
 					isDirty_Numeric_87 = true;
-					if( handlerUpdate_Numeric_87 != null )
-						handlerUpdate_Numeric_87( this , null );
+					if( eventUpdate_Numeric_87 != null )
+						eventUpdate_Numeric_87( this , null );
 				}
 			}
 		}
@@ -677,8 +677,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Numeric_88 = KMPRuntime.Lang.Numbers.Round( value , 2 );
 					isDirty_Numeric_88 = true;
-					if( handlerUpdate_Numeric_88 != null )
-						handlerUpdate_Numeric_88( this , null );
+					if( eventUpdate_Numeric_88 != null )
+						eventUpdate_Numeric_88( this , null );
 				}
 			}
 		}
@@ -709,8 +709,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Stan_ostatniej_umowy = KMPRuntime.Lang.Language.ZeroStr( value , @"X" );
 					isDirty_Stan_ostatniej_umowy = true;
-					if( handlerUpdate_Stan_ostatniej_umowy != null )
-						handlerUpdate_Stan_ostatniej_umowy( this , null );
+					if( eventUpdate_Stan_ostatniej_umowy != null )
+						eventUpdate_Stan_ostatniej_umowy( this , null );
 				}
 			}
 		}
@@ -731,8 +731,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_90 = KMPRuntime.Lang.Language.ZeroStr( value , @"X" );
 					isDirty_Alpha_90 = true;
-					if( handlerUpdate_Alpha_90 != null )
-						handlerUpdate_Alpha_90( this , null );
+					if( eventUpdate_Alpha_90 != null )
+						eventUpdate_Alpha_90( this , null );
 				}
 			}
 		}
@@ -753,8 +753,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_91 = KMPRuntime.Lang.Language.ZeroStr( value , @"X" );
 					isDirty_Alpha_91 = true;
-					if( handlerUpdate_Alpha_91 != null )
-						handlerUpdate_Alpha_91( this , null );
+					if( eventUpdate_Alpha_91 != null )
+						eventUpdate_Alpha_91( this , null );
 				}
 			}
 		}
@@ -775,8 +775,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_92 = KMPRuntime.Lang.Language.ZeroStr( value , @"X" );
 					isDirty_Alpha_92 = true;
-					if( handlerUpdate_Alpha_92 != null )
-						handlerUpdate_Alpha_92( this , null );
+					if( eventUpdate_Alpha_92 != null )
+						eventUpdate_Alpha_92( this , null );
 				}
 			}
 		}
@@ -797,8 +797,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_93 = KMPRuntime.Lang.Language.ZeroStr( value , @"X" );
 					isDirty_Alpha_93 = true;
-					if( handlerUpdate_Alpha_93 != null )
-						handlerUpdate_Alpha_93( this , null );
+					if( eventUpdate_Alpha_93 != null )
+						eventUpdate_Alpha_93( this , null );
 				}
 			}
 		}
@@ -819,8 +819,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_94 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXX" );
 					isDirty_Alpha_94 = true;
-					if( handlerUpdate_Alpha_94 != null )
-						handlerUpdate_Alpha_94( this , null );
+					if( eventUpdate_Alpha_94 != null )
+						eventUpdate_Alpha_94( this , null );
 				}
 			}
 		}
@@ -841,8 +841,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_95 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXX" );
 					isDirty_Alpha_95 = true;
-					if( handlerUpdate_Alpha_95 != null )
-						handlerUpdate_Alpha_95( this , null );
+					if( eventUpdate_Alpha_95 != null )
+						eventUpdate_Alpha_95( this , null );
 				}
 			}
 		}
@@ -863,8 +863,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_96 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXX" );
 					isDirty_Alpha_96 = true;
-					if( handlerUpdate_Alpha_96 != null )
-						handlerUpdate_Alpha_96( this , null );
+					if( eventUpdate_Alpha_96 != null )
+						eventUpdate_Alpha_96( this , null );
 				}
 			}
 		}
@@ -885,8 +885,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_97 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXX" );
 					isDirty_Alpha_97 = true;
-					if( handlerUpdate_Alpha_97 != null )
-						handlerUpdate_Alpha_97( this , null );
+					if( eventUpdate_Alpha_97 != null )
+						eventUpdate_Alpha_97( this , null );
 				}
 			}
 		}
@@ -907,8 +907,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_98 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXX" );
 					isDirty_Alpha_98 = true;
-					if( handlerUpdate_Alpha_98 != null )
-						handlerUpdate_Alpha_98( this , null );
+					if( eventUpdate_Alpha_98 != null )
+						eventUpdate_Alpha_98( this , null );
 				}
 			}
 		}
@@ -929,8 +929,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_99 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_99 = true;
-					if( handlerUpdate_Alpha_99 != null )
-						handlerUpdate_Alpha_99( this , null );
+					if( eventUpdate_Alpha_99 != null )
+						eventUpdate_Alpha_99( this , null );
 				}
 			}
 		}
@@ -951,8 +951,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_100 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_100 = true;
-					if( handlerUpdate_Alpha_100 != null )
-						handlerUpdate_Alpha_100( this , null );
+					if( eventUpdate_Alpha_100 != null )
+						eventUpdate_Alpha_100( this , null );
 				}
 			}
 		}
@@ -973,8 +973,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_101 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_101 = true;
-					if( handlerUpdate_Alpha_101 != null )
-						handlerUpdate_Alpha_101( this , null );
+					if( eventUpdate_Alpha_101 != null )
+						eventUpdate_Alpha_101( this , null );
 				}
 			}
 		}
@@ -995,8 +995,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_102 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_102 = true;
-					if( handlerUpdate_Alpha_102 != null )
-						handlerUpdate_Alpha_102( this , null );
+					if( eventUpdate_Alpha_102 != null )
+						eventUpdate_Alpha_102( this , null );
 				}
 			}
 		}
@@ -1017,8 +1017,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_103 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_103 = true;
-					if( handlerUpdate_Alpha_103 != null )
-						handlerUpdate_Alpha_103( this , null );
+					if( eventUpdate_Alpha_103 != null )
+						eventUpdate_Alpha_103( this , null );
 				}
 			}
 		}
@@ -1041,8 +1041,8 @@ namespace ZENRIVAN.Model
 				{
 					field_E_mail = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 					isDirty_E_mail = true;
-					if( handlerUpdate_E_mail != null )
-						handlerUpdate_E_mail( this , null );
+					if( eventUpdate_E_mail != null )
+						eventUpdate_E_mail( this , null );
 				}
 			}
 		}
@@ -1063,8 +1063,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_105 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_105 = true;
-					if( handlerUpdate_Alpha_105 != null )
-						handlerUpdate_Alpha_105( this , null );
+					if( eventUpdate_Alpha_105 != null )
+						eventUpdate_Alpha_105( this , null );
 				}
 			}
 		}
@@ -1085,8 +1085,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_106 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_106 = true;
-					if( handlerUpdate_Alpha_106 != null )
-						handlerUpdate_Alpha_106( this , null );
+					if( eventUpdate_Alpha_106 != null )
+						eventUpdate_Alpha_106( this , null );
 				}
 			}
 		}
@@ -1107,8 +1107,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_107 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_107 = true;
-					if( handlerUpdate_Alpha_107 != null )
-						handlerUpdate_Alpha_107( this , null );
+					if( eventUpdate_Alpha_107 != null )
+						eventUpdate_Alpha_107( this , null );
 				}
 			}
 		}
@@ -1129,8 +1129,8 @@ namespace ZENRIVAN.Model
 				{
 					field_Alpha_108 = KMPRuntime.Lang.Language.ZeroStr( value , @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 					isDirty_Alpha_108 = true;
-					if( handlerUpdate_Alpha_108 != null )
-						handlerUpdate_Alpha_108( this , null );
+					if( eventUpdate_Alpha_108 != null )
+						eventUpdate_Alpha_108( this , null );
 				}
 			}
 		}
@@ -1147,36 +1147,36 @@ namespace ZENRIVAN.Model
 			// synchronized instance member of this class, and they contend with outside code that
 			// locks on this record.
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			add { handlerUpdate_Nr_ewidencyjny_prac_ += value; }
+			add { _Nr_ewidencyjny_prac__Modified += value; }
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			remove { handlerUpdate_Nr_ewidencyjny_prac_ -= value; }
+			remove { _Nr_ewidencyjny_prac__Modified -= value; }
 		}
 
 
 		public event EventHandler eventUpdate_Nazwisko
 		{
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			add { handlerUpdate_Nazwisko += value; }
+			add { _Nazwisko_Modified += value; }
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			remove { handlerUpdate_Nazwisko -= value; }
+			remove { _Nazwisko_Modified -= value; }
 		}
 
 
 		public event EventHandler eventUpdate_Imie_pierwsze
 		{
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			add { handlerUpdate_Imie_pierwsze += value; }
+			add { _Imie_pierwsze_Modified += value; }
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			remove { handlerUpdate_Imie_pierwsze -= value; }
+			remove { _Imie_pierwsze_Modified -= value; }
 		}
 
 
 		public event EventHandler eventUpdate_Imie_drugie
 		{
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			add { handlerUpdate_Imie_drugie += value; }
+			add { _Imie_drugie_Modified += value; }
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			remove { handlerUpdate_Imie_drugie -= value; }
+			remove { _Imie_drugie_Modified -= value; }
 		}
 
 	}

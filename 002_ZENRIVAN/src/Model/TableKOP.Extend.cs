@@ -21,13 +21,13 @@ namespace ZENRIVAN.Model
 			// can move. The string casts here accept null, and any non-string value throws
 			// InvalidCastException.
 			reflect.Register(
-				field:"Miejsce_wydania",
-				table:"KOP",
+				name:"Miejsce_wydania",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Miejsce_wydania,
 				set: (object val)=> { Miejsce_wydania = (string)val; return; },
-				set_flag: (object val)=> { field_Miejsce_wydania = (string)val; return; },
-				isdirty: ()=> isDirty_Miejsce_wydania
+				fset: (object val)=> { field_Miejsce_wydania = (string)val; return; },
+				isDirty: ()=> isDirty_Miejsce_wydania
 			);
 		}
 
@@ -37,13 +37,13 @@ namespace ZENRIVAN.Model
 			// the other, so renaming the property alone leaves the string pointing at the old
 			// name.
 			reflect.Register(
-				field:"Paszport",
-				table:"KOP",
+				name:"Paszport",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Paszport,
 				set: (object val)=> { Paszport = (string)val; return; },
-				set_flag: (object val)=> { field_Paszport = (string)val; return; },
-				isdirty: ()=> isDirty_Paszport
+				fset: (object val)=> { field_Paszport = (string)val; return; },
+				isDirty: ()=> isDirty_Paszport
 			);
 		}
 
@@ -52,13 +52,13 @@ namespace ZENRIVAN.Model
 			// Same pattern as the other string columns. A null passes through both setters
 			// unchanged.
 			reflect.Register(
-				field:"Narodowosc",
-				table:"KOP",
+				name:"Narodowosc",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Narodowosc,
 				set: (object val)=> { Narodowosc = (string)val; return; },
-				set_flag: (object val)=> { field_Narodowosc = (string)val; return; },
-				isdirty: ()=> isDirty_Narodowosc
+				fset: (object val)=> { field_Narodowosc = (string)val; return; },
+				isDirty: ()=> isDirty_Narodowosc
 			);
 		}
 
@@ -67,13 +67,13 @@ namespace ZENRIVAN.Model
 			// The declared type must stay typeof(string) to match the (string) casts in both
 			// setters.
 			reflect.Register(
-				field:"Obywatelstwo",
-				table:"KOP",
+				name:"Obywatelstwo",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Obywatelstwo,
 				set: (object val)=> { Obywatelstwo = (string)val; return; },
-				set_flag: (object val)=> { field_Obywatelstwo = (string)val; return; },
-				isdirty: ()=> isDirty_Obywatelstwo
+				fset: (object val)=> { field_Obywatelstwo = (string)val; return; },
+				isDirty: ()=> isDirty_Obywatelstwo
 			);
 		}
 
@@ -82,13 +82,13 @@ namespace ZENRIVAN.Model
 			// All four delegates target the same member family: Stan_cywilny, field_Stan_cywilny
 			// and isDirty_Stan_cywilny.
 			reflect.Register(
-				field:"Stan_cywilny",
-				table:"KOP",
+				name:"Stan_cywilny",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Stan_cywilny,
 				set: (object val)=> { Stan_cywilny = (string)val; return; },
-				set_flag: (object val)=> { field_Stan_cywilny = (string)val; return; },
-				isdirty: ()=> isDirty_Stan_cywilny
+				fset: (object val)=> { field_Stan_cywilny = (string)val; return; },
+				isDirty: ()=> isDirty_Stan_cywilny
 			);
 		}
 
@@ -96,13 +96,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null, and any other boxed type throws InvalidCastException.
 			reflect.Register(
-				field:"Poziom_wyksztalcenia",
-				table:"KOP",
+				name:"Poziom_wyksztalcenia",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Poziom_wyksztalcenia,
 				set: (object val)=> { Poziom_wyksztalcenia = (string)val; return; },
-				set_flag: (object val)=> { field_Poziom_wyksztalcenia = (string)val; return; },
-				isdirty: ()=> isDirty_Poziom_wyksztalcenia
+				fset: (object val)=> { field_Poziom_wyksztalcenia = (string)val; return; },
+				isDirty: ()=> isDirty_Poziom_wyksztalcenia
 			);
 		}
 
@@ -110,13 +110,13 @@ namespace ZENRIVAN.Model
 		{
 			// Same shape as the other text columns. Only the names differ.
 			reflect.Register(
-				field:"Tytul_naukowy",
-				table:"KOP",
+				name:"Tytul_naukowy",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Tytul_naukowy,
 				set: (object val)=> { Tytul_naukowy = (string)val; return; },
-				set_flag: (object val)=> { field_Tytul_naukowy = (string)val; return; },
-				isdirty: ()=> isDirty_Tytul_naukowy
+				fset: (object val)=> { field_Tytul_naukowy = (string)val; return; },
+				isDirty: ()=> isDirty_Tytul_naukowy
 			);
 		}
 
@@ -125,13 +125,13 @@ namespace ZENRIVAN.Model
 			// The registered name and the property name are identical here, with no mapping
 			// between them.
 			reflect.Register(
-				field:"Zawod_wyuczony",
-				table:"KOP",
+				name:"Zawod_wyuczony",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Zawod_wyuczony,
 				set: (object val)=> { Zawod_wyuczony = (string)val; return; },
-				set_flag: (object val)=> { field_Zawod_wyuczony = (string)val; return; },
-				isdirty: ()=> isDirty_Zawod_wyuczony
+				fset: (object val)=> { field_Zawod_wyuczony = (string)val; return; },
+				isDirty: ()=> isDirty_Zawod_wyuczony
 			);
 		}
 
@@ -139,13 +139,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Zawod_wykonywany",
-				table:"KOP",
+				name:"Zawod_wykonywany",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Zawod_wykonywany,
 				set: (object val)=> { Zawod_wykonywany = (string)val; return; },
-				set_flag: (object val)=> { field_Zawod_wykonywany = (string)val; return; },
-				isdirty: ()=> isDirty_Zawod_wykonywany
+				fset: (object val)=> { field_Zawod_wykonywany = (string)val; return; },
+				isDirty: ()=> isDirty_Zawod_wykonywany
 			);
 		}
 
@@ -153,13 +153,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Nazwa_szkoly",
-				table:"KOP",
+				name:"Nazwa_szkoly",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Nazwa_szkoly,
 				set: (object val)=> { Nazwa_szkoly = (string)val; return; },
-				set_flag: (object val)=> { field_Nazwa_szkoly = (string)val; return; },
-				isdirty: ()=> isDirty_Nazwa_szkoly
+				fset: (object val)=> { field_Nazwa_szkoly = (string)val; return; },
+				isDirty: ()=> isDirty_Nazwa_szkoly
 			);
 		}
 
@@ -170,13 +170,13 @@ namespace ZENRIVAN.Model
 			// NullReferenceException. Callers must supply exactly an int, which matches
 			// typeof(int).
 			reflect.Register(
-				field:"Rok_ukonczenia",
-				table:"KOP",
+				name:"Rok_ukonczenia",
+				tableName:"KOP",
 				type:typeof(int),
 				get: ()=> Rok_ukonczenia,
 				set: (object val)=> { Rok_ukonczenia = (int)val; return; },
-				set_flag: (object val)=> { field_Rok_ukonczenia = (int)val; return; },
-				isdirty: ()=> isDirty_Rok_ukonczenia
+				fset: (object val)=> { field_Rok_ukonczenia = (int)val; return; },
+				isDirty: ()=> isDirty_Rok_ukonczenia
 			);
 		}
 
@@ -184,13 +184,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Nr_swiadectwa",
-				table:"KOP",
+				name:"Nr_swiadectwa",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Nr_swiadectwa,
 				set: (object val)=> { Nr_swiadectwa = (string)val; return; },
-				set_flag: (object val)=> { field_Nr_swiadectwa = (string)val; return; },
-				isdirty: ()=> isDirty_Nr_swiadectwa
+				fset: (object val)=> { field_Nr_swiadectwa = (string)val; return; },
+				isDirty: ()=> isDirty_Nr_swiadectwa
 			);
 		}
 
@@ -198,13 +198,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Emeryt_Rencista",
-				table:"KOP",
+				name:"Emeryt_Rencista",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Emeryt_Rencista,
 				set: (object val)=> { Emeryt_Rencista = (string)val; return; },
-				set_flag: (object val)=> { field_Emeryt_Rencista = (string)val; return; },
-				isdirty: ()=> isDirty_Emeryt_Rencista
+				fset: (object val)=> { field_Emeryt_Rencista = (string)val; return; },
+				isDirty: ()=> isDirty_Emeryt_Rencista
 			);
 		}
 
@@ -214,13 +214,13 @@ namespace ZENRIVAN.Model
 			// backing field use one. The string is passed as written, so any lookup by field name
 			// must use the double-underscore form. Changing either side alone breaks that match.
 			reflect.Register(
-				field:"Konto_osob__BANK",
-				table:"KOP",
+				name:"Konto_osob__BANK",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Konto_osob_BANK,
 				set: (object val)=> { Konto_osob_BANK = (string)val; return; },
-				set_flag: (object val)=> { field_Konto_osob_BANK = (string)val; return; },
-				isdirty: ()=> isDirty_Konto_osob_BANK
+				fset: (object val)=> { field_Konto_osob_BANK = (string)val; return; },
+				isDirty: ()=> isDirty_Konto_osob_BANK
 			);
 		}
 
@@ -229,13 +229,13 @@ namespace ZENRIVAN.Model
 			// Same double-underscore registered name as the BANK column: "Konto_osob__RACH"
 			// against the property Konto_osob_RACH.
 			reflect.Register(
-				field:"Konto_osob__RACH",
-				table:"KOP",
+				name:"Konto_osob__RACH",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Konto_osob_RACH,
 				set: (object val)=> { Konto_osob_RACH = (string)val; return; },
-				set_flag: (object val)=> { field_Konto_osob_RACH = (string)val; return; },
-				isdirty: ()=> isDirty_Konto_osob_RACH
+				fset: (object val)=> { field_Konto_osob_RACH = (string)val; return; },
+				isDirty: ()=> isDirty_Konto_osob_RACH
 			);
 		}
 
@@ -243,13 +243,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Grupa_inwalidzka",
-				table:"KOP",
+				name:"Grupa_inwalidzka",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Grupa_inwalidzka,
 				set: (object val)=> { Grupa_inwalidzka = (string)val; return; },
-				set_flag: (object val)=> { field_Grupa_inwalidzka = (string)val; return; },
-				isdirty: ()=> isDirty_Grupa_inwalidzka
+				fset: (object val)=> { field_Grupa_inwalidzka = (string)val; return; },
+				isDirty: ()=> isDirty_Grupa_inwalidzka
 			);
 		}
 
@@ -257,13 +257,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Grupa_ubezp_w_DRAMERO",
-				table:"KOP",
+				name:"Grupa_ubezp_w_DRAMERO",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Grupa_ubezp_w_DRAMERO,
 				set: (object val)=> { Grupa_ubezp_w_DRAMERO = (string)val; return; },
-				set_flag: (object val)=> { field_Grupa_ubezp_w_DRAMERO = (string)val; return; },
-				isdirty: ()=> isDirty_Grupa_ubezp_w_DRAMERO
+				fset: (object val)=> { field_Grupa_ubezp_w_DRAMERO = (string)val; return; },
+				isDirty: ()=> isDirty_Grupa_ubezp_w_DRAMERO
 			);
 		}
 
@@ -272,13 +272,13 @@ namespace ZENRIVAN.Model
 			// (bool)val unboxes, so only a boxed bool is accepted. Null throws
 			// NullReferenceException, and 0, 1 or "T" throw InvalidCastException.
 			reflect.Register(
-				field:"Czlonek_spoldzielni",
-				table:"KOP",
+				name:"Czlonek_spoldzielni",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Czlonek_spoldzielni,
 				set: (object val)=> { Czlonek_spoldzielni = (bool)val; return; },
-				set_flag: (object val)=> { field_Czlonek_spoldzielni = (bool)val; return; },
-				isdirty: ()=> isDirty_Czlonek_spoldzielni
+				fset: (object val)=> { field_Czlonek_spoldzielni = (bool)val; return; },
+				isDirty: ()=> isDirty_Czlonek_spoldzielni
 			);
 		}
 
@@ -286,13 +286,13 @@ namespace ZENRIVAN.Model
 		{
 			// Numer_akt is text, unlike Numer_archiwalny below, which is a long.
 			reflect.Register(
-				field:"Numer_akt",
-				table:"KOP",
+				name:"Numer_akt",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Numer_akt,
 				set: (object val)=> { Numer_akt = (string)val; return; },
-				set_flag: (object val)=> { field_Numer_akt = (string)val; return; },
-				isdirty: ()=> isDirty_Numer_akt
+				fset: (object val)=> { field_Numer_akt = (string)val; return; },
+				isDirty: ()=> isDirty_Numer_akt
 			);
 		}
 
@@ -301,13 +301,13 @@ namespace ZENRIVAN.Model
 			// Unboxing to long requires a boxed long. A boxed int of the same value throws
 			// InvalidCastException, so a caller holding an int must widen it before passing it in.
 			reflect.Register(
-				field:"Numer_archiwalny",
-				table:"KOP",
+				name:"Numer_archiwalny",
+				tableName:"KOP",
 				type:typeof(long),
 				get: ()=> Numer_archiwalny,
 				set: (object val)=> { Numer_archiwalny = (long)val; return; },
-				set_flag: (object val)=> { field_Numer_archiwalny = (long)val; return; },
-				isdirty: ()=> isDirty_Numer_archiwalny
+				fset: (object val)=> { field_Numer_archiwalny = (long)val; return; },
+				isDirty: ()=> isDirty_Numer_archiwalny
 			);
 		}
 
@@ -315,13 +315,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"STATUS_kartoteki",
-				table:"KOP",
+				name:"STATUS_kartoteki",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> STATUS_kartoteki,
 				set: (object val)=> { STATUS_kartoteki = (string)val; return; },
-				set_flag: (object val)=> { field_STATUS_kartoteki = (string)val; return; },
-				isdirty: ()=> isDirty_STATUS_kartoteki
+				fset: (object val)=> { field_STATUS_kartoteki = (string)val; return; },
+				isDirty: ()=> isDirty_STATUS_kartoteki
 			);
 		}
 
@@ -331,13 +331,13 @@ namespace ZENRIVAN.Model
 			// NullReferenceException, so an empty date has to arrive as some DateTime value rather
 			// than null.
 			reflect.Register(
-				field:"Data_zawiesz_OD",
-				table:"KOP",
+				name:"Data_zawiesz_OD",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Data_zawiesz_OD,
 				set: (object val)=> { Data_zawiesz_OD = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Data_zawiesz_OD = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Data_zawiesz_OD
+				fset: (object val)=> { field_Data_zawiesz_OD = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Data_zawiesz_OD
 			);
 		}
 
@@ -346,13 +346,13 @@ namespace ZENRIVAN.Model
 			// Same DateTime unboxing rule as Data_zawiesz_OD: no null, and only a boxed DateTime
 			// is accepted.
 			reflect.Register(
-				field:"Data_zawiesz_DO",
-				table:"KOP",
+				name:"Data_zawiesz_DO",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Data_zawiesz_DO,
 				set: (object val)=> { Data_zawiesz_DO = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Data_zawiesz_DO = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Data_zawiesz_DO
+				fset: (object val)=> { field_Data_zawiesz_DO = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Data_zawiesz_DO
 			);
 		}
 
@@ -360,13 +360,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. A null or a string date throws on unboxing.
 			reflect.Register(
-				field:"Date_64",
-				table:"KOP",
+				name:"Date_64",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Date_64,
 				set: (object val)=> { Date_64 = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Date_64 = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Date_64
+				fset: (object val)=> { field_Date_64 = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Date_64
 			);
 		}
 
@@ -374,13 +374,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. A null or a string date throws on unboxing.
 			reflect.Register(
-				field:"Date_65",
-				table:"KOP",
+				name:"Date_65",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Date_65,
 				set: (object val)=> { Date_65 = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Date_65 = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Date_65
+				fset: (object val)=> { field_Date_65 = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Date_65
 			);
 		}
 
@@ -388,13 +388,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Kadrowiec",
-				table:"KOP",
+				name:"Kadrowiec",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Kadrowiec,
 				set: (object val)=> { Kadrowiec = (string)val; return; },
-				set_flag: (object val)=> { field_Kadrowiec = (string)val; return; },
-				isdirty: ()=> isDirty_Kadrowiec
+				fset: (object val)=> { field_Kadrowiec = (string)val; return; },
+				isDirty: ()=> isDirty_Kadrowiec
 			);
 		}
 
@@ -402,13 +402,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Rachmistrz",
-				table:"KOP",
+				name:"Rachmistrz",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Rachmistrz,
 				set: (object val)=> { Rachmistrz = (string)val; return; },
-				set_flag: (object val)=> { field_Rachmistrz = (string)val; return; },
-				isdirty: ()=> isDirty_Rachmistrz
+				fset: (object val)=> { field_Rachmistrz = (string)val; return; },
+				isDirty: ()=> isDirty_Rachmistrz
 			);
 		}
 
@@ -416,13 +416,13 @@ namespace ZENRIVAN.Model
 		{
 			// Boolean column. Only a boxed bool unboxes successfully.
 			reflect.Register(
-				field:"Karta_pobytu",
-				table:"KOP",
+				name:"Karta_pobytu",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Karta_pobytu,
 				set: (object val)=> { Karta_pobytu = (bool)val; return; },
-				set_flag: (object val)=> { field_Karta_pobytu = (bool)val; return; },
-				isdirty: ()=> isDirty_Karta_pobytu
+				fset: (object val)=> { field_Karta_pobytu = (bool)val; return; },
+				isDirty: ()=> isDirty_Karta_pobytu
 			);
 		}
 
@@ -430,13 +430,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Kasa_chorych",
-				table:"KOP",
+				name:"Kasa_chorych",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Kasa_chorych,
 				set: (object val)=> { Kasa_chorych = (string)val; return; },
-				set_flag: (object val)=> { field_Kasa_chorych = (string)val; return; },
-				isdirty: ()=> isDirty_Kasa_chorych
+				fset: (object val)=> { field_Kasa_chorych = (string)val; return; },
+				isDirty: ()=> isDirty_Kasa_chorych
 			);
 		}
 
@@ -444,13 +444,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Kod_zawieszenia",
-				table:"KOP",
+				name:"Kod_zawieszenia",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Kod_zawieszenia,
 				set: (object val)=> { Kod_zawieszenia = (string)val; return; },
-				set_flag: (object val)=> { field_Kod_zawieszenia = (string)val; return; },
-				isdirty: ()=> isDirty_Kod_zawieszenia
+				fset: (object val)=> { field_Kod_zawieszenia = (string)val; return; },
+				isDirty: ()=> isDirty_Kod_zawieszenia
 			);
 		}
 
@@ -458,13 +458,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Alpha_71",
-				table:"KOP",
+				name:"Alpha_71",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Alpha_71,
 				set: (object val)=> { Alpha_71 = (string)val; return; },
-				set_flag: (object val)=> { field_Alpha_71 = (string)val; return; },
-				isdirty: ()=> isDirty_Alpha_71
+				fset: (object val)=> { field_Alpha_71 = (string)val; return; },
+				isDirty: ()=> isDirty_Alpha_71
 			);
 		}
 
@@ -472,13 +472,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Alpha_72",
-				table:"KOP",
+				name:"Alpha_72",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Alpha_72,
 				set: (object val)=> { Alpha_72 = (string)val; return; },
-				set_flag: (object val)=> { field_Alpha_72 = (string)val; return; },
-				isdirty: ()=> isDirty_Alpha_72
+				fset: (object val)=> { field_Alpha_72 = (string)val; return; },
+				isDirty: ()=> isDirty_Alpha_72
 			);
 		}
 
@@ -486,13 +486,13 @@ namespace ZENRIVAN.Model
 		{
 			// The string cast accepts null.
 			reflect.Register(
-				field:"Alpha_73",
-				table:"KOP",
+				name:"Alpha_73",
+				tableName:"KOP",
 				type:typeof(string),
 				get: ()=> Alpha_73,
 				set: (object val)=> { Alpha_73 = (string)val; return; },
-				set_flag: (object val)=> { field_Alpha_73 = (string)val; return; },
-				isdirty: ()=> isDirty_Alpha_73
+				fset: (object val)=> { field_Alpha_73 = (string)val; return; },
+				isDirty: ()=> isDirty_Alpha_73
 			);
 		}
 
@@ -500,13 +500,13 @@ namespace ZENRIVAN.Model
 		{
 			// Boolean column. Only a boxed bool unboxes, and null throws.
 			reflect.Register(
-				field:"Logical_74",
-				table:"KOP",
+				name:"Logical_74",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Logical_74,
 				set: (object val)=> { Logical_74 = (bool)val; return; },
-				set_flag: (object val)=> { field_Logical_74 = (bool)val; return; },
-				isdirty: ()=> isDirty_Logical_74
+				fset: (object val)=> { field_Logical_74 = (bool)val; return; },
+				isDirty: ()=> isDirty_Logical_74
 			);
 		}
 
@@ -514,13 +514,13 @@ namespace ZENRIVAN.Model
 		{
 			// Boolean column. Only a boxed bool unboxes, and null throws.
 			reflect.Register(
-				field:"Logical_75",
-				table:"KOP",
+				name:"Logical_75",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Logical_75,
 				set: (object val)=> { Logical_75 = (bool)val; return; },
-				set_flag: (object val)=> { field_Logical_75 = (bool)val; return; },
-				isdirty: ()=> isDirty_Logical_75
+				fset: (object val)=> { field_Logical_75 = (bool)val; return; },
+				isDirty: ()=> isDirty_Logical_75
 			);
 		}
 
@@ -528,13 +528,13 @@ namespace ZENRIVAN.Model
 		{
 			// Boolean column. Only a boxed bool unboxes, and null throws.
 			reflect.Register(
-				field:"Logical_76",
-				table:"KOP",
+				name:"Logical_76",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Logical_76,
 				set: (object val)=> { Logical_76 = (bool)val; return; },
-				set_flag: (object val)=> { field_Logical_76 = (bool)val; return; },
-				isdirty: ()=> isDirty_Logical_76
+				fset: (object val)=> { field_Logical_76 = (bool)val; return; },
+				isDirty: ()=> isDirty_Logical_76
 			);
 		}
 
@@ -542,13 +542,13 @@ namespace ZENRIVAN.Model
 		{
 			// Boolean column. Only a boxed bool unboxes, and null throws.
 			reflect.Register(
-				field:"Logical_77",
-				table:"KOP",
+				name:"Logical_77",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Logical_77,
 				set: (object val)=> { Logical_77 = (bool)val; return; },
-				set_flag: (object val)=> { field_Logical_77 = (bool)val; return; },
-				isdirty: ()=> isDirty_Logical_77
+				fset: (object val)=> { field_Logical_77 = (bool)val; return; },
+				isDirty: ()=> isDirty_Logical_77
 			);
 		}
 
@@ -556,13 +556,13 @@ namespace ZENRIVAN.Model
 		{
 			// Boolean column. Only a boxed bool unboxes, and null throws.
 			reflect.Register(
-				field:"Logical_78",
-				table:"KOP",
+				name:"Logical_78",
+				tableName:"KOP",
 				type:typeof(bool),
 				get: ()=> Logical_78,
 				set: (object val)=> { Logical_78 = (bool)val; return; },
-				set_flag: (object val)=> { field_Logical_78 = (bool)val; return; },
-				isdirty: ()=> isDirty_Logical_78
+				fset: (object val)=> { field_Logical_78 = (bool)val; return; },
+				isDirty: ()=> isDirty_Logical_78
 			);
 		}
 
@@ -570,13 +570,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. Null cannot be unboxed.
 			reflect.Register(
-				field:"Data_um_z_kasa_chor",
-				table:"KOP",
+				name:"Data_um_z_kasa_chor",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Data_um_z_kasa_chor,
 				set: (object val)=> { Data_um_z_kasa_chor = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Data_um_z_kasa_chor = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Data_um_z_kasa_chor
+				fset: (object val)=> { field_Data_um_z_kasa_chor = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Data_um_z_kasa_chor
 			);
 		}
 
@@ -584,13 +584,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. Null cannot be unboxed.
 			reflect.Register(
-				field:"Data_wydania_PASZP",
-				table:"KOP",
+				name:"Data_wydania_PASZP",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Data_wydania_PASZP,
 				set: (object val)=> { Data_wydania_PASZP = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Data_wydania_PASZP = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Data_wydania_PASZP
+				fset: (object val)=> { field_Data_wydania_PASZP = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Data_wydania_PASZP
 			);
 		}
 
@@ -598,13 +598,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. Null cannot be unboxed.
 			reflect.Register(
-				field:"Data_waznosci_PASZP",
-				table:"KOP",
+				name:"Data_waznosci_PASZP",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Data_waznosci_PASZP,
 				set: (object val)=> { Data_waznosci_PASZP = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Data_waznosci_PASZP = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Data_waznosci_PASZP
+				fset: (object val)=> { field_Data_waznosci_PASZP = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Data_waznosci_PASZP
 			);
 		}
 
@@ -612,13 +612,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. Null cannot be unboxed.
 			reflect.Register(
-				field:"Data_uprawn_emer_re",
-				table:"KOP",
+				name:"Data_uprawn_emer_re",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Data_uprawn_emer_re,
 				set: (object val)=> { Data_uprawn_emer_re = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Data_uprawn_emer_re = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Data_uprawn_emer_re
+				fset: (object val)=> { field_Data_uprawn_emer_re = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Data_uprawn_emer_re
 			);
 		}
 
@@ -626,13 +626,13 @@ namespace ZENRIVAN.Model
 		{
 			// DateTime column. Null cannot be unboxed.
 			reflect.Register(
-				field:"Date_83",
-				table:"KOP",
+				name:"Date_83",
+				tableName:"KOP",
 				type:typeof(DateTime),
 				get: ()=> Date_83,
 				set: (object val)=> { Date_83 = (DateTime)val; return; },
-				set_flag: (object val)=> { field_Date_83 = (DateTime)val; return; },
-				isdirty: ()=> isDirty_Date_83
+				fset: (object val)=> { field_Date_83 = (DateTime)val; return; },
+				isDirty: ()=> isDirty_Date_83
 			);
 		}
 
@@ -642,13 +642,13 @@ namespace ZENRIVAN.Model
 			// as 2 throws InvalidCastException, so numeric input must already be converted to
 			// decimal.
 			reflect.Register(
-				field:"Numeric_84",
-				table:"KOP",
+				name:"Numeric_84",
+				tableName:"KOP",
 				type:typeof(decimal),
 				get: ()=> Numeric_84,
 				set: (object val)=> { Numeric_84 = (decimal)val; return; },
-				set_flag: (object val)=> { field_Numeric_84 = (decimal)val; return; },
-				isdirty: ()=> isDirty_Numeric_84
+				fset: (object val)=> { field_Numeric_84 = (decimal)val; return; },
+				isDirty: ()=> isDirty_Numeric_84
 			);
 		}
 
@@ -656,13 +656,13 @@ namespace ZENRIVAN.Model
 		{
 			// Same decimal unboxing rule as Numeric_84.
 			reflect.Register(
-				field:"Numeric_85",
-				table:"KOP",
+				name:"Numeric_85",
+				tableName:"KOP",
 				type:typeof(decimal),
 				get: ()=> Numeric_85,
 				set: (object val)=> { Numeric_85 = (decimal)val; return; },
-				set_flag: (object val)=> { field_Numeric_85 = (decimal)val; return; },
-				isdirty: ()=> isDirty_Numeric_85
+				fset: (object val)=> { field_Numeric_85 = (decimal)val; return; },
+				isDirty: ()=> isDirty_Numeric_85
 			);
 		}
 
@@ -670,13 +670,13 @@ namespace ZENRIVAN.Model
 		{
 			// Same decimal unboxing rule as Numeric_84.
 			reflect.Register(
-				field:"Numeric_86",
-				table:"KOP",
+				name:"Numeric_86",
+				tableName:"KOP",
 				type:typeof(decimal),
 				get: ()=> Numeric_86,
 				set: (object val)=> { Numeric_86 = (decimal)val; return; },
-				set_flag: (object val)=> { field_Numeric_86 = (decimal)val; return; },
-				isdirty: ()=> isDirty_Numeric_86
+				fset: (object val)=> { field_Numeric_86 = (decimal)val; return; },
+				isDirty: ()=> isDirty_Numeric_86
 			);
 		}
 

@@ -406,110 +406,6 @@ namespace ZENRIVAN.Model
        private EventHandler _Nazwisko_Modified;
        private EventHandler _Imie_pierwsze_Modified;
        private EventHandler _Imie_drugie_Modified;
-       private EventHandler _Imie_ojca_Modified;
-       private EventHandler _Imie_matki_Modified;
-       private EventHandler _Nazwisko_rodowe_Modified;
-       private EventHandler _Nazwisko_rodow_matki_Modified;
-       private EventHandler _Data_urodzenia_Modified;
-       private EventHandler _Miejsce_urodzenia_Modified;
-       private EventHandler _Plec_Modified;
-       private EventHandler _Adres_staly_data_Modified;
-       private EventHandler _Adres_staly_kraj_Modified;
-       private EventHandler _Adres_staly_wojew__Modified;
-       private EventHandler _Adres_staly_kod_pocz_Modified;
-       private EventHandler _Adres_staly_poczta_Modified;
-       private EventHandler _Adres_staly_miasto_Modified;
-       private EventHandler _Adres_staly_ulica_Modified;
-       private EventHandler _Adres_staly_nr_domu_Modified;
-       private EventHandler _Adres_staly_nr_miesz_Modified;
-       private EventHandler _Adres_staly_gmina_Modified;
-       private EventHandler _Adres_staly_powiat_Modified;
-       private EventHandler _Adres_tymcz_data_Modified;
-       private EventHandler _Adres_tymcz_kraj_Modified;
-       private EventHandler _Adres_tymcz_wojew_Modified;
-       private EventHandler _Adres_tymcz_kod_pocz_Modified;
-       private EventHandler _Adres_tymcz_poczta_Modified;
-       private EventHandler _Adres_tymcz_miasto_Modified;
-       private EventHandler _Adres_tymcz_ulica_Modified;
-       private EventHandler _Adres_tymcz_nr_domu_Modified;
-       private EventHandler _Adres_tymcz_nr_miesz_Modified;
-       private EventHandler _Adres_tymcz_gmina_Modified;
-       private EventHandler _Adres_tymcz_powiat_Modified;
-       private EventHandler _Telefon_Modified;
-       private EventHandler _NIP_Modified;
-       private EventHandler _PESEL_Modified;
-       private EventHandler _Urzad_Skarbowy_Modified;
-       private EventHandler _Nr_dowodu_osobistego_Modified;
-       private EventHandler _Organ_wydajacy_DO_Modified;
-       private EventHandler _Data_wydania_DO_Modified;
-       private EventHandler _Miejsce_wydania_Modified;
-       private EventHandler _Paszport_Modified;
-       private EventHandler _Narodowosc_Modified;
-       private EventHandler _Obywatelstwo_Modified;
-       private EventHandler _Stan_cywilny_Modified;
-       private EventHandler _Poziom_wyksztalcenia_Modified;
-       private EventHandler _Tytul_naukowy_Modified;
-       private EventHandler _Zawod_wyuczony_Modified;
-       private EventHandler _Zawod_wykonywany_Modified;
-       private EventHandler _Nazwa_szkoly_Modified;
-       private EventHandler _Rok_ukonczenia_Modified;
-       private EventHandler _Nr_swiadectwa_Modified;
-       private EventHandler _Emeryt_Rencista_Modified;
-       private EventHandler _Konto_osob_BANK_Modified;
-       private EventHandler _Konto_osob_RACH_Modified;
-       private EventHandler _Grupa_inwalidzka_Modified;
-       private EventHandler _Grupa_ubezp_w_DRAMERO_Modified;
-       private EventHandler _Czlonek_spoldzielni_Modified;
-       private EventHandler _Numer_akt_Modified;
-       private EventHandler _Numer_archiwalny_Modified;
-       private EventHandler _STATUS_kartoteki_Modified;
-       private EventHandler _Data_zawiesz_OD_Modified;
-       private EventHandler _Data_zawiesz_DO_Modified;
-       private EventHandler _Date_64_Modified;
-       private EventHandler _Date_65_Modified;
-       private EventHandler _Kadrowiec_Modified;
-       private EventHandler _Rachmistrz_Modified;
-       private EventHandler _Karta_pobytu_Modified;
-       private EventHandler _Kasa_chorych_Modified;
-       private EventHandler _Kod_zawieszenia_Modified;
-       private EventHandler _Alpha_71_Modified;
-       private EventHandler _Alpha_72_Modified;
-       private EventHandler _Alpha_73_Modified;
-       private EventHandler _Logical_74_Modified;
-       private EventHandler _Logical_75_Modified;
-       private EventHandler _Logical_76_Modified;
-       private EventHandler _Logical_77_Modified;
-       private EventHandler _Logical_78_Modified;
-       private EventHandler _Data_um_z_kasa_chor_Modified;
-       private EventHandler _Data_wydania_PASZP_Modified;
-       private EventHandler _Data_waznosci_PASZP_Modified;
-       private EventHandler _Data_uprawn_emer_re_Modified;
-       private EventHandler _Date_83_Modified;
-       private EventHandler _Numeric_84_Modified;
-       private EventHandler _Numeric_85_Modified;
-       private EventHandler _Numeric_86_Modified;
-       private EventHandler _Numeric_87_Modified;
-       private EventHandler _Numeric_88_Modified;
-       private EventHandler _Stan_ostatniej_umowy_Modified;
-       private EventHandler _Alpha_90_Modified;
-       private EventHandler _Alpha_91_Modified;
-       private EventHandler _Alpha_92_Modified;
-       private EventHandler _Alpha_93_Modified;
-       private EventHandler _Alpha_94_Modified;
-       private EventHandler _Alpha_95_Modified;
-       private EventHandler _Alpha_96_Modified;
-       private EventHandler _Alpha_97_Modified;
-       private EventHandler _Alpha_98_Modified;
-       private EventHandler _Alpha_99_Modified;
-       private EventHandler _Alpha_100_Modified;
-       private EventHandler _Alpha_101_Modified;
-       private EventHandler _Alpha_102_Modified;
-       private EventHandler _Alpha_103_Modified;
-       private EventHandler _E_mail_Modified;
-       private EventHandler _Alpha_105_Modified;
-       private EventHandler _Alpha_106_Modified;
-       private EventHandler _Alpha_107_Modified;
-       private EventHandler _Alpha_108_Modified;
 
        #endregion
 
@@ -708,9 +604,9 @@ namespace ZENRIVAN.Model
           {
             field_Imie_ojca = value.ZeroStr(format_Imie_ojca);
             isDirty_Imie_ojca = true;
-            if (_Imie_ojca_Modified != null)
+            if (_eventUpdate_Imie_ojca != null)
             {
-              _Imie_ojca_Modified(this, null);
+              _eventUpdate_Imie_ojca(this, null);
             }
           }
         }
@@ -733,9 +629,9 @@ namespace ZENRIVAN.Model
           {
             field_Imie_matki = value.ZeroStr(format_Imie_matki);
             isDirty_Imie_matki = true;
-            if (_Imie_matki_Modified != null)
+            if (_eventUpdate_Imie_matki != null)
             {
-              _Imie_matki_Modified(this, null);
+              _eventUpdate_Imie_matki(this, null);
             }
           }
         }
@@ -758,9 +654,9 @@ namespace ZENRIVAN.Model
           {
             field_Nazwisko_rodowe = value.ZeroStr(format_Nazwisko_rodowe);
             isDirty_Nazwisko_rodowe = true;
-            if (_Nazwisko_rodowe_Modified != null)
+            if (_eventUpdate_Nazwisko_rodowe != null)
             {
-              _Nazwisko_rodowe_Modified(this, null);
+              _eventUpdate_Nazwisko_rodowe(this, null);
             }
           }
         }
@@ -783,9 +679,9 @@ namespace ZENRIVAN.Model
           {
             field_Nazwisko_rodow_matki = value.ZeroStr(format_Nazwisko_rodow_matki);
             isDirty_Nazwisko_rodow_matki = true;
-            if (_Nazwisko_rodow_matki_Modified != null)
+            if (_eventUpdate_Nazwisko_rodow_matki != null)
             {
-              _Nazwisko_rodow_matki_Modified(this, null);
+              _eventUpdate_Nazwisko_rodow_matki(this, null);
             }
           }
         }
@@ -811,9 +707,9 @@ namespace ZENRIVAN.Model
           {
             field_Data_urodzenia = value;
             isDirty_Data_urodzenia = true;
-            if (_Data_urodzenia_Modified != null)
+            if (_eventUpdate_Data_urodzenia != null)
             {
-              _Data_urodzenia_Modified(this, null);
+              _eventUpdate_Data_urodzenia(this, null);
             }
           }
         }
@@ -855,9 +751,9 @@ namespace ZENRIVAN.Model
           {
             field_Miejsce_urodzenia = value.ZeroStr(format_Miejsce_urodzenia);
             isDirty_Miejsce_urodzenia = true;
-            if (_Miejsce_urodzenia_Modified != null)
+            if (_eventUpdate_Miejsce_urodzenia != null)
             {
-              _Miejsce_urodzenia_Modified(this, null);
+              _eventUpdate_Miejsce_urodzenia(this, null);
             }
           }
         }
@@ -882,9 +778,9 @@ namespace ZENRIVAN.Model
           {
             field_Plec = value.ZeroStr(format_Plec);
             isDirty_Plec = true;
-            if (_Plec_Modified != null)
+            if (_eventUpdate_Plec != null)
             {
-              _Plec_Modified(this, null);
+              _eventUpdate_Plec(this, null);
             }
           }
         }
@@ -909,9 +805,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_data = value;
             isDirty_Adres_staly_data = true;
-            if (_Adres_staly_data_Modified != null)
+            if (_eventUpdate_Adres_staly_data != null)
             {
-              _Adres_staly_data_Modified(this, null);
+              _eventUpdate_Adres_staly_data(this, null);
             }
           }
         }
@@ -948,9 +844,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_kraj = value.ZeroStr(format_Adres_staly_kraj);
             isDirty_Adres_staly_kraj = true;
-            if (_Adres_staly_kraj_Modified != null)
+            if (_eventUpdate_Adres_staly_kraj != null)
             {
-              _Adres_staly_kraj_Modified(this, null);
+              _eventUpdate_Adres_staly_kraj(this, null);
             }
           }
         }
@@ -973,9 +869,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_wojew_ = value.ZeroStr(format_Adres_staly_wojew_);
             isDirty_Adres_staly_wojew_ = true;
-            if (_Adres_staly_wojew__Modified != null)
+            if (_eventUpdate_Adres_staly_wojew_ != null)
             {
-              _Adres_staly_wojew__Modified(this, null);
+              _eventUpdate_Adres_staly_wojew_(this, null);
             }
           }
         }
@@ -1000,9 +896,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_kod_pocz = value.ZeroStr(format_Adres_staly_kod_pocz);
             isDirty_Adres_staly_kod_pocz = true;
-            if (_Adres_staly_kod_pocz_Modified != null)
+            if (_eventUpdate_Adres_staly_kod_pocz != null)
             {
-              _Adres_staly_kod_pocz_Modified(this, null);
+              _eventUpdate_Adres_staly_kod_pocz(this, null);
             }
           }
         }
@@ -1025,9 +921,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_poczta = value.ZeroStr(format_Adres_staly_poczta);
             isDirty_Adres_staly_poczta = true;
-            if (_Adres_staly_poczta_Modified != null)
+            if (_eventUpdate_Adres_staly_poczta != null)
             {
-              _Adres_staly_poczta_Modified(this, null);
+              _eventUpdate_Adres_staly_poczta(this, null);
             }
           }
         }
@@ -1050,9 +946,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_miasto = value.ZeroStr(format_Adres_staly_miasto);
             isDirty_Adres_staly_miasto = true;
-            if (_Adres_staly_miasto_Modified != null)
+            if (_eventUpdate_Adres_staly_miasto != null)
             {
-              _Adres_staly_miasto_Modified(this, null);
+              _eventUpdate_Adres_staly_miasto(this, null);
             }
           }
         }
@@ -1075,9 +971,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_ulica = value.ZeroStr(format_Adres_staly_ulica);
             isDirty_Adres_staly_ulica = true;
-            if (_Adres_staly_ulica_Modified != null)
+            if (_eventUpdate_Adres_staly_ulica != null)
             {
-              _Adres_staly_ulica_Modified(this, null);
+              _eventUpdate_Adres_staly_ulica(this, null);
             }
           }
         }
@@ -1103,9 +999,9 @@ namespace ZENRIVAN.Model
           {
             field_Adres_staly_nr_domu = value.ZeroStr(format_Adres_staly_nr_domu);
             isDirty_Adres_staly_nr_domu = true;
-            if (_Adres_staly_nr_domu_Modified != null)
+            if (_eventUpdate_Adres_staly_nr_domu != null)
             {
-              _Adres_staly_nr_domu_Modified(this, null);
+              _eventUpdate_Adres_staly_nr_domu(this, null);
             }
           }
         }

@@ -64,8 +64,8 @@ namespace ZENRIVAN.Model
           // The flag is set before the event fires, so a handler that reads isDirty_NrFaktury sees
           // the change already recorded. The sender is this record and the event argument is
           // always null, so handlers must read the new value from the record itself.
-          if(EventSetNrFaktury != null)
-            EventSetNrFaktury(this, null);
+          if(eventUpdate_NrFaktury != null)
+            eventUpdate_NrFaktury(this, null);
         }
       }
     }
@@ -91,8 +91,8 @@ namespace ZENRIVAN.Model
         {
           field_TerminWplatPracownika = Language.ZeroStr(value, @"####/##/##");
           isDirty_TerminWplatPracownika = true;
-          if(EventSetTerminWplatPracownika != null)
-            EventSetTerminWplatPracownika(this, null);
+          if(eventUpdate_TerminWplatPracownika != null)
+            eventUpdate_TerminWplatPracownika(this, null);
         }
       }
     }
@@ -120,8 +120,8 @@ namespace ZENRIVAN.Model
         {
           field_IloscRat = value;
           isDirty_IloscRat = true;
-          if(EventSetIloscRat != null)
-            EventSetIloscRat(this, null);
+          if(eventUpdate_IloscRat != null)
+            eventUpdate_IloscRat(this, null);
         }
       }
     }
@@ -162,8 +162,8 @@ namespace ZENRIVAN.Model
         {
           field_DataZatwDoWyplaty = Language.ZeroStr(value, @"####/##/##");
           isDirty_DataZatwDoWyplaty = true;
-          if(EventSetDataZatwDoWyplaty != null)
-            EventSetDataZatwDoWyplaty(this, null);
+          if(eventUpdate_DataZatwDoWyplaty != null)
+            eventUpdate_DataZatwDoWyplaty(this, null);
         }
       }
     }
@@ -189,8 +189,8 @@ namespace ZENRIVAN.Model
         {
           field_GrAnal = Language.ZeroStr(value, @"U");
           isDirty_GrAnal = true;
-          if(EventSetGrAnal != null)
-            EventSetGrAnal(this, null);
+          if(eventUpdate_GrAnal != null)
+            eventUpdate_GrAnal(this, null);
         }
       }
     }
@@ -221,8 +221,8 @@ namespace ZENRIVAN.Model
         {
           field_NrKthPodmSwiadczacy = value;
           isDirty_NrKthPodmSwiadczacy = true;
-          if(EventSetNrKthPodmSwiadczacy != null)
-            EventSetNrKthPodmSwiadczacy(this, null);
+          if(eventUpdate_NrKthPodmSwiadczacy != null)
+            eventUpdate_NrKthPodmSwiadczacy(this, null);
         }
       }
     }
@@ -261,8 +261,8 @@ namespace ZENRIVAN.Model
         {
           field_NazwaPodmSwiadczacy = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
           isDirty_NazwaPodmSwiadczacy = true;
-          if(EventSetNazwaPodmSwiadczacy != null)
-            EventSetNazwaPodmSwiadczacy(this, null);
+          if(eventUpdate_NazwaPodmSwiadczacy != null)
+            eventUpdate_NazwaPodmSwiadczacy(this, null);
         }
       }
     }
@@ -288,8 +288,8 @@ namespace ZENRIVAN.Model
         {
           field_OkresSwiadczeniaOd = Language.ZeroStr(value, @"####/##/##");
           isDirty_OkresSwiadczeniaOd = true;
-          if(EventSetOkresSwiadczeniaOd != null)
-            EventSetOkresSwiadczeniaOd(this, null);
+          if(eventUpdate_OkresSwiadczeniaOd != null)
+            eventUpdate_OkresSwiadczeniaOd(this, null);
         }
       }
     }
@@ -315,8 +315,8 @@ namespace ZENRIVAN.Model
         {
           field_OkresSwiadczeniaDo = Language.ZeroStr(value, @"####/##/##");
           isDirty_OkresSwiadczeniaDo = true;
-          if(EventSetOkresSwiadczeniaDo != null)
-            EventSetOkresSwiadczeniaDo(this, null);
+          if(eventUpdate_OkresSwiadczeniaDo != null)
+            eventUpdate_OkresSwiadczeniaDo(this, null);
         }
       }
     }
@@ -349,8 +349,8 @@ namespace ZENRIVAN.Model
         {
           field_MiejsceSwiadczenia = Language.ZeroStr(value, format_MiejsceSwiadczenia);
           isDirty_MiejsceSwiadczenia = true;
-          if(EventSetMiejsceSwiadczenia != null)
-            EventSetMiejsceSwiadczenia(this, null);
+          if(eventUpdate_MiejsceSwiadczenia != null)
+            eventUpdate_MiejsceSwiadczenia(this, null);
         }
       }
     }
@@ -376,8 +376,8 @@ namespace ZENRIVAN.Model
         {
           field_DataRezygnacji = Language.ZeroStr(value, @"####/##/##");
           isDirty_DataRezygnacji = true;
-          if(EventSetDataRezygnacji != null)
-            EventSetDataRezygnacji(this, null);
+          if(eventUpdate_DataRezygnacji != null)
+            eventUpdate_DataRezygnacji(this, null);
         }
       }
     }
@@ -410,8 +410,8 @@ namespace ZENRIVAN.Model
           // part of the text mask.
           field_KwotaZwrotu = Numbers.Round(value, 2);
           isDirty_KwotaZwrotu = true;
-          if(EventSetKwotaZwrotu != null)
-            EventSetKwotaZwrotu(this, null);
+          if(eventUpdate_KwotaZwrotu != null)
+            eventUpdate_KwotaZwrotu(this, null);
         }
       }
     }
@@ -452,8 +452,8 @@ namespace ZENRIVAN.Model
         {
           field_IleRatZwrotu = value;
           isDirty_IleRatZwrotu = true;
-          if(EventSetIleRatZwrotu != null)
-            EventSetIleRatZwrotu(this, null);
+          if(eventUpdate_IleRatZwrotu != null)
+            eventUpdate_IleRatZwrotu(this, null);
         }
       }
     }
@@ -494,8 +494,8 @@ namespace ZENRIVAN.Model
         {
           field_LpKategorii = value;
           isDirty_LpKategorii = true;
-          if(EventSetLpKategorii != null)
-            EventSetLpKategorii(this, null);
+          if(eventUpdate_LpKategorii != null)
+            eventUpdate_LpKategorii(this, null);
         }
       }
     }
@@ -540,8 +540,8 @@ namespace ZENRIVAN.Model
         {
           field_CzyIKS = value;
           isDirty_CzyIKS = true;
-          if(EventSetCzyIKS != null)
-            EventSetCzyIKS(this, null);
+          if(eventUpdate_CzyIKS != null)
+            eventUpdate_CzyIKS(this, null);
         }
       }
     }
@@ -583,8 +583,8 @@ namespace ZENRIVAN.Model
         {
           field_OperatorProwadzacy = Language.ZeroStr(value, @"XXXXXXXXXX");
           isDirty_OperatorProwadzacy = true;
-          if(EventSetOperatorProwadzacy != null)
-            EventSetOperatorProwadzacy(this, null);
+          if(eventUpdate_OperatorProwadzacy != null)
+            eventUpdate_OperatorProwadzacy(this, null);
         }
       }
     }
@@ -610,8 +610,8 @@ namespace ZENRIVAN.Model
         {
           field_Akceptacja = value;
           isDirty_Akceptacja = true;
-          if(EventSetAkceptacja != null)
-            EventSetAkceptacja(this, null);
+          if(eventUpdate_Akceptacja != null)
+            eventUpdate_Akceptacja(this, null);
         }
       }
     }
@@ -652,8 +652,8 @@ namespace ZENRIVAN.Model
         {
           field_OperatorAkceptujacy = Language.ZeroStr(value, @"XXXXXXXXXX");
           isDirty_OperatorAkceptujacy = true;
-          if(EventSetOperatorAkceptujacy != null)
-            EventSetOperatorAkceptujacy(this, null);
+          if(eventUpdate_OperatorAkceptujacy != null)
+            eventUpdate_OperatorAkceptujacy(this, null);
         }
       }
     }
@@ -679,8 +679,8 @@ namespace ZENRIVAN.Model
         {
           field_DataAkceptacji = Language.ZeroStr(value, @"####/##/##");
           isDirty_DataAkceptacji = true;
-          if(EventSetDataAkceptacji != null)
-            EventSetDataAkceptacji(this, null);
+          if(eventUpdate_DataAkceptacji != null)
+            eventUpdate_DataAkceptacji(this, null);
         }
       }
     }
@@ -712,8 +712,8 @@ namespace ZENRIVAN.Model
         {
           field_CzasAkceptacji = Language.ZeroStr(value, format_CzasAkceptacji);
           isDirty_CzasAkceptacji = true;
-          if(EventSetCzasAkceptacji != null)
-            EventSetCzasAkceptacji(this, null);
+          if(eventUpdate_CzasAkceptacji != null)
+            eventUpdate_CzasAkceptacji(this, null);
         }
       }
     }
@@ -742,8 +742,8 @@ namespace ZENRIVAN.Model
         {
           field_TypZapisu = Language.ZeroStr(value, @"U");
           isDirty_TypZapisu = true;
-          if(EventSetTypZapisu != null)
-            EventSetTypZapisu(this, null);
+          if(eventUpdate_TypZapisu != null)
+            eventUpdate_TypZapisu(this, null);
         }
       }
     }
@@ -769,8 +769,8 @@ namespace ZENRIVAN.Model
         {
           field_NrRozliczenia = value;
           isDirty_NrRozliczenia = true;
-          if(EventSetNrRozliczenia != null)
-            EventSetNrRozliczenia(this, null);
+          if(eventUpdate_NrRozliczenia != null)
+            eventUpdate_NrRozliczenia(this, null);
         }
       }
     }
@@ -809,8 +809,8 @@ namespace ZENRIVAN.Model
         {
           field_DataRozliczenia = Language.ZeroStr(value, @"####/##/##");
           isDirty_DataRozliczenia = true;
-          if(EventSetDataRozliczenia != null)
-            EventSetDataRozliczenia(this, null);
+          if(eventUpdate_DataRozliczenia != null)
+            eventUpdate_DataRozliczenia(this, null);
         }
       }
     }
@@ -836,8 +836,8 @@ namespace ZENRIVAN.Model
         {
           field_Rozliczone_w_KP = Language.ZeroStr(value, @"U");
           isDirty_Rozliczone_w_KP = true;
-          if(EventSetRozliczone_w_KP != null)
-            EventSetRozliczone_w_KP(this, null);
+          if(eventUpdate_Rozliczone_w_KP != null)
+            eventUpdate_Rozliczone_w_KP(this, null);
         }
       }
     }
@@ -867,8 +867,8 @@ namespace ZENRIVAN.Model
         {
           field_A1 = Language.ZeroStr(value, @"X");
           isDirty_A1 = true;
-          if(EventSetA1 != null)
-            EventSetA1(this, null);
+          if(eventUpdate_A1 != null)
+            eventUpdate_A1(this, null);
         }
       }
     }
@@ -894,8 +894,8 @@ namespace ZENRIVAN.Model
         {
           field_A2 = Language.ZeroStr(value, @"X");
           isDirty_A2 = true;
-          if(EventSetA2 != null)
-            EventSetA2(this, null);
+          if(eventUpdate_A2 != null)
+            eventUpdate_A2(this, null);
         }
       }
     }
@@ -921,8 +921,8 @@ namespace ZENRIVAN.Model
         {
           field_A3 = Language.ZeroStr(value, @"X");
           isDirty_A3 = true;
-          if(EventSetA3 != null)
-            EventSetA3(this, null);
+          if(eventUpdate_A3 != null)
+            eventUpdate_A3(this, null);
         }
       }
     }
@@ -948,8 +948,8 @@ namespace ZENRIVAN.Model
         {
           field_A4 = Language.ZeroStr(value, @"X");
           isDirty_A4 = true;
-          if(EventSetA4 != null)
-            EventSetA4(this, null);
+          if(eventUpdate_A4 != null)
+            eventUpdate_A4(this, null);
         }
       }
     }
@@ -975,8 +975,8 @@ namespace ZENRIVAN.Model
         {
           field_A5 = Language.ZeroStr(value, @"X");
           isDirty_A5 = true;
-          if(EventSetA5 != null)
-            EventSetA5(this, null);
+          if(eventUpdate_A5 != null)
+            eventUpdate_A5(this, null);
         }
       }
     }
@@ -1005,8 +1005,8 @@ namespace ZENRIVAN.Model
         {
           field_A5_1 = Language.ZeroStr(value, @"XXXXX");
           isDirty_A5_1 = true;
-          if(EventSetA5_1 != null)
-            EventSetA5_1(this, null);
+          if(eventUpdate_A5_1 != null)
+            eventUpdate_A5_1(this, null);
         }
       }
     }
@@ -1032,8 +1032,8 @@ namespace ZENRIVAN.Model
         {
           field_A5_2 = Language.ZeroStr(value, @"XXXXX");
           isDirty_A5_2 = true;
-          if(EventSetA5_2 != null)
-            EventSetA5_2(this, null);
+          if(eventUpdate_A5_2 != null)
+            eventUpdate_A5_2(this, null);
         }
       }
     }
@@ -1059,8 +1059,8 @@ namespace ZENRIVAN.Model
         {
           field_A5_3 = Language.ZeroStr(value, @"XXXXX");
           isDirty_A5_3 = true;
-          if(EventSetA5_3 != null)
-            EventSetA5_3(this, null);
+          if(eventUpdate_A5_3 != null)
+            eventUpdate_A5_3(this, null);
         }
       }
     }
@@ -1086,8 +1086,8 @@ namespace ZENRIVAN.Model
         {
           field_A5_4 = Language.ZeroStr(value, @"XXXXX");
           isDirty_A5_4 = true;
-          if(EventSetA5_4 != null)
-            EventSetA5_4(this, null);
+          if(eventUpdate_A5_4 != null)
+            eventUpdate_A5_4(this, null);
         }
       }
     }
@@ -1113,8 +1113,8 @@ namespace ZENRIVAN.Model
         {
           field_A5_5 = Language.ZeroStr(value, @"XXXXX");
           isDirty_A5_5 = true;
-          if(EventSetA5_5 != null)
-            EventSetA5_5(this, null);
+          if(eventUpdate_A5_5 != null)
+            eventUpdate_A5_5(this, null);
         }
       }
     }
@@ -1143,8 +1143,8 @@ namespace ZENRIVAN.Model
         {
           field_K1 = Language.ZeroStr(value, @"UUUUUUU");
           isDirty_K1 = true;
-          if(EventSetK1 != null)
-            EventSetK1(this, null);
+          if(eventUpdate_K1 != null)
+            eventUpdate_K1(this, null);
         }
       }
     }
@@ -1170,8 +1170,8 @@ namespace ZENRIVAN.Model
         {
           field_K2 = Language.ZeroStr(value, @"UUUUUUU");
           isDirty_K2 = true;
-          if(EventSetK2 != null)
-            EventSetK2(this, null);
+          if(eventUpdate_K2 != null)
+            eventUpdate_K2(this, null);
         }
       }
     }
@@ -1197,8 +1197,8 @@ namespace ZENRIVAN.Model
         {
           field_K3 = Language.ZeroStr(value, @"UUUUUUU");
           isDirty_K3 = true;
-          if(EventSetK3 != null)
-            EventSetK3(this, null);
+          if(eventUpdate_K3 != null)
+            eventUpdate_K3(this, null);
         }
       }
     }
@@ -1227,8 +1227,8 @@ namespace ZENRIVAN.Model
         {
           field_L1 = value;
           isDirty_L1 = true;
-          if(EventSetL1 != null)
-            EventSetL1(this, null);
+          if(eventUpdate_L1 != null)
+            eventUpdate_L1(this, null);
         }
       }
     }
@@ -1267,8 +1267,8 @@ namespace ZENRIVAN.Model
         {
           field_L2 = value;
           isDirty_L2 = true;
-          if(EventSetL2 != null)
-            EventSetL2(this, null);
+          if(eventUpdate_L2 != null)
+            eventUpdate_L2(this, null);
         }
       }
     }
@@ -1307,8 +1307,8 @@ namespace ZENRIVAN.Model
         {
           field_L3 = value;
           isDirty_L3 = true;
-          if(EventSetL3 != null)
-            EventSetL3(this, null);
+          if(eventUpdate_L3 != null)
+            eventUpdate_L3(this, null);
         }
       }
     }
@@ -1347,8 +1347,8 @@ namespace ZENRIVAN.Model
         {
           field_L4 = value;
           isDirty_L4 = true;
-          if(EventSetL4 != null)
-            EventSetL4(this, null);
+          if(eventUpdate_L4 != null)
+            eventUpdate_L4(this, null);
         }
       }
     }
@@ -1387,8 +1387,8 @@ namespace ZENRIVAN.Model
         {
           field_L5 = value;
           isDirty_L5 = true;
-          if(EventSetL5 != null)
-            EventSetL5(this, null);
+          if(eventUpdate_L5 != null)
+            eventUpdate_L5(this, null);
         }
       }
     }
@@ -1427,8 +1427,8 @@ namespace ZENRIVAN.Model
         {
           field_DataPrzyznania = Language.ZeroStr(value, @"####/##/##");
           isDirty_DataPrzyznania = true;
-          if(EventSetDataPrzyznania != null)
-            EventSetDataPrzyznania(this, null);
+          if(eventUpdate_DataPrzyznania != null)
+            eventUpdate_DataPrzyznania(this, null);
         }
       }
     }
@@ -1459,8 +1459,8 @@ namespace ZENRIVAN.Model
         {
           field_D2 = Language.ZeroStr(value, @"####/##/##");
           isDirty_D2 = true;
-          if(EventSetD2 != null)
-            EventSetD2(this, null);
+          if(eventUpdate_D2 != null)
+            eventUpdate_D2(this, null);
         }
       }
     }
@@ -1486,8 +1486,8 @@ namespace ZENRIVAN.Model
         {
           field_D3 = Language.ZeroStr(value, @"####/##/##");
           isDirty_D3 = true;
-          if(EventSetD3 != null)
-            EventSetD3(this, null);
+          if(eventUpdate_D3 != null)
+            eventUpdate_D3(this, null);
         }
       }
     }
@@ -1513,8 +1513,8 @@ namespace ZENRIVAN.Model
         {
           field_D4 = Language.ZeroStr(value, @"####/##/##");
           isDirty_D4 = true;
-          if(EventSetD4 != null)
-            EventSetD4(this, null);
+          if(eventUpdate_D4 != null)
+            eventUpdate_D4(this, null);
         }
       }
     }
@@ -1540,8 +1540,8 @@ namespace ZENRIVAN.Model
         {
           field_D5 = Language.ZeroStr(value, @"####/##/##");
           isDirty_D5 = true;
-          if(EventSetD5 != null)
-            EventSetD5(this, null);
+          if(eventUpdate_D5 != null)
+            eventUpdate_D5(this, null);
         }
       }
     }
@@ -1572,8 +1572,8 @@ namespace ZENRIVAN.Model
         {
           field_ProcZajecieSadowe = Numbers.Round(value, 2);
           isDirty_ProcZajecieSadowe = true;
-          if(EventSetProcZajecieSadowe != null)
-            EventSetProcZajecieSadowe(this, null);
+          if(eventUpdate_ProcZajecieSadowe != null)
+            eventUpdate_ProcZajecieSadowe(this, null);
         }
       }
     }
@@ -1612,8 +1612,8 @@ namespace ZENRIVAN.Model
         {
           field_KwotaZajecieSadoweIKS = Numbers.Round(value, 2);
           isDirty_KwotaZajecieSadoweIKS = true;
-          if(EventSetKwotaZajecieSadoweIKS != null)
-            EventSetKwotaZajecieSadoweIKS(this, null);
+          if(eventUpdate_KwotaZajecieSadoweIKS != null)
+            eventUpdate_KwotaZajecieSadoweIKS(this, null);
         }
       }
     }
@@ -1655,8 +1655,8 @@ namespace ZENRIVAN.Model
         {
           field_ProcentPodatku = Numbers.Round(value, 2);
           isDirty_ProcentPodatku = true;
-          if(EventSetProcentPodatku != null)
-            EventSetProcentPodatku(this, null);
+          if(eventUpdate_ProcentPodatku != null)
+            eventUpdate_ProcentPodatku(this, null);
         }
       }
     }

@@ -253,87 +253,6 @@ namespace ZENRIVAN.Model
         /// Every event is raised with null event args. Handlers must not read anything from the
         /// args.
         /// </summary>
-        public event EventHandler LpZapisuChanged;
-        public event EventHandler NrEwidChanged;
-        public event EventHandler LpCZRChanged;
-        public event EventHandler NrWnioskuChanged;
-        public event EventHandler DataWnioskuChanged;
-        public event EventHandler KodSwiadczeniaChanged;
-        public event EventHandler Nazwisko_Imie_UprawnionegoChanged;
-        public event EventHandler EmerytRencistaChanged;
-        public event EventHandler UwagiChanged;
-        public event EventHandler CZR_KodPokrewChanged;
-        public event EventHandler TerminWyplatyChanged;
-        public event EventHandler CenaSwiadczeniaChanged;
-        public event EventHandler CenaPracownikaChanged;
-        public event EventHandler ProcentDofinansowaniaChanged;
-        public event EventHandler KwotaDofinansowaniaChanged;
-        public event EventHandler KwotaIKSChanged;
-        public event EventHandler KwotaPodatkuIKSChanged;
-        public event EventHandler KwotaPracownikaChanged;
-        public event EventHandler KwotaPodatkuPracownikaChanged;
-        public event EventHandler KwotaWolnaOdPodatkuChanged;
-        public event EventHandler OgolemKwotaFSSChanged;
-        public event EventHandler OgolemKwotaIKSChanged;
-        public event EventHandler OgolemKwotaPracownikaChanged;
-        public event EventHandler KwotaZaliczkiChanged;
-        public event EventHandler NrFakturyChanged;
-        public event EventHandler TerminWplatPracownikaChanged;
-        public event EventHandler IloscRatChanged;
-        public event EventHandler DataZatwDoWyplatyChanged;
-        public event EventHandler GrAnalChanged;
-        public event EventHandler NrKthPodmSwiadczacyChanged;
-        public event EventHandler NazwaPodmSwiadczacyChanged;
-        public event EventHandler OkresSwiadczeniaOdChanged;
-        public event EventHandler OkresSwiadczeniaDoChanged;
-        public event EventHandler MiejsceSwiadczeniaChanged;
-        public event EventHandler DataRezygnacjiChanged;
-        public event EventHandler KwotaZwrotuChanged;
-        public event EventHandler IleRatZwrotuChanged;
-        public event EventHandler LpKategoriiChanged;
-        public event EventHandler CzyIKSChanged;
-        public event EventHandler OperatorProwadzacyChanged;
-        public event EventHandler AkceptacjaChanged;
-        public event EventHandler OperatorAkceptujacyChanged;
-        public event EventHandler DataAkceptacjiChanged;
-        public event EventHandler CzasAkceptacjiChanged;
-        public event EventHandler TypZapisuChanged;
-        public event EventHandler NrRozliczeniaChanged;
-        public event EventHandler DataRozliczeniaChanged;
-        public event EventHandler Rozliczone_w_KPChanged;
-        public event EventHandler A1Changed;
-        public event EventHandler A2Changed;
-        public event EventHandler A3Changed;
-        public event EventHandler A4Changed;
-        public event EventHandler A5Changed;
-        public event EventHandler A5_1Changed;
-        public event EventHandler A5_2Changed;
-        public event EventHandler A5_3Changed;
-        public event EventHandler A5_4Changed;
-        public event EventHandler A5_5Changed;
-        public event EventHandler K1Changed;
-        public event EventHandler K2Changed;
-        public event EventHandler K3Changed;
-        public event EventHandler L1Changed;
-        public event EventHandler L2Changed;
-        public event EventHandler L3Changed;
-        public event EventHandler L4Changed;
-        public event EventHandler L5Changed;
-        public event EventHandler DataPrzyznaniaChanged;
-        public event EventHandler D2Changed;
-        public event EventHandler D3Changed;
-        public event EventHandler D4Changed;
-        public event EventHandler D5Changed;
-        public event EventHandler ProcZajecieSadoweChanged;
-        public event EventHandler KwotaZajecieSadoweIKSChanged;
-        public event EventHandler ProcentPodatkuChanged;
-        public event EventHandler ProcentPodatkuIKSChanged;
-        public event EventHandler KorektaPodatekIKSZaokrChanged;
-        public event EventHandler NrUchwalyChanged;
-        public event EventHandler A30_2Changed;
-        public event EventHandler A50Changed;
-        public event EventHandler OperChanged;
-        public event EventHandler DataCzasChanged;
 
         /// <summary>
         /// The first name in tempSourceName, when there is one, takes priority over origSourceName.
@@ -389,8 +308,8 @@ namespace ZENRIVAN.Model
                     isDirty_LpZapisu = true;
                     // The handler is called only when one is subscribed, after the field and the
                     // dirty flag are already updated, so a handler sees the new value.
-                    if (LpZapisuChanged != null)
-                        LpZapisuChanged(this, null);
+                    if (eventUpdate_LpZapisu != null)
+                        eventUpdate_LpZapisu(this, null);
                 }
             }
         }
@@ -433,8 +352,8 @@ namespace ZENRIVAN.Model
                 {
                     field_NrEwid = value;
                     isDirty_NrEwid = true;
-                    if (NrEwidChanged != null)
-                        NrEwidChanged(this, null);
+                    if (eventUpdate_NrEwid != null)
+                        eventUpdate_NrEwid(this, null);
                 }
             }
         }
@@ -471,8 +390,8 @@ namespace ZENRIVAN.Model
                 {
                     field_LpCZR = value;
                     isDirty_LpCZR = true;
-                    if (LpCZRChanged != null)
-                        LpCZRChanged(this, null);
+                    if (eventUpdate_LpCZR != null)
+                        eventUpdate_LpCZR(this, null);
                 }
             }
         }
@@ -514,8 +433,8 @@ namespace ZENRIVAN.Model
                     // trimmed text and not the raw input.
                     field_NrWniosku = Language.ZeroStr(value, format_NrWniosku);
                     isDirty_NrWniosku = true;
-                    if (NrWnioskuChanged != null)
-                        NrWnioskuChanged(this, null);
+                    if (eventUpdate_NrWniosku != null)
+                        eventUpdate_NrWniosku(this, null);
                 }
             }
         }
@@ -544,8 +463,8 @@ namespace ZENRIVAN.Model
                 {
                     field_DataWniosku = Language.ZeroStr(value, format_DataWniosku);
                     isDirty_DataWniosku = true;
-                    if (DataWnioskuChanged != null)
-                        DataWnioskuChanged(this, null);
+                    if (eventUpdate_DataWniosku != null)
+                        eventUpdate_DataWniosku(this, null);
                 }
             }
         }
@@ -570,8 +489,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KodSwiadczenia = Language.ZeroStr(value, format_KodSwiadczenia);
                     isDirty_KodSwiadczenia = true;
-                    if (KodSwiadczeniaChanged != null)
-                        KodSwiadczeniaChanged(this, null);
+                    if (eventUpdate_KodSwiadczenia != null)
+                        eventUpdate_KodSwiadczenia(this, null);
                 }
             }
         }
@@ -598,8 +517,8 @@ namespace ZENRIVAN.Model
                 {
                     field_Nazwisko_Imie_Uprawnionego = Language.ZeroStr(value, format_Nazwisko_Imie_Uprawnionego);
                     isDirty_Nazwisko_Imie_Uprawnionego = true;
-                    if (Nazwisko_Imie_UprawnionegoChanged != null)
-                        Nazwisko_Imie_UprawnionegoChanged(this, null);
+                    if (eventUpdate_Nazwisko_Imie_Uprawnionego != null)
+                        eventUpdate_Nazwisko_Imie_Uprawnionego(this, null);
                 }
             }
         }
@@ -624,8 +543,8 @@ namespace ZENRIVAN.Model
                 {
                     field_EmerytRencista = Language.ZeroStr(value, format_EmerytRencista);
                     isDirty_EmerytRencista = true;
-                    if (EmerytRencistaChanged != null)
-                        EmerytRencistaChanged(this, null);
+                    if (eventUpdate_EmerytRencista != null)
+                        eventUpdate_EmerytRencista(this, null);
                 }
             }
         }
@@ -654,8 +573,8 @@ namespace ZENRIVAN.Model
                 {
                     field_Uwagi = Language.ZeroStr(value, format_Uwagi);
                     isDirty_Uwagi = true;
-                    if (UwagiChanged != null)
-                        UwagiChanged(this, null);
+                    if (eventUpdate_Uwagi != null)
+                        eventUpdate_Uwagi(this, null);
                 }
             }
         }
@@ -680,8 +599,8 @@ namespace ZENRIVAN.Model
                 {
                     field_CZR_KodPokrew = Language.ZeroStr(value, format_CZR_KodPokrew);
                     isDirty_CZR_KodPokrew = true;
-                    if (CZR_KodPokrewChanged != null)
-                        CZR_KodPokrewChanged(this, null);
+                    if (eventUpdate_CZR_KodPokrew != null)
+                        eventUpdate_CZR_KodPokrew(this, null);
                 }
             }
         }
@@ -706,8 +625,8 @@ namespace ZENRIVAN.Model
                 {
                     field_TerminWyplaty = Language.ZeroStr(value, format_TerminWyplaty);
                     isDirty_TerminWyplaty = true;
-                    if (TerminWyplatyChanged != null)
-                        TerminWyplatyChanged(this, null);
+                    if (eventUpdate_TerminWyplaty != null)
+                        eventUpdate_TerminWyplaty(this, null);
                 }
             }
         }
@@ -737,8 +656,8 @@ namespace ZENRIVAN.Model
                     // already held.
                     field_CenaSwiadczenia = Numbers.Round(value, 2);
                     isDirty_CenaSwiadczenia = true;
-                    if (CenaSwiadczeniaChanged != null)
-                        CenaSwiadczeniaChanged(this, null);
+                    if (eventUpdate_CenaSwiadczenia != null)
+                        eventUpdate_CenaSwiadczenia(this, null);
                 }
             }
         }
@@ -781,8 +700,8 @@ namespace ZENRIVAN.Model
                 {
                     field_CenaPracownika = Numbers.Round(value, 2);
                     isDirty_CenaPracownika = true;
-                    if (CenaPracownikaChanged != null)
-                        CenaPracownikaChanged(this, null);
+                    if (eventUpdate_CenaPracownika != null)
+                        eventUpdate_CenaPracownika(this, null);
                 }
             }
         }
@@ -821,8 +740,8 @@ namespace ZENRIVAN.Model
                 {
                     field_ProcentDofinansowania = Numbers.Round(value, 2);
                     isDirty_ProcentDofinansowania = true;
-                    if (ProcentDofinansowaniaChanged != null)
-                        ProcentDofinansowaniaChanged(this, null);
+                    if (eventUpdate_ProcentDofinansowania != null)
+                        eventUpdate_ProcentDofinansowania(this, null);
                 }
             }
         }
@@ -861,8 +780,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaDofinansowania = Numbers.Round(value, 2);
                     isDirty_KwotaDofinansowania = true;
-                    if (KwotaDofinansowaniaChanged != null)
-                        KwotaDofinansowaniaChanged(this, null);
+                    if (eventUpdate_KwotaDofinansowania != null)
+                        eventUpdate_KwotaDofinansowania(this, null);
                 }
             }
         }
@@ -899,8 +818,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaIKS = Numbers.Round(value, 2);
                     isDirty_KwotaIKS = true;
-                    if (KwotaIKSChanged != null)
-                        KwotaIKSChanged(this, null);
+                    if (eventUpdate_KwotaIKS != null)
+                        eventUpdate_KwotaIKS(this, null);
                 }
             }
         }
@@ -937,8 +856,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaPodatkuIKS = Numbers.Round(value, 2);
                     isDirty_KwotaPodatkuIKS = true;
-                    if (KwotaPodatkuIKSChanged != null)
-                        KwotaPodatkuIKSChanged(this, null);
+                    if (eventUpdate_KwotaPodatkuIKS != null)
+                        eventUpdate_KwotaPodatkuIKS(this, null);
                 }
             }
         }
@@ -975,8 +894,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaPracownika = Numbers.Round(value, 2);
                     isDirty_KwotaPracownika = true;
-                    if (KwotaPracownikaChanged != null)
-                        KwotaPracownikaChanged(this, null);
+                    if (eventUpdate_KwotaPracownika != null)
+                        eventUpdate_KwotaPracownika(this, null);
                 }
             }
         }
@@ -1013,8 +932,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaPodatkuPracownika = Numbers.Round(value, 2);
                     isDirty_KwotaPodatkuPracownika = true;
-                    if (KwotaPodatkuPracownikaChanged != null)
-                        KwotaPodatkuPracownikaChanged(this, null);
+                    if (eventUpdate_KwotaPodatkuPracownika != null)
+                        eventUpdate_KwotaPodatkuPracownika(this, null);
                 }
             }
         }
@@ -1051,8 +970,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaWolnaOdPodatku = Numbers.Round(value, 2);
                     isDirty_KwotaWolnaOdPodatku = true;
-                    if (KwotaWolnaOdPodatkuChanged != null)
-                        KwotaWolnaOdPodatkuChanged(this, null);
+                    if (eventUpdate_KwotaWolnaOdPodatku != null)
+                        eventUpdate_KwotaWolnaOdPodatku(this, null);
                 }
             }
         }
@@ -1092,8 +1011,8 @@ namespace ZENRIVAN.Model
                 {
                     field_OgolemKwotaFSS = Numbers.Round(value, 2);
                     isDirty_OgolemKwotaFSS = true;
-                    if (OgolemKwotaFSSChanged != null)
-                        OgolemKwotaFSSChanged(this, null);
+                    if (eventUpdate_OgolemKwotaFSS != null)
+                        eventUpdate_OgolemKwotaFSS(this, null);
                 }
             }
         }
@@ -1130,8 +1049,8 @@ namespace ZENRIVAN.Model
                 {
                     field_OgolemKwotaIKS = Numbers.Round(value, 2);
                     isDirty_OgolemKwotaIKS = true;
-                    if (OgolemKwotaIKSChanged != null)
-                        OgolemKwotaIKSChanged(this, null);
+                    if (eventUpdate_OgolemKwotaIKS != null)
+                        eventUpdate_OgolemKwotaIKS(this, null);
                 }
             }
         }
@@ -1168,8 +1087,8 @@ namespace ZENRIVAN.Model
                 {
                     field_OgolemKwotaPracownika = Numbers.Round(value, 2);
                     isDirty_OgolemKwotaPracownika = true;
-                    if (OgolemKwotaPracownikaChanged != null)
-                        OgolemKwotaPracownikaChanged(this, null);
+                    if (eventUpdate_OgolemKwotaPracownika != null)
+                        eventUpdate_OgolemKwotaPracownika(this, null);
                 }
             }
         }
@@ -1209,8 +1128,8 @@ namespace ZENRIVAN.Model
                 {
                     field_KwotaZaliczki = Numbers.Round(value, 2);
                     isDirty_KwotaZaliczki = true;
-                    if (KwotaZaliczkiChanged != null)
-                        KwotaZaliczkiChanged(this, null);
+                    if (eventUpdate_KwotaZaliczki != null)
+                        eventUpdate_KwotaZaliczki(this, null);
                 }
             }
         }

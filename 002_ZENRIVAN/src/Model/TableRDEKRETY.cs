@@ -174,7 +174,7 @@ namespace ZENRIVAN.Model
 		/// Use this form whenever the source name is placed into SQL text, so the raw name never
 		/// reaches a query unprocessed.
 		/// </summary>
-		private string SQLSafeSourceName { get { return SourceName.MakeSafeName(); } }
+		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		
 		#region Rejestr
@@ -185,7 +185,6 @@ namespace ZENRIVAN.Model
 		/// changed since the flag was last reset.
 		/// </summary>
 		public bool isDirty_Rejestr = false;
-		public string field_Rejestr;
 		public virtual string Rejestr
 		{
 			get { return field_Rejestr; }

@@ -12,7 +12,7 @@ namespace ZENRIVAN.Model
     using System.Windows.Forms;
 
     // ROB/K_O_P%: ROB_K_O_P_
-    public class TableROB_K_O_P_ : ISqlTable
+    public partial class TableROB_K_O_P_ : ISqlTable
     {
 	    // ############## column 1:
 	    // 1. ROB/K0P%1 Identity(): Byte[], Nr ewidencyjny prac. [0] 'XXXXX' (Nr ewidencyjny prac., PESEL, archiwum...)
@@ -348,7 +348,6 @@ namespace ZENRIVAN.Model
             engine.Execute();
         }
         // ### serial 1 of Infra Source File SQL representations ###
-        string SQLSafeSourceName { get { return "[" + "ps_rob21" + "]"; } }
 
   	}
 }

@@ -63,14 +63,6 @@ namespace ZENRIVAN.Model {
         
         private System.Data.DataRowView dataRowView;
         
-        private System.Nullable<long> identityNr_ewidencyjny_prac_;
-        
-        private string identityNazwisko;
-        
-        private string identityImie_pierwsze;
-        
-        private string identityImie_drugie;
-        
         /// <summary>
         /// The Data... typed properties only hand back the holder objects. Changes made through
         /// them are not tracked by the dirty flags or events of this class.
@@ -78,12 +70,6 @@ namespace ZENRIVAN.Model {
         public virtual DataKonto_anal_ Nr_ewidencyjny_prac_ {
             get {
                 return data_Nr_ewidencyjny_prac_;
-            }
-        }
-        
-        public virtual DataNazwa Nazwisko {
-            get {
-                return data_Nazwisko;
             }
         }
         

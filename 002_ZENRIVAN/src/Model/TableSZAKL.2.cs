@@ -34,7 +34,7 @@ namespace ZENRIVAN.Model {
 					// The handler runs after the field and flag are updated, so it reads the new
 					// value. The event arguments are always null. The null check lets the setter
 					// work when no one has subscribed.
-					if (vnu != null) { vnu(this, null); }
+					if (changed_WRoz10 != null) { changed_WRoz10(this, null); }
 				}
 			}
 		}
@@ -74,7 +74,7 @@ namespace ZENRIVAN.Model {
 					 isDirty_WRoz11 = true;
 					// The change event for this amount has its own handler field. Each amount
 					// raises only its own event, never another amount's.
-					if (vnv != null) { vnv(this, null); }
+					if (changed_WRoz11 != null) { changed_WRoz11(this, null); }
 				}
 			}
 		}
@@ -106,7 +106,7 @@ namespace ZENRIVAN.Model {
 				if (field_WRoz12 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WRoz12 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WRoz12 = true;
-					if (vnw != null) { vnw(this, null); }
+					if (changed_WRoz12 != null) { changed_WRoz12(this, null); }
 				}
 			}
 		}
@@ -140,7 +140,7 @@ namespace ZENRIVAN.Model {
 					 isDirty_WZak01 = true;
 					// Raised only on a real change after rounding, so handlers that write the same
 					// value back do not raise the event again.
-					if (vnx != null) { vnx(this, null); }
+					if (changed_WZak01 != null) { changed_WZak01(this, null); }
 				}
 			}
 		}
@@ -171,7 +171,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak02 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak02 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak02 = true;
-					if (vny != null) { vny(this, null); }
+					if (changed_WZak02 != null) { changed_WZak02(this, null); }
 				}
 			}
 		}
@@ -201,7 +201,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak03 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak03 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak03 = true;
-					if (vnz != null) { vnz(this, null); }
+					if (changed_WZak03 != null) { changed_WZak03(this, null); }
 				}
 			}
 		}
@@ -231,7 +231,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak04 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak04 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak04 = true;
-					if (voa != null) { voa(this, null); }
+					if (changed_WZak04 != null) { changed_WZak04(this, null); }
 				}
 			}
 		}
@@ -261,7 +261,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak05 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak05 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak05 = true;
-					if (vob != null) { vob(this, null); }
+					if (changed_WZak05 != null) { changed_WZak05(this, null); }
 				}
 			}
 		}
@@ -291,7 +291,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak06 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak06 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak06 = true;
-					if (voc != null) { voc(this, null); }
+					if (changed_WZak06 != null) { changed_WZak06(this, null); }
 				}
 			}
 		}
@@ -321,7 +321,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak07 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak07 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak07 = true;
-					if (vod != null) { vod(this, null); }
+					if (changed_WZak07 != null) { changed_WZak07(this, null); }
 				}
 			}
 		}
@@ -351,7 +351,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak08 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak08 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak08 = true;
-					if (voe != null) { voe(this, null); }
+					if (changed_WZak08 != null) { changed_WZak08(this, null); }
 				}
 			}
 		}
@@ -381,7 +381,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak09 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak09 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak09 = true;
-					if (vof != null) { vof(this, null); }
+					if (changed_WZak09 != null) { changed_WZak09(this, null); }
 				}
 			}
 		}
@@ -411,7 +411,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak10 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak10 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak10 = true;
-					if (vog != null) { vog(this, null); }
+					if (changed_WZak10 != null) { changed_WZak10(this, null); }
 				}
 			}
 		}
@@ -441,7 +441,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak11 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak11 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak11 = true;
-					if (voh != null) { voh(this, null); }
+					if (changed_WZak11 != null) { changed_WZak11(this, null); }
 				}
 			}
 		}
@@ -471,7 +471,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZak12 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZak12 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZak12 = true;
-					if (voi != null) { voi(this, null); }
+					if (changed_WZak12 != null) { changed_WZak12(this, null); }
 				}
 			}
 		}
@@ -505,7 +505,7 @@ namespace ZENRIVAN.Model {
 					 isDirty_WSprz01 = true;
 					// The handler receives this record as the sender and no event data. It must
 					// read the property to learn the new value.
-					if (voj != null) { voj(this, null); }
+					if (changed_WSprz01 != null) { changed_WSprz01(this, null); }
 				}
 			}
 		}
@@ -535,7 +535,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz02 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz02 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz02 = true;
-					if (vok != null) { vok(this, null); }
+					if (changed_WSprz02 != null) { changed_WSprz02(this, null); }
 				}
 			}
 		}
@@ -565,7 +565,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz03 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz03 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz03 = true;
-					if (vol != null) { vol(this, null); }
+					if (changed_WSprz03 != null) { changed_WSprz03(this, null); }
 				}
 			}
 		}
@@ -595,7 +595,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz04 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz04 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz04 = true;
-					if (vom != null) { vom(this, null); }
+					if (changed_WSprz04 != null) { changed_WSprz04(this, null); }
 				}
 			}
 		}
@@ -625,7 +625,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz05 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz05 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz05 = true;
-					if (von != null) { von(this, null); }
+					if (changed_WSprz05 != null) { changed_WSprz05(this, null); }
 				}
 			}
 		}
@@ -655,7 +655,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz06 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz06 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz06 = true;
-					if (voo != null) { voo(this, null); }
+					if (changed_WSprz06 != null) { changed_WSprz06(this, null); }
 				}
 			}
 		}
@@ -685,7 +685,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz07 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz07 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz07 = true;
-					if (vop != null) { vop(this, null); }
+					if (changed_WSprz07 != null) { changed_WSprz07(this, null); }
 				}
 			}
 		}
@@ -715,7 +715,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz08 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz08 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz08 = true;
-					if (voq != null) { voq(this, null); }
+					if (changed_WSprz08 != null) { changed_WSprz08(this, null); }
 				}
 			}
 		}
@@ -745,7 +745,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz09 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz09 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz09 = true;
-					if (vor != null) { vor(this, null); }
+					if (changed_WSprz09 != null) { changed_WSprz09(this, null); }
 				}
 			}
 		}
@@ -775,7 +775,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz10 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz10 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz10 = true;
-					if (vos != null) { vos(this, null); }
+					if (changed_WSprz10 != null) { changed_WSprz10(this, null); }
 				}
 			}
 		}
@@ -805,7 +805,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz11 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz11 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz11 = true;
-					if (vot != null) { vot(this, null); }
+					if (changed_WSprz11 != null) { changed_WSprz11(this, null); }
 				}
 			}
 		}
@@ -835,7 +835,7 @@ namespace ZENRIVAN.Model {
 				if (field_WSprz12 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WSprz12 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WSprz12 = true;
-					if (vou != null) { vou(this, null); }
+					if (changed_WSprz12 != null) { changed_WSprz12(this, null); }
 				}
 			}
 		}
@@ -867,7 +867,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz01 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz01 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz01 = true;
-					if (vov != null) { vov(this, null); }
+					if (eventUpdate_WZuz01 != null) { eventUpdate_WZuz01(this, null); }
 				}
 			}
 		}
@@ -899,7 +899,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz02 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz02 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz02 = true;
-					if (vow != null) { vow(this, null); }
+					if (eventUpdate_WZuz02 != null) { eventUpdate_WZuz02(this, null); }
 				}
 			}
 		}
@@ -929,7 +929,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz03 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz03 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz03 = true;
-					if (vox != null) { vox(this, null); }
+					if (eventUpdate_WZuz03 != null) { eventUpdate_WZuz03(this, null); }
 				}
 			}
 		}
@@ -959,7 +959,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz04 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz04 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz04 = true;
-					if (voy != null) { voy(this, null); }
+					if (eventUpdate_WZuz04 != null) { eventUpdate_WZuz04(this, null); }
 				}
 			}
 		}
@@ -989,7 +989,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz05 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz05 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz05 = true;
-					if (voz != null) { voz(this, null); }
+					if (eventUpdate_WZuz05 != null) { eventUpdate_WZuz05(this, null); }
 				}
 			}
 		}
@@ -1019,7 +1019,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz06 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz06 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz06 = true;
-					if (vpa != null) { vpa(this, null); }
+					if (eventUpdate_WZuz06 != null) { eventUpdate_WZuz06(this, null); }
 				}
 			}
 		}
@@ -1049,7 +1049,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz07 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz07 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz07 = true;
-					if (vpb != null) { vpb(this, null); }
+					if (eventUpdate_WZuz07 != null) { eventUpdate_WZuz07(this, null); }
 				}
 			}
 		}
@@ -1079,7 +1079,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz08 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz08 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz08 = true;
-					if (vpc != null) { vpc(this, null); }
+					if (eventUpdate_WZuz08 != null) { eventUpdate_WZuz08(this, null); }
 				}
 			}
 		}
@@ -1109,7 +1109,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz09 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz09 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz09 = true;
-					if (vpd != null) { vpd(this, null); }
+					if (eventUpdate_WZuz09 != null) { eventUpdate_WZuz09(this, null); }
 				}
 			}
 		}
@@ -1139,7 +1139,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz10 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz10 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz10 = true;
-					if (vpe != null) { vpe(this, null); }
+					if (eventUpdate_WZuz10 != null) { eventUpdate_WZuz10(this, null); }
 				}
 			}
 		}
@@ -1169,7 +1169,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz11 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz11 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz11 = true;
-					if (vpf != null) { vpf(this, null); }
+					if (eventUpdate_WZuz11 != null) { eventUpdate_WZuz11(this, null); }
 				}
 			}
 		}
@@ -1199,7 +1199,7 @@ namespace ZENRIVAN.Model {
 				if (field_WZuz12 != KMPRuntime.Lang.Numbers.Round(value, 2)) {
 					 field_WZuz12 = KMPRuntime.Lang.Numbers.Round(value, 2);
 					 isDirty_WZuz12 = true;
-					if (vpg != null) { vpg(this, null); }
+					if (eventUpdate_WZuz12 != null) { eventUpdate_WZuz12(this, null); }
 				}
 			}
 		}
@@ -1232,7 +1232,7 @@ namespace ZENRIVAN.Model {
 					 isDirty_WBORRUB = true;
 					// The balance has its own change event, separate from the monthly amounts.
 					// Changing a monthly amount does not raise it.
-					if (vph != null) { vph(this, null); }
+					if (eventUpdate_WBORRUB != null) { eventUpdate_WBORRUB(this, null); }
 				}
 			}
 		}

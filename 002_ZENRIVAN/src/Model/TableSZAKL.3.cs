@@ -23,11 +23,11 @@ namespace ZENRIVAN.Model{
 					// The handler is read twice, once for the null check and once for the call, so
 					// a listener removed from another thread in between could leave a null
 					// delegate; these setters assume single-threaded use from the form.
-					if( this.updateHandler_WBORR != null ) {
+					if( this.eventUpdate_WBORR != null ) {
 						// Handlers get null instead of EventArgs.Empty, so listeners must not read
 						// the event arguments. The notification comes after the field and dirty
 						// flag are updated, so a listener reading the property sees the new value.
-						this.updateHandler_WBORR( this, null );
+						this.eventUpdate_WBORR( this, null );
 					}
 				}
 			}
@@ -64,8 +64,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WBZOO != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WBZOO = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WBZOO = true;
-					if( this.updateHandler_WBZOO != null ) {
-						this.updateHandler_WBZOO( this, null );
+					if( this.eventUpdate_WBZOO != null ) {
+						this.eventUpdate_WBZOO( this, null );
 					}
 				}
 			}
@@ -97,8 +97,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS01 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS01 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS01 = true;
-					if( this.updateHandler_WSprS01 != null ) {
-						this.updateHandler_WSprS01( this, null );
+					if( this.eventUpdate_WSprS01 != null ) {
+						this.eventUpdate_WSprS01( this, null );
 					}
 				}
 			}
@@ -122,8 +122,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS02 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS02 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS02 = true;
-					if( this.updateHandler_WSprS02 != null ) {
-						this.updateHandler_WSprS02( this, null );
+					if( this.eventUpdate_WSprS02 != null ) {
+						this.eventUpdate_WSprS02( this, null );
 					}
 				}
 			}
@@ -143,8 +143,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS03 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS03 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS03 = true;
-					if( this.updateHandler_WSprS03 != null ) {
-						this.updateHandler_WSprS03( this, null );
+					if( this.eventUpdate_WSprS03 != null ) {
+						this.eventUpdate_WSprS03( this, null );
 					}
 				}
 			}
@@ -164,8 +164,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS04 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS04 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS04 = true;
-					if( this.updateHandler_WSprS04 != null ) {
-						this.updateHandler_WSprS04( this, null );
+					if( this.eventUpdate_WSprS04 != null ) {
+						this.eventUpdate_WSprS04( this, null );
 					}
 				}
 			}
@@ -185,8 +185,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS05 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS05 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS05 = true;
-					if( this.updateHandler_WSprS05 != null ) {
-						this.updateHandler_WSprS05( this, null );
+					if( this.eventUpdate_WSprS05 != null ) {
+						this.eventUpdate_WSprS05( this, null );
 					}
 				}
 			}
@@ -206,8 +206,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS06 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS06 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS06 = true;
-					if( this.updateHandler_WSprS06 != null ) {
-						this.updateHandler_WSprS06( this, null );
+					if( this.eventUpdate_WSprS06 != null ) {
+						this.eventUpdate_WSprS06( this, null );
 					}
 				}
 			}
@@ -227,8 +227,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS07 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS07 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS07 = true;
-					if( this.updateHandler_WSprS07 != null ) {
-						this.updateHandler_WSprS07( this, null );
+					if( this.eventUpdate_WSprS07 != null ) {
+						this.eventUpdate_WSprS07( this, null );
 					}
 				}
 			}
@@ -248,8 +248,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS08 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS08 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS08 = true;
-					if( this.updateHandler_WSprS08 != null ) {
-						this.updateHandler_WSprS08( this, null );
+					if( this.eventUpdate_WSprS08 != null ) {
+						this.eventUpdate_WSprS08( this, null );
 					}
 				}
 			}
@@ -269,8 +269,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS09 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS09 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS09 = true;
-					if( this.updateHandler_WSprS09 != null ) {
-						this.updateHandler_WSprS09( this, null );
+					if( this.eventUpdate_WSprS09 != null ) {
+						this.eventUpdate_WSprS09( this, null );
 					}
 				}
 			}
@@ -290,8 +290,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS10 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS10 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS10 = true;
-					if( this.updateHandler_WSprS10 != null ) {
-						this.updateHandler_WSprS10( this, null );
+					if( this.eventUpdate_WSprS10 != null ) {
+						this.eventUpdate_WSprS10( this, null );
 					}
 				}
 			}
@@ -311,8 +311,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS11 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS11 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS11 = true;
-					if( this.updateHandler_WSprS11 != null ) {
-						this.updateHandler_WSprS11( this, null );
+					if( this.eventUpdate_WSprS11 != null ) {
+						this.eventUpdate_WSprS11( this, null );
 					}
 				}
 			}
@@ -337,8 +337,8 @@ namespace ZENRIVAN.Model{
 				if( this.field_WSprS12 != KMPRuntime.Lang.Numbers.Round( value, 2 ) ) {
 					this.field_WSprS12 = KMPRuntime.Lang.Numbers.Round( value, 2 );
 					this.isDirty_WSprS12 = true;
-					if( this.updateHandler_WSprS12 != null ) {
-						this.updateHandler_WSprS12( this, null );
+					if( this.eventUpdate_WSprS12 != null ) {
+						this.eventUpdate_WSprS12( this, null );
 					}
 				}
 			}
@@ -352,65 +352,65 @@ namespace ZENRIVAN.Model{
 		/// delegates, so subscribers never invoke them directly; each fires only from its own
 		/// field's setter when the rounded value actually changes.
 		/// </summary>
-		public event System.EventHandler eventUpdate_SyZak { add { updateHandler_SyZak += value; } remove { updateHandler_SyZak -= value; } }
-		public event System.EventHandler eventUpdate_NaZak { add { updateHandler_NaZak += value; } remove { updateHandler_NaZak -= value; } }
-		public event System.EventHandler eventUpdate_AdZak { add { updateHandler_AdZak += value; } remove { updateHandler_AdZak -= value; } }
-		public event System.EventHandler eventUpdate_IlMag { add { updateHandler_IlMag += value; } remove { updateHandler_IlMag -= value; } }
+		public event System.EventHandler eventUpdate_SyZak { add { changed_SyZak += value; } remove { changed_SyZak -= value; } }
+		public event System.EventHandler eventUpdate_NaZak { add { changed_NaZak += value; } remove { changed_NaZak -= value; } }
+		public event System.EventHandler eventUpdate_AdZak { add { changed_AdZak += value; } remove { changed_AdZak -= value; } }
+		public event System.EventHandler eventUpdate_IlMag { add { changed_IlMag += value; } remove { changed_IlMag -= value; } }
 		/// <summary>
 		/// The WPrz, WRoz, WZak and WSprz groups each carry twelve monthly events in month order
 		/// 01..12; a consumer that wires all months of a group by name relies on this numbering.
 		/// </summary>
-		public event System.EventHandler eventUpdate_WPrz01 { add { updateHandler_WPrz01 += value; } remove { updateHandler_WPrz01 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz02 { add { updateHandler_WPrz02 += value; } remove { updateHandler_WPrz02 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz03 { add { updateHandler_WPrz03 += value; } remove { updateHandler_WPrz03 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz04 { add { updateHandler_WPrz04 += value; } remove { updateHandler_WPrz04 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz05 { add { updateHandler_WPrz05 += value; } remove { updateHandler_WPrz05 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz06 { add { updateHandler_WPrz06 += value; } remove { updateHandler_WPrz06 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz07 { add { updateHandler_WPrz07 += value; } remove { updateHandler_WPrz07 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz08 { add { updateHandler_WPrz08 += value; } remove { updateHandler_WPrz08 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz09 { add { updateHandler_WPrz09 += value; } remove { updateHandler_WPrz09 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz10 { add { updateHandler_WPrz10 += value; } remove { updateHandler_WPrz10 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz11 { add { updateHandler_WPrz11 += value; } remove { updateHandler_WPrz11 -= value; } }
-		public event System.EventHandler eventUpdate_WPrz12 { add { updateHandler_WPrz12 += value; } remove { updateHandler_WPrz12 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz01 { add { updateHandler_WRoz01 += value; } remove { updateHandler_WRoz01 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz02 { add { updateHandler_WRoz02 += value; } remove { updateHandler_WRoz02 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz03 { add { updateHandler_WRoz03 += value; } remove { updateHandler_WRoz03 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz04 { add { updateHandler_WRoz04 += value; } remove { updateHandler_WRoz04 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz05 { add { updateHandler_WRoz05 += value; } remove { updateHandler_WRoz05 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz06 { add { updateHandler_WRoz06 += value; } remove { updateHandler_WRoz06 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz07 { add { updateHandler_WRoz07 += value; } remove { updateHandler_WRoz07 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz08 { add { updateHandler_WRoz08 += value; } remove { updateHandler_WRoz08 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz09 { add { updateHandler_WRoz09 += value; } remove { updateHandler_WRoz09 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz10 { add { updateHandler_WRoz10 += value; } remove { updateHandler_WRoz10 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz11 { add { updateHandler_WRoz11 += value; } remove { updateHandler_WRoz11 -= value; } }
-		public event System.EventHandler eventUpdate_WRoz12 { add { updateHandler_WRoz12 += value; } remove { updateHandler_WRoz12 -= value; } }
-		public event System.EventHandler eventUpdate_WZak01 { add { updateHandler_WZak01 += value; } remove { updateHandler_WZak01 -= value; } }
-		public event System.EventHandler eventUpdate_WZak02 { add { updateHandler_WZak02 += value; } remove { updateHandler_WZak02 -= value; } }
-		public event System.EventHandler eventUpdate_WZak03 { add { updateHandler_WZak03 += value; } remove { updateHandler_WZak03 -= value; } }
-		public event System.EventHandler eventUpdate_WZak04 { add { updateHandler_WZak04 += value; } remove { updateHandler_WZak04 -= value; } }
-		public event System.EventHandler eventUpdate_WZak05 { add { updateHandler_WZak05 += value; } remove { updateHandler_WZak05 -= value; } }
-		public event System.EventHandler eventUpdate_WZak06 { add { updateHandler_WZak06 += value; } remove { updateHandler_WZak06 -= value; } }
-		public event System.EventHandler eventUpdate_WZak07 { add { updateHandler_WZak07 += value; } remove { updateHandler_WZak07 -= value; } }
-		public event System.EventHandler eventUpdate_WZak08 { add { updateHandler_WZak08 += value; } remove { updateHandler_WZak08 -= value; } }
-		public event System.EventHandler eventUpdate_WZak09 { add { updateHandler_WZak09 += value; } remove { updateHandler_WZak09 -= value; } }
-		public event System.EventHandler eventUpdate_WZak10 { add { updateHandler_WZak10 += value; } remove { updateHandler_WZak10 -= value; } }
-		public event System.EventHandler eventUpdate_WZak11 { add { updateHandler_WZak11 += value; } remove { updateHandler_WZak11 -= value; } }
-		public event System.EventHandler eventUpdate_WZak12 { add { updateHandler_WZak12 += value; } remove { updateHandler_WZak12 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz01 { add { changed_WPrz01 += value; } remove { changed_WPrz01 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz02 { add { changed_WPrz02 += value; } remove { changed_WPrz02 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz03 { add { changed_WPrz03 += value; } remove { changed_WPrz03 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz04 { add { changed_WPrz04 += value; } remove { changed_WPrz04 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz05 { add { changed_WPrz05 += value; } remove { changed_WPrz05 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz06 { add { changed_WPrz06 += value; } remove { changed_WPrz06 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz07 { add { changed_WPrz07 += value; } remove { changed_WPrz07 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz08 { add { changed_WPrz08 += value; } remove { changed_WPrz08 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz09 { add { changed_WPrz09 += value; } remove { changed_WPrz09 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz10 { add { changed_WPrz10 += value; } remove { changed_WPrz10 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz11 { add { changed_WPrz11 += value; } remove { changed_WPrz11 -= value; } }
+		public event System.EventHandler eventUpdate_WPrz12 { add { changed_WPrz12 += value; } remove { changed_WPrz12 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz01 { add { changed_WRoz01 += value; } remove { changed_WRoz01 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz02 { add { changed_WRoz02 += value; } remove { changed_WRoz02 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz03 { add { changed_WRoz03 += value; } remove { changed_WRoz03 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz04 { add { changed_WRoz04 += value; } remove { changed_WRoz04 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz05 { add { changed_WRoz05 += value; } remove { changed_WRoz05 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz06 { add { changed_WRoz06 += value; } remove { changed_WRoz06 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz07 { add { changed_WRoz07 += value; } remove { changed_WRoz07 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz08 { add { changed_WRoz08 += value; } remove { changed_WRoz08 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz09 { add { changed_WRoz09 += value; } remove { changed_WRoz09 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz10 { add { changed_WRoz10 += value; } remove { changed_WRoz10 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz11 { add { changed_WRoz11 += value; } remove { changed_WRoz11 -= value; } }
+		public event System.EventHandler eventUpdate_WRoz12 { add { changed_WRoz12 += value; } remove { changed_WRoz12 -= value; } }
+		public event System.EventHandler eventUpdate_WZak01 { add { changed_WZak01 += value; } remove { changed_WZak01 -= value; } }
+		public event System.EventHandler eventUpdate_WZak02 { add { changed_WZak02 += value; } remove { changed_WZak02 -= value; } }
+		public event System.EventHandler eventUpdate_WZak03 { add { changed_WZak03 += value; } remove { changed_WZak03 -= value; } }
+		public event System.EventHandler eventUpdate_WZak04 { add { changed_WZak04 += value; } remove { changed_WZak04 -= value; } }
+		public event System.EventHandler eventUpdate_WZak05 { add { changed_WZak05 += value; } remove { changed_WZak05 -= value; } }
+		public event System.EventHandler eventUpdate_WZak06 { add { changed_WZak06 += value; } remove { changed_WZak06 -= value; } }
+		public event System.EventHandler eventUpdate_WZak07 { add { changed_WZak07 += value; } remove { changed_WZak07 -= value; } }
+		public event System.EventHandler eventUpdate_WZak08 { add { changed_WZak08 += value; } remove { changed_WZak08 -= value; } }
+		public event System.EventHandler eventUpdate_WZak09 { add { changed_WZak09 += value; } remove { changed_WZak09 -= value; } }
+		public event System.EventHandler eventUpdate_WZak10 { add { changed_WZak10 += value; } remove { changed_WZak10 -= value; } }
+		public event System.EventHandler eventUpdate_WZak11 { add { changed_WZak11 += value; } remove { changed_WZak11 -= value; } }
+		public event System.EventHandler eventUpdate_WZak12 { add { changed_WZak12 += value; } remove { changed_WZak12 -= value; } }
 		/// <summary>
 		/// Note the casing: these are WSprz events, a separate series from the WSprS amount
 		/// properties above, and they raise different handler fields.
 		/// </summary>
-		public event System.EventHandler eventUpdate_WSprz01 { add { updateHandler_WSprz01 += value; } remove { updateHandler_WSprz01 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz02 { add { updateHandler_WSprz02 += value; } remove { updateHandler_WSprz02 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz03 { add { updateHandler_WSprz03 += value; } remove { updateHandler_WSprz03 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz04 { add { updateHandler_WSprz04 += value; } remove { updateHandler_WSprz04 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz05 { add { updateHandler_WSprz05 += value; } remove { updateHandler_WSprz05 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz06 { add { updateHandler_WSprz06 += value; } remove { updateHandler_WSprz06 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz07 { add { updateHandler_WSprz07 += value; } remove { updateHandler_WSprz07 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz08 { add { updateHandler_WSprz08 += value; } remove { updateHandler_WSprz08 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz09 { add { updateHandler_WSprz09 += value; } remove { updateHandler_WSprz09 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz10 { add { updateHandler_WSprz10 += value; } remove { updateHandler_WSprz10 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz11 { add { updateHandler_WSprz11 += value; } remove { updateHandler_WSprz11 -= value; } }
-		public event System.EventHandler eventUpdate_WSprz12 { add { updateHandler_WSprz12 += value; } remove { updateHandler_WSprz12 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz01 { add { changed_WSprz01 += value; } remove { changed_WSprz01 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz02 { add { changed_WSprz02 += value; } remove { changed_WSprz02 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz03 { add { changed_WSprz03 += value; } remove { changed_WSprz03 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz04 { add { changed_WSprz04 += value; } remove { changed_WSprz04 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz05 { add { changed_WSprz05 += value; } remove { changed_WSprz05 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz06 { add { changed_WSprz06 += value; } remove { changed_WSprz06 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz07 { add { changed_WSprz07 += value; } remove { changed_WSprz07 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz08 { add { changed_WSprz08 += value; } remove { changed_WSprz08 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz09 { add { changed_WSprz09 += value; } remove { changed_WSprz09 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz10 { add { changed_WSprz10 += value; } remove { changed_WSprz10 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz11 { add { changed_WSprz11 += value; } remove { changed_WSprz11 -= value; } }
+		public event System.EventHandler eventUpdate_WSprz12 { add { changed_WSprz12 += value; } remove { changed_WSprz12 -= value; } }
 	}
 }

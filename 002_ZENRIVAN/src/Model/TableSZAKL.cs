@@ -953,7 +953,6 @@ namespace ZENRIVAN.Model {
 		/// </summary>
 		public decimal field_WZuz01;
 		public bool isDirty_WZuz01;
-		private EventHandler changed_WZuz01;
 		
 		#endregion
 		#region Field "WZuz02" - Wartosc_zuzyta_2.########,##C
@@ -961,7 +960,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz02;
 		public bool isDirty_WZuz02;
-		private EventHandler changed_WZuz02;
 		
 		#endregion
 		#region Field "WZuz03" - Wartosc_zuzyta_3.########,##C
@@ -969,7 +967,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz03;
 		public bool isDirty_WZuz03;
-		private EventHandler changed_WZuz03;
 		
 		#endregion
 		#region Field "WZuz04" - Wartosc_zuzyta_4.########,##C
@@ -977,7 +974,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz04;
 		public bool isDirty_WZuz04;
-		private EventHandler changed_WZuz04;
 		
 		#endregion
 		#region Field "WZuz05" - Wartosc_zuzyta_5.########,##C
@@ -985,7 +981,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz05;
 		public bool isDirty_WZuz05;
-		private EventHandler changed_WZuz05;
 		
 		#endregion
 		#region Field "WZuz06" - Wartosc_zuzyta_6.########,##C
@@ -993,7 +988,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz06;
 		public bool isDirty_WZuz06;
-		private EventHandler changed_WZuz06;
 		
 		#endregion
 		#region Field "WZuz07" - Wartosc_zuzyta_7.########,##C
@@ -1001,7 +995,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz07;
 		public bool isDirty_WZuz07;
-		private EventHandler changed_WZuz07;
 		
 		#endregion
 		#region Field "WZuz08" - Wartosc_zuzyta_8.########,##C
@@ -1009,7 +1002,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz08;
 		public bool isDirty_WZuz08;
-		private EventHandler changed_WZuz08;
 		
 		#endregion
 		#region Field "WZuz09" - Wartosc_zuzyta_9.########,##C
@@ -1017,7 +1009,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz09;
 		public bool isDirty_WZuz09;
-		private EventHandler changed_WZuz09;
 		
 		#endregion
 		#region Field "WZuz10" - Wartosc_zuzyta_10.########,##C
@@ -1025,7 +1016,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz10;
 		public bool isDirty_WZuz10;
-		private EventHandler changed_WZuz10;
 		
 		#endregion
 		#region Field "WZuz11" - Wartosc_zuzyta_11.########,##C
@@ -1033,7 +1023,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz11;
 		public bool isDirty_WZuz11;
-		private EventHandler changed_WZuz11;
 		
 		#endregion
 		#region Field "WZuz12" - Wartosc_zuzyta_12.########,##C
@@ -1041,7 +1030,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WZuz12;
 		public bool isDirty_WZuz12;
-		private EventHandler changed_WZuz12;
 		
 		#endregion
 		#region Field "WBORRUB" - Wartosc_RUB.########,##C
@@ -1052,7 +1040,6 @@ namespace ZENRIVAN.Model {
 		/// </summary>
 		public decimal field_WBORRUB;
 		public bool isDirty_WBORRUB;
-		private EventHandler changed_WBORRUB;
 		
 		#endregion
 		#region Field "WBORR" - Wart_do_wyr_zap.########,##C
@@ -1060,7 +1047,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WBORR;
 		public bool isDirty_WBORR;
-		private EventHandler changed_WBORR;
 		
 		#endregion
 		#region Field "WBZOO" - Wart_zaok_do_zap.########,##C
@@ -1068,7 +1054,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WBZOO;
 		public bool isDirty_WBZOO;
-		private EventHandler changed_WBZOO;
 		
 		#endregion
 		#region Field "WSprS01" - Wart_sp_SPS-1.########,##C
@@ -1081,7 +1066,6 @@ namespace ZENRIVAN.Model {
 		/// </summary>
 		public decimal field_WSprS01;
 		public bool isDirty_WSprS01;
-		private EventHandler changed_WSprS01;
 		
 		#endregion
 		#region Field "WSprS02" - Wart_sp_SPS-4.########,##C
@@ -1089,7 +1073,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS02;
 		public bool isDirty_WSprS02;
-		private EventHandler changed_WSprS02;
 		
 		#endregion
 		#region Field "WSprS03" - Wart_sp_SPS-7.########,##C
@@ -1097,7 +1080,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS03;
 		public bool isDirty_WSprS03;
-		private EventHandler changed_WSprS03;
 		
 		#endregion
 		#region Field "WSprS04" - Wart_sp_SPS-10.########,##C
@@ -1105,7 +1087,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS04;
 		public bool isDirty_WSprS04;
-		private EventHandler changed_WSprS04;
 		
 		#endregion
 		#region Field "WSprS05" - Wart_sp_SPS-2.########,##C
@@ -1113,7 +1094,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS05;
 		public bool isDirty_WSprS05;
-		private EventHandler changed_WSprS05;
 		
 		#endregion
 		#region Field "WSprS06" - Wart_sp_SPS-5.########,##C
@@ -1121,7 +1101,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS06;
 		public bool isDirty_WSprS06;
-		private EventHandler changed_WSprS06;
 		
 		#endregion
 		#region Field "WSprS07" - Wart_sp_SPS-8.########,##C
@@ -1129,7 +1108,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS07;
 		public bool isDirty_WSprS07;
-		private EventHandler changed_WSprS07;
 		
 		#endregion
 		#region Field "WSprS08" - Wart_sp_SPS-11.########,##C
@@ -1137,7 +1115,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS08;
 		public bool isDirty_WSprS08;
-		private EventHandler changed_WSprS08;
 		
 		#endregion
 		#region Field "WSprS09" - Wart_sp_SPS-3.########,##C
@@ -1145,7 +1122,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS09;
 		public bool isDirty_WSprS09;
-		private EventHandler changed_WSprS09;
 		
 		#endregion
 		#region Field "WSprS10" - Wart_sp_SPS-6.########,##C
@@ -1153,7 +1129,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS10;
 		public bool isDirty_WSprS10;
-		private EventHandler changed_WSprS10;
 		
 		#endregion
 		#region Field "WSprS11" - Wart_sp_SPS-9.########,##C
@@ -1161,7 +1136,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS11;
 		public bool isDirty_WSprS11;
-		private EventHandler changed_WSprS11;
 		
 		#endregion
 		#region Field "WSprS12" - Wart_sp_SPS-12.########,##C
@@ -1169,7 +1143,6 @@ namespace ZENRIVAN.Model {
 
 		public decimal field_WSprS12;
 		public bool isDirty_WSprS12;
-		private EventHandler changed_WSprS12;
 		
 		#endregion
 	}

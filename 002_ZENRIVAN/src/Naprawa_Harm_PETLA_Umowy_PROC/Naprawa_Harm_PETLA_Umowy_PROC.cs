@@ -24,7 +24,7 @@ namespace ZENRIVAN.Naprawa_Harm_PETLA_Umowy_PROC
         public bool isDirty_P_Czy_AUTO_naprawiac_;
         public bool field_RET_Czy_byl_blad;
         public bool isDirty_RET_Czy_byl_blad;
-        [Attribute.ParentProgram(true, true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public Naprawa_Harm_PETLA_Umowy_PROC_1 TaskNaprawa_Harm_PETLA_Umowy_PROC_1;
         public iNazwa_ROB_losowy.iNazwa_ROB_losowy ProgiNazwa_ROB_losowy;

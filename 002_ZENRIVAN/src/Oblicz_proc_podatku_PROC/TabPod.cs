@@ -10,6 +10,7 @@ using System.Drawing.Printing;
 using System.Timers;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using static KMPRuntime.Lang.Language;
 using ZENRIVAN.Model;
 using ZENRIVAN.Oblicz_proc_podatku_PROC;
 
@@ -29,7 +30,7 @@ namespace ZENRIVAN.Oblicz_proc_podatku_PROC
 		public bool field_v_Koniec;
 		public bool isDirty_v_Koniec;
 
-		[ParentProgram(allowNull: false, optional: true)]
+		[ParentProgram(false, true)]
 		public Oblicz_proc_podatku_PROC parent;
 
 		public DataEngine DataSourcetableTabela_progow_podatk;
@@ -244,7 +245,7 @@ namespace ZENRIVAN.Oblicz_proc_podatku_PROC
 			// Only RokMin and Dochod_odMax are used by this filter. The RokMax query value is
 			// added but never referenced.
 			tableTabela_progow_podatk.SetWhereFilter("(Rok = @RokMin) AND (Dochod_od <= @Dochod_odMax)");
-			tableTabela_progow_podatk.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTabela_progow_podatk.GetKey(4));
+			tableTabela_progow_podatk.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTabela_progow_podatk.GetKey(4, false));
 			DataSourcetableTabela_progow_podatk = tableTabela_progow_podatk.GetSource();
 			if (DataSourcetableTabela_progow_podatk != null)
 			{

@@ -22,14 +22,14 @@ public bool isDirty_v_nr_pl_litery;
 /// Parent program: <strong>POLSKIE_male_na_duze</strong>
 /// </summary>
 [KMPRuntime.Attribute.ParentProgram(false, true)]
-public SocjalnyTest.POLSKIE_male_na_duze parent;
+public POLSKIE_male_na_duze parent;
 #region Constructor for Litera_N_PL
 public Litera_N_PL() {
 	RegisterFields();
 }
 #endregion
 #region Constructor for Litera_N_PL with a specified parent control
-public Litera_N_PL(SocjalnyTest.POLSKIE_male_na_duze parentControl) {
+public Litera_N_PL(POLSKIE_male_na_duze parentControl) {
 	parent=parentControl ;
 	RegisterFields();
 }
@@ -100,7 +100,7 @@ private void ResetDirty() {
 /// <summary>
 /// Standard function to create a new reference to the Litera_N_PL program
 /// </summary>
-public static Litera_N_PL Provide(SocjalnyTest.POLSKIE_male_na_duze parentControl) {
+public static Litera_N_PL Provide(POLSKIE_male_na_duze parentControl) {
 	return new Litera_N_PL(parentControl);
 }
 #endregion

@@ -4,6 +4,8 @@ using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
+using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Strings;
 
 namespace ZENRIVAN.POLSKIE_male_na_duze
 {
@@ -27,7 +29,7 @@ public class POLSKIE_male_na_duze
 	public string field_v_Slowo_po_modyfik = Language.ZeroStr("", format_v_Slowo_po_modyfik);
 	public bool isDirty_v_Slowo_po_modyfik;
 	
-	[KMPRuntime.Attribute.ParentProgram(outLink: true, inLink: true)] public object parent;
+	[KMPRuntime.Attribute.ParentProgram(true, true)] public object parent;
 	
 	public Litera_A_PL TaskLitera_A_PL;
 	public Litera_C_PL TaskLitera_C_PL;
@@ -173,7 +175,7 @@ public class POLSKIE_male_na_duze
 	{
 		// Each run pushes its own execution control and removes it after Terminate. A sub-step run
 		// inside RowInitialize therefore sits above this one on the stack while it works.
-		executionControl = new ExecutionControl('M', uiMode: true, hasModalChildren: false);
+		executionControl = new ExecutionControl('M', true, false);
 		FormStack.Stack.Add(executionControl);
 		
 		TaskInitialize();
@@ -382,7 +384,7 @@ public class Litera_A_PL
 	/// writing back through the link. Even so, RowInitialize assigns parent.v_Slowo_po_modyfik
 	/// directly.
 	/// </summary>
-	[KMPRuntime.Attribute.ParentProgram(outLink: false, inLink: true)] public POLSKIE_male_na_duze parent;
+	[KMPRuntime.Attribute.ParentProgram(false, true)] public POLSKIE_male_na_duze parent;
 	
 	
 	public Litera_A_PL()
@@ -478,7 +480,7 @@ public class Litera_A_PL
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', uiMode: true, hasModalChildren: false);
+		executionControl = new ExecutionControl('M', true, false);
 		FormStack.Stack.Add(executionControl);
 		
 		TaskInitialize();
@@ -563,7 +565,7 @@ public class Litera_C_PL
 	public int field_v_nr_pl_litery = new int();
 	public bool isDirty_v_nr_pl_litery;
 	
-	[KMPRuntime.Attribute.ParentProgram(outLink: false, inLink: true)] public POLSKIE_male_na_duze parent;
+	[KMPRuntime.Attribute.ParentProgram(false, true)] public POLSKIE_male_na_duze parent;
 	
 	
 	public Litera_C_PL()
@@ -652,7 +654,7 @@ public class Litera_C_PL
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', uiMode: true, hasModalChildren: false);
+		executionControl = new ExecutionControl('M', true, false);
 		FormStack.Stack.Add(executionControl);
 		
 		TaskInitialize();
@@ -736,7 +738,7 @@ public class Litera_E_PL
 	public int field_v_nr_pl_litery = new int();
 	public bool isDirty_v_nr_pl_litery;
 	
-	[KMPRuntime.Attribute.ParentProgram(outLink: false, inLink: true)] public POLSKIE_male_na_duze parent;
+	[KMPRuntime.Attribute.ParentProgram(false, true)] public POLSKIE_male_na_duze parent;
 	
 	
 	public Litera_E_PL()
@@ -824,7 +826,7 @@ public class Litera_E_PL
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', uiMode: true, hasModalChildren: false);
+		executionControl = new ExecutionControl('M', true, false);
 		FormStack.Stack.Add(executionControl);
 		
 		TaskInitialize();

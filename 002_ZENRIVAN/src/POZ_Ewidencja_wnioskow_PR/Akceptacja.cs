@@ -23,7 +23,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR {
 
     public bool field_v_Zyranci_OK;
     public bool isDirty_v_Zyranci_OK = false;
-    [ParentProgram(direct: false, read: true)]
+    [ParentProgram(false, true)]
     public Brows parent;
     private DataEngine DataSource3tableK_Udzielone_pozyczki;
 

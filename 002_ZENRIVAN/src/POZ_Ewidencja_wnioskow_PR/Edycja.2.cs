@@ -7,18 +7,6 @@ using KMPRuntime.Lang;
 
 namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR {
 public partial class Edycja : Form{
-    public event EventHandler eventUpdate_v_Czy_cel_dod_;
-    public event EventHandler eventUpdate_v_Spsoob_wyplaty;
-    public event EventHandler eventUpdate_v_Rachunek_bankowy_podstawowa;
-    public event EventHandler eventUpdate_v_Rachunek_bankowy_dodatkowa;
-    public event EventHandler eventUpdate_v_Okres_splaty;
-    public event EventHandler eventUpdate_KL_OK;
-    public event EventHandler eventUpdate_v_Bylo_OK;
-    public event EventHandler eventUpdate_v_LpZapisu;
-    public event EventHandler eventUpdate_v_Jest_NrEwid;
-    public event EventHandler eventUpdate_v_Jest_Wniosek;
-    public event EventHandler eventUpdate_v_Jest_Cel;
-    public event EventHandler eventUpdate_v_Jest_Cel_DOD;
 
     /// <summary>
     /// The row is loaded before BindControls so the controls show the freshly read employee data.

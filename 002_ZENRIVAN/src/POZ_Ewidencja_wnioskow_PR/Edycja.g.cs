@@ -78,22 +78,22 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR {
             this.tableKOPLink10.SetFields("Nr_ewidencyjny_prac_,Numer_archiwalny,Nazwisko,Imie_pierwsze,Imie_drugie,Konto_osob__RACH");
             this.tableKOPLink10.CreateTable();
             this.tableKOPLink10.SetWhereFilter("(Nr_ewidencyjny_prac_ = @Nr_ewidencyjny_prac_Min) AND (Numer_archiwalny = @Numer_archiwalnyMin)");
-            this.tableKOPLink10.SetOrder(this.tableKOPLink10.GetKey(ZENRIVAN.Model.TableKOP.KeyEnum._6));
+            this.tableKOPLink10.SetOrder(this.tableKOPLink10.GetKey(6, true));
             this.DataSource10tableKOP = this.tableKOPLink10.GetSource();
             this.tableK_Udzielone_pozyczkiLink27.SetFields("Rok,NrUmowy,NrWniosku,LpZapisu");
             this.tableK_Udzielone_pozyczkiLink27.CreateTable();
             this.tableK_Udzielone_pozyczkiLink27.SetWhereFilter("(Rok = @RokMin) AND (NrWniosku = @NrWnioskuMin)");
-            this.tableK_Udzielone_pozyczkiLink27.SetOrder(this.tableK_Udzielone_pozyczkiLink27.GetKey(ZENRIVAN.Model.TableK_Udzielone_pozyczki.KeyEnum._2));
+            this.tableK_Udzielone_pozyczkiLink27.SetOrder(this.tableK_Udzielone_pozyczkiLink27.GetKey(2, true));
             this.DataSource27tableK_Udzielone_pozyczki = this.tableK_Udzielone_pozyczkiLink27.GetSource();
             this.tableSLOW_cel_pozyczkiLink46.SetFields("KodCelu,Nazwa");
             this.tableSLOW_cel_pozyczkiLink46.CreateTable();
             this.tableSLOW_cel_pozyczkiLink46.SetWhereFilter("(KodCelu = @KodCeluMin)");
-            this.tableSLOW_cel_pozyczkiLink46.SetOrder(this.tableSLOW_cel_pozyczkiLink46.GetKey(ZENRIVAN.Model.TableSLOW_cel_pozyczki.KeyEnum._1));
+            this.tableSLOW_cel_pozyczkiLink46.SetOrder(this.tableSLOW_cel_pozyczkiLink46.GetKey(1, true));
             this.DataSource46tableSLOW_cel_pozyczki = this.tableSLOW_cel_pozyczkiLink46.GetSource();
             this.tableSLOW_cel_pozyczkiLink64.SetFields("KodCelu,Nazwa");
             this.tableSLOW_cel_pozyczkiLink64.CreateTable();
             this.tableSLOW_cel_pozyczkiLink64.SetWhereFilter("(KodCelu = @KodCeluMin)");
-            this.tableSLOW_cel_pozyczkiLink64.SetOrder(this.tableSLOW_cel_pozyczkiLink64.GetKey(ZENRIVAN.Model.TableSLOW_cel_pozyczki.KeyEnum._1));
+            this.tableSLOW_cel_pozyczkiLink64.SetOrder(this.tableSLOW_cel_pozyczkiLink64.GetKey(1, true));
             this.DataSource64tableSLOW_cel_pozyczki = this.tableSLOW_cel_pozyczkiLink64.GetSource();
         }
         

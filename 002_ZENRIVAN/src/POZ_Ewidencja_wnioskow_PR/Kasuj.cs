@@ -95,7 +95,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
             {
                 // The string form is parsed with the same "X" picture that v_Kasowac__String uses
                 // for output.
-                v_Kasowac_ = value._ValBool(format_v_Kasowac_);
+                v_Kasowac_ = Language.ValBool(value, format_v_Kasowac_);
             }
         }
         //--(Clear dirty marks for table)

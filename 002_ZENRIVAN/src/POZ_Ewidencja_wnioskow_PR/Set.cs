@@ -65,11 +65,11 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
             // characters (year and separator) are kept, and the five-character counter after them
             // is raised by one. For example, "2024/00017" splits into the prefix "2024/" and the
             // counter 17, which becomes 18 and is formatted with the picture "#####P0Z0".
-            parent.v_NrUmowy = tableK_Udzielone_pozyczkiLink0.NrUmowy._SSubstring(1, 5) + ((tableK_Udzielone_pozyczkiLink0.NrUmowy._SSubstring(6, 5)._Val("#####") + 1).Str("#####P0Z0"));
+            parent.v_NrUmowy = tableK_Udzielone_pozyczkiLink0.NrUmowy.SSubstring(1, 5) + ((tableK_Udzielone_pozyczkiLink0.NrUmowy.SSubstring(6, 5).Val("#####") + 1).Str("#####P0Z0"));
             // When no contract exists yet for the year, NrUmowy was blanked to "" and its year
             // part evaluates to 0. The number computed above is then replaced by the year's first
             // number. A stored number without a numeric year prefix takes the same path.
-            if (tableK_Udzielone_pozyczkiLink0.NrUmowy._SSubstring(1, 4)._Val("####") == 0)
+            if (tableK_Udzielone_pozyczkiLink0.NrUmowy.SSubstring(1, 4).Val("####") == 0)
             {
                 // The year comes from the grandparent's v_Rok, the same value used as the query
                 // filter. Restarting at "/00001" therefore applies to the year being filtered on.
@@ -342,10 +342,10 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
         {
             // The numbering is the same as in Set. For example, "2024/00017" yields the prefix
             // "2024/" and counter 18.
-            parent.v_NrUmowy = tableK_Udzielone_pozyczkiLink0.NrUmowy._SSubstring(1, 5) + ((tableK_Udzielone_pozyczkiLink0.NrUmowy._SSubstring(6, 5)._Val("#####") + 1).Str("#####P0Z0"));
+            parent.v_NrUmowy = tableK_Udzielone_pozyczkiLink0.NrUmowy.SSubstring(1, 5) + ((tableK_Udzielone_pozyczkiLink0.NrUmowy.SSubstring(6, 5).Val("#####") + 1).Str("#####P0Z0"));
             // A year part of 0 (no row read, or a non-numeric prefix) restarts numbering at the
             // grandparent's year with "/00001".
-            if (tableK_Udzielone_pozyczkiLink0.NrUmowy._SSubstring(1, 4)._Val("####") == 0)
+            if (tableK_Udzielone_pozyczkiLink0.NrUmowy.SSubstring(1, 4).Val("####") == 0)
             {
                 parent.v_NrUmowy = parent.parent.parent.v_Rok.Rok.Str("####") + "/00001";
             }

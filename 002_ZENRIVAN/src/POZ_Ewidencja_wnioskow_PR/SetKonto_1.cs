@@ -45,7 +45,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
         {
             // The account is trimmed before copying, so v_Rachunek_bankowy_P never carries
             // surrounding spaces from Konto_osob_RACH.
-            parent.v_Rachunek_bankowy_P = parent.tableKOPLink0.Konto_osob_RACH._STrim();
+            parent.v_Rachunek_bankowy_P = parent.tableKOPLink0.Konto_osob_RACH.STrim();
         }
 
         public virtual void Run()

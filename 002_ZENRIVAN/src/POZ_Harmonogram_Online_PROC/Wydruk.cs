@@ -12,6 +12,7 @@ namespace ZENRIVAN.POZ_Harmonogram_Online_PROC
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
+    using static KMPRuntime.Lang.Strings;
     
     public class Wydruk : Form
     {

@@ -151,7 +151,7 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 			tableK_Udzielone_pozyczki.SetFields("LpZapisu");
 			tableK_Udzielone_pozyczki.CreateTable();
 			tableK_Udzielone_pozyczki.SetWhereFilter("(LpZapisu = @LpZapisuMin)");
-			tableK_Udzielone_pozyczki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Udzielone_pozyczki.GetKey(1));
+			tableK_Udzielone_pozyczki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Udzielone_pozyczki.GetKey(1, false));
 
 			DataSourcetableK_Udzielone_pozyczki = tableK_Udzielone_pozyczki.GetSource();
 

@@ -96,7 +96,7 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 			tableK_Zlozone_dokumenty_do_poz.SetFields("LpZapisuPM,RodzajDokumentu,DataZlozenia,WymagaPotwierdzenia,CzyPotwierdzony");
 			tableK_Zlozone_dokumenty_do_poz.CreateTable();
 			tableK_Zlozone_dokumenty_do_poz.SetWhereFilter("(LpZapisuPM = @LpZapisuPMMin)");
-			tableK_Zlozone_dokumenty_do_poz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Zlozone_dokumenty_do_poz.GetKey(1));
+			tableK_Zlozone_dokumenty_do_poz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Zlozone_dokumenty_do_poz.GetKey(1, false));
 
 			DataSourcetableK_Zlozone_dokumenty_do_poz = tableK_Zlozone_dokumenty_do_poz.GetSource();
 

@@ -74,7 +74,7 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 			tableK_Zyranci.SetFields("LpZapisuPM,LpZyranta");
 			tableK_Zyranci.CreateTable();
 			tableK_Zyranci.SetWhereFilter("(LpZapisuPM = @LpZapisuPMMin)");
-			tableK_Zyranci.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Zyranci.GetKey(1));
+			tableK_Zyranci.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Zyranci.GetKey(1, false));
 
 			DataSourcetableK_Zyranci = tableK_Zyranci.GetSource();
 

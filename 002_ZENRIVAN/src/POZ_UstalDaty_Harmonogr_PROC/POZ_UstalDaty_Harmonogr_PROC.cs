@@ -27,7 +27,7 @@ namespace ZENRIVAN.POZ_UstalDaty_Harmonogr_PROC
         public bool isDirty_P_IloscRat;
         public string field_v_POM_String = Language.ZeroStr("", "XXXXXXXXXX");
         public bool isDirty_v_POM_String;
-        [Attribute.ParentProgram(true, true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         private EventHandler apme;
         private EventHandler apmf;

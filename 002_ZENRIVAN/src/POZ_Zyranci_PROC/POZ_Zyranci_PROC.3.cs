@@ -11,6 +11,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
+    using static KMPRuntime.Lang.Strings;
     
     public partial class POZ_Zyranci_PROC : System.Windows.Forms.Form
     {
@@ -94,7 +95,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
             }
             if (this.v_bylo_ok)
             {
-                if (!STrim(this.v_1_Nazwisko).StrEquals(""))
+                if (!Strings.STrim(this.v_1_Nazwisko).StrEquals(""))
                 {
                     if (!v_Jest_Z1)
                     {
@@ -114,7 +115,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
                     #line 438 "POZ_Zyranci_PROC.cs"
                     ProcessKeys(true);
                 }
-                if (!STrim(this.v_2_Nazwisko).StrEquals(""))
+                if (!Strings.STrim(this.v_2_Nazwisko).StrEquals(""))
                 {
                     if (!v_Jest_Z2)
                     {
@@ -134,7 +135,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
                     #line 448 "POZ_Zyranci_PROC.cs"
                     ProcessKeys(true);
                 }
-                if (STrim(this.v_1_Nazwisko).StrEquals(""))
+                if (Strings.STrim(this.v_1_Nazwisko).StrEquals(""))
                 {
                     #line 450 "POZ_Zyranci_PROC.cs"
                     TaskKas = Kas.Provide(this);
@@ -143,7 +144,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
                     #line 452 "POZ_Zyranci_PROC.cs"
                     ProcessKeys(true);
                 }
-                if (STrim(this.v_2_Nazwisko).StrEquals(""))
+                if (Strings.STrim(this.v_2_Nazwisko).StrEquals(""))
                 {
                     #line 454 "POZ_Zyranci_PROC.cs"
                     TaskKas = Kas.Provide(this);
@@ -539,7 +540,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
             if (tabIndex == Editv_1_NrEwidencyjny.TabIndex + 1)
             {
                 if (!Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)
-                    && STrim(this.v_1_Nazwisko).StrEquals("")
+                    && Strings.STrim(this.v_1_Nazwisko).StrEquals("")
                     && this.v_1_NrEwidencyjny != 0
                     && this.v_1_Czy_pracownik)
                 {
@@ -558,7 +559,7 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
             if (tabIndex == Editv_2_NrEwidencyjny.TabIndex + 1)
             {
                 if (!Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)
-                    && STrim(this.v_2_Nazwisko).StrEquals("")
+                    && Strings.STrim(this.v_2_Nazwisko).StrEquals("")
                     && this.v_2_NrEwidencyjny != 0
                     && this.v_2_Czy_pracownik)
                 {
@@ -577,8 +578,8 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
             if (tabIndex == Editv_1_Pesel.TabIndex + 1)
             {
                 if (!Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)
-                    && STrim(this.v_1_Pesel).StrEquals("")
-                    && !STrim(this.v_1_Nazwisko).StrEquals(""))
+                    && Strings.STrim(this.v_1_Pesel).StrEquals("")
+                    && !Strings.STrim(this.v_1_Nazwisko).StrEquals(""))
                 {
                     if (direction)
                     {
@@ -639,8 +640,8 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
             if (tabIndex == Editv_2_Pesel.TabIndex + 1)
             {
                 if (!Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)
-                    && STrim(this.v_2_Pesel).StrEquals("")
-                    && !STrim(this.v_2_Nazwisko).StrEquals(""))
+                    && Strings.STrim(this.v_2_Pesel).StrEquals("")
+                    && !Strings.STrim(this.v_2_Nazwisko).StrEquals(""))
                 {
                     if (direction)
                     {

@@ -379,10 +379,10 @@ else
 tableK_ZyranciLink0.ResetIdentity();
 // RowFinalize does not assign LpZapisuPM or LpZyranta. When no row existed, these two stay 0 here
 // when Write runs.
-tableK_ZyranciLink0.LpZapisuPM = (decimal)0;
-tableK_ZyranciLink0.LpZyranta = (decimal)0;
+tableK_ZyranciLink0.LpZapisuPM = 0;
+tableK_ZyranciLink0.LpZyranta = 0;
 tableK_ZyranciLink0.CzyPracownik = false;
-tableK_ZyranciLink0.NrEwidZyranta = (decimal)0;
+tableK_ZyranciLink0.NrEwidZyranta = 0;
 tableK_ZyranciLink0.SySlowZyranta = "";
 tableK_ZyranciLink0.Nazwisko = "";
 tableK_ZyranciLink0.Imie1 = "";

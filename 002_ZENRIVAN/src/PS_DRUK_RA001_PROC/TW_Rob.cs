@@ -25,7 +25,7 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 		public bool           field_v_Jest_rodzina;
 		public bool           isDirty_v_Jest_rodzina;
 		
-		[ParentProgram(retain: false, parentsOnly: true)]
+		[ParentProgram(false, true)]
 		public PS_DRUK_RA001_PROC parent;
 		
 		public DataEngine DataSourcetableTAB_OsobyUprawnione;

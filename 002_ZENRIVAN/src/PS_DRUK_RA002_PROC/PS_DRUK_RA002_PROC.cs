@@ -23,7 +23,7 @@ namespace ZENRIVAN.PS_DRUK_RA002_PROC {
 		public  int  field_v_Klucz;
 		public  bool isDirty_v_Klucz;
 		
-		[ParentProgram(retain: true, parentsOnly: true)]
+		[ParentProgram(true, true)]
 		public object parent;
 		
 		public Wydruk TaskWydruk;

@@ -12,7 +12,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
   /// </summary>
   public class Max_NR_UM
   {
-    [ParentProgram(AllowDetails: false, NextStdParent: true)]
+    [ParentProgram(false, true)]
     public SetUP parent;
     public DataEngine DataSourcetableUP = null;
     public TableUP tableUP = new TableUP();

@@ -13,7 +13,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
   /// </summary>
   public class Raty
   {
-    [ParentProgram(AllowDetails: false, NextStdParent: true)]
+    [ParentProgram(false, true)]
     public Pobranie_z_SAP_a_PR parent;
     public Ster_6 TaskSter_6 = null;
     private DataPelny_plik data_P_Nazwa_pliku_TXT = new DataPelny_plik();

@@ -14,7 +14,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
   /// </summary>
   public class SetUP
   {
-    [ParentProgram(AllowDetails: false, NextStdParent: true)]
+    [ParentProgram(false, true)]
     public Ster_5 parent;
     private const string format_v_Jest_ = "X";
 

@@ -71,7 +71,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 			// Rows are limited to one employee and one year. The "BEE" code filter applies only
 			// when its option parameter is passed.
 			tableK_SwiadczDoUlgiER.SetWhereFilter("((@KodSwiadczeniaMinOption = 1) OR ((KodSwiadczenia = @KodSwiadczeniaMin))) AND (NrEwidencyjny = @NrEwidencyjnyMin) AND (Rok = @RokMin)");
-			tableK_SwiadczDoUlgiER.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableK_SwiadczDoUlgiER.GetKey(4, Ascending: true)));
+			tableK_SwiadczDoUlgiER.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableK_SwiadczDoUlgiER.GetKey(4, true)));
 			DataSourcetableK_SwiadczDoUlgiER = tableK_SwiadczDoUlgiER.GetSource();
 			if (DataSourcetableK_SwiadczDoUlgiER != null)
 			{
@@ -89,7 +89,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', inMenu: true, quit: true, back: true, close: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			int rowNumber = 0;

@@ -77,7 +77,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 			// An "Option = 1" parameter switches off that bound, so the request-number range
 			// applies only when the option is supplied.
 			tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin) AND ((@NrWnioskuMinOption = 1) OR ((NrWniosku >= @NrWnioskuMin))) AND ((@NrWnioskuMaxOption = 1) OR ((NrWniosku <= @NrWnioskuMax)))");
-			tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(3, Ascending: true)));
+			tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(3, true)));
 			DataSourcetableK_UdzieloneSwiadczenia = tableK_UdzieloneSwiadczenia.GetSource();
 			if (DataSourcetableK_UdzieloneSwiadczenia != null)
 			{
@@ -94,7 +94,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', inMenu: true, quit: true, back: true, close: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			int rowNumber = 0;

@@ -69,7 +69,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 			// Employee and LpCZR bounds always apply. Request number and benefit code filter only
 			// when their options are supplied.
 			tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin) AND ((@NrWnioskuMinOption = 1) OR ((NrWniosku = @NrWnioskuMin))) AND ((@KodSwiadczeniaMinOption = 1) OR ((KodSwiadczenia = @KodSwiadczeniaMin))) AND (LpCZR >= @LpCZRMin) AND (LpCZR <= @LpCZRMax)");
-			tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(5, Ascending: true)));
+			tableK_UdzieloneSwiadczenia.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(5, true)));
 			DataSourcetableK_UdzieloneSwiadczenia = tableK_UdzieloneSwiadczenia.GetSource();
 			if (DataSourcetableK_UdzieloneSwiadczenia != null)
 			{
@@ -91,7 +91,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 		{
 			// Mode 'M' rather than the 'Q' used by the other tasks, since this one writes the flag
 			// back to the rows.
-			executionControl = new ExecutionControl('M', inMenu: true, quit: true, back: true, close: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			int rowNumber = 0;

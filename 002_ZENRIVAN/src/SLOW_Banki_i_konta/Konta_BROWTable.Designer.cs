@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
+using static KMPRuntime.Lang.Runtime;
+using static KMPRuntime.Lang.Language;
 
 namespace ZENRIVAN.SLOW_Banki_i_konta {
     public partial class Konta_BROWTable : System.Windows.Forms.UserControl

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
+using static KMPRuntime.Lang.Runtime;
+using static KMPRuntime.Lang.Language;
 
 namespace ZENRIVAN.SLOW_Banki_i_konta {
 	public partial class Konta_BROWTableRow: System.Windows.Forms.UserControl

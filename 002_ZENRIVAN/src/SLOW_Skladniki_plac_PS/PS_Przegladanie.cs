@@ -8,6 +8,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN;
 using ZENRIVAN.Model;
+using static KMPRuntime.Lang.Keyboard;
+using static KMPRuntime.Lang.EventDefs;
+using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Strings;
 
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS

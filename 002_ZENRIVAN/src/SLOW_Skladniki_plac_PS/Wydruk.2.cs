@@ -3,6 +3,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
+using static KMPRuntime.Report.TextOutputForm;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 {

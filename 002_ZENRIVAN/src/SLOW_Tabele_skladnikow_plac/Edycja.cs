@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
+using static KMPRuntime.Lang.Language;
 using Encoding = System.Text.Encoding;
 
 namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac

@@ -12,6 +12,11 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
+using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Files;
+using static KMPRuntime.Lang.Strings;
+using static KMPRuntime.Lang.Keyboard;
+using static KMPRuntime.Lang.Runtime;
 
 
 

@@ -10,6 +10,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
+using static KMPRuntime.Lang.Runtime;
+using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Strings;
 
 
 using ZENRIVAN.Main_Program;

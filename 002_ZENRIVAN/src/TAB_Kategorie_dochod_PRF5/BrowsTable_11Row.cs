@@ -7,6 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
+using static KMPRuntime.Lang.Runtime;
 namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 {
     public class BrowsTable_11Row : UserControl

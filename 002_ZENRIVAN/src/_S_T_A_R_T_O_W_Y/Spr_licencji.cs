@@ -7,6 +7,7 @@ using ZENRIVAN.iSzyfr_stringu_NR_PROC;
 using ZENRIVAN.Model;
 using System;
 using System.Data;
+using static KMPRuntime.Lang.Language;
 
 namespace ZENRIVAN._S_T_A_R_T_O_W_Y
 {

@@ -28,7 +28,7 @@ namespace ZENRIVAN.iBrows_170_226 {
          [ParentProgram(false,true)] public iBrows_170_226 parent;
          public DataEngine DataSourcetableKartoteka_podatkowa;
 		 public LC_8 TaskLC_8;
-		 public SL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+		 public SL_Miesiac_do_typu_MC_F5.SL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
          private System.ComponentModel.IContainer components;
 		 private Browse_Kartoteka_podatkowaTable TableBrowse_Kartoteka_podatkowa;
 		 public CursorParkControl recordInitControl;

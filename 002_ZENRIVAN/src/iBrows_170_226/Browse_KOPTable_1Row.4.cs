@@ -4,6 +4,7 @@ namespace ZENRIVAN.iBrows_170_226 {
     using System.Data.OleDb;
     using System.Windows.Forms;
     using KMPRuntime.UI;
+    using static KMPRuntime.Flow.FormStack;
 
     public partial class Browse_KOPTable_1Row : System.Windows.Forms.UserControl {
 		/// <summary>

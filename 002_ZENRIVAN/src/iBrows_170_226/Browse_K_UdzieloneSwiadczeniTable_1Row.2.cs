@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ZENRIVAN;
 using KMPRuntime;
 using KMPRuntime.UI;
+using KMPTextBox = KMPRuntime.UI.TextEditor;
 public partial class Browse_K_UdzieloneSwiadczeniTable_1Row : System.Windows.Forms.UserControl
 {
 	/// <summary>

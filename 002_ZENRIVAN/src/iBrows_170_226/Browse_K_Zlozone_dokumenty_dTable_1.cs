@@ -8,7 +8,7 @@ public KMPRuntime.Lang.FieldStack reflect;
 private KMPRuntime.Database.DataFilter dataFilter;
 
 [KMPRuntime.Attribute.ParentProgram(false, false)]
-public ZENRIVAN.Browse_K_Zlozone_dokumenty_d parentTask;
+public Browse_K_Zlozone_dokumenty_d parentTask;
 
 private System.Windows.Forms.Panel DataPanel;
 private System.Windows.Forms.VScrollBar DataScroll;

@@ -9,12 +9,6 @@ namespace ZENRIVAN.iBrows_170_226
 {
     partial class Browse_Kartoteka_podatkowaTableRow : System.Windows.Forms.UserControl
     {
-        #region Properties
-        private Browse_Kartoteka_podatkowa parentTask
-        {
-            get { return (Browse_Kartoteka_podatkowa)parentTaskLocal; }
-        }
-        #endregion
         #region Methods
         private void EdittableKartoteka_podatkowa_Date_25_Validated(object sender, EventArgs e)
         {
@@ -334,27 +328,6 @@ namespace ZENRIVAN.iBrows_170_226
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
         }
-
-        #endregion
-        #region Data members
-        public DateEditor EdittableKartoteka_podatkowa_Date_25;
-        public DateEditor EdittableKartoteka_podatkowa_Date_26;
-        public DateEditor EdittableKartoteka_podatkowa_Date_27;
-        public NumberEditor EdittableKartoteka_podatkowa_Numeric_28;
-        public NumberEditor EdittableKartoteka_podatkowa_Numeric_29;
-        public NumberEditor EdittableKartoteka_podatkowa_Numeric_30;
-        public NumberEditor EdittableKartoteka_podatkowa_Numeric_31;
-        public NumberEditor EdittableKartoteka_podatkowa_Numeric_32;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_33;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_34;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_35;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_36;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_37;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_38;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_39;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_40;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_41;
-        public TextEditor EdittableKartoteka_podatkowa_Alpha_42;
 
         #endregion
     }

@@ -121,10 +121,10 @@ namespace ZENRIVAN.iBrows_170_226
 				this.tableListy_plac_rok.ResetIdentity();
 				this.tableListy_plac_rok.Symbol_listy.K_Kod_ze_slownika = "";
 				this.tableListy_plac_rok.Nazwa = "";
-				this.tableListy_plac_rok.Numer_listy = (decimal)0;
+				this.tableListy_plac_rok.Numer_listy = 0;
 				this.tableListy_plac_rok.Data_wyplaty = KMPRuntime.Lang.Dates.InitialDate;
-				this.tableListy_plac_rok.Miesiac_obrachunkowy = (decimal)0;
-				this.tableListy_plac_rok.Rok_obrachunkowy = (decimal)0;
+				this.tableListy_plac_rok.Miesiac_obrachunkowy = 0;
+				this.tableListy_plac_rok.Rok_obrachunkowy = 0;
 				this.tableListy_plac_rok.Wygenerowano_wzorzec.Tak_Nie = false;
 				this.tableListy_plac_rok.Wykonano_obliczenia.Tak_Nie = false;
 				this.tableListy_plac_rok.Zatwierdzona.Tak_Nie = false;

@@ -157,7 +157,7 @@ public Browse_SLOW_BudzetTable_1Row()
 	/// <summary>
 	/// Parent browse (top level browse task object)
 	/// </summary>
-	private iBrows_170_226.Browse_SLOW_Budzet parentTask
+	private Browse_SLOW_Budzet parentTask
 	{
 		// Goes through Table, so it throws if Table is still null. Every Enter and Validated
 		// handler depends on this.

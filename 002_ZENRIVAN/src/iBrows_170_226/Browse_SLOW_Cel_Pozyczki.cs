@@ -7,6 +7,8 @@ namespace ZENRIVAN.iBrows_170_226 {
   using System.Drawing;
   using System.Windows.Forms;
 
+  using static KMPRuntime.Lang.EventDefs;
+  using static KMPRuntime.Flow.ExecutionControl;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Database;

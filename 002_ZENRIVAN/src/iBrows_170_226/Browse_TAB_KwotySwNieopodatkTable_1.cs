@@ -8,6 +8,7 @@ namespace ZENRIVAN.iBrows_170_226 {
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
+    using searchTask = KMPRuntime.Flow.ExecutionControl.SearchValue;
 
     public class Browse_TAB_KwotySwNieopodatkTable_1 : System.Windows.Forms.UserControl {
 

@@ -1,5 +1,7 @@
 namespace ZENRIVAN.iBrows_170_226 {
   using Runtime = global::KMPRuntime.Lang.Runtime;
+  using TextEditor = global::KMPRuntime.UI.TextEditor;
+  using NumberEditor = global::KMPRuntime.UI.NumberEditor;
   using DateEditor = global::KMPRuntime.UI.DateEditor;
   using FormStack = global::KMPRuntime.Flow.FormStack;
 

@@ -38,7 +38,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			this.tableTAB_Powiaz_FS_FKLink0.ResetDirty();
 		}
 		
-		public static ZENRIVAN.iBrows_170_226.LC_25 Provide(ZENRIVAN.iBrowsCS.Browse_TAB_Powiaz_FS_FK parentControl) {
+		public static ZENRIVAN.iBrows_170_226.LC_25 Provide(ZENRIVAN.iBrows_170_226.Browse_TAB_Powiaz_FS_FK parentControl) {
 			return new ZENRIVAN.iBrows_170_226.LC_25(parentControl);
 		}
 		

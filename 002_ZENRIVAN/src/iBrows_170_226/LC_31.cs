@@ -3,6 +3,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
+using static KMPRuntime.Lang.EventDefs;
 
 namespace ZENRIVAN.iBrows_170_226
 {

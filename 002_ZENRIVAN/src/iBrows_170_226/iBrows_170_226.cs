@@ -40,119 +40,119 @@ namespace ZENRIVAN.iBrows_170_226 {
     [ParentProgram(true, true)]
     public object parent;
 
-    public ZENRIVAN.Browse_Rodzina.Browse_Rodzina TaskBrowse_Rodzina;
+    public Browse_Rodzina TaskBrowse_Rodzina;
 
-    public ZENRIVAN.Browse_SLOW_rodzaje_umowy.Browse_SLOW_rodzaje_umowy TaskBrowse_SLOW_rodzaje_umowy;
+    public Browse_SLOW_rodzaje_umowy TaskBrowse_SLOW_rodzaje_umowy;
 
-    public ZENRIVAN.Browse_SLOW_tryb_zwoln.Browse_SLOW_tryb_zwoln TaskBrowse_SLOW_tryb_zwoln;
+    public Browse_SLOW_tryb_zwoln TaskBrowse_SLOW_tryb_zwoln;
 
-    public ZENRIVAN.Browse_UP.Browse_UP TaskBrowse_UP;
+    public Browse_UP TaskBrowse_UP;
 
-    public ZENRIVAN.Browse_HP.Browse_HP TaskBrowse_HP;
+    public Browse_HP TaskBrowse_HP;
 
-    public ZENRIVAN.Browse_Listy_plac_rok.Browse_Listy_plac_rok TaskBrowse_Listy_plac_rok;
+    public Browse_Listy_plac_rok TaskBrowse_Listy_plac_rok;
 
-    public ZENRIVAN.Browse_Pracown_z_list_plac.Browse_Pracown_z_list_plac TaskBrowse_Pracown_z_list_plac;
+    public Browse_Pracown_z_list_plac TaskBrowse_Pracown_z_list_plac;
 
-    public ZENRIVAN.Browse_Wyplaty_umowy_o_prac.Browse_Wyplaty_umowy_o_prac TaskBrowse_Wyplaty_umowy_o_prac;
+    public Browse_Wyplaty_umowy_o_prac TaskBrowse_Wyplaty_umowy_o_prac;
 
-    public ZENRIVAN.Browse_Kartoteka_podatkowa.Browse_Kartoteka_podatkowa TaskBrowse_Kartoteka_podatkowa;
+    public Browse_Kartoteka_podatkowa TaskBrowse_Kartoteka_podatkowa;
 
-    public ZENRIVAN.Browse_KOP_oswiadczenia.Browse_KOP_oswiadczenia TaskBrowse_KOP_oswiadczenia;
+    public Browse_KOP_oswiadczenia TaskBrowse_KOP_oswiadczenia;
 
-    public ZENRIVAN.Browse_KOP.Browse_KOP TaskBrowse_KOP;
+    public Browse_KOP TaskBrowse_KOP;
 
-    public ZENRIVAN.Browse_ROB_Ogolny_z_Typem.Browse_ROB_Ogolny_z_Typem TaskBrowse_ROB_Ogolny_z_Typem;
+    public Browse_ROB_Ogolny_z_Typem TaskBrowse_ROB_Ogolny_z_Typem;
 
-    public ZENRIVAN.Browse_ROB_Kartoteka_finanso.Browse_ROB_Kartoteka_finanso TaskBrowse_ROB_Kartoteka_finanso;
+    public Browse_ROB_Kartoteka_finanso TaskBrowse_ROB_Kartoteka_finanso;
 
-    public ZENRIVAN.Browse_ROB_DyspozycjaWyplat.Browse_ROB_DyspozycjaWyplat TaskBrowse_ROB_DyspozycjaWyplat;
+    public Browse_ROB_DyspozycjaWyplat TaskBrowse_ROB_DyspozycjaWyplat;
 
-    public ZENRIVAN.Browse_ROB_DRUK_RA.Browse_ROB_DRUK_RA TaskBrowse_ROB_DRUK_RA;
+    public Browse_ROB_DRUK_RA TaskBrowse_ROB_DRUK_RA;
 
-    public ZENRIVAN.Browse_ROB_Melletec_budzetu.Browse_ROB_Melletec_budzetu TaskBrowse_ROB_Melletec_budzetu;
+    public Browse_ROB_Melletec_budzetu TaskBrowse_ROB_Melletec_budzetu;
 
-    public ZENRIVAN.Browse_ROB_Skladniki_powiaza.Browse_ROB_Skladniki_powiaza TaskBrowse_ROB_Skladniki_powiaza;
+    public Browse_ROB_Skladniki_powiaza TaskBrowse_ROB_Skladniki_powiaza;
 
-    public ZENRIVAN.Browse_ROB_Akceptacja.Browse_ROB_Akceptacja TaskBrowse_ROB_Akceptacja;
+    public Browse_ROB_Akceptacja TaskBrowse_ROB_Akceptacja;
 
-    public ZENRIVAN.Browse_XGrXKOP.Browse_XGrXKOP TaskBrowse_XGrXKOP;
+    public Browse_XGrXKOP TaskBrowse_XGrXKOP;
 
-    public ZENRIVAN.Browse_XGrXKOPNag.Browse_XGrXKOPNag TaskBrowse_XGrXKOPNag;
+    public Browse_XGrXKOPNag TaskBrowse_XGrXKOPNag;
 
-    public ZENRIVAN.Browse_SAP_HP.Browse_SAP_HP TaskBrowse_SAP_HP;
+    public Browse_SAP_HP TaskBrowse_SAP_HP;
 
-    public ZENRIVAN.Browse_TAB_Kategorie_dochodo.Browse_TAB_Kategorie_dochodo TaskBrowse_TAB_Kategorie_dochodo;
+    public Browse_TAB_Kategorie_dochodo TaskBrowse_TAB_Kategorie_dochodo;
 
-    public ZENRIVAN.Browse_SPRW_PodatekBEE.Browse_SPRW_PodatekBEE TaskBrowse_SPRW_PodatekBEE;
+    public Browse_SPRW_PodatekBEE TaskBrowse_SPRW_PodatekBEE;
 
-    public ZENRIVAN.Browse_K_SwiadczDoUlgiER.Browse_K_SwiadczDoUlgiER TaskBrowse_K_SwiadczDoUlgiER;
+    public Browse_K_SwiadczDoUlgiER TaskBrowse_K_SwiadczDoUlgiER;
 
-    public ZENRIVAN.Browse_TAB_Powiaz_PM_LP.Browse_TAB_Powiaz_PM_LP TaskBrowse_TAB_Powiaz_PM_LP;
+    public Browse_TAB_Powiaz_PM_LP TaskBrowse_TAB_Powiaz_PM_LP;
 
-    public ZENRIVAN.Browse_TAB_Powiaz_FS_FK.Browse_TAB_Powiaz_FS_FK TaskBrowse_TAB_Powiaz_FS_FK;
+    public Browse_TAB_Powiaz_FS_FK TaskBrowse_TAB_Powiaz_FS_FK;
 
-    public ZENRIVAN.Browse_SLOW_Rodzaje_zobowiaz.Browse_SLOW_Rodzaje_zobowiaz TaskBrowse_SLOW_Rodzaje_zobowiaz;
+    public Browse_SLOW_Rodzaje_zobowiaz TaskBrowse_SLOW_Rodzaje_zobowiaz;
 
-    public ZENRIVAN.Browse_K_LinkDysp_Wyplum.Browse_K_LinkDysp_Wyplum TaskBrowse_K_LinkDysp_Wyplum;
+    public Browse_K_LinkDysp_Wyplum TaskBrowse_K_LinkDysp_Wyplum;
 
-    public ZENRIVAN.Browse_K_DyspozycjaPotrPM.Browse_K_DyspozycjaPotrPM TaskBrowse_K_DyspozycjaPotrPM;
+    public Browse_K_DyspozycjaPotrPM TaskBrowse_K_DyspozycjaPotrPM;
 
-    public ZENRIVAN.Browse_REJ_DyspozycjaPotrPM.Browse_REJ_DyspozycjaPotrPM TaskBrowse_REJ_DyspozycjaPotrPM;
+    public Browse_REJ_DyspozycjaPotrPM TaskBrowse_REJ_DyspozycjaPotrPM;
 
-    public ZENRIVAN.Browse_K_Udzielone_pozyczki.Browse_K_Udzielone_pozyczki TaskBrowse_K_Udzielone_pozyczki;
+    public Browse_K_Udzielone_pozyczki TaskBrowse_K_Udzielone_pozyczki;
 
-    public ZENRIVAN.Browse_TAB_Wysokosci_pozycze.Browse_TAB_Wysokosci_pozycze TaskBrowse_TAB_Wysokosci_pozycze;
+    public Browse_TAB_Wysokosci_pozycze TaskBrowse_TAB_Wysokosci_pozycze;
 
-    public ZENRIVAN.Browse_K_Zlozone_dokumenty_d.Browse_K_Zlozone_dokumenty_d TaskBrowse_K_Zlozone_dokumenty_d;
+    public Browse_K_Zlozone_dokumenty_d TaskBrowse_K_Zlozone_dokumenty_d;
 
-    public ZENRIVAN.Browse_K_Zyranci.Browse_K_Zyranci TaskBrowse_K_Zyranci;
+    public Browse_K_Zyranci TaskBrowse_K_Zyranci;
 
-    public ZENRIVAN.Browse_DEF_wykaz_dok_dla_ce.Browse_DEF_wykaz_dok_dla_ce TaskBrowse_DEF_wykaz_dok_dla_ce;
+    public Browse_DEF_wykaz_dok_dla_ce TaskBrowse_DEF_wykaz_dok_dla_ce;
 
-    public ZENRIVAN.Browse_SLOW_Rodz_dok_do_pozy.Browse_SLOW_Rodz_dok_do_pozy TaskBrowse_SLOW_Rodz_dok_do_pozy;
+    public Browse_SLOW_Rodz_dok_do_pozy TaskBrowse_SLOW_Rodz_dok_do_pozy;
 
-    public ZENRIVAN.Browse_SLOW_cel_pozyczki.Browse_SLOW_cel_pozyczki TaskBrowse_SLOW_cel_pozyczki;
+    public Browse_SLOW_cel_pozyczki TaskBrowse_SLOW_cel_pozyczki;
 
-    public ZENRIVAN.Browse_K_DyspozycjaWyplatFS.Browse_K_DyspozycjaWyplatFS TaskBrowse_K_DyspozycjaWyplatFS;
+    public Browse_K_DyspozycjaWyplatFS TaskBrowse_K_DyspozycjaWyplatFS;
 
-    public ZENRIVAN.Browse_REJ_DyspozycjaWyplatF.Browse_REJ_DyspozycjaWyplatF TaskBrowse_REJ_DyspozycjaWyplatF;
+    public Browse_REJ_DyspozycjaWyplatF TaskBrowse_REJ_DyspozycjaWyplatF;
 
-    public ZENRIVAN.Browse_K_HarmonogramSplatSwi.Browse_K_HarmonogramSplatSwi TaskBrowse_K_HarmonogramSplatSwi;
+    public Browse_K_HarmonogramSplatSwi TaskBrowse_K_HarmonogramSplatSwi;
 
-    public ZENRIVAN.Browse_K_RodzinaNowa.Browse_K_RodzinaNowa TaskBrowse_K_RodzinaNowa;
+    public Browse_K_RodzinaNowa TaskBrowse_K_RodzinaNowa;
 
-    public ZENRIVAN.Browse_HIST_UdzieloneSwiadcz.Browse_HIST_UdzieloneSwiadcz TaskBrowse_HIST_UdzieloneSwiadcz;
+    public Browse_HIST_UdzieloneSwiadcz TaskBrowse_HIST_UdzieloneSwiadcz;
 
-    public ZENRIVAN.Browse_K_UdzieloneSwiadczeni.Browse_K_UdzieloneSwiadczeni TaskBrowse_K_UdzieloneSwiadczeni;
+    public Browse_K_UdzieloneSwiadczeni TaskBrowse_K_UdzieloneSwiadczeni;
 
-    public ZENRIVAN.Browse_TAB_NrWniosku.Browse_TAB_NrWniosku TaskBrowse_TAB_NrWniosku;
+    public Browse_TAB_NrWniosku TaskBrowse_TAB_NrWniosku;
 
-    public ZENRIVAN.Browse_TAB_PowiazFSLp.Browse_TAB_PowiazFSLp TaskBrowse_TAB_PowiazFSLp;
+    public Browse_TAB_PowiazFSLp TaskBrowse_TAB_PowiazFSLp;
 
-    public ZENRIVAN.Browse_TAB_OsobyUprawnione.Browse_TAB_OsobyUprawnione TaskBrowse_TAB_OsobyUprawnione;
+    public Browse_TAB_OsobyUprawnione TaskBrowse_TAB_OsobyUprawnione;
 
-    public ZENRIVAN.Browse_TAB_Podmioty.Browse_TAB_Podmioty TaskBrowse_TAB_Podmioty;
+    public Browse_TAB_Podmioty TaskBrowse_TAB_Podmioty;
 
-    public ZENRIVAN.Browse_TAB_KwotySwNieopodatk.Browse_TAB_KwotySwNieopodatk TaskBrowse_TAB_KwotySwNieopodatk;
+    public Browse_TAB_KwotySwNieopodatk TaskBrowse_TAB_KwotySwNieopodatk;
 
-    public ZENRIVAN.Browse_TAB_IloscSwiadczen.Browse_TAB_IloscSwiadczen TaskBrowse_TAB_IloscSwiadczen;
+    public Browse_TAB_IloscSwiadczen TaskBrowse_TAB_IloscSwiadczen;
 
-    public ZENRIVAN.Browse_TAB_WysokoscSwiadczen.Browse_TAB_WysokoscSwiadczen TaskBrowse_TAB_WysokoscSwiadczen;
+    public Browse_TAB_WysokoscSwiadczen TaskBrowse_TAB_WysokoscSwiadczen;
 
-    public ZENRIVAN.Browse_DEF_Budzet.Browse_DEF_Budzet TaskBrowse_DEF_Budzet;
+    public Browse_DEF_Budzet TaskBrowse_DEF_Budzet;
 
-    public ZENRIVAN.Browse_SLOW_Budzet.Browse_SLOW_Budzet TaskBrowse_SLOW_Budzet;
+    public Browse_SLOW_Budzet TaskBrowse_SLOW_Budzet;
 
-    public ZENRIVAN.Browse_SLOW_BudzetOkresy.Browse_SLOW_BudzetOkresy TaskBrowse_SLOW_BudzetOkresy;
+    public Browse_SLOW_BudzetOkresy TaskBrowse_SLOW_BudzetOkresy;
 
-    public ZENRIVAN.Browse_DEF_GrupySwiadczen.Browse_DEF_GrupySwiadczen TaskBrowse_DEF_GrupySwiadczen;
+    public Browse_DEF_GrupySwiadczen TaskBrowse_DEF_GrupySwiadczen;
 
-    public ZENRIVAN.Browse_SLOW_GrupySwiadczen.Browse_SLOW_GrupySwiadczen TaskBrowse_SLOW_GrupySwiadczen;
+    public Browse_SLOW_GrupySwiadczen TaskBrowse_SLOW_GrupySwiadczen;
 
-    public ZENRIVAN.Browse_SLOW_Rodzaje_swiadcze.Browse_SLOW_Rodzaje_swiadcze TaskBrowse_SLOW_Rodzaje_swiadcze;
+    public Browse_SLOW_Rodzaje_swiadcze TaskBrowse_SLOW_Rodzaje_swiadcze;
 
-    public ZENRIVAN.Browse_Parametry.Browse_Parametry TaskBrowse_Parametry;
+    public Browse_Parametry TaskBrowse_Parametry;
 
     public ZENRIVAN.CzyRUN_CSharp_PROC.CzyRUN_CSharp_PROC ProgCzyRUN_CSharp_PROC;
 
@@ -477,7 +477,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_Parametry.Terminate();
         }
 
-        TaskBrowse_Parametry = ZENRIVAN.Browse_Parametry.Browse_Parametry.Provide(this);
+        TaskBrowse_Parametry = Browse_Parametry.Provide(this);
         TaskBrowse_Parametry.Run();
       }
 
@@ -488,7 +488,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_Rodzaje_swiadcze.Terminate();
         }
 
-        TaskBrowse_SLOW_Rodzaje_swiadcze = ZENRIVAN.Browse_SLOW_Rodzaje_swiadcze.Browse_SLOW_Rodzaje_swiadcze.Provide(this);
+        TaskBrowse_SLOW_Rodzaje_swiadcze = Browse_SLOW_Rodzaje_swiadcze.Provide(this);
         TaskBrowse_SLOW_Rodzaje_swiadcze.Run();
       }
 
@@ -499,7 +499,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_GrupySwiadczen.Terminate();
         }
 
-        TaskBrowse_SLOW_GrupySwiadczen = ZENRIVAN.Browse_SLOW_GrupySwiadczen.Browse_SLOW_GrupySwiadczen.Provide(this);
+        TaskBrowse_SLOW_GrupySwiadczen = Browse_SLOW_GrupySwiadczen.Provide(this);
         TaskBrowse_SLOW_GrupySwiadczen.Run();
       }
 
@@ -510,7 +510,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_DEF_GrupySwiadczen.Terminate();
         }
 
-        TaskBrowse_DEF_GrupySwiadczen = ZENRIVAN.Browse_DEF_GrupySwiadczen.Browse_DEF_GrupySwiadczen.Provide(this);
+        TaskBrowse_DEF_GrupySwiadczen = Browse_DEF_GrupySwiadczen.Provide(this);
         TaskBrowse_DEF_GrupySwiadczen.Run();
       }
 
@@ -521,7 +521,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_BudzetOkresy.Terminate();
         }
 
-        TaskBrowse_SLOW_BudzetOkresy = ZENRIVAN.Browse_SLOW_BudzetOkresy.Browse_SLOW_BudzetOkresy.Provide(this);
+        TaskBrowse_SLOW_BudzetOkresy = Browse_SLOW_BudzetOkresy.Provide(this);
         TaskBrowse_SLOW_BudzetOkresy.Run();
       }
 
@@ -532,7 +532,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_Budzet.Terminate();
         }
 
-        TaskBrowse_SLOW_Budzet = ZENRIVAN.Browse_SLOW_Budzet.Browse_SLOW_Budzet.Provide(this);
+        TaskBrowse_SLOW_Budzet = Browse_SLOW_Budzet.Provide(this);
         TaskBrowse_SLOW_Budzet.Run();
       }
 
@@ -543,7 +543,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_DEF_Budzet.Terminate();
         }
 
-        TaskBrowse_DEF_Budzet = ZENRIVAN.Browse_DEF_Budzet.Browse_DEF_Budzet.Provide(this);
+        TaskBrowse_DEF_Budzet = Browse_DEF_Budzet.Provide(this);
         TaskBrowse_DEF_Budzet.Run();
       }
 
@@ -554,7 +554,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_WysokoscSwiadczen.Terminate();
         }
 
-        TaskBrowse_TAB_WysokoscSwiadczen = ZENRIVAN.Browse_TAB_WysokoscSwiadczen.Browse_TAB_WysokoscSwiadczen.Provide(this);
+        TaskBrowse_TAB_WysokoscSwiadczen = Browse_TAB_WysokoscSwiadczen.Provide(this);
         TaskBrowse_TAB_WysokoscSwiadczen.Run();
       }
 
@@ -565,7 +565,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_IloscSwiadczen.Terminate();
         }
 
-        TaskBrowse_TAB_IloscSwiadczen = ZENRIVAN.Browse_TAB_IloscSwiadczen.Browse_TAB_IloscSwiadczen.Provide(this);
+        TaskBrowse_TAB_IloscSwiadczen = Browse_TAB_IloscSwiadczen.Provide(this);
         TaskBrowse_TAB_IloscSwiadczen.Run();
       }
 
@@ -576,7 +576,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_KwotySwNieopodatk.Terminate();
         }
 
-        TaskBrowse_TAB_KwotySwNieopodatk = ZENRIVAN.Browse_TAB_KwotySwNieopodatk.Browse_TAB_KwotySwNieopodatk.Provide(this);
+        TaskBrowse_TAB_KwotySwNieopodatk = Browse_TAB_KwotySwNieopodatk.Provide(this);
         TaskBrowse_TAB_KwotySwNieopodatk.Run();
       }
 
@@ -587,7 +587,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_Podmioty.Terminate();
         }
 
-        TaskBrowse_TAB_Podmioty = ZENRIVAN.Browse_TAB_Podmioty.Browse_TAB_Podmioty.Provide(this);
+        TaskBrowse_TAB_Podmioty = Browse_TAB_Podmioty.Provide(this);
         TaskBrowse_TAB_Podmioty.Run();
       }
 
@@ -598,7 +598,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_OsobyUprawnione.Terminate();
         }
 
-        TaskBrowse_TAB_OsobyUprawnione = ZENRIVAN.Browse_TAB_OsobyUprawnione.Browse_TAB_OsobyUprawnione.Provide(this);
+        TaskBrowse_TAB_OsobyUprawnione = Browse_TAB_OsobyUprawnione.Provide(this);
         TaskBrowse_TAB_OsobyUprawnione.Run();
       }
 
@@ -609,7 +609,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_PowiazFSLp.Terminate();
         }
 
-        TaskBrowse_TAB_PowiazFSLp = ZENRIVAN.Browse_TAB_PowiazFSLp.Browse_TAB_PowiazFSLp.Provide(this);
+        TaskBrowse_TAB_PowiazFSLp = Browse_TAB_PowiazFSLp.Provide(this);
         TaskBrowse_TAB_PowiazFSLp.Run();
       }
 
@@ -620,7 +620,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_NrWniosku.Terminate();
         }
 
-        TaskBrowse_TAB_NrWniosku = ZENRIVAN.Browse_TAB_NrWniosku.Browse_TAB_NrWniosku.Provide(this);
+        TaskBrowse_TAB_NrWniosku = Browse_TAB_NrWniosku.Provide(this);
         TaskBrowse_TAB_NrWniosku.Run();
       }
 
@@ -631,7 +631,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_UdzieloneSwiadczeni.Terminate();
         }
 
-        TaskBrowse_K_UdzieloneSwiadczeni = ZENRIVAN.Browse_K_UdzieloneSwiadczeni.Browse_K_UdzieloneSwiadczeni.Provide(this);
+        TaskBrowse_K_UdzieloneSwiadczeni = Browse_K_UdzieloneSwiadczeni.Provide(this);
         TaskBrowse_K_UdzieloneSwiadczeni.Run();
       }
 
@@ -642,7 +642,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_HIST_UdzieloneSwiadcz.Terminate();
         }
 
-        TaskBrowse_HIST_UdzieloneSwiadcz = ZENRIVAN.Browse_HIST_UdzieloneSwiadcz.Browse_HIST_UdzieloneSwiadcz.Provide(this);
+        TaskBrowse_HIST_UdzieloneSwiadcz = Browse_HIST_UdzieloneSwiadcz.Provide(this);
         TaskBrowse_HIST_UdzieloneSwiadcz.Run();
       }
 
@@ -653,7 +653,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_RodzinaNowa.Terminate();
         }
 
-        TaskBrowse_K_RodzinaNowa = ZENRIVAN.Browse_K_RodzinaNowa.Browse_K_RodzinaNowa.Provide(this);
+        TaskBrowse_K_RodzinaNowa = Browse_K_RodzinaNowa.Provide(this);
         TaskBrowse_K_RodzinaNowa.Run();
       }
 
@@ -664,7 +664,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_HarmonogramSplatSwi.Terminate();
         }
 
-        TaskBrowse_K_HarmonogramSplatSwi = ZENRIVAN.Browse_K_HarmonogramSplatSwi.Browse_K_HarmonogramSplatSwi.Provide(this);
+        TaskBrowse_K_HarmonogramSplatSwi = Browse_K_HarmonogramSplatSwi.Provide(this);
         TaskBrowse_K_HarmonogramSplatSwi.Run();
       }
 
@@ -675,7 +675,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_REJ_DyspozycjaWyplatF.Terminate();
         }
 
-        TaskBrowse_REJ_DyspozycjaWyplatF = ZENRIVAN.Browse_REJ_DyspozycjaWyplatF.Browse_REJ_DyspozycjaWyplatF.Provide(this);
+        TaskBrowse_REJ_DyspozycjaWyplatF = Browse_REJ_DyspozycjaWyplatF.Provide(this);
         TaskBrowse_REJ_DyspozycjaWyplatF.Run();
       }
 
@@ -686,7 +686,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_DyspozycjaWyplatFS.Terminate();
         }
 
-        TaskBrowse_K_DyspozycjaWyplatFS = ZENRIVAN.Browse_K_DyspozycjaWyplatFS.Browse_K_DyspozycjaWyplatFS.Provide(this);
+        TaskBrowse_K_DyspozycjaWyplatFS = Browse_K_DyspozycjaWyplatFS.Provide(this);
         TaskBrowse_K_DyspozycjaWyplatFS.Run();
       }
 
@@ -697,7 +697,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_cel_pozyczki.Terminate();
         }
 
-        TaskBrowse_SLOW_cel_pozyczki = ZENRIVAN.Browse_SLOW_cel_pozyczki.Browse_SLOW_cel_pozyczki.Provide(this);
+        TaskBrowse_SLOW_cel_pozyczki = Browse_SLOW_cel_pozyczki.Provide(this);
         TaskBrowse_SLOW_cel_pozyczki.Run();
       }
 
@@ -708,7 +708,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_Rodz_dok_do_pozy.Terminate();
         }
 
-        TaskBrowse_SLOW_Rodz_dok_do_pozy = ZENRIVAN.Browse_SLOW_Rodz_dok_do_pozy.Browse_SLOW_Rodz_dok_do_pozy.Provide(this);
+        TaskBrowse_SLOW_Rodz_dok_do_pozy = Browse_SLOW_Rodz_dok_do_pozy.Provide(this);
         TaskBrowse_SLOW_Rodz_dok_do_pozy.Run();
       }
 
@@ -719,7 +719,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_DEF_wykaz_dok_dla_ce.Terminate();
         }
 
-        TaskBrowse_DEF_wykaz_dok_dla_ce = ZENRIVAN.Browse_DEF_wykaz_dok_dla_ce.Browse_DEF_wykaz_dok_dla_ce.Provide(this);
+        TaskBrowse_DEF_wykaz_dok_dla_ce = Browse_DEF_wykaz_dok_dla_ce.Provide(this);
         TaskBrowse_DEF_wykaz_dok_dla_ce.Run();
       }
 
@@ -730,7 +730,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_Zyranci.Terminate();
         }
 
-        TaskBrowse_K_Zyranci = ZENRIVAN.Browse_K_Zyranci.Browse_K_Zyranci.Provide(this);
+        TaskBrowse_K_Zyranci = Browse_K_Zyranci.Provide(this);
         TaskBrowse_K_Zyranci.Run();
       }
 
@@ -741,7 +741,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_Zlozone_dokumenty_d.Terminate();
         }
 
-        TaskBrowse_K_Zlozone_dokumenty_d = ZENRIVAN.Browse_K_Zlozone_dokumenty_d.Browse_K_Zlozone_dokumenty_d.Provide(this);
+        TaskBrowse_K_Zlozone_dokumenty_d = Browse_K_Zlozone_dokumenty_d.Provide(this);
         TaskBrowse_K_Zlozone_dokumenty_d.Run();
       }
 
@@ -752,7 +752,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_Wysokosci_pozycze.Terminate();
         }
 
-        TaskBrowse_TAB_Wysokosci_pozycze = ZENRIVAN.Browse_TAB_Wysokosci_pozycze.Browse_TAB_Wysokosci_pozycze.Provide(this);
+        TaskBrowse_TAB_Wysokosci_pozycze = Browse_TAB_Wysokosci_pozycze.Provide(this);
         TaskBrowse_TAB_Wysokosci_pozycze.Run();
       }
 
@@ -763,7 +763,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_Udzielone_pozyczki.Terminate();
         }
 
-        TaskBrowse_K_Udzielone_pozyczki = ZENRIVAN.Browse_K_Udzielone_pozyczki.Browse_K_Udzielone_pozyczki.Provide(this);
+        TaskBrowse_K_Udzielone_pozyczki = Browse_K_Udzielone_pozyczki.Provide(this);
         TaskBrowse_K_Udzielone_pozyczki.Run();
       }
 
@@ -774,7 +774,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_REJ_DyspozycjaPotrPM.Terminate();
         }
 
-        TaskBrowse_REJ_DyspozycjaPotrPM = ZENRIVAN.Browse_REJ_DyspozycjaPotrPM.Browse_REJ_DyspozycjaPotrPM.Provide(this);
+        TaskBrowse_REJ_DyspozycjaPotrPM = Browse_REJ_DyspozycjaPotrPM.Provide(this);
         TaskBrowse_REJ_DyspozycjaPotrPM.Run();
       }
 
@@ -785,7 +785,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_DyspozycjaPotrPM.Terminate();
         }
 
-        TaskBrowse_K_DyspozycjaPotrPM = ZENRIVAN.Browse_K_DyspozycjaPotrPM.Browse_K_DyspozycjaPotrPM.Provide(this);
+        TaskBrowse_K_DyspozycjaPotrPM = Browse_K_DyspozycjaPotrPM.Provide(this);
         TaskBrowse_K_DyspozycjaPotrPM.Run();
       }
 
@@ -796,7 +796,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_LinkDysp_Wyplum.Terminate();
         }
 
-        TaskBrowse_K_LinkDysp_Wyplum = ZENRIVAN.Browse_K_LinkDysp_Wyplum.Browse_K_LinkDysp_Wyplum.Provide(this);
+        TaskBrowse_K_LinkDysp_Wyplum = Browse_K_LinkDysp_Wyplum.Provide(this);
         TaskBrowse_K_LinkDysp_Wyplum.Run();
       }
 
@@ -807,7 +807,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_Rodzaje_zobowiaz.Terminate();
         }
 
-        TaskBrowse_SLOW_Rodzaje_zobowiaz = ZENRIVAN.Browse_SLOW_Rodzaje_zobowiaz.Browse_SLOW_Rodzaje_zobowiaz.Provide(this);
+        TaskBrowse_SLOW_Rodzaje_zobowiaz = Browse_SLOW_Rodzaje_zobowiaz.Provide(this);
         TaskBrowse_SLOW_Rodzaje_zobowiaz.Run();
       }
 
@@ -818,7 +818,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_Powiaz_FS_FK.Terminate();
         }
 
-        TaskBrowse_TAB_Powiaz_FS_FK = ZENRIVAN.Browse_TAB_Powiaz_FS_FK.Browse_TAB_Powiaz_FS_FK.Provide(this);
+        TaskBrowse_TAB_Powiaz_FS_FK = Browse_TAB_Powiaz_FS_FK.Provide(this);
         TaskBrowse_TAB_Powiaz_FS_FK.Run();
       }
 
@@ -829,7 +829,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_Powiaz_PM_LP.Terminate();
         }
 
-        TaskBrowse_TAB_Powiaz_PM_LP = ZENRIVAN.Browse_TAB_Powiaz_PM_LP.Browse_TAB_Powiaz_PM_LP.Provide(this);
+        TaskBrowse_TAB_Powiaz_PM_LP = Browse_TAB_Powiaz_PM_LP.Provide(this);
         TaskBrowse_TAB_Powiaz_PM_LP.Run();
       }
 
@@ -840,7 +840,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_K_SwiadczDoUlgiER.Terminate();
         }
 
-        TaskBrowse_K_SwiadczDoUlgiER = ZENRIVAN.Browse_K_SwiadczDoUlgiER.Browse_K_SwiadczDoUlgiER.Provide(this);
+        TaskBrowse_K_SwiadczDoUlgiER = Browse_K_SwiadczDoUlgiER.Provide(this);
         TaskBrowse_K_SwiadczDoUlgiER.Run();
       }
 
@@ -851,7 +851,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SPRW_PodatekBEE.Terminate();
         }
 
-        TaskBrowse_SPRW_PodatekBEE = ZENRIVAN.Browse_SPRW_PodatekBEE.Browse_SPRW_PodatekBEE.Provide(this);
+        TaskBrowse_SPRW_PodatekBEE = Browse_SPRW_PodatekBEE.Provide(this);
         TaskBrowse_SPRW_PodatekBEE.Run();
       }
 
@@ -862,7 +862,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_TAB_Kategorie_dochodo.Terminate();
         }
 
-        TaskBrowse_TAB_Kategorie_dochodo = ZENRIVAN.Browse_TAB_Kategorie_dochodo.Browse_TAB_Kategorie_dochodo.Provide(this);
+        TaskBrowse_TAB_Kategorie_dochodo = Browse_TAB_Kategorie_dochodo.Provide(this);
         TaskBrowse_TAB_Kategorie_dochodo.Run();
       }
 
@@ -873,7 +873,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SAP_HP.Terminate();
         }
 
-        TaskBrowse_SAP_HP = ZENRIVAN.Browse_SAP_HP.Browse_SAP_HP.Provide(this);
+        TaskBrowse_SAP_HP = Browse_SAP_HP.Provide(this);
         TaskBrowse_SAP_HP.Run();
       }
 
@@ -884,7 +884,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_XGrXKOPNag.Terminate();
         }
 
-        TaskBrowse_XGrXKOPNag = ZENRIVAN.Browse_XGrXKOPNag.Browse_XGrXKOPNag.Provide(this);
+        TaskBrowse_XGrXKOPNag = Browse_XGrXKOPNag.Provide(this);
         TaskBrowse_XGrXKOPNag.Run();
       }
 
@@ -895,7 +895,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_XGrXKOP.Terminate();
         }
 
-        TaskBrowse_XGrXKOP = ZENRIVAN.Browse_XGrXKOP.Browse_XGrXKOP.Provide(this);
+        TaskBrowse_XGrXKOP = Browse_XGrXKOP.Provide(this);
         TaskBrowse_XGrXKOP.Run();
       }
 
@@ -906,7 +906,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_Akceptacja.Terminate();
         }
 
-        TaskBrowse_ROB_Akceptacja = ZENRIVAN.Browse_ROB_Akceptacja.Browse_ROB_Akceptacja.Provide(this);
+        TaskBrowse_ROB_Akceptacja = Browse_ROB_Akceptacja.Provide(this);
         TaskBrowse_ROB_Akceptacja.Run();
       }
 
@@ -917,7 +917,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_Skladniki_powiaza.Terminate();
         }
 
-        TaskBrowse_ROB_Skladniki_powiaza = ZENRIVAN.Browse_ROB_Skladniki_powiaza.Browse_ROB_Skladniki_powiaza.Provide(this);
+        TaskBrowse_ROB_Skladniki_powiaza = Browse_ROB_Skladniki_powiaza.Provide(this);
         TaskBrowse_ROB_Skladniki_powiaza.Run();
       }
 
@@ -928,7 +928,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_Melletec_budzetu.Terminate();
         }
 
-        TaskBrowse_ROB_Melletec_budzetu = ZENRIVAN.Browse_ROB_Melletec_budzetu.Browse_ROB_Melletec_budzetu.Provide(this);
+        TaskBrowse_ROB_Melletec_budzetu = Browse_ROB_Melletec_budzetu.Provide(this);
         TaskBrowse_ROB_Melletec_budzetu.Run();
       }
 
@@ -939,7 +939,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_DRUK_RA.Terminate();
         }
 
-        TaskBrowse_ROB_DRUK_RA = ZENRIVAN.Browse_ROB_DRUK_RA.Browse_ROB_DRUK_RA.Provide(this);
+        TaskBrowse_ROB_DRUK_RA = Browse_ROB_DRUK_RA.Provide(this);
         TaskBrowse_ROB_DRUK_RA.Run();
       }
 
@@ -950,7 +950,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_DyspozycjaWyplat.Terminate();
         }
 
-        TaskBrowse_ROB_DyspozycjaWyplat = ZENRIVAN.Browse_ROB_DyspozycjaWyplat.Browse_ROB_DyspozycjaWyplat.Provide(this);
+        TaskBrowse_ROB_DyspozycjaWyplat = Browse_ROB_DyspozycjaWyplat.Provide(this);
         TaskBrowse_ROB_DyspozycjaWyplat.Run();
       }
 
@@ -961,7 +961,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_Kartoteka_finanso.Terminate();
         }
 
-        TaskBrowse_ROB_Kartoteka_finanso = ZENRIVAN.Browse_ROB_Kartoteka_finanso.Browse_ROB_Kartoteka_finanso.Provide(this);
+        TaskBrowse_ROB_Kartoteka_finanso = Browse_ROB_Kartoteka_finanso.Provide(this);
         TaskBrowse_ROB_Kartoteka_finanso.Run();
       }
 
@@ -972,7 +972,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_ROB_Ogolny_z_Typem.Terminate();
         }
 
-        TaskBrowse_ROB_Ogolny_z_Typem = ZENRIVAN.Browse_ROB_Ogolny_z_Typem.Browse_ROB_Ogolny_z_Typem.Provide(this);
+        TaskBrowse_ROB_Ogolny_z_Typem = Browse_ROB_Ogolny_z_Typem.Provide(this);
         TaskBrowse_ROB_Ogolny_z_Typem.Run();
       }
 
@@ -983,7 +983,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_KOP.Terminate();
         }
 
-        TaskBrowse_KOP = ZENRIVAN.Browse_KOP.Browse_KOP.Provide(this);
+        TaskBrowse_KOP = Browse_KOP.Provide(this);
         TaskBrowse_KOP.Run();
       }
 
@@ -994,7 +994,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_KOP_oswiadczenia.Terminate();
         }
 
-        TaskBrowse_KOP_oswiadczenia = ZENRIVAN.Browse_KOP_oswiadczenia.Browse_KOP_oswiadczenia.Provide(this);
+        TaskBrowse_KOP_oswiadczenia = Browse_KOP_oswiadczenia.Provide(this);
         TaskBrowse_KOP_oswiadczenia.Run();
       }
 
@@ -1005,7 +1005,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_Kartoteka_podatkowa.Terminate();
         }
 
-        TaskBrowse_Kartoteka_podatkowa = ZENRIVAN.Browse_Kartoteka_podatkowa.Browse_Kartoteka_podatkowa.Provide(this);
+        TaskBrowse_Kartoteka_podatkowa = Browse_Kartoteka_podatkowa.Provide(this);
         TaskBrowse_Kartoteka_podatkowa.Run();
       }
 
@@ -1016,7 +1016,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_Wyplaty_umowy_o_prac.Terminate();
         }
 
-        TaskBrowse_Wyplaty_umowy_o_prac = ZENRIVAN.Browse_Wyplaty_umowy_o_prac.Browse_Wyplaty_umowy_o_prac.Provide(this);
+        TaskBrowse_Wyplaty_umowy_o_prac = Browse_Wyplaty_umowy_o_prac.Provide(this);
         TaskBrowse_Wyplaty_umowy_o_prac.Run();
       }
 
@@ -1027,7 +1027,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_Pracown_z_list_plac.Terminate();
         }
 
-        TaskBrowse_Pracown_z_list_plac = ZENRIVAN.Browse_Pracown_z_list_plac.Browse_Pracown_z_list_plac.Provide(this);
+        TaskBrowse_Pracown_z_list_plac = Browse_Pracown_z_list_plac.Provide(this);
         TaskBrowse_Pracown_z_list_plac.Run();
       }
 
@@ -1038,7 +1038,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_Listy_plac_rok.Terminate();
         }
 
-        TaskBrowse_Listy_plac_rok = ZENRIVAN.Browse_Listy_plac_rok.Browse_Listy_plac_rok.Provide(this);
+        TaskBrowse_Listy_plac_rok = Browse_Listy_plac_rok.Provide(this);
         TaskBrowse_Listy_plac_rok.Run();
       }
 
@@ -1049,7 +1049,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_HP.Terminate();
         }
 
-        TaskBrowse_HP = ZENRIVAN.Browse_HP.Browse_HP.Provide(this);
+        TaskBrowse_HP = Browse_HP.Provide(this);
         TaskBrowse_HP.Run();
       }
 
@@ -1060,7 +1060,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_UP.Terminate();
         }
 
-        TaskBrowse_UP = ZENRIVAN.Browse_UP.Browse_UP.Provide(this);
+        TaskBrowse_UP = Browse_UP.Provide(this);
         TaskBrowse_UP.Run();
       }
 
@@ -1071,7 +1071,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_tryb_zwoln.Terminate();
         }
 
-        TaskBrowse_SLOW_tryb_zwoln = ZENRIVAN.Browse_SLOW_tryb_zwoln.Browse_SLOW_tryb_zwoln.Provide(this);
+        TaskBrowse_SLOW_tryb_zwoln = Browse_SLOW_tryb_zwoln.Provide(this);
         TaskBrowse_SLOW_tryb_zwoln.Run();
       }
 
@@ -1082,7 +1082,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_SLOW_rodzaje_umowy.Terminate();
         }
 
-        TaskBrowse_SLOW_rodzaje_umowy = ZENRIVAN.Browse_SLOW_rodzaje_umowy.Browse_SLOW_rodzaje_umowy.Provide(this);
+        TaskBrowse_SLOW_rodzaje_umowy = Browse_SLOW_rodzaje_umowy.Provide(this);
         TaskBrowse_SLOW_rodzaje_umowy.Run();
       }
 
@@ -1093,7 +1093,7 @@ namespace ZENRIVAN.iBrows_170_226 {
           TaskBrowse_Rodzina.Terminate();
         }
 
-        TaskBrowse_Rodzina = ZENRIVAN.Browse_Rodzina.Browse_Rodzina.Provide(this);
+        TaskBrowse_Rodzina = Browse_Rodzina.Provide(this);
         TaskBrowse_Rodzina.Run();
       }
     }

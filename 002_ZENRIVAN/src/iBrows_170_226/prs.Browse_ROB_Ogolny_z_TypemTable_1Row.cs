@@ -5,6 +5,7 @@ namespace ZENRIVAN.iBrows_170_226
     using System;
     using System.Windows.Forms;
     using KMPRuntime;
+    using Lang = KMPRuntime.Lang;
     using KMPRuntime.UI;
     using System.Data.OleDb;
     using System.Data.Odbc;

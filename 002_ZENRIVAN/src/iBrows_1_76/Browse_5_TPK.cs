@@ -836,7 +836,7 @@ namespace ZENRIVAN.iBrows_1_76 {
                     }
             }
             // first try to see if the main program handles it
-            if (Main_Program.Main_Program.This.ProcessKeys(event_function_key, this)) {
+            if (Main_Program.This.ProcessKeys(event_function_key, this)) {
                 event_function_key = null;
             }
 

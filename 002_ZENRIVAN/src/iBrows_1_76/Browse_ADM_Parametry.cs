@@ -47,7 +47,7 @@ namespace ZENRIVAN.iBrows_1_76 {
             this.RegisterFields();
             // The grid needs this form as its parent task. Both constructors set it after the
             // controls are created.
-            this.TableBrowse_ADM_Parametry.parentTask = (Form)this;
+            this.TableBrowse_ADM_Parametry.parentTask = this;
         }
 
         public Browse_ADM_Parametry(iBrows_1_76 parentControl) {
@@ -55,7 +55,7 @@ namespace ZENRIVAN.iBrows_1_76 {
             // The parent is set before the fields are registered.
             this.parent = parentControl;
             this.RegisterFields();
-            this.TableBrowse_ADM_Parametry.parentTask = (Form)this;
+            this.TableBrowse_ADM_Parametry.parentTask = this;
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace ZENRIVAN.iBrows_1_76 {
             // program handle F4 instead.
             if (!this.parent.v_CSharp)
                 return false;
-            this.TaskLC_74 = LC_74.Provide((object)this);
+            this.TaskLC_74 = LC_74.Provide(this);
             this.TaskLC_74.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);

@@ -355,7 +355,7 @@ namespace ZENRIVAN.iBrows_1_76
                {
                    keyData = null;
                }
-	           if (Main_Program.Main_Program.This.ProcessKeys(keyData, 
+	           if (Main_Program.This.ProcessKeys(keyData, 
 									         this)) 
                {
                    keyData = null;

@@ -4,6 +4,8 @@ namespace ZENRIVAN.iBrows_1_76 {
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
+	using KMPRuntime.Flow;
+	using IMainHandlers = KMPRuntime.Flow.MainFormHandlers;
 	
 	public partial class Browse_Dodatkowe_kody_DRTableRow : System.Windows.Forms.UserControl {
 	

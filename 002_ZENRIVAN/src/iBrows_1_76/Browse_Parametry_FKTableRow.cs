@@ -3,6 +3,7 @@ namespace ZENRIVAN.iBrows_1_76
     using System;
     using System.Windows.Forms;
     using KMPRuntime;
+    using Lang = KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

@@ -17,7 +17,7 @@ namespace ZENRIVAN.iBrows_1_76 {
     public Csquasi.TableSLOW_Rodz_przychodow tableSLOW_Rodz_przychodow = new ZENRIVAN.Model.TableSLOW_Rodz_przychodow();
     public bool dbInit = true;
     [KMPPkg.Attribute.ParentProgram(false,false)]
-    public iBrows_1_76.Browse_SLOW_Rodz_przychodow parentTask;
+    public Browse_SLOW_Rodz_przychodow parentTask;
     int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
     private System.Windows.Forms.Panel DataPanel;

@@ -20,6 +20,19 @@ namespace ZENRIVAN.iBrows_1_76
 		public iBrows_1_76 parent;
 		
 		public DataEngine DataSourcetableSLKORG;
+
+		/// <summary>
+		/// Status-line key hints the grid shows when a cell is entered, one per group of browse
+		/// commands, with the keys Const/EventMap binds to them.
+		/// </summary>
+		public const string HELP_MSG_UPDATE = "Ctrl+M Popraw  ";
+		public const string HELP_MSG_DELETE = "F3 Usuń  ";
+		public const string HELP_MSG_ADD = "Ctrl+C Dopisz  ";
+		public const string HELP_MSG_SELECT = "Ctrl+Q Przeglądaj  ";
+		public const string HELP_MSG_ESC = "Esc Koniec  ";
+		public const string HELP_MSG_OPERATIONS = "Ctrl+F Szukaj  ";
+		public const string HELP_MSG_VIEWS = "Ctrl+S Sortuj  Ctrl+K Wg klucza";
+
 		public virtual void TaskFinalize()
 		{
 			if (!executionControl.IsActive) return;

@@ -500,12 +500,12 @@ namespace ZENRIVAN.iBrows_1_76
             tableSLOW_skladniki_plac.Czy_pisac_slownie           = (bool)false;
             tableSLOW_skladniki_plac.Czy_brutto_wolne_           = (bool)false;
             tableSLOW_skladniki_plac.Czy_wylacznosc_KADR         = (bool)false;
-            tableSLOW_skladniki_plac.Kolejnosc_obliczania        = (DynamicDecimal)0;
+            tableSLOW_skladniki_plac.Kolejnosc_obliczania        = (int)0;
             tableSLOW_skladniki_plac.Kolumna_paska               = @"";
             tableSLOW_skladniki_plac.Rodzaj_przychodu            = @"";
             tableSLOW_skladniki_plac.Kod_skrocony                = @"";
             tableSLOW_skladniki_plac.Typ_absencji                = @"";
-            tableSLOW_skladniki_plac.Limit_na_rok                = (DynamicDecimal)0;
+            tableSLOW_skladniki_plac.Limit_na_rok                = (int)0;
             tableSLOW_skladniki_plac.Wzorzec_ciaglosci           = @"";
             tableSLOW_skladniki_plac.Zaliczac_swieta             = (bool)false;
             tableSLOW_skladniki_plac.Moze_zawieszac_umowe        = (bool)false;
@@ -516,7 +516,7 @@ namespace ZENRIVAN.iBrows_1_76
             tableSLOW_skladniki_plac.Kwartalny                   = (bool)false;
             tableSLOW_skladniki_plac.Roczny                      = (bool)false;
             tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_       = (bool)false;
-            tableSLOW_skladniki_plac.Tabela_wysok_zasilk         = (DynamicDecimal)0;
+            tableSLOW_skladniki_plac.Tabela_wysok_zasilk         = (int)0;
             tableSLOW_skladniki_plac.Alpha_28                    = @"";
             tableSLOW_skladniki_plac.Alpha_29                    = @"";
             tableSLOW_skladniki_plac.Alpha_30                    = @"";

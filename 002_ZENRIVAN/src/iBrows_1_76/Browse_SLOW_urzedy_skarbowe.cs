@@ -228,7 +228,7 @@ namespace ZENRIVAN.iBrows_1_76
 		{
 			// Handlers are registered before the dialog opens, so field updates made during
 			// InitializeForm reach the controls.
-			executionControl = new ExecutionControl('Q', Lock: true, CallFinalize: true, SetCaption: true, RightToLeft: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -6,6 +6,7 @@ using KMPRuntime.UI ;
 using KMPRuntime.Lang ;
 using KMPRuntime.Flow ;
 using KMPRuntime ;
+using Lang = KMPRuntime.Lang ;
 
 namespace ZENRIVAN.iBrows_1_76
 {

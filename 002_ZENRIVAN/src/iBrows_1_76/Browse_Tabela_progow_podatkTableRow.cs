@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.Lang;
+using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_1_76

@@ -27,7 +27,7 @@ namespace ZENRIVAN.iBrows_1_76
         public KMP_Flow.ExecutionControl executionControl;
         public FieldStack reflect;
          
-        [ParentProgram(parentIsIndependentAndWillPassData: false, hasReturnDataForParent: true)]
+        [ParentProgram(false, true)]
         public iBrows_1_76 parent;
 
         public TableVariables tableVariables = new TableVariables();

@@ -11,7 +11,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using S = ZENRIVAN.iBrows_1_76.iBrows_1_76;
+using S = ZENRIVAN.iBrows_1_76;
 namespace ZENRIVAN.iBrows_1_76
 {
     public class Browse_Wykaz_analityk: Form

@@ -2,6 +2,12 @@ using System;
 using System.Windows.Forms;
 
 using JRuntime = KMPRuntime;
+using FieldStack = KMPRuntime.Lang.FieldStack;
+using EventDefs = KMPRuntime.Lang.EventDefs;
+using Keyboard = KMPRuntime.Lang.Keyboard;
+using FormStack = KMPRuntime.Flow.FormStack;
+using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
+using DataEngine = KMPRuntime.Database.DataEngine;
 
 
 // Columns in order

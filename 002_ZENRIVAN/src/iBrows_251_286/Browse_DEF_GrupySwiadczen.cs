@@ -15,7 +15,7 @@ namespace ZENRIVAN.iBrows_251_286
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
-        [ParentProgram(isInteractive: false, isBrowser: true)]
+        [ParentProgram(false, true)]
         public iBrows_251_286 parent;
         public KMPRuntime.Database.DataEngine DataSourcetableDEF_GrupySwiadczen;
         private System.ComponentModel.IContainer components;
@@ -32,7 +32,7 @@ namespace ZENRIVAN.iBrows_251_286
             RegisterFields();
             
             // The table receives its owning form only after its controls and fields exist.
-            TableBrowse_DEF_GrupySwiadczen.parentTask = (Form)this;
+            TableBrowse_DEF_GrupySwiadczen.parentTask = this;
             
         }
         
@@ -46,7 +46,7 @@ namespace ZENRIVAN.iBrows_251_286
             
             RegisterFields();
             
-            TableBrowse_DEF_GrupySwiadczen.parentTask = (Form)this;
+            TableBrowse_DEF_GrupySwiadczen.parentTask = this;
             
         }
         

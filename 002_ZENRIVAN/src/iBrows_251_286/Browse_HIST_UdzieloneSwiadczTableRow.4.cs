@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
+using static KMPRuntime.Flow.FormStack;
 
 namespace ZENRIVAN.iBrows_251_286 {
     public partial class Browse_HIST_UdzieloneSwiadczTableRow : System.Windows.Forms.UserControl {

@@ -203,7 +203,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_LpZapisu;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_NrEwid_Enter(Object sender, System.EventArgs e)
         {
@@ -221,7 +221,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_NrEwid;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_LpCZR_Enter(Object sender, System.EventArgs e)
         {
@@ -239,7 +239,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_LpCZR;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_NrWniosku_Enter(Object sender, System.EventArgs e)
         {
@@ -257,7 +257,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_NrWniosku;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_DataWniosku_Enter(Object sender, System.EventArgs e)
         {
@@ -275,7 +275,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_DataWniosku;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_KodSwiadczenia_Enter(Object sender, System.EventArgs e)
         {
@@ -293,7 +293,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_KodSwiadczenia;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_Nazwisko_Imie_Upraw_Enter(Object sender, System.EventArgs e)
         {
@@ -311,7 +311,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_Nazwisko_Imie_Upraw;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_EmerytRencista_Enter(Object sender, System.EventArgs e)
         {
@@ -329,7 +329,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_EmerytRencista;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_Uwagi_Enter(Object sender, System.EventArgs e)
         {
@@ -347,7 +347,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_Uwagi;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_CZR_KodPokrew_Enter(Object sender, System.EventArgs e)
         {
@@ -365,7 +365,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
             parentTask.executionControl.PreviousControl = this.EdittableHIST_UdzieloneSwiadczenia_CZR_KodPokrew;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
-            parentTask.executionControl.ExecuteFlow((ZENRIVAN.iBrows_251_286.iBROWS_251_286)parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
+            parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, this.ActiveControl);
         }
         private void EdittableHIST_UdzieloneSwiadczenia_TerminWyplaty_Enter(Object sender, System.EventArgs e)
         {

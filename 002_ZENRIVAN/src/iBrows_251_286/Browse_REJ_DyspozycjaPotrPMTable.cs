@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
 using KMPRuntime;
+using Flow = KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -8,7 +8,6 @@ using System.Xml.XPath;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using MainHandlers = KMPRuntime.Flow.FormStack.Stack.MainHandlers;
 
 namespace ZENRIVAN.iBrows_251_286
 {
@@ -17,6 +16,7 @@ namespace ZENRIVAN.iBrows_251_286
 	/// </summary>
 	public class Browse_SLOW_GrupySwiadczenTableRow:System.Windows.Forms.UserControl
 	{
+		private static MainFormHandlers MainHandlers { get { return FormStack.Stack.MainHandlers; } }
 		/// <summary>
 		/// Index of the record this row displays. It is passed to Table.TaskRecordInitialize when
 		/// the row gains focus, so it must stay in step with the row last given to InitializeData.

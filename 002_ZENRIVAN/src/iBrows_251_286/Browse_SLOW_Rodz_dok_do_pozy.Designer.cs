@@ -169,7 +169,7 @@ public class Browse_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form
 		tableSLOW_Rodz_dok_do_pozyczki.SetFields("RodzajDokumentu,NazwaDokumentu,CzyPotwierdzony,A5_1,A5_2,A5_3,L1,L2,L3,Oper,DataCzas");
 		tableSLOW_Rodz_dok_do_pozyczki.CreateTable();
 		tableSLOW_Rodz_dok_do_pozyczki.SetWhereFilter("");
-		tableSLOW_Rodz_dok_do_pozyczki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Rodz_dok_do_pozyczki.GetKey(1, sort_this: true));
+		tableSLOW_Rodz_dok_do_pozyczki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Rodz_dok_do_pozyczki.GetKey(1, true));
 		DataSourcetableSLOW_Rodz_dok_do_pozyczki = tableSLOW_Rodz_dok_do_pozyczki.GetSource();
 		if (DataSourcetableSLOW_Rodz_dok_do_pozyczki != null)
 		{
@@ -185,7 +185,7 @@ public class Browse_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form
 	/// </remarks>
 	public virtual void Run()
 	{
-		executionControl = new KMPRuntime.Flow.ExecutionControl('Q', hActivate: true, canEscape: true, performLocate: true, gui: true);
+		executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
 		executionControl.Flow = PerformGUI;
 		executionControl.FormInitMethod = InitializeForm;
 		executionControl.TerminateMethod = Terminate;
@@ -538,7 +538,7 @@ public class Browse_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form
 			executionControl.SwitchToTemporaryInsert();
 		}
 		TableBrowse_SLOW_Rodz_dok_do_pozy.LoadData();
-		foundRows = foundRows && TableBrowse_SLOW_Rodz_dok_do_pozy.InitializeTable(direction: true);
+		foundRows = foundRows && TableBrowse_SLOW_Rodz_dok_do_pozy.InitializeTable(true);
 		foundRows = foundRows && TableBrowse_SLOW_Rodz_dok_do_pozy.FetchData();
 		executionControl.ExecuteFlow(this, null, ActiveControl);
 		BindControls();

@@ -1,5 +1,6 @@
 namespace ZENRIVAN.iBrows_251_286 {
     using KMPRuntime.Lang;
+    using KMPRuntime.Attribute;
     using System.Security;
     using System.Data.SqlTypes;
     using System.Collections;

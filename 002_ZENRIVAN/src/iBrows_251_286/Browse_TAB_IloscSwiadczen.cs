@@ -584,7 +584,7 @@ namespace ZENRIVAN.iBrows_251_286
 				{
 					if (executionControl.SearchRecord())
 					{
-						Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+						Keyboard.KeyPut(EventDefs.EventViewRefresh);
 						Runtime.ProcessKeys();
 					}
 					key = null;
@@ -593,7 +593,7 @@ namespace ZENRIVAN.iBrows_251_286
 				{
 					if (executionControl.SearchNextRecord())
 					{
-						Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+						Keyboard.KeyPut(EventDefs.EventViewRefresh);
 						Runtime.ProcessKeys();
 					}
 					key = null;
@@ -604,12 +604,12 @@ namespace ZENRIVAN.iBrows_251_286
 					if (executionControl.IsUpdateMode && UserMessages.AskDelete())
 					{
 						tableTAB_IloscSwiadczen.Delete();
-						Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+						Keyboard.KeyPut(EventDefs.EventViewRefresh);
 						Runtime.ProcessKeys();
 					}
 					key = null;
 				}
-				if (Keyboard.IsEventKey(key, ZENRIVAN.EventDefs.EventViewRefresh))
+				if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
 				{
 					InitDatabase();
 					if (!TableBrowse_TAB_IloscSwiadczen.ViewRefresh())
@@ -659,7 +659,7 @@ namespace ZENRIVAN.iBrows_251_286
 				{
 					executionControl.SwitchToUpdate();
 					BindControls();
-					Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+					Keyboard.KeyPut(EventDefs.EventViewRefresh);
 					Runtime.ProcessKeys();
 					key = null;
 				}
@@ -667,7 +667,7 @@ namespace ZENRIVAN.iBrows_251_286
 				{
 					executionControl.SwitchToSelect();
 					BindControls();
-					Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+					Keyboard.KeyPut(EventDefs.EventViewRefresh);
 					Runtime.ProcessKeys();
 					key = null;
 				}
@@ -715,7 +715,7 @@ namespace ZENRIVAN.iBrows_251_286
 				executionControl.AddSortColumn(columns[34]);
 				        executionControl.SortByCols(tableTAB_IloscSwiadczen);
 				        BindControls();
-				        Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+				        Keyboard.KeyPut(EventDefs.EventViewRefresh);
 			           Runtime.ProcessKeys();   
 			           key = null;
 				    }
@@ -724,7 +724,7 @@ namespace ZENRIVAN.iBrows_251_286
 				    {
 				        executionControl.SortByIndex(tableTAB_IloscSwiadczen); 
 				        BindControls();
-				        Keyboard.KeyPut(ZENRIVAN.EventDefs.EventViewRefresh);
+				        Keyboard.KeyPut(EventDefs.EventViewRefresh);
 			               Runtime.ProcessKeys();   
 			key = null;
 				    }

@@ -8,6 +8,7 @@ namespace ZENRIVAN.iBrows_251_286
 	using System.Drawing;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
+	using KMPRuntime.Flow;
 
 	using ZENRIVAN.Main_Program;
 	using ZENRIVAN.Model;

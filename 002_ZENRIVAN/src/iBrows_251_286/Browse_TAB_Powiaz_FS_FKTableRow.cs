@@ -10,6 +10,7 @@ namespace ZENRIVAN.iBrows_251_286
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
+    using static KMPRuntime.Lang.Runtime;
     public class Browse_TAB_Powiaz_FS_FKTableRow : UserControl
     {
         /// <summary>

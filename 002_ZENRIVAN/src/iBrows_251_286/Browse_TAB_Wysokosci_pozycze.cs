@@ -893,7 +893,7 @@ public class Browse_TAB_Wysokosci_pozycze : System.Windows.Forms.Form
         private void InitializeComponent()
         {
             this.TableBrowse_TAB_Wysokosci_pozycze =
-				new PS
+				new ZENRIVAN
 				.iBrows_251_286
 				.Browse_TAB_Wysokosci_pozyczeTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();

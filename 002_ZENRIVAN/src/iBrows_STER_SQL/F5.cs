@@ -10,7 +10,7 @@ namespace ZENRIVAN.iBrows_STER_SQL
 		public TableROB_Ed_AK tableROB_Ed_AK = new TableROB_Ed_AK();
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[Attribute.ParentProgram(false, true)]
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Wybor parent;
 		public DataEngine DataSourcetableROB_Ed_AK;
 		public F5()

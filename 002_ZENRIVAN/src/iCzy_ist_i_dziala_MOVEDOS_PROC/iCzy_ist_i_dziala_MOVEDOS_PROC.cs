@@ -158,7 +158,7 @@ namespace ZENRIVAN.iCzy_ist_i_dziala_MOVEDOS_PROC {
                 // written.
                 External.ExternalProgramCall(
                     "COMMAND.COM /C echo AAAAAAA > " + Strings.STrim(v_Plik_Z.Pelny_plik), true);
-                if (!Files.Exists(v_Plik_Z.Pelny_plik)) {
+                if (!KMPRuntime.Lang.Files.Exists(v_Plik_Z.Pelny_plik)) {
                     RET_Czy_jest_move = false;
                 }
                 // This is shown at most once. When the write check fails, the move check below is
@@ -174,7 +174,7 @@ namespace ZENRIVAN.iCzy_ist_i_dziala_MOVEDOS_PROC {
                     // the target exists, not whether the source is gone.
                     External.ExternalProgramCall("command.com /C move " + Strings.STrim(v_Plik_Z.Pelny_plik) + " " +
                                                  Strings.STrim(v_Plik_NA.Pelny_plik), true);
-                    if (!Files.Exists(v_Plik_NA.Pelny_plik)) {
+                    if (!KMPRuntime.Lang.Files.Exists(v_Plik_NA.Pelny_plik)) {
                         RET_Czy_jest_move = false;
                     }
                     if ((!(RET_Czy_jest_move)) && (!(P_Czy_nie_wys_kom))) {

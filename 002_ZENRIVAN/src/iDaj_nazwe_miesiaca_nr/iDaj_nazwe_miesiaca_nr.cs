@@ -15,7 +15,7 @@ namespace ZENRIVAN.iDaj_nazwe_miesiaca_nr
     // Fields using dirty values
     public bool isDirty_P_Czy_centrowac_;
     
-    [KMPRuntime.Attribute.ParentProgram(external: true, reverse: true)] public object parent;
+    [KMPRuntime.Attribute.ParentProgram(true, true)] public object parent;
     
     public ZENRIVAN.SL_Miesiac_do_typu_MC_F5.SL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
     

@@ -38,7 +38,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 					// The field is assigned and marked dirty before handlers run, so a handler
 					// reading v_Opis already sees the new value. The event arguments are always
 					// null, so handlers must not read them.
-					if (v_OpisChanged != null) v_OpisChanged(this, null);
+					if (agcy != null) agcy(this, null);
 				}
 			}
 		}
@@ -95,7 +95,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_EmuZnak = Language.ZeroStr(value, "X") ;
 					isDirty_v_EmuZnak = true;
-					if (v_EmuZnakChanged != null) v_EmuZnakChanged(this, null);
+					if (agcz != null) agcz(this, null);
 				}
 			}
 		}
@@ -127,7 +127,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Czy_Komenda = value;
 					isDirty_v_Czy_Komenda = true;
-					if (v_Czy_KomendaChanged != null) v_Czy_KomendaChanged(this, null);
+					if (agda != null) agda(this, null);
 				}
 			}
 		}
@@ -135,7 +135,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 		/// <summary>
 		/// This is a text view of v_Czy_Komenda, not a separate field. It has no dirty flag or
 		/// event of its own; writing it goes through the bool setter, which raises
-		/// v_Czy_KomendaChanged only when the parsed value differs.
+		/// its update event only when the parsed value differs.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Czy_Komenda_String
@@ -176,7 +176,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Transl_Z = Language.ZeroStr(value, "X") ;
 					isDirty_v_Transl_Z = true;
-					if (v_Transl_ZChanged != null) v_Transl_ZChanged(this, null);
+					if (agdb != null) agdb(this, null);
 				}
 			}
 		}
@@ -202,7 +202,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Transl_Do = Language.ZeroStr(value, "X") ;
 					isDirty_v_Transl_Do = true;
-					if (v_Transl_DoChanged != null) v_Transl_DoChanged(this, null);
+					if (agdc != null) agdc(this, null);
 				}
 			}
 		}
@@ -228,14 +228,14 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Ramkizapas = Language.ZeroStr(value, "X") ;
 					isDirty_v_Ramkizapas = true;
-					if (v_RamkizapasChanged != null) v_RamkizapasChanged(this, null);
+					if (agdd != null) agdd(this, null);
 				}
 			}
 		}
 
 		/// <summary>
 		/// This is a read-only data object like v_Dl_strony, so it is edited in place and has no
-		/// dirty flag or Changed event in this file.
+		/// dirty flag or update event in this file.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual DataPelny_plik v_Komenda
@@ -274,7 +274,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Plik_komend = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Plik_komend = true;
-					if (v_Plik_komendChanged != null) v_Plik_komendChanged(this, null);
+					if (agde != null) agde(this, null);
 				}
 			}
 		}
@@ -300,7 +300,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Plik_translacji = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Plik_translacji = true;
-					if (v_Plik_translacjiChanged != null) v_Plik_translacjiChanged(this, null);
+					if (agdf != null) agdf(this, null);
 				}
 			}
 		}
@@ -326,7 +326,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Sciezka = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Sciezka = true;
-					if (v_SciezkaChanged != null) v_SciezkaChanged(this, null);
+					if (agdg != null) agdg(this, null);
 				}
 			}
 		}
@@ -358,7 +358,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Program_startowy = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Program_startowy = true;
-					if (v_Program_startowyChanged != null) v_Program_startowyChanged(this, null);
+					if (agdh != null) agdh(this, null);
 				}
 			}
 		}
@@ -384,7 +384,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Program_koncowy = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Program_koncowy = true;
-					if (v_Program_koncowyChanged != null) v_Program_koncowyChanged(this, null);
+					if (agdi != null) agdi(this, null);
 				}
 			}
 		}
@@ -457,7 +457,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Bold_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Bold_On = true;
-					if (v_Bold_OnChanged != null) v_Bold_OnChanged(this, null);
+					if (agdj != null) agdj(this, null);
 				}
 			}
 		}
@@ -483,7 +483,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Bold_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Bold_Off = true;
-					if (v_Bold_OffChanged != null) v_Bold_OffChanged(this, null);
+					if (agdk != null) agdk(this, null);
 				}
 			}
 		}
@@ -509,7 +509,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Italic_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Italic_On = true;
-					if (v_Italic_OnChanged != null) v_Italic_OnChanged(this, null);
+					if (agdl != null) agdl(this, null);
 				}
 			}
 		}
@@ -535,7 +535,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Italic_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Italic_Off = true;
-					if (v_Italic_OffChanged != null) v_Italic_OffChanged(this, null);
+					if (agdm != null) agdm(this, null);
 				}
 			}
 		}
@@ -561,7 +561,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Subscript_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Subscript_On = true;
-					if (v_Subscript_OnChanged != null) v_Subscript_OnChanged(this, null);
+					if (agdn != null) agdn(this, null);
 				}
 			}
 		}
@@ -587,7 +587,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Subscript_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Subscript_Off = true;
-					if (v_Subscript_OffChanged != null) v_Subscript_OffChanged(this, null);
+					if (agdo != null) agdo(this, null);
 				}
 			}
 		}
@@ -613,7 +613,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_SuperScript_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_SuperScript_On = true;
-					if (v_SuperScript_OnChanged != null) v_SuperScript_OnChanged(this, null);
+					if (agdp != null) agdp(this, null);
 				}
 			}
 		}
@@ -639,7 +639,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_SuperScript_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_SuperScript_Off = true;
-					if (v_SuperScript_OffChanged != null) v_SuperScript_OffChanged(this, null);
+					if (agdq != null) agdq(this, null);
 				}
 			}
 		}
@@ -665,7 +665,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Double_With_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Double_With_On = true;
-					if (v_Double_With_OnChanged != null) v_Double_With_OnChanged(this, null);
+					if (agdr != null) agdr(this, null);
 				}
 			}
 		}
@@ -691,7 +691,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Double_With_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Double_With_Off = true;
-					if (v_Double_With_OffChanged != null) v_Double_With_OffChanged(this, null);
+					if (agds != null) agds(this, null);
 				}
 			}
 		}
@@ -717,7 +717,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Double_Height_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Double_Height_On = true;
-					if (v_Double_Height_OnChanged != null) v_Double_Height_OnChanged(this, null);
+					if (agdt != null) agdt(this, null);
 				}
 			}
 		}
@@ -743,7 +743,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Double_Height_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Double_Height_Off = true;
-					if (v_Double_Height_OffChanged != null) v_Double_Height_OffChanged(this, null);
+					if (agdu != null) agdu(this, null);
 				}
 			}
 		}
@@ -769,7 +769,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Double_WH_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Double_WH_On = true;
-					if (v_Double_WH_OnChanged != null) v_Double_WH_OnChanged(this, null);
+					if (agdv != null) agdv(this, null);
 				}
 			}
 		}
@@ -795,7 +795,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Double_WH_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Double_WH_Off = true;
-					if (v_Double_WH_OffChanged != null) v_Double_WH_OffChanged(this, null);
+					if (agdw != null) agdw(this, null);
 				}
 			}
 		}
@@ -821,7 +821,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Underline_On = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Underline_On = true;
-					if (v_Underline_OnChanged != null) v_Underline_OnChanged(this, null);
+					if (agdx != null) agdx(this, null);
 				}
 			}
 		}
@@ -847,7 +847,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Underline_Off = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Underline_Off = true;
-					if (v_Underline_OffChanged != null) v_Underline_OffChanged(this, null);
+					if (agdy != null) agdy(this, null);
 				}
 			}
 		}
@@ -873,7 +873,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 				{
 					field_v_Reset = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ;
 					isDirty_v_Reset = true;
-					if (v_ResetChanged != null) v_ResetChanged(this, null);
+					if (agdz != null) agdz(this, null);
 				}
 			}
 		}
@@ -887,6 +887,276 @@ namespace ZENRIVAN.iDrukarki_PRF5
 			get
 			{
 				return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_FF
+		{
+			get
+			{
+				return field_v_FF;
+			}
+			set
+			{
+				if (field_v_FF != Language.ZeroStr(value, format_v_FF))
+				{
+					field_v_FF = Language.ZeroStr(value, format_v_FF) ;
+					isDirty_v_FF = true;
+					if (agea != null) agea(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Unidirectional
+		{
+			get
+			{
+				return field_v_Unidirectional;
+			}
+			set
+			{
+				if (field_v_Unidirectional != Language.ZeroStr(value, format_v_Unidirectional))
+				{
+					field_v_Unidirectional = Language.ZeroStr(value, format_v_Unidirectional) ;
+					isDirty_v_Unidirectional = true;
+					if (ageb != null) ageb(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Bidirectional
+		{
+			get
+			{
+				return field_v_Bidirectional;
+			}
+			set
+			{
+				if (field_v_Bidirectional != Language.ZeroStr(value, format_v_Bidirectional))
+				{
+					field_v_Bidirectional = Language.ZeroStr(value, format_v_Bidirectional) ;
+					isDirty_v_Bidirectional = true;
+					if (agec != null) agec(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Carriage
+		{
+			get
+			{
+				return field_v_Carriage;
+			}
+			set
+			{
+				if (field_v_Carriage != Language.ZeroStr(value, format_v_Carriage))
+				{
+					field_v_Carriage = Language.ZeroStr(value, format_v_Carriage) ;
+					isDirty_v_Carriage = true;
+					if (aged != null) aged(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Odstep_16
+		{
+			get
+			{
+				return field_v_Odstep_16;
+			}
+			set
+			{
+				if (field_v_Odstep_16 != Language.ZeroStr(value, format_v_Odstep_16))
+				{
+					field_v_Odstep_16 = Language.ZeroStr(value, format_v_Odstep_16) ;
+					isDirty_v_Odstep_16 = true;
+					if (agee != null) agee(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Odstep_18
+		{
+			get
+			{
+				return field_v_Odstep_18;
+			}
+			set
+			{
+				if (field_v_Odstep_18 != Language.ZeroStr(value, format_v_Odstep_18))
+				{
+					field_v_Odstep_18 = Language.ZeroStr(value, format_v_Odstep_18) ;
+					isDirty_v_Odstep_18 = true;
+					if (agef != null) agef(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Dod_1_On
+		{
+			get
+			{
+				return field_v_Dod_1_On;
+			}
+			set
+			{
+				if (field_v_Dod_1_On != Language.ZeroStr(value, format_v_Dod_1_On))
+				{
+					field_v_Dod_1_On = Language.ZeroStr(value, format_v_Dod_1_On) ;
+					isDirty_v_Dod_1_On = true;
+					if (ageg != null) ageg(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Dod_1_Off
+		{
+			get
+			{
+				return field_v_Dod_1_Off;
+			}
+			set
+			{
+				if (field_v_Dod_1_Off != Language.ZeroStr(value, format_v_Dod_1_Off))
+				{
+					field_v_Dod_1_Off = Language.ZeroStr(value, format_v_Dod_1_Off) ;
+					isDirty_v_Dod_1_Off = true;
+					if (ageh != null) ageh(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Dod_2_On
+		{
+			get
+			{
+				return field_v_Dod_2_On;
+			}
+			set
+			{
+				if (field_v_Dod_2_On != Language.ZeroStr(value, format_v_Dod_2_On))
+				{
+					field_v_Dod_2_On = Language.ZeroStr(value, format_v_Dod_2_On) ;
+					isDirty_v_Dod_2_On = true;
+					if (agei != null) agei(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Dod_2_Off
+		{
+			get
+			{
+				return field_v_Dod_2_Off;
+			}
+			set
+			{
+				if (field_v_Dod_2_Off != Language.ZeroStr(value, format_v_Dod_2_Off))
+				{
+					field_v_Dod_2_Off = Language.ZeroStr(value, format_v_Dod_2_Off) ;
+					isDirty_v_Dod_2_Off = true;
+					if (agej != null) agej(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Dod_3_On
+		{
+			get
+			{
+				return field_v_Dod_3_On;
+			}
+			set
+			{
+				if (field_v_Dod_3_On != Language.ZeroStr(value, format_v_Dod_3_On))
+				{
+					field_v_Dod_3_On = Language.ZeroStr(value, format_v_Dod_3_On) ;
+					isDirty_v_Dod_3_On = true;
+					if (agek != null) agek(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Dod_3_Off
+		{
+			get
+			{
+				return field_v_Dod_3_Off;
+			}
+			set
+			{
+				if (field_v_Dod_3_Off != Language.ZeroStr(value, format_v_Dod_3_Off))
+				{
+					field_v_Dod_3_Off = Language.ZeroStr(value, format_v_Dod_3_Off) ;
+					isDirty_v_Dod_3_Off = true;
+					if (agel != null) agel(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_Symbol_jest
+		{
+			get
+			{
+				return field_v_Symbol_jest;
+			}
+			set
+			{
+				if (field_v_Symbol_jest != value)
+				{
+					field_v_Symbol_jest = value;
+					isDirty_v_Symbol_jest = true;
+					if (agem != null) agem(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_zakladka
+		{
+			get
+			{
+				return field_v_zakladka;
+			}
+			set
+			{
+				if (field_v_zakladka != Language.ZeroStr(value, format_v_zakladka))
+				{
+					field_v_zakladka = Language.ZeroStr(value, format_v_zakladka);
+					isDirty_v_zakladka = true;
+					if (agen != null) agen(this, null);
+				}
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_ok
+		{
+			get
+			{
+				return field_v_ok;
+			}
+			set
+			{
+				if (field_v_ok != value)
+				{
+					field_v_ok = value;
+					isDirty_v_ok = true;
+					if (ageo != null) ageo(this, null);
+				}
 			}
 		}
 	}

@@ -185,7 +185,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 		/// </summary>
 		private void RegisterUpdateHandlers()
 		{
-			agcx += new System.EventHandler(this.BindControls);
+			event_P_Tryb_pracy += new System.EventHandler(this.BindControls);
 			// This handler is deliberately not BindControls. A change of operator has to reload
 			// the stored row first.
 			v_Symbol.eventUpdate_Operator += new System.EventHandler(this.Update_v_Symbol);
@@ -253,7 +253,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
 		/// </summary>
 		private void UnregisterUpdateHandlers()
 		{
-			agcx -= new System.EventHandler(this.BindControls);
+			event_P_Tryb_pracy -= new System.EventHandler(this.BindControls);
 			v_Symbol.eventUpdate_Operator -= new System.EventHandler(this.Update_v_Symbol);
 			tableDrukarkiLink4.eventUpdate_Typ -= new System.EventHandler(this.BindControls);
 			tableDrukarkiLink4.Operator_Symbol_dr_.eventUpdate_Operator -= new System.EventHandler(this.BindControls);

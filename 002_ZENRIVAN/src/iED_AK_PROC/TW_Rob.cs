@@ -383,7 +383,7 @@ public virtual bool RowLoadData (int RowNumber) {
 
 	bool bof = DataInitialize (RowNumber);
 	this.executionControl.CurrentDataRow = RowNumber;
-	bool eof = Files.EOF (this, 0);
+	bool eof = KMPRuntime.Report.Files.EOF (this, 0, 1);
 
 	this.executionControl.BindControls = true;
 	if (bof && !eof) {

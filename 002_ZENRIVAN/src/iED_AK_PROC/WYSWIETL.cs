@@ -41,7 +41,7 @@ namespace ZENRIVAN.iED_AK_PROC
         ///
         /// Parent component instance in the hierarchy of components
         ///
-        [KMPRuntime.Attribute.ParentProgram(isPersistent: false, isBackRef: true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public ED parent;
 
         //////

@@ -23,7 +23,7 @@ namespace ZENRIVAN.iExport_170_226
         public TextOutputEngine IOExport_DEF_Budzet;
         [ParentProgram(false, true)] public iExport_170_226 parent;
         public DataEngine DataSourcetableDEF_Budzet;
-        Report_Export_DEF_Budzet_Export_DEF_Budzet_1 textDataExport_DEF_Budzet_Export_DEF_Budzet_1;
+        ZENRIVAN.iExport_251_286.Report_Export_DEF_Budzet_Export_DEF_Budzet textDataExport_DEF_Budzet_Export_DEF_Budzet_1;
         private IContainer components;
         public NumberEditor EditEmpty_Name;
         public WideLabel LabelRekord;
@@ -236,7 +236,7 @@ namespace ZENRIVAN.iExport_170_226
             // empty. Mask length sets the field width: ten places for the counters, 12 integer and
             // 2 decimal places for N1..N5, and 30 or 50 places for A30_1, A30_2 and A50. Keep both
             // arrays in step with each other and with the field list in InitDatabase.
-            IOExport_DEF_Budzet.Append(typeof(Report_Export_DEF_Budzet_Export_DEF_Budzet_1), new object[]
+            IOExport_DEF_Budzet.Append(typeof(ZENRIVAN.iExport_251_286.Report_Export_DEF_Budzet_Export_DEF_Budzet), new object[]
                 {
                     Language.Str(tableDEF_Budzet.LpZapisu, "N#########"),
                     Language.Str(tableDEF_Budzet.LpOkresu, "N#########"),
@@ -353,7 +353,7 @@ namespace ZENRIVAN.iExport_170_226
             // parameterless constructor leaves parent null, so Run needs a form built with a
             // parent.
             IOExport_DEF_Budzet = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
-            textDataExport_DEF_Budzet_Export_DEF_Budzet_1 = new Report_Export_DEF_Budzet_Export_DEF_Budzet_1(this);
+            textDataExport_DEF_Budzet_Export_DEF_Budzet_1 = new ZENRIVAN.iExport_251_286.Report_Export_DEF_Budzet_Export_DEF_Budzet();
             executionControl.ShowDialog(this);
         }
 
@@ -771,7 +771,7 @@ namespace ZENRIVAN.iExport_170_226
 
             // The count shown is the runtime's iteration count for this form, not a row index. The
             // editor accepts 0 to 9999999999.
-            var IterCount0 = (decimal)Runtime.IterCount(this, ZENRIVAN.Enums.Iterations.OneIteration);
+            var IterCount0 = (decimal)Runtime.IterCount(this, 0);
             // Only a changed value is set, so repeated binds for one row do not redraw the editor.
             EditEmpty_Name.SetValueIfDifferent(IterCount0);
             Runtime.UpdateActiveControl(this);

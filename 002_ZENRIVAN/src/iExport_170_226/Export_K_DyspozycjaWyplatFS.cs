@@ -798,7 +798,7 @@ namespace ZENRIVAN.iExport_170_226
 			executionControl.CurrentControl = (Control) sender;
 			if (executionControl.HasControlChanged())
 			{
-				FormStack.Stack.MainHandlers.SetStatusMessage(TextDefs.SetStatusMessageNull);
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		

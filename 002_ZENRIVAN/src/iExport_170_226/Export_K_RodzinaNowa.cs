@@ -26,8 +26,8 @@ namespace ZENRIVAN.iExport_170_226
         public TextOutputEngine IOExport_K_RodzinaNo;
 
         [ParentProgram(
-           GuiForm = false,
-           CreateMode = true)]
+           false,
+           true)]
         public iExport_170_226 parent;
 
         public KMPRuntime.Database.DataEngine DataSourcetableK_RodzinaNowa;

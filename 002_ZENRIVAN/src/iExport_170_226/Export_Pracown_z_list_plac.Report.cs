@@ -35,13 +35,13 @@ public class Report_Export_Pracown_z_list_plac_Export_Pracown_z_list_plac : KMPR
     protected override void Generate(OutputRecord record) {
          // Numeric fields such as year, month and list number are right-aligned. A year "2024"
          // fills all 4 columns, while a month "3" is written as " 3".
-         TextField(0, 0, 4, 1, ((System.String)((object[])record.Data)[0]), HorizontalAlign.RIGHT);
-         TextField(5, 0, 2, 1, ((System.String)((object[])record.Data)[1]), HorizontalAlign.RIGHT);
-         TextField(8, 0, 4, 1, ((System.String)((object[])record.Data)[2]), HorizontalAlign.RIGHT);
-         TextField(13, 0, 10, 1, ((System.String)((object[])record.Data)[3]), HorizontalAlign.RIGHT);
-         TextField(24, 0, 9, 1, ((System.String)((object[])record.Data)[4]), HorizontalAlign.RIGHT);
-         TextField(34, 0, 7, 1, ((System.String)((object[])record.Data)[5]), HorizontalAlign.RIGHT);
-         TextField(42, 0, 2, 1, ((System.String)((object[])record.Data)[6]), HorizontalAlign.RIGHT);
+         TextField(0, 0, 4, 1, ((System.String)((object[])record.Data)[0]), HorizontalAlign.Right);
+         TextField(5, 0, 2, 1, ((System.String)((object[])record.Data)[1]), HorizontalAlign.Right);
+         TextField(8, 0, 4, 1, ((System.String)((object[])record.Data)[2]), HorizontalAlign.Right);
+         TextField(13, 0, 10, 1, ((System.String)((object[])record.Data)[3]), HorizontalAlign.Right);
+         TextField(24, 0, 9, 1, ((System.String)((object[])record.Data)[4]), HorizontalAlign.Right);
+         TextField(34, 0, 7, 1, ((System.String)((object[])record.Data)[5]), HorizontalAlign.Right);
+         TextField(42, 0, 2, 1, ((System.String)((object[])record.Data)[6]), HorizontalAlign.Right);
          // Name, code and spare text fields use the default alignment, unlike the numeric fields
          // above.
          TextField(45, 0, 30, 1, ((System.String)((object[])record.Data)[7]));
@@ -49,7 +49,7 @@ public class Report_Export_Pracown_z_list_plac_Export_Pracown_z_list_plac : KMPR
          TextField(89, 0, 12, 1, ((System.String)((object[])record.Data)[9]));
          TextField(102, 0, 10, 1, ((System.String)((object[])record.Data)[10]));
          TextField(113, 0, 10, 1, ((System.String)((object[])record.Data)[11]));
-         TextField(124, 0, 3, 1, ((System.String)((object[])record.Data)[12]), HorizontalAlign.RIGHT);
+         TextField(124, 0, 3, 1, ((System.String)((object[])record.Data)[12]), HorizontalAlign.Right);
          TextField(128, 0, 7, 1, ((System.String)((object[])record.Data)[13]));
          TextField(136, 0, 7, 1, ((System.String)((object[])record.Data)[14]));
          TextField(144, 0, 7, 1, ((System.String)((object[])record.Data)[15]));
@@ -62,11 +62,11 @@ public class Report_Export_Pracown_z_list_plac_Export_Pracown_z_list_plac : KMPR
          TextField(160, 0, 1, 1, ((System.String)((object[])record.Data)[20]));
          // The five amount fields are 19 wide, right-aligned, and 20 columns apart. The first
          // spans 162-180 and the next starts at 182.
-         TextField(162, 0, 19, 1, ((System.String)((object[])record.Data)[21]), HorizontalAlign.RIGHT);
-         TextField(182, 0, 19, 1, ((System.String)((object[])record.Data)[22]), HorizontalAlign.RIGHT);
-         TextField(202, 0, 19, 1, ((System.String)((object[])record.Data)[23]), HorizontalAlign.RIGHT);
-         TextField(222, 0, 19, 1, ((System.String)((object[])record.Data)[24]), HorizontalAlign.RIGHT);
-         TextField(242, 0, 19, 1, ((System.String)((object[])record.Data)[25]), HorizontalAlign.RIGHT);
+         TextField(162, 0, 19, 1, ((System.String)((object[])record.Data)[21]), HorizontalAlign.Right);
+         TextField(182, 0, 19, 1, ((System.String)((object[])record.Data)[22]), HorizontalAlign.Right);
+         TextField(202, 0, 19, 1, ((System.String)((object[])record.Data)[23]), HorizontalAlign.Right);
+         TextField(222, 0, 19, 1, ((System.String)((object[])record.Data)[24]), HorizontalAlign.Right);
+         TextField(242, 0, 19, 1, ((System.String)((object[])record.Data)[25]), HorizontalAlign.Right);
          // Date fields are 10 wide from column 262 on, 11 columns apart. The last date field ends
          // at 315.
          TextField(262, 0, 10, 1, ((System.String)((object[])record.Data)[26]));

@@ -68,11 +68,11 @@ namespace ZENRIVAN.iExport_170_226
             TextField(154, 0, 10, 1, (string)((object[])record.Data)[24]);
             // Amounts are right-aligned in 16 columns, so the digits end at the same column in
             // every row. Widths start 1 past the previous field's end: 165 + 16 + 1 = 182.
-            TextField(165, 0, 16, 1, (string)((object[])record.Data)[25], HorizontalAlign.RIGHT);
-            TextField(182, 0, 16, 1, (string)((object[])record.Data)[26], HorizontalAlign.RIGHT);
-            TextField(199, 0, 16, 1, (string)((object[])record.Data)[27], HorizontalAlign.RIGHT);
-            TextField(216, 0, 16, 1, (string)((object[])record.Data)[28], HorizontalAlign.RIGHT);
-            TextField(233, 0, 16, 1, (string)((object[])record.Data)[29], HorizontalAlign.RIGHT);
+            TextField(165, 0, 16, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
+            TextField(182, 0, 16, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
+            TextField(199, 0, 16, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
+            TextField(216, 0, 16, 1, (string)((object[])record.Data)[28], HorizontalAlign.Right);
+            TextField(233, 0, 16, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
             // The two 30-column descriptions are followed by a 50-column one.
             TextField(250, 0, 30, 1, (string)((object[])record.Data)[30]);
             TextField(281, 0, 30, 1, (string)((object[])record.Data)[31]);

@@ -31,15 +31,15 @@ public class Report_Export_KOP_oswiadczenia_Export_KOP_oswiadczenia : TextOutput
 		// Only the fields of width 4, 9, 10 at column 0 and 25 are centred. Read gets the padded
 		// text back from the same column and width, so the alignment can change without moving any
 		// columns.
-		base.TextField(0,0,10,1,(string)((System.Object[])record.Data)[0], TextOutputForm.HorizontalAlign.center);
-		base.TextField(11,0,9,1,(string)((System.Object[])record.Data)[1], TextOutputForm.HorizontalAlign.center);
-		base.TextField(21,0,4,1,(string)((System.Object[])record.Data)[2], TextOutputForm.HorizontalAlign.center);
+		base.TextField(0,0,10,1,(string)((System.Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
+		base.TextField(11,0,9,1,(string)((System.Object[])record.Data)[1], TextOutputForm.HorizontalAlign.Center);
+		base.TextField(21,0,4,1,(string)((System.Object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
 		base.TextField(26,0,1,1,(string)((System.Object[])record.Data)[3]);
 		base.TextField(28,0,1,1,(string)((System.Object[])record.Data)[4]);
 		base.TextField(30,0,1,1,(string)((System.Object[])record.Data)[5]);
-		base.TextField(32,0,25,1,(string)((System.Object[])record.Data)[6], TextOutputForm.HorizontalAlign.center);
+		base.TextField(32,0,25,1,(string)((System.Object[])record.Data)[6], TextOutputForm.HorizontalAlign.Center);
 		base.TextField(58,0,10,1,(string)((System.Object[])record.Data)[7]);
-		base.TextField(69,0,25,1,(string)((System.Object[])record.Data)[8], TextOutputForm.HorizontalAlign.center);
+		base.TextField(69,0,25,1,(string)((System.Object[])record.Data)[8], TextOutputForm.HorizontalAlign.Center);
 		base.TextField(95,0,7,1,(string)((System.Object[])record.Data)[9]);
 		base.TextField(103,0,7,1,(string)((System.Object[])record.Data)[10]);
 		base.TextField(111,0,7,1,(string)((System.Object[])record.Data)[11]);
@@ -50,11 +50,11 @@ public class Report_Export_KOP_oswiadczenia_Export_KOP_oswiadczenia : TextOutput
 		base.TextField(139,0,1,1,(string)((System.Object[])record.Data)[16]);
 		base.TextField(141,0,1,1,(string)((System.Object[])record.Data)[17]);
 		base.TextField(143,0,1,1,(string)((System.Object[])record.Data)[18]);
-		base.TextField(145,0,25,1,(string)((System.Object[])record.Data)[19], TextOutputForm.HorizontalAlign.center);
-		base.TextField(171,0,25,1,(string)((System.Object[])record.Data)[20], TextOutputForm.HorizontalAlign.center);
-		base.TextField(197,0,25,1,(string)((System.Object[])record.Data)[21], TextOutputForm.HorizontalAlign.center);
-		base.TextField(223,0,25,1,(string)((System.Object[])record.Data)[22], TextOutputForm.HorizontalAlign.center);
-		base.TextField(249,0,25,1,(string)((System.Object[])record.Data)[23], TextOutputForm.HorizontalAlign.center);
+		base.TextField(145,0,25,1,(string)((System.Object[])record.Data)[19], TextOutputForm.HorizontalAlign.Center);
+		base.TextField(171,0,25,1,(string)((System.Object[])record.Data)[20], TextOutputForm.HorizontalAlign.Center);
+		base.TextField(197,0,25,1,(string)((System.Object[])record.Data)[21], TextOutputForm.HorizontalAlign.Center);
+		base.TextField(223,0,25,1,(string)((System.Object[])record.Data)[22], TextOutputForm.HorizontalAlign.Center);
+		base.TextField(249,0,25,1,(string)((System.Object[])record.Data)[23], TextOutputForm.HorizontalAlign.Center);
 		base.TextField(275,0,10,1,(string)((System.Object[])record.Data)[24]);
 		base.TextField(286,0,10,1,(string)((System.Object[])record.Data)[25]);
 		base.TextField(297,0,10,1,(string)((System.Object[])record.Data)[26]);

@@ -1,6 +1,7 @@
 using ZENRIVAN;
 using KMPRuntime;
 using KMPRuntime.Report;
+using Lang = KMPRuntime.Lang;
 using system = System;
 using table = ZENRIVAN.iExport_170_226;
 namespace ZENRIVAN.iExport_170_226 {
@@ -37,10 +38,10 @@ namespace ZENRIVAN.iExport_170_226 {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Each field starts one column after the previous one ends, leaving one separator
 			// column. Here 0 + 10 leaves column 10 as the gap, and the next field starts at 11.
-			base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(16, 0, 10, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(27, 0, 10, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(16, 0, 10, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(27, 0, 10, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
 			// Fields without an alignment argument use the TextField default. The right-aligned
 			// fields are the ones Read loads through the *_String properties.
 			base.TextField(38, 0, 15, 1, (string)((object[])record.Data)[4]);
@@ -48,16 +49,16 @@ namespace ZENRIVAN.iExport_170_226 {
 			base.TextField(62, 0, 50, 1, (string)((object[])record.Data)[6]);
 			// The three amount fields (16 wide) alternate with 8-wide fields at 130, 156 and 182,
 			// which Read stores in the matching Skl_ members.
-			base.TextField(113, 0, 16, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(113, 0, 16, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
 			base.TextField(130, 0, 8, 1, (string)((object[])record.Data)[8]);
-			base.TextField(139, 0, 16, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(139, 0, 16, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
 			base.TextField(156, 0, 8, 1, (string)((object[])record.Data)[10]);
-			base.TextField(165, 0, 16, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(165, 0, 16, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
 			base.TextField(182, 0, 8, 1, (string)((object[])record.Data)[12]);
-			base.TextField(191, 0, 10, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(202, 0, 10, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(213, 0, 10, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(224, 0, 10, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(191, 0, 10, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(202, 0, 10, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(213, 0, 10, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(224, 0, 10, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
 			base.TextField(235, 0, 10, 1, (string)((object[])record.Data)[17]);
 			base.TextField(246, 0, 10, 1, (string)((object[])record.Data)[18]);
 			base.TextField(257, 0, 15, 1, (string)((object[])record.Data)[19]);
@@ -90,11 +91,11 @@ namespace ZENRIVAN.iExport_170_226 {
 			base.TextField(411, 0, 10, 1, (string)((object[])record.Data)[42]);
 			// Five 16-wide right-aligned fields at 422, 439, 456, 473 and 490, each 17 columns
 			// apart. Read loads them as N1_String through N5_String.
-			base.TextField(422, 0, 16, 1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(439, 0, 16, 1, (string)((object[])record.Data)[44], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(456, 0, 16, 1, (string)((object[])record.Data)[45], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(473, 0, 16, 1, (string)((object[])record.Data)[46], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(490, 0, 16, 1, (string)((object[])record.Data)[47], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(422, 0, 16, 1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(439, 0, 16, 1, (string)((object[])record.Data)[44], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(456, 0, 16, 1, (string)((object[])record.Data)[45], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(473, 0, 16, 1, (string)((object[])record.Data)[46], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(490, 0, 16, 1, (string)((object[])record.Data)[47], TextOutputForm.HorizontalAlign.Right);
 			// The remaining fields (30, 30, 50, 10, 10) are left at the default alignment. Read
 			// loads the first four of them through ValStr with their Format* members.
 			base.TextField(507, 0, 30, 1, (string)((object[])record.Data)[48]);

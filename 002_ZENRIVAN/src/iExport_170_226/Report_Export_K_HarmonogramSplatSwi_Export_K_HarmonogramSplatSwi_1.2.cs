@@ -37,9 +37,9 @@ namespace ZENRIVAN.iExport_170_226 {
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
             //LpZapisu
-            base.TextField(0,0,10,1,(string)((object[])record.Data)[0],HorizontalAlign.HAR);
+            base.TextField(0,0,10,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
             //NrEwid
-            base.TextField(11,0,10,1,(string)((object[])record.Data)[1],HorizontalAlign.HAR);
+            base.TextField(11,0,10,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
             //NrWniosku
             base.TextField(22,0,15,1,(string)((object[])record.Data)[2]);
             //RodzajZobowiazania
@@ -47,33 +47,33 @@ namespace ZENRIVAN.iExport_170_226 {
             //DataRaty
             base.TextField(41,0,10,1,(string)((object[])record.Data)[4]);
             //NrAneksu
-            base.TextField(52,0,10,1,(string)((object[])record.Data)[5],HorizontalAlign.HAR);
+            base.TextField(52,0,10,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
             //KwotaRaty
-            base.TextField(63,0,16,1,(string)((object[])record.Data)[6],HorizontalAlign.HAR);
+            base.TextField(63,0,16,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
             //KwotaPodstawy
-            base.TextField(80,0,16,1,(string)((object[])record.Data)[7],HorizontalAlign.HAR);
+            base.TextField(80,0,16,1,(string)((object[])record.Data)[7],HorizontalAlign.Right);
             //KwotaOdsetek
-            base.TextField(97,0,16,1,(string)((object[])record.Data)[8],HorizontalAlign.HAR);
+            base.TextField(97,0,16,1,(string)((object[])record.Data)[8],HorizontalAlign.Right);
             //KwotaSplaty
-            base.TextField(114,0,19,1,(string)((object[])record.Data)[9],HorizontalAlign.HAR);
+            base.TextField(114,0,19,1,(string)((object[])record.Data)[9],HorizontalAlign.Right);
             //KorektaOdsetek
-            base.TextField(134,0,19,1,(string)((object[])record.Data)[10],HorizontalAlign.HAR);
+            base.TextField(134,0,19,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
             //StopaOdsetek
-            base.TextField(154,0,7,1,(string)((object[])record.Data)[11],HorizontalAlign.HAR);
+            base.TextField(154,0,7,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
             //SposobZaplaty
             base.TextField(162,0,1,1,(string)((object[])record.Data)[12]);
             //KwotaZobowiazaniaOgolem
-            base.TextField(164,0,16,1,(string)((object[])record.Data)[13],HorizontalAlign.HAR);
+            base.TextField(164,0,16,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
             //KwotaPodstawyOgolem
-            base.TextField(181,0,16,1,(string)((object[])record.Data)[14],HorizontalAlign.HAR);
+            base.TextField(181,0,16,1,(string)((object[])record.Data)[14],HorizontalAlign.Right);
             //KwotaOdsetekOgolem
-            base.TextField(198,0,16,1,(string)((object[])record.Data)[15],HorizontalAlign.HAR);
+            base.TextField(198,0,16,1,(string)((object[])record.Data)[15],HorizontalAlign.Right);
             //SaldoPoOperacji
-            base.TextField(215,0,16,1,(string)((object[])record.Data)[16],HorizontalAlign.HAR);
+            base.TextField(215,0,16,1,(string)((object[])record.Data)[16],HorizontalAlign.Right);
             //SaldoPoOperacjiPodstawy
-            base.TextField(232,0,16,1,(string)((object[])record.Data)[17],HorizontalAlign.HAR);
+            base.TextField(232,0,16,1,(string)((object[])record.Data)[17],HorizontalAlign.Right);
             //SaldoPoOperacjiOdsetek
-            base.TextField(249,0,16,1,(string)((object[])record.Data)[18],HorizontalAlign.HAR);
+            base.TextField(249,0,16,1,(string)((object[])record.Data)[18],HorizontalAlign.Right);
             //DataAkceptacji
             base.TextField(266,0,10,1,(string)((object[])record.Data)[19]);
             //OperatorAkceptujacy
@@ -125,15 +125,15 @@ namespace ZENRIVAN.iExport_170_226 {
             //D5
             base.TextField(426,0,10,1,(string)((object[])record.Data)[43]);
             //N1
-            base.TextField(437,0,16,1,(string)((object[])record.Data)[44],HorizontalAlign.HAR);
+            base.TextField(437,0,16,1,(string)((object[])record.Data)[44],HorizontalAlign.Right);
             //N2
-            base.TextField(454,0,16,1,(string)((object[])record.Data)[45],HorizontalAlign.HAR);
+            base.TextField(454,0,16,1,(string)((object[])record.Data)[45],HorizontalAlign.Right);
             //N3
-            base.TextField(471,0,16,1,(string)((object[])record.Data)[46],HorizontalAlign.HAR);
+            base.TextField(471,0,16,1,(string)((object[])record.Data)[46],HorizontalAlign.Right);
             //N4
-            base.TextField(488,0,16,1,(string)((object[])record.Data)[47],HorizontalAlign.HAR);
+            base.TextField(488,0,16,1,(string)((object[])record.Data)[47],HorizontalAlign.Right);
             //N5
-            base.TextField(505,0,16,1,(string)((object[])record.Data)[48],HorizontalAlign.HAR);
+            base.TextField(505,0,16,1,(string)((object[])record.Data)[48],HorizontalAlign.Right);
             //A30_1
             base.TextField(522,0,30,1,(string)((object[])record.Data)[49]);
             //A30_2

@@ -35,23 +35,23 @@ namespace ZENRIVAN.iExport_170_226
 			// Each field starts one column after the previous one ends, e.g. 0 + 10 = 10, so the
 			// next starts at 11. That leaves a single blank separator column, and changing any
 			// length shifts every later start column.
-			base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			base.TextField(11, 0, 2, 1, (string)((object[])record.Data)[1]);
-			base.TextField(14, 0, 10, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(25, 0, 4, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(30, 0, 10, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(41, 0, 10, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(14, 0, 10, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(25, 0, 4, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(30, 0, 10, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(41, 0, 10, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			base.TextField(52, 0, 15, 1, (string)((object[])record.Data)[6]);
 			base.TextField(68, 0, 7, 1, (string)((object[])record.Data)[7]);
 			base.TextField(76, 0, 2, 1, (string)((object[])record.Data)[8]);
 			// The amount and numeric columns are right-aligned, and the codes and text columns are
 			// left-aligned. Read must take the same width even where the content is padded.
-			base.TextField(79, 0, 16, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(96, 0, 16, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(113, 0, 4, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(118, 0, 2, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(121, 0, 4, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(126, 0, 7, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(79, 0, 16, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(96, 0, 16, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(113, 0, 4, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(118, 0, 2, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(121, 0, 4, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(126, 0, 7, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			base.TextField(134, 0, 7, 1, (string)((object[])record.Data)[15]);
 			base.TextField(142, 0, 15, 1, (string)((object[])record.Data)[16]);
 			base.TextField(158, 0, 40, 1, (string)((object[])record.Data)[17]);
@@ -61,12 +61,12 @@ namespace ZENRIVAN.iExport_170_226
 			base.TextField(209, 0, 5, 1, (string)((object[])record.Data)[21]);
 			base.TextField(215, 0, 20, 1, (string)((object[])record.Data)[22]);
 			base.TextField(236, 0, 20, 1, (string)((object[])record.Data)[23]);
-			base.TextField(257, 0, 10, 1, (string)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(268, 0, 10, 1, (string)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(279, 0, 16, 1, (string)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(296, 0, 16, 1, (string)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(313, 0, 16, 1, (string)((object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(330, 0, 16, 1, (string)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(257, 0, 10, 1, (string)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(268, 0, 10, 1, (string)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(279, 0, 16, 1, (string)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(296, 0, 16, 1, (string)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(313, 0, 16, 1, (string)((object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(330, 0, 16, 1, (string)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			// The last two fields are 10 columns each, ending exactly at column 367.
 			base.TextField(347, 0, 10, 1, (string)((object[])record.Data)[30]);
 			base.TextField(358, 0, 10, 1, (string)((object[])record.Data)[31]);

@@ -47,8 +47,8 @@ namespace ZENRIVAN.iExport_170_226
 			TextField(0, 0, 3, 1, (System.String)((object[])record.Data)[0]);
 			// The two identifiers, and the two address numbers at indices 14 and 15, are
 			// right-aligned within their width. All other fields use the default alignment.
-			TextField(4, 0, 10, 1, (System.String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(15, 0, 10, 1, (System.String)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(4, 0, 10, 1, (System.String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(15, 0, 10, 1, (System.String)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
 			TextField(26, 0, 2, 1, (System.String)((object[])record.Data)[3]);
 			// The surname is the widest field at 51 columns. Longer values do not fit in the fixed
 			// width, and the next field always starts at column 81.
@@ -62,8 +62,8 @@ namespace ZENRIVAN.iExport_170_226
 			TextField(176, 0, 15, 1, (System.String)((object[])record.Data)[11]);
 			TextField(192, 0, 1, 1, (System.String)((object[])record.Data)[12]);
 			TextField(194, 0, 2, 1, (System.String)((object[])record.Data)[13]);
-			TextField(197, 0, 7, 1, (System.String)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(205, 0, 7, 1, (System.String)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(197, 0, 7, 1, (System.String)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(205, 0, 7, 1, (System.String)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
 			TextField(213, 0, 15, 1, (System.String)((object[])record.Data)[16]);
 			TextField(229, 0, 50, 1, (System.String)((object[])record.Data)[17]);
 			TextField(280, 0, 10, 1, (System.String)((object[])record.Data)[18]);

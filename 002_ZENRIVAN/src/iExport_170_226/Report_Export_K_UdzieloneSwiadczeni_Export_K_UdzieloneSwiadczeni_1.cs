@@ -49,9 +49,9 @@ namespace ZENRIVAN.iExport_170_226 {
             // Position i in the record.Data array goes to the i-th column, so the array must hold
             // at least 81 elements, ordered as these calls are. Each element is cast to string, so
             // the caller formats numbers and dates into text before Generate runs.
-            this.TextField(0, 0, 10, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(11, 0, 10, 1, ((string)(((object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(22, 0, 10, 1, ((string)(((object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(0, 0, 10, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(11, 0, 10, 1, ((string)(((object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(22, 0, 10, 1, ((string)(((object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Right);
             this.TextField(33, 0, 15, 1, ((string)(((object[])(record.Data))[3])));
             this.TextField(49, 0, 10, 1, ((string)(((object[])(record.Data))[4])));
             this.TextField(60, 0, 7, 1, ((string)(((object[])(record.Data))[5])));
@@ -63,37 +63,37 @@ namespace ZENRIVAN.iExport_170_226 {
             // Right-aligned 16-wide columns carry amounts and percentages, so their digits line up
             // at the column's right edge. Values longer than the width do not fit the layout,
             // because the next column starts right after the separator.
-            this.TextField(401, 0, 16, 1, ((string)(((object[])(record.Data))[11])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(418, 0, 16, 1, ((string)(((object[])(record.Data))[12])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(435, 0, 7, 1, ((string)(((object[])(record.Data))[13])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(443, 0, 16, 1, ((string)(((object[])(record.Data))[14])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(460, 0, 16, 1, ((string)(((object[])(record.Data))[15])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(477, 0, 16, 1, ((string)(((object[])(record.Data))[16])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(494, 0, 16, 1, ((string)(((object[])(record.Data))[17])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(511, 0, 16, 1, ((string)(((object[])(record.Data))[18])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(528, 0, 16, 1, ((string)(((object[])(record.Data))[19])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(545, 0, 16, 1, ((string)(((object[])(record.Data))[20])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(562, 0, 16, 1, ((string)(((object[])(record.Data))[21])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(579, 0, 16, 1, ((string)(((object[])(record.Data))[22])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(596, 0, 16, 1, ((string)(((object[])(record.Data))[23])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(401, 0, 16, 1, ((string)(((object[])(record.Data))[11])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(418, 0, 16, 1, ((string)(((object[])(record.Data))[12])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(435, 0, 7, 1, ((string)(((object[])(record.Data))[13])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(443, 0, 16, 1, ((string)(((object[])(record.Data))[14])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(460, 0, 16, 1, ((string)(((object[])(record.Data))[15])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(477, 0, 16, 1, ((string)(((object[])(record.Data))[16])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(494, 0, 16, 1, ((string)(((object[])(record.Data))[17])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(511, 0, 16, 1, ((string)(((object[])(record.Data))[18])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(528, 0, 16, 1, ((string)(((object[])(record.Data))[19])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(545, 0, 16, 1, ((string)(((object[])(record.Data))[20])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(562, 0, 16, 1, ((string)(((object[])(record.Data))[21])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(579, 0, 16, 1, ((string)(((object[])(record.Data))[22])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(596, 0, 16, 1, ((string)(((object[])(record.Data))[23])), TextOutputForm.HorizontalAlign.Right);
             // Columns with no alignment argument use the TextField default. Only the columns read
             // back as raw text in Read are given aRight.
             this.TextField(613, 0, 15, 1, ((string)(((object[])(record.Data))[24])));
             this.TextField(629, 0, 10, 1, ((string)(((object[])(record.Data))[25])));
-            this.TextField(640, 0, 6, 1, ((string)(((object[])(record.Data))[26])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(640, 0, 6, 1, ((string)(((object[])(record.Data))[26])), TextOutputForm.HorizontalAlign.Right);
             this.TextField(647, 0, 10, 1, ((string)(((object[])(record.Data))[27])));
             // Width-1 columns, here and further down, hold a single character. Any longer value
             // has no room before the next column starts two characters later.
             this.TextField(658, 0, 1, 1, ((string)(((object[])(record.Data))[28])));
-            this.TextField(660, 0, 10, 1, ((string)(((object[])(record.Data))[29])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(660, 0, 10, 1, ((string)(((object[])(record.Data))[29])), TextOutputForm.HorizontalAlign.Right);
             this.TextField(671, 0, 30, 1, ((string)(((object[])(record.Data))[30])));
             this.TextField(702, 0, 10, 1, ((string)(((object[])(record.Data))[31])));
             this.TextField(713, 0, 10, 1, ((string)(((object[])(record.Data))[32])));
             this.TextField(724, 0, 40, 1, ((string)(((object[])(record.Data))[33])));
             this.TextField(765, 0, 10, 1, ((string)(((object[])(record.Data))[34])));
-            this.TextField(776, 0, 16, 1, ((string)(((object[])(record.Data))[35])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(793, 0, 6, 1, ((string)(((object[])(record.Data))[36])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(800, 0, 10, 1, ((string)(((object[])(record.Data))[37])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(776, 0, 16, 1, ((string)(((object[])(record.Data))[35])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(793, 0, 6, 1, ((string)(((object[])(record.Data))[36])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(800, 0, 10, 1, ((string)(((object[])(record.Data))[37])), TextOutputForm.HorizontalAlign.Right);
             this.TextField(811, 0, 5, 1, ((string)(((object[])(record.Data))[38])));
             this.TextField(817, 0, 10, 1, ((string)(((object[])(record.Data))[39])));
             this.TextField(828, 0, 5, 1, ((string)(((object[])(record.Data))[40])));
@@ -101,7 +101,7 @@ namespace ZENRIVAN.iExport_170_226 {
             this.TextField(845, 0, 10, 1, ((string)(((object[])(record.Data))[42])));
             this.TextField(856, 0, 8, 1, ((string)(((object[])(record.Data))[43])));
             this.TextField(865, 0, 1, 1, ((string)(((object[])(record.Data))[44])));
-            this.TextField(867, 0, 10, 1, ((string)(((object[])(record.Data))[45])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(867, 0, 10, 1, ((string)(((object[])(record.Data))[45])), TextOutputForm.HorizontalAlign.Right);
             this.TextField(878, 0, 10, 1, ((string)(((object[])(record.Data))[46])));
             this.TextField(889, 0, 1, 1, ((string)(((object[])(record.Data))[47])));
             this.TextField(891, 0, 1, 1, ((string)(((object[])(record.Data))[48])));
@@ -129,11 +129,11 @@ namespace ZENRIVAN.iExport_170_226 {
             this.TextField(1029, 0, 10, 1, ((string)(((object[])(record.Data))[70])));
             // These five right-aligned 16-wide columns (1040 to 1123) map to the five _String
             // fields read from the same offsets in Read.
-            this.TextField(1040, 0, 16, 1, ((string)(((object[])(record.Data))[71])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(1057, 0, 16, 1, ((string)(((object[])(record.Data))[72])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(1074, 0, 16, 1, ((string)(((object[])(record.Data))[73])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(1091, 0, 16, 1, ((string)(((object[])(record.Data))[74])), TextOutputForm.HorizontalAlign.aRight);
-            this.TextField(1108, 0, 16, 1, ((string)(((object[])(record.Data))[75])), TextOutputForm.HorizontalAlign.aRight);
+            this.TextField(1040, 0, 16, 1, ((string)(((object[])(record.Data))[71])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(1057, 0, 16, 1, ((string)(((object[])(record.Data))[72])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(1074, 0, 16, 1, ((string)(((object[])(record.Data))[73])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(1091, 0, 16, 1, ((string)(((object[])(record.Data))[74])), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(1108, 0, 16, 1, ((string)(((object[])(record.Data))[75])), TextOutputForm.HorizontalAlign.Right);
             this.TextField(1125, 0, 30, 1, ((string)(((object[])(record.Data))[76])));
             this.TextField(1156, 0, 30, 1, ((string)(((object[])(record.Data))[77])));
             // The last two columns (1238 and 1249, each 10 wide) end exactly at the line width

@@ -48,9 +48,9 @@ namespace ZENRIVAN.iExport_170_226
             // Each field starts one column after the previous one ends, which leaves a
             // single-space gap. For example, 0 + 10 + 1 = 11 and 11 + 10 + 1 = 22. Only these
             // first three fields are explicitly left-aligned; the rest use the base default.
-            base.TextField(0, 0, 10, 1, (string)((Object[])record.Data)[0], HorizontalAlign.left);
-            base.TextField(11, 0, 10, 1, (string)((Object[])record.Data)[1], HorizontalAlign.left);
-            base.TextField(22, 0, 10, 1, (string)((Object[])record.Data)[2], HorizontalAlign.left);
+            base.TextField(0, 0, 10, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Left);
+            base.TextField(11, 0, 10, 1, (string)((Object[])record.Data)[1], HorizontalAlign.Left);
+            base.TextField(22, 0, 10, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Left);
             // This field is three columns wide, so the next one starts at 33 + 3 + 1 = 37.
             base.TextField(33, 0, 3, 1, (string)((Object[])record.Data)[3]);
             base.TextField(37, 0, 50, 1, (string)((Object[])record.Data)[4]);

@@ -39,15 +39,15 @@ namespace ZENRIVAN.iExport_170_226 {
       base.TextField(0, 0, 1, 1, (String)((object[])record.Data)[0]);
       // Fields sit one column apart: 0, 2-11, 13-27, 29-88, 90-108, 110-128. The offsets must stay
       // identical in Read, or imported values will shift into neighbouring fields.
-      base.TextField(2, 0, 10, 1, (String)((object[])record.Data)[1], HorizontalAlign.LEFT);
+      base.TextField(2, 0, 10, 1, (String)((object[])record.Data)[1], HorizontalAlign.Left);
       // Record data is an object array of six strings in this field order. A shorter array fails
       // at the first missing index.
       base.TextField(13, 0, 15, 1, (String)((object[])record.Data)[2]);
       base.TextField(29, 0, 60, 1, (String)((object[])record.Data)[3]);
       // Both amounts are 19 characters, left-aligned, and are written as the strings supplied in
       // the record data.
-      base.TextField(90, 0, 19, 1, (String)((object[])record.Data)[4], HorizontalAlign.LEFT);
-      base.TextField(110, 0, 19, 1, (String)((object[])record.Data)[5], HorizontalAlign.LEFT);
+      base.TextField(90, 0, 19, 1, (String)((object[])record.Data)[4], HorizontalAlign.Left);
+      base.TextField(110, 0, 19, 1, (String)((object[])record.Data)[5], HorizontalAlign.Left);
     }
 
     /// <summary>

@@ -73,11 +73,11 @@ namespace ZENRIVAN.iExport_170_226
 			TextField(213, 0, 10, 1, (string)(((object[])record.Data)[25]));
 			// The five amount columns are right-aligned so their digits end at a fixed column; the
 			// padding goes on the left, unlike every other field.
-			TextField(224, 0, 16, 1, (string)(((object[])record.Data)[26]), HorizontalAlign.RIGHT);
-			TextField(241, 0, 16, 1, (string)(((object[])record.Data)[27]), HorizontalAlign.RIGHT);
-			TextField(258, 0, 16, 1, (string)(((object[])record.Data)[28]), HorizontalAlign.RIGHT);
-			TextField(275, 0, 16, 1, (string)(((object[])record.Data)[29]), HorizontalAlign.RIGHT);
-			TextField(292, 0, 16, 1, (string)(((object[])record.Data)[30]), HorizontalAlign.RIGHT);
+			TextField(224, 0, 16, 1, (string)(((object[])record.Data)[26]), HorizontalAlign.Right);
+			TextField(241, 0, 16, 1, (string)(((object[])record.Data)[27]), HorizontalAlign.Right);
+			TextField(258, 0, 16, 1, (string)(((object[])record.Data)[28]), HorizontalAlign.Right);
+			TextField(275, 0, 16, 1, (string)(((object[])record.Data)[29]), HorizontalAlign.Right);
+			TextField(292, 0, 16, 1, (string)(((object[])record.Data)[30]), HorizontalAlign.Right);
 			TextField(309, 0, 30, 1, (string)(((object[])record.Data)[31]));
 			TextField(340, 0, 30, 1, (string)(((object[])record.Data)[32]));
 			TextField(371, 0, 50, 1, (string)(((object[])record.Data)[33]));

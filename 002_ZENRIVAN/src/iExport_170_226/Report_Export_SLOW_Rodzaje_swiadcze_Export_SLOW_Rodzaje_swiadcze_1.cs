@@ -66,11 +66,11 @@ namespace ZENRIVAN.iExport_170_226 {
             // The five amounts are right-aligned in 16-column fields so their digits line up. Read
             // takes each field back as raw text, so any padding is left for the target property to
             // handle.
-            TextField(253, 0, 16, 1, (string)data[30], HorizontalAlign.RIGHT);
-            TextField(270, 0, 16, 1, (string)data[31], HorizontalAlign.RIGHT);
-            TextField(287, 0, 16, 1, (string)data[32], HorizontalAlign.RIGHT);
-            TextField(304, 0, 16, 1, (string)data[33], HorizontalAlign.RIGHT);
-            TextField(321, 0, 16, 1, (string)data[34], HorizontalAlign.RIGHT);
+            TextField(253, 0, 16, 1, (string)data[30], HorizontalAlign.Right);
+            TextField(270, 0, 16, 1, (string)data[31], HorizontalAlign.Right);
+            TextField(287, 0, 16, 1, (string)data[32], HorizontalAlign.Right);
+            TextField(304, 0, 16, 1, (string)data[33], HorizontalAlign.Right);
+            TextField(321, 0, 16, 1, (string)data[34], HorizontalAlign.Right);
             TextField(338, 0, 30, 1, (string)data[35]);
             TextField(369, 0, 30, 1, (string)data[36]);
             TextField(400, 0, 50, 1, (string)data[37]);

@@ -29,14 +29,14 @@ namespace ZENRIVAN.iExport_170_226 {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Numeric-looking fields are right-aligned so that shorter values pad on the left.
 			// Read must accept that padding when it parses them back.
-			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], Align_Right);
-			this.TextField(5, 0, 10, 1, (string)((object[])record.Data)[1], Align_Right);
+			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+			this.TextField(5, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
 			this.TextField(16, 0, 60, 1, (string)((object[])record.Data)[2]);
 			this.TextField(77, 0, 1, 1, (string)((object[])record.Data)[3]);
-			this.TextField(79, 0, 10, 1, (string)((object[])record.Data)[4], Align_Right);
-			this.TextField(90, 0, 16, 1, (string)((object[])record.Data)[5], Align_Right);
-			this.TextField(107, 0, 16, 1, (string)((object[])record.Data)[6], Align_Right);
-			this.TextField(124, 0, 16, 1, (string)((object[])record.Data)[7], Align_Right);
+			this.TextField(79, 0, 10, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
+			this.TextField(90, 0, 16, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+			this.TextField(107, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
+			this.TextField(124, 0, 16, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
 			this.TextField(141, 0, 10, 1, (string)((object[])record.Data)[8]);
 			this.TextField(152, 0, 10, 1, (string)((object[])record.Data)[9]);
 			this.TextField(163, 0, 1, 1, (string)((object[])record.Data)[10]);
@@ -62,11 +62,11 @@ namespace ZENRIVAN.iExport_170_226 {
 			this.TextField(279, 0, 10, 1, (string)((object[])record.Data)[30]);
 			this.TextField(290, 0, 10, 1, (string)((object[])record.Data)[31]);
 			this.TextField(301, 0, 10, 1, (string)((object[])record.Data)[32]);
-			this.TextField(312, 0, 16, 1, (string)((object[])record.Data)[33], Align_Right);
-			this.TextField(329, 0, 16, 1, (string)((object[])record.Data)[34], Align_Right);
-			this.TextField(346, 0, 16, 1, (string)((object[])record.Data)[35], Align_Right);
-			this.TextField(363, 0, 16, 1, (string)((object[])record.Data)[36], Align_Right);
-			this.TextField(380, 0, 16, 1, (string)((object[])record.Data)[37], Align_Right);
+			this.TextField(312, 0, 16, 1, (string)((object[])record.Data)[33], HorizontalAlign.Right);
+			this.TextField(329, 0, 16, 1, (string)((object[])record.Data)[34], HorizontalAlign.Right);
+			this.TextField(346, 0, 16, 1, (string)((object[])record.Data)[35], HorizontalAlign.Right);
+			this.TextField(363, 0, 16, 1, (string)((object[])record.Data)[36], HorizontalAlign.Right);
+			this.TextField(380, 0, 16, 1, (string)((object[])record.Data)[37], HorizontalAlign.Right);
 			this.TextField(397, 0, 30, 1, (string)((object[])record.Data)[38]);
 			this.TextField(428, 0, 30, 1, (string)((object[])record.Data)[39]);
 			this.TextField(459, 0, 50, 1, (string)((object[])record.Data)[40]);

@@ -42,8 +42,8 @@ namespace ZENRIVAN.iExport_170_226
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			base.TextField(0, 0, 10, 1, (String)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
-			base.TextField(11, 0, 7, 1, (String)((Object[])record.Data)[1], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
+			base.TextField(0, 0, 10, 1, (String)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(11, 0, 7, 1, (String)((Object[])record.Data)[1], TextOutputForm.HorizontalAlign.Center);
 			base.TextField(19, 0, 10, 1, (String)((Object[])record.Data)[2]);
 			base.TextField(30, 0, 10, 1, (String)((Object[])record.Data)[3]);
 			base.TextField(41, 0, 10, 1, (String)((Object[])record.Data)[4]);
@@ -53,20 +53,20 @@ namespace ZENRIVAN.iExport_170_226
 			base.TextField(82, 0, 7, 1, (String)((Object[])record.Data)[8]);
 			base.TextField(90, 0, 1, 1, (String)((Object[])record.Data)[9]);
 			base.TextField(92, 0, 1, 1, (String)((Object[])record.Data)[10]);
-			base.TextField(94, 0, 9, 1, (String)((Object[])record.Data)[11], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
+			base.TextField(94, 0, 9, 1, (String)((Object[])record.Data)[11], TextOutputForm.HorizontalAlign.Center);
 			base.TextField(104, 0, 20, 1, (String)((Object[])record.Data)[12]);
-			base.TextField(125, 0, 2, 1, (String)((Object[])record.Data)[13], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
-			base.TextField(128, 0, 9, 1, (String)((Object[])record.Data)[14], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
-			base.TextField(138, 0, 7, 1, (String)((Object[])record.Data)[15], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
+			base.TextField(125, 0, 2, 1, (String)((Object[])record.Data)[13], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(128, 0, 9, 1, (String)((Object[])record.Data)[14], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(138, 0, 7, 1, (String)((Object[])record.Data)[15], TextOutputForm.HorizontalAlign.Center);
 			base.TextField(146, 0, 7, 1, (String)((Object[])record.Data)[16]);
 			base.TextField(154, 0, 7, 1, (String)((Object[])record.Data)[17]);
 			base.TextField(162, 0, 7, 1, (String)((Object[])record.Data)[18]);
 			// Columns 169 to 221 are left blank: field 18 ends at 168 and field 19 starts at 222.
 			// Read also skips this span.
-			base.TextField(222, 0, 7, 1, (String)((Object[])record.Data)[19], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
-			base.TextField(230, 0, 7, 1, (String)((Object[])record.Data)[20], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
-			base.TextField(238, 0, 10, 1, (String)((Object[])record.Data)[21], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
-			base.TextField(249, 0, 10, 1, (String)((Object[])record.Data)[22], TextOutputForm.HorizontalAlign.H_ALIGN_CENTER);
+			base.TextField(222, 0, 7, 1, (String)((Object[])record.Data)[19], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(230, 0, 7, 1, (String)((Object[])record.Data)[20], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(238, 0, 10, 1, (String)((Object[])record.Data)[21], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(249, 0, 10, 1, (String)((Object[])record.Data)[22], TextOutputForm.HorizontalAlign.Center);
 			base.TextField(260, 0, 10, 1, (String)((Object[])record.Data)[23]);
 			// Field 23 ends at column 269, so columns 270 to 274 stay blank before this
 			// one-character field. Columns 276 to 280 are blank as well.

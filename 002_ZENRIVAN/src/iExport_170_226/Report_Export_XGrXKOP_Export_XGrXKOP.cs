@@ -39,14 +39,14 @@ namespace ZENRIVAN.iExport_170_226
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);
-			TextField(4, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
+			TextField(4, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
 			TextField(15, 0, 15, 1, (string)((object[])record.Data)[2]);
 			TextField(31, 0, 15, 1, (string)((object[])record.Data)[3]);
 			TextField(47, 0, 10, 1, (string)((object[])record.Data)[4]);
-			TextField(58, 0, 17, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-			TextField(76, 0, 7, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
-			TextField(84, 0, 17, 1, (string)((object[])record.Data)[7], HorizontalAlign.RIGHT);
-			TextField(102, 0, 10, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
+			TextField(58, 0, 17, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+			TextField(76, 0, 7, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
+			TextField(84, 0, 17, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
+			TextField(102, 0, 10, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
 			TextField(113, 0, 5, 1, (string)((object[])record.Data)[9]);
 			TextField(119, 0, 10, 1, (string)((object[])record.Data)[10]);
 			TextField(130, 0, 3, 1, (string)((object[])record.Data)[11]);

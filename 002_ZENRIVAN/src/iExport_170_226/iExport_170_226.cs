@@ -546,7 +546,7 @@ public virtual void Run()
 	// The control is pushed on the global form stack before any row is loaded and popped only
 	// after Terminate, so every export started in the loop runs while this dispatcher's control is
 	// on the stack.
-	executionControl = new KMPRuntime.Flow.ExecutionControl(formAlias: 'M', screenLock: true, disableKeys: true, showFormBackground: true, closeForm: true);
+	executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
 	KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 	
 	// This runs RowFinalize at most once per Run. RowLoadData(0) sets CurrentDataRow to 0, and the

@@ -1,3 +1,5 @@
+// The program runs as a Windows Forms client: the form code below is built for it.
+#define WINFRM_CLIENT
 namespace ZENRIVAN.iExport_1_76
 {
 	using System;

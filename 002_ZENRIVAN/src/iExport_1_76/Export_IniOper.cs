@@ -9,6 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
+using static KMPRuntime.Lang.EventDefs;
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
 namespace ZENRIVAN.iExport_1_76
@@ -322,13 +323,13 @@ namespace ZENRIVAN.iExport_1_76
 					key = null;
 				}
 
-				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, EventClose))
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventClose))
 				{
 					Terminate();
 					key = null;
 				}
 
-				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, EventCancel))
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventCancel))
 				{
 					// Cancel and refresh both rebuild the source and reload from row 0. If no row
 					// is left, the form terminates.
@@ -345,13 +346,13 @@ namespace ZENRIVAN.iExport_1_76
 					key = null;
 				}
 
-				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, EventExit))
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventExit))
 				{
 					Terminate();
 					key = null;
 				}
 
-				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, EventViewRefresh))
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventViewRefresh))
 				{
 					InitDatabase();
 					if (RowLoadData(0))
@@ -366,7 +367,7 @@ namespace ZENRIVAN.iExport_1_76
 					key = null;
 				}
 
-				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, EventPreviousField))
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventPreviousField))
 				{
 					if (!KMPRuntime.Lang.Keyboard.AcceptsKey(key, ActiveControl))
 					{
@@ -376,7 +377,7 @@ namespace ZENRIVAN.iExport_1_76
 					key = null;
 				}
 
-				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, EventNextField))
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventNextField))
 				{
 					if (!KMPRuntime.Lang.Keyboard.AcceptsKey(key, ActiveControl))
 					{

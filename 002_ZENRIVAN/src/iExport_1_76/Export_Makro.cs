@@ -267,7 +267,7 @@ namespace ZENRIVAN.iExport_1_76
                 tableMakro.ResetIdentity();
 
                 tableMakro.Operator.Operator = "";
-                tableMakro.Nr_kol.Nr_kolejny = 0M;
+                tableMakro.Nr_kol.Nr_kolejny = 0;
                 tableMakro.Akcja_Znak = "";
             }
 

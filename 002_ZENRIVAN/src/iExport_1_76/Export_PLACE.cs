@@ -1,6 +1,12 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.UI;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 using Dates = KMPRuntime.Lang.Dates;
 using Language = KMPRuntime.Lang.Language;

@@ -125,7 +125,7 @@ namespace ZENRIVAN.iExport_1_76
 			executionControl.FinalizeRecord = true;
 
 			// Both arrays carry the same three values in the same order: code, name, symbol.
-			IOExport_SLOW_zawody.Append(typeof(ZENRIVAN.Report_Export_SLOW_zawody.Report_Export_SLOW_zawody_Export_SLOW_zawody),
+			IOExport_SLOW_zawody.Append(typeof(ZENRIVAN.iExport_1_76.Report_Export_SLOW_zawody_Export_SLOW_zawody),
 				new object[]{Language.Str(tableSLOW_zawody.KOD.K_Kod_ze_slownika, "UUUUUUU"), Language.Str(tableSLOW_zawody.NAZWA.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika, "UUUUUUU")}, 
 				new object[]{Language.Str(tableSLOW_zawody.KOD.K_Kod_ze_slownika, "UUUUUUU"), Language.Str(tableSLOW_zawody.NAZWA.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika, "UUUUUUU")}, new object[0]
 				);
@@ -161,7 +161,7 @@ namespace ZENRIVAN.iExport_1_76
 			// RowFinalize appends without a null check, so the engine must exist before any row is
 			// finalized.
 			IOExport_SLOW_zawody = new KMPRuntime.Report.TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
-			textDataExport_SLOW_zawody_Export_SLOW_zawody = new ZENRIVAN.Report_Export_SLOW_zawody.Report_Export_SLOW_zawody_Export_SLOW_zawody(this);
+			textDataExport_SLOW_zawody_Export_SLOW_zawody = new ZENRIVAN.iExport_1_76.Report_Export_SLOW_zawody_Export_SLOW_zawody(this);
 			executionControl.ShowDialog(this);
 		}
 

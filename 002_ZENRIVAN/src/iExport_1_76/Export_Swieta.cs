@@ -279,7 +279,7 @@ public class Export_Swieta : System.Windows.Forms.Form
             }
 
             pressedKey = Keyboard.PoolKeyBuffer();
-            if (Main_Program.This.ProcessKeys(pressedKey, this))
+            if (Main_Program.Main_Program.This.ProcessKeys(pressedKey, this))
             {
                 pressedKey = null;
             }

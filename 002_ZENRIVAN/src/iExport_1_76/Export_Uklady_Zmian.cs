@@ -467,7 +467,7 @@ private void BindControls()
         return;
     
     // IterCount(0) is the running record count shown beside the "Rekord:" label.
-    Decimal value = (Decimal)this.IterCount(0);
+    Decimal value = (Decimal)Runtime.IterCount(this, 0);
     EditEmpty_Name.SetValueIfDifferent( value );
     
     Runtime.UpdateActiveControl( this );

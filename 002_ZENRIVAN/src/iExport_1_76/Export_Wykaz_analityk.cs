@@ -139,7 +139,7 @@ namespace ZENRIVAN.iExport_1_76
 
 		private void RegisterFields()
 		{
-			reflect = new FieldStack(this, doRegister: false);
+			reflect = new FieldStack(this, false);
 			tableWYKANAL.RegisterRDAnalityk(reflect);
 			tableWYKANAL.RegisterNZGrupy(reflect);
 			tableWYKANAL.RegisterRozrach(reflect);
@@ -304,7 +304,7 @@ namespace ZENRIVAN.iExport_1_76
 			// An empty filter selects all rows.
 			tableWYKANAL.SetWhereFilter("");
 			// Without a custom sort, rows come in ascending order of key 1.
-			tableWYKANAL.SetOrder((!executionControl.IsCustomSort) ? tableWYKANAL.GetKey(1, ascend: true) : executionControl.CustomSort);
+			tableWYKANAL.SetOrder((!executionControl.IsCustomSort) ? tableWYKANAL.GetKey(1, true) : executionControl.CustomSort);
 			DataSourcetableWYKANAL = tableWYKANAL.GetSource();
 			if (DataSourcetableWYKANAL != null)
 			{
@@ -314,7 +314,7 @@ namespace ZENRIVAN.iExport_1_76
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', cleanupMode: true, anyActionMode: true, canBrowse: true, findAudit: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

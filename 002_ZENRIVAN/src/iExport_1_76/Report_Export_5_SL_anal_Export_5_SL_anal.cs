@@ -49,7 +49,7 @@ namespace ZENRIVAN.iExport_1_76
 			TextField(0, 0, 001, 1, (String)((Array)record.Data).GetValue(0));
 			// This field is right-aligned. It is read back through Anal_String, so padding from
 			// this alignment reaches that property as read.
-			TextField(002, 0, 010, 1, (String)((Array)record.Data).GetValue(1),HorizontalAlign.RIGHT);
+			TextField(002, 0, 010, 1, (String)((Array)record.Data).GetValue(1),HorizontalAlign.Right);
 			TextField(013, 0, 030, 1, (String)((Array)record.Data).GetValue(2));
 			TextField(044, 0, 030, 1, (String)((Array)record.Data).GetValue(3));
 			TextField(075, 0, 030, 1, (String)((Array)record.Data).GetValue(4));
@@ -68,9 +68,9 @@ namespace ZENRIVAN.iExport_1_76
 			TextField(370, 0, 001, 1, (String)((Array)record.Data).GetValue(17));
 			// This width-4 field and the width-6 field at 379 are right-aligned. They are read
 			// back raw through their _String properties.
-			TextField(372, 0, 004, 1, (String)((Array)record.Data).GetValue(18),HorizontalAlign.RIGHT);
+			TextField(372, 0, 004, 1, (String)((Array)record.Data).GetValue(18),HorizontalAlign.Right);
 			TextField(377, 0, 001, 1, (String)((Array)record.Data).GetValue(19));
-			TextField(379, 0, 006, 1, (String)((Array)record.Data).GetValue(20),HorizontalAlign.RIGHT);
+			TextField(379, 0, 006, 1, (String)((Array)record.Data).GetValue(20),HorizontalAlign.Right);
 			TextField(386, 0, 013, 1, (String)((Array)record.Data).GetValue(21));
 			TextField(400, 0, 001, 1, (String)((Array)record.Data).GetValue(22));
 			TextField(402, 0, 001, 1, (String)((Array)record.Data).GetValue(23));

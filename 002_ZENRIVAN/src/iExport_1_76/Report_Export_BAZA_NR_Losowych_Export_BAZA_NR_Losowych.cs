@@ -24,7 +24,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			// Only element 0 of record.Data is written, cast to string; the field spans columns
 			// 0–6 of one line, so each record yields a seven-character line.
-			this.TextField(0, 0, 7, 1, (string) ((System.Object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Justify);
+			this.TextField(0, 0, 7, 1, (string) ((System.Object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
 			return;
 		}
 		

@@ -31,14 +31,14 @@ namespace ZENRIVAN.iExport_1_76 {
       TextField(146, 0, 10, 1, (string)((object[])record.Data)[4]);
       TextField(157, 0, 8, 1, (string)((object[])record.Data)[5]);
       // Size and the three amounts are right-aligned so their digits line up at the field's end.
-      TextField(166, 0, 10, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
+      TextField(166, 0, 10, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
       // Each yes/no flag takes a single column.
       TextField(177, 0, 1, 1, (string)((object[])record.Data)[7]);
       TextField(179, 0, 1, 1, (string)((object[])record.Data)[8]);
       TextField(181, 0, 1, 1, (string)((object[])record.Data)[9]);
-      TextField(183, 0, 25, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-      TextField(209, 0, 25, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-      TextField(235, 0, 25, 1, (string)((object[])record.Data)[12], HorizontalAlign.RIGHT);
+      TextField(183, 0, 25, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
+      TextField(209, 0, 25, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+      TextField(235, 0, 25, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
       TextField(261, 0, 10, 1, (string)((object[])record.Data)[13]);
       TextField(272, 0, 10, 1, (string)((object[])record.Data)[14]);
       TextField(283, 0, 10, 1, (string)((object[])record.Data)[15]);

@@ -28,7 +28,7 @@ namespace ZENRIVAN.iExport_1_76
             TextField(0, 0, 3, 1, (string)((Object[])record.Data)[0]);
             TextField(4, 0, 30, 1, (string)((Object[])record.Data)[1]);
             TextField(35, 0, 4, 1, (string)((Object[])record.Data)[2], 
-                  KMPRuntime.Report.TextOutputForm.HorizontalAlign.HA_Centre);
+                  KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
         }
 
         public override void Read() {

@@ -31,9 +31,9 @@ public class Report_Export_INFO_Parametry_Export_INFO_Parametry : KMPRuntime.Rep
         // record.Data must be an object array of at least four strings, in the same order Read
         // assigns them.
         this.TextField(0, 0, 10, 1, (string) ((object[]) (record.Data))[0]);
-        this.TextField(11, 0, 10, 1, (string) ((object[]) (record.Data))[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.center);
-        this.TextField(22, 0, 10, 1, (string) ((object[]) (record.Data))[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.center);
-        this.TextField(33, 0, 6, 1, (string) ((object[]) (record.Data))[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.center);
+        this.TextField(11, 0, 10, 1, (string) ((object[]) (record.Data))[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+        this.TextField(22, 0, 10, 1, (string) ((object[]) (record.Data))[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+        this.TextField(33, 0, 6, 1, (string) ((object[]) (record.Data))[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
     }
 
     public override void Read () {

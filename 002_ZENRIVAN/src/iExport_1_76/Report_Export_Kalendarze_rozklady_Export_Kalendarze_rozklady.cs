@@ -32,7 +32,7 @@ namespace ZENRIVAN.iExport_1_76
         {
             // record.Data must be an object[] holding three strings, in the order code, date, day
             // type. Any other shape makes these casts throw.
-            TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(3, 0, 10, 1, (string)((object[])record.Data)[1]);
             TextField(14, 0, 1, 1, (string)((object[])record.Data)[2]);
         }

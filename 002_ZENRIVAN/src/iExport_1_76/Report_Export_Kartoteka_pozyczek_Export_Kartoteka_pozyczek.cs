@@ -38,30 +38,30 @@ public class Report_Export_Kartoteka_pozyczek_Export_Kartoteka_pozyczek : KMPRun
   /// </summary>
   protected override void Generate(KMPRuntime.Report.OutputRecord record) {
    TextField(0,0,1,1, (String) record.Data[0] );
-   TextField(2,0,10,1, (String) record.Data[1], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(13,0,9,1, (String) record.Data[2], TextOutputForm.HorizontalAlign.LEFT );
+   TextField(2,0,10,1, (String) record.Data[1], TextOutputForm.HorizontalAlign.Left );
+   TextField(13,0,9,1, (String) record.Data[2], TextOutputForm.HorizontalAlign.Left );
    // Fields 0, 3 and 6 pass no alignment and so use the form's default; the others are
    // left-aligned.
    TextField(23,0,12,1, (String) record.Data[3] );
-   TextField(36,0,25,1, (String) record.Data[4], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(62,0,25,1, (String) record.Data[5], TextOutputForm.HorizontalAlign.LEFT );
+   TextField(36,0,25,1, (String) record.Data[4], TextOutputForm.HorizontalAlign.Left );
+   TextField(62,0,25,1, (String) record.Data[5], TextOutputForm.HorizontalAlign.Left );
    TextField(88,0,10,1, (String) record.Data[6] );
-   TextField(99,0,25,1, (String) record.Data[7], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(125,0,25,1, (String) record.Data[8], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(151,0,25,1, (String) record.Data[9], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(177,0,25,1, (String) record.Data[10], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(203,0,25,1, (String) record.Data[11], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(229,0,4,1, (String) record.Data[12], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(234,0,2,1, (String) record.Data[13], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(237,0,4,1, (String) record.Data[14], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(242,0,25,1, (String) record.Data[15], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(268,0,25,1, (String) record.Data[16], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(294,0,25,1, (String) record.Data[17], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(320,0,25,1, (String) record.Data[18], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(346,0,25,1, (String) record.Data[19], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(372,0,25,1, (String) record.Data[20], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(398,0,25,1, (String) record.Data[21], TextOutputForm.HorizontalAlign.LEFT );
-   TextField(424,0,25,1, (String) record.Data[22], TextOutputForm.HorizontalAlign.LEFT );
+   TextField(99,0,25,1, (String) record.Data[7], TextOutputForm.HorizontalAlign.Left );
+   TextField(125,0,25,1, (String) record.Data[8], TextOutputForm.HorizontalAlign.Left );
+   TextField(151,0,25,1, (String) record.Data[9], TextOutputForm.HorizontalAlign.Left );
+   TextField(177,0,25,1, (String) record.Data[10], TextOutputForm.HorizontalAlign.Left );
+   TextField(203,0,25,1, (String) record.Data[11], TextOutputForm.HorizontalAlign.Left );
+   TextField(229,0,4,1, (String) record.Data[12], TextOutputForm.HorizontalAlign.Left );
+   TextField(234,0,2,1, (String) record.Data[13], TextOutputForm.HorizontalAlign.Left );
+   TextField(237,0,4,1, (String) record.Data[14], TextOutputForm.HorizontalAlign.Left );
+   TextField(242,0,25,1, (String) record.Data[15], TextOutputForm.HorizontalAlign.Left );
+   TextField(268,0,25,1, (String) record.Data[16], TextOutputForm.HorizontalAlign.Left );
+   TextField(294,0,25,1, (String) record.Data[17], TextOutputForm.HorizontalAlign.Left );
+   TextField(320,0,25,1, (String) record.Data[18], TextOutputForm.HorizontalAlign.Left );
+   TextField(346,0,25,1, (String) record.Data[19], TextOutputForm.HorizontalAlign.Left );
+   TextField(372,0,25,1, (String) record.Data[20], TextOutputForm.HorizontalAlign.Left );
+   TextField(398,0,25,1, (String) record.Data[21], TextOutputForm.HorizontalAlign.Left );
+   TextField(424,0,25,1, (String) record.Data[22], TextOutputForm.HorizontalAlign.Left );
   }
 
   /// <summary>

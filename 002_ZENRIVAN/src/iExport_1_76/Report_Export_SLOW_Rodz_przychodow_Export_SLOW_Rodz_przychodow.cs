@@ -26,31 +26,31 @@ namespace ZENRIVAN.iExport_1_76 {
             // The percentages, threshold and form flags are right-aligned so their digits line up
             // at the field's end. The text fields (code, name, component codes, tax type) keep the
             // default alignment.
-            TextField(39, 0, 5, 1, ((string)(((object[])(record.Data))[2])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(45, 0, 5, 1, ((string)(((object[])(record.Data))[3])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(39, 0, 5, 1, ((string)(((object[])(record.Data))[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(45, 0, 5, 1, ((string)(((object[])(record.Data))[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(51, 0, 7, 1, ((string)(((object[])(record.Data))[4])));
             TextField(59, 0, 7, 1, ((string)(((object[])(record.Data))[5])));
             TextField(67, 0, 1, 1, ((string)(((object[])(record.Data))[6])));
             // The threshold gets 19 columns, 69–87. A longer value does not fit this field.
-            TextField(69, 0, 19, 1, ((string)(((object[])(record.Data))[7])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(69, 0, 19, 1, ((string)(((object[])(record.Data))[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // From here on, 16 three-column flag fields follow in steps of 4, starting at 89, 93,
             // 97 and ending at 149.
-            TextField(89, 0, 3, 1, ((string)(((object[])(record.Data))[8])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(93, 0, 3, 1, ((string)(((object[])(record.Data))[9])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(97, 0, 3, 1, ((string)(((object[])(record.Data))[10])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(101, 0, 3, 1, ((string)(((object[])(record.Data))[11])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(105, 0, 3, 1, ((string)(((object[])(record.Data))[12])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(109, 0, 3, 1, ((string)(((object[])(record.Data))[13])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(113, 0, 3, 1, ((string)(((object[])(record.Data))[14])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(117, 0, 3, 1, ((string)(((object[])(record.Data))[15])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(121, 0, 3, 1, ((string)(((object[])(record.Data))[16])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(125, 0, 3, 1, ((string)(((object[])(record.Data))[17])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(129, 0, 3, 1, ((string)(((object[])(record.Data))[18])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(133, 0, 3, 1, ((string)(((object[])(record.Data))[19])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(137, 0, 3, 1, ((string)(((object[])(record.Data))[20])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(141, 0, 3, 1, ((string)(((object[])(record.Data))[21])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(145, 0, 3, 1, ((string)(((object[])(record.Data))[22])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(149, 0, 3, 1, ((string)(((object[])(record.Data))[23])), horizontalAlign: KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(89, 0, 3, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(93, 0, 3, 1, ((string)(((object[])(record.Data))[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(97, 0, 3, 1, ((string)(((object[])(record.Data))[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(101, 0, 3, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(105, 0, 3, 1, ((string)(((object[])(record.Data))[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(109, 0, 3, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(113, 0, 3, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(117, 0, 3, 1, ((string)(((object[])(record.Data))[15])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(121, 0, 3, 1, ((string)(((object[])(record.Data))[16])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(125, 0, 3, 1, ((string)(((object[])(record.Data))[17])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(129, 0, 3, 1, ((string)(((object[])(record.Data))[18])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(133, 0, 3, 1, ((string)(((object[])(record.Data))[19])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(137, 0, 3, 1, ((string)(((object[])(record.Data))[20])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(141, 0, 3, 1, ((string)(((object[])(record.Data))[21])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(145, 0, 3, 1, ((string)(((object[])(record.Data))[22])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(149, 0, 3, 1, ((string)(((object[])(record.Data))[23])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
         public override void Read() {
             // Each TextRead here must use the same column, width and height as the matching

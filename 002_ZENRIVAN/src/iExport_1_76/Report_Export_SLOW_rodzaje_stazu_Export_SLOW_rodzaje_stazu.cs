@@ -29,11 +29,11 @@ namespace ZENRIVAN.iExport_1_76
       {
         // Fields sit at columns 0, 3, 34 and 42 with one blank column between each; Read must use
         // the same offsets and widths or values shift.
-        TextField(0, 0, 2, 1, (string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.LEFT);
+        TextField(0, 0, 2, 1, (string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Left);
         TextField(3, 0, 30, 1, (string)((object[])record.Data)[1]);
         TextField(34, 0, 7, 1, (string)((object[])record.Data)[2]);
         // Record.Data must be an object array of at least four strings, in this order.
-        TextField(42, 0, 1, 1, (string)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.LEFT);
+        TextField(42, 0, 1, 1, (string)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.Left);
       }
       
       

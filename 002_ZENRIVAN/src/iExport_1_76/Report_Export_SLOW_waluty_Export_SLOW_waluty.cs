@@ -26,7 +26,7 @@ namespace ZENRIVAN.iExport_1_76
 			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);
 			// Only the unit is explicitly left-aligned; the other fields use the default
 			// alignment.
-			TextField(4, 0, 5, 1, (string)((object[])record.Data)[1], HorizontalAlign.AlignLeft);
+			TextField(4, 0, 5, 1, (string)((object[])record.Data)[1], HorizontalAlign.Left);
 			TextField(10, 0, 10, 1, (string)((object[])record.Data)[2]);
 			TextField(21, 0, 1, 1, (string)((object[])record.Data)[3]);
 		}

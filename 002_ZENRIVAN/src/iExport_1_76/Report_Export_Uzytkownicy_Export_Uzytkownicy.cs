@@ -63,7 +63,7 @@ namespace ZENRIVAN.iExport_1_76
 			this.TextField( 175, 0, 50, 1,(string)((object[])record.Data)[6]);
 			// This is the only right-aligned column, so its 4 characters are padded on the left.
 			// Read takes the same 4 columns back unchanged.
-			this.TextField( 226, 0, 4, 1,(string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.HALIGN_RIGHT);
+			this.TextField( 226, 0, 4, 1,(string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
 			this.TextField( 231, 0, 1, 1,(string)((object[])record.Data)[8]);
 			this.TextField( 233, 0, 56, 1,(string)((object[])record.Data)[9]);
 			this.TextField( 290, 0, 66, 1,(string)((object[])record.Data)[10]);

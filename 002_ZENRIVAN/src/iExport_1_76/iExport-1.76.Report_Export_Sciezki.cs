@@ -63,59 +63,59 @@ namespace ZENRIVAN.iExport_1_76 {
       this.TextField(27, 0, 80, 1, ((string)(((object[])(record.Data))[2])));
       // Years are right-aligned in four columns, while all other fields use the default alignment.
       // Read takes these same four columns back as they stand.
-      this.TextField(108, 0, 4, 1, ((string)(((object[])(record.Data))[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(108, 0, 4, 1, ((string)(((object[])(record.Data))[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(113, 0, 80, 1, ((string)(((object[])(record.Data))[4])));
-      this.TextField(194, 0, 4, 1, ((string)(((object[])(record.Data))[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(194, 0, 4, 1, ((string)(((object[])(record.Data))[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       // The archive triples each take 122 columns (80 + 1 + 35 + 1 + 4 + 1), so archive n starts
       // at 199 + 122 × (n − 1). For example, archive 2 starts at 321 and archive 15 at 1907.
       this.TextField(199, 0, 80, 1, ((string)(((object[])(record.Data))[6])));
       this.TextField(280, 0, 35, 1, ((string)(((object[])(record.Data))[7])));
-      this.TextField(316, 0, 4, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(316, 0, 4, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(321, 0, 80, 1, ((string)(((object[])(record.Data))[9])));
       this.TextField(402, 0, 35, 1, ((string)(((object[])(record.Data))[10])));
-      this.TextField(438, 0, 4, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(438, 0, 4, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(443, 0, 80, 1, ((string)(((object[])(record.Data))[12])));
       this.TextField(524, 0, 35, 1, ((string)(((object[])(record.Data))[13])));
-      this.TextField(560, 0, 4, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(560, 0, 4, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(565, 0, 80, 1, ((string)(((object[])(record.Data))[15])));
       this.TextField(646, 0, 35, 1, ((string)(((object[])(record.Data))[16])));
-      this.TextField(682, 0, 4, 1, ((string)(((object[])(record.Data))[17])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(682, 0, 4, 1, ((string)(((object[])(record.Data))[17])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(687, 0, 80, 1, ((string)(((object[])(record.Data))[18])));
       this.TextField(768, 0, 35, 1, ((string)(((object[])(record.Data))[19])));
-      this.TextField(804, 0, 4, 1, ((string)(((object[])(record.Data))[20])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(804, 0, 4, 1, ((string)(((object[])(record.Data))[20])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(809, 0, 80, 1, ((string)(((object[])(record.Data))[21])));
       this.TextField(890, 0, 35, 1, ((string)(((object[])(record.Data))[22])));
-      this.TextField(926, 0, 4, 1, ((string)(((object[])(record.Data))[23])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(926, 0, 4, 1, ((string)(((object[])(record.Data))[23])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(931, 0, 80, 1, ((string)(((object[])(record.Data))[24])));
       this.TextField(1012, 0, 35, 1, ((string)(((object[])(record.Data))[25])));
-      this.TextField(1048, 0, 4, 1, ((string)(((object[])(record.Data))[26])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1048, 0, 4, 1, ((string)(((object[])(record.Data))[26])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1053, 0, 80, 1, ((string)(((object[])(record.Data))[27])));
       this.TextField(1134, 0, 35, 1, ((string)(((object[])(record.Data))[28])));
-      this.TextField(1170, 0, 4, 1, ((string)(((object[])(record.Data))[29])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1170, 0, 4, 1, ((string)(((object[])(record.Data))[29])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1175, 0, 80, 1, ((string)(((object[])(record.Data))[30])));
       this.TextField(1256, 0, 35, 1, ((string)(((object[])(record.Data))[31])));
-      this.TextField(1292, 0, 4, 1, ((string)(((object[])(record.Data))[32])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1292, 0, 4, 1, ((string)(((object[])(record.Data))[32])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1297, 0, 80, 1, ((string)(((object[])(record.Data))[33])));
       this.TextField(1378, 0, 35, 1, ((string)(((object[])(record.Data))[34])));
-      this.TextField(1414, 0, 4, 1, ((string)(((object[])(record.Data))[35])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1414, 0, 4, 1, ((string)(((object[])(record.Data))[35])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1419, 0, 80, 1, ((string)(((object[])(record.Data))[36])));
       this.TextField(1500, 0, 35, 1, ((string)(((object[])(record.Data))[37])));
-      this.TextField(1536, 0, 4, 1, ((string)(((object[])(record.Data))[38])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1536, 0, 4, 1, ((string)(((object[])(record.Data))[38])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1541, 0, 80, 1, ((string)(((object[])(record.Data))[39])));
       this.TextField(1622, 0, 35, 1, ((string)(((object[])(record.Data))[40])));
-      this.TextField(1658, 0, 4, 1, ((string)(((object[])(record.Data))[41])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1658, 0, 4, 1, ((string)(((object[])(record.Data))[41])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1663, 0, 80, 1, ((string)(((object[])(record.Data))[42])));
       this.TextField(1744, 0, 35, 1, ((string)(((object[])(record.Data))[43])));
-      this.TextField(1780, 0, 4, 1, ((string)(((object[])(record.Data))[44])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1780, 0, 4, 1, ((string)(((object[])(record.Data))[44])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1785, 0, 80, 1, ((string)(((object[])(record.Data))[45])));
       this.TextField(1866, 0, 35, 1, ((string)(((object[])(record.Data))[46])));
-      this.TextField(1902, 0, 4, 1, ((string)(((object[])(record.Data))[47])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(1902, 0, 4, 1, ((string)(((object[])(record.Data))[47])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       this.TextField(1907, 0, 80, 1, ((string)(((object[])(record.Data))[48])));
       this.TextField(1988, 0, 35, 1, ((string)(((object[])(record.Data))[49])));
       // This last year field ends at column 2027, so the record is exactly 2028 columns wide,
       // which is the width GetSize returns. Any field that is widened or added must move this end
       // point and the size together.
-      this.TextField(2024, 0, 4, 1, ((string)(((object[])(record.Data))[50])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.alignRight);
+      this.TextField(2024, 0, 4, 1, ((string)(((object[])(record.Data))[50])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
     }
     
     /// <summary>

@@ -13,7 +13,7 @@ namespace ZENRIVAN.iExport_251_286
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		public KMPRuntime.Report.TextOutputEngine IOExport_K_RodzinaNo;
-		[ParentProgram(AutoConstructorLink:false, DisableClosingIfHasParent:true)]
+		[ParentProgram(false, true)]
 		public ZENRIVAN.iExport_251_286.iExport_251_286  parent;
 		private Report_Export_K_RodzinaNowa_Export_K_RodzinaNowa textDataExport_K_RodzinaNowa_Export_K_RodzinaNowa;
 		public ZENRIVAN.Model.TableK_RodzinaNowa tableK_RodzinaNowa = new ZENRIVAN.Model.TableK_RodzinaNowa();
@@ -287,7 +287,7 @@ tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.Data_STRING = (System.String)("");
 tableK_RodzinaNowa.Oper.Operator = (System.String)("");
 // The timestamp starts at Dates.InitialDate rather than zero, and RowFinalize prints it with the
 // "DD/MM/YYYYZ" mask.
-tableK_RodzinaNowa.DataCzas.Data = (System.Int64)(Dates.InitialDate);
+tableK_RodzinaNowa.DataCzas.Data = Dates.InitialDate;
 
 				
 			}

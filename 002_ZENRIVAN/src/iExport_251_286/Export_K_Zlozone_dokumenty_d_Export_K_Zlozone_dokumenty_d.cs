@@ -324,7 +324,7 @@ namespace ZENRIVAN.iExport_251_286 {
 			// Columns are zero-based and each field is separated from the next by one unwritten
 			// column, so start = previous start + previous width + 1 (e.g. 0+10+1 = 11, 11+7+1 =
 			// 19). Changing one width shifts every later start here and in Read.
-			TextField(0, 0, 10, 1, ((string)data[0]) , TextOutputForm.HorizontalAlign.HAlignRight); 
+			TextField(0, 0, 10, 1, ((string)data[0]) , TextOutputForm.HorizontalAlign.Right); 
 			TextField(11, 0, 7, 1, ((string)data[1])); 
 			TextField(19, 0, 8, 1, ((string)data[2])); 
 			TextField(28, 0, 5, 1, ((string)data[3])); 

@@ -17,7 +17,7 @@ namespace ZENRIVAN.iExport_251_286 {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public iExport_251_286 parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableK_Zyranci;
-		private Report_Export_K_Zyranci_Export_K_Zyranci textDataExport_K_Zyranci_Export_K_Zyranci;
+		private ZENRIVAN.iExport_170_226.Report_Export_K_Zyranci_Export_K_Zyranci_1 textDataExport_K_Zyranci_Export_K_Zyranci;
 		public ZENRIVAN.Model.TableK_Zyranci tableK_Zyranci = new ZENRIVAN.Model.TableK_Zyranci();
 
 		public Export_K_Zyranci() : this(null) {
@@ -93,7 +93,7 @@ namespace ZENRIVAN.iExport_251_286 {
 			// fixed position in the line. The two arrays are built from identical calls, so a mask
 			// changed in one must be changed in the other. The order of entries must match the
 			// field order expected by the report class.
-			IOExport_K_Zyranci.Append(typeof(Report_Export_K_Zyranci_Export_K_Zyranci), new object[] {
+			IOExport_K_Zyranci.Append(typeof(ZENRIVAN.iExport_170_226.Report_Export_K_Zyranci_Export_K_Zyranci_1), new object[] {
 				KMPRuntime.Lang.Language.Str(this.tableK_Zyranci.LpZapisuPM, "##########"),
 				KMPRuntime.Lang.Language.Str(this.tableK_Zyranci.LpZyranta, "##########"),
 				KMPRuntime.Lang.Language.Str(this.tableK_Zyranci.NrEwidZyranta, "##########P0Z0"),
@@ -203,7 +203,7 @@ namespace ZENRIVAN.iExport_251_286 {
 			// therefore needs a non-null parent, which the parameterless constructor does not
 			// supply.
 			this.IOExport_K_Zyranci = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), false, true);
-			this.textDataExport_K_Zyranci_Export_K_Zyranci = new Report_Export_K_Zyranci_Export_K_Zyranci(this);
+			this.textDataExport_K_Zyranci_Export_K_Zyranci = new ZENRIVAN.iExport_170_226.Report_Export_K_Zyranci_Export_K_Zyranci_1();
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			// Rows are read by position from 0 upward. The loop stops at the first row for which

@@ -37,16 +37,16 @@ namespace ZENRIVAN.iExport_251_286
             TextField(59, 0, 5, 1, (string)((object[])record.Data)[2]);
             // The numeric fields at 65 to 86 and 111 to 133 are right-aligned, so their digits
             // line up on the right within the field.
-            TextField(65, 0, 6, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-            TextField(72, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
-            TextField(79, 0, 6, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-            TextField(86, 0, 6, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
+            TextField(65, 0, 6, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+            TextField(72, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
+            TextField(79, 0, 6, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+            TextField(86, 0, 6, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
             TextField(93, 0, 5, 1, (string)((object[])record.Data)[7]);
             TextField(99, 0, 5, 1, (string)((object[])record.Data)[8]);
             TextField(105, 0, 5, 1, (string)((object[])record.Data)[9]);
-            TextField(111, 0, 10, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-            TextField(122, 0, 10, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-            TextField(133, 0, 10, 1, (string)((object[])record.Data)[12], HorizontalAlign.RIGHT);
+            TextField(111, 0, 10, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
+            TextField(122, 0, 10, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+            TextField(133, 0, 10, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
             TextField(144, 0, 30, 1, (string)((object[])record.Data)[13]);
             TextField(175, 0, 30, 1, (string)((object[])record.Data)[14]);
             TextField(206, 0, 50, 1, (string)((object[])record.Data)[15]);

@@ -225,7 +225,7 @@ namespace ZENRIVAN.iExport_251_286 {
 				tableTAB_Wysokosci_pozyczek.ReadDataCzas(_DataRecord6282590169);
 			} else {
 				tableTAB_Wysokosci_pozyczek.ResetIdentity();
-				tableTAB_Wysokosci_pozyczek.Rok = ((Decimal)0);
+				tableTAB_Wysokosci_pozyczek.Rok = 0;
 				tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika = "";
 				tableTAB_Wysokosci_pozyczek.MaxLimitKwoty = ((Decimal)0);
 				tableTAB_Wysokosci_pozyczek.MaxProcKosztow = ((Decimal)0);

@@ -43,7 +43,7 @@ namespace ZENRIVAN.iExport_251_286
 		/// type throws InvalidCastException at its cast. Array index order follows the field order
 		/// of the line, so inserting a value in the middle of the array moves every later value
 		/// into the wrong column. Counters, prices, amounts and instalment counts are passed
-		/// HorizontalAlign.right, while text and date columns keep the default alignment. Most
+		/// HorizontalAlign.Right, while text and date columns keep the default alignment. Most
 		/// fields leave one column free before the next; for example, nrwniosku covers 30 to 44 and
 		/// datawniosku starts at 46.
 		/// </summary>
@@ -52,15 +52,15 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(0,0,10,1) field lpzapisu - replaced by text
 
-			base.TextField(0,0,10,1,(string)(((object[])record.Data)[0]),HorizontalAlign.right);
+			base.TextField(0,0,10,1,(string)(((object[])record.Data)[0]),HorizontalAlign.Right);
 
 //			(11,0,10,1) field nrewid - replaced by text
 
-			base.TextField(11,0,10,1,(string)(((object[])record.Data)[1]),HorizontalAlign.right);
+			base.TextField(11,0,10,1,(string)(((object[])record.Data)[1]),HorizontalAlign.Right);
 
 //			(19,0,10,1) field lpczr - replaced by text
 
-			base.TextField(19,0,10,1,(string)(((object[])record.Data)[2]),HorizontalAlign.right);
+			base.TextField(19,0,10,1,(string)(((object[])record.Data)[2]),HorizontalAlign.Right);
 
 //			(30,0,15,1) field nrwniosku - replaced by text
 
@@ -96,55 +96,55 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(398,0,16,1) field cenaswiadczenia - replaced by text
 
-			base.TextField(398,0,16,1,(string)(((object[])record.Data)[11]),HorizontalAlign.right);
+			base.TextField(398,0,16,1,(string)(((object[])record.Data)[11]),HorizontalAlign.Right);
 
 //			(415,0,16,1) field cenapracownika - replaced by text
 
-			base.TextField(415,0,16,1,(string)(((object[])record.Data)[12]),HorizontalAlign.right);
+			base.TextField(415,0,16,1,(string)(((object[])record.Data)[12]),HorizontalAlign.Right);
 
 //			(432,0,7,1) field procentdofinansowania - replaced by text
 
-			base.TextField(432,0,7,1,(string)(((object[])record.Data)[13]),HorizontalAlign.right);
+			base.TextField(432,0,7,1,(string)(((object[])record.Data)[13]),HorizontalAlign.Right);
 
 //			(440,0,16,1) field kwotadofinansowania - replaced by text
 
-			base.TextField(440,0,16,1,(string)(((object[])record.Data)[14]),HorizontalAlign.right);
+			base.TextField(440,0,16,1,(string)(((object[])record.Data)[14]),HorizontalAlign.Right);
 
 //			(457,0,16,1) field kwotaiks - replaced by text
 
-			base.TextField(457,0,16,1,(string)(((object[])record.Data)[15]),HorizontalAlign.right);
+			base.TextField(457,0,16,1,(string)(((object[])record.Data)[15]),HorizontalAlign.Right);
 
 //			(474,0,16,1) field kwotapodatkuiks - replaced by text
 
-			base.TextField(474,0,16,1,(string)(((object[])record.Data)[16]),HorizontalAlign.right);
+			base.TextField(474,0,16,1,(string)(((object[])record.Data)[16]),HorizontalAlign.Right);
 
 //			(491,0,16,1) field kwotapracownika - replaced by text
 
-			base.TextField(491,0,16,1,(string)(((object[])record.Data)[17]),HorizontalAlign.right);
+			base.TextField(491,0,16,1,(string)(((object[])record.Data)[17]),HorizontalAlign.Right);
 
 //			(508,0,16,1) field kwotapodatkupracownika - replaced by text
 
-			base.TextField(508,0,16,1,(string)(((object[])record.Data)[18]),HorizontalAlign.right);
+			base.TextField(508,0,16,1,(string)(((object[])record.Data)[18]),HorizontalAlign.Right);
 
 //			(525,0,16,1) field kwotawolnaodpodatku - replaced by text
 
-			base.TextField(525,0,16,1,(string)(((object[])record.Data)[19]),HorizontalAlign.right);
+			base.TextField(525,0,16,1,(string)(((object[])record.Data)[19]),HorizontalAlign.Right);
 
 //			(542,0,16,1) field ogolemkwotafss - replaced by text
 
-			base.TextField(542,0,16,1,(string)(((object[])record.Data)[20]),HorizontalAlign.right);
+			base.TextField(542,0,16,1,(string)(((object[])record.Data)[20]),HorizontalAlign.Right);
 
 //			(559,0,16,1) field ogolemkwotaiks - replaced by text
 
-			base.TextField(559,0,16,1,(string)(((object[])record.Data)[21]),HorizontalAlign.right);
+			base.TextField(559,0,16,1,(string)(((object[])record.Data)[21]),HorizontalAlign.Right);
 
 //			(576,0,16,1) field ogolemkwotapracownika - replaced by text
 
-			base.TextField(576,0,16,1,(string)(((object[])record.Data)[22]),HorizontalAlign.right);
+			base.TextField(576,0,16,1,(string)(((object[])record.Data)[22]),HorizontalAlign.Right);
 
 //			(593,0,16,1) field kwotazaliczki - replaced by text
 
-			base.TextField(593,0,16,1,(string)(((object[])record.Data)[23]),HorizontalAlign.right);
+			base.TextField(593,0,16,1,(string)(((object[])record.Data)[23]),HorizontalAlign.Right);
 
 //			(610,0,15,1) field nrfaktury - replaced by text
 
@@ -156,7 +156,7 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(637,0,6,1) field iloscrat - replaced by text
 
-			base.TextField(637,0,6,1,(string)(((object[])record.Data)[26]),HorizontalAlign.right);
+			base.TextField(637,0,6,1,(string)(((object[])record.Data)[26]),HorizontalAlign.Right);
 
 //			(644,0,10,1) field datazatwdowyplaty - replaced by text
 
@@ -168,7 +168,7 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(657,0,10,1) field nrkthpodmswiadczacy - replaced by text
 
-			base.TextField(657,0,10,1,(string)(((object[])record.Data)[29]),HorizontalAlign.right);
+			base.TextField(657,0,10,1,(string)(((object[])record.Data)[29]),HorizontalAlign.Right);
 
 //			(665,0,30,1) field nazwapodmswiadczacy - replaced by text
 
@@ -192,15 +192,15 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(770,0,16,1) field kwotazwrotu - replaced by text
 
-			base.TextField(770,0,16,1,(string)(((object[])record.Data)[35]),HorizontalAlign.right);
+			base.TextField(770,0,16,1,(string)(((object[])record.Data)[35]),HorizontalAlign.Right);
 
 //			(787,0,6,1) field ilerat_zwrotu - replaced by text
 
-			base.TextField(787,0,6,1,(string)(((object[])record.Data)[36]),HorizontalAlign.right);
+			base.TextField(787,0,6,1,(string)(((object[])record.Data)[36]),HorizontalAlign.Right);
 
 //			(794,0,10,1) field lpkategorii - replaced by text
 
-			base.TextField(794,0,10,1,(string)(((object[])record.Data)[37]),HorizontalAlign.right);
+			base.TextField(794,0,10,1,(string)(((object[])record.Data)[37]),HorizontalAlign.Right);
 
 //			(805,0,5,1) field czyiks - replaced by text
 
@@ -232,7 +232,7 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(861,0,10,1) field nrrozliczenia - replaced by text
 
-			base.TextField(861,0,10,1,(string)(((object[])record.Data)[45]),HorizontalAlign.right);
+			base.TextField(861,0,10,1,(string)(((object[])record.Data)[45]),HorizontalAlign.Right);
 
 //			(872,0,10,1) field datarozliczenia - replaced by text
 
@@ -336,23 +336,23 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(1034,0,16,1) field proczajeciesadowe - replaced by text
 
-			base.TextField(1034,0,16,1,(string)(((object[])record.Data)[71]),HorizontalAlign.right);
+			base.TextField(1034,0,16,1,(string)(((object[])record.Data)[71]),HorizontalAlign.Right);
 
 //			(1051,0,16,1) field kwotazajeciesadoweiks - replaced by text
 
-			base.TextField(1051,0,16,1,(string)(((object[])record.Data)[72]),HorizontalAlign.right);
+			base.TextField(1051,0,16,1,(string)(((object[])record.Data)[72]),HorizontalAlign.Right);
 
 //			(1068,0,16,1) field n3 - replaced by text
 
-			base.TextField(1068,0,16,1,(string)(((object[])record.Data)[73]),HorizontalAlign.right);
+			base.TextField(1068,0,16,1,(string)(((object[])record.Data)[73]),HorizontalAlign.Right);
 
 //			(1085,0,16,1) field n4 - replaced by text
 
-			base.TextField(1085,0,16,1,(string)(((object[])record.Data)[74]),HorizontalAlign.right);
+			base.TextField(1085,0,16,1,(string)(((object[])record.Data)[74]),HorizontalAlign.Right);
 
 //			(1102,0,16,1) field n5 - replaced by text
 
-			base.TextField(1102,0,16,1,(string)(((object[])record.Data)[75]),HorizontalAlign.right);
+			base.TextField(1102,0,16,1,(string)(((object[])record.Data)[75]),HorizontalAlign.Right);
 
 //			(1119,0,30,1) field a30_1 - replaced by text
 
@@ -368,7 +368,7 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(1232,0,10,1) field lpzapisuzrodla - replaced by text
 
-			base.TextField(1232,0,10,1,(string)(((object[])record.Data)[79]),HorizontalAlign.right);
+			base.TextField(1232,0,10,1,(string)(((object[])record.Data)[79]),HorizontalAlign.Right);
 
 //			(1243,0,10,1) field oper - replaced by text
 

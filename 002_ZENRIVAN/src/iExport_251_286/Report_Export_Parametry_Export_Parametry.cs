@@ -35,7 +35,7 @@ protected override void Generate( OutputRecord record)
 {
 // Fields are laid out as start plus width plus one blank, e.g. 0+10+1 = 11 and 11+20+1 = 32. The
 // period number and the three amounts are right-aligned.
-TextField(0,0,10,1,(string)((object[])record.Data)[0],TextOutputForm.RIGHT);
+TextField(0,0,10,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
 TextField(11,0,20,1,(string)((object[])record.Data)[1]);
 TextField(32,0,30,1,(string)((object[])record.Data)[2]);
 TextField(63,0,100,1,(string)((object[])record.Data)[3]);
@@ -50,9 +50,9 @@ TextField(394,0,1,1,(string)((object[])record.Data)[11]);
 TextField(396,0,5,1,(string)((object[])record.Data)[12]);
 TextField(402,0,5,1,(string)((object[])record.Data)[13]);
 TextField(408,0,5,1,(string)((object[])record.Data)[14]);
-TextField(414,0,16,1,(string)((object[])record.Data)[15],TextOutputForm.RIGHT);
-TextField(431,0,16,1,(string)((object[])record.Data)[16],TextOutputForm.RIGHT);
-TextField(448,0,16,1,(string)((object[])record.Data)[17],TextOutputForm.RIGHT);
+TextField(414,0,16,1,(string)((object[])record.Data)[15],TextOutputForm.HorizontalAlign.Right);
+TextField(431,0,16,1,(string)((object[])record.Data)[16],TextOutputForm.HorizontalAlign.Right);
+TextField(448,0,16,1,(string)((object[])record.Data)[17],TextOutputForm.HorizontalAlign.Right);
 TextField(465,0,10,1,(string)((object[])record.Data)[18]);
 TextField(476,0,10,1,(string)((object[])record.Data)[19]);
 }

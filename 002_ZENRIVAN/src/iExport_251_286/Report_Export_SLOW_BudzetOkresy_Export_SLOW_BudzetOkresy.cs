@@ -31,7 +31,7 @@ namespace ZENRIVAN.iExport_251_286 {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Each entry is cast to String, so a record.Data element of any other type fails here
 			// with an invalid cast. A null entry passes the cast unchanged.
-			TextField(0, 0, 10, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(0, 0, 10, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(11, 0, 10, 1, (String)((object[])record.Data)[1]);
 			TextField(22, 0, 10, 1, (String)((object[])record.Data)[2]);
 			TextField(33, 0, 5, 1, (String)((object[])record.Data)[3]);
@@ -66,11 +66,11 @@ namespace ZENRIVAN.iExport_251_286 {
 			// The five 16-wide fields at indexes 32 to 36 are right-aligned, like the first field,
 			// so their text sits against the right edge of the column. The value at 32 fills
 			// 238–253 and the next field starts at 255.
-			TextField(238, 0, 16, 1, (String)((object[])record.Data)[32], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(255, 0, 16, 1, (String)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(272, 0, 16, 1, (String)((object[])record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(289, 0, 16, 1, (String)((object[])record.Data)[35], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(306, 0, 16, 1, (String)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(238, 0, 16, 1, (String)((object[])record.Data)[32], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(255, 0, 16, 1, (String)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(272, 0, 16, 1, (String)((object[])record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(289, 0, 16, 1, (String)((object[])record.Data)[35], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(306, 0, 16, 1, (String)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			// The free-text fields are wider: two of 30 columns (323–352 and 354–383) and one of
 			// 50 (385–434).
 			TextField(323, 0, 30, 1, (String)((object[])record.Data)[37]);

@@ -70,11 +70,11 @@ namespace ZENRIVAN.iExport_251_286
             TextField(213, 0, 10, 1, (string)data[25]);
             // The five 16-wide amount columns are right-aligned, so their digits line up at the
             // end of the field. Read takes them back as raw text, padding included.
-            TextField(224, 0, 16, 1, (string)data[26],HorizontalAlign.right);
-            TextField(241, 0, 16, 1, (string)data[27],HorizontalAlign.right);
-            TextField(258, 0, 16, 1, (string)data[28],HorizontalAlign.right);
-            TextField(275, 0, 16, 1, (string)data[29],HorizontalAlign.right);
-            TextField(292, 0, 16, 1, (string)data[30],HorizontalAlign.right);
+            TextField(224, 0, 16, 1, (string)data[26],HorizontalAlign.Right);
+            TextField(241, 0, 16, 1, (string)data[27],HorizontalAlign.Right);
+            TextField(258, 0, 16, 1, (string)data[28],HorizontalAlign.Right);
+            TextField(275, 0, 16, 1, (string)data[29],HorizontalAlign.Right);
+            TextField(292, 0, 16, 1, (string)data[30],HorizontalAlign.Right);
             TextField(309, 0, 30, 1, (string)data[31]);
             TextField(340, 0, 30, 1, (string)data[32]);
             TextField(371, 0, 50, 1, (string)data[33]);

@@ -68,11 +68,11 @@ TextField(226,0,10,1,(string)((object[])record.Data)[28]);
 TextField(237,0,15,1,(string)((object[])record.Data)[29]);
 // The five 16-wide numeric columns are right-aligned so the digits line up; every other column
 // here keeps the default alignment.
-TextField(253,0,16,1,(string)((object[])record.Data)[30],TextOutputForm.RIGHT);
-TextField(270,0,16,1,(string)((object[])record.Data)[31],TextOutputForm.RIGHT);
-TextField(287,0,16,1,(string)((object[])record.Data)[32],TextOutputForm.RIGHT);
-TextField(304,0,16,1,(string)((object[])record.Data)[33],TextOutputForm.RIGHT);
-TextField(321,0,16,1,(string)((object[])record.Data)[34],TextOutputForm.RIGHT);
+TextField(253,0,16,1,(string)((object[])record.Data)[30],TextOutputForm.HorizontalAlign.Right);
+TextField(270,0,16,1,(string)((object[])record.Data)[31],TextOutputForm.HorizontalAlign.Right);
+TextField(287,0,16,1,(string)((object[])record.Data)[32],TextOutputForm.HorizontalAlign.Right);
+TextField(304,0,16,1,(string)((object[])record.Data)[33],TextOutputForm.HorizontalAlign.Right);
+TextField(321,0,16,1,(string)((object[])record.Data)[34],TextOutputForm.HorizontalAlign.Right);
 TextField(338,0,30,1,(string)((object[])record.Data)[35]);
 TextField(369,0,30,1,(string)((object[])record.Data)[36]);
 TextField(400,0,50,1,(string)((object[])record.Data)[37]);

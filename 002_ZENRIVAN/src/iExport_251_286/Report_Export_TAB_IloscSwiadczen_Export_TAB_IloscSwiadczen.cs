@@ -33,10 +33,10 @@ public class Report_Export_TAB_IloscSwiadczen_Export_TAB_IloscSwiadczen : KMPRun
 		// Only the year, the two counts and the five identifiers are explicitly left-justified.
 		// The other fields use the default alignment, so changing alignment here changes how
 		// values sit within their columns.
-		TextField (  0,  0,  4,  1, (string)((object[])record.Data) [  0], Horizontal: HorizontalAlign.LeftJustify);		// "Rok"
+		TextField (  0,  0,  4,  1, (string)((object[])record.Data) [  0], HorizontalAlign.Left);		// "Rok"
 		TextField (  5,  0,  7,  1, (string)((object[])record.Data) [  1]);		// "_Kod_ze_słownika"
-		TextField ( 13,  0,  6,  1, (string)((object[])record.Data) [  2], Horizontal: HorizontalAlign.LeftJustify);		// "IleWRoku"
-		TextField ( 20,  0,  6,  1, (string)((object[])record.Data) [  3], Horizontal: HorizontalAlign.LeftJustify);		// "IleLatPrzerwy"
+		TextField ( 13,  0,  6,  1, (string)((object[])record.Data) [  2], HorizontalAlign.Left);		// "IleWRoku"
+		TextField ( 20,  0,  6,  1, (string)((object[])record.Data) [  3], HorizontalAlign.Left);		// "IleLatPrzerwy"
 		TextField ( 27,  0,  1,  1, (string)((object[])record.Data) [  4]);		// "A1"
 		TextField ( 29,  0,  1,  1, (string)((object[])record.Data) [  5]);		// "A2"
 		TextField ( 31,  0,  1,  1, (string)((object[])record.Data) [  6]);		// "A3"
@@ -65,11 +65,11 @@ public class Report_Export_TAB_IloscSwiadczen_Export_TAB_IloscSwiadczen : KMPRun
 		TextField (165,  0, 10,  1, (string)((object[])record.Data) [ 26]);		// "D5"
 		// Identifiers are 16 columns wide, so starts step by 17 (176, 193, 210, 227, 244). The
 		// last one ends at 259, and column 260 is left unused before A30_1.
-		TextField (176,  0, 16,  1, (string)((object[])record.Data) [ 27], Horizontal: HorizontalAlign.LeftJustify);		// "Num_SwiadczenieKontynuowanegoID"
-		TextField (193,  0, 16,  1, (string)((object[])record.Data) [ 28], Horizontal: HorizontalAlign.LeftJustify);		// "Num_OsobaID"
-		TextField (210,  0, 16,  1, (string)((object[])record.Data) [ 29], Horizontal: HorizontalAlign.LeftJustify);		// "Num_RodzinaID"
-		TextField (227,  0, 16,  1, (string)((object[])record.Data) [ 30], Horizontal: HorizontalAlign.LeftJustify);		// "Num_ŚwiadczenieID"
-		TextField (244,  0, 16,  1, (string)((object[])record.Data) [ 31], Horizontal: HorizontalAlign.LeftJustify);		// "Num_ŚwiadczeniePrzerwaID"
+		TextField (176,  0, 16,  1, (string)((object[])record.Data) [ 27], HorizontalAlign.Left);		// "Num_SwiadczenieKontynuowanegoID"
+		TextField (193,  0, 16,  1, (string)((object[])record.Data) [ 28], HorizontalAlign.Left);		// "Num_OsobaID"
+		TextField (210,  0, 16,  1, (string)((object[])record.Data) [ 29], HorizontalAlign.Left);		// "Num_RodzinaID"
+		TextField (227,  0, 16,  1, (string)((object[])record.Data) [ 30], HorizontalAlign.Left);		// "Num_ŚwiadczenieID"
+		TextField (244,  0, 16,  1, (string)((object[])record.Data) [ 31], HorizontalAlign.Left);		// "Num_ŚwiadczeniePrzerwaID"
 		// The free-text fields are 30, 30 and 50 wide, starting at 261, 292 and 323.
 		TextField (261,  0, 30,  1, (string)((object[])record.Data) [ 32]);		// "A30_1"
 		TextField (292,  0, 30,  1, (string)((object[])record.Data) [ 33]);		// "A30_2"

@@ -1,4 +1,5 @@
 using KMPRuntime.Report;
+using KMPRuntime.Lang;
 
 namespace ZENRIVAN.iExport_251_286 {
 	/// <summary>

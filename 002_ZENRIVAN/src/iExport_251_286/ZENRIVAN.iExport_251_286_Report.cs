@@ -37,11 +37,11 @@ namespace ZENRIVAN.iExport_251_286 {
 			// Every field leaves one blank column before the next one. Here columns 0 to 9 are
 			// used, 10 is blank and the next field starts at 11. Keep that spacing when inserting
 			// fields so the offsets stay consistent.
-			TextField( 0,  0, 10, 1, (string)((Object[])record.Data)[ 0], HorizontalAlign.RIGHT);
-			TextField(11,  0,  4, 1, (string)((Object[])record.Data)[ 1], HorizontalAlign.RIGHT);
-			TextField(16,  0, 10, 1, (string)((Object[])record.Data)[ 2], HorizontalAlign.RIGHT);
-			TextField(27,  0, 16, 1, (string)((Object[])record.Data)[ 3], HorizontalAlign.RIGHT);
-			TextField(44,  0, 16, 1, (string)((Object[])record.Data)[ 4], HorizontalAlign.RIGHT);
+			TextField( 0,  0, 10, 1, (string)((Object[])record.Data)[ 0], HorizontalAlign.Right);
+			TextField(11,  0,  4, 1, (string)((Object[])record.Data)[ 1], HorizontalAlign.Right);
+			TextField(16,  0, 10, 1, (string)((Object[])record.Data)[ 2], HorizontalAlign.Right);
+			TextField(27,  0, 16, 1, (string)((Object[])record.Data)[ 3], HorizontalAlign.Right);
+			TextField(44,  0, 16, 1, (string)((Object[])record.Data)[ 4], HorizontalAlign.Right);
 			// The five one-column flags (slots 5 to 9) sit at every second column, from 61 to 69.
 			TextField(61,  0,  1, 1, (string)((Object[])record.Data)[ 5]);
 			TextField(63,  0,  1, 1, (string)((Object[])record.Data)[ 6]);
@@ -68,11 +68,11 @@ namespace ZENRIVAN.iExport_251_286 {
 			TextField(199, 0, 10, 1, (string)((Object[])record.Data)[27]);
 			// The five 19-wide amounts (slots 28 to 32) are right-aligned, like slots 0 to 4. All
 			// other text fields use the default alignment.
-			TextField(210, 0, 19, 1, (string)((Object[])record.Data)[28], HorizontalAlign.RIGHT);
-			TextField(230, 0, 19, 1, (string)((Object[])record.Data)[29], HorizontalAlign.RIGHT);
-			TextField(250, 0, 19, 1, (string)((Object[])record.Data)[30], HorizontalAlign.RIGHT);
-			TextField(270, 0, 19, 1, (string)((Object[])record.Data)[31], HorizontalAlign.RIGHT);
-			TextField(290, 0, 19, 1, (string)((Object[])record.Data)[32], HorizontalAlign.RIGHT);
+			TextField(210, 0, 19, 1, (string)((Object[])record.Data)[28], HorizontalAlign.Right);
+			TextField(230, 0, 19, 1, (string)((Object[])record.Data)[29], HorizontalAlign.Right);
+			TextField(250, 0, 19, 1, (string)((Object[])record.Data)[30], HorizontalAlign.Right);
+			TextField(270, 0, 19, 1, (string)((Object[])record.Data)[31], HorizontalAlign.Right);
+			TextField(290, 0, 19, 1, (string)((Object[])record.Data)[32], HorizontalAlign.Right);
 			TextField(310, 0, 30, 1, (string)((Object[])record.Data)[33]);
 			TextField(341, 0, 30, 1, (string)((Object[])record.Data)[34]);
 			TextField(372, 0, 50, 1, (string)((Object[])record.Data)[35]);

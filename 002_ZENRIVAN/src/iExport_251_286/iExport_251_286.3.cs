@@ -320,19 +320,19 @@ namespace ZENRIVAN.iExport_251_286
       // Column positions here must match those in Read column for column, or a line written here
       // will not read back into the same fields. Fields mostly sit one column apart, for example
       // 0+10 ends at 10 and the next starts at 11.
-      this.TextField(0, 0, 10, 1, (string)((Object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(0, 0, 10, 1, (string)((Object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
       this.TextField(11, 0, 2, 1, (string)((Object[])record.Data)[1]);
 
-      this.TextField(14, 0, 10, 1, (string)((Object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(14, 0, 10, 1, (string)((Object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(25, 0, 4, 1, (string)((Object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(25, 0, 4, 1, (string)((Object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(30, 0, 10, 1, (string)((Object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(30, 0, 10, 1, (string)((Object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
       // This field is written from column 41 with width 10, and the next field starts at column
       // 49.
-      this.TextField(41, 0, 10, 1, (string)((Object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(41, 0, 10, 1, (string)((Object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
       this.TextField(49, 0, 15, 1, (string)((Object[])record.Data)[6]);
 
@@ -342,17 +342,17 @@ namespace ZENRIVAN.iExport_251_286
 
       // The amount fields are 16 wide to hold a value formatted with "N############.##", for
       // example twelve digit places, a point and two decimals, right padded.
-      this.TextField(76, 0, 16, 1, (string)((Object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(76, 0, 16, 1, (string)((Object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(93, 0, 16, 1, (string)((Object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(93, 0, 16, 1, (string)((Object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(110, 0, 4, 1, (string)((Object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(110, 0, 4, 1, (string)((Object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(115, 0, 2, 1, (string)((Object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(115, 0, 2, 1, (string)((Object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(118, 0, 4, 1, (string)((Object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(118, 0, 4, 1, (string)((Object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(123, 0, 7, 1, (string)((Object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(123, 0, 7, 1, (string)((Object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
       this.TextField(131, 0, 7, 1, (string)((Object[])record.Data)[15]);
 
@@ -372,17 +372,17 @@ namespace ZENRIVAN.iExport_251_286
 
       this.TextField(233, 0, 20, 1, (string)((Object[])record.Data)[23]);
 
-      this.TextField(254, 0, 10, 1, (string)((Object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(254, 0, 10, 1, (string)((Object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(265, 0, 10, 1, (string)((Object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(265, 0, 10, 1, (string)((Object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(276, 0, 16, 1, (string)((Object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(276, 0, 16, 1, (string)((Object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(293, 0, 16, 1, (string)((Object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(293, 0, 16, 1, (string)((Object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(310, 0, 16, 1, (string)((Object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(310, 0, 16, 1, (string)((Object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      this.TextField(327, 0, 16, 1, (string)((Object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightPadded);
+      this.TextField(327, 0, 16, 1, (string)((Object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
       this.TextField(344, 0, 10, 1, (string)((Object[])record.Data)[30]);
 

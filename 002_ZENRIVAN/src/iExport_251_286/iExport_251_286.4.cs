@@ -326,9 +326,9 @@ Language.Str(tableTAB_NrWniosku.DataCzas, @"DD/MM/YYYYZ")
 			// The Data casts assume every value is a string, which holds because RowFinalize
 			// passes each one through Language.Str.
 			TextField(0, 0, 15, 1, (string)record.Data[0]);
-			TextField(16, 0, 10, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(27, 0, 5, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(33, 0, 10, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(16, 0, 10, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(27, 0, 5, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(33, 0, 10, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
 			TextField(44, 0, 1, 1, (string)record.Data[4]);
 			TextField(46, 0, 1, 1, (string)record.Data[5]);
 			TextField(48, 0, 1, 1, (string)record.Data[6]);
@@ -346,8 +346,8 @@ Language.Str(tableTAB_NrWniosku.DataCzas, @"DD/MM/YYYYZ")
 			TextField(151, 0, 10, 1, (string)record.Data[18]);
 			// The two amount fields are 19 wide and right-aligned, so the numbers line up on the
 			// right edge of the field.
-			TextField(162, 0, 19, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(182, 0, 19, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(162, 0, 19, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Right);
+			TextField(182, 0, 19, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Right);
 			TextField(202, 0, 10, 1, (string)record.Data[21]);
 			TextField(213, 0, 10, 1, (string)record.Data[22]);
 		}

@@ -313,7 +313,7 @@ namespace ZENRIVAN.iImport_170_226
             this.executionControl.CurrentDataRow = RowNumber;
             // End of file is checked after the row is set up. Once the input is exhausted, the row
             // is neither bound nor written, and returning false ends the loop in InitializeForm.
-            bool isEOF = Files.EOF(this, 0, 1);
+            bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if ((success) && !(isEOF))
             {

@@ -311,7 +311,7 @@ namespace ZENRIVAN.iImport_170_226 {
 			executionControl.BindControls = false;
 			bool loaded = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (loaded && !eof) {
 				BindControls();

@@ -459,7 +459,7 @@ namespace ZENRIVAN.iImport_170_226 {
       executionControl.BindControls = false;
       bool result = DataInitialize (RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool EOF = Files.EOF (this, 0, 1);
+      bool EOF = KMPRuntime.Report.Files.EOF (this, 0, 1);
       executionControl.BindControls = true;
       if (result && !EOF) {
         BindControls ();

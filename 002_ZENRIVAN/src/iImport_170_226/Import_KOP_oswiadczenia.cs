@@ -414,7 +414,7 @@ namespace ZENRIVAN.iImport_170_226
 
             // The loop stops on either condition. In create mode DataInitialize always returns
             // true, so the end of the text file is then the only stop.
-            bool isEOF = Files.EOF(this, 0, 1);
+            bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (result && !isEOF)
             {

@@ -361,7 +361,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.CurrentDataRow = RowNumber;
 			// The record for this row is read only later, in RowFinalize. This end-of-file check
 			// therefore sees the state left by the reads for earlier rows.
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			
 			// A row counts only when it was found and the input file is not at its end. In create

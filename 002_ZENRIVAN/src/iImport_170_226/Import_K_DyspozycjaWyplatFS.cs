@@ -391,7 +391,7 @@ namespace ZENRIVAN.iImport_170_226 {
             executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool eof = Files.EOF(this,0,1);
+            bool eof = KMPRuntime.Report.Files.EOF(this,0,1);
             executionControl.BindControls = true;
             // A row counts only if it loaded and the input is not at its end. On either failure
             // the dirty flags are still reset and keys re-enabled, so the form does not stay

@@ -443,7 +443,7 @@ private Report_Import_K_HarmonogramSplatSwi_Import_K_HarmonogramSplatSwi_1 textD
       executionControl.CurrentDataRow = RowNumber;
       // Loading succeeds only if the row was read and the file with index 0 is not at EOF. Either
       // failure ends the InitializeForm loop.
-      bool endOfData = Files.EOF(this, 0, 1);
+      bool endOfData = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
       executionControl.BindControls = true;
       if (result && !endOfData)

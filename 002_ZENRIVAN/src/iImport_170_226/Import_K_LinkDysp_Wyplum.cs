@@ -286,7 +286,7 @@ textDataImport_K_LinkDysp_Wyplum_Import_K_LinkDysp_Wyplum_1 = new Report_Import_
       executionControl.CurrentDataRow = RowNumber;
       // End of file is checked after the row is loaded. When it is true, RowLoadData returns false
       // even if the load succeeded, so the import loop stops.
-      bool endOfFile = Files.EOF(this, 0, 1);
+      bool endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       if (loadResult && !endOfFile)
       {

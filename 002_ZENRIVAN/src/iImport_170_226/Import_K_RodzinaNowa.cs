@@ -321,7 +321,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.BindControls = false;
 			bool readRecord = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool readEOF = Files.EOF(this, 0, 1);
+			bool readEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (readRecord && !readEOF)
 			{

@@ -467,7 +467,7 @@ namespace ZENRIVAN.iImport_170_226 {
             // CurrentDataRow is set only after DataInitialize, so anything reading it during the
             // load still sees the previous row.
             executionControl.CurrentDataRow = RowNumber;
-            var isEOF = Files.EOF(this, 0, 1);
+            var isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if ( isData && !isEOF ) {
                 BindControls();

@@ -396,7 +396,7 @@ namespace ZENRIVAN.iImport_170_226
 			// In create mode DataInitialize always succeeds, so the import loop stops only when
 			// this reports end of the text input. In the other modes it also stops when the data
 			// source has no row at this index.
-			bool EOF = Files.EOF((object)this, 0, 1);
+			bool EOF = KMPRuntime.Report.Files.EOF((object)this, 0, 1);
 			executionControl.BindControls = true;
 			if (success && !EOF)
 			{

@@ -345,7 +345,7 @@ namespace ZENRIVAN.iImport_170_226
             executionControl.BindControls = false;
             bool bProcessing = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool bLoadError = Files.EOF(this, 0, 1);
+            bool bLoadError = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // ResetDirty follows the load, so values just read or defaulted do not count as
             // changes. The first BindControls runs while DisableKeys is still true, and the second

@@ -333,7 +333,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.CurrentDataRow = RowNumber;
 			// This is taken after CurrentDataRow is set. A false result here or from
 			// DataInitialize ends the loop in InitializeForm.
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (dataInitialized && !eof)
 			{

@@ -255,7 +255,7 @@ namespace ZENRIVAN.iImport_170_226 {
             executionControl.BindControls = false;
             var result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (!(result && !eof)) {
                 ResetDirty(); executionControl.DisableKeys = false;

@@ -290,7 +290,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.BindControls = false;
 			bool dataOK = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool wasEOF = Files.EOF(this, 0, 1);
+			bool wasEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (((dataOK == true) && (wasEOF == false)))
 			{

@@ -334,7 +334,7 @@ namespace  ZENRIVAN.iImport_170_226
 
 			// A row counts as loaded only if DataInitialize succeeded and the end-of-file check is
 			// false.
-			bool eofValue = Files.EOF(this, 0, (1));
+			bool eofValue = KMPRuntime.Report.Files.EOF(this, 0, (1));
 			executionControl.BindControls = true;
 
 			if (retValue && !eofValue)

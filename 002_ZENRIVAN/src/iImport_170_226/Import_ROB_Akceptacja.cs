@@ -263,7 +263,7 @@ tableROB_Akceptacja.NrWniosku.eventUpdate_Nr_dokumentu -= new EventHandler(BindC
 
      this.executionControl.CurrentDataRow = RowNumber;
 
-        bool isEOF = Files.EOF(this, 0, 1);
+        bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
      this.executionControl.BindControls = true;
 

@@ -11,6 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
+using Report = KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

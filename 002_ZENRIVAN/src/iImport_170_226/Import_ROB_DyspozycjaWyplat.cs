@@ -250,7 +250,7 @@ namespace ZENRIVAN.iImport_170_226
 			bool MatchingRow=DataInitialize(RowNumber);
 			executionControl.CurrentDataRow=RowNumber;
 
-			bool fileState=Files.EOF(this,0,1);
+			bool fileState=KMPRuntime.Report.Files.EOF(this,0,1);
 			executionControl.BindControls=true;
 
 			// False when there is no row at RowNumber or the input file is at its end, which stops
@@ -355,7 +355,7 @@ namespace ZENRIVAN.iImport_170_226
 
 				//Pasywne przetwarzanie wielu okien nakladkowych.
 
-				if(Main_Program.Main_Program.This.ProcessKeys(inputKey,this))
+				if(Main_Program.This.ProcessKeys(inputKey,this))
 					inputKey=null;
 
 				if(Keyboard.IsEventKey(inputKey,EventDefs.EventClose))

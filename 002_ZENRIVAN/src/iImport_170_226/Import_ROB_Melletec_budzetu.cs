@@ -177,7 +177,7 @@ namespace ZENRIVAN.iImport_170_226 {
 			
 			// A row counts as loaded only if it was found and this end-of-file check is false.
 			// Returning false is what ends the loop in InitializeForm.
-			bool EOF = Files.EOF(this, 0, 1);
+			bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			
 			executionControl.BindControls = true;
 			if (Found && !EOF) {

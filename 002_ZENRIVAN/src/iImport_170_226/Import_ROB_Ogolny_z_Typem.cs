@@ -475,7 +475,7 @@ namespace ZENRIVAN.iImport_170_226
             this.executionControl.BindControls = false;
             bool loaded = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             // A row counts as loaded only when DataInitialize succeeded and the input file is not
             // at its end. Either failure ends the import loop in InitializeForm.
@@ -710,7 +710,7 @@ namespace ZENRIVAN.iImport_170_226
                 // Each handler below sets key to null once it has dealt with the key. A handled
                 // key therefore reaches neither the global handler nor SendKeys. The main program
                 // gets the first chance at it, after the child program.
-                if (Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (Main_Program.This.ProcessKeys(key, this))
                 {
                     key = null;
                 }

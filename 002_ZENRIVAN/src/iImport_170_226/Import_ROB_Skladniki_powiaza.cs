@@ -206,7 +206,7 @@ namespace ZENRIVAN.iImport_170_226
 			
 			// End of file is checked after DataInitialize. In create mode DataInitialize always
 			// succeeds, so this check is what stops the import.
-			var result = Files.EOF( this , 0 , 1 );
+			var result = KMPRuntime.Report.Files.EOF( this , 0 , 1 );
 			
 			executionControl.BindControls = true;
 			

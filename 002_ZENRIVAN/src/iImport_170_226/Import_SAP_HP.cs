@@ -312,7 +312,7 @@ public CursorParkControl recordFinalizeControl;
 		executionControl.BindControls = false;
 		bool result = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow = RowNumber;
-		bool eof = Files.EOF(this, 0, 1);
+		bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 		executionControl.BindControls = true;
 		if(result && !eof)
 			{

@@ -362,7 +362,7 @@ namespace ZENRIVAN.iImport_170_226
             executionControl.CurrentDataRow = RowNumber;
             // A row only counts as loaded if it was found and the input file isn't at end of file.
             // This is the loop's stop condition.
-            bool fileEof = Files.EOF(this, 0, 1);
+            bool fileEof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (found && !fileEof)
             {

@@ -331,7 +331,7 @@ public class Import_SLOW_GrupySwiadczen : Form
 
 		executionControl.CurrentDataRow = RowNumber;
 
-		bool eof = Files.EOF(this, 0, 1);
+		bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 		executionControl.BindControls = true;
 		
 		if ((status == true && eof == false))

@@ -234,7 +234,7 @@ public class Import_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form {
 		executionControl.CurrentDataRow = RowNumber;
 		// EOF is checked after DataInitialize. In create mode DataInitialize always returns true,
 		// so end of the input file is the only thing that stops the import loop.
-		bool isEOF = Files.EOF(this, 0, 1);
+		bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 		executionControl.BindControls = true;
 		if (retVal && !isEOF) {
 			// Controls are bound once before ResetDirty and again after keys are re-enabled. Every

@@ -284,7 +284,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.CurrentDataRow = RowNumber;
 			// End of file is checked after the row is initialised. A row counts as loaded only
 			// when both conditions allow it.
-			bool endOfFile = Files.EOF(this, 0, 1);
+			bool endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			
 			if (loaded && !endOfFile)
@@ -406,7 +406,7 @@ namespace ZENRIVAN.iImport_170_226
 				
 				// The main program gets the first chance at every key. A null value marks keys as
 				// handled, so later branches and the resend at the end skip them.
-				if (Main_Program.Main_Program.This.ProcessKeys(keys, this)) keys = null;
+				if (Main_Program.This.ProcessKeys(keys, this)) keys = null;
 
 				if (Keyboard.IsEventKey(keys, EventDefs.EventClose))
 				{

@@ -278,7 +278,7 @@ namespace ZENRIVAN.iImport_170_226
             executionControl.BindControls = false;
             bool row = DataInitialize( RowNumber );
             executionControl.CurrentDataRow = RowNumber;
-            bool eof = Files.EOF( this, 0, 1 );
+            bool eof = KMPRuntime.Report.Files.EOF( this, 0, 1 );
             executionControl.BindControls = true;
             if ( row && !eof )
             {

@@ -229,7 +229,7 @@ namespace ZENRIVAN.iImport_170_226
 
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool endOfFile = Files.EOF(this, 0, 1);
+			bool endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 			if (result && !endOfFile)

@@ -192,7 +192,7 @@ namespace ZENRIVAN.iImport_170_226
          executionControl.CurrentDataRow = RowNumber;
          // A row counts as loaded only if data was found and the file is not at its end. In create
          // mode DataInitialize always returns true, so only end of file stops the loop.
-         var eof = Files.EOF(this,0,1);
+         var eof = KMPRuntime.Report.Files.EOF(this,0,1);
          executionControl.BindControls = true;
          if ((dataFound) && (!eof))
          {

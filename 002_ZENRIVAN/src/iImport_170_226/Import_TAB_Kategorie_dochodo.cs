@@ -312,7 +312,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eOF = Files.EOF(this, 0, 1);
+			bool eOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if(result && !eOF)
 			{

@@ -402,7 +402,7 @@ namespace ZENRIVAN.iImport_170_226
 			bool returnValue = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// A row that loads still ends the loop if the input is at end of file.
-			bool loopEnds = Files.EOF(this, 0, 1);
+			bool loopEnds = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			
 			if (returnValue && !loopEnds)

@@ -355,7 +355,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.CurrentDataRow = RowNumber;
 			// End of file is checked after the row is loaded. When it is true the method returns
 			// false, and that is what ends the import loop in InitializeForm.
-			bool eofCheck = Files.EOF(this, 0, 1);
+			bool eofCheck = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (!dataInit || eofCheck)
 			{

@@ -281,7 +281,7 @@ namespace ZENRIVAN.iImport_170_226
 			this.executionControl.BindControls = false;
 			bool success = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if (success && !eof)
 			{

@@ -298,7 +298,7 @@ namespace ZENRIVAN.iImport_170_226
       this.executionControl.CurrentDataRow = RowNumber;
       // Files.EOF is checked before RowFinalize reads this row's record. When it reports true, the
       // row is not processed and the loop ends.
-      bool eof = Files.EOF(this,0,1);
+      bool eof = KMPRuntime.Report.Files.EOF(this,0,1);
       this.executionControl.BindControls = true;
       if (result && !eof)
       {

@@ -242,7 +242,7 @@ namespace ZENRIVAN.iImport_170_226
 			executionControl.BindControls = false;
 			bool isLoaded = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool isEOF = Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			// A row counts as loaded only when DataInitialize succeeds and the input is not at
 			// EOF. In create mode DataInitialize always returns true, so the import loop ends only

@@ -309,7 +309,7 @@ public class Import_TAB_WysokoscSwiadczen : Form {
         executionControl.CurrentDataRow = RowNumber;
         // The end-of-file test comes after DataInitialize has already cleared or read the fields.
         // A row reached at end of input is therefore loaded but never processed or written.
-        bool endFile = Files.EOF(this, 0, 1);
+        bool endFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
         executionControl.BindControls = true;
         if ((initLoad) && (!endFile)) {
             BindControls();

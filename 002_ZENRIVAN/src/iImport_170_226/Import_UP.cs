@@ -304,7 +304,7 @@ namespace ZENRIVAN.iImport_170_226
             executionControl.BindControls = false;
             bool dataInitialize = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool isEOF = Files.EOF(this, 0, 1);
+            bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // A row counts only if the field buffer was filled and the text input is not at end of
             // file. Returning false ends the loop in InitializeForm and makes Cancel or Refresh

@@ -423,7 +423,7 @@ namespace ZENRIVAN.iImport_170_226
 			bool DataExist = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// A row that has data but sits at end of input still counts as no more rows.
-			bool EOFTest = Files.EOF(
+			bool EOFTest = KMPRuntime.Report.Files.EOF(
 				this, 0, 1);
 			executionControl.BindControls = true;
 			if (DataExist && !EOFTest)

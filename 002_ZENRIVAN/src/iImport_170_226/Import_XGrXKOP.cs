@@ -163,7 +163,7 @@ namespace ZENRIVAN.iImport_170_226
 			tableXGrXKOP.CreateTable();
 			tableXGrXKOP.SetWhereFilter("");
 			// A custom sort, when set, replaces ordering by key 1.
-			tableXGrXKOP.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableXGrXKOP.GetKey((decimal)1, (bool)true));
+			tableXGrXKOP.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableXGrXKOP.GetKey(1, true));
 			DataSourcetableXGrXKOP = tableXGrXKOP.GetSource();
 			if (DataSourcetableXGrXKOP != null)
 			{

@@ -57,7 +57,7 @@ namespace ZENRIVAN.iImport_170_226
         {
 		// Centred, not left-aligned like most fields. The same column range is read back as a raw
 		// string in Read.
-		base.TextField(0, 0, 10,1, (string)((object[])record.Data)[0], 	    TextOutputForm.HorizontalAlign.Hcenter );
+		base.TextField(0, 0, 10,1, (string)((object[])record.Data)[0], 	    TextOutputForm.HorizontalAlign.Center );
     base.TextField(11, 0, 30,1, (string)((object[])record.Data)[1] );
 		base.TextField(42, 0, 12,1, (string)((object[])record.Data)[2] );
 		base.TextField(55, 0, 12,1, (string)((object[])record.Data)[3] );
@@ -95,7 +95,7 @@ namespace ZENRIVAN.iImport_170_226
 		base.TextField(596, 0, 13,1, (string)((object[])record.Data)[34] );
 		// Centred 11-column field. Read takes it into the PESEL_String property without a format,
 		// so padding from centring arrives in that raw value.
-		base.TextField(610, 0, 11,1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.Hcenter );
+		base.TextField(610, 0, 11,1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.Center );
 		base.TextField(622, 0, 7,1, (string)((object[])record.Data)[36] );
 		base.TextField(630, 0, 9,1, (string)((object[])record.Data)[37] );
 		base.TextField(640, 0, 30,1, (string)((object[])record.Data)[38] );
@@ -111,7 +111,7 @@ namespace ZENRIVAN.iImport_170_226
 		base.TextField(812, 0, 7,1, (string)((object[])record.Data)[48] );
 		base.TextField(820, 0, 30,1, (string)((object[])record.Data)[49] );
 		// Four-column centred field, read back into Rok_ukonczenia_String.
-		base.TextField(851, 0, 4,1, (string)((object[])record.Data)[50], TextOutputForm.HorizontalAlign.Hcenter );
+		base.TextField(851, 0, 4,1, (string)((object[])record.Data)[50], TextOutputForm.HorizontalAlign.Center );
 		base.TextField(856, 0, 10,1, (string)((object[])record.Data)[51] );
 		base.TextField(867, 0, 1,1, (string)((object[])record.Data)[52] );
 		base.TextField(869, 0, 30,1, (string)((object[])record.Data)[53] );
@@ -121,7 +121,7 @@ namespace ZENRIVAN.iImport_170_226
 		base.TextField(961, 0, 1,1, (string)((object[])record.Data)[57] );
 		base.TextField(963, 0, 11,1, (string)((object[])record.Data)[58] );
 		// Centred 9-column field, read back into Numer_archiwalny_String.
-		base.TextField(975, 0, 9,1, (string)((object[])record.Data)[59], TextOutputForm.HorizontalAlign.Hcenter );
+		base.TextField(975, 0, 9,1, (string)((object[])record.Data)[59], TextOutputForm.HorizontalAlign.Center );
 		base.TextField(985, 0, 1,1, (string)((object[])record.Data)[60] );
 		base.TextField(987, 0, 10,1, (string)((object[])record.Data)[61] );
 		base.TextField(998, 0, 10,1, (string)((object[])record.Data)[62] );
@@ -150,11 +150,11 @@ namespace ZENRIVAN.iImport_170_226
 		// Five centred 25-column fields. Each takes 26 columns with its separator: 1160, 1186,
 		// 1212, 1238, 1264. They are read back as raw strings into the Numeric_NN_String
 		// properties.
-		base.TextField(1160, 0, 25,1, (string)((object[])record.Data)[83], TextOutputForm.HorizontalAlign.Hcenter );
-		base.TextField(1186, 0, 25,1, (string)((object[])record.Data)[84], TextOutputForm.HorizontalAlign.Hcenter );
-		base.TextField(1212, 0, 25,1, (string)((object[])record.Data)[85], TextOutputForm.HorizontalAlign.Hcenter );
-		base.TextField(1238, 0, 25,1, (string)((object[])record.Data)[86], TextOutputForm.HorizontalAlign.Hcenter );
-		base.TextField(1264, 0, 25,1, (string)((object[])record.Data)[87], TextOutputForm.HorizontalAlign.Hcenter );
+		base.TextField(1160, 0, 25,1, (string)((object[])record.Data)[83], TextOutputForm.HorizontalAlign.Center );
+		base.TextField(1186, 0, 25,1, (string)((object[])record.Data)[84], TextOutputForm.HorizontalAlign.Center );
+		base.TextField(1212, 0, 25,1, (string)((object[])record.Data)[85], TextOutputForm.HorizontalAlign.Center );
+		base.TextField(1238, 0, 25,1, (string)((object[])record.Data)[86], TextOutputForm.HorizontalAlign.Center );
+		base.TextField(1264, 0, 25,1, (string)((object[])record.Data)[87], TextOutputForm.HorizontalAlign.Center );
 		base.TextField(1290, 0, 1,1, (string)((object[])record.Data)[88] );
 		base.TextField(1292, 0, 1,1, (string)((object[])record.Data)[89] );
 		base.TextField(1294, 0, 1,1, (string)((object[])record.Data)[90] );

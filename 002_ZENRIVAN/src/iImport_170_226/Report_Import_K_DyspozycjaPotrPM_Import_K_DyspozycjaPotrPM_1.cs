@@ -37,23 +37,23 @@ namespace ZENRIVAN.iImport_170_226
 			// Fields are separated by one blank column. Each start is the previous start plus its
 			// width plus one: 0 + 10 + 1 = 11, then 11 + 4 + 1 = 16. Numeric-style fields are
 			// right-aligned within their width, and text fields keep the default alignment.
-			TextField( 0,  0, 10,  1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 11,  0, 4,  1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 16,  0, 10,  1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 27,  0, 10,  1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField( 0,  0, 10,  1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+			TextField( 11,  0, 4,  1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+			TextField( 16,  0, 10,  1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
+			TextField( 27,  0, 10,  1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
 			TextField( 38,  0, 15,  1, (string)((object[])record.Data)[4]);
 			TextField( 54,  0, 7,  1, (string)((object[])record.Data)[5]);
 			TextField( 62,  0, 50,  1, (string)((object[])record.Data)[6]);
-			TextField( 113,  0, 16,  1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField( 113,  0, 16,  1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
 			TextField( 130,  0, 8,  1, (string)((object[])record.Data)[8]);
-			TextField( 139,  0, 16,  1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField( 139,  0, 16,  1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
 			TextField( 156,  0, 8,  1, (string)((object[])record.Data)[10]);
-			TextField( 165,  0, 16,  1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField( 165,  0, 16,  1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
 			TextField( 182,  0, 8,  1, (string)((object[])record.Data)[12]);
-			TextField( 191,  0, 10,  1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 202,  0, 10,  1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 213,  0, 10,  1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 224,  0, 10,  1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField( 191,  0, 10,  1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
+			TextField( 202,  0, 10,  1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+			TextField( 213,  0, 10,  1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
+			TextField( 224,  0, 10,  1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
 			TextField( 235,  0, 10,  1, (string)((object[])record.Data)[17]);
 			TextField( 246,  0, 10,  1, (string)((object[])record.Data)[18]);
 			TextField( 257,  0, 15,  1, (string)((object[])record.Data)[19]);
@@ -86,11 +86,11 @@ namespace ZENRIVAN.iImport_170_226
 			TextField( 411,  0, 10,  1, (string)((object[])record.Data)[42]);
 			// The five right-aligned sixteen-wide fields repeat every 17 columns: 422, 439, 456,
 			// 473 and 490.
-			TextField( 422,  0, 16,  1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 439,  0, 16,  1, (string)((object[])record.Data)[44], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 456,  0, 16,  1, (string)((object[])record.Data)[45], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 473,  0, 16,  1, (string)((object[])record.Data)[46], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField( 490,  0, 16,  1, (string)((object[])record.Data)[47], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField( 422,  0, 16,  1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.Right);
+			TextField( 439,  0, 16,  1, (string)((object[])record.Data)[44], TextOutputForm.HorizontalAlign.Right);
+			TextField( 456,  0, 16,  1, (string)((object[])record.Data)[45], TextOutputForm.HorizontalAlign.Right);
+			TextField( 473,  0, 16,  1, (string)((object[])record.Data)[46], TextOutputForm.HorizontalAlign.Right);
+			TextField( 490,  0, 16,  1, (string)((object[])record.Data)[47], TextOutputForm.HorizontalAlign.Right);
 			TextField( 507,  0, 30,  1, (string)((object[])record.Data)[48]);
 			TextField( 538,  0, 30,  1, (string)((object[])record.Data)[49]);
 			TextField( 569,  0, 50,  1, (string)((object[])record.Data)[50]);

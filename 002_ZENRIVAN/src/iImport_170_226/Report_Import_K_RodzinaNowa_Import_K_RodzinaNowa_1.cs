@@ -44,8 +44,8 @@ namespace ZENRIVAN.iImport_170_226
             TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);
             // Columns 1, 2, 14 and 15 are right-aligned. Read passes them straight to the _String
             // setters without ValStr, so those setters receive any leading padding.
-            TextField(4, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-            TextField(15, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
+            TextField(4, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+            TextField(15, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
             TextField(26, 0, 2, 1, (string)((object[])record.Data)[3]);
             TextField(29, 0, 51, 1, (string)((object[])record.Data)[4]);
             TextField(81, 0, 16, 1, (string)((object[])record.Data)[5]);
@@ -57,8 +57,8 @@ namespace ZENRIVAN.iImport_170_226
             TextField(176, 0, 15, 1, (string)((object[])record.Data)[11]);
             TextField(192, 0, 1, 1, (string)((object[])record.Data)[12]);
             TextField(194, 0, 2, 1, (string)((object[])record.Data)[13]);
-            TextField(197, 0, 7, 1, (string)((object[])record.Data)[14], HorizontalAlign.RIGHT);
-            TextField(205, 0, 7, 1, (string)((object[])record.Data)[15], HorizontalAlign.RIGHT);
+            TextField(197, 0, 7, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+            TextField(205, 0, 7, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
             TextField(213, 0, 15, 1, (string)((object[])record.Data)[16]);
             TextField(229, 0, 50, 1, (string)((object[])record.Data)[17]);
             TextField(280, 0, 10, 1, (string)((object[])record.Data)[18]);
@@ -85,12 +85,10 @@ namespace ZENRIVAN.iImport_170_226
         /// </summary>
         public override void Read()
         {
-            // Three characters hold at most 999, which fits the short this is cast to.
-            parent.tableK_RodzinaNowa.SySlow = (short)KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 3, 1), parent.tableK_RodzinaNowa.FormatSySlow);
+            parent.tableK_RodzinaNowa.SySlow = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 3, 1), parent.tableK_RodzinaNowa.FormatSySlow);
             parent.tableK_RodzinaNowa.NrEwid_String = TextRead(4, 0, 10, 1);
             parent.tableK_RodzinaNowa.LpCzR_String = TextRead(15, 0, 10, 1);
-            // Two characters hold at most 99, which fits the byte cast.
-            parent.tableK_RodzinaNowa.KodPokrew = (byte)KMPRuntime.Lang.Language.ValStr(TextRead(26, 0, 2, 1), parent.tableK_RodzinaNowa.FormatKodPokrew);
+            parent.tableK_RodzinaNowa.KodPokrew = KMPRuntime.Lang.Language.ValStr(TextRead(26, 0, 2, 1), parent.tableK_RodzinaNowa.FormatKodPokrew);
             parent.tableK_RodzinaNowa.Nazwisko = (string)KMPRuntime.Lang.Language.ValStr(TextRead(29, 0, 51, 1), parent.tableK_RodzinaNowa.FormatNazwisko);
             parent.tableK_RodzinaNowa.Imie1 = (string)KMPRuntime.Lang.Language.ValStr(TextRead(81, 0, 16, 1), parent.tableK_RodzinaNowa.FormatImie1);
             parent.tableK_RodzinaNowa.Imie2 = (string)KMPRuntime.Lang.Language.ValStr(TextRead(98, 0, 16, 1), parent.tableK_RodzinaNowa.FormatImie2);
@@ -123,9 +121,7 @@ namespace ZENRIVAN.iImport_170_226
             parent.tableK_RodzinaNowa.DataDokWyrej.Data_STRING = (string)KMPRuntime.Lang.Language.ValStr(TextRead(365, 0, 10, 1), parent.tableK_RodzinaNowa.DataDokWyrej.FormatData_STRING);
             parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING = (string)KMPRuntime.Lang.Language.ValStr(TextRead(376, 0, 10, 1), parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.FormatData_STRING);
             parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.Data_STRING = (string)KMPRuntime.Lang.Language.ValStr(TextRead(387, 0, 10, 1), parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.FormatData_STRING);
-            // A ten-character column is parsed with the operator format and then narrowed to
-            // short.
-            parent.tableK_RodzinaNowa.Oper.Operator = (short)KMPRuntime.Lang.Language.ValStr(TextRead(398, 0, 10, 1), parent.tableK_RodzinaNowa.Oper.FormatOperator);
+            parent.tableK_RodzinaNowa.Oper.Operator = KMPRuntime.Lang.Language.ValStr(TextRead(398, 0, 10, 1), parent.tableK_RodzinaNowa.Oper.FormatOperator);
             // The last column is assigned as a raw string, with no parsing format applied.
             parent.tableK_RodzinaNowa.DataCzas.Data_String = TextRead(409, 0, 10, 1);
         }

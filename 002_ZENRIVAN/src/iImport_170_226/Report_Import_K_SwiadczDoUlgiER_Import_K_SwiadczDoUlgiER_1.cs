@@ -21,32 +21,32 @@ namespace ZENRIVAN.iImport_170_226
       // Each column is followed by one blank separator. For example, columns 0–9 hold the first
       // value, 10 is a gap, and the next column starts at 11. Index i of record.Data fills the
       // i-th column, so the array order must match these positions.
-      TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-      TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-      TextField(16, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-      TextField(19, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+      TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+      TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+      TextField(16, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+      TextField(19, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
       TextField(30, 0, 60, 1, (string)((object[])record.Data)[4]);
       TextField(91, 0, 8, 1, (string)((object[])record.Data)[5]);
       // Amount columns are right-aligned and 16 wide. Text and code columns keep the default
       // alignment.
-      TextField(100, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
+      TextField(100, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
       TextField(117, 0, 5, 1, (string)((object[])record.Data)[7]);
       TextField(123, 0, 20, 1, (string)((object[])record.Data)[8]);
       TextField(144, 0, 10, 1, (string)((object[])record.Data)[9]);
-      TextField(155, 0, 16, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-      TextField(172, 0, 16, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
+      TextField(155, 0, 16, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
+      TextField(172, 0, 16, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
       TextField(189, 0, 1, 1, (string)((object[])record.Data)[12]);
       TextField(191, 0, 1, 1, (string)((object[])record.Data)[13]);
       TextField(193, 0, 5, 1, (string)((object[])record.Data)[14]);
       TextField(199, 0, 5, 1, (string)((object[])record.Data)[15]);
       TextField(205, 0, 20, 1, (string)((object[])record.Data)[16]);
       TextField(226, 0, 20, 1, (string)((object[])record.Data)[17]);
-      TextField(247, 0, 10, 1, (string)((object[])record.Data)[18], HorizontalAlign.RIGHT);
-      TextField(258, 0, 10, 1, (string)((object[])record.Data)[19], HorizontalAlign.RIGHT);
-      TextField(269, 0, 16, 1, (string)((object[])record.Data)[20], HorizontalAlign.RIGHT);
-      TextField(286, 0, 16, 1, (string)((object[])record.Data)[21], HorizontalAlign.RIGHT);
-      TextField(303, 0, 16, 1, (string)((object[])record.Data)[22], HorizontalAlign.RIGHT);
-      TextField(320, 0, 16, 1, (string)((object[])record.Data)[23], HorizontalAlign.RIGHT);
+      TextField(247, 0, 10, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
+      TextField(258, 0, 10, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
+      TextField(269, 0, 16, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
+      TextField(286, 0, 16, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
+      TextField(303, 0, 16, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
+      TextField(320, 0, 16, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
       TextField(337, 0, 10, 1, (string)((object[])record.Data)[24]);
       TextField(348, 0, 10, 1, (string)((object[])record.Data)[25]);
     }

@@ -29,7 +29,7 @@ namespace ZENRIVAN.iImport_170_226
 			// throw. Each field starts one column past the end of the previous one, leaving one
 			// separator column. For example, 0 + 10 + 1 = 11 and 11 + 20 + 1 = 32. Read uses the
 			// same positions, so a width change here must be made there too.
-			TextField(0, 0, 10, 1, (System.String)(((System.Object [])(record.Data)) [0]), HorizontalAlign.right);
+			TextField(0, 0, 10, 1, (System.String)(((System.Object [])(record.Data)) [0]), HorizontalAlign.Right);
 			TextField(11, 0, 20, 1, (System.String)(((System.Object [])(record.Data)) [1]));
 			TextField(32, 0, 30, 1, (System.String)(((System.Object [])(record.Data)) [2]));
 			TextField(63, 0, 100, 1, (System.String)(((System.Object [])(record.Data)) [3]));
@@ -44,9 +44,9 @@ namespace ZENRIVAN.iImport_170_226
 			TextField(396, 0, 5, 1, (System.String)(((System.Object [])(record.Data)) [12]));
 			TextField(402, 0, 5, 1, (System.String)(((System.Object [])(record.Data)) [13]));
 			TextField(408, 0, 5, 1, (System.String)(((System.Object [])(record.Data)) [14]));
-			TextField(414, 0, 16, 1, (System.String)(((System.Object [])(record.Data)) [15]), HorizontalAlign.right);
-			TextField(431, 0, 16, 1, (System.String)(((System.Object [])(record.Data)) [16]), HorizontalAlign.right);
-			TextField(448, 0, 16, 1, (System.String)(((System.Object [])(record.Data)) [17]), HorizontalAlign.right);
+			TextField(414, 0, 16, 1, (System.String)(((System.Object [])(record.Data)) [15]), HorizontalAlign.Right);
+			TextField(431, 0, 16, 1, (System.String)(((System.Object [])(record.Data)) [16]), HorizontalAlign.Right);
+			TextField(448, 0, 16, 1, (System.String)(((System.Object [])(record.Data)) [17]), HorizontalAlign.Right);
 			TextField(465, 0, 10, 1, (System.String)(((System.Object [])(record.Data)) [18]));
 			TextField(476, 0, 10, 1, (System.String)(((System.Object [])(record.Data)) [19]));
 		}

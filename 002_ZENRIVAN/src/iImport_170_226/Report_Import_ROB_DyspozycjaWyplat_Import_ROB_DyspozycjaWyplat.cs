@@ -35,11 +35,11 @@ namespace ZENRIVAN.iImport_170_226
 			// Columns 0, 2, 13, 29, 90 and 110 leave a one-column gap between fields; Read uses
 			// the same positions, so a change here must be mirrored there or import misaligns.
 			TextField(0, 0, 1, 1, (string)((object[])record.Data)[0]);
-			TextField(2, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.CENTER);
+			TextField(2, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
 			TextField(13, 0, 15, 1, (string)((object[])record.Data)[2]);
 			TextField(29, 0, 60, 1, (string)((object[])record.Data)[3]);
-			TextField(90, 0, 19, 1, (string)((object[])record.Data)[4], HorizontalAlign.CENTER);
-			TextField(110, 0, 19, 1, (string)((object[])record.Data)[5], HorizontalAlign.CENTER);
+			TextField(90, 0, 19, 1, (string)((object[])record.Data)[4], HorizontalAlign.Center);
+			TextField(110, 0, 19, 1, (string)((object[])record.Data)[5], HorizontalAlign.Center);
 		}
 
 		public override void Read()

@@ -34,38 +34,38 @@ namespace ZENRIVAN.iImport_170_226
 			TextField(50, 0, 60, 1, (string)((object[])(record.Data))[3]);
 			// Year, month and the amounts are centred in their columns. The text fields before
 			// them use the default alignment.
-			TextField(111, 0, 4,1, (string)((object[])(record.Data))[4], HorizontalAlign.CENTER);
-			TextField(116, 0, 2, 1, (string)((object[])(record.Data))[5], HorizontalAlign.CENTER);
+			TextField(111, 0, 4,1, (string)((object[])(record.Data))[4], HorizontalAlign.Center);
+			TextField(116, 0, 2, 1, (string)((object[])(record.Data))[5], HorizontalAlign.Center);
 			// Indices 6 to 18 fill the thirteen 19-character debit slots from 119 to 359. These
 			// are read back into WN_0 to WN_12.
-			TextField(119, 0, 19, 1, (string)((object[])(record.Data))[6], HorizontalAlign.CENTER);
-			TextField(139, 0, 19, 1, (string)((object[])(record.Data))[7], HorizontalAlign.CENTER);
-			TextField(159, 0, 19, 1, (string)((object[])(record.Data))[8], HorizontalAlign.CENTER);		
-			TextField(179, 0, 19, 1, (string)((object[])(record.Data))[9], HorizontalAlign.CENTER);
-			TextField(199, 0, 19, 1, (string)((object[])(record.Data))[10], HorizontalAlign.CENTER);
-			TextField(219, 0, 19, 1, (string)((object[])(record.Data))[11], HorizontalAlign.CENTER);
-			TextField(239, 0, 19, 1, (string)((object[])(record.Data))[12], HorizontalAlign.CENTER);
-			TextField(259, 0, 19, 1, (string)((object[])(record.Data))[13], HorizontalAlign.CENTER);
-			TextField(279, 0, 19, 1, (string)((object[])(record.Data))[14], HorizontalAlign.CENTER);
-			TextField(299, 0, 19, 1, (string)((object[])(record.Data))[15], HorizontalAlign.CENTER);
-			TextField(319, 0, 19, 1, (string)((object[])(record.Data))[16], HorizontalAlign.CENTER);
-			TextField(339, 0, 19, 1, (string)((object[])(record.Data))[17], HorizontalAlign.CENTER);
-			TextField(359, 0, 19, 1, (string)((object[])(record.Data))[18], HorizontalAlign.CENTER);		
+			TextField(119, 0, 19, 1, (string)((object[])(record.Data))[6], HorizontalAlign.Center);
+			TextField(139, 0, 19, 1, (string)((object[])(record.Data))[7], HorizontalAlign.Center);
+			TextField(159, 0, 19, 1, (string)((object[])(record.Data))[8], HorizontalAlign.Center);		
+			TextField(179, 0, 19, 1, (string)((object[])(record.Data))[9], HorizontalAlign.Center);
+			TextField(199, 0, 19, 1, (string)((object[])(record.Data))[10], HorizontalAlign.Center);
+			TextField(219, 0, 19, 1, (string)((object[])(record.Data))[11], HorizontalAlign.Center);
+			TextField(239, 0, 19, 1, (string)((object[])(record.Data))[12], HorizontalAlign.Center);
+			TextField(259, 0, 19, 1, (string)((object[])(record.Data))[13], HorizontalAlign.Center);
+			TextField(279, 0, 19, 1, (string)((object[])(record.Data))[14], HorizontalAlign.Center);
+			TextField(299, 0, 19, 1, (string)((object[])(record.Data))[15], HorizontalAlign.Center);
+			TextField(319, 0, 19, 1, (string)((object[])(record.Data))[16], HorizontalAlign.Center);
+			TextField(339, 0, 19, 1, (string)((object[])(record.Data))[17], HorizontalAlign.Center);
+			TextField(359, 0, 19, 1, (string)((object[])(record.Data))[18], HorizontalAlign.Center);		
 			// Indices 19 to 31 fill the credit slots from 379 to 619. These are read back into
 			// MA_0 to MA_12, so the debit block must stay directly before the credit block.
-			TextField(379, 0, 19, 1, (string)((object[])(record.Data))[19], HorizontalAlign.CENTER);
-			TextField(399, 0, 19, 1, (string)((object[])(record.Data))[20], HorizontalAlign.CENTER);
-			TextField(419, 0, 19, 1, (string)((object[])(record.Data))[21], HorizontalAlign.CENTER);
-			TextField(439, 0, 19, 1, (string)((object[])(record.Data))[22], HorizontalAlign.CENTER);
-			TextField(459, 0, 19, 1, (string)((object[])(record.Data))[23], HorizontalAlign.CENTER);
-			TextField(479, 0, 19, 1, (string)((object[])(record.Data))[24], HorizontalAlign.CENTER);
-			TextField(499, 0, 19, 1, (string)((object[])(record.Data))[25], HorizontalAlign.CENTER);
-			TextField(519, 0, 19, 1, (string)((object[])(record.Data))[26], HorizontalAlign.CENTER);		
-			TextField(539, 0, 19, 1, (string)((object[])(record.Data))[27], HorizontalAlign.CENTER);
-			TextField(559, 0, 19, 1, (string)((object[])(record.Data))[28], HorizontalAlign.CENTER);
-			TextField(579, 0, 19, 1, (string)((object[])(record.Data))[29], HorizontalAlign.CENTER);
-			TextField(599, 0, 19, 1, (string)((object[])(record.Data))[30], HorizontalAlign.CENTER);
-			TextField(619, 0, 19, 1, (string)((object[])(record.Data))[31], HorizontalAlign.CENTER);	
+			TextField(379, 0, 19, 1, (string)((object[])(record.Data))[19], HorizontalAlign.Center);
+			TextField(399, 0, 19, 1, (string)((object[])(record.Data))[20], HorizontalAlign.Center);
+			TextField(419, 0, 19, 1, (string)((object[])(record.Data))[21], HorizontalAlign.Center);
+			TextField(439, 0, 19, 1, (string)((object[])(record.Data))[22], HorizontalAlign.Center);
+			TextField(459, 0, 19, 1, (string)((object[])(record.Data))[23], HorizontalAlign.Center);
+			TextField(479, 0, 19, 1, (string)((object[])(record.Data))[24], HorizontalAlign.Center);
+			TextField(499, 0, 19, 1, (string)((object[])(record.Data))[25], HorizontalAlign.Center);
+			TextField(519, 0, 19, 1, (string)((object[])(record.Data))[26], HorizontalAlign.Center);		
+			TextField(539, 0, 19, 1, (string)((object[])(record.Data))[27], HorizontalAlign.Center);
+			TextField(559, 0, 19, 1, (string)((object[])(record.Data))[28], HorizontalAlign.Center);
+			TextField(579, 0, 19, 1, (string)((object[])(record.Data))[29], HorizontalAlign.Center);
+			TextField(599, 0, 19, 1, (string)((object[])(record.Data))[30], HorizontalAlign.Center);
+			TextField(619, 0, 19, 1, (string)((object[])(record.Data))[31], HorizontalAlign.Center);	
 
 		}
 		

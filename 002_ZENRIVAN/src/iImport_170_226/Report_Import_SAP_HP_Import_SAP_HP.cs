@@ -43,14 +43,14 @@ namespace ZENRIVAN.iImport_170_226
         {   
 		    // Each column starts one position after the previous one ends, leaving a single
 		    // separator character. Here 0 + 10 = 10, so the next column starts at 11.
-		    TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-		    TextField(11, 0, 9, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-		    TextField(21, 0, 7, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+		    TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+		    TextField(11, 0, 9, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+		    TextField(21, 0, 7, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 		    // Single-character columns sit two positions apart, for example 29, 31, and later 277,
 		    // 279, 281, 283, 285, because of the separator.
 		    TextField(29, 0, 1, 1, (string)((object[])record.Data)[3]);
 		    TextField(31, 0, 10, 1, (string)((object[])record.Data)[4]);
-		    TextField(42, 0, 3, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+		    TextField(42, 0, 3, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 		    TextField(46, 0, 50, 1, (string)((object[])record.Data)[6]);
 		    TextField(97, 0, 8, 1, (string)((object[])record.Data)[7]);
 		    TextField(106, 0, 50, 1, (string)((object[])record.Data)[8]);
@@ -83,11 +83,11 @@ namespace ZENRIVAN.iImport_170_226
 		    TextField(404, 0, 10, 1, (string)((object[])record.Data)[35]);
 		    // The five 19-wide columns occupy 415..433, 435..453 and so on, up to 495..513. The
 		    // next column therefore starts at 515.
-		    TextField(415, 0, 19, 1, (string)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-		    TextField(435, 0, 19, 1, (string)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-		    TextField(455, 0, 19, 1, (string)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-		    TextField(475, 0, 19, 1, (string)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-		    TextField(495, 0, 19, 1, (string)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+		    TextField(415, 0, 19, 1, (string)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+		    TextField(435, 0, 19, 1, (string)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+		    TextField(455, 0, 19, 1, (string)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+		    TextField(475, 0, 19, 1, (string)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+		    TextField(495, 0, 19, 1, (string)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 		    TextField(515, 0, 30, 1, (string)((object[])record.Data)[41]);
 		    TextField(546, 0, 30, 1, (string)((object[])record.Data)[42]);
 		    TextField(577, 0, 50, 1, (string)((object[])record.Data)[43]);

@@ -40,7 +40,7 @@ public class Report_Import_SLOW_BudzetOkresy_Import_SLOW_BudzetOkresy_1 : TextOu
     {
       // Generate and Read must use the same start columns and widths. Moving or resizing one field
       // here without the matching TextRead shifts every field after it on import.
-      base.TextField(0, 0, 10, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.right);
+      base.TextField(0, 0, 10, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Right);
       base.TextField(11, 0, 10, 1, (string) ((object[]) record.Data)[1]);
       base.TextField(22, 0, 10, 1, (string) ((object[]) record.Data)[2]);
       base.TextField(33, 0, 5, 1, (string) ((object[]) record.Data)[3]);
@@ -79,11 +79,11 @@ public class Report_Import_SLOW_BudzetOkresy_Import_SLOW_BudzetOkresy_1 : TextOu
       // The five 16-column numeric fields are right-aligned, like the period number. Read takes
       // the whole 16 columns and passes them unchanged to the N*_String setters, so any padding
       // reaches those setters.
-      base.TextField(238, 0, 16, 1, (string) ((object[]) record.Data)[32], HorizontalAlign.right);
-      base.TextField(255, 0, 16, 1, (string) ((object[]) record.Data)[33], HorizontalAlign.right);
-      base.TextField(272, 0, 16, 1, (string) ((object[]) record.Data)[34], HorizontalAlign.right);
-      base.TextField(289, 0, 16, 1, (string) ((object[]) record.Data)[35], HorizontalAlign.right);
-      base.TextField(306, 0, 16, 1, (string) ((object[]) record.Data)[36], HorizontalAlign.right);
+      base.TextField(238, 0, 16, 1, (string) ((object[]) record.Data)[32], HorizontalAlign.Right);
+      base.TextField(255, 0, 16, 1, (string) ((object[]) record.Data)[33], HorizontalAlign.Right);
+      base.TextField(272, 0, 16, 1, (string) ((object[]) record.Data)[34], HorizontalAlign.Right);
+      base.TextField(289, 0, 16, 1, (string) ((object[]) record.Data)[35], HorizontalAlign.Right);
+      base.TextField(306, 0, 16, 1, (string) ((object[]) record.Data)[36], HorizontalAlign.Right);
       base.TextField(323, 0, 30, 1, (string) ((object[]) record.Data)[37]);
       base.TextField(354, 0, 30, 1, (string) ((object[]) record.Data)[38]);
       base.TextField(385, 0, 50, 1, (string) ((object[]) record.Data)[39]);

@@ -61,11 +61,11 @@ public class Report_Import_SLOW_GrupySwiadczen_Import_SLOW_GrupySwiadczen_1:KMPR
 		base.TextField(213,0,10,1,(String)((Object[])record.Data)[25]);
 		// The five 16-column amount fields are right-aligned, so shorter values are padded on the
 		// left.
-		base.TextField(224,0,16,1,(String)((Object[])record.Data)[26],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		base.TextField(241,0,16,1,(String)((Object[])record.Data)[27],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		base.TextField(258,0,16,1,(String)((Object[])record.Data)[28],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		base.TextField(275,0,16,1,(String)((Object[])record.Data)[29],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		base.TextField(292,0,16,1,(String)((Object[])record.Data)[30],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+		base.TextField(224,0,16,1,(String)((Object[])record.Data)[26],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		base.TextField(241,0,16,1,(String)((Object[])record.Data)[27],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		base.TextField(258,0,16,1,(String)((Object[])record.Data)[28],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		base.TextField(275,0,16,1,(String)((Object[])record.Data)[29],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		base.TextField(292,0,16,1,(String)((Object[])record.Data)[30],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		base.TextField(309,0,30,1,(String)((Object[])record.Data)[31]);
 		base.TextField(340,0,30,1,(String)((Object[])record.Data)[32]);
 		base.TextField(371,0,50,1,(String)((Object[])record.Data)[33]);

@@ -39,19 +39,19 @@ namespace ZENRIVAN.iImport_170_226
 		{
 			// Centred fields are placed in the middle of their width. What TextRead gives back for
 			// them depends on how the runtime trims the padding.
-			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.MIDDLE);
+			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
 			TextField(11, 0, 2, 1, (string)((object[])record.Data)[1]);
-			TextField(14, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.MIDDLE);
+			TextField(14, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.Center);
 			TextField(25, 0, 15, 1, (string)((object[])record.Data)[3]);
 			TextField(41, 0, 10, 1, (string)((object[])record.Data)[4]);
-			TextField(52, 0, 10, 1, (string)((object[])record.Data)[5], HorizontalAlign.MIDDLE);
-			TextField(63, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.MIDDLE);
-			TextField(80, 0, 16, 1, (string)((object[])record.Data)[7], HorizontalAlign.MIDDLE);
+			TextField(52, 0, 10, 1, (string)((object[])record.Data)[5], HorizontalAlign.Center);
+			TextField(63, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.Center);
+			TextField(80, 0, 16, 1, (string)((object[])record.Data)[7], HorizontalAlign.Center);
 			TextField(97, 0, 40, 1, (string)((object[])record.Data)[8]);
-			TextField(138, 0, 16, 1, (string)((object[])record.Data)[9], HorizontalAlign.MIDDLE);
-			TextField(155, 0, 16, 1, (string)((object[])record.Data)[10], HorizontalAlign.MIDDLE);
-			TextField(172, 0, 16, 1, (string)((object[])record.Data)[11], HorizontalAlign.MIDDLE);
-			TextField(189, 0, 16, 1, (string)((object[])record.Data)[12], HorizontalAlign.MIDDLE);
+			TextField(138, 0, 16, 1, (string)((object[])record.Data)[9], HorizontalAlign.Center);
+			TextField(155, 0, 16, 1, (string)((object[])record.Data)[10], HorizontalAlign.Center);
+			TextField(172, 0, 16, 1, (string)((object[])record.Data)[11], HorizontalAlign.Center);
+			TextField(189, 0, 16, 1, (string)((object[])record.Data)[12], HorizontalAlign.Center);
 			TextField(206, 0, 7, 1, (string)((object[])record.Data)[13]);
 			TextField(214, 0, 7, 1, (string)((object[])record.Data)[14]);
 			TextField(222, 0, 7, 1, (string)((object[])record.Data)[15]);
@@ -73,12 +73,12 @@ namespace ZENRIVAN.iImport_170_226
 			TextField(363, 0, 20, 1, (string)((object[])record.Data)[30]);
 			TextField(384, 0, 50, 1, (string)((object[])record.Data)[31]);
 			TextField(435, 0, 50, 1, (string)((object[])record.Data)[32]);
-			TextField(486, 0, 10, 1, (string)((object[])record.Data)[33], HorizontalAlign.MIDDLE);
-			TextField(497, 0, 10, 1, (string)((object[])record.Data)[34], HorizontalAlign.MIDDLE);
-			TextField(508, 0, 16, 1, (string)((object[])record.Data)[35], HorizontalAlign.MIDDLE);
-			TextField(525, 0, 16, 1, (string)((object[])record.Data)[36], HorizontalAlign.MIDDLE);
-			TextField(542, 0, 16, 1, (string)((object[])record.Data)[37], HorizontalAlign.MIDDLE);
-			TextField(559, 0, 16, 1, (string)((object[])record.Data)[38], HorizontalAlign.MIDDLE);
+			TextField(486, 0, 10, 1, (string)((object[])record.Data)[33], HorizontalAlign.Center);
+			TextField(497, 0, 10, 1, (string)((object[])record.Data)[34], HorizontalAlign.Center);
+			TextField(508, 0, 16, 1, (string)((object[])record.Data)[35], HorizontalAlign.Center);
+			TextField(525, 0, 16, 1, (string)((object[])record.Data)[36], HorizontalAlign.Center);
+			TextField(542, 0, 16, 1, (string)((object[])record.Data)[37], HorizontalAlign.Center);
+			TextField(559, 0, 16, 1, (string)((object[])record.Data)[38], HorizontalAlign.Center);
 			TextField(576, 0, 10, 1, (string)((object[])record.Data)[39]);
 			// Entry 40 is the last one, so record.Data needs at least 41 elements.
 			TextField(587, 0, 10, 1, (string)((object[])record.Data)[40]);

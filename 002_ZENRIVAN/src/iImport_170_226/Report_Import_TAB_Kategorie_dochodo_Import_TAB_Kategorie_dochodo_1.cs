@@ -51,11 +51,11 @@ namespace ZENRIVAN.iImport_170_226
 			// Each field is followed by one blank column: 0 plus width 10 leaves column 10 blank,
 			// so the next field starts at 11. Every element of record.Data must be a string or
 			// null; any other type fails this cast.
-			base.TextField(0, 0, 10, 1, (string)((System.Object[])record.Data)[0], HorizontalAlign.LEFT);
-			base.TextField(11, 0, 4, 1, (string)((System.Object[])record.Data)[1], HorizontalAlign.LEFT);
-			base.TextField(16, 0, 10, 1, (string)((System.Object[])record.Data)[2], HorizontalAlign.LEFT);
-			base.TextField(27, 0, 16, 1, (string)((System.Object[])record.Data)[3], HorizontalAlign.LEFT);
-			base.TextField(44, 0, 16, 1, (string)((System.Object[])record.Data)[4], HorizontalAlign.LEFT);
+			base.TextField(0, 0, 10, 1, (string)((System.Object[])record.Data)[0], HorizontalAlign.Left);
+			base.TextField(11, 0, 4, 1, (string)((System.Object[])record.Data)[1], HorizontalAlign.Left);
+			base.TextField(16, 0, 10, 1, (string)((System.Object[])record.Data)[2], HorizontalAlign.Left);
+			base.TextField(27, 0, 16, 1, (string)((System.Object[])record.Data)[3], HorizontalAlign.Left);
+			base.TextField(44, 0, 16, 1, (string)((System.Object[])record.Data)[4], HorizontalAlign.Left);
 			// The five single-column fields from 61 to 69 carry no explicit alignment, unlike the
 			// left-aligned key and bound fields above.
 			base.TextField(61, 0, 1, 1, (string)((System.Object[])record.Data)[5]);
@@ -82,11 +82,11 @@ namespace ZENRIVAN.iImport_170_226
 			base.TextField(188, 0, 10, 1, (string)((System.Object[])record.Data)[26]);
 			base.TextField(199, 0, 10, 1, (string)((System.Object[])record.Data)[27]);
 			// The five 19-column fields hold the N1 to N5 values and are left-aligned.
-			base.TextField(210, 0, 19, 1, (string)((System.Object[])record.Data)[28], HorizontalAlign.LEFT);
-			base.TextField(230, 0, 19, 1, (string)((System.Object[])record.Data)[29], HorizontalAlign.LEFT);
-			base.TextField(250, 0, 19, 1, (string)((System.Object[])record.Data)[30], HorizontalAlign.LEFT);
-			base.TextField(270, 0, 19, 1, (string)((System.Object[])record.Data)[31], HorizontalAlign.LEFT);
-			base.TextField(290, 0, 19, 1, (string)((System.Object[])record.Data)[32], HorizontalAlign.LEFT);
+			base.TextField(210, 0, 19, 1, (string)((System.Object[])record.Data)[28], HorizontalAlign.Left);
+			base.TextField(230, 0, 19, 1, (string)((System.Object[])record.Data)[29], HorizontalAlign.Left);
+			base.TextField(250, 0, 19, 1, (string)((System.Object[])record.Data)[30], HorizontalAlign.Left);
+			base.TextField(270, 0, 19, 1, (string)((System.Object[])record.Data)[31], HorizontalAlign.Left);
+			base.TextField(290, 0, 19, 1, (string)((System.Object[])record.Data)[32], HorizontalAlign.Left);
 			base.TextField(310, 0, 30, 1, (string)((System.Object[])record.Data)[33]);
 			base.TextField(341, 0, 30, 1, (string)((System.Object[])record.Data)[34]);
 			base.TextField(372, 0, 50, 1, (string)((System.Object[])record.Data)[35]);

@@ -35,11 +35,11 @@ namespace ZENRIVAN.iImport_170_226
         {
             // Columns are zero-based with a one-character gap between fields, so each start is the
             // previous start plus width plus one, e.g. 0 + 4 + 1 = 5 and 11 + 16 + 1 = 28.
-            TextField(0, 0, 4, 1, (System.String)record.Data[0],HorizontalAlign.right);
+            TextField(0, 0, 4, 1, (System.String)record.Data[0],HorizontalAlign.Right);
             TextField(5, 0, 5, 1, (System.String)record.Data[1]);
             // Amount columns are right-aligned so the digits line up at the end of the
             // 16-character field.
-            TextField(11, 0, 16, 1, (System.String)record.Data[2],HorizontalAlign.right);
+            TextField(11, 0, 16, 1, (System.String)record.Data[2],HorizontalAlign.Right);
             TextField(28, 0, 1, 1, (System.String)record.Data[3]);
             TextField(30, 0, 1, 1, (System.String)record.Data[4]);
             TextField(32, 0, 1, 1, (System.String)record.Data[5]);
@@ -63,11 +63,11 @@ namespace ZENRIVAN.iImport_170_226
             TextField(144, 0, 10, 1, (System.String)record.Data[23]);
             TextField(155, 0, 10, 1, (System.String)record.Data[24]);
             TextField(166, 0, 10, 1, (System.String)record.Data[25]);
-            TextField(177, 0, 16, 1, (System.String)record.Data[26],HorizontalAlign.right);
-            TextField(194, 0, 16, 1, (System.String)record.Data[27],HorizontalAlign.right);
-            TextField(211, 0, 16, 1, (System.String)record.Data[28],HorizontalAlign.right);
-            TextField(228, 0, 16, 1, (System.String)record.Data[29],HorizontalAlign.right);
-            TextField(245, 0, 16, 1, (System.String)record.Data[30],HorizontalAlign.right);
+            TextField(177, 0, 16, 1, (System.String)record.Data[26],HorizontalAlign.Right);
+            TextField(194, 0, 16, 1, (System.String)record.Data[27],HorizontalAlign.Right);
+            TextField(211, 0, 16, 1, (System.String)record.Data[28],HorizontalAlign.Right);
+            TextField(228, 0, 16, 1, (System.String)record.Data[29],HorizontalAlign.Right);
+            TextField(245, 0, 16, 1, (System.String)record.Data[30],HorizontalAlign.Right);
             TextField(262, 0, 30, 1, (System.String)record.Data[31]);
             TextField(293, 0, 30, 1, (System.String)record.Data[32]);
             TextField(324, 0, 50, 1, (System.String)record.Data[33]);

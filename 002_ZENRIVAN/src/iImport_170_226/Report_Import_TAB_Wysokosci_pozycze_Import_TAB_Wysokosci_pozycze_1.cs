@@ -36,18 +36,18 @@ namespace ZENRIVAN.iImport_170_226
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			this.TextField(0, 0, 6, 1, (string)((object[])record.Data)[0], HorizontalAlign.LEFT); //Rok
+			this.TextField(0, 0, 6, 1, (string)((object[])record.Data)[0], HorizontalAlign.Left); //Rok
 			this.TextField(7, 0, 7, 1, (string)((object[])record.Data)[1]);
-			this.TextField(15, 0, 16, 1, (string)((object[])record.Data)[2], HorizontalAlign.LEFT);
-			this.TextField(32, 0, 7, 1, (string)((object[])record.Data)[3], HorizontalAlign.LEFT); //Procent_STRING, max_proc_kosztow_udzialow
-			this.TextField(40, 0, 7, 1, (string)((object[])record.Data)[4], HorizontalAlign.LEFT);
-			this.TextField(48, 0, 7, 1, (string)((object[])record.Data)[5], HorizontalAlign.LEFT); //Procent_STRING, min_%_wkładu_własnego
+			this.TextField(15, 0, 16, 1, (string)((object[])record.Data)[2], HorizontalAlign.Left);
+			this.TextField(32, 0, 7, 1, (string)((object[])record.Data)[3], HorizontalAlign.Left); //Procent_STRING, max_proc_kosztow_udzialow
+			this.TextField(40, 0, 7, 1, (string)((object[])record.Data)[4], HorizontalAlign.Left);
+			this.TextField(48, 0, 7, 1, (string)((object[])record.Data)[5], HorizontalAlign.Left); //Procent_STRING, min_%_wkładu_własnego
 			this.TextField(56, 0, 10, 1, (string)((object[])record.Data)[6]); //Data_STRING, D1
 			this.TextField(67, 0, 10, 1, (string)((object[])record.Data)[7]); //Data_STRING, D2
 			this.TextField(78, 0, 5, 1, (string)((object[])record.Data)[8]); //LOGICAL_String, L1
 			this.TextField(84, 0, 5, 1, (string)((object[])record.Data)[9]); //LOGICAL_String, L2
-			this.TextField(90, 0, 16, 1, (string)((object[])record.Data)[10], HorizontalAlign.LEFT);
-			this.TextField(107, 0, 16, 1, (string)((object[])record.Data)[11], HorizontalAlign.LEFT);
+			this.TextField(90, 0, 16, 1, (string)((object[])record.Data)[10], HorizontalAlign.Left);
+			this.TextField(107, 0, 16, 1, (string)((object[])record.Data)[11], HorizontalAlign.Left);
 			this.TextField(124, 0, 10, 1, (string)((object[])record.Data)[12]);
 			this.TextField(135, 0, 10, 1, (string)((object[])record.Data)[13]);
 		}

@@ -31,28 +31,28 @@ namespace ZENRIVAN.iImport_170_226 {
     /// must be a string or null, or the cast throws.
     /// </summary>
     protected override void Generate(OutputRecord record) {
-      TextField(  0,0,  10,1,(string)((object[])record.Data)[  0],HorizontalAlign.center);
-      TextField( 11,0,   9,1,(string)((object[])record.Data)[  1],HorizontalAlign.center);
+      TextField(  0,0,  10,1,(string)((object[])record.Data)[  0],HorizontalAlign.Center);
+      TextField( 11,0,   9,1,(string)((object[])record.Data)[  1],HorizontalAlign.Center);
       // Name, pay component, stage, order and operator columns have no alignment argument, so they
       // use TextField's default alignment instead of centring.
       TextField( 21,0,  40,1,(string)((object[])record.Data)[  2]);
-      TextField( 62,0,   4,1,(string)((object[])record.Data)[  3],HorizontalAlign.center);
-      TextField( 67,0,   2,1,(string)((object[])record.Data)[  4],HorizontalAlign.center);
-      TextField( 70,0,   4,1,(string)((object[])record.Data)[  5],HorizontalAlign.center);
-      TextField( 75,0,   2,1,(string)((object[])record.Data)[  6],HorizontalAlign.center);
+      TextField( 62,0,   4,1,(string)((object[])record.Data)[  3],HorizontalAlign.Center);
+      TextField( 67,0,   2,1,(string)((object[])record.Data)[  4],HorizontalAlign.Center);
+      TextField( 70,0,   4,1,(string)((object[])record.Data)[  5],HorizontalAlign.Center);
+      TextField( 75,0,   2,1,(string)((object[])record.Data)[  6],HorizontalAlign.Center);
       TextField( 78,0,   7,1,(string)((object[])record.Data)[  7]);
       TextField( 86,0,   1,1,(string)((object[])record.Data)[  8]);
-      TextField( 88,0,   2,1,(string)((object[])record.Data)[  9],HorizontalAlign.center);
-      TextField( 91,0,  25,1,(string)((object[])record.Data)[ 10],HorizontalAlign.center);
-      TextField(117,0,  18,1,(string)((object[])record.Data)[ 11],HorizontalAlign.center);
-      TextField(136,0,  25,1,(string)((object[])record.Data)[ 12],HorizontalAlign.center);
-      TextField(162,0,   4,1,(string)((object[])record.Data)[ 13],HorizontalAlign.center);
-      TextField(167,0,   7,1,(string)((object[])record.Data)[ 14],HorizontalAlign.center);
-      TextField(175,0,   7,1,(string)((object[])record.Data)[ 15],HorizontalAlign.center);
-      TextField(183,0,  10,1,(string)((object[])record.Data)[ 16],HorizontalAlign.center);
+      TextField( 88,0,   2,1,(string)((object[])record.Data)[  9],HorizontalAlign.Center);
+      TextField( 91,0,  25,1,(string)((object[])record.Data)[ 10],HorizontalAlign.Center);
+      TextField(117,0,  18,1,(string)((object[])record.Data)[ 11],HorizontalAlign.Center);
+      TextField(136,0,  25,1,(string)((object[])record.Data)[ 12],HorizontalAlign.Center);
+      TextField(162,0,   4,1,(string)((object[])record.Data)[ 13],HorizontalAlign.Center);
+      TextField(167,0,   7,1,(string)((object[])record.Data)[ 14],HorizontalAlign.Center);
+      TextField(175,0,   7,1,(string)((object[])record.Data)[ 15],HorizontalAlign.Center);
+      TextField(183,0,  10,1,(string)((object[])record.Data)[ 16],HorizontalAlign.Center);
       TextField(194,0,  15,1,(string)((object[])record.Data)[ 17]);
-      TextField(210,0,   7,1,(string)((object[])record.Data)[ 18],HorizontalAlign.center);
-      TextField(218,0,   2,1,(string)((object[])record.Data)[ 19],HorizontalAlign.center);
+      TextField(210,0,   7,1,(string)((object[])record.Data)[ 18],HorizontalAlign.Center);
+      TextField(218,0,   2,1,(string)((object[])record.Data)[ 19],HorizontalAlign.Center);
       TextField(221,0,  10,1,(string)((object[])record.Data)[ 20]);
     }
 

@@ -32,14 +32,14 @@ namespace ZENRIVAN.iImport_170_226
 			// Element i of the data array fills the i-th field from left to right. A one-column
 			// gap separates fields: 0 + 3 ends at 3, so the next field starts at 4.
 			TextField(0,0,3,1,(string)((object[])record.Data)[0]);
-			TextField(4,0,10,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(4,0,10,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
 			TextField(15,0,15,1,(string)((object[])record.Data)[2]);
 			TextField(31,0,15,1,(string)((object[])record.Data)[3]);
 			TextField(47,0,10,1,(string)((object[])record.Data)[4]);
-			TextField(58,0,17,1,(string)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(76,0,7,1,(string)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(84,0,17,1,(string)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(102,0,10,1,(string)((object[])record.Data)[8],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(58,0,17,1,(string)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.Right);
+			TextField(76,0,7,1,(string)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.Right);
+			TextField(84,0,17,1,(string)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.Right);
+			TextField(102,0,10,1,(string)((object[])record.Data)[8],TextOutputForm.HorizontalAlign.Right);
 			TextField(113,0,5,1,(string)((object[])record.Data)[9]);
 			TextField(119,0,10,1,(string)((object[])record.Data)[10]);
 			TextField(130,0,3,1,(string)((object[])record.Data)[11]);

@@ -36,9 +36,9 @@ namespace ZENRIVAN.iImport_170_226
 			// gap. For example, this field covers columns 0-9, the gap is column 10, and the next
 			// field starts at 11. Shifting any start column moves that field out of step with the
 			// matching TextRead call in Read.
-			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(16, 0, 10, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(16, 0, 10, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 			TextField(27, 0, 15, 1, (string)((object[])record.Data)[3]);
 			TextField(43, 0, 10, 1, (string)((object[])record.Data)[4]);
 			TextField(54, 0, 15, 1, (string)((object[])record.Data)[5]);
@@ -51,23 +51,23 @@ namespace ZENRIVAN.iImport_170_226
 			// Amounts, counts, rates and some key fields are centred, while text, codes and dates
 			// keep the default alignment. Read returns the padded column, so whatever turns these
 			// _String values back into numbers has to accept the surrounding spaces.
-			TextField(163, 0, 16, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(180, 0, 16, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+			TextField(163, 0, 16, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(180, 0, 16, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 			// Single-column flags, such as this one and the one at column 81, hold only one
 			// character of their value.
 			TextField(197, 0, 1, 1, (string)((object[])record.Data)[14]);
 			TextField(199, 0, 60, 1, (string)((object[])record.Data)[15]);
 			TextField(260, 0, 8, 1, (string)((object[])record.Data)[16]);
-			TextField(269, 0, 16, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(286, 0, 16, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(303, 0, 7, 1, (string)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(311, 0, 16, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(328, 0, 9, 1, (string)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(338, 0, 9, 1, (string)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+			TextField(269, 0, 16, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(286, 0, 16, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(303, 0, 7, 1, (string)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(311, 0, 16, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(328, 0, 9, 1, (string)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(338, 0, 9, 1, (string)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 			TextField(348, 0, 10, 1, (string)((object[])record.Data)[23]);
-			TextField(359, 0, 5, 1, (string)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+			TextField(359, 0, 5, 1, (string)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 			TextField(365, 0, 10, 1, (string)((object[])record.Data)[25]);
-			TextField(376, 0, 5, 1, (string)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+			TextField(376, 0, 5, 1, (string)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 			TextField(382, 0, 10, 1, (string)((object[])record.Data)[27]);
 			TextField(393, 0, 10, 1, (string)((object[])record.Data)[28]);
 			TextField(404, 0, 10, 1, (string)((object[])record.Data)[29]);
@@ -94,11 +94,11 @@ namespace ZENRIVAN.iImport_170_226
 			TextField(560, 0, 5, 1, (string)((object[])record.Data)[50]);
 			TextField(566, 0, 5, 1, (string)((object[])record.Data)[51]);
 			TextField(572, 0, 5, 1, (string)((object[])record.Data)[52]);
-			TextField(578, 0, 16, 1, (string)((object[])record.Data)[53], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(595, 0, 16, 1, (string)((object[])record.Data)[54], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(612, 0, 16, 1, (string)((object[])record.Data)[55], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(629, 0, 16, 1, (string)((object[])record.Data)[56], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-			TextField(646, 0, 16, 1, (string)((object[])record.Data)[57], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+			TextField(578, 0, 16, 1, (string)((object[])record.Data)[53], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(595, 0, 16, 1, (string)((object[])record.Data)[54], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(612, 0, 16, 1, (string)((object[])record.Data)[55], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(629, 0, 16, 1, (string)((object[])record.Data)[56], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(646, 0, 16, 1, (string)((object[])record.Data)[57], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 			TextField(663, 0, 30, 1, (string)((object[])record.Data)[58]);
 			TextField(694, 0, 30, 1, (string)((object[])record.Data)[59]);
 			TextField(725, 0, 50, 1, (string)((object[])record.Data)[60]);

@@ -42,8 +42,8 @@ namespace ZENRIVAN.iImport_170_226 {
 			// null.
 			object[] data = ((object[])record.Data);
 
-			TextField(0, 0, 10, 1, (string)data[0], HorizontalAlign.CENTER); 
-			TextField(11, 0, 7, 1, (string)data[1], HorizontalAlign.CENTER); 
+			TextField(0, 0, 10, 1, (string)data[0], HorizontalAlign.Center); 
+			TextField(11, 0, 7, 1, (string)data[1], HorizontalAlign.Center); 
 			TextField(19, 0, 10, 1, (string)data[2]); 
 			TextField(30, 0, 10, 1, (string)data[3]); 
 			TextField(41, 0, 10, 1, (string)data[4]); 
@@ -53,20 +53,20 @@ namespace ZENRIVAN.iImport_170_226 {
 			TextField(82, 0, 7, 1, (string)data[8]); 
 			TextField(90, 0, 1, 1, (string)data[9]); 
 			TextField(92, 0, 1, 1, (string)data[10]); 
-			TextField(94, 0, 9, 1, (string)data[11], HorizontalAlign.CENTER); 
+			TextField(94, 0, 9, 1, (string)data[11], HorizontalAlign.Center); 
 			TextField(104, 0, 20, 1, (string)data[12]); 
-			TextField(125, 0, 2, 1, (string)data[13], HorizontalAlign.CENTER); 
-			TextField(128, 0, 9, 1, (string)data[14], HorizontalAlign.CENTER); 
-			TextField(138, 0, 7, 1, (string)data[15], HorizontalAlign.CENTER); 
+			TextField(125, 0, 2, 1, (string)data[13], HorizontalAlign.Center); 
+			TextField(128, 0, 9, 1, (string)data[14], HorizontalAlign.Center); 
+			TextField(138, 0, 7, 1, (string)data[15], HorizontalAlign.Center); 
 			TextField(146, 0, 7, 1, (string)data[16]); 
 			TextField(154, 0, 7, 1, (string)data[17]); 
 			TextField(162, 0, 7, 1, (string)data[18]); 
 			// Columns 169 to 221 are left blank: the previous field ends at 168 and this one
 			// starts at 222.
-			TextField(222, 0, 7, 1, (string)data[19], HorizontalAlign.CENTER); 
-			TextField(230, 0, 7, 1, (string)data[20], HorizontalAlign.CENTER); 
-			TextField(238, 0, 10, 1, (string)data[21], HorizontalAlign.CENTER); 
-			TextField(249, 0, 10, 1, (string)data[22], HorizontalAlign.CENTER); 
+			TextField(222, 0, 7, 1, (string)data[19], HorizontalAlign.Center); 
+			TextField(230, 0, 7, 1, (string)data[20], HorizontalAlign.Center); 
+			TextField(238, 0, 10, 1, (string)data[21], HorizontalAlign.Center); 
+			TextField(249, 0, 10, 1, (string)data[22], HorizontalAlign.Center); 
 			TextField(260, 0, 10, 1, (string)data[23]); 
 			// The gap before this field (270 to 274) and after it (276 to 280) stays empty in both
 			// output and import.

@@ -366,7 +366,7 @@ namespace ZENRIVAN.iImport_170_226
             this.executionControl.CurrentDataRow = RowNumber;
             // Checked after DataInitialize. Even a successfully initialised row is rejected once
             // the input is at end of file.
-            bool eOF = Files.EOF(this, 0, 1);
+            bool eOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if (lRetval && !eOF)
             {

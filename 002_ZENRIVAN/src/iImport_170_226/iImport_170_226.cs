@@ -163,7 +163,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 170 )
 			{	
 				if (TaskImport_Parametry != null) TaskImport_Parametry.Terminate();
-				TaskImport_Parametry = iTasks.iImport_Parametry.Import_Parametry.Provide(this);
+				TaskImport_Parametry = Import_Parametry.Provide(this);
 				TaskImport_Parametry.Run();
 				
 				 
@@ -172,7 +172,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 171 )
 			{	
 				if (TaskImport_SLOW_Rodzaje_swiadcze != null) TaskImport_SLOW_Rodzaje_swiadcze.Terminate();
-				TaskImport_SLOW_Rodzaje_swiadcze = iTasks.iImport_SLOW_Rodzaje_swiadcze.Import_SLOW_Rodzaje_swiadcze.Provide(this);
+				TaskImport_SLOW_Rodzaje_swiadcze = Import_SLOW_Rodzaje_swiadcze.Provide(this);
 				TaskImport_SLOW_Rodzaje_swiadcze.Run();
 				
 				 
@@ -181,7 +181,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 172 )
 			{	
 				if (TaskImport_SLOW_GrupySwiadczen != null) TaskImport_SLOW_GrupySwiadczen.Terminate();
-				TaskImport_SLOW_GrupySwiadczen = iTasks.iImport_SLOW_GrupySwiadczen.Import_SLOW_GrupySwiadczen.Provide(this);
+				TaskImport_SLOW_GrupySwiadczen = Import_SLOW_GrupySwiadczen.Provide(this);
 				TaskImport_SLOW_GrupySwiadczen.Run();
 				
 				 
@@ -190,7 +190,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 173 )
 			{	
 				if (TaskImport_DEF_GrupySwiadczen != null) TaskImport_DEF_GrupySwiadczen.Terminate();
-				TaskImport_DEF_GrupySwiadczen = iTasks.iImport_DEF_GrupySwiadczen.Import_DEF_GrupySwiadczen.Provide(this);
+				TaskImport_DEF_GrupySwiadczen = Import_DEF_GrupySwiadczen.Provide(this);
 				TaskImport_DEF_GrupySwiadczen.Run();
 				
 				 
@@ -201,7 +201,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 174 )
 			{	
 				if (TaskImport_SLOW_BudzetOkresy != null) TaskImport_SLOW_BudzetOkresy.Terminate();
-				TaskImport_SLOW_BudzetOkresy = iTasks.iImport_Budzet.Import_SLOW_BudzetOkresy.Provide(this);
+				TaskImport_SLOW_BudzetOkresy = Import_SLOW_BudzetOkresy.Provide(this);
 				TaskImport_SLOW_BudzetOkresy.Run();
 				
 				 
@@ -210,7 +210,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 175 )
 			{	
 				if (TaskImport_SLOW_Budzet != null) TaskImport_SLOW_Budzet.Terminate();
-				TaskImport_SLOW_Budzet = iTasks.iImport_SLOW_Budzet.Import_SLOW_Budzet.Provide(this);
+				TaskImport_SLOW_Budzet = Import_SLOW_Budzet.Provide(this);
 				TaskImport_SLOW_Budzet.Run();
 				
 				 
@@ -219,7 +219,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 176 )
 			{	
 				if (TaskImport_DEF_Budzet != null) TaskImport_DEF_Budzet.Terminate();
-				TaskImport_DEF_Budzet = iTasks.iImport_Budzet.Import_DEF_Budzet.Provide(this);
+				TaskImport_DEF_Budzet = Import_DEF_Budzet.Provide(this);
 				TaskImport_DEF_Budzet.Run();
 				
 				 
@@ -228,7 +228,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 177 )
 			{	
 				if (TaskImport_TAB_WysokoscSwiadczen != null) TaskImport_TAB_WysokoscSwiadczen.Terminate();
-				TaskImport_TAB_WysokoscSwiadczen = iTasks.iImport_TAB_WysokoscSwiadczen.Import_TAB_WysokoscSwiadczen.Provide(this);
+				TaskImport_TAB_WysokoscSwiadczen = Import_TAB_WysokoscSwiadczen.Provide(this);
 				TaskImport_TAB_WysokoscSwiadczen.Run();
 				
 				 
@@ -237,7 +237,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 178 )
 			{	
 				if (TaskImport_TAB_IloscSwiadczen != null) TaskImport_TAB_IloscSwiadczen.Terminate();
-				TaskImport_TAB_IloscSwiadczen = iTasks.iImport_TAB_IloscSwiadczen.Import_TAB_IloscSwiadczen.Provide(this);
+				TaskImport_TAB_IloscSwiadczen = Import_TAB_IloscSwiadczen.Provide(this);
 				TaskImport_TAB_IloscSwiadczen.Run();
 				
 				 
@@ -246,7 +246,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 179 )
 			{	
 				if (TaskImport_TAB_KwotySwNieopodatk != null) TaskImport_TAB_KwotySwNieopodatk.Terminate();
-				TaskImport_TAB_KwotySwNieopodatk = iTasks.iImport_TAB_KwotySwNieopodatk.Import_TAB_KwotySwNieopodatk.Provide(this);
+				TaskImport_TAB_KwotySwNieopodatk = Import_TAB_KwotySwNieopodatk.Provide(this);
 				TaskImport_TAB_KwotySwNieopodatk.Run();
 				
 				 
@@ -255,7 +255,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 180 )
 			{	
 				if (TaskImport_TAB_Podmioty != null) TaskImport_TAB_Podmioty.Terminate();
-				TaskImport_TAB_Podmioty = iTasks.iImport_TAB_Podmioty.Import_TAB_Podmioty.Provide(this);
+				TaskImport_TAB_Podmioty = Import_TAB_Podmioty.Provide(this);
 				TaskImport_TAB_Podmioty.Run();
 				
 				 
@@ -264,7 +264,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 181 )
 			{	
 				if (TaskImport_TAB_OsobyUprawnione != null) TaskImport_TAB_OsobyUprawnione.Terminate();
-				TaskImport_TAB_OsobyUprawnione = iTasks.iImport_TAB_OsobyUprawnione.Import_TAB_OsobyUprawnione.Provide(this);
+				TaskImport_TAB_OsobyUprawnione = Import_TAB_OsobyUprawnione.Provide(this);
 				TaskImport_TAB_OsobyUprawnione.Run();
 				
 				 
@@ -273,7 +273,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 182 )
 			{	
 				if (TaskImport_TAB_PowiazFSLp != null) TaskImport_TAB_PowiazFSLp.Terminate();
-				TaskImport_TAB_PowiazFSLp = iTasks.iImport_TAB_PowiazFSLp.Import_TAB_PowiazFSLp.Provide(this);
+				TaskImport_TAB_PowiazFSLp = Import_TAB_PowiazFSLp.Provide(this);
 				TaskImport_TAB_PowiazFSLp.Run();
 				
 				 
@@ -282,7 +282,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 183 )
 			{	
 				if (TaskImport_TAB_NrWniosku != null) TaskImport_TAB_NrWniosku.Terminate();
-				TaskImport_TAB_NrWniosku = iTasks.iImport_TAB_NrWniosku.Import_TAB_NrWniosku.Provide(this);
+				TaskImport_TAB_NrWniosku = Import_TAB_NrWniosku.Provide(this);
 				TaskImport_TAB_NrWniosku.Run();
 				
 				 
@@ -291,7 +291,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 184 )
 			{	
 				if (TaskImport_K_UdzieloneSwiadczeni != null) TaskImport_K_UdzieloneSwiadczeni.Terminate();
-				TaskImport_K_UdzieloneSwiadczeni = iTasks.iImport_K_UdzieloneSwiadczeni.Import_K_UdzieloneSwiadczeni.Provide(this);
+				TaskImport_K_UdzieloneSwiadczeni = Import_K_UdzieloneSwiadczeni.Provide(this);
 				TaskImport_K_UdzieloneSwiadczeni.Run();
 				
 				 
@@ -300,7 +300,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 185 )
 			{	
 				if (TaskImport_HIST_UdzieloneSwiadcz != null) TaskImport_HIST_UdzieloneSwiadcz.Terminate();
-				TaskImport_HIST_UdzieloneSwiadcz = iTasks.iImport_HIST_UdzieloneSwiadcz.Import_HIST_UdzieloneSwiadcz.Provide(this);
+				TaskImport_HIST_UdzieloneSwiadcz = Import_HIST_UdzieloneSwiadcz.Provide(this);
 				TaskImport_HIST_UdzieloneSwiadcz.Run();
 				
 				 
@@ -309,7 +309,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 186 )
 			{	
 				if (TaskImport_K_RodzinaNowa != null) TaskImport_K_RodzinaNowa.Terminate();
-				TaskImport_K_RodzinaNowa = iTasks.iImport_K_RodzinaNowa.Import_K_RodzinaNowa.Provide(this);
+				TaskImport_K_RodzinaNowa = Import_K_RodzinaNowa.Provide(this);
 				TaskImport_K_RodzinaNowa.Run();
 				
 				 
@@ -318,7 +318,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 187 )
 			{	
 				if (TaskImport_K_HarmonogramSplatSwi != null) TaskImport_K_HarmonogramSplatSwi.Terminate();
-				TaskImport_K_HarmonogramSplatSwi = iTasks.iImport_K_HarmonogramSplatSwi.Import_K_HarmonogramSplatSwi.Provide(this);
+				TaskImport_K_HarmonogramSplatSwi = Import_K_HarmonogramSplatSwi.Provide(this);
 				TaskImport_K_HarmonogramSplatSwi.Run();
 				
 				 
@@ -329,7 +329,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 188 )
 			{	
 				if (TaskImport_REJ_DyspozycjaWyplatF != null) TaskImport_REJ_DyspozycjaWyplatF.Terminate();
-				TaskImport_REJ_DyspozycjaWyplatF = iTasks.iImport_K_DyspozycjaWyplatFS_PS.Import_REJ_DyspozycjaWyplatF.Provide(this);
+				TaskImport_REJ_DyspozycjaWyplatF = Import_REJ_DyspozycjaWyplatF.Provide(this);
 				TaskImport_REJ_DyspozycjaWyplatF.Run();
 				
 				 
@@ -338,7 +338,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 189 )
 			{	
 				if (TaskImport_K_DyspozycjaWyplatFS != null) TaskImport_K_DyspozycjaWyplatFS.Terminate();
-				TaskImport_K_DyspozycjaWyplatFS = iTasks.iImport_K_DyspozycjaWyplatFS.Import_K_DyspozycjaWyplatFS.Provide(this);
+				TaskImport_K_DyspozycjaWyplatFS = Import_K_DyspozycjaWyplatFS.Provide(this);
 				TaskImport_K_DyspozycjaWyplatFS.Run();
 				
 				 
@@ -347,7 +347,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 190 )
 			{	
 				if (TaskImport_SLOW_cel_pozyczki != null) TaskImport_SLOW_cel_pozyczki.Terminate();
-				TaskImport_SLOW_cel_pozyczki = iTasks.iImport_SLOW_cel_pozyczki.Import_SLOW_cel_pozyczki.Provide(this);
+				TaskImport_SLOW_cel_pozyczki = Import_SLOW_cel_pozyczki.Provide(this);
 				TaskImport_SLOW_cel_pozyczki.Run();
 				
 				 
@@ -356,7 +356,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 191 )
 			{	
 				if (TaskImport_SLOW_Rodz_dok_do_pozy != null) TaskImport_SLOW_Rodz_dok_do_pozy.Terminate();
-				TaskImport_SLOW_Rodz_dok_do_pozy = iTasks.iImport_SLOW_Rodz_dok_do_pozy.Import_SLOW_Rodz_dok_do_pozy.Provide(this);
+				TaskImport_SLOW_Rodz_dok_do_pozy = Import_SLOW_Rodz_dok_do_pozy.Provide(this);
 				TaskImport_SLOW_Rodz_dok_do_pozy.Run();
 				
 				 
@@ -365,7 +365,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 192 )
 			{	
 				if (TaskImport_DEF_wykaz_dok_dla_ce != null) TaskImport_DEF_wykaz_dok_dla_ce.Terminate();
-				TaskImport_DEF_wykaz_dok_dla_ce = iTasks.iImport_DEF_wykaz_dok_dla_ce.Import_DEF_wykaz_dok_dla_ce.Provide(this);
+				TaskImport_DEF_wykaz_dok_dla_ce = Import_DEF_wykaz_dok_dla_ce.Provide(this);
 				TaskImport_DEF_wykaz_dok_dla_ce.Run();
 				
 				 
@@ -374,7 +374,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 193 )
 			{	
 				if (TaskImport_K_Zyranci != null) TaskImport_K_Zyranci.Terminate();
-				TaskImport_K_Zyranci = iTasks.iImport_K_Zyranci.Import_K_Zyranci.Provide(this);
+				TaskImport_K_Zyranci = Import_K_Zyranci.Provide(this);
 				TaskImport_K_Zyranci.Run();
 				
 				 
@@ -383,7 +383,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 194 )
 			{	
 				if (TaskImport_K_Zlozone_dokumenty_d != null) TaskImport_K_Zlozone_dokumenty_d.Terminate();
-				TaskImport_K_Zlozone_dokumenty_d = iTasks.iImport_K_Zlozone_dokumenty_d.Import_K_Zlozone_dokumenty_d.Provide(this);
+				TaskImport_K_Zlozone_dokumenty_d = Import_K_Zlozone_dokumenty_d.Provide(this);
 				TaskImport_K_Zlozone_dokumenty_d.Run();
 				
 				 
@@ -392,7 +392,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 195 )
 			{	
 				if (TaskImport_TAB_Wysokosci_pozycze != null) TaskImport_TAB_Wysokosci_pozycze.Terminate();
-				TaskImport_TAB_Wysokosci_pozycze = iTasks.iImport_TAB_Wysokosci_pozycze.Import_TAB_Wysokosci_pozycze.Provide(this);
+				TaskImport_TAB_Wysokosci_pozycze = Import_TAB_Wysokosci_pozycze.Provide(this);
 				TaskImport_TAB_Wysokosci_pozycze.Run();
 				
 				 
@@ -401,7 +401,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 196 )
 			{	
 				if (TaskImport_K_Udzielone_pozyczki != null) TaskImport_K_Udzielone_pozyczki.Terminate();
-				TaskImport_K_Udzielone_pozyczki = iTasks.iImport_K_Udzielone_pozyczki.Import_K_Udzielone_pozyczki.Provide(this);
+				TaskImport_K_Udzielone_pozyczki = Import_K_Udzielone_pozyczki.Provide(this);
 				TaskImport_K_Udzielone_pozyczki.Run();
 				
 				 
@@ -412,7 +412,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 197 )
 			{	
 				if (TaskImport_REJ_DyspozycjaPotrPM != null) TaskImport_REJ_DyspozycjaPotrPM.Terminate();
-				TaskImport_REJ_DyspozycjaPotrPM = iTasks.iImport_K_DyspozycjaPotrPM.Import_REJ_DyspozycjaPotrPM.Provide(this);
+				TaskImport_REJ_DyspozycjaPotrPM = Import_REJ_DyspozycjaPotrPM.Provide(this);
 				TaskImport_REJ_DyspozycjaPotrPM.Run();
 				
 				 
@@ -421,7 +421,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 198 )
 			{	
 				if (TaskImport_K_DyspozycjaPotrPM != null) TaskImport_K_DyspozycjaPotrPM.Terminate();
-				TaskImport_K_DyspozycjaPotrPM = iTasks.iImport_K_DyspozycjaPotrPM_PS.Import_K_DyspozycjaPotrPM.Provide(this);
+				TaskImport_K_DyspozycjaPotrPM = Import_K_DyspozycjaPotrPM.Provide(this);
 				TaskImport_K_DyspozycjaPotrPM.Run();
 				
 				 
@@ -430,7 +430,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 199 )
 			{	
 				if (TaskImport_K_LinkDysp_Wyplum != null) TaskImport_K_LinkDysp_Wyplum.Terminate();
-				TaskImport_K_LinkDysp_Wyplum = iTasks.iImport_K_LinkDysp_Wyplum.Import_K_LinkDysp_Wyplum.Provide(this);
+				TaskImport_K_LinkDysp_Wyplum = Import_K_LinkDysp_Wyplum.Provide(this);
 				TaskImport_K_LinkDysp_Wyplum.Run();
 				
 				 
@@ -439,7 +439,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 200 )
 			{	
 				if (TaskImport_SLOW_Rodzaje_zobowiaz != null) TaskImport_SLOW_Rodzaje_zobowiaz.Terminate();
-				TaskImport_SLOW_Rodzaje_zobowiaz = iTasks.iImport_SLOW_Rodzaje_zobowiaz.Import_SLOW_Rodzaje_zobowiaz.Provide(this);
+				TaskImport_SLOW_Rodzaje_zobowiaz = Import_SLOW_Rodzaje_zobowiaz.Provide(this);
 				TaskImport_SLOW_Rodzaje_zobowiaz.Run();
 				
 				 
@@ -448,7 +448,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 201 )
 			{	
 				if (TaskImport_TAB_Powiaz_FS_FK != null) TaskImport_TAB_Powiaz_FS_FK.Terminate();
-				TaskImport_TAB_Powiaz_FS_FK = iTasks.iImport_TAB_Powiaz_FS_FK.Import_TAB_Powiaz_FS_FK.Provide(this);
+				TaskImport_TAB_Powiaz_FS_FK = Import_TAB_Powiaz_FS_FK.Provide(this);
 				TaskImport_TAB_Powiaz_FS_FK.Run();
 				
 				 
@@ -457,7 +457,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 202 )
 			{	
 				if (TaskImport_TAB_Powiaz_PM_LP != null) TaskImport_TAB_Powiaz_PM_LP.Terminate();
-				TaskImport_TAB_Powiaz_PM_LP = iTasks.iImport_TAB_Powiaz_PM_LP.Import_TAB_Powiaz_PM_LP.Provide(this);
+				TaskImport_TAB_Powiaz_PM_LP = Import_TAB_Powiaz_PM_LP.Provide(this);
 				TaskImport_TAB_Powiaz_PM_LP.Run();
 				
 				 
@@ -466,7 +466,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 203 )
 			{	
 				if (TaskImport_K_SwiadczDoUlgiER != null) TaskImport_K_SwiadczDoUlgiER.Terminate();
-				TaskImport_K_SwiadczDoUlgiER = iTasks.iImport_K_SwiadczDoUlgiER.Import_K_SwiadczDoUlgiER.Provide(this);
+				TaskImport_K_SwiadczDoUlgiER = Import_K_SwiadczDoUlgiER.Provide(this);
 				TaskImport_K_SwiadczDoUlgiER.Run();
 				
 				 
@@ -475,7 +475,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 204 )
 			{	
 				if (TaskImport_SPRW_PodatekBEE != null) TaskImport_SPRW_PodatekBEE.Terminate();
-				TaskImport_SPRW_PodatekBEE = iTasks.iImport_SPRW_PodatekBEE.Import_SPRW_PodatekBEE.Provide(this);
+				TaskImport_SPRW_PodatekBEE = Import_SPRW_PodatekBEE.Provide(this);
 				TaskImport_SPRW_PodatekBEE.Run();
 				
 				 
@@ -484,7 +484,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 205 )
 			{	
 				if (TaskImport_TAB_Kategorie_dochodo != null) TaskImport_TAB_Kategorie_dochodo.Terminate();
-				TaskImport_TAB_Kategorie_dochodo = iTasks.iImport_TAB_Kategorie_dochodo.Import_TAB_Kategorie_dochodo.Provide(this);
+				TaskImport_TAB_Kategorie_dochodo = Import_TAB_Kategorie_dochodo.Provide(this);
 				TaskImport_TAB_Kategorie_dochodo.Run();
 				
 				 
@@ -493,7 +493,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 206 )
 			{	
 				if (TaskImport_SAP_HP != null) TaskImport_SAP_HP.Terminate();
-				TaskImport_SAP_HP = iTasks.iImport_SAP_HP.Import_SAP_HP.Provide(this);
+				TaskImport_SAP_HP = Import_SAP_HP.Provide(this);
 				TaskImport_SAP_HP.Run();
 				
 				 
@@ -504,7 +504,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 207 )
 			{	
 				if (TaskImport_XGrXKOPNag != null) TaskImport_XGrXKOPNag.Terminate();
-				TaskImport_XGrXKOPNag = iTasks.iImport_XGrXKOP_2011.Import_XGrXKOPNag.Provide(this);
+				TaskImport_XGrXKOPNag = Import_XGrXKOPNag.Provide(this);
 				TaskImport_XGrXKOPNag.Run();
 				
 				 
@@ -513,7 +513,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 208 )
 			{	
 				if (TaskImport_XGrXKOP != null) TaskImport_XGrXKOP.Terminate();
-				TaskImport_XGrXKOP = iTasks.iImport_XGrXKOP_2011.Import_XGrXKOP.Provide(this);
+				TaskImport_XGrXKOP = Import_XGrXKOP.Provide(this);
 				TaskImport_XGrXKOP.Run();
 				
 				 
@@ -522,7 +522,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 209 )
 			{	
 				if (TaskImport_ROB_Akceptacja != null) TaskImport_ROB_Akceptacja.Terminate();
-				TaskImport_ROB_Akceptacja = iTasks.iImport_ROB_Akceptacja.Import_ROB_Akceptacja.Provide(this);
+				TaskImport_ROB_Akceptacja = Import_ROB_Akceptacja.Provide(this);
 				TaskImport_ROB_Akceptacja.Run();
 				
 				 
@@ -531,7 +531,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 210 )
 			{	
 				if (TaskImport_ROB_Skladniki_powiaza != null) TaskImport_ROB_Skladniki_powiaza.Terminate();
-				TaskImport_ROB_Skladniki_powiaza = iTasks.iImport_ROB_Skladniki_powiaza.Import_ROB_Skladniki_powiaza.Provide(this);
+				TaskImport_ROB_Skladniki_powiaza = Import_ROB_Skladniki_powiaza.Provide(this);
 				TaskImport_ROB_Skladniki_powiaza.Run();
 				
 				 
@@ -540,7 +540,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 211 )
 			{	
 				if (TaskImport_ROB_Melletec_budzetu != null) TaskImport_ROB_Melletec_budzetu.Terminate();
-				TaskImport_ROB_Melletec_budzetu = iTasks.iImport_ROB_Melletec_budzetu.Import_ROB_Melletec_budzetu.Provide(this);
+				TaskImport_ROB_Melletec_budzetu = Import_ROB_Melletec_budzetu.Provide(this);
 				TaskImport_ROB_Melletec_budzetu.Run();
 				
 				 
@@ -549,7 +549,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 212 )
 			{	
 				if (TaskImport_ROB_DRUK_RA != null) TaskImport_ROB_DRUK_RA.Terminate();
-				TaskImport_ROB_DRUK_RA = iTasks.iImport_ROB_DRUK_RA.Import_ROB_DRUK_RA.Provide(this);
+				TaskImport_ROB_DRUK_RA = Import_ROB_DRUK_RA.Provide(this);
 				TaskImport_ROB_DRUK_RA.Run();
 				
 				 
@@ -558,7 +558,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 213 )
 			{	
 				if (TaskImport_ROB_DyspozycjaWyplat != null) TaskImport_ROB_DyspozycjaWyplat.Terminate();
-				TaskImport_ROB_DyspozycjaWyplat = iTasks.iImport_ROB_DyspozycjaWyplat.Import_ROB_DyspozycjaWyplat.Provide(this);
+				TaskImport_ROB_DyspozycjaWyplat = Import_ROB_DyspozycjaWyplat.Provide(this);
 				TaskImport_ROB_DyspozycjaWyplat.Run();
 				
 				 
@@ -567,7 +567,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 214 )
 			{	
 				if (TaskImport_ROB_Kartoteka_finanso != null) TaskImport_ROB_Kartoteka_finanso.Terminate();
-				TaskImport_ROB_Kartoteka_finanso = iTasks.iImport_ROB_Kartoteka_finanso.Import_ROB_Kartoteka_finanso.Provide(this);
+				TaskImport_ROB_Kartoteka_finanso = Import_ROB_Kartoteka_finanso.Provide(this);
 				TaskImport_ROB_Kartoteka_finanso.Run();
 				
 				 
@@ -576,7 +576,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 215 )
 			{	
 				if (TaskImport_ROB_Ogolny_z_Typem != null) TaskImport_ROB_Ogolny_z_Typem.Terminate();
-				TaskImport_ROB_Ogolny_z_Typem = iTasks.iImport_ROB_Ogolny_z_Typem.Import_ROB_Ogolny_z_Typem.Provide(this);
+				TaskImport_ROB_Ogolny_z_Typem = Import_ROB_Ogolny_z_Typem.Provide(this);
 				TaskImport_ROB_Ogolny_z_Typem.Run();
 				
 				 
@@ -585,7 +585,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 216 )
 			{	
 				if (TaskImport_KOP != null) TaskImport_KOP.Terminate();
-				TaskImport_KOP = iTasks.iImport_KOP.Import_KOP.Provide(this);
+				TaskImport_KOP = Import_KOP.Provide(this);
 				TaskImport_KOP.Run();
 				
 				 
@@ -594,7 +594,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 217 )
 			{	
 				if (TaskImport_KOP_oswiadczenia != null) TaskImport_KOP_oswiadczenia.Terminate();
-				TaskImport_KOP_oswiadczenia = iTasks.iImport_KOP_oswiadczenia.Import_KOP_oswiadczenia.Provide(this);
+				TaskImport_KOP_oswiadczenia = Import_KOP_oswiadczenia.Provide(this);
 				TaskImport_KOP_oswiadczenia.Run();
 				
 				 
@@ -603,7 +603,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 218 )
 			{	
 				if (TaskImport_Kartoteka_podatkowa != null) TaskImport_Kartoteka_podatkowa.Terminate();
-				TaskImport_Kartoteka_podatkowa = iTasks.iImport_Importy.Import_Kartoteka_podatkowa.Provide(this);
+				TaskImport_Kartoteka_podatkowa = Import_Kartoteka_podatkowa.Provide(this);
 				TaskImport_Kartoteka_podatkowa.Run();
 				
 				 
@@ -612,7 +612,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 219 )
 			{	
 				if (TaskImport_Wyplaty_umowy_o_prac != null) TaskImport_Wyplaty_umowy_o_prac.Terminate();
-				TaskImport_Wyplaty_umowy_o_prac = iTasks.iImport_Wyplaty_umowy_o_prac.Import_Wyplaty_umowy_o_prac.Provide(this);
+				TaskImport_Wyplaty_umowy_o_prac = Import_Wyplaty_umowy_o_prac.Provide(this);
 				TaskImport_Wyplaty_umowy_o_prac.Run();
 				
 				 
@@ -621,7 +621,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 220 )
 			{	
 				if (TaskImport_Pracown_z_list_plac != null) TaskImport_Pracown_z_list_plac.Terminate();
-				TaskImport_Pracown_z_list_plac = iTasks.iImport_Pracown_z_list_plac.Import_Pracown_z_list_plac.Provide(this);
+				TaskImport_Pracown_z_list_plac = Import_Pracown_z_list_plac.Provide(this);
 				TaskImport_Pracown_z_list_plac.Run();
 				
 				 
@@ -630,7 +630,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 221 )
 			{	
 				if (TaskImport_Listy_plac_rok != null) TaskImport_Listy_plac_rok.Terminate();
-				TaskImport_Listy_plac_rok = iTasks.iImport_Listy_plac_rok.Import_Listy_plac_rok.Provide(this);
+				TaskImport_Listy_plac_rok = Import_Listy_plac_rok.Provide(this);
 				TaskImport_Listy_plac_rok.Run();
 				
 				 
@@ -639,7 +639,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 222 )
 			{	
 				if (TaskImport_HP != null) TaskImport_HP.Terminate();
-				TaskImport_HP = iTasks.iImport_HP.Import_HP.Provide(this);
+				TaskImport_HP = Import_HP.Provide(this);
 				TaskImport_HP.Run();
 				
 				 
@@ -648,7 +648,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 223 )
 			{	
 				if (TaskImport_UP != null) TaskImport_UP.Terminate();
-				TaskImport_UP = iTasks.iImport_UP.Import_UP.Provide(this);
+				TaskImport_UP = Import_UP.Provide(this);
 				TaskImport_UP.Run();
 				
 				 
@@ -657,7 +657,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 224 )
 			{	
 				if (TaskImport_SLOW_tryb_zwoln != null) TaskImport_SLOW_tryb_zwoln.Terminate();
-				TaskImport_SLOW_tryb_zwoln = iTasks.iImport_SLOW_tryb_zwoln.Import_SLOW_tryb_zwoln.Provide(this);
+				TaskImport_SLOW_tryb_zwoln = Import_SLOW_tryb_zwoln.Provide(this);
 				TaskImport_SLOW_tryb_zwoln.Run();
 				
 				 
@@ -666,7 +666,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 225 )
 			{	
 				if (TaskImport_SLOW_rodzaje_umowy != null) TaskImport_SLOW_rodzaje_umowy.Terminate();
-				TaskImport_SLOW_rodzaje_umowy = iTasks.iImport_SLOW_rodzaje_umowy.Import_SLOW_rodzaje_umowy.Provide(this);
+				TaskImport_SLOW_rodzaje_umowy = Import_SLOW_rodzaje_umowy.Provide(this);
 				TaskImport_SLOW_rodzaje_umowy.Run();
 				
 				 
@@ -675,7 +675,7 @@ namespace ZENRIVAN.iImport_170_226
 			if ( this.P_Nr_Bazy == 226 )
 			{	
 				if (TaskImport_Rodzina != null) TaskImport_Rodzina.Terminate();
-				TaskImport_Rodzina = iTasks.iImport_Rodzina.Import_Rodzina.Provide(this);
+				TaskImport_Rodzina = Import_Rodzina.Provide(this);
 				TaskImport_Rodzina.Run();
 				
 				 
@@ -691,63 +691,63 @@ namespace ZENRIVAN.iImport_170_226
 		
 		
 		
-		public iTasks.iImport_Rodzina.Import_Rodzina TaskImport_Rodzina;
-		public iTasks.iImport_SLOW_rodzaje_umowy.Import_SLOW_rodzaje_umowy TaskImport_SLOW_rodzaje_umowy;
-		public iTasks.iImport_SLOW_tryb_zwoln.Import_SLOW_tryb_zwoln TaskImport_SLOW_tryb_zwoln;
-		public iTasks.iImport_UP.Import_UP TaskImport_UP;
-		public iTasks.iImport_HP.Import_HP TaskImport_HP;
-		public iTasks.iImport_Listy_plac_rok.Import_Listy_plac_rok TaskImport_Listy_plac_rok;
-		public iTasks.iImport_Pracown_z_list_plac.Import_Pracown_z_list_plac TaskImport_Pracown_z_list_plac;
-		public iTasks.iImport_Wyplaty_umowy_o_prac.Import_Wyplaty_umowy_o_prac TaskImport_Wyplaty_umowy_o_prac;
-		public iTasks.iImport_Importy.Import_Kartoteka_podatkowa TaskImport_Kartoteka_podatkowa;
-		public iTasks.iImport_KOP_oswiadczenia.Import_KOP_oswiadczenia TaskImport_KOP_oswiadczenia;
-		public iTasks.iImport_KOP.Import_KOP TaskImport_KOP;
-		public iTasks.iImport_ROB_Ogolny_z_Typem.Import_ROB_Ogolny_z_Typem TaskImport_ROB_Ogolny_z_Typem;
-		public iTasks.iImport_ROB_Kartoteka_finanso.Import_ROB_Kartoteka_finanso TaskImport_ROB_Kartoteka_finanso;
-		public iTasks.iImport_ROB_DyspozycjaWyplat.Import_ROB_DyspozycjaWyplat TaskImport_ROB_DyspozycjaWyplat;
-		public iTasks.iImport_ROB_DRUK_RA.Import_ROB_DRUK_RA TaskImport_ROB_DRUK_RA;
-		public iTasks.iImport_ROB_Melletec_budzetu.Import_ROB_Melletec_budzetu TaskImport_ROB_Melletec_budzetu;
-		public iTasks.iImport_ROB_Skladniki_powiaza.Import_ROB_Skladniki_powiaza TaskImport_ROB_Skladniki_powiaza;
-		public iTasks.iImport_ROB_Akceptacja.Import_ROB_Akceptacja TaskImport_ROB_Akceptacja;
-		public iTasks.iImport_XGrXKOP_2011.Import_XGrXKOP TaskImport_XGrXKOP;
-		public iTasks.iImport_XGrXKOP_2011.Import_XGrXKOPNag TaskImport_XGrXKOPNag;
-		public iTasks.iImport_SAP_HP.Import_SAP_HP TaskImport_SAP_HP;
-		public iTasks.iImport_TAB_Kategorie_dochodo.Import_TAB_Kategorie_dochodo TaskImport_TAB_Kategorie_dochodo;
-		public iTasks.iImport_SPRW_PodatekBEE.Import_SPRW_PodatekBEE TaskImport_SPRW_PodatekBEE;
-		public iTasks.iImport_K_SwiadczDoUlgiER.Import_K_SwiadczDoUlgiER TaskImport_K_SwiadczDoUlgiER;
-		public iTasks.iImport_TAB_Powiaz_PM_LP.Import_TAB_Powiaz_PM_LP TaskImport_TAB_Powiaz_PM_LP;
-		public iTasks.iImport_TAB_Powiaz_FS_FK.Import_TAB_Powiaz_FS_FK TaskImport_TAB_Powiaz_FS_FK;
-		public iTasks.iImport_SLOW_Rodzaje_zobowiaz.Import_SLOW_Rodzaje_zobowiaz TaskImport_SLOW_Rodzaje_zobowiaz;
-		public iTasks.iImport_K_LinkDysp_Wyplum.Import_K_LinkDysp_Wyplum TaskImport_K_LinkDysp_Wyplum;
-		public iTasks.iImport_K_DyspozycjaPotrPM_PS.Import_K_DyspozycjaPotrPM TaskImport_K_DyspozycjaPotrPM;
-		public iTasks.iImport_K_DyspozycjaPotrPM.Import_REJ_DyspozycjaPotrPM TaskImport_REJ_DyspozycjaPotrPM;
-		public iTasks.iImport_K_Udzielone_pozyczki.Import_K_Udzielone_pozyczki TaskImport_K_Udzielone_pozyczki;
-		public iTasks.iImport_TAB_Wysokosci_pozycze.Import_TAB_Wysokosci_pozycze TaskImport_TAB_Wysokosci_pozycze;
-		public iTasks.iImport_K_Zlozone_dokumenty_d.Import_K_Zlozone_dokumenty_d TaskImport_K_Zlozone_dokumenty_d;
-		public iTasks.iImport_K_Zyranci.Import_K_Zyranci TaskImport_K_Zyranci;
-		public iTasks.iImport_DEF_wykaz_dok_dla_ce.Import_DEF_wykaz_dok_dla_ce TaskImport_DEF_wykaz_dok_dla_ce;
-		public iTasks.iImport_SLOW_Rodz_dok_do_pozy.Import_SLOW_Rodz_dok_do_pozy TaskImport_SLOW_Rodz_dok_do_pozy;
-		public iTasks.iImport_SLOW_cel_pozyczki.Import_SLOW_cel_pozyczki TaskImport_SLOW_cel_pozyczki;
-		public iTasks.iImport_K_DyspozycjaWyplatFS.Import_K_DyspozycjaWyplatFS TaskImport_K_DyspozycjaWyplatFS;
-		public iTasks.iImport_K_DyspozycjaWyplatFS_PS.Import_REJ_DyspozycjaWyplatF TaskImport_REJ_DyspozycjaWyplatF;
-		public iTasks.iImport_K_HarmonogramSplatSwi.Import_K_HarmonogramSplatSwi TaskImport_K_HarmonogramSplatSwi;
-		public iTasks.iImport_K_RodzinaNowa.Import_K_RodzinaNowa TaskImport_K_RodzinaNowa;
-		public iTasks.iImport_HIST_UdzieloneSwiadcz.Import_HIST_UdzieloneSwiadcz TaskImport_HIST_UdzieloneSwiadcz;
-		public iTasks.iImport_K_UdzieloneSwiadczeni.Import_K_UdzieloneSwiadczeni TaskImport_K_UdzieloneSwiadczeni;
-		public iTasks.iImport_TAB_NrWniosku.Import_TAB_NrWniosku TaskImport_TAB_NrWniosku;
-		public iTasks.iImport_TAB_PowiazFSLp.Import_TAB_PowiazFSLp TaskImport_TAB_PowiazFSLp;
-		public iTasks.iImport_TAB_OsobyUprawnione.Import_TAB_OsobyUprawnione TaskImport_TAB_OsobyUprawnione;
-		public iTasks.iImport_TAB_Podmioty.Import_TAB_Podmioty TaskImport_TAB_Podmioty;
-		public iTasks.iImport_TAB_KwotySwNieopodatk.Import_TAB_KwotySwNieopodatk TaskImport_TAB_KwotySwNieopodatk;
-		public iTasks.iImport_TAB_IloscSwiadczen.Import_TAB_IloscSwiadczen TaskImport_TAB_IloscSwiadczen;
-		public iTasks.iImport_TAB_WysokoscSwiadczen.Import_TAB_WysokoscSwiadczen TaskImport_TAB_WysokoscSwiadczen;
-		public iTasks.iImport_Budzet.Import_DEF_Budzet TaskImport_DEF_Budzet;
-		public iTasks.iImport_SLOW_Budzet.Import_SLOW_Budzet TaskImport_SLOW_Budzet;
-		public iTasks.iImport_Budzet.Import_SLOW_BudzetOkresy TaskImport_SLOW_BudzetOkresy;
-		public iTasks.iImport_DEF_GrupySwiadczen.Import_DEF_GrupySwiadczen TaskImport_DEF_GrupySwiadczen;
-		public iTasks.iImport_SLOW_GrupySwiadczen.Import_SLOW_GrupySwiadczen TaskImport_SLOW_GrupySwiadczen;
-		public iTasks.iImport_SLOW_Rodzaje_swiadcze.Import_SLOW_Rodzaje_swiadcze TaskImport_SLOW_Rodzaje_swiadcze;
-		public iTasks.iImport_Parametry.Import_Parametry TaskImport_Parametry;
+		public Import_Rodzina TaskImport_Rodzina;
+		public Import_SLOW_rodzaje_umowy TaskImport_SLOW_rodzaje_umowy;
+		public Import_SLOW_tryb_zwoln TaskImport_SLOW_tryb_zwoln;
+		public Import_UP TaskImport_UP;
+		public Import_HP TaskImport_HP;
+		public Import_Listy_plac_rok TaskImport_Listy_plac_rok;
+		public Import_Pracown_z_list_plac TaskImport_Pracown_z_list_plac;
+		public Import_Wyplaty_umowy_o_prac TaskImport_Wyplaty_umowy_o_prac;
+		public Import_Kartoteka_podatkowa TaskImport_Kartoteka_podatkowa;
+		public Import_KOP_oswiadczenia TaskImport_KOP_oswiadczenia;
+		public Import_KOP TaskImport_KOP;
+		public Import_ROB_Ogolny_z_Typem TaskImport_ROB_Ogolny_z_Typem;
+		public Import_ROB_Kartoteka_finanso TaskImport_ROB_Kartoteka_finanso;
+		public Import_ROB_DyspozycjaWyplat TaskImport_ROB_DyspozycjaWyplat;
+		public Import_ROB_DRUK_RA TaskImport_ROB_DRUK_RA;
+		public Import_ROB_Melletec_budzetu TaskImport_ROB_Melletec_budzetu;
+		public Import_ROB_Skladniki_powiaza TaskImport_ROB_Skladniki_powiaza;
+		public Import_ROB_Akceptacja TaskImport_ROB_Akceptacja;
+		public Import_XGrXKOP TaskImport_XGrXKOP;
+		public Import_XGrXKOPNag TaskImport_XGrXKOPNag;
+		public Import_SAP_HP TaskImport_SAP_HP;
+		public Import_TAB_Kategorie_dochodo TaskImport_TAB_Kategorie_dochodo;
+		public Import_SPRW_PodatekBEE TaskImport_SPRW_PodatekBEE;
+		public Import_K_SwiadczDoUlgiER TaskImport_K_SwiadczDoUlgiER;
+		public Import_TAB_Powiaz_PM_LP TaskImport_TAB_Powiaz_PM_LP;
+		public Import_TAB_Powiaz_FS_FK TaskImport_TAB_Powiaz_FS_FK;
+		public Import_SLOW_Rodzaje_zobowiaz TaskImport_SLOW_Rodzaje_zobowiaz;
+		public Import_K_LinkDysp_Wyplum TaskImport_K_LinkDysp_Wyplum;
+		public Import_K_DyspozycjaPotrPM TaskImport_K_DyspozycjaPotrPM;
+		public Import_REJ_DyspozycjaPotrPM TaskImport_REJ_DyspozycjaPotrPM;
+		public Import_K_Udzielone_pozyczki TaskImport_K_Udzielone_pozyczki;
+		public Import_TAB_Wysokosci_pozycze TaskImport_TAB_Wysokosci_pozycze;
+		public Import_K_Zlozone_dokumenty_d TaskImport_K_Zlozone_dokumenty_d;
+		public Import_K_Zyranci TaskImport_K_Zyranci;
+		public Import_DEF_wykaz_dok_dla_ce TaskImport_DEF_wykaz_dok_dla_ce;
+		public Import_SLOW_Rodz_dok_do_pozy TaskImport_SLOW_Rodz_dok_do_pozy;
+		public Import_SLOW_cel_pozyczki TaskImport_SLOW_cel_pozyczki;
+		public Import_K_DyspozycjaWyplatFS TaskImport_K_DyspozycjaWyplatFS;
+		public Import_REJ_DyspozycjaWyplatF TaskImport_REJ_DyspozycjaWyplatF;
+		public Import_K_HarmonogramSplatSwi TaskImport_K_HarmonogramSplatSwi;
+		public Import_K_RodzinaNowa TaskImport_K_RodzinaNowa;
+		public Import_HIST_UdzieloneSwiadcz TaskImport_HIST_UdzieloneSwiadcz;
+		public Import_K_UdzieloneSwiadczeni TaskImport_K_UdzieloneSwiadczeni;
+		public Import_TAB_NrWniosku TaskImport_TAB_NrWniosku;
+		public Import_TAB_PowiazFSLp TaskImport_TAB_PowiazFSLp;
+		public Import_TAB_OsobyUprawnione TaskImport_TAB_OsobyUprawnione;
+		public Import_TAB_Podmioty TaskImport_TAB_Podmioty;
+		public Import_TAB_KwotySwNieopodatk TaskImport_TAB_KwotySwNieopodatk;
+		public Import_TAB_IloscSwiadczen TaskImport_TAB_IloscSwiadczen;
+		public Import_TAB_WysokoscSwiadczen TaskImport_TAB_WysokoscSwiadczen;
+		public Import_DEF_Budzet TaskImport_DEF_Budzet;
+		public Import_SLOW_Budzet TaskImport_SLOW_Budzet;
+		public Import_SLOW_BudzetOkresy TaskImport_SLOW_BudzetOkresy;
+		public Import_DEF_GrupySwiadczen TaskImport_DEF_GrupySwiadczen;
+		public Import_SLOW_GrupySwiadczen TaskImport_SLOW_GrupySwiadczen;
+		public Import_SLOW_Rodzaje_swiadcze TaskImport_SLOW_Rodzaje_swiadcze;
+		public Import_Parametry TaskImport_Parametry;
 		/// <summary>
 		/// Created anew on each Run and removed from FormStack when Run ends.
 		/// </summary>

@@ -260,7 +260,7 @@ namespace ZENRIVAN.iImport_1_76
          bool state1 = DataInitialize(RowNumber);
 
          executionControl.CurrentDataRow = RowNumber;
-         bool state2 = Files.EOF(this, 0, 1);
+         bool state2 = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
          executionControl.BindControls = true;
 

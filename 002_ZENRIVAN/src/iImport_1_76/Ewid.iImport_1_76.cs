@@ -27,7 +27,7 @@ public class Report_Import_SLOW_kalendarze_Import_SLOW_kalendarze : KMPRuntime.R
     protected override void Generate(OutputRecord record) {
       // record.Data must be an object array of five strings in field order; only the two-character
       // schedule key is right-aligned.
-      base.TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.ALIGN_RIGHT);
+      base.TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
       base.TextField(3, 0, 20, 1, (string)((object[])record.Data)[1]);
       base.TextField(24, 0, 1, 1, (string)((object[])record.Data)[2]);
       base.TextField(26, 0, 10, 1, (string)((object[])record.Data)[3]);

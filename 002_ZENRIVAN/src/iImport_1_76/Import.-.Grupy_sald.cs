@@ -271,7 +271,7 @@ namespace ZENRIVAN.iImport_1_76
 			Boolean result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// End of input counts as a failed load even when the table still has this row.
-			Boolean eof = Files.EOF(this, 0, 1);
+			Boolean eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (result && ! eof)
 			{

@@ -204,7 +204,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			Boolean result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			Boolean atEndOfData = Files.EOF(this, 0, 1);
+			Boolean atEndOfData = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			// A row counts as loaded only if the data read succeeded and Files.EOF is false. A
 			// false result ends the import loop in InitializeForm.

@@ -460,7 +460,7 @@ public class Import_5_RDekrety : Form {
 		executionControl.BindControls		= false;
 		bool load = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow	= RowNumber;		
-		bool eof = Files.EOF(this,0,1);
+		bool eof = KMPRuntime.Report.Files.EOF(this,0,1);
 		executionControl.BindControls		= true;
 		if (load && !eof)
 		{

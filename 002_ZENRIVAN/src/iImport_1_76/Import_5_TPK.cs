@@ -350,7 +350,7 @@ public class Import_5_TPK : Form
     // The current row number is stored before the EOF check and before binding, so both see the
     // new row.
     executionControl.CurrentDataRow = RowNumber;
-    bool EOF = Files.EOF(this,0,1);
+    bool EOF = KMPRuntime.Report.Files.EOF(this,0,1);
 
     executionControl.BindControls = true;
 

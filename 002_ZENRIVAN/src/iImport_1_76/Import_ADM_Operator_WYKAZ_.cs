@@ -250,7 +250,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool recordPresent = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (recordPresent && !eof)
 			{

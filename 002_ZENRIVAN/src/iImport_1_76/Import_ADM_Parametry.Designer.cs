@@ -280,7 +280,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool retCode = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool _0_eof = Files.EOF(this, 0, 1);
+            bool _0_eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if(retCode && !_0_eof)
 			{
@@ -376,7 +376,7 @@ namespace ZENRIVAN.iImport_1_76
 				tableADM_Parametry.Poczta = "";
 				tableADM_Parametry.Ulica = "";
 				tableADM_Parametry.Infra1 = "";
-				tableADM_Parametry.DL_strony.DL_strony_wydruku = (decimal)0;
+				tableADM_Parametry.DL_strony.DL_strony_wydruku = 0;
 				tableADM_Parametry.Czy_druk_nr_str_na_1.Tak_Nie = false;
 				tableADM_Parametry.Domyslna_drukarka.Domyslna_drukarka = "";
 				tableADM_Parametry.Komenda_drukujaca.Pelny_plik = "";
@@ -384,10 +384,10 @@ namespace ZENRIVAN.iImport_1_76
 				tableADM_Parametry.Elite.Kody_ster_drukarki = "";
 				tableADM_Parametry.Condensed_Pica.Kody_ster_drukarki = "";
 				tableADM_Parametry.Condensed_Elite.Kody_ster_drukarki = "";
-				tableADM_Parametry.DEF_Szer_Pica = (decimal)0;
-				tableADM_Parametry.DEF_Szer_Elite = (decimal)0;
-				tableADM_Parametry.DEF_Szer_C_Pica = (decimal)0;
-				tableADM_Parametry.DEF_Szer_C_Elite = (decimal)0;
+				tableADM_Parametry.DEF_Szer_Pica = 0;
+				tableADM_Parametry.DEF_Szer_Elite = 0;
+				tableADM_Parametry.DEF_Szer_C_Pica = 0;
+				tableADM_Parametry.DEF_Szer_C_Elite = 0;
 				tableADM_Parametry.Program_1.Program_INFRA = "";
 				tableADM_Parametry.Program_2.Program_INFRA = "";
 				tableADM_Parametry.Program_3.Program_INFRA = "";

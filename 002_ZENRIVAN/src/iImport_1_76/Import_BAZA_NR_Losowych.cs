@@ -260,7 +260,7 @@ namespace ZENRIVAN.iImport_1_76
             // A row counts as loaded only if the data row exists and the input text file is not at
             // end of file. In create mode DataInitialize always succeeds, so the end of the file
             // is what ends the import loop.
-            bool endOfFile = Files.EOF(this, 0, 1);
+            bool endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
             executionControl.BindControls = true;
 

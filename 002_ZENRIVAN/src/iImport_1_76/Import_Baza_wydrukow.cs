@@ -356,7 +356,7 @@ namespace ZENRIVAN.iImport_1_76
 			this.executionControl.CurrentDataRow = RowNumber;
 			// The file is checked after the row is loaded, so a loaded row still stops the loop
 			// once the input is exhausted.
-			bool EOF = Files.EOF(this, 0, 1);
+			bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 
 			if (result && !EOF)

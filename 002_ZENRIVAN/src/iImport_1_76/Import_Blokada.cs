@@ -347,7 +347,7 @@ namespace ZENRIVAN.iImport_1_76
             executionControl.CurrentDataRow = RowNumber;
             // The row counts as loaded only when DataInitialize succeeded and Files.EOF reports
             // false. Both results are taken before the controls are bound.
-            bool BtrEOFResult = Files.EOF(this, 0, 1);
+            bool BtrEOFResult = KMPRuntime.Report.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
 
             if (NotEmptyResult && !BtrEOFResult)

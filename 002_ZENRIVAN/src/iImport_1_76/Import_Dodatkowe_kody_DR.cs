@@ -413,7 +413,7 @@ namespace ZENRIVAN.iImport_1_76 {
             executionControl.CurrentDataRow = RowNumber;
             // EOF is checked after the row is prepared but before RowFinalize reads from the file.
             // A true result rejects this row, and that ends the import.
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (valid && !eof) {
                 BindControls();

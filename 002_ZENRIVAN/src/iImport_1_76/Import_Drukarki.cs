@@ -18,7 +18,7 @@ public class Import_Drukarki: Form
 	public ExecutionControl executionControl = null;
 	public FieldStack reflect = null;
 	public TextInputEngine IOImport_Drukarki;
-	[ParentProgram(breakNIL: false, breakOverflow: true)]
+	[ParentProgram(false, true)]
 	public iImport_1_76 parent = null;
 	public ZENRIVAN.Model.TableDrukarki tableDrukarki = new ZENRIVAN.Model.TableDrukarki();
 	public DataEngine DataSourcetableDrukarki = null;
@@ -294,7 +294,7 @@ public class Import_Drukarki: Form
 		executionControl.CurrentDataRow = RowNumber;
 		// A row counts as loaded only when DataInitialize succeeded and input is not at end.
 		// Either condition failing ends the loop in InitializeForm.
-		bool lvRowEOF = Files.EOF(this, 0, 1);
+		bool lvRowEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 		executionControl.BindControls = true;
 		if (lvNoLoadData && !lvRowEOF)
 		{

@@ -168,7 +168,7 @@ namespace ZENRIVAN.iImport_1_76
             executionControl.BindControls = false;
             bool bResult1 = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool vEOF = Files.EOF(this, 0, 1);
+            bool vEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // A successful row load still counts as the end at end of file. This false return is
             // what stops the import loop in InitializeForm.

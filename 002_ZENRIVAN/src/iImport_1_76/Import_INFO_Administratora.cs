@@ -220,7 +220,7 @@ namespace ZENRIVAN.iImport_1_76 {
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			// Load row - end
 			executionControl.BindControls = true;

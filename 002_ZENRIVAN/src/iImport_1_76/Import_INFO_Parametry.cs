@@ -173,7 +173,7 @@ namespace ZENRIVAN.iImport_1_76 {
       this.executionControl.CurrentDataRow = RowNumber;
       // A row counts as loaded only if it exists and the input file is not at its end. A false
       // result ends the import loop.
-      bool eof = Files.EOF(this, 0, 1);
+      bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
       this.executionControl.BindControls = true;
       if (retValue && (!eof)) {
         this.BindControls();

@@ -332,7 +332,7 @@ namespace ZENRIVAN.iImport_1_76
 			bool dataAvailable = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
 
-			bool EOF_Stream_IOImport_INFO_roczne = Files.EOF(
+			bool EOF_Stream_IOImport_INFO_roczne = KMPRuntime.Report.Files.EOF(
 				this, 0, 1);
 
 			this.executionControl.BindControls = true;

@@ -208,7 +208,7 @@ namespace ZENRIVAN.iImport_1_76
             executionControl.BindControls = false;
             bool rowLoadSuccess = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool endOfFile = Files.EOF(this, 0, 1);
+            bool endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // A row counts as loaded only if it was read and the input file has not ended.
             if (rowLoadSuccess && !endOfFile) {

@@ -218,7 +218,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool rowLoaded = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool isEOF = Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (rowLoaded && !isEOF)
 			{

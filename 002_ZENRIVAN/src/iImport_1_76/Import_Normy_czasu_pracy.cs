@@ -11,6 +11,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
+using Report = KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;

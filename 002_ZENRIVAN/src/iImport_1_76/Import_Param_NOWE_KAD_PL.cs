@@ -232,7 +232,7 @@ namespace ZENRIVAN.iImport_1_76 {
       executionControl.BindControls = false;
       bool success = DataInitialize(RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool eof = Files.EOF(this, 0, 1);
+      bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       if (success && !eof) {
         BindControls();

@@ -252,7 +252,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool f = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool g = Files.EOF(this, 0, 1);
+			bool g = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if(f && !g)
 			{

@@ -311,7 +311,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool f = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool v = Files.EOF(this, 0, 1);
+			bool v = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (f && !v) {
 				BindControls();

@@ -267,7 +267,7 @@ namespace ZENRIVAN.iImport_1_76
 	
 			executionControl.CurrentDataRow = RowNumber;
 			
-			bool _eof_ = Files.EOF(this, 0, 1);
+			bool _eof_ = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			// A row counts as loaded only when DataInitialize succeeded and Files.EOF reports
 			// false. A false result here ends the import loop in InitializeForm.

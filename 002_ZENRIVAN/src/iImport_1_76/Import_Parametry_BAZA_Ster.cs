@@ -252,7 +252,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.CurrentDataRow = RowNumber;
 
 			// The loop in InitializeForm stops on a failed load or on end of input.
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 

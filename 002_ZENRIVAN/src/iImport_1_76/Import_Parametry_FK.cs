@@ -343,7 +343,7 @@ namespace ZENRIVAN.iImport_1_76
 	  // Set even when the load failed.
 	  executionControl.CurrentDataRow = RowNumber;
 	  // A row that loaded is still rejected once the input is at end of file.
-	  bool EOF =  Files.EOF(this, 0, 1);
+	  bool EOF =  KMPRuntime.Report.Files.EOF(this, 0, 1);
     executionControl.BindControls = true;
     if (loaded && !EOF)
      { 

@@ -358,7 +358,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool success = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eofTextInput0 = Files.EOF(this, 0, 1);
+			bool eofTextInput0 = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 
 			if (success && !eofTextInput0)

@@ -243,7 +243,7 @@ namespace ZENRIVAN.iImport_1_76 {
          executionControl.CurrentDataRow = RowNumber;
          // In create mode DataInitialize always returns true, so end of input is what ends the
          // import loop.
-         readEOF = Files.EOF(this, 0, 1);
+         readEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
          executionControl.BindControls = true;
          // BindControls runs both before and after DisableKeys is cleared. ResetDirty comes after
          // loading so the loaded values don't count as edits.

@@ -402,7 +402,7 @@ namespace ZENRIVAN.iImport_1_76
 			bool dataFound = DataInitialize(RowNumber);
 			// Recorded even when no row was found.
 			executionControl.CurrentDataRow = RowNumber;
-			bool EOF = Files.EOF(this, 0, 1);
+			bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (dataFound && !EOF)
 			{

@@ -285,7 +285,7 @@ namespace ZENRIVAN.iImport_1_76
       executionControl.BindControls = false;
       bool isValid = DataInitialize(RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool isEOF = Files.EOF(this, 0, 1);
+      bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       if (isValid && !isEOF) {
         BindControls();

@@ -327,7 +327,7 @@ namespace ZENRIVAN.iImport_1_76 {
 			// The loop ends when the input file is at EOF, even if a data row was found. In create
 			// mode dataFound is always true, so EOF alone ends the import, and an empty file
 			// inserts nothing.
-			bool endOfData = Files.EOF(this, 0, 1);
+			bool endOfData = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			/*Ignore.BeginPrivateSection (261-262)*/ /*m*/ executionControl.BindControls = true; /*M*/ /*Ignore.EndPrivateSection (261-262)*/
 			if (dataFound && !endOfData) {
 				BindControls();

@@ -233,7 +233,7 @@ namespace ZENRIVAN.iImport_1_76
 
 			// In create mode DataInitialize always returns true, so the end of the input file is
 			// what stops the import loop.
-			bool eof = Files.EOF( this, 0, 1 );
+			bool eof = KMPRuntime.Report.Files.EOF( this, 0, 1 );
 
 			executionControl.BindControls = true;
 			if (res && !eof)

@@ -212,7 +212,7 @@ namespace ZENRIVAN.iImport_1_76
 			// A row counts as loaded only while the import file is not at EOF. In create mode
 			// DataInitialize always returns true, so the end of the file is what stops the main
 			// loop.
-			bool rowEof = Files.EOF(this, 0, 1);
+			bool rowEof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if (rowExists && !rowEof) {
 				BindControls();

@@ -226,7 +226,7 @@ namespace ZENRIVAN.iImport_1_76
             executionControl.CurrentDataRow = RowNumber;
             // A row counts as loaded only if data initialized and the input file is not at its
             // end, so reaching end of file stops the InitializeForm loop.
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (result && !eof)
             {

@@ -180,7 +180,7 @@ namespace ZENRIVAN.iImport_1_76
             executionControl.BindControls = false;
             bool dataFound = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool eofRset = Files.EOF(this, 0, 1);
+            bool eofRset = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (dataFound && !eofRset)
             {

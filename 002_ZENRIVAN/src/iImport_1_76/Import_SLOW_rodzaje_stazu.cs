@@ -240,7 +240,7 @@ namespace ZENRIVAN.iImport_1_76
 			var dataIsLoaded = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// A row counts as loaded only while the input file is not at end of file.
-			var isTableEOF = Files.EOF(this, 0, 1);
+			var isTableEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 
 			if (dataIsLoaded && !isTableEOF)

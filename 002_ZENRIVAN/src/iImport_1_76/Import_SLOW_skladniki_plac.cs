@@ -390,7 +390,7 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		executionControl.CurrentDataRow = RowNumber;
 		// The end-of-file test runs before this iteration's Read in RowFinalize, so it reflects
 		// the read made in the previous iteration.
-		bool RowEOF = Files.EOF(this, 0, 1);
+		bool RowEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 		executionControl.BindControls = true;
 		if (RowLoad && !(RowEOF))
 		{

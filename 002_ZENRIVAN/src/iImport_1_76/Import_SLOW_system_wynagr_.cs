@@ -260,7 +260,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool setData = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool v_eof = Files.EOF(this);
+			bool v_eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			// False ends the import loop, either when the row is missing or when the text input
 			// hit EOF.

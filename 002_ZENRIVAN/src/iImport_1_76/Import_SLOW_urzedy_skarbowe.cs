@@ -447,7 +447,7 @@ namespace ZENRIVAN.iImport_1_76
          bool RowInitialized = DataInitialize(RowNumber);
          // CurrentDataRow is set even when the row fails to load.
          executionControl.CurrentDataRow = RowNumber;
-         bool EOF = Files.EOF(this, 0, 1);
+         bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
          executionControl.BindControls = true;
 
          if (RowInitialized && !EOF)

@@ -216,7 +216,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			bool initArg1 = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool tempArg0 = Files.EOF(this, 0, 1);
+			bool tempArg0 = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			
 			// A row counts as loaded only when data was set up and the input file is not at EOF.

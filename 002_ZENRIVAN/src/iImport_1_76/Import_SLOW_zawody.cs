@@ -203,7 +203,7 @@ namespace ZENRIVAN.iImport_1_76 {
 			executionControl.BindControls = false;
 			bool isValid = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool isEof = Files.EOF(this, 0, 1);
+			bool isEof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			//
 			if (isValid && !isEof) {

@@ -23,7 +23,7 @@ namespace ZENRIVAN.iImport_1_76
 
         public   TextInputEngine              IOImport_SL_Podz_ko;
 
-        [ParentProgram(parentIsOwner: false, startImmediately: true)]
+        [ParentProgram(false, true)]
         public   iImport_1_76                  parent;
 
         private Report_Import_SL_Podz_kontrahenta_Import_SL_Podz_kontrahenta textDataImport_SL_Podz_kontrahenta_Import_SL_Podz_kontrahenta;
@@ -213,7 +213,7 @@ namespace ZENRIVAN.iImport_1_76
             bool result                     = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
             // A row loads only if DataInitialize succeeded and the file is not at its end.
-            bool eof                        = Files.EOF(this, 0, 1);
+            bool eof                        = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls   = true;
 
             if (result && !eof)

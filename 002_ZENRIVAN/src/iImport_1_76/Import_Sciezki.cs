@@ -431,7 +431,7 @@ namespace ZENRIVAN.iImport_1_76 {
             bool DataInitialized=DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
             // A row that loaded can still end the loop if Files.EOF reports end of input.
-            bool EOF_Flag=Files.EOF(this,0,1);
+            bool EOF_Flag=KMPRuntime.Report.Files.EOF(this,0,1);
             executionControl.BindControls = true;
             // Load from Datasource or empty Record is no records are found
             if (DataInitialized && !EOF_Flag) {

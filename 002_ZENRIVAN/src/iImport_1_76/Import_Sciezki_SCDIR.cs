@@ -434,7 +434,7 @@ namespace ZENRIVAN.iImport_1_76
             this.executionControl.CurrentDataRow = RowNumber;
             // EOF is tested after the row is loaded, so a row that loaded still stops the loop
             // when the input file has no more data.
-            bool IsEOF = Files.EOF(this, 0, 1);
+            bool IsEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
 
             if (RowLoaded &&

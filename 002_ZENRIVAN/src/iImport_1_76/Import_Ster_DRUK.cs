@@ -301,7 +301,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.CurrentDataRow = RowNumber;
 			// A row counts as loaded only while the text input is not at its end. In create mode
 			// this is the only thing that stops the loop.
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 			if (result && !eof)

@@ -252,7 +252,7 @@ namespace ZENRIVAN.iImport_1_76
             this.executionControl.BindControls = false;
             bool loaded = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool EOF = Files.EOF(this, 0, 1);
+            bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             // A row counts as loaded only if data was initialised and the input is not at its end.
             // Otherwise the caller's loop stops.

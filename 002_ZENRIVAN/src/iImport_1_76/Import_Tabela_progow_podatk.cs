@@ -161,7 +161,7 @@ namespace ZENRIVAN.iImport_1_76
 			this.executionControl.CurrentDataRow = RowNumber;
 			// Checked after DataInitialize. A row that loads still ends the loop once the text
 			// file is exhausted.
-			bool EOFReached = Files.EOF(this, 0, 1);
+			bool EOFReached = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if ((dataRow == true) && (EOFReached == false))
 			{

@@ -250,7 +250,7 @@ namespace ZENRIVAN.iImport_1_76
             bool foundRow = DataInitialize(RowNumber);
 
             executionControl.CurrentDataRow = RowNumber;
-            bool isEOF = Files.EOF(this, 0, 1);
+            bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
 
             // process request

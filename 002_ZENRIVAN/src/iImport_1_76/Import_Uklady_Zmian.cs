@@ -254,7 +254,7 @@ namespace ZENRIVAN.iImport_1_76
 			executionControl.BindControls = false;
 			var result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			var eofFlag = Files.EOF(this, 0, 1);
+			var eofFlag = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (result && (!eofFlag)) {
 				BindControls();

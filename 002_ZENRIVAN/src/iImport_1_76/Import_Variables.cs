@@ -217,7 +217,7 @@ namespace ZENRIVAN.iImport_1_76
 
 			bool isOkRow = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool isEOF = Files.EOF(this,0,1);
+			bool isEOF = KMPRuntime.Report.Files.EOF(this,0,1);
 			
 			executionControl.BindControls = true;
 			if (isOkRow && !isEOF)

@@ -382,7 +382,7 @@ namespace ZENRIVAN.iImport_1_76
             bool bOk = this.DataInitialize( RowNumber );
             // This is recorded even when loading fails or hits the end of the file.
             executionControl.CurrentDataRow = RowNumber;
-            bool bEOF = Files.EOF( this, 0, 1 );
+            bool bEOF = KMPRuntime.Report.Files.EOF( this, 0, 1 );
             executionControl.BindControls = true;
             if ( bOk && !bEOF )
             {

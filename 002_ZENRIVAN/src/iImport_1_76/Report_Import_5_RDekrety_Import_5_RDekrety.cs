@@ -56,10 +56,10 @@ namespace ZENRIVAN.iImport_1_76
 			// Numeric fields such as sequence numbers, account parts, amounts, rates and
 			// year/month are right-aligned. Their digits therefore end at the right edge of the
 			// column, with padding on the left.
-			TextField( 27, 0, 10, 1, (string) ((object[])record.Data)[3] /* RDEKRETY.NrKolejny */, HorizontalAlign.RIGHT );
-			TextField( 38, 0, 3, 1, (string) ((object[])record.Data)[4] /* RDEKRETY.Synt */, HorizontalAlign.RIGHT );
-			TextField( 42, 0, 4, 1, (string) ((object[])record.Data)[5] /* RDEKRETY.Subs */, HorizontalAlign.RIGHT );
-			TextField( 47, 0, 10, 1, (string) ((object[])record.Data)[6] /* RDEKRETY.Anal */, HorizontalAlign.RIGHT );
+			TextField( 27, 0, 10, 1, (string) ((object[])record.Data)[3] /* RDEKRETY.NrKolejny */, HorizontalAlign.Right );
+			TextField( 38, 0, 3, 1, (string) ((object[])record.Data)[4] /* RDEKRETY.Synt */, HorizontalAlign.Right );
+			TextField( 42, 0, 4, 1, (string) ((object[])record.Data)[5] /* RDEKRETY.Subs */, HorizontalAlign.Right );
+			TextField( 47, 0, 10, 1, (string) ((object[])record.Data)[6] /* RDEKRETY.Anal */, HorizontalAlign.Right );
 			// Tresc is the widest text field in the middle of the line, at 30 columns (58–87). The
 			// next field, DataWystawienia, starts at 89.
 			TextField( 58, 0, 30, 1, (string) ((object[])record.Data)[7] /* RDEKRETY.Tresc */ );
@@ -67,8 +67,8 @@ namespace ZENRIVAN.iImport_1_76
 			TextField( 100, 0, 15, 1, (string) ((object[])record.Data)[9] /* RDEKRETY.NrDokumentu */ );
 			// ObrotyWN and ObrotyMA are each 25 columns wide. 116 + 25 + 1 = 142, so the second
 			// amount starts right after one separator column.
-			TextField( 116, 0, 25, 1, (string) ((object[])record.Data)[10] /* RDEKRETY.ObrotyWN */, HorizontalAlign.RIGHT );
-			TextField( 142, 0, 25, 1, (string) ((object[])record.Data)[11] /* RDEKRETY.ObrotyMA */, HorizontalAlign.RIGHT );
+			TextField( 116, 0, 25, 1, (string) ((object[])record.Data)[10] /* RDEKRETY.ObrotyWN */, HorizontalAlign.Right );
+			TextField( 142, 0, 25, 1, (string) ((object[])record.Data)[11] /* RDEKRETY.ObrotyMA */, HorizontalAlign.Right );
 			TextField( 168, 0, 1, 1, (string) ((object[])record.Data)[12] /* RDEKRETY.RDAnalityk */ );
 			TextField( 170, 0, 2, 1, (string) ((object[])record.Data)[13] /* RDEKRETY.RDDokumentu */ );
 			TextField( 173, 0, 2, 1, (string) ((object[])record.Data)[14] /* RDEKRETY.SLdopary */ );
@@ -81,26 +81,26 @@ namespace ZENRIVAN.iImport_1_76
 			TextField( 220, 0, 10, 1, (string) ((object[])record.Data)[21] /* RDEKRETY.DataWplywu */ );
 			TextField( 231, 0, 1, 1, (string) ((object[])record.Data)[22] /* RDEKRETY.CzyVAT */ );
 			TextField( 233, 0, 6, 1, (string) ((object[])record.Data)[23] /* RDEKRETY.PozVAT */ );
-			TextField( 240, 0, 7, 1, (string) ((object[])record.Data)[24] /* RDEKRETY.LpDZ */, HorizontalAlign.RIGHT );
+			TextField( 240, 0, 7, 1, (string) ((object[])record.Data)[24] /* RDEKRETY.LpDZ */, HorizontalAlign.Right );
 			TextField( 248, 0, 10, 1, (string) ((object[])record.Data)[25] /* RDEKRETY.DataKsiegowania */ );
-			TextField( 259, 0, 2, 1, (string) ((object[])record.Data)[26] /* RDEKRETY.Miesiac */, HorizontalAlign.RIGHT );
-			TextField( 262, 0, 4, 1, (string) ((object[])record.Data)[27] /* RDEKRETY.Rok */, HorizontalAlign.RIGHT );
+			TextField( 259, 0, 2, 1, (string) ((object[])record.Data)[26] /* RDEKRETY.Miesiac */, HorizontalAlign.Right );
+			TextField( 262, 0, 4, 1, (string) ((object[])record.Data)[27] /* RDEKRETY.Rok */, HorizontalAlign.Right );
 			TextField( 267, 0, 1, 1, (string) ((object[])record.Data)[28] /* RDEKRETY.BzBo */ );
 			TextField( 269, 0, 10, 1, (string) ((object[])record.Data)[29] /* RDEKRETY.Operator */ );
 			TextField( 280, 0, 4, 1, (string) ((object[])record.Data)[30] /* RDEKRETY.AutoDek */ );
-			TextField( 285, 0, 4, 1, (string) ((object[])record.Data)[31] /* RDEKRETY.NrDekretu */, HorizontalAlign.RIGHT );
+			TextField( 285, 0, 4, 1, (string) ((object[])record.Data)[31] /* RDEKRETY.NrDekretu */, HorizontalAlign.Right );
 			TextField( 290, 0, 1, 1, (string) ((object[])record.Data)[32] /* RDEKRETY.Wskprzelewu */ );
-			TextField( 292, 0, 6, 1, (string) ((object[])record.Data)[33] /* RDEKRETY.Nrprzelewu */, HorizontalAlign.RIGHT );
+			TextField( 292, 0, 6, 1, (string) ((object[])record.Data)[33] /* RDEKRETY.Nrprzelewu */, HorizontalAlign.Right );
 			TextField( 299, 0, 10, 1, (string) ((object[])record.Data)[34] /* RDEKRETY.Dataprzelewu */ );
-			TextField( 310, 0, 1, 1, (string) ((object[])record.Data)[35] /* RDEKRETY.PoziomUPOMNIENIA */, HorizontalAlign.RIGHT );
-			TextField( 312, 0, 6, 1, (string) ((object[])record.Data)[36] /* RDEKRETY.NumerNOTYOdset */, HorizontalAlign.RIGHT );
+			TextField( 310, 0, 1, 1, (string) ((object[])record.Data)[35] /* RDEKRETY.PoziomUPOMNIENIA */, HorizontalAlign.Right );
+			TextField( 312, 0, 6, 1, (string) ((object[])record.Data)[36] /* RDEKRETY.NumerNOTYOdset */, HorizontalAlign.Right );
 			// The currency block runs from column 319 to 387. It holds the symbol (3), the rate
 			// (7), the conversion unit (5), and the two foreign-currency amounts (25 each).
 			TextField( 319, 0, 3, 1, (string) ((object[])record.Data)[37] /* RDEKRETY.SymbolWaluty */ );
-			TextField( 323, 0, 7, 1, (string) ((object[])record.Data)[38] /* RDEKRETY.Kurs */, HorizontalAlign.RIGHT );
-			TextField( 331, 0, 5, 1, (string) ((object[])record.Data)[39] /* RDEKRETY.JednostkaPrzeliczeni */, HorizontalAlign.RIGHT );
-			TextField( 337, 0, 25, 1, (string) ((object[])record.Data)[40] /* RDEKRETY.WalutaWN */, HorizontalAlign.RIGHT );
-			TextField( 363, 0, 25, 1, (string) ((object[])record.Data)[41] /* RDEKRETY.WalutaMA */, HorizontalAlign.RIGHT );
+			TextField( 323, 0, 7, 1, (string) ((object[])record.Data)[38] /* RDEKRETY.Kurs */, HorizontalAlign.Right );
+			TextField( 331, 0, 5, 1, (string) ((object[])record.Data)[39] /* RDEKRETY.JednostkaPrzeliczeni */, HorizontalAlign.Right );
+			TextField( 337, 0, 25, 1, (string) ((object[])record.Data)[40] /* RDEKRETY.WalutaWN */, HorizontalAlign.Right );
+			TextField( 363, 0, 25, 1, (string) ((object[])record.Data)[41] /* RDEKRETY.WalutaMA */, HorizontalAlign.Right );
 			TextField( 389, 0, 1, 1, (string) ((object[])record.Data)[42] /* RDEKRETY.WskWyliczenia */ );
 			TextField( 391, 0, 10, 1, (string) ((object[])record.Data)[43] /* RDEKRETY.DataGranica */ );
 			TextField( 402, 0, 15, 1, (string) ((object[])record.Data)[44] /* RDEKRETY.NrDok2 */ );
@@ -111,16 +111,16 @@ namespace ZENRIVAN.iImport_1_76
 			TextField( 451, 0, 1, 1, (string) ((object[])record.Data)[49] /* RDEKRETY.Dekr */ );
 			// KluczIDOKDOD is the widest field at 70 columns (453–522). RkZrKwota starts at 524.
 			TextField( 453, 0, 70, 1, (string) ((object[])record.Data)[50] /* RDEKRETY.KluczIDOKDOD */ );
-			TextField( 524, 0, 25, 1, (string) ((object[])record.Data)[51] /* RDEKRETY.RkZrKwota */, HorizontalAlign.RIGHT );
+			TextField( 524, 0, 25, 1, (string) ((object[])record.Data)[51] /* RDEKRETY.RkZrKwota */, HorizontalAlign.Right );
 			TextField( 550, 0, 10, 1, (string) ((object[])record.Data)[52] /* RDEKRETY.RkZrDowod */ );
-			TextField( 561, 0, 6, 1, (string) ((object[])record.Data)[53] /* RDEKRETY.RkZrNrkolejny */, HorizontalAlign.RIGHT );
-			TextField( 568, 0, 25, 1, (string) ((object[])record.Data)[54] /* RDEKRETY.RkBlKwota */, HorizontalAlign.RIGHT );
+			TextField( 561, 0, 6, 1, (string) ((object[])record.Data)[53] /* RDEKRETY.RkZrNrkolejny */, HorizontalAlign.Right );
+			TextField( 568, 0, 25, 1, (string) ((object[])record.Data)[54] /* RDEKRETY.RkBlKwota */, HorizontalAlign.Right );
 			TextField( 594, 0, 10, 1, (string) ((object[])record.Data)[55] /* RDEKRETY.RkBlDowod */ );
-			TextField( 605, 0, 6, 1, (string) ((object[])record.Data)[56] /* RDEKRETY.RkBlNrkolejny */, HorizontalAlign.RIGHT );
-			TextField( 612, 0, 2, 1, (string) ((object[])record.Data)[57] /* RDEKRETY.McDowRK */, HorizontalAlign.RIGHT );
+			TextField( 605, 0, 6, 1, (string) ((object[])record.Data)[56] /* RDEKRETY.RkBlNrkolejny */, HorizontalAlign.Right );
+			TextField( 612, 0, 2, 1, (string) ((object[])record.Data)[57] /* RDEKRETY.McDowRK */, HorizontalAlign.Right );
 			// This is the last column group. It ends at 615 + 4 = 619, which matches the width in
 			// GetSize.
-			TextField( 615, 0, 4, 1, (string) ((object[])record.Data)[58] /* RDEKRETY.RokDowRk */, HorizontalAlign.RIGHT );
+			TextField( 615, 0, 4, 1, (string) ((object[])record.Data)[58] /* RDEKRETY.RokDowRk */, HorizontalAlign.Right );
 		}
 	
 		/// <summary>

@@ -41,9 +41,9 @@ namespace ZENRIVAN.iImport_1_76
 			// Every field is followed by one blank column. For example, the code takes columns 0
 			// to 2, column 3 is blank, and the next field starts at 4. Keep that gap when shifting
 			// offsets.
-			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(4, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(9, 0, 10, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RightJustify);
+			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(4, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(9, 0, 10, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
 			// The one-column fields from 20 to 69 step by 2, which is one character plus the gap.
 			// Only the 30-column field at 22 breaks that pattern, so the next field starts at 53.
 			TextField(20, 0, 1, 1, (string)((object[])record.Data)[3]);
@@ -61,36 +61,36 @@ namespace ZENRIVAN.iImport_1_76
 			// right-justified, and they step by 26. Field i starts at 71 + 26 × (i − 14). For
 			// example, index 20 starts at 71 + 156 = 227, and index 43 starts at 825 and ends at
 			// 849. Column 850 is the gap before 851.
-			TextField(71, 0, 25, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(97, 0, 25, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(123, 0, 25, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(149, 0, 25, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(175, 0, 25, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(201, 0, 25, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(227, 0, 25, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(253, 0, 25, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(279, 0, 25, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(305, 0, 25, 1, (string)((object[])record.Data)[23], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(331, 0, 25, 1, (string)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(357, 0, 25, 1, (string)((object[])record.Data)[25], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(383, 0, 25, 1, (string)((object[])record.Data)[26], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(409, 0, 25, 1, (string)((object[])record.Data)[27], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(435, 0, 25, 1, (string)((object[])record.Data)[28], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(461, 0, 25, 1, (string)((object[])record.Data)[29], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(487, 0, 25, 1, (string)((object[])record.Data)[30], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(513, 0, 25, 1, (string)((object[])record.Data)[31], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(539, 0, 25, 1, (string)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(565, 0, 25, 1, (string)((object[])record.Data)[33], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(591, 0, 25, 1, (string)((object[])record.Data)[34], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(617, 0, 25, 1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(643, 0, 25, 1, (string)((object[])record.Data)[36], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(669, 0, 25, 1, (string)((object[])record.Data)[37], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(695, 0, 25, 1, (string)((object[])record.Data)[38], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(721, 0, 25, 1, (string)((object[])record.Data)[39], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(747, 0, 25, 1, (string)((object[])record.Data)[40], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(773, 0, 25, 1, (string)((object[])record.Data)[41], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(799, 0, 25, 1, (string)((object[])record.Data)[42], TextOutputForm.HorizontalAlign.RightJustify);
-			TextField(825, 0, 25, 1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.RightJustify);
+			TextField(71, 0, 25, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(97, 0, 25, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 0, 25, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
+			TextField(149, 0, 25, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
+			TextField(175, 0, 25, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
+			TextField(201, 0, 25, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
+			TextField(227, 0, 25, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
+			TextField(253, 0, 25, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
+			TextField(279, 0, 25, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
+			TextField(305, 0, 25, 1, (string)((object[])record.Data)[23], TextOutputForm.HorizontalAlign.Right);
+			TextField(331, 0, 25, 1, (string)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.Right);
+			TextField(357, 0, 25, 1, (string)((object[])record.Data)[25], TextOutputForm.HorizontalAlign.Right);
+			TextField(383, 0, 25, 1, (string)((object[])record.Data)[26], TextOutputForm.HorizontalAlign.Right);
+			TextField(409, 0, 25, 1, (string)((object[])record.Data)[27], TextOutputForm.HorizontalAlign.Right);
+			TextField(435, 0, 25, 1, (string)((object[])record.Data)[28], TextOutputForm.HorizontalAlign.Right);
+			TextField(461, 0, 25, 1, (string)((object[])record.Data)[29], TextOutputForm.HorizontalAlign.Right);
+			TextField(487, 0, 25, 1, (string)((object[])record.Data)[30], TextOutputForm.HorizontalAlign.Right);
+			TextField(513, 0, 25, 1, (string)((object[])record.Data)[31], TextOutputForm.HorizontalAlign.Right);
+			TextField(539, 0, 25, 1, (string)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.Right);
+			TextField(565, 0, 25, 1, (string)((object[])record.Data)[33], TextOutputForm.HorizontalAlign.Right);
+			TextField(591, 0, 25, 1, (string)((object[])record.Data)[34], TextOutputForm.HorizontalAlign.Right);
+			TextField(617, 0, 25, 1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.Right);
+			TextField(643, 0, 25, 1, (string)((object[])record.Data)[36], TextOutputForm.HorizontalAlign.Right);
+			TextField(669, 0, 25, 1, (string)((object[])record.Data)[37], TextOutputForm.HorizontalAlign.Right);
+			TextField(695, 0, 25, 1, (string)((object[])record.Data)[38], TextOutputForm.HorizontalAlign.Right);
+			TextField(721, 0, 25, 1, (string)((object[])record.Data)[39], TextOutputForm.HorizontalAlign.Right);
+			TextField(747, 0, 25, 1, (string)((object[])record.Data)[40], TextOutputForm.HorizontalAlign.Right);
+			TextField(773, 0, 25, 1, (string)((object[])record.Data)[41], TextOutputForm.HorizontalAlign.Right);
+			TextField(799, 0, 25, 1, (string)((object[])record.Data)[42], TextOutputForm.HorizontalAlign.Right);
+			TextField(825, 0, 25, 1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.Right);
 			TextField(851, 0, 1, 1, (string)((object[])record.Data)[44]);
 			TextField(853, 0, 3, 1, (string)((object[])record.Data)[45]);
 			TextField(857, 0, 1, 1, (string)((object[])record.Data)[46]);

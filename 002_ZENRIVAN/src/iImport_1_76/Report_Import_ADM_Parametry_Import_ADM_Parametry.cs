@@ -53,7 +53,7 @@ namespace ZENRIVAN.iImport_1_76 {
             TextField(755, 0, 30 , 1, (string) ((object[]) record.Data)[12] );
             // Page length is numeric, so it is right-aligned in its 6 columns. Read assigns it
             // through the string setter DL_strony_wydruku_String rather than through ValStr.
-            TextField(786, 0, 6  , 1, (string) ((object[]) record.Data)[13], TextOutputForm.HorizontalAlign.RIGHT );
+            TextField(786, 0, 6  , 1, (string) ((object[]) record.Data)[13], TextOutputForm.HorizontalAlign.Right );
             TextField(793, 0, 1  , 1, (string) ((object[]) record.Data)[14] );
             TextField(795, 0, 1  , 1, (string) ((object[]) record.Data)[15] );
             TextField(797, 0, 128, 1, (string) ((object[]) record.Data)[16] );
@@ -64,10 +64,10 @@ namespace ZENRIVAN.iImport_1_76 {
             // The four default widths, indexes 21 to 24, are right-aligned 3-column numbers at
             // 1330, 1334, 1338 and 1342. Read takes them back as raw text through the *_String
             // setters.
-            TextField(1330, 0, 3  , 1, (string) ((object[]) record.Data)[21], TextOutputForm.HorizontalAlign.RIGHT );
-            TextField(1334, 0, 3  , 1, (string) ((object[]) record.Data)[22], TextOutputForm.HorizontalAlign.RIGHT );
-            TextField(1338, 0, 3  , 1, (string) ((object[]) record.Data)[23], TextOutputForm.HorizontalAlign.RIGHT );
-            TextField(1342, 0, 3  , 1, (string) ((object[]) record.Data)[24], TextOutputForm.HorizontalAlign.RIGHT );
+            TextField(1330, 0, 3  , 1, (string) ((object[]) record.Data)[21], TextOutputForm.HorizontalAlign.Right );
+            TextField(1334, 0, 3  , 1, (string) ((object[]) record.Data)[22], TextOutputForm.HorizontalAlign.Right );
+            TextField(1338, 0, 3  , 1, (string) ((object[]) record.Data)[23], TextOutputForm.HorizontalAlign.Right );
+            TextField(1342, 0, 3  , 1, (string) ((object[]) record.Data)[24], TextOutputForm.HorizontalAlign.Right );
             // Indexes 25 to 39 are the fifteen module slots Program_1 to Program_15. Each is 2
             // columns wide and starts 3 columns after the previous one, from 1346 to 1388.
             TextField(1346, 0, 2  , 1, (string) ((object[]) record.Data)[25] );

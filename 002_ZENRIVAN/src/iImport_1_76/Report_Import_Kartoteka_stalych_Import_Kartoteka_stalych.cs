@@ -27,13 +27,13 @@ namespace ZENRIVAN.iImport_1_76
 		{
 			base.TextField(0, 0, 10, 1,(string)(
 					 ((object[])record.Data)[0])
-					, Align.Left);
+					, HorizontalAlign.Left);
 			base.TextField(11, 0, 9, 1,(string)(
 					 ((object[])record.Data)[1])
-					, Align.Left);
+					, HorizontalAlign.Left);
 			base.TextField(21, 0, 7, 1,(string)(
 					 ((object[])record.Data)[2])
-					, Align.Left);
+					, HorizontalAlign.Left);
 			// Component code is the only field converted on read, parsed with the table's own
 			// format rather than stored as text.
 			base.TextField(29, 0, 7, 1,(string)(
@@ -41,7 +41,7 @@ namespace ZENRIVAN.iImport_1_76
 					);
 			base.TextField(37, 0, 19, 1,(string)(
 					 ((object[])record.Data)[4])
-					, Align.Left);
+					, HorizontalAlign.Left);
 			base.TextField(57, 0, 10, 1,(string)(
 					 ((object[])record.Data)[5])
 					);

@@ -26,14 +26,14 @@ namespace ZENRIVAN.iImport_1_76 {
       TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]);
       // The key number is right-aligned in its 6 columns, so shorter numbers are padded on the
       // left.
-      TextField(11, 0, 6, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+      TextField(11, 0, 6, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
       TextField(18, 0, 60, 1, (string)((object[])record.Data)[2]);
       TextField(79, 0, 30, 1, (string)((object[])record.Data)[3]);
       TextField(110, 0, 10, 1, (string)((object[])record.Data)[4]);
       TextField(121, 0, 10, 1, (string)((object[])record.Data)[5]);
       TextField(132, 0, 1, 1, (string)((object[])record.Data)[6]);
       TextField(134, 0, 1, 1, (string)((object[])record.Data)[7]);
-      TextField(136, 0, 2, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
+      TextField(136, 0, 2, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
       TextField(139, 0, 30, 1, (string)((object[])record.Data)[9]);
       TextField(170, 0, 30, 1, (string)((object[])record.Data)[10]);
       TextField(201, 0, 30, 1, (string)((object[])record.Data)[11]);

@@ -47,70 +47,70 @@ namespace ZENRIVAN.iImport_1_76
             // Each field is separated from the next by one unused column: a field at column 0 with
             // width 2 ends at column 1, so the next starts at 3. A changed width must shift every
             // later start column, or fields overlap or gaps move.
-            TextField( 0,0,2,1,(string)((object[])record.Data)[0],HorizontalAlign.eAlignCenter );
+            TextField( 0,0,2,1,(string)((object[])record.Data)[0],HorizontalAlign.Center );
             TextField( 3,0,20,1,(string)((object[])record.Data)[1] );
-            TextField( 24,0,4,1,(string)((object[])record.Data)[2],HorizontalAlign.eAlignCenter );
+            TextField( 24,0,4,1,(string)((object[])record.Data)[2],HorizontalAlign.Center );
             // This field is a single character wide. Any longer value does not fit the one column
             // between columns 29 and 30.
             TextField( 29,0,1,1,(string)((object[])record.Data)[3] );
-            TextField( 31,0,2,1,(string)((object[])record.Data)[4],HorizontalAlign.eAlignCenter );
+            TextField( 31,0,2,1,(string)((object[])record.Data)[4],HorizontalAlign.Center );
             // Fourteen 5-wide fields follow, seven per group and three groups, starting at 34 with
             // a step of 6. For example, index 12 starts at 34 + 7 × 6 = 76.
-            TextField( 34,0,5,1,(string)((object[])record.Data)[5],HorizontalAlign.eAlignCenter );
-            TextField( 40,0,5,1,(string)((object[])record.Data)[6],HorizontalAlign.eAlignCenter );
-            TextField( 46,0,5,1,(string)((object[])record.Data)[7],HorizontalAlign.eAlignCenter );
-            TextField( 52,0,5,1,(string)((object[])record.Data)[8],HorizontalAlign.eAlignCenter );
-            TextField( 58,0,5,1,(string)((object[])record.Data)[9],HorizontalAlign.eAlignCenter );
-            TextField( 64,0,5,1,(string)((object[])record.Data)[10],HorizontalAlign.eAlignCenter );
-            TextField( 70,0,5,1,(string)((object[])record.Data)[11],HorizontalAlign.eAlignCenter );
-            TextField( 76,0,5,1,(string)((object[])record.Data)[12],HorizontalAlign.eAlignCenter );
-            TextField( 82,0,5,1,(string)((object[])record.Data)[13],HorizontalAlign.eAlignCenter );
-            TextField( 88,0,5,1,(string)((object[])record.Data)[14],HorizontalAlign.eAlignCenter );
-            TextField( 94,0,5,1,(string)((object[])record.Data)[15],HorizontalAlign.eAlignCenter );
-            TextField( 100,0,5,1,(string)((object[])record.Data)[16],HorizontalAlign.eAlignCenter );
-            TextField( 106,0,5,1,(string)((object[])record.Data)[17],HorizontalAlign.eAlignCenter );
-            TextField( 112,0,5,1,(string)((object[])record.Data)[18],HorizontalAlign.eAlignCenter );
-            TextField( 118,0,5,1,(string)((object[])record.Data)[19],HorizontalAlign.eAlignCenter );
-            TextField( 124,0,5,1,(string)((object[])record.Data)[20],HorizontalAlign.eAlignCenter );
-            TextField( 130,0,5,1,(string)((object[])record.Data)[21],HorizontalAlign.eAlignCenter );
-            TextField( 136,0,5,1,(string)((object[])record.Data)[22],HorizontalAlign.eAlignCenter );
-            TextField( 142,0,5,1,(string)((object[])record.Data)[23],HorizontalAlign.eAlignCenter );
-            TextField( 148,0,5,1,(string)((object[])record.Data)[24],HorizontalAlign.eAlignCenter );
-            TextField( 154,0,5,1,(string)((object[])record.Data)[25],HorizontalAlign.eAlignCenter );
-            TextField( 160,0,5,1,(string)((object[])record.Data)[26],HorizontalAlign.eAlignCenter );
-            TextField( 166,0,5,1,(string)((object[])record.Data)[27],HorizontalAlign.eAlignCenter );
-            TextField( 172,0,5,1,(string)((object[])record.Data)[28],HorizontalAlign.eAlignCenter );
-            TextField( 178,0,5,1,(string)((object[])record.Data)[29],HorizontalAlign.eAlignCenter );
-            TextField( 184,0,5,1,(string)((object[])record.Data)[30],HorizontalAlign.eAlignCenter );
-            TextField( 190,0,5,1,(string)((object[])record.Data)[31],HorizontalAlign.eAlignCenter );
-            TextField( 196,0,5,1,(string)((object[])record.Data)[32],HorizontalAlign.eAlignCenter );
-            TextField( 202,0,5,1,(string)((object[])record.Data)[33],HorizontalAlign.eAlignCenter );
-            TextField( 208,0,6,1,(string)((object[])record.Data)[34],HorizontalAlign.eAlignCenter );
-            TextField( 215,0,6,1,(string)((object[])record.Data)[35],HorizontalAlign.eAlignCenter );
-            TextField( 222,0,6,1,(string)((object[])record.Data)[36],HorizontalAlign.eAlignCenter );
-            TextField( 229,0,6,1,(string)((object[])record.Data)[37],HorizontalAlign.eAlignCenter );
-            TextField( 236,0,6,1,(string)((object[])record.Data)[38],HorizontalAlign.eAlignCenter );
-            TextField( 243,0,6,1,(string)((object[])record.Data)[39],HorizontalAlign.eAlignCenter );
-            TextField( 250,0,6,1,(string)((object[])record.Data)[40],HorizontalAlign.eAlignCenter );
-            TextField( 257,0,6,1,(string)((object[])record.Data)[41],HorizontalAlign.eAlignCenter );
-            TextField( 264,0,6,1,(string)((object[])record.Data)[42],HorizontalAlign.eAlignCenter );
-            TextField( 271,0,6,1,(string)((object[])record.Data)[43],HorizontalAlign.eAlignCenter );
-            TextField( 278,0,6,1,(string)((object[])record.Data)[44],HorizontalAlign.eAlignCenter );
-            TextField( 285,0,6,1,(string)((object[])record.Data)[45],HorizontalAlign.eAlignCenter );
+            TextField( 34,0,5,1,(string)((object[])record.Data)[5],HorizontalAlign.Center );
+            TextField( 40,0,5,1,(string)((object[])record.Data)[6],HorizontalAlign.Center );
+            TextField( 46,0,5,1,(string)((object[])record.Data)[7],HorizontalAlign.Center );
+            TextField( 52,0,5,1,(string)((object[])record.Data)[8],HorizontalAlign.Center );
+            TextField( 58,0,5,1,(string)((object[])record.Data)[9],HorizontalAlign.Center );
+            TextField( 64,0,5,1,(string)((object[])record.Data)[10],HorizontalAlign.Center );
+            TextField( 70,0,5,1,(string)((object[])record.Data)[11],HorizontalAlign.Center );
+            TextField( 76,0,5,1,(string)((object[])record.Data)[12],HorizontalAlign.Center );
+            TextField( 82,0,5,1,(string)((object[])record.Data)[13],HorizontalAlign.Center );
+            TextField( 88,0,5,1,(string)((object[])record.Data)[14],HorizontalAlign.Center );
+            TextField( 94,0,5,1,(string)((object[])record.Data)[15],HorizontalAlign.Center );
+            TextField( 100,0,5,1,(string)((object[])record.Data)[16],HorizontalAlign.Center );
+            TextField( 106,0,5,1,(string)((object[])record.Data)[17],HorizontalAlign.Center );
+            TextField( 112,0,5,1,(string)((object[])record.Data)[18],HorizontalAlign.Center );
+            TextField( 118,0,5,1,(string)((object[])record.Data)[19],HorizontalAlign.Center );
+            TextField( 124,0,5,1,(string)((object[])record.Data)[20],HorizontalAlign.Center );
+            TextField( 130,0,5,1,(string)((object[])record.Data)[21],HorizontalAlign.Center );
+            TextField( 136,0,5,1,(string)((object[])record.Data)[22],HorizontalAlign.Center );
+            TextField( 142,0,5,1,(string)((object[])record.Data)[23],HorizontalAlign.Center );
+            TextField( 148,0,5,1,(string)((object[])record.Data)[24],HorizontalAlign.Center );
+            TextField( 154,0,5,1,(string)((object[])record.Data)[25],HorizontalAlign.Center );
+            TextField( 160,0,5,1,(string)((object[])record.Data)[26],HorizontalAlign.Center );
+            TextField( 166,0,5,1,(string)((object[])record.Data)[27],HorizontalAlign.Center );
+            TextField( 172,0,5,1,(string)((object[])record.Data)[28],HorizontalAlign.Center );
+            TextField( 178,0,5,1,(string)((object[])record.Data)[29],HorizontalAlign.Center );
+            TextField( 184,0,5,1,(string)((object[])record.Data)[30],HorizontalAlign.Center );
+            TextField( 190,0,5,1,(string)((object[])record.Data)[31],HorizontalAlign.Center );
+            TextField( 196,0,5,1,(string)((object[])record.Data)[32],HorizontalAlign.Center );
+            TextField( 202,0,5,1,(string)((object[])record.Data)[33],HorizontalAlign.Center );
+            TextField( 208,0,6,1,(string)((object[])record.Data)[34],HorizontalAlign.Center );
+            TextField( 215,0,6,1,(string)((object[])record.Data)[35],HorizontalAlign.Center );
+            TextField( 222,0,6,1,(string)((object[])record.Data)[36],HorizontalAlign.Center );
+            TextField( 229,0,6,1,(string)((object[])record.Data)[37],HorizontalAlign.Center );
+            TextField( 236,0,6,1,(string)((object[])record.Data)[38],HorizontalAlign.Center );
+            TextField( 243,0,6,1,(string)((object[])record.Data)[39],HorizontalAlign.Center );
+            TextField( 250,0,6,1,(string)((object[])record.Data)[40],HorizontalAlign.Center );
+            TextField( 257,0,6,1,(string)((object[])record.Data)[41],HorizontalAlign.Center );
+            TextField( 264,0,6,1,(string)((object[])record.Data)[42],HorizontalAlign.Center );
+            TextField( 271,0,6,1,(string)((object[])record.Data)[43],HorizontalAlign.Center );
+            TextField( 278,0,6,1,(string)((object[])record.Data)[44],HorizontalAlign.Center );
+            TextField( 285,0,6,1,(string)((object[])record.Data)[45],HorizontalAlign.Center );
             // Twelve 2-wide fields follow, one per month, starting at 292 with a step of 3, so
             // index 57 sits at 292 + 11 × 3 = 325.
-            TextField( 292,0,2,1,(string)((object[])record.Data)[46],HorizontalAlign.eAlignCenter );
-            TextField( 295,0,2,1,(string)((object[])record.Data)[47],HorizontalAlign.eAlignCenter );
-            TextField( 298,0,2,1,(string)((object[])record.Data)[48],HorizontalAlign.eAlignCenter );
-            TextField( 301,0,2,1,(string)((object[])record.Data)[49],HorizontalAlign.eAlignCenter );
-            TextField( 304,0,2,1,(string)((object[])record.Data)[50],HorizontalAlign.eAlignCenter );
-            TextField( 307,0,2,1,(string)((object[])record.Data)[51],HorizontalAlign.eAlignCenter );
-            TextField( 310,0,2,1,(string)((object[])record.Data)[52],HorizontalAlign.eAlignCenter );
-            TextField( 313,0,2,1,(string)((object[])record.Data)[53],HorizontalAlign.eAlignCenter );
-            TextField( 316,0,2,1,(string)((object[])record.Data)[54],HorizontalAlign.eAlignCenter );
-            TextField( 319,0,2,1,(string)((object[])record.Data)[55],HorizontalAlign.eAlignCenter );
-            TextField( 322,0,2,1,(string)((object[])record.Data)[56],HorizontalAlign.eAlignCenter );
-            TextField( 325,0,2,1,(string)((object[])record.Data)[57],HorizontalAlign.eAlignCenter );
+            TextField( 292,0,2,1,(string)((object[])record.Data)[46],HorizontalAlign.Center );
+            TextField( 295,0,2,1,(string)((object[])record.Data)[47],HorizontalAlign.Center );
+            TextField( 298,0,2,1,(string)((object[])record.Data)[48],HorizontalAlign.Center );
+            TextField( 301,0,2,1,(string)((object[])record.Data)[49],HorizontalAlign.Center );
+            TextField( 304,0,2,1,(string)((object[])record.Data)[50],HorizontalAlign.Center );
+            TextField( 307,0,2,1,(string)((object[])record.Data)[51],HorizontalAlign.Center );
+            TextField( 310,0,2,1,(string)((object[])record.Data)[52],HorizontalAlign.Center );
+            TextField( 313,0,2,1,(string)((object[])record.Data)[53],HorizontalAlign.Center );
+            TextField( 316,0,2,1,(string)((object[])record.Data)[54],HorizontalAlign.Center );
+            TextField( 319,0,2,1,(string)((object[])record.Data)[55],HorizontalAlign.Center );
+            TextField( 322,0,2,1,(string)((object[])record.Data)[56],HorizontalAlign.Center );
+            TextField( 325,0,2,1,(string)((object[])record.Data)[57],HorizontalAlign.Center );
             // From here on, fields are written without centre alignment, as the name and the
             // one-character field above are.
             TextField( 328,0,5,1,(string)((object[])record.Data)[58] );

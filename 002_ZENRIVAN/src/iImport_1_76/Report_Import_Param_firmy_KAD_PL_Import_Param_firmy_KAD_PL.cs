@@ -43,7 +43,7 @@ namespace ZENRIVAN.iImport_1_76
       TextField (238,0,13,1,(string)((object[])record.Data)[11]);
       // The PESEL field is right-aligned, unlike every other column, so short values are padded on
       // the left. Read takes the full eleven characters back as they stand.
-      TextField (252,0,11,1,(string)((object[])record.Data)[12],TextOutputForm.HorizontalAlign.right);
+      TextField (252,0,11,1,(string)((object[])record.Data)[12],TextOutputForm.HorizontalAlign.Right);
       TextField (264,0,7,1,(string)((object[])record.Data)[13]);
       TextField (272,0,7,1,(string)((object[])record.Data)[14]);
       TextField (280,0,10,1,(string)((object[])record.Data)[15]);

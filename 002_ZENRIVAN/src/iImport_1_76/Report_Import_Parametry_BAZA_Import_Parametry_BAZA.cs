@@ -42,16 +42,16 @@ namespace ZENRIVAN.iImport_1_76
 			base.TextField(22, 0, 10, 1, ((string)(((object[])(record.Data))[2])));
 			// The right-aligned fields are the ones Read stores raw in the matching _String
 			// members, so their padding survives until the table parses them.
-			base.TextField(33, 0, 3, 1, ((string)(((object[])(record.Data))[3])), HorizontalAlign.RIGHT);
+			base.TextField(33, 0, 3, 1, ((string)(((object[])(record.Data))[3])), HorizontalAlign.Right);
 			base.TextField(37, 0, 40, 1, ((string)(((object[])(record.Data))[4])));
 			base.TextField(78, 0, 380, 1, ((string)(((object[])(record.Data))[5])));
 			base.TextField(459, 0, 1, 1, ((string)(((object[])(record.Data))[6])));
-			base.TextField(461, 0, 25, 1, ((string)(((object[])(record.Data))[7])), HorizontalAlign.RIGHT);
+			base.TextField(461, 0, 25, 1, ((string)(((object[])(record.Data))[7])), HorizontalAlign.Right);
 			base.TextField(487, 0, 1, 1, ((string)(((object[])(record.Data))[8])));
 			base.TextField(489, 0, 80, 1, ((string)(((object[])(record.Data))[9])));
-			base.TextField(570, 0, 3, 1, ((string)(((object[])(record.Data))[10])), HorizontalAlign.RIGHT);
-			base.TextField(574, 0, 4, 1, ((string)(((object[])(record.Data))[11])), HorizontalAlign.RIGHT);
-			base.TextField(579, 0, 10, 1, ((string)(((object[])(record.Data))[12])), HorizontalAlign.RIGHT);
+			base.TextField(570, 0, 3, 1, ((string)(((object[])(record.Data))[10])), HorizontalAlign.Right);
+			base.TextField(574, 0, 4, 1, ((string)(((object[])(record.Data))[11])), HorizontalAlign.Right);
+			base.TextField(579, 0, 10, 1, ((string)(((object[])(record.Data))[12])), HorizontalAlign.Right);
 			base.TextField(590, 0, 1, 1, ((string)(((object[])(record.Data))[13])));
 			base.TextField(592, 0, 3, 1, ((string)(((object[])(record.Data))[14])));
 			base.TextField(596, 0, 15, 1, ((string)(((object[])(record.Data))[15])));

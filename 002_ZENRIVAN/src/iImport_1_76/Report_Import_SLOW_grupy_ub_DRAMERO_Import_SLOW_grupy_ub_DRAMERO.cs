@@ -65,11 +65,11 @@ namespace ZENRIVAN.iImport_1_76 {
             base.TextField(317, 0, 30, 1, ((string)(record.Data[30])));
             base.TextField(348, 0, 30, 1, ((string)(record.Data[31])));
             // Amounts are right-aligned in 25 columns, so numbers line up at their last digit.
-            base.TextField(379, 0, 25, 1, ((string)(record.Data[32])), HorizontalAlign.RIGHT);
-            base.TextField(405, 0, 25, 1, ((string)(record.Data[33])), HorizontalAlign.RIGHT);
-            base.TextField(431, 0, 25, 1, ((string)(record.Data[34])), HorizontalAlign.RIGHT);
-            base.TextField(457, 0, 25, 1, ((string)(record.Data[35])), HorizontalAlign.RIGHT);
-            base.TextField(483, 0, 25, 1, ((string)(record.Data[36])), HorizontalAlign.RIGHT);
+            base.TextField(379, 0, 25, 1, ((string)(record.Data[32])), HorizontalAlign.Right);
+            base.TextField(405, 0, 25, 1, ((string)(record.Data[33])), HorizontalAlign.Right);
+            base.TextField(431, 0, 25, 1, ((string)(record.Data[34])), HorizontalAlign.Right);
+            base.TextField(457, 0, 25, 1, ((string)(record.Data[35])), HorizontalAlign.Right);
+            base.TextField(483, 0, 25, 1, ((string)(record.Data[36])), HorizontalAlign.Right);
         }
         /// <summary>
         /// Every offset and width here must match Generate exactly, or values shift into

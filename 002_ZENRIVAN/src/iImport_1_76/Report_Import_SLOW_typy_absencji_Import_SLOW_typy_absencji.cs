@@ -40,14 +40,14 @@ namespace ZENRIVAN.iImport_1_76 {
             TextField(0, 0, 2, 1, (string) ((object[]) record.Data)[0]);
             TextField(3, 0, 30, 1, (string) ((object[]) record.Data)[1]);
             // The limit is right-aligned, as are the three 25-wide numeric fields below.
-            TextField(34, 0, 3, 1, (string) ((object[]) record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(34, 0, 3, 1, (string) ((object[]) record.Data)[2], TextOutputForm.HorizontalAlign.Right);
             TextField(38, 0, 1, 1, (string) ((object[]) record.Data)[3]);
             TextField(40, 0, 50, 1, (string) ((object[]) record.Data)[4]);
             TextField(91, 0, 50, 1, (string) ((object[]) record.Data)[5]);
             TextField(142, 0, 50, 1, (string) ((object[]) record.Data)[6]);
-            TextField(193, 0, 25, 1, (string) ((object[]) record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(219, 0, 25, 1, (string) ((object[]) record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(245, 0, 25, 1, (string) ((object[]) record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(193, 0, 25, 1, (string) ((object[]) record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+            TextField(219, 0, 25, 1, (string) ((object[]) record.Data)[8], TextOutputForm.HorizontalAlign.Right);
+            TextField(245, 0, 25, 1, (string) ((object[]) record.Data)[9], TextOutputForm.HorizontalAlign.Right);
             TextField(271, 0, 1, 1, (string) ((object[]) record.Data)[10]);
             TextField(273, 0, 1, 1, (string) ((object[]) record.Data)[11]);
             TextField(275, 0, 1, 1, (string) ((object[]) record.Data)[12]);

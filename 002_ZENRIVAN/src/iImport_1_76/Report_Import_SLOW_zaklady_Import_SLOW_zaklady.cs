@@ -39,100 +39,100 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record) {
     // The arguments are column, row, width and height. A one-character gap follows each of the
     // first four fields, so the next field starts one past the end of this one: 0 + 3 + 1 = 4. The
     // identifier is right-aligned in 3 characters, and Read stores it raw through SyZak_String.
-    TextField(0, 0, 3, 1, ((string)(((object[])record.Data)[0])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(0, 0, 3, 1, ((string)(((object[])record.Data)[0])), TextOutputForm.HorizontalAlign.Right);
     // The name and the address are the only fields left at the default alignment. Read runs them
     // through ValStr with their own format, while the other columns are read as plain strings.
     TextField(4, 0, 30, 1, ((string)(((object[])record.Data)[1])));
     TextField(35, 0, 30, 1, ((string)(((object[])record.Data)[2])));
     // The headcount is 2 characters wide at columns 66 to 67, followed by a one-character gap, so
     // the amounts begin at 69.
-    TextField(66, 0, 2, 1, ((string)(((object[])record.Data)[3])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(66, 0, 2, 1, ((string)(((object[])record.Data)[3])), TextOutputForm.HorizontalAlign.Right);
     // From here to the end each column is 19 characters wide, right-aligned, and starts 20 after
     // the previous one, which leaves one separator character between columns. The column for index
     // i starts at 69 + (i - 4) * 20. For example, index 16 starts at 69 + 12 * 20 = 309.
-    TextField(69, 0, 19, 1, ((string)(((object[])record.Data)[4])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(89, 0, 19, 1, ((string)(((object[])record.Data)[5])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(109, 0, 19, 1, ((string)(((object[])record.Data)[6])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(129, 0, 19, 1, ((string)(((object[])record.Data)[7])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149, 0, 19, 1, ((string)(((object[])record.Data)[8])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(169, 0, 19, 1, ((string)(((object[])record.Data)[9])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(189, 0, 19, 1, ((string)(((object[])record.Data)[10])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(209, 0, 19, 1, ((string)(((object[])record.Data)[11])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(229, 0, 19, 1, ((string)(((object[])record.Data)[12])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(249, 0, 19, 1, ((string)(((object[])record.Data)[13])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(269, 0, 19, 1, ((string)(((object[])record.Data)[14])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(289, 0, 19, 1, ((string)(((object[])record.Data)[15])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(69, 0, 19, 1, ((string)(((object[])record.Data)[4])), TextOutputForm.HorizontalAlign.Right);
+    TextField(89, 0, 19, 1, ((string)(((object[])record.Data)[5])), TextOutputForm.HorizontalAlign.Right);
+    TextField(109, 0, 19, 1, ((string)(((object[])record.Data)[6])), TextOutputForm.HorizontalAlign.Right);
+    TextField(129, 0, 19, 1, ((string)(((object[])record.Data)[7])), TextOutputForm.HorizontalAlign.Right);
+    TextField(149, 0, 19, 1, ((string)(((object[])record.Data)[8])), TextOutputForm.HorizontalAlign.Right);
+    TextField(169, 0, 19, 1, ((string)(((object[])record.Data)[9])), TextOutputForm.HorizontalAlign.Right);
+    TextField(189, 0, 19, 1, ((string)(((object[])record.Data)[10])), TextOutputForm.HorizontalAlign.Right);
+    TextField(209, 0, 19, 1, ((string)(((object[])record.Data)[11])), TextOutputForm.HorizontalAlign.Right);
+    TextField(229, 0, 19, 1, ((string)(((object[])record.Data)[12])), TextOutputForm.HorizontalAlign.Right);
+    TextField(249, 0, 19, 1, ((string)(((object[])record.Data)[13])), TextOutputForm.HorizontalAlign.Right);
+    TextField(269, 0, 19, 1, ((string)(((object[])record.Data)[14])), TextOutputForm.HorizontalAlign.Right);
+    TextField(289, 0, 19, 1, ((string)(((object[])record.Data)[15])), TextOutputForm.HorizontalAlign.Right);
     // Indexes 16 to 27 are read into WRoz01 to WRoz12. Each group of 12 runs 01 to 12 in order.
-    TextField(309, 0, 19, 1, ((string)(((object[])record.Data)[16])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(329, 0, 19, 1, ((string)(((object[])record.Data)[17])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(349, 0, 19, 1, ((string)(((object[])record.Data)[18])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(369, 0, 19, 1, ((string)(((object[])record.Data)[19])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(389, 0, 19, 1, ((string)(((object[])record.Data)[20])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(409, 0, 19, 1, ((string)(((object[])record.Data)[21])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(429, 0, 19, 1, ((string)(((object[])record.Data)[22])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(449, 0, 19, 1, ((string)(((object[])record.Data)[23])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(469, 0, 19, 1, ((string)(((object[])record.Data)[24])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(489, 0, 19, 1, ((string)(((object[])record.Data)[25])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(509, 0, 19, 1, ((string)(((object[])record.Data)[26])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(529, 0, 19, 1, ((string)(((object[])record.Data)[27])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(309, 0, 19, 1, ((string)(((object[])record.Data)[16])), TextOutputForm.HorizontalAlign.Right);
+    TextField(329, 0, 19, 1, ((string)(((object[])record.Data)[17])), TextOutputForm.HorizontalAlign.Right);
+    TextField(349, 0, 19, 1, ((string)(((object[])record.Data)[18])), TextOutputForm.HorizontalAlign.Right);
+    TextField(369, 0, 19, 1, ((string)(((object[])record.Data)[19])), TextOutputForm.HorizontalAlign.Right);
+    TextField(389, 0, 19, 1, ((string)(((object[])record.Data)[20])), TextOutputForm.HorizontalAlign.Right);
+    TextField(409, 0, 19, 1, ((string)(((object[])record.Data)[21])), TextOutputForm.HorizontalAlign.Right);
+    TextField(429, 0, 19, 1, ((string)(((object[])record.Data)[22])), TextOutputForm.HorizontalAlign.Right);
+    TextField(449, 0, 19, 1, ((string)(((object[])record.Data)[23])), TextOutputForm.HorizontalAlign.Right);
+    TextField(469, 0, 19, 1, ((string)(((object[])record.Data)[24])), TextOutputForm.HorizontalAlign.Right);
+    TextField(489, 0, 19, 1, ((string)(((object[])record.Data)[25])), TextOutputForm.HorizontalAlign.Right);
+    TextField(509, 0, 19, 1, ((string)(((object[])record.Data)[26])), TextOutputForm.HorizontalAlign.Right);
+    TextField(529, 0, 19, 1, ((string)(((object[])record.Data)[27])), TextOutputForm.HorizontalAlign.Right);
     // Indexes 28 to 39 are read into WZak01 to WZak12.
-    TextField(549, 0, 19, 1, ((string)(((object[])record.Data)[28])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(569, 0, 19, 1, ((string)(((object[])record.Data)[29])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(589, 0, 19, 1, ((string)(((object[])record.Data)[30])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(609, 0, 19, 1, ((string)(((object[])record.Data)[31])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(629, 0, 19, 1, ((string)(((object[])record.Data)[32])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(649, 0, 19, 1, ((string)(((object[])record.Data)[33])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(669, 0, 19, 1, ((string)(((object[])record.Data)[34])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(689, 0, 19, 1, ((string)(((object[])record.Data)[35])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(709, 0, 19, 1, ((string)(((object[])record.Data)[36])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(729, 0, 19, 1, ((string)(((object[])record.Data)[37])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(749, 0, 19, 1, ((string)(((object[])record.Data)[38])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(769, 0, 19, 1, ((string)(((object[])record.Data)[39])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(549, 0, 19, 1, ((string)(((object[])record.Data)[28])), TextOutputForm.HorizontalAlign.Right);
+    TextField(569, 0, 19, 1, ((string)(((object[])record.Data)[29])), TextOutputForm.HorizontalAlign.Right);
+    TextField(589, 0, 19, 1, ((string)(((object[])record.Data)[30])), TextOutputForm.HorizontalAlign.Right);
+    TextField(609, 0, 19, 1, ((string)(((object[])record.Data)[31])), TextOutputForm.HorizontalAlign.Right);
+    TextField(629, 0, 19, 1, ((string)(((object[])record.Data)[32])), TextOutputForm.HorizontalAlign.Right);
+    TextField(649, 0, 19, 1, ((string)(((object[])record.Data)[33])), TextOutputForm.HorizontalAlign.Right);
+    TextField(669, 0, 19, 1, ((string)(((object[])record.Data)[34])), TextOutputForm.HorizontalAlign.Right);
+    TextField(689, 0, 19, 1, ((string)(((object[])record.Data)[35])), TextOutputForm.HorizontalAlign.Right);
+    TextField(709, 0, 19, 1, ((string)(((object[])record.Data)[36])), TextOutputForm.HorizontalAlign.Right);
+    TextField(729, 0, 19, 1, ((string)(((object[])record.Data)[37])), TextOutputForm.HorizontalAlign.Right);
+    TextField(749, 0, 19, 1, ((string)(((object[])record.Data)[38])), TextOutputForm.HorizontalAlign.Right);
+    TextField(769, 0, 19, 1, ((string)(((object[])record.Data)[39])), TextOutputForm.HorizontalAlign.Right);
     // Indexes 40 to 51 are read into WSprz01 to WSprz12.
-    TextField(789, 0, 19, 1, ((string)(((object[])record.Data)[40])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(809, 0, 19, 1, ((string)(((object[])record.Data)[41])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(829, 0, 19, 1, ((string)(((object[])record.Data)[42])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(849, 0, 19, 1, ((string)(((object[])record.Data)[43])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(869, 0, 19, 1, ((string)(((object[])record.Data)[44])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(889, 0, 19, 1, ((string)(((object[])record.Data)[45])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(909, 0, 19, 1, ((string)(((object[])record.Data)[46])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(929, 0, 19, 1, ((string)(((object[])record.Data)[47])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(949, 0, 19, 1, ((string)(((object[])record.Data)[48])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(969, 0, 19, 1, ((string)(((object[])record.Data)[49])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(989, 0, 19, 1, ((string)(((object[])record.Data)[50])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1009, 0, 19, 1, ((string)(((object[])record.Data)[51])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(789, 0, 19, 1, ((string)(((object[])record.Data)[40])), TextOutputForm.HorizontalAlign.Right);
+    TextField(809, 0, 19, 1, ((string)(((object[])record.Data)[41])), TextOutputForm.HorizontalAlign.Right);
+    TextField(829, 0, 19, 1, ((string)(((object[])record.Data)[42])), TextOutputForm.HorizontalAlign.Right);
+    TextField(849, 0, 19, 1, ((string)(((object[])record.Data)[43])), TextOutputForm.HorizontalAlign.Right);
+    TextField(869, 0, 19, 1, ((string)(((object[])record.Data)[44])), TextOutputForm.HorizontalAlign.Right);
+    TextField(889, 0, 19, 1, ((string)(((object[])record.Data)[45])), TextOutputForm.HorizontalAlign.Right);
+    TextField(909, 0, 19, 1, ((string)(((object[])record.Data)[46])), TextOutputForm.HorizontalAlign.Right);
+    TextField(929, 0, 19, 1, ((string)(((object[])record.Data)[47])), TextOutputForm.HorizontalAlign.Right);
+    TextField(949, 0, 19, 1, ((string)(((object[])record.Data)[48])), TextOutputForm.HorizontalAlign.Right);
+    TextField(969, 0, 19, 1, ((string)(((object[])record.Data)[49])), TextOutputForm.HorizontalAlign.Right);
+    TextField(989, 0, 19, 1, ((string)(((object[])record.Data)[50])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1009, 0, 19, 1, ((string)(((object[])record.Data)[51])), TextOutputForm.HorizontalAlign.Right);
     // Indexes 52 to 63 are read into WZuz01 to WZuz12.
-    TextField(1029, 0, 19, 1, ((string)(((object[])record.Data)[52])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1049, 0, 19, 1, ((string)(((object[])record.Data)[53])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1069, 0, 19, 1, ((string)(((object[])record.Data)[54])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1089, 0, 19, 1, ((string)(((object[])record.Data)[55])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1109, 0, 19, 1, ((string)(((object[])record.Data)[56])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1129, 0, 19, 1, ((string)(((object[])record.Data)[57])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1149, 0, 19, 1, ((string)(((object[])record.Data)[58])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1169, 0, 19, 1, ((string)(((object[])record.Data)[59])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1189, 0, 19, 1, ((string)(((object[])record.Data)[60])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1209, 0, 19, 1, ((string)(((object[])record.Data)[61])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1229, 0, 19, 1, ((string)(((object[])record.Data)[62])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1249, 0, 19, 1, ((string)(((object[])record.Data)[63])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(1029, 0, 19, 1, ((string)(((object[])record.Data)[52])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1049, 0, 19, 1, ((string)(((object[])record.Data)[53])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1069, 0, 19, 1, ((string)(((object[])record.Data)[54])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1089, 0, 19, 1, ((string)(((object[])record.Data)[55])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1109, 0, 19, 1, ((string)(((object[])record.Data)[56])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1129, 0, 19, 1, ((string)(((object[])record.Data)[57])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1149, 0, 19, 1, ((string)(((object[])record.Data)[58])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1169, 0, 19, 1, ((string)(((object[])record.Data)[59])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1189, 0, 19, 1, ((string)(((object[])record.Data)[60])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1209, 0, 19, 1, ((string)(((object[])record.Data)[61])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1229, 0, 19, 1, ((string)(((object[])record.Data)[62])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1249, 0, 19, 1, ((string)(((object[])record.Data)[63])), TextOutputForm.HorizontalAlign.Right);
     // Indexes 64 to 66 are three single columns, read into WBORRUB, WBORR and WBZOO. They break
     // the run of monthly groups, so the offsets of the last group depend on these three.
-    TextField(1269, 0, 19, 1, ((string)(((object[])record.Data)[64])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1289, 0, 19, 1, ((string)(((object[])record.Data)[65])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1309, 0, 19, 1, ((string)(((object[])record.Data)[66])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(1269, 0, 19, 1, ((string)(((object[])record.Data)[64])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1289, 0, 19, 1, ((string)(((object[])record.Data)[65])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1309, 0, 19, 1, ((string)(((object[])record.Data)[66])), TextOutputForm.HorizontalAlign.Right);
     // Indexes 67 to 78 are read into WSprS01 to WSprS12, the last group, which ends at column
     // 1568.
-    TextField(1329, 0, 19, 1, ((string)(((object[])record.Data)[67])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1349, 0, 19, 1, ((string)(((object[])record.Data)[68])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1369, 0, 19, 1, ((string)(((object[])record.Data)[69])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1389, 0, 19, 1, ((string)(((object[])record.Data)[70])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1409, 0, 19, 1, ((string)(((object[])record.Data)[71])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1429, 0, 19, 1, ((string)(((object[])record.Data)[72])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1449, 0, 19, 1, ((string)(((object[])record.Data)[73])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1469, 0, 19, 1, ((string)(((object[])record.Data)[74])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1489, 0, 19, 1, ((string)(((object[])record.Data)[75])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1509, 0, 19, 1, ((string)(((object[])record.Data)[76])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1529, 0, 19, 1, ((string)(((object[])record.Data)[77])), TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(1549, 0, 19, 1, ((string)(((object[])record.Data)[78])), TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(1329, 0, 19, 1, ((string)(((object[])record.Data)[67])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1349, 0, 19, 1, ((string)(((object[])record.Data)[68])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1369, 0, 19, 1, ((string)(((object[])record.Data)[69])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1389, 0, 19, 1, ((string)(((object[])record.Data)[70])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1409, 0, 19, 1, ((string)(((object[])record.Data)[71])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1429, 0, 19, 1, ((string)(((object[])record.Data)[72])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1449, 0, 19, 1, ((string)(((object[])record.Data)[73])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1469, 0, 19, 1, ((string)(((object[])record.Data)[74])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1489, 0, 19, 1, ((string)(((object[])record.Data)[75])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1509, 0, 19, 1, ((string)(((object[])record.Data)[76])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1529, 0, 19, 1, ((string)(((object[])record.Data)[77])), TextOutputForm.HorizontalAlign.Right);
+    TextField(1549, 0, 19, 1, ((string)(((object[])record.Data)[78])), TextOutputForm.HorizontalAlign.Right);
 }
 
     /// <summary>

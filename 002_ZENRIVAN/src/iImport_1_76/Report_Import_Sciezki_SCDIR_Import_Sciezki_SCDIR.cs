@@ -41,56 +41,56 @@ namespace ZENRIVAN.iImport_1_76
 			// Year columns are right-aligned in 4 characters, so a shorter value is padded on the
 			// left; Read takes the raw text for years, so that padding reaches Rok_String
 			// unchanged.
-			TextField(108, 0, 4, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+			TextField(108, 0, 4, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
 			TextField(113, 0, 80, 1, (string)((object[])record.Data)[4]);
-			TextField(194, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
+			TextField(194, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
 			TextField(199, 0, 80, 1, (string)((object[])record.Data)[6]);
 			// Archive groups repeat every 122 characters (81 + 36 + 5): archive 1 description at
 			// 280, archive 2 at 402, archive 15 at 280 + 14 × 122 = 1988.
 			TextField(280, 0, 35, 1, (string)((object[])record.Data)[7]);
-			TextField(316, 0, 4, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
+			TextField(316, 0, 4, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
 			TextField(321, 0, 80, 1, (string)((object[])record.Data)[9]);
 			TextField(402, 0, 35, 1, (string)((object[])record.Data)[10]);
-			TextField(438, 0, 4, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
+			TextField(438, 0, 4, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
 			TextField(443, 0, 80, 1, (string)((object[])record.Data)[12]);
 			TextField(524, 0, 35, 1, (string)((object[])record.Data)[13]);
-			TextField(560, 0, 4, 1, (string)((object[])record.Data)[14], HorizontalAlign.RIGHT);
+			TextField(560, 0, 4, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
 			TextField(565, 0, 80, 1, (string)((object[])record.Data)[15]);
 			TextField(646, 0, 35, 1, (string)((object[])record.Data)[16]);
-			TextField(682, 0, 4, 1, (string)((object[])record.Data)[17], HorizontalAlign.RIGHT);
+			TextField(682, 0, 4, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
 			TextField(687, 0, 80, 1, (string)((object[])record.Data)[18]);
 			TextField(768, 0, 35, 1, (string)((object[])record.Data)[19]);
-			TextField(804, 0, 4, 1, (string)((object[])record.Data)[20], HorizontalAlign.RIGHT);
+			TextField(804, 0, 4, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
 			TextField(809, 0, 80, 1, (string)((object[])record.Data)[21]);
 			TextField(890, 0, 35, 1, (string)((object[])record.Data)[22]);
-			TextField(926, 0, 4, 1, (string)((object[])record.Data)[23], HorizontalAlign.RIGHT);
+			TextField(926, 0, 4, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
 			TextField(931, 0, 80, 1, (string)((object[])record.Data)[24]);
 			TextField(1012, 0, 35, 1, (string)((object[])record.Data)[25]);
-			TextField(1048, 0, 4, 1, (string)((object[])record.Data)[26], HorizontalAlign.RIGHT);
+			TextField(1048, 0, 4, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
 			TextField(1053, 0, 80, 1, (string)((object[])record.Data)[27]);
 			TextField(1134, 0, 35, 1, (string)((object[])record.Data)[28]);
-			TextField(1170, 0, 4, 1, (string)((object[])record.Data)[29], HorizontalAlign.RIGHT);
+			TextField(1170, 0, 4, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
 			TextField(1175, 0, 80, 1, (string)((object[])record.Data)[30]);
 			TextField(1256, 0, 35, 1, (string)((object[])record.Data)[31]);
-			TextField(1292, 0, 4, 1, (string)((object[])record.Data)[32], HorizontalAlign.RIGHT);
+			TextField(1292, 0, 4, 1, (string)((object[])record.Data)[32], HorizontalAlign.Right);
 			TextField(1297, 0, 80, 1, (string)((object[])record.Data)[33]);
 			TextField(1378, 0, 35, 1, (string)((object[])record.Data)[34]);
-			TextField(1414, 0, 4, 1, (string)((object[])record.Data)[35], HorizontalAlign.RIGHT);
+			TextField(1414, 0, 4, 1, (string)((object[])record.Data)[35], HorizontalAlign.Right);
 			TextField(1419, 0, 80, 1, (string)((object[])record.Data)[36]);
 			TextField(1500, 0, 35, 1, (string)((object[])record.Data)[37]);
-			TextField(1536, 0, 4, 1, (string)((object[])record.Data)[38], HorizontalAlign.RIGHT);
+			TextField(1536, 0, 4, 1, (string)((object[])record.Data)[38], HorizontalAlign.Right);
 			TextField(1541, 0, 80, 1, (string)((object[])record.Data)[39]);
 			TextField(1622, 0, 35, 1, (string)((object[])record.Data)[40]);
-			TextField(1658, 0, 4, 1, (string)((object[])record.Data)[41], HorizontalAlign.RIGHT);
+			TextField(1658, 0, 4, 1, (string)((object[])record.Data)[41], HorizontalAlign.Right);
 			TextField(1663, 0, 80, 1, (string)((object[])record.Data)[42]);
 			TextField(1744, 0, 35, 1, (string)((object[])record.Data)[43]);
-			TextField(1780, 0, 4, 1, (string)((object[])record.Data)[44], HorizontalAlign.RIGHT);
+			TextField(1780, 0, 4, 1, (string)((object[])record.Data)[44], HorizontalAlign.Right);
 			TextField(1785, 0, 80, 1, (string)((object[])record.Data)[45]);
 			TextField(1866, 0, 35, 1, (string)((object[])record.Data)[46]);
-			TextField(1902, 0, 4, 1, (string)((object[])record.Data)[47], HorizontalAlign.RIGHT);
+			TextField(1902, 0, 4, 1, (string)((object[])record.Data)[47], HorizontalAlign.Right);
 			TextField(1907, 0, 80, 1, (string)((object[])record.Data)[48]);
 			TextField(1988, 0, 35, 1, (string)((object[])record.Data)[49]);
-			TextField(2024, 0, 4, 1, (string)((object[])record.Data)[50], HorizontalAlign.RIGHT);
+			TextField(2024, 0, 4, 1, (string)((object[])record.Data)[50], HorizontalAlign.Right);
 		}
 
 		/// <summary>

@@ -37,7 +37,7 @@ namespace ZENRIVAN.iImport_1_76 {
       TextField(175,0,50,1,((string) ((object[])record.Data)[6]));
       // This column alone is right-aligned. Its value is read back as a raw string in Read, with
       // no ValStr applied.
-      TextField(226,0,4,1,((string) ((object[])record.Data)[7]),HorizontalAlign.align_right);
+      TextField(226,0,4,1,((string) ((object[])record.Data)[7]),HorizontalAlign.Right);
       TextField(231,0,1,1,((string) ((object[])record.Data)[8]));
       TextField(233,0,56,1,((string) ((object[])record.Data)[9]));
       TextField(290,0,66,1,((string) ((object[])record.Data)[10]));

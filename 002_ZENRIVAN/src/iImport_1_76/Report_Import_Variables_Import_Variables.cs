@@ -25,7 +25,7 @@ namespace ZENRIVAN.iImport_1_76
         {
             // Number field spans columns 0-3 and watch field 5-9, leaving column 4 as a gap; Read
             // must use the same rectangles or values come back misaligned.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER);
+            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
             TextField(5, 0, 5, 1, (string)((object[])record.Data)[1]);
         }
 

@@ -52,7 +52,7 @@ namespace ZENRIVAN.iImport_1_76 {
 		
 		protected override void Generate(OutputRecord record) {
 			TextField( 0, 0, 3, 1, (String)((object[])record.Data)[0] );
-			TextField( 4, 0, 5, 1, (String)((object[])record.Data)[1], HorizontalAlign.LEFT );
+			TextField( 4, 0, 5, 1, (String)((object[])record.Data)[1], HorizontalAlign.Left );
 			TextField( 10, 0, 10, 1, (String)((object[])record.Data)[2] );
 			TextField( 21, 0, 1, 1, (String)((object[])record.Data)[3] );		}
 		

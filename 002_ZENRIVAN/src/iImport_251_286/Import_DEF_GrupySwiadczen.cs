@@ -363,7 +363,7 @@ namespace ZENRIVAN.iImport_251_286
 			this.executionControl.CurrentDataRow = RowNumber;
 			// A row that exists is still rejected once Files.EOF reports the end. In create mode
 			// DataInitialize always returns true, so this check is what ends the import loop.
-			bool isEOF = Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if (rowExists && !isEOF)
 			{

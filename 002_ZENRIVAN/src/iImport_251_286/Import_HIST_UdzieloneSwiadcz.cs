@@ -509,7 +509,7 @@ public virtual bool RowLoadData(int RowNumber)
     executionControl.CurrentDataRow = RowNumber;
     // The end of file is checked before this row's record is read in RowFinalize. Once the reader
     // reports end of file, the loop stops even if DataInitialize succeeded.
-    bool isEOF = Files.EOF(this, 0, 1);
+    bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
     executionControl.BindControls = true;
     // Binding runs twice on success. The first pass runs while keys are still disabled. The second
     // runs after the dirty flags are cleared and keys are re-enabled, so the grid shows the final

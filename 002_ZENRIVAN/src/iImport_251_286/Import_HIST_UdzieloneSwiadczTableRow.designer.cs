@@ -9,17 +9,6 @@ namespace ZENRIVAN.iImport_251_286 {
     // the auto-generated .designer.cs file should not be modified
     // use lower-level partial class for coding
     public partial class Import_HIST_UdzieloneSwiadczTableRow : UserControl {
-        public TextEditor EdittableHIST_UdzieloneSwiadczenia_A30_1;
-        public TextEditor EdittableHIST_UdzieloneSwiadczenia_A30_2;
-        public TextEditor EdittableHIST_UdzieloneSwiadczenia_A50;
-        public NumberEditor EdittableHIST_UdzieloneSwiadczenia_LpZapisuZrodla;
-        public TextEditor EdittableHIST_UdzieloneSwiadczenia_Oper;
-        public DateEditor EdittableHIST_UdzieloneSwiadczenia_DataCzas;
-        private Import_HIST_UdzieloneSwiadcz parentTask {
-            get {
-                return (Import_HIST_UdzieloneSwiadcz)((TableRow)this.Parent).parentTask;
-            }
-        }
 
         private void EdittableHIST_UdzieloneSwiadczenia_A30_1_Validated(object sender, System.EventArgs e) {
             if (this.parentTask.executionControl.BindControls && EdittableHIST_UdzieloneSwiadczenia_A30_1.Enabled && !EdittableHIST_UdzieloneSwiadczenia_A30_1.ReadOnly && EdittableHIST_UdzieloneSwiadczenia_A30_1.IsUserModified) this.parentTask.tableHIST_UdzieloneSwiadczenia.A30_1 = this.EdittableHIST_UdzieloneSwiadczenia_A30_1.Text;

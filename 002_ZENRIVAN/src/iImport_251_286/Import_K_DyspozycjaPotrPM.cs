@@ -374,7 +374,7 @@ public class Import_K_DyspozycjaPotrPM : Form {
       executionControl.BindControls = false;
       var r = DataInitialize (RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      var eof = Files.EOF (this, 0, 1);
+      var eof = KMPRuntime.Report.Files.EOF (this, 0, 1);
       executionControl.BindControls = true;
       // A row counts as loaded only when the data read succeeded and input has not reached its
       // end. Either failure ends the import loop.

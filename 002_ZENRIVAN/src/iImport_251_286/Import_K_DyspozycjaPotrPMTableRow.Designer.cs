@@ -6,59 +6,6 @@ namespace ZENRIVAN.iImport_251_286
 {
     public partial class Import_K_DyspozycjaPotrPMTableRow
     {
-        Label borderLabel107;
-        Label borderLabel108;
-        Label borderLabel109;
-        Label borderLabel110;
-        Label borderLabel111;
-        Label borderLabel112;
-        Label borderLabel113;
-        Label borderLabel114;
-        Label borderLabel115;
-        Label borderLabel116;
-        Label borderLabel117;
-        Label borderLabel118;
-        Label borderLabel119;
-        Label borderLabel120;
-        Label borderLabel121;
-        Label borderLabel122;
-        Label borderLabel123;
-        Label borderLabel124;
-        Label borderLabel125;
-        Label borderLabel126;
-        Label borderLabel127;
-        Label borderLabel128;
-        Label borderLabel129;
-        Label borderLabel130;
-        Label borderLabel131;
-        Label borderLabel132;
-        Label borderLabel133;
-        Label borderLabel134;
-        Label borderLabel135;
-        Label borderLabel136;
-        Label borderLabel137;
-        Label borderLabel138;
-        Label borderLabel139;
-        Label borderLabel140;
-        Label borderLabel141;
-        Label borderLabel142;
-        Label borderLabel143;
-        Label borderLabel144;
-        Label borderLabel145;
-        Label borderLabel146;
-        Label borderLabel147;
-        Label borderLabel148;
-        Label borderLabel149;
-        Label borderLabel150;
-        Label borderLabel151;
-        Label borderLabel152;
-        Label borderLabel153;
-        Label borderLabel154;
-        Label borderLabel155;
-        Label borderLabel156;
-        Label borderLabel157;
-        Label borderLabel158;
-        Label borderLabel159;
 
         void InitializeComponent()
         {

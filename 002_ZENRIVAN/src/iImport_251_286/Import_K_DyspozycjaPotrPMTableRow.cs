@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
+using Lang = KMPRuntime.Lang;
 namespace ZENRIVAN.iImport_251_286
 {
 public partial class Import_K_DyspozycjaPotrPMTableRow : System.Windows.Forms.UserControl

@@ -423,7 +423,7 @@ tableK_DyspozycjaWyplatFS.CreateTable();
             // The end-of-file check runs after the row is loaded. A row that loads fine is still
             // rejected once the input is at its end, and that is what stops the loop in create
             // mode.
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (ok && !eof)
             {

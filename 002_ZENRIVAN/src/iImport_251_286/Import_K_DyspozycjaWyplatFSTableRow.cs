@@ -2,6 +2,7 @@ namespace ZENRIVAN.iImport_251_286 {
   using System;
   using System.Windows.Forms;
   using KMPRuntime;
+  using Lang = KMPRuntime.Lang;
 
   public partial class Import_K_DyspozycjaWyplatFSTableRow : System.Windows.Forms.UserControl {
     /// <summary>

@@ -438,7 +438,7 @@ namespace ZENRIVAN.iImport_251_286
             executionControl.CurrentDataRow = RowNumber;
             // The end-of-file check runs after DataInitialize. A record found in the data source
             // is still rejected once the import file is exhausted.
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (recordFound && !eof)
             {

@@ -439,7 +439,7 @@ namespace ZENRIVAN.iImport_251_286
 			bool DataValid = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// The end of the import file ends the row even when the row data is valid.
-			bool EOT = Files.EOF(this, 0, 1);
+			bool EOT = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 			// True keeps InitializeForm's loop going. False ends it, after the change markers have

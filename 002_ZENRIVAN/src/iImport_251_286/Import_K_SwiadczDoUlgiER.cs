@@ -353,7 +353,7 @@ namespace ZENRIVAN.iImport_251_286
 
             // A row counts as loaded only if the data source had it and Files.EOF does not report
             // the end.
-            bool rowEOF = Files.EOF(this, 0, 1);
+            bool rowEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
 
             if (rowFound && !rowEOF)

@@ -9,92 +9,9 @@ namespace ZENRIVAN.iImport_251_286
   /// Table.tableK_Udzielone_pozyczki, and all of them are filled from the record only in
   /// InitializeData.
   /// </summary>
-  public class Import_K_Udzielone_pozyczkiTableRow : System.Windows.Forms.UserControl
+  public partial class Import_K_Udzielone_pozyczkiTableRow : System.Windows.Forms.UserControl
   {
     private Import_K_Udzielone_pozyczkiTable _table;
-    public virtual Import_K_Udzielone_pozyczkiTable Table 
-    {
-      get {
-        return _table;
-      } 
-      set {
-        _table = value;
-      }
-    }
-    /// <summary>
-    /// parentTask casts Table.ParentTask to Import_K_Udzielone_pozyczki, so Table must be set, and
-    /// its ParentTask must be of that type, before InitializeData runs; otherwise the cast throws.
-    /// </summary>
-    private Import_K_Udzielone_pozyczki parentTask 
-    {
-      get {
-        return (Import_K_Udzielone_pozyczki)Table.ParentTask;
-      }
-    }
-    public int RowNumber;
-    public NumberEditor EdittableK_Udzielone_pozyczki_LpZapisu;
-    public NumberEditor EdittableK_Udzielone_pozyczki_Rok;
-    public NumberEditor EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_;
-    public TextEditor EdittableK_Udzielone_pozyczki_NrWniosku;
-    public TextEditor EdittableK_Udzielone_pozyczki_DataWniosku_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_NrUmowy;
-    public TextEditor EdittableK_Udzielone_pozyczki_DataUmowy_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_Status;
-    public TextEditor EdittableK_Udzielone_pozyczki_Nazwisko_imie;
-    public TextEditor EdittableK_Udzielone_pozyczki_TypPozyczkiPLACE;
-    public TextEditor EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K;
-    public TextEditor EdittableK_Udzielone_pozyczki_CelPozyczkiDodatkowej_K_;
-    public NumberEditor EdittableK_Udzielone_pozyczki_KwotaWnioskowanaP;
-    public NumberEditor EdittableK_Udzielone_pozyczki_KwotaWnioskowanaD;
-    public TextEditor EdittableK_Udzielone_pozyczki_SposobWyplaty;
-    public TextEditor EdittableK_Udzielone_pozyczki_RachunekBankowyPodstawow;
-    public TextEditor EdittableK_Udzielone_pozyczki_NrBanku;
-    public NumberEditor EdittableK_Udzielone_pozyczki_KwotaPozyczkiP;
-    public NumberEditor EdittableK_Udzielone_pozyczki_KwotaPozyczkiD;
-    public NumberEditor EdittableK_Udzielone_pozyczki_StopaOdsetek;
-    public NumberEditor EdittableK_Udzielone_pozyczki_KwotaOdsetek;
-    public NumberEditor EdittableK_Udzielone_pozyczki_IloscMiesiecySplaty;
-    public NumberEditor EdittableK_Udzielone_pozyczki_IloscMiesiecyKarencji;
-    public TextEditor EdittableK_Udzielone_pozyczki_Data1Raty_Data_STRING;
-    public NumberEditor EdittableK_Udzielone_pozyczki_DzienSplatyRaty;
-    public TextEditor EdittableK_Udzielone_pozyczki_DataCalkSplaty_Data_STRI;
-    public NumberEditor EdittableK_Udzielone_pozyczki_IloscTransz;
-    public TextEditor EdittableK_Udzielone_pozyczki_OperProwadzacy;
-    public TextEditor EdittableK_Udzielone_pozyczki_OperAkceptujacyWniosek;
-    public TextEditor EdittableK_Udzielone_pozyczki_DataAkceptacjiWniosku_Da;
-    public TextEditor EdittableK_Udzielone_pozyczki_OperAkceptPozyczke;
-    public TextEditor EdittableK_Udzielone_pozyczki_DataAkceptacjiPozyczki_D;
-    public TextEditor EdittableK_Udzielone_pozyczki_NumerParyFK;
-    public TextEditor EdittableK_Udzielone_pozyczki_A1;
-    public TextEditor EdittableK_Udzielone_pozyczki_A2;
-    public TextEditor EdittableK_Udzielone_pozyczki_A3;
-    public TextEditor EdittableK_Udzielone_pozyczki_A4;
-    public TextEditor EdittableK_Udzielone_pozyczki_A5;
-    public TextEditor EdittableK_Udzielone_pozyczki_A5_1;
-    public TextEditor EdittableK_Udzielone_pozyczki_A5_2;
-    public TextEditor EdittableK_Udzielone_pozyczki_A5_3;
-    public TextEditor EdittableK_Udzielone_pozyczki_A5_4;
-    public TextEditor EdittableK_Udzielone_pozyczki_A5_5;
-    public TextEditor EdittableK_Udzielone_pozyczki_D1_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_D2_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_D3_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_D4_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_D5_Data_STRING;
-    public TextEditor EdittableK_Udzielone_pozyczki_L1;
-    public TextEditor EdittableK_Udzielone_pozyczki_L2;
-    public TextEditor EdittableK_Udzielone_pozyczki_L3;
-    public TextEditor EdittableK_Udzielone_pozyczki_L4;
-    public TextEditor EdittableK_Udzielone_pozyczki_L5;
-    public NumberEditor EdittableK_Udzielone_pozyczki_N1;
-    public NumberEditor EdittableK_Udzielone_pozyczki_N2;
-    public NumberEditor EdittableK_Udzielone_pozyczki_N3;
-    public NumberEditor EdittableK_Udzielone_pozyczki_N4;
-    public NumberEditor EdittableK_Udzielone_pozyczki_N5;
-    public TextEditor EdittableK_Udzielone_pozyczki_A30_1;
-    public TextEditor EdittableK_Udzielone_pozyczki_A30_2;
-    public TextEditor EdittableK_Udzielone_pozyczki_RachunekBankowyDodatkowa;
-    public TextEditor EdittableK_Udzielone_pozyczki_Oper;
-    public DateEditor EdittableK_Udzielone_pozyczki_DataCzas;
     /// <summary>
     /// InitializeData loads the record for RowNumber through Table.DataInitialize and pushes every
     /// field into its editor; the RowNumber parameter shadows the public RowNumber field, which

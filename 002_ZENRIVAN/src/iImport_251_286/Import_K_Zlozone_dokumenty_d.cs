@@ -13,6 +13,7 @@ namespace ZENRIVAN.iImport_251_286
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
 	using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
+	using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
 	using Runtime = KMPRuntime.Lang.Runtime;
 	using Strings = KMPRuntime.Lang.Strings;

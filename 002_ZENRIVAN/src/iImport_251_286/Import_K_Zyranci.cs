@@ -382,7 +382,7 @@ public virtual bool RowLoadData(int RowNumber) {
 	executionControl.CurrentDataRow = RowNumber;
 	// EOF on the input file is tested here, before RowFinalize reads this row's record. Once it is
 	// true, RowLoadData returns false and the import loop ends.
-	bool EOT = Files.EOF(this, 0, 1);
+	bool EOT = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 	executionControl.BindControls = true;
 

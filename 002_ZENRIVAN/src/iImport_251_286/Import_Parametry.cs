@@ -351,7 +351,7 @@ namespace ZENRIVAN.iImport_251_286
 			var rowLoaded = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// The loop stops when either no row was loaded or Files.EOF reports the end.
-			var isEOF = Files.EOF(this, 0, 1);
+			var isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 			if(rowLoaded && !isEOF)

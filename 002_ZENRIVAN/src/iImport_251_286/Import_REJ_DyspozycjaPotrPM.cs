@@ -346,7 +346,7 @@ namespace ZENRIVAN.iImport_251_286
 			executionControl.BindControls = false;
 			bool notEOF = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool atEOF = Files.EOF(this, 0, 1);
+			bool atEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (notEOF && !(atEOF)) {
 				BindControls();

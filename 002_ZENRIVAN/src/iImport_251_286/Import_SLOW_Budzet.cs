@@ -356,7 +356,7 @@ namespace ZENRIVAN.iImport_251_286 {
             executionControl.CurrentDataRow = RowNumber;
             // Checked after the row is initialized but before its record is read in RowFinalize. A
             // row is processed only while input remains.
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (r && !eof) {
                 BindControls();

@@ -392,7 +392,7 @@ namespace ZENRIVAN.iImport_251_286
             executionControl.CurrentDataRow = RowNumber;
             // The end-of-file test runs before RowFinalize reads the line. A false result here is
             // what stops the import loop.
-            bool endOfFile = Files.EOF(this, 0, 1);
+            bool endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (loaded && !endOfFile)
             {

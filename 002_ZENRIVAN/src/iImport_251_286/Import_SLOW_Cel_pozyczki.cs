@@ -267,7 +267,7 @@ namespace ZENRIVAN.iImport_251_286
       result = DataInitialize(RowNumber);
       executionControl.CurrentDataRow = RowNumber;
       // The loop also stops at end of the text input, even when a data row was found.
-      bool FE = Files.EOF(this, 0, 1);
+      bool FE = KMPRuntime.Report.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       if (result && !FE)
       {

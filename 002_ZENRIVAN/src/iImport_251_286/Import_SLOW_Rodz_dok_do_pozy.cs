@@ -323,7 +323,7 @@ namespace ZENRIVAN.iImport_251_286
             executionControl.BindControls = false;
             bool ret = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool eof = Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (ret && !eof)
             {

@@ -321,7 +321,7 @@ namespace ZENRIVAN.iImport_251_286 {
          executionControl.CurrentDataRow=RowNumber;
          // The end of the import file is tested before RowFinalize reads this row's record. A row
          // is processed only while input remains.
-         bool isEOF=Files.EOF(this, 0, 1);
+         bool isEOF=KMPRuntime.Report.Files.EOF(this, 0, 1);
          executionControl.BindControls=true;
          if ( loaded && !isEOF ) {
             BindControls();

@@ -281,7 +281,7 @@ namespace ZENRIVAN.iImport_251_286
 			executionControl.BindControls = false;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = Files.EOF(this, 0, 1);
+			bool flag2 = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (flag && !flag2)
 			{

@@ -350,7 +350,7 @@ namespace ZENRIVAN.iImport_251_286
 			/// DataSource is empty
 			/// or
 			/// This is the last row
-			bool eof = Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 

@@ -426,7 +426,7 @@ public class Import_TAB_OsobyUprawnione:Form {
       // A row counts as loaded only when the data source has it and Files.EOF is false. Otherwise
       // the dirty flags are still reset and keys re-enabled before false is returned, and that
       // ends the loop at 610.
-      bool endOfFile=Files.EOF(this,0,1);
+      bool endOfFile=KMPRuntime.Report.Files.EOF(this,0,1);
       executionControl.BindControls=true;
       if (boundData==true && endOfFile==false) {
          this.BindControls();

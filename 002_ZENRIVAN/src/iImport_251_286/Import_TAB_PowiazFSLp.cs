@@ -334,7 +334,7 @@ namespace ZENRIVAN.iImport_251_286
 			// CurrentDataRow is set even when loading fails, so it always holds the last row
 			// number that was tried.
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool EOF = Files.EOF(this, 0, 1);
+			bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if (success && !EOF)
 			{

@@ -238,7 +238,7 @@ public class Import_TAB_Powiaz_FS_FK : System.Windows.Forms.Form {
 		executionControl.BindControls = false;
     bool success = DataInitialize(RowNumber);
     executionControl.CurrentDataRow = RowNumber;
-    bool eof = Files.EOF(this, 0, 1);
+    bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
     executionControl.BindControls = true;
 		if (success && (! eof)) {
       BindControls();

@@ -308,7 +308,7 @@ public virtual bool RowLoadData(int RowNumber) {
 	bool load = this.DataInitialize(RowNumber);
 	// CurrentDataRow is set even when loading fails.
 	executionControl.CurrentDataRow = RowNumber;
-	bool eof = Files.EOF((object)this, 0, 1);
+	bool eof = KMPRuntime.Report.Files.EOF((object)this, 0, 1);
 	executionControl.BindControls = true;
 	// A row counts as loaded only when DataInitialize succeeded and Files.EOF is false. Either way
 	// ResetDirty runs, so freshly loaded or blanked values do not count as edits.

@@ -242,7 +242,7 @@ public class Import_TAB_Wysokosci_pozycze : Form {
         executionControl.CurrentDataRow = RowNumber;
         // End of file is checked after the row is prepared. In create mode DataInitialize always
         // returns true, so only this check ends the loop.
-        var endOfFile = Files.EOF(this, 0, 1);
+        var endOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
         executionControl.BindControls = true;
         if (result && (!(endOfFile)))
         {
@@ -343,7 +343,7 @@ public class Import_TAB_Wysokosci_pozycze : Form {
                 return false;
             
             pressedKey = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
-            if ((Main_Program.Main_Program.This.ProcessKeys(pressedKey, this)))
+            if ((Main_Program.This.ProcessKeys(pressedKey, this)))
                 pressedKey = null;
             
             if ((KMPRuntime.Lang.Keyboard.IsEventKey(pressedKey, EventDefs.EventClose)))

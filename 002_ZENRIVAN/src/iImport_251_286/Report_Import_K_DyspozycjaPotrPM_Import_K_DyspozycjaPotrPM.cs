@@ -36,26 +36,26 @@ namespace ZENRIVAN.iImport_251_286 {
 		protected override void Generate(OutputRecord record) {
 			// Numeric fields are right-aligned so they pad on the left. Text and code fields use
 			// the default alignment.
-			base.TextField(0,0,10,1,(String)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(11,0,4,1,(String)((Object[])record.Data)[1],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(16,0,10,1,(String)((Object[])record.Data)[2],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(27,0,10,1,(String)((Object[])record.Data)[3],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(0,0,10,1,(String)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(11,0,4,1,(String)((Object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(16,0,10,1,(String)((Object[])record.Data)[2],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(27,0,10,1,(String)((Object[])record.Data)[3],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(35,0,15,1,(String)((Object[])record.Data)[4]);
 			base.TextField(51,0,7,1,(String)((Object[])record.Data)[5]);
 			base.TextField(59,0,50,1,(String)((Object[])record.Data)[6]);
 			// Each amount takes 16 columns and is followed by an 8-column field read into the
 			// matching Skl_ property. Instalment, interest and contribution all use this pair
 			// layout.
-			base.TextField(110,0,16,1,(String)((Object[])record.Data)[7],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(110,0,16,1,(String)((Object[])record.Data)[7],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(127,0,8,1,(String)((Object[])record.Data)[8]);
-			base.TextField(136,0,16,1,(String)((Object[])record.Data)[9],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(136,0,16,1,(String)((Object[])record.Data)[9],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(153,0,8,1,(String)((Object[])record.Data)[10]);
-			base.TextField(162,0,16,1,(String)((Object[])record.Data)[11],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(162,0,16,1,(String)((Object[])record.Data)[11],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(179,0,8,1,(String)((Object[])record.Data)[12]);
-			base.TextField(188,0,10,1,(String)((Object[])record.Data)[13],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(199,0,10,1,(String)((Object[])record.Data)[14],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(210,0,10,1,(String)((Object[])record.Data)[15],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(221,0,10,1,(String)((Object[])record.Data)[16],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(188,0,10,1,(String)((Object[])record.Data)[13],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(199,0,10,1,(String)((Object[])record.Data)[14],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(210,0,10,1,(String)((Object[])record.Data)[15],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(221,0,10,1,(String)((Object[])record.Data)[16],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(232,0,10,1,(String)((Object[])record.Data)[17]);
 			base.TextField(243,0,10,1,(String)((Object[])record.Data)[18]);
 			base.TextField(254,0,15,1,(String)((Object[])record.Data)[19]);
@@ -85,11 +85,11 @@ namespace ZENRIVAN.iImport_251_286 {
 			base.TextField(408,0,10,1,(String)((Object[])record.Data)[42]);
 			// Five 16-wide right-aligned fields hold numeric spare values, read back into
 			// N1_String to N5_String.
-			base.TextField(419,0,16,1,(String)((Object[])record.Data)[43],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(436,0,16,1,(String)((Object[])record.Data)[44],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(453,0,16,1,(String)((Object[])record.Data)[45],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(470,0,16,1,(String)((Object[])record.Data)[46],TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(487,0,16,1,(String)((Object[])record.Data)[47],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(419,0,16,1,(String)((Object[])record.Data)[43],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(436,0,16,1,(String)((Object[])record.Data)[44],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(453,0,16,1,(String)((Object[])record.Data)[45],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(470,0,16,1,(String)((Object[])record.Data)[46],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(487,0,16,1,(String)((Object[])record.Data)[47],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(504,0,30,1,(String)((Object[])record.Data)[48]);
 			base.TextField(535,0,30,1,(String)((Object[])record.Data)[49]);
 			base.TextField(566,0,50,1,(String)((Object[])record.Data)[50]);

@@ -59,9 +59,9 @@ namespace ZENRIVAN.iImport_251_286
           // Numeric fields (sequence number, year, amounts, rates, month counts, L and N values)
           // are right-aligned so their digits end at the last column of the slot. Text, code and
           // date fields use the default alignment.
-          TextField(0,0,10,1,(System.String) ((System.Object[]) record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(11,0,4,1,(System.String) ((System.Object[]) record.Data)[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(16,0,10,1,(System.String) ((System.Object[]) record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(0,0,10,1,(System.String) ((System.Object[]) record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(11,0,4,1,(System.String) ((System.Object[]) record.Data)[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(16,0,10,1,(System.String) ((System.Object[]) record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           // Fields are usually separated by one blank column. For example, the 10-wide field at
           // column 0 ends at 9, and the next one starts at 11.
           TextField(24,0,15,1,(System.String) ((System.Object[]) record.Data)[3]);
@@ -75,21 +75,21 @@ namespace ZENRIVAN.iImport_251_286
           TextField(141,0,2,1,(System.String) ((System.Object[]) record.Data)[9]);
           TextField(144,0,7,1,(System.String) ((System.Object[]) record.Data)[10]);
           TextField(152,0,7,1,(System.String) ((System.Object[]) record.Data)[11]);
-          TextField(160,0,16,1,(System.String) ((System.Object[]) record.Data)[12],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(177,0,16,1,(System.String) ((System.Object[]) record.Data)[13],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(160,0,16,1,(System.String) ((System.Object[]) record.Data)[12],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(177,0,16,1,(System.String) ((System.Object[]) record.Data)[13],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           TextField(194,0,1,1,(System.String) ((System.Object[]) record.Data)[14]);
           TextField(196,0,60,1,(System.String) ((System.Object[]) record.Data)[15]);
           TextField(257,0,8,1,(System.String) ((System.Object[]) record.Data)[16]);
-          TextField(266,0,16,1,(System.String) ((System.Object[]) record.Data)[17],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(283,0,16,1,(System.String) ((System.Object[]) record.Data)[18],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(300,0,7,1,(System.String) ((System.Object[]) record.Data)[19],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(308,0,16,1,(System.String) ((System.Object[]) record.Data)[20],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(325,0,9,1,(System.String) ((System.Object[]) record.Data)[21],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(335,0,9,1,(System.String) ((System.Object[]) record.Data)[22],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(266,0,16,1,(System.String) ((System.Object[]) record.Data)[17],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(283,0,16,1,(System.String) ((System.Object[]) record.Data)[18],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(300,0,7,1,(System.String) ((System.Object[]) record.Data)[19],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(308,0,16,1,(System.String) ((System.Object[]) record.Data)[20],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(325,0,9,1,(System.String) ((System.Object[]) record.Data)[21],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(335,0,9,1,(System.String) ((System.Object[]) record.Data)[22],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           TextField(345,0,10,1,(System.String) ((System.Object[]) record.Data)[23]);
-          TextField(356,0,5,1,(System.String) ((System.Object[]) record.Data)[24],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(356,0,5,1,(System.String) ((System.Object[]) record.Data)[24],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           TextField(362,0,10,1,(System.String) ((System.Object[]) record.Data)[25]);
-          TextField(373,0,5,1,(System.String) ((System.Object[]) record.Data)[26],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(373,0,5,1,(System.String) ((System.Object[]) record.Data)[26],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           TextField(379,0,10,1,(System.String) ((System.Object[]) record.Data)[27]);
           TextField(390,0,10,1,(System.String) ((System.Object[]) record.Data)[28]);
           TextField(401,0,10,1,(System.String) ((System.Object[]) record.Data)[29]);
@@ -118,11 +118,11 @@ namespace ZENRIVAN.iImport_251_286
           TextField(569,0,5,1,(System.String) ((System.Object[]) record.Data)[52]);
           // The five N amounts are each 16 wide and placed at 17-column steps, 575, 592, 609, 626
           // and 643, the same width as the other amount slots.
-          TextField(575,0,16,1,(System.String) ((System.Object[]) record.Data)[53],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(592,0,16,1,(System.String) ((System.Object[]) record.Data)[54],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(609,0,16,1,(System.String) ((System.Object[]) record.Data)[55],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(626,0,16,1,(System.String) ((System.Object[]) record.Data)[56],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(643,0,16,1,(System.String) ((System.Object[]) record.Data)[57],KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(575,0,16,1,(System.String) ((System.Object[]) record.Data)[53],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(592,0,16,1,(System.String) ((System.Object[]) record.Data)[54],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(609,0,16,1,(System.String) ((System.Object[]) record.Data)[55],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(626,0,16,1,(System.String) ((System.Object[]) record.Data)[56],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(643,0,16,1,(System.String) ((System.Object[]) record.Data)[57],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           // The two A30 text slots are 30 wide. The additional bank account that follows is 50
           // wide, which is narrower than the 60-column primary account slot at 196.
           TextField(660,0,30,1,(System.String) ((System.Object[]) record.Data)[58]);

@@ -37,13 +37,13 @@ namespace ZENRIVAN.iImport_251_286
     {
       // The record and period numbers, the two budget item numbers, the amounts and the N columns
       // are right-aligned. The remaining columns use the default alignment.
-      TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.AlignRight);
-      TextField(11, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.AlignRight);
-      TextField(22, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.AlignRight);
-      TextField(33, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.AlignRight);
+      TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+      TextField(11, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+      TextField(22, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+      TextField(33, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
       TextField(44, 0, 60, 1, (string)((object[])record.Data)[4]);
-      TextField(105, 0, 16, 1, (string)((object[])record.Data)[5], HorizontalAlign.AlignRight);
-      TextField(122, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.AlignRight);
+      TextField(105, 0, 16, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+      TextField(122, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
       // The five one-character columns each still keep a blank separator, so they sit at 139, 141,
       // 143, 145 and 147.
       TextField(139, 0, 1, 1, (string)((object[])record.Data)[7]);
@@ -68,11 +68,11 @@ namespace ZENRIVAN.iImport_251_286
       TextField(249, 0, 10, 1, (string)((object[])record.Data)[26]);
       TextField(260, 0, 10, 1, (string)((object[])record.Data)[27]);
       TextField(271, 0, 10, 1, (string)((object[])record.Data)[28]);
-      TextField(282, 0, 16, 1, (string)((object[])record.Data)[29], HorizontalAlign.AlignRight);
-      TextField(299, 0, 16, 1, (string)((object[])record.Data)[30], HorizontalAlign.AlignRight);
-      TextField(316, 0, 16, 1, (string)((object[])record.Data)[31], HorizontalAlign.AlignRight);
-      TextField(333, 0, 16, 1, (string)((object[])record.Data)[32], HorizontalAlign.AlignRight);
-      TextField(350, 0, 16, 1, (string)((object[])record.Data)[33], HorizontalAlign.AlignRight);
+      TextField(282, 0, 16, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
+      TextField(299, 0, 16, 1, (string)((object[])record.Data)[30], HorizontalAlign.Right);
+      TextField(316, 0, 16, 1, (string)((object[])record.Data)[31], HorizontalAlign.Right);
+      TextField(333, 0, 16, 1, (string)((object[])record.Data)[32], HorizontalAlign.Right);
+      TextField(350, 0, 16, 1, (string)((object[])record.Data)[33], HorizontalAlign.Right);
       TextField(367, 0, 30, 1, (string)((object[])record.Data)[34]);
       TextField(398, 0, 30, 1, (string)((object[])record.Data)[35]);
       TextField(429, 0, 50, 1, (string)((object[])record.Data)[36]);

@@ -61,11 +61,11 @@ namespace ZENRIVAN.iImport_251_286 {
             TextField(213,0,10,1,(string)data[25]);
             // The five amounts are 16 wide and right-aligned, so their digits line up at the
             // field's right edge. The other fields use the default alignment.
-            TextField(224,0,16,1,(string)data[26],HorizontalAlign.RIGHT);
-            TextField(241,0,16,1,(string)data[27],HorizontalAlign.RIGHT);
-            TextField(258,0,16,1,(string)data[28],HorizontalAlign.RIGHT);
-            TextField(275,0,16,1,(string)data[29],HorizontalAlign.RIGHT);
-            TextField(292,0,16,1,(string)data[30],HorizontalAlign.RIGHT);
+            TextField(224,0,16,1,(string)data[26],HorizontalAlign.Right);
+            TextField(241,0,16,1,(string)data[27],HorizontalAlign.Right);
+            TextField(258,0,16,1,(string)data[28],HorizontalAlign.Right);
+            TextField(275,0,16,1,(string)data[29],HorizontalAlign.Right);
+            TextField(292,0,16,1,(string)data[30],HorizontalAlign.Right);
             TextField(309,0,30,1,(string)data[31]);
             TextField(340,0,30,1,(string)data[32]);
             TextField(371,0,50,1,(string)data[33]);

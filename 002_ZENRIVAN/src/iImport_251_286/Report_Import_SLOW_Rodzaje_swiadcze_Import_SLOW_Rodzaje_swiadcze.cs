@@ -70,11 +70,11 @@ namespace ZENRIVAN.iImport_251_286 {
             TextField(237,0,15,1,(string)((object[])record.Data)[29]);
             // The five 16-wide columns at 253 to 321 are right-aligned. Read takes the whole
             // 16-character slice, so any padding comes back with the value.
-            TextField(253,0,16,1,(string)((object[])record.Data)[30],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(270,0,16,1,(string)((object[])record.Data)[31],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(287,0,16,1,(string)((object[])record.Data)[32],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(304,0,16,1,(string)((object[])record.Data)[33],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(321,0,16,1,(string)((object[])record.Data)[34],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(253,0,16,1,(string)((object[])record.Data)[30],TextOutputForm.HorizontalAlign.Right);
+            TextField(270,0,16,1,(string)((object[])record.Data)[31],TextOutputForm.HorizontalAlign.Right);
+            TextField(287,0,16,1,(string)((object[])record.Data)[32],TextOutputForm.HorizontalAlign.Right);
+            TextField(304,0,16,1,(string)((object[])record.Data)[33],TextOutputForm.HorizontalAlign.Right);
+            TextField(321,0,16,1,(string)((object[])record.Data)[34],TextOutputForm.HorizontalAlign.Right);
             // The two 30-wide columns are followed by one 50-wide column, which is the last one.
             // Its start of 400 is what fixes the 450 total.
             TextField(338,0,30,1,(string)((object[])record.Data)[35]);

@@ -29,18 +29,18 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 {
 // record.Data must be an object array of at least 14 strings in this order; a non-string element
 // throws on the cast.
-TextField(0, 0, 6, 1, (String)((object[])record.Data)[0], HorizontalAlign.CENTER);
+TextField(0, 0, 6, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
 TextField(7, 0, 7, 1, (String)((object[])record.Data)[1]);
-TextField(15, 0, 16, 1, (String)((object[])record.Data)[2], HorizontalAlign.CENTER);
-TextField(32, 0, 7, 1, (String)((object[])record.Data)[3], HorizontalAlign.CENTER);
-TextField(40, 0, 7, 1, (String)((object[])record.Data)[4], HorizontalAlign.CENTER);
-TextField(48, 0, 7, 1, (String)((object[])record.Data)[5], HorizontalAlign.CENTER);
+TextField(15, 0, 16, 1, (String)((object[])record.Data)[2], HorizontalAlign.Center);
+TextField(32, 0, 7, 1, (String)((object[])record.Data)[3], HorizontalAlign.Center);
+TextField(40, 0, 7, 1, (String)((object[])record.Data)[4], HorizontalAlign.Center);
+TextField(48, 0, 7, 1, (String)((object[])record.Data)[5], HorizontalAlign.Center);
 TextField(56, 0, 10, 1, (String)((object[])record.Data)[6]);
 TextField(67, 0, 10, 1, (String)((object[])record.Data)[7]);
 TextField(78, 0, 5, 1, (String)((object[])record.Data)[8]);
 TextField(84, 0, 5, 1, (String)((object[])record.Data)[9]);
-TextField(90, 0, 16, 1, (String)((object[])record.Data)[10], HorizontalAlign.CENTER);
-TextField(107, 0, 16, 1, (String)((object[])record.Data)[11], HorizontalAlign.CENTER);
+TextField(90, 0, 16, 1, (String)((object[])record.Data)[10], HorizontalAlign.Center);
+TextField(107, 0, 16, 1, (String)((object[])record.Data)[11], HorizontalAlign.Center);
 TextField(124, 0, 10, 1, (String)((object[])record.Data)[12]);
 TextField(135, 0, 10, 1, (String)((object[])record.Data)[13]);
 }

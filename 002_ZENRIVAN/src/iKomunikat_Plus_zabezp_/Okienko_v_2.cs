@@ -15,7 +15,7 @@ public class Okienko_v_2: System.Windows.Forms.Form {
 	[KMPRuntime.Attribute.ParentProgram(false, true)]
 	public ZENRIVAN.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ parent;
 	public System.Windows.Forms.Timer Timer5;
-	public ZENRIVAN.Standard_.ESC TaskESC;
+	public ZENRIVAN.iKomunikat_Plus_zabezp_.ESC TaskESC;
 	private System.ComponentModel.IContainer components;
 	public Okienko_v_2() {
 		InitializeComponent();
@@ -159,7 +159,7 @@ public class Okienko_v_2: System.Windows.Forms.Form {
 		ProcessKeys(true);
 	}
 	public virtual void EventCustomExpr6() {
-		TaskESC = ZENRIVAN.Standard_.ESC.Provide(this);
+		TaskESC = ZENRIVAN.iKomunikat_Plus_zabezp_.ESC.Provide(this);
 		TaskESC.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

@@ -17,30 +17,30 @@ namespace ZENRIVAN.iLicencja_PR {
         /// here too, or the form keeps receiving updates after it is torn down.
         /// </summary>
         private void UnregisterUpdateHandlers() {
-            // bjum is the only source paired with Update_v_Program rather than BindControls. Keep
-            // this pairing the same as where the handler is added, or the removal will not find
+            // v_Program is the only source paired with Update_v_Program rather than BindControls.
+            // Keep this pairing the same as in RegisterUpdateHandlers, or the removal will not find
             // its delegate.
-            bjum -= new System.EventHandler(Update_v_Program);
-            bjun -= new System.EventHandler(BindControls);
-            bjuo -= new System.EventHandler(BindControls);
-            bjup -= new System.EventHandler(BindControls);
-            bjuq -= new System.EventHandler(BindControls);
-            bjur -= new System.EventHandler(BindControls);
-            bjus -= new System.EventHandler(BindControls);
-            bjut -= new System.EventHandler(BindControls);
-            bjuu -= new System.EventHandler(BindControls);
-            bjuv -= new System.EventHandler(BindControls);
-            bjuw -= new System.EventHandler(BindControls);
-            bjux -= new System.EventHandler(BindControls);
-            bjuy -= new System.EventHandler(BindControls);
-            bjuz -= new System.EventHandler(BindControls);
-            bjva -= new System.EventHandler(BindControls);
-            bjvb -= new System.EventHandler(BindControls);
-            bjvc -= new System.EventHandler(BindControls);
-            bjvd -= new System.EventHandler(BindControls);
-            bjve -= new System.EventHandler(BindControls);
-            bjvf -= new System.EventHandler(BindControls);
-            bjvg -= new System.EventHandler(BindControls);
+            eventUpdate_v_Program -= new System.EventHandler(Update_v_Program);
+            eventUpdate_v_Sys -= new System.EventHandler(BindControls);
+            eventUpdate_v_Rok -= new System.EventHandler(BindControls);
+            eventUpdate_v_Nr -= new System.EventHandler(BindControls);
+            eventUpdate_v_Oper -= new System.EventHandler(BindControls);
+            eventUpdate_k1 -= new System.EventHandler(BindControls);
+            eventUpdate_k2 -= new System.EventHandler(BindControls);
+            eventUpdate_k3 -= new System.EventHandler(BindControls);
+            eventUpdate_k4 -= new System.EventHandler(BindControls);
+            eventUpdate_k5 -= new System.EventHandler(BindControls);
+            eventUpdate_k6 -= new System.EventHandler(BindControls);
+            eventUpdate_k7 -= new System.EventHandler(BindControls);
+            eventUpdate_k8 -= new System.EventHandler(BindControls);
+            eventUpdate_k9 -= new System.EventHandler(BindControls);
+            eventUpdate_k10 -= new System.EventHandler(BindControls);
+            eventUpdate_k11 -= new System.EventHandler(BindControls);
+            eventUpdate_k12 -= new System.EventHandler(BindControls);
+            eventUpdate_k13 -= new System.EventHandler(BindControls);
+            eventUpdate_k14 -= new System.EventHandler(BindControls);
+            eventUpdate_k15 -= new System.EventHandler(BindControls);
+            eventUpdate_k16 -= new System.EventHandler(BindControls);
             // The table link raises one update event per column: program, licence number, licence
             // key, user count, and Alpha_5 to Alpha_64. Each column added to the link needs its
             // own line here.
@@ -110,13 +110,121 @@ namespace ZENRIVAN.iLicencja_PR {
             tableLicencja_PARLink25.eventUpdate_Alpha_64 -= new System.EventHandler(BindControls);
             // These four sources come after the table columns but still go to BindControls. The
             // order of removal has no effect on the result.
-            bjvh -= new System.EventHandler(BindControls);
-            bjvi -= new System.EventHandler(BindControls);
-            bjvj -= new System.EventHandler(BindControls);
-            bjvk -= new System.EventHandler(BindControls);
+            eventUpdate_v_SPRW_Klucz -= new System.EventHandler(BindControls);
+            eventUpdate_v_Klucz -= new System.EventHandler(BindControls);
+            eventUpdate_v_Numer_LIC -= new System.EventHandler(BindControls);
+            eventUpdate_v_Czy_DEMO_ -= new System.EventHandler(BindControls);
             // KL_OK raises its own update event, separate from data_KL_OK, which is registered
             // under "KL OK" in RegisterFields.
             KL_OK.eventUpdate_KL_OK -= new System.EventHandler(BindControls);
+        }
+
+        /// <summary>
+        /// Attaches what UnregisterUpdateHandlers detaches: a change of v_Program reloads the
+        /// licence record, every other change rebinds the controls.
+        /// </summary>
+        private void RegisterUpdateHandlers() {
+            eventUpdate_v_Program += new System.EventHandler(Update_v_Program);
+            eventUpdate_v_Sys += new System.EventHandler(BindControls);
+            eventUpdate_v_Rok += new System.EventHandler(BindControls);
+            eventUpdate_v_Nr += new System.EventHandler(BindControls);
+            eventUpdate_v_Oper += new System.EventHandler(BindControls);
+            eventUpdate_k1 += new System.EventHandler(BindControls);
+            eventUpdate_k2 += new System.EventHandler(BindControls);
+            eventUpdate_k3 += new System.EventHandler(BindControls);
+            eventUpdate_k4 += new System.EventHandler(BindControls);
+            eventUpdate_k5 += new System.EventHandler(BindControls);
+            eventUpdate_k6 += new System.EventHandler(BindControls);
+            eventUpdate_k7 += new System.EventHandler(BindControls);
+            eventUpdate_k8 += new System.EventHandler(BindControls);
+            eventUpdate_k9 += new System.EventHandler(BindControls);
+            eventUpdate_k10 += new System.EventHandler(BindControls);
+            eventUpdate_k11 += new System.EventHandler(BindControls);
+            eventUpdate_k12 += new System.EventHandler(BindControls);
+            eventUpdate_k13 += new System.EventHandler(BindControls);
+            eventUpdate_k14 += new System.EventHandler(BindControls);
+            eventUpdate_k15 += new System.EventHandler(BindControls);
+            eventUpdate_k16 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_PROGRAM_IniGet_ += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Nr_licencji += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Klucz_Licencji += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Ilosc_uzytkownikow += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_5 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_6 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_7 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_8 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_9 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_10 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_11 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_12 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_13 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_14 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_15 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_16 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_17 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_18 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_19 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_20 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_21 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_22 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_23 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_24 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_25 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_26 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_27 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_28 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_29 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_30 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_31 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_32 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_33 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_34 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_35 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_36 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_37 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_38 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_39 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_40 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_41 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_42 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_43 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_44 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_45 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_46 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_47 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_48 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_49 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_50 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_51 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_52 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_53 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_54 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_55 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_56 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_57 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_58 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_59 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_60 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_61 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_62 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_63 += new System.EventHandler(BindControls);
+            tableLicencja_PARLink25.eventUpdate_Alpha_64 += new System.EventHandler(BindControls);
+            eventUpdate_v_SPRW_Klucz += new System.EventHandler(BindControls);
+            eventUpdate_v_Klucz += new System.EventHandler(BindControls);
+            eventUpdate_v_Numer_LIC += new System.EventHandler(BindControls);
+            eventUpdate_v_Czy_DEMO_ += new System.EventHandler(BindControls);
+            KL_OK.eventUpdate_KL_OK += new System.EventHandler(BindControls);
+        }
+
+        /// <summary>
+        /// A new program name reloads its licence record, once the data source is open, and
+        /// refreshes the controls.
+        /// </summary>
+        private void Update_v_Program(object sender, System.EventArgs e) {
+            if (DataSource25tableLicencja_PAR != null && executionControl.CurrentDataRow != -1) {
+                DataInitialize(executionControl.CurrentDataRow);
+            }
+            BindControls();
         }
         
         /// <summary>

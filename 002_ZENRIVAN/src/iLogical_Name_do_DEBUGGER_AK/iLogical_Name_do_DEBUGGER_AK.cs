@@ -11,7 +11,7 @@ namespace ZENRIVAN.iLogical_Name_do_DEBUGGER_AK
     
     private ZENRIVAN.Model.DataPelny_plik data_v_ROB_PLIK = new ZENRIVAN.Model.DataPelny_plik();
     
-    [KMPRuntime.Attribute.ParentProgram(external: true, reverse: true)] public object parent;
+    [KMPRuntime.Attribute.ParentProgram(true, true)] public object parent;
     
     public TW TaskTW;
     
@@ -228,7 +228,7 @@ namespace ZENRIVAN.iLogical_Name_do_DEBUGGER_AK
     /// The parent is typed, so TW can only run under iLogical_Name_do_DEBUGGER_AK, whose v_ROB_PLIK
     /// names the target file.
     /// </summary>
-    [KMPRuntime.Attribute.ParentProgram(external: false, reverse: true)] public iLogical_Name_do_DEBUGGER_AK parent;
+    [KMPRuntime.Attribute.ParentProgram(false, true)] public iLogical_Name_do_DEBUGGER_AK parent;
     
     public ZENRIVAN.Model.TableSciezki tableSciezki = new ZENRIVAN.Model.TableSciezki();
     public ZENRIVAN.Model.TableROB_Ed_AK tableROB_Ed_AKLink2 = new ZENRIVAN.Model.TableROB_Ed_AK();

@@ -83,20 +83,20 @@ namespace ZENRIVAN.iNacisnij_klawisz
         {
             reflect = new FieldStack(this, true);
             reflect.Register("P-Co nacisnac ?", null, typeof(string),
-                GetValue: delegate()
+                delegate()
                 {
                     return P_Co_nacisnac_;
                 },
-                SetValue: delegate(object val)
+                delegate(object val)
                 {
                     P_Co_nacisnac_ = (string)val;
                 },
-                SetValueRaw: delegate(object val)
+                delegate(object val)
                 {
                     // The raw setter bypasses normalization, the dirty flag and the update event.
                     field_P_Co_nacisnac_ = (string)val;
                 },
-                IsDirty: delegate()
+                delegate()
                 {
                     return isDirty_P_Co_nacisnac_;
                 }

@@ -43,35 +43,28 @@ public ZENRIVAN.iNic.iNic ProgiNic;
 public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
 
 public CursorParkControl recordInitControl;
-public TableADM_Parametry tableADM_Parametry;
-public TableDrukarki tableDrukarkiLink26;
-public TablePARSYS tablePARSYSLink60;
-public TableDrukarki tableDrukarkiLink69;
+public TableADM_Parametry tableADM_Parametry = new TableADM_Parametry();
+public TableDrukarki tableDrukarkiLink26 = new TableDrukarki();
+public TablePARSYS tablePARSYSLink60 = new TablePARSYS();
+public TableDrukarki tableDrukarkiLink69 = new TableDrukarki();
 
-public virtual DataPelny_plik RET_Plik_LOS { get; }
-public virtual DataGestosc_wydruku RET_gestosc_wydruku { get; }
-public virtual DataDL_strony_wydruku RET_dlugosc_strony { get; }
-public virtual DataEkrPrnPlikView RET_gdzie_druk_EDP { get; }
-public virtual DataKody_ster_drukarki R_kody_dla_drukarki { get; }
+public virtual DataPelny_plik RET_Plik_LOS { get { return data_RET_Plik_LOS; } }
+public virtual DataGestosc_wydruku RET_gestosc_wydruku { get { return data_RET_gestosc_wydruku; } }
+public virtual DataDL_strony_wydruku RET_dlugosc_strony { get { return data_RET_dlugosc_strony; } }
+public virtual DataEkrPrnPlikView RET_gdzie_druk_EDP { get { return data_RET_gdzie_druk_EDP; } }
+public virtual DataKody_ster_drukarki R_kody_dla_drukarki { get { return data_R_kody_dla_drukarki; } }
 public virtual int R_szerokosc_wydruku { get { return field_R_szerokosc_wydruku; } set { field_R_szerokosc_wydruku = value; } }
 public virtual bool R_Czy_naci_ESC { get { return field_R_Czy_naci_ESC; } set { field_R_Czy_naci_ESC = value; } }
 public virtual bool P_Czy_bez_OKNO { get { return field_P_Czy_bez_OKNO; } set { field_P_Czy_bez_OKNO = value; } }
-public virtual bool RET_Czy_DrukarkaWIN { get; set; }
-public virtual string v_drukarka_WinInne { get; set; }
-public virtual string v_drukarka_Win { get; set; }
-public virtual bool v_PrintPreview { get; set; }
-public virtual string v_Symb_drukarki { get; set; }
-public virtual DataGestosc_wydruku v_Gestosc_wydruku { get; }
-public virtual DataDL_strony_wydruku v_DL_strony_wydruku { get; }
-public virtual string v_PrnPlikView { get; set; }
-public virtual DataKrotki_plik Krotki_plik_wydruku { get; }
-public virtual DataDomyslna_drukarka v_domyslna_drukarka { get; }
-public virtual DataPelny_plik v_Kart_wydrukow { get; }
-public virtual string v_POM_Kom_druk { get; set; }
-public virtual bool v_WARUNEK_PRN { get; set; }
-public virtual DataPelny_plik PAM_Plik_los { get; }
-public virtual string v_Start_PROGRAM { get; set; }
-public virtual string v_POM { get; set; }
+public virtual bool RET_Czy_DrukarkaWIN { get { return field_RET_Czy_DrukarkaWIN; } set { if (field_RET_Czy_DrukarkaWIN != value) { field_RET_Czy_DrukarkaWIN = value; isDirty_RET_Czy_DrukarkaWIN = true; if (argx != null) argx(this, null); } } }
+public virtual string v_drukarka_WinInne { get { return field_v_drukarka_WinInne; } set { if (field_v_drukarka_WinInne != value) { field_v_drukarka_WinInne = value; isDirty_v_drukarka_WinInne = true; if (argz != null) argz(this, null); } } }
+public virtual string v_drukarka_Win { get { return field_v_drukarka_Win; } set { if (field_v_drukarka_Win != value) { field_v_drukarka_Win = value; isDirty_v_drukarka_Win = true; if (arha != null) arha(this, null); } } }
+public virtual bool v_PrintPreview { get { return field_v_PrintPreview; } set { if (field_v_PrintPreview != value) { field_v_PrintPreview = value; isDirty_v_PrintPreview = true; if (arhc != null) arhc(this, null); } } }
+public virtual string v_Symb_drukarki { get { return field_v_Symb_drukarki; } set { if (field_v_Symb_drukarki != value) { field_v_Symb_drukarki = value; isDirty_v_Symb_drukarki = true; if (arhd != null) arhd(this, null); } } }
+public virtual DataGestosc_wydruku v_Gestosc_wydruku { get { return data_v_Gestosc_wydruku; } }
+public virtual DataDL_strony_wydruku v_DL_strony_wydruku { get { return data_v_DL_strony_wydruku; } }
+public virtual string v_PrnPlikView { get { return field_v_PrnPlikView; } set { if (field_v_PrnPlikView != value) { field_v_PrnPlikView = value; isDirty_v_PrnPlikView = true; if (arhe != null) arhe(this, null); } } }
+public virtual DataKrotki_plik Krotki_plik_wydruku { get { return data_Krotki_plik_wydruku; } }
 
 public virtual void TaskFinalize()
 {

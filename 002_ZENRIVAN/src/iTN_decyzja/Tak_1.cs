@@ -2,6 +2,8 @@ using System.Data.SqlTypes;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
+using static KMPRuntime.Lang.EventDefs;
+using static KMPRuntime.Lang.Keyboard;
 
 
 

@@ -86,7 +86,7 @@ namespace ZENRIVAN.iTN_decyzja
 
 		public Selekcja TaskSelekcja;
 		
-		public iDzwiek ProgiDzwiek;
+		public iDzwiek.iDzwiek ProgiDzwiek;
 		
 		public iTN_decyzja()
 		{
@@ -578,7 +578,7 @@ namespace ZENRIVAN.iTN_decyzja
 					ProgiDzwiek.Terminate();
 				}
 				
-				ProgiDzwiek = iDzwiek.Provide(this);
+				ProgiDzwiek = iDzwiek.iDzwiek.Provide(this);
 				
 				ProgiDzwiek.Run();
 			}

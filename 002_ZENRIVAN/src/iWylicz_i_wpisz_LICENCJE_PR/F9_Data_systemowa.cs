@@ -6,6 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using Controls = System.Windows.Forms.Control;
+using static KMPRuntime.Lang.Strings;
 
 namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR
 {
@@ -68,7 +69,7 @@ namespace ZENRIVAN.iWylicz_i_wpisz_LICENCJE_PR
 		}
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', withoutGetVariables: true, formHasFunctionKeySupport: true, formWithDataNavigation: true, formWithDataSecurity: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 
 			// add this form's execution control to a form stack.
 			FormStack.Stack.Add(executionControl);

@@ -10,7 +10,6 @@ namespace User_Group
     /// Typed DataSet of users, groups and rights that UserData fills from users.bin and saves back.
     /// Each table has a primary key, so that adding a repeated row throws (UserData catches that).
     /// </summary>
-    [Serializable]
     public class DSUsers : DataSet
     {
         private DTUsersDataTable tableDTUsers;

@@ -213,7 +213,8 @@ namespace KMPRuntime.Database
 		/// The one place where the SQL Server dialect of the table classes becomes SQLite:
 		/// "IF NOT EXISTS (SELECT ... INFORMATION_SCHEMA.TABLES ...) CREATE TABLE" becomes
 		/// "CREATE TABLE IF NOT EXISTS" (and the same for DROP), SCOPE_IDENTITY() becomes
-		/// last_insert_rowid(), an IDENTITY column becomes SQLite's own row id, text columns compare
+		/// last_insert_rowid(), an IDENTITY column becomes SQLite's own row id, a column named Limit is
+		/// quoted, text columns compare
 		/// as SQL Server's do (case and trailing blanks ignored), and DateAdd(day, n, 'MM/DD/YYYY')
 		/// becomes datetime('YYYY-MM-DD', n || ' days'). [name] quoting, bit, datetime, varchar,
 		/// decimal and the rest are read by SQLite as they are.
@@ -224,6 +225,8 @@ namespace KMPRuntime.Database
 			sql = Regex.Replace(sql, @"IF\s+NOT\s+EXISTS\s*\(\s*SELECT[^()]*INFORMATION_SCHEMA\.TABLES[^()]*\)\s*CREATE\s+TABLE\b", "CREATE TABLE IF NOT EXISTS", ci);
 			sql = Regex.Replace(sql, @"IF\s+EXISTS\s*\(\s*SELECT[^()]*INFORMATION_SCHEMA\.TABLES[^()]*\)\s*DROP\s+TABLE\b", "DROP TABLE IF EXISTS", ci);
 			sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", ci);
+			// A column named as a word SQLite keeps for itself (SQL Server does not) is quoted.
+			sql = Regex.Replace(sql, @"(?<![@\[\w])LIMIT\b(?!\])", "[$0]", ci);
 			if (Regex.IsMatch(sql, @"^\s*CREATE\s+TABLE", ci))
 			{
 				sql = Regex.Replace(sql, @"\b\w+\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", "INTEGER PRIMARY KEY AUTOINCREMENT", ci);
@@ -244,7 +247,7 @@ namespace KMPRuntime.Database
 				args.Add(sql.Substring(start, i - start));
 				DateTime origin = DateTime.ParseExact(args[2].Trim().Trim('\''), "MM/dd/yyyy", CultureInfo.InvariantCulture);
 				string unit = args[0].Trim().ToLowerInvariant() == "day" ? " days" : " " + args[0].Trim() + "s";
-				string replacement = "datetime('" + origin.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "', (" + args[1] + ") || '" + unit + "')";
+				string replacement = "datetime('" + origin.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "', (" + args[1].Trim() + ") || '" + unit + "')";
 				sql = sql.Substring(0, at) + replacement + sql.Substring(Math.Min(i + 1, sql.Length));
 			}
 			return sql;

@@ -12,84 +12,84 @@ namespace KMPRuntime.Lang
 		private static readonly CultureInfo invariant = CultureInfo.InvariantCulture;
 
 		/// <summary>A text as its field stores it: shaped to the picture's positions (U upper case), cut and blank-padded to their count.</summary>
-		public static string ZeroStr(this string value, string format)
+		public static string ZeroStr(this string value, string formatStr)
 		{
-			return Picture.Of(format).Store(value);
+			return Picture.Of(formatStr).Store(value);
 		}
 
 		/// <summary>A stored text shown in its picture (the picture's literals put between its positions).</summary>
-		public static string Str(this string value, string format)
+		public static string Str(this string value, string formatStr)
 		{
-			return Picture.Of(format).Show(value);
+			return Picture.Of(formatStr).Show(value);
 		}
 
 		/// <summary>A shown text read back into the form its field stores.</summary>
-		public static string ValStr(this string value, string format)
+		public static string ValStr(this string value, string formatStr)
 		{
-			return Picture.Of(format).Parse(value);
+			return Picture.Of(formatStr).Parse(value);
 		}
 
-		public static string ValStr(this string value, string format, string[] range, string defaultValue)
+		public static string ValStr(this string value, string formatStr, string[] range, string defaultValue)
 		{
-			return value == null ? defaultValue : ValStr(value, format);
+			return value == null ? defaultValue : ValStr(value, formatStr);
 		}
 
-		public static string Str(this int value, string format)
+		public static string Str(this int value, string formatStr)
 		{
-			return FormatNumber(value, Picture.Of(format));
+			return FormatNumber(value, Picture.Of(formatStr));
 		}
 
-		public static string Str(this long value, string format)
+		public static string Str(this long value, string formatStr)
 		{
-			return FormatNumber(value, Picture.Of(format));
+			return FormatNumber(value, Picture.Of(formatStr));
 		}
 
-		public static string Str(this decimal value, string format)
+		public static string Str(this decimal value, string formatStr)
 		{
-			return FormatNumber(value, Picture.Of(format));
+			return FormatNumber(value, Picture.Of(formatStr));
 		}
 
-		public static string Str(this double value, string format)
+		public static string Str(this double value, string formatStr)
 		{
-			return FormatNumber((decimal)value, Picture.Of(format));
+			return FormatNumber((decimal)value, Picture.Of(formatStr));
 		}
 
 		/// <summary>A logical value: "True"/"False" (or the range's two words) fitted to the picture's positions.</summary>
-		public static string Str(this bool value, string format)
+		public static string Str(this bool value, string formatStr)
 		{
-			return Str(value, format, null);
+			return Str(value, formatStr, null);
 		}
 
 		/// <summary>A value in its picture; the range's words stand for a logical value.</summary>
-		public static string Str(this object value, string format, string[] range)
+		public static string Str(this object value, string formatStr, string[] range)
 		{
-			return value is bool ? Str((bool)value, format, range) : Str(value, format);
+			return value is bool ? Str((bool)value, formatStr, range) : Str(value, formatStr);
 		}
 
-		public static string Str(this bool value, string format, string[] range)
+		public static string Str(this bool value, string formatStr, string[] range)
 		{
 			string text = range != null && range.Length >= 2 ? range[value ? 0 : 1] : (value ? "True" : "False");
-			return Picture.Of(format).Store(text);
+			return Picture.Of(formatStr).Store(text);
 		}
 
-		public static string Str(this DateTime value, string format)
+		public static string Str(this DateTime value, string formatStr)
 		{
-			return Dates.DateToString(value, format);
+			return Dates.DateToString(value, formatStr);
 		}
 
-		public static string Str(this TimeSpan value, string format)
+		public static string Str(this TimeSpan value, string formatStr)
 		{
-			return Dates.TimeToString(value, format);
+			return Dates.TimeToString(value, formatStr);
 		}
 
-		public static string Str(this object value, string format)
+		public static string Str(this object value, string formatStr)
 		{
-			if (value == null) return Picture.Of(format).Show("");
-			if (value is string) return Str((string)value, format);
-			if (value is bool) return Str((bool)value, format);
-			if (value is DateTime) return Str((DateTime)value, format);
-			if (value is TimeSpan) return Str((TimeSpan)value, format);
-			return FormatNumber(Convert.ToDecimal(value, invariant), Picture.Of(format));
+			if (value == null) return Picture.Of(formatStr).Show("");
+			if (value is string) return Str((string)value, formatStr);
+			if (value is bool) return Str((bool)value, formatStr);
+			if (value is DateTime) return Str((DateTime)value, formatStr);
+			if (value is TimeSpan) return Str((TimeSpan)value, formatStr);
+			return FormatNumber(Convert.ToDecimal(value, invariant), Picture.Of(formatStr));
 		}
 
 		private static string FormatNumber(decimal value, Picture picture)
@@ -141,7 +141,8 @@ namespace KMPRuntime.Lang
 				else
 					integerPart = (negative ? "-" : picture.Negative ? " " : "") + digits.PadLeft(digitsWidth, picture.Pad);
 			}
-			return picture.Decimals > 0 ? integerPart + "," + decimals : integerPart;
+			string number = picture.Decimals > 0 ? integerPart + "," + decimals : integerPart;
+			return picture.LeftAlign ? number.Trim().PadRight(number.Length) : number;
 		}
 
 		/// <summary>
@@ -150,10 +151,10 @@ namespace KMPRuntime.Lang
 		/// stand every three digits. A minus before or after the digits makes it negative; blanks, pad
 		/// characters and literals are skipped. Text without digits is 0.
 		/// </summary>
-		public static decimal Val(this string text, string format)
+		public static decimal Val(this string text, string formatStr)
 		{
 			decimal value;
-			return TryVal(text, Picture.Of(format), out value) ? value : 0m;
+			return TryVal(text, Picture.Of(formatStr), out value) ? value : 0m;
 		}
 
 		private static bool TryVal(string text, Picture picture, out decimal value)
@@ -177,52 +178,52 @@ namespace KMPRuntime.Lang
 			return true;
 		}
 
-		public static int ValInt(this string text, string format)
+		public static int ValInt(this string text, string formatStr)
 		{
-			return (int)Val(text, format);
+			return (int)Val(text, formatStr);
 		}
 
-		public static int ValInt(this string text, string format, string[] range)
+		public static int ValInt(this string text, string formatStr, string[] range)
 		{
-			return ValInt(text, format, range, 0);
+			return ValInt(text, formatStr, range, 0);
 		}
 
-		public static int ValInt(this string text, string format, string[] range, int defaultValue)
+		public static int ValInt(this string text, string formatStr, string[] range, int defaultValue)
 		{
 			decimal value;
-			return TryVal(text, Picture.Of(format), out value) ? (int)value : defaultValue;
+			return TryVal(text, Picture.Of(formatStr), out value) ? (int)value : defaultValue;
 		}
 
-		public static long ValLong(this string text, string format)
+		public static long ValLong(this string text, string formatStr)
 		{
-			return (long)Val(text, format);
+			return (long)Val(text, formatStr);
 		}
 
-		public static long ValLong(this string text, string format, string[] range)
+		public static long ValLong(this string text, string formatStr, string[] range)
 		{
-			return ValLong(text, format, range, 0L);
+			return ValLong(text, formatStr, range, 0L);
 		}
 
-		public static long ValLong(this string text, string format, string[] range, long defaultValue)
-		{
-			decimal value;
-			return TryVal(text, Picture.Of(format), out value) ? (long)value : defaultValue;
-		}
-
-		public static decimal ValDec(this string text, string format)
-		{
-			return Val(text, format);
-		}
-
-		public static decimal ValDec(this string text, string format, decimal defaultValue)
+		public static long ValLong(this string text, string formatStr, string[] range, long defaultValue)
 		{
 			decimal value;
-			return TryVal(text, Picture.Of(format), out value) ? value : defaultValue;
+			return TryVal(text, Picture.Of(formatStr), out value) ? (long)value : defaultValue;
 		}
 
-		public static decimal ValDec(this string text, string format, string[] range, decimal defaultValue)
+		public static decimal ValDec(this string text, string formatStr)
 		{
-			return ValDec(text, format, defaultValue);
+			return Val(text, formatStr);
+		}
+
+		public static decimal ValDec(this string text, string formatStr, decimal defaultValue)
+		{
+			decimal value;
+			return TryVal(text, Picture.Of(formatStr), out value) ? value : defaultValue;
+		}
+
+		public static decimal ValDec(this string text, string formatStr, string[] range, decimal defaultValue)
+		{
+			return ValDec(text, formatStr, defaultValue);
 		}
 
 		/// <summary>
@@ -234,17 +235,17 @@ namespace KMPRuntime.Lang
 			return ValBool(text, "X", null, false);
 		}
 
-		public static bool ValBool(this string text, string format)
+		public static bool ValBool(this string text, string formatStr)
 		{
-			return ValBool(text, format, null, false);
+			return ValBool(text, formatStr, null, false);
 		}
 
-		public static bool ValBool(this string text, string format, string[] range)
+		public static bool ValBool(this string text, string formatStr, string[] range)
 		{
-			return ValBool(text, format, range, false);
+			return ValBool(text, formatStr, range, false);
 		}
 
-		public static bool ValBool(this string text, string format, string[] range, bool defaultValue)
+		public static bool ValBool(this string text, string formatStr, string[] range, bool defaultValue)
 		{
 			string t = (text ?? "").Trim();
 			if (t.Length == 0) return defaultValue;
@@ -263,15 +264,15 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>A date read from text in a date picture (YYYY, YY, MM, DD); blank, zero or invalid text is the empty date.</summary>
-		public static DateTime DVal(this string text, string format)
+		public static DateTime DVal(this string text, string formatStr)
 		{
-			return Dates.Parse(text, format);
+			return Dates.Parse(text, formatStr);
 		}
 
 		/// <summary>A time read from text in a time picture (HH, MM, SS).</summary>
-		public static TimeSpan TVal(this string text, string format)
+		public static TimeSpan TVal(this string text, string formatStr)
 		{
-			return Dates.ParseTime(text, format);
+			return Dates.ParseTime(text, formatStr);
 		}
 
 		/// <summary>The character of a code (0-255 as the program's printers take them).</summary>
@@ -291,17 +292,17 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>
-		/// The day number of a date: 1901-01-01 is 693961 (day 1 is 0000-01-01); the empty date is 0.
+		/// The day number of a date: 1901-01-01 is 693961 (day 1 is 0001-01-01); the empty date is 0.
 		/// The same number is the stored form of dates in int columns.
 		/// </summary>
 		public static int DateToDays(DateTime date)
 		{
-			return date == Dates.InitialDate ? 0 : (int)(date.Date - DateTime.MinValue).TotalDays + 366;
+			return date == Dates.InitialDate ? 0 : (int)(date.Date - DateTime.MinValue).TotalDays + 1;
 		}
 
 		public static DateTime DaysToDate(long days)
 		{
-			return days <= 366 ? Dates.InitialDate : DateTime.MinValue.AddDays(days - 366);
+			return days <= 1 ? Dates.InitialDate : DateTime.MinValue.AddDays(days - 1);
 		}
 
 		/// <summary>The page of the printout being made that the next record goes to.</summary>

@@ -17,14 +17,30 @@ namespace KMPRuntime.Lang
 			return Math.Round(value, Math.Min(decimals, 28), MidpointRounding.AwayFromZero);
 		}
 
+		/// <summary>A whole number rounded to decimals places (to tens, hundreds... when decimals is negative).</summary>
+		public static long Round(this long value, int wholeDigits, int decimals)
+		{
+			return (long)Round((decimal)value, decimals);
+		}
+
 		/// <summary>Rounded as a number of wholeDigits whole digits and decimals places.</summary>
 		public static decimal Round(this decimal value, int wholeDigits, int decimals)
 		{
 			return Round(value, decimals);
 		}
 
-		/// <summary>The whole quotient (0 when dividing by zero).</summary>
-		public static decimal div(decimal dividend, decimal divisor)
+		/// <summary>The whole quotient (0 when dividing by zero), of the type of whole numbers divided.</summary>
+		public static int div(this int dividend, int divisor)
+		{
+			return divisor == 0 ? 0 : dividend / divisor;
+		}
+
+		public static long div(this long dividend, long divisor)
+		{
+			return divisor == 0 ? 0 : dividend / divisor;
+		}
+
+		public static decimal div(this decimal dividend, decimal divisor)
 		{
 			return divisor == 0 ? 0 : Math.Truncate(dividend / divisor);
 		}

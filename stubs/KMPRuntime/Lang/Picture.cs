@@ -10,7 +10,8 @@ namespace KMPRuntime.Lang
 	/// character of the mask is a literal shown between them. A count after a position repeats it
 	/// ("#7" is seven digits, "11" alone eleven). Numbers: N allows a sign, '.' starts the decimals,
 	/// C groups thousands, P&lt;c&gt; pads with c instead of blanks, Z&lt;c&gt; shows a zero value as c
-	/// (blank without c). A trailing Z on a date shows the empty date blank. A is autoskip (no position).
+	/// (blank without c), L after the digits shows the number from the left. A trailing Z on a date shows the
+	/// empty date blank. A is autoskip (no position).
 	/// </summary>
 	internal class Picture
 	{
@@ -22,6 +23,7 @@ namespace KMPRuntime.Lang
 		public readonly char ZeroChar = ' ';
 		public readonly int Decimals;
 		public readonly bool HasDecimalPoint;
+		public readonly bool LeftAlign;
 
 		private static readonly Dictionary<string, Picture> cache = new Dictionary<string, Picture>();
 
@@ -69,6 +71,10 @@ namespace KMPRuntime.Lang
 				{
 					case 'C': Comma = true; break;
 					case 'A': break;
+					case 'L':
+						if (mask.ToString().IndexOf('#') >= 0) LeftAlign = true;
+						else mask.Append(c);
+						break;
 					case 'P':
 						if (i + 1 < format.Length) Pad = format[++i];
 						break;

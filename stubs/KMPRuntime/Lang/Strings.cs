@@ -44,17 +44,17 @@ namespace KMPRuntime.Lang
 			return length >= value.Length ? value : value.Substring(value.Length - length);
 		}
 
-		public static string Repeat(string value, int count)
+		public static string Repeat(this string value, int count)
 		{
 			return count <= 0 ? "" : new System.Text.StringBuilder().Insert(0, value ?? "", count).ToString();
 		}
 
-		public static string Repeat(string value, int? count)
+		public static string Repeat(this string value, int? count)
 		{
 			return Repeat(value, count ?? 0);
 		}
 
-		public static string Repeat(string value, decimal count)
+		public static string Repeat(this string value, decimal count)
 		{
 			return Repeat(value, (int)count);
 		}
@@ -64,7 +64,7 @@ namespace KMPRuntime.Lang
 			return Repeat(" ", count);
 		}
 
-		public static int SLength(string value)
+		public static int SLength(this string value)
 		{
 			return (value ?? "").Length;
 		}
@@ -91,7 +91,7 @@ namespace KMPRuntime.Lang
 			return value.Substring(0, start - 1) + replacement + value.Substring(start - 1 + cut);
 		}
 
-		public static string Reverse(string value)
+		public static string Reverse(this string value)
 		{
 			char[] chars = (value ?? "").ToCharArray();
 			Array.Reverse(chars);

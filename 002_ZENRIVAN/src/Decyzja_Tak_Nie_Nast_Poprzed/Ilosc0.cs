@@ -1,0 +1,842 @@
+namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
+    using System;
+	using System.Drawing;
+	using System.Collections;
+	using System.Windows.Forms;
+    using System.ComponentModel;
+    using KMPRuntime.Attribute;
+    using KMPRuntime.Flow;
+    using KMPRuntime.Lang;
+
+    /// <summary>
+    /// The one-line prompt that Selekcja starts when Czy_jedna_dolna_l_ is set: only P1 is shown,
+    /// with Tak and Anuluj. T or OK answers yes and N or Anuluj answers no, stored here directly the
+    /// way the Tak/Nie steps of the other prompts store it, and the prompt closes.
+    /// </summary>
+    public class Ilosc0 : System.Windows.Forms.Form {
+        private const string format_K_Tak = "XXXXX";
+        private const string format_K_Nie = "XXXXXXX";
+        public ExecutionControl executionControl;
+        public FieldStack reflect;
+        public bool isDirty_K_Tak = false;
+        public bool isDirty_K_Nie = false;
+        public string field_K_Tak = Language.ZeroStr("", format_K_Tak);
+        public string field_K_Nie = Language.ZeroStr("", format_K_Nie);
+        [ParentProgram(false, true)]
+        public ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Selekcja parent;
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Leaves parent null. RegisterUpdateHandlers and BindControls dereference it, so Run needs
+        /// the constructor that takes a parent.
+        /// </summary>
+        public Ilosc0() {
+            InitializeComponent();
+            RegisterFields();        }
+        public Ilosc0(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Selekcja parentControl) {
+            InitializeComponent();
+            parent = parentControl;
+            RegisterFields();        }
+        public virtual string FormatK_Tak {
+            get {
+                return format_K_Tak;
+            }
+        }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string K_Tak {
+            get {
+                return field_K_Tak;
+            }
+            set {
+                // Compares against the normalized value, so assigning equal content neither marks
+                // the field dirty nor raises eventUpdate_K_Tak, which would rebind the controls.
+                if (field_K_Tak != Language.ZeroStr(value, format_K_Tak)) {
+                    field_K_Tak = Language.ZeroStr(value, format_K_Tak);
+                    isDirty_K_Tak = true;
+                    if (eventUpdate_K_Tak != null) {
+                        eventUpdate_K_Tak(this, null);
+                    }
+
+                }
+            }
+        }
+        public virtual string FormatK_Nie {
+            get {
+                return format_K_Nie;
+            }
+        }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string K_Nie {
+            get {
+                return field_K_Nie;
+            }
+            set {
+                if (field_K_Nie != Language.ZeroStr(value, format_K_Nie)) {
+                    field_K_Nie = Language.ZeroStr(value, format_K_Nie);
+                    isDirty_K_Nie = true;
+                    if (eventUpdate_K_Nie != null) {
+                        eventUpdate_K_Nie(this, null);
+                    }
+
+                }
+            }
+        }
+        public event EventHandler eventUpdate_K_Tak;
+        public event EventHandler eventUpdate_K_Nie;
+        /// <summary>
+        /// Must be balanced by UnregisterUpdateHandlers, since a second registration without a
+        /// removal runs BindControls twice per change. Dereferences parent.parent, so only an
+        /// instance built with a parent can call this.
+        /// </summary>
+        private void RegisterUpdateHandlers() {
+            eventUpdate_K_Tak += this.BindControls;
+            eventUpdate_K_Nie += this.BindControls;
+            parent.parent.eventUpdate_P1 += this.BindControls;
+            
+        }
+        private void UnregisterUpdateHandlers() {
+            eventUpdate_K_Tak -= this.BindControls;
+            eventUpdate_K_Nie -= this.BindControls;
+            parent.parent.eventUpdate_P1 -= this.BindControls;
+            
+        }
+        private void RegisterFields() {
+            reflect = new FieldStack(this, false);
+            // Each field is registered with four delegates: a getter; a setter through the
+            // property, which normalizes, marks dirty and raises the update event; a raw setter
+            // that writes the backing field with none of that; and a dirty-flag query.
+            reflect.Register("K-Tak", null, typeof(string), delegate() {
+                return K_Tak;
+            }, delegate(object val) {
+                K_Tak = (string)val;
+            }, delegate(object val) {
+                field_K_Tak = (string)val;
+            }, delegate() {
+                return isDirty_K_Tak;
+            });
+            reflect.Register("K-Nie", null, typeof(string), delegate() {
+                return K_Nie;
+            }, delegate(object val) {
+                K_Nie = (string)val;
+            }, delegate(object val) {
+                field_K_Nie = (string)val;
+            }, delegate() {
+                return isDirty_K_Nie;
+            });
+        }
+        private void ResetDirty()
+	{
+		isDirty_K_Tak = false;
+		isDirty_K_Nie = false;
+	}
+
+        public static Ilosc0 Provide(ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Selekcja parentControl) {
+            return new Ilosc0(parentControl);
+        }
+        
+
+        private void TaskInitialize()
+    {executionControl.BindControls = false;
+    
+    // Unless parent.parent.Ustawienie_pocz_ is set, three field-movement events are queued for
+    // later key processing. Binding stays off while they are put.
+    if ( ! ( parent.parent.Ustawienie_pocz_ ) ) {
+        Keyboard.KeyPut( EventDefs.EventNextField + EventDefs.EventPreviousField + EventDefs.EventNextField);
+    }
+    executionControl.BindControls = true;
+    }
+        
+
+        public KMPRuntime.UI.TextEditor Editparent_parent_P1;
+        public KMPRuntime.UI.WideButton ButtonOK;
+        public KMPRuntime.UI.WideButton ButtonAnuluj;
+
+        public KMPRuntime.UI.CursorParkControl recordInitControl;
+        public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+
+        public virtual void TaskFinalize() {
+        
+    // The IsActive guard makes repeated calls do nothing.
+    if (!executionControl.IsActive) {
+        return;
+    }
+    
+    executionControl.IsActive = false;
+        
+
+    }
+        public virtual void RowInitialize() {
+        
+    // A non-empty recordInitControl may be used for inserting code that calls
+    // methods which should always be performed first (before anything else),
+    // for example, DataInitialize, or SelectNextControl
+    recordInitControl.Visible = false;
+    // Rearms RowFinalize for the row just loaded.
+    executionControl.FinalizeRecord = false;
+    ProcessKeys( true );
+    
+        
+
+    }
+        public virtual void RowFinalize() {
+
+        
+    // Runs once per row, because RowInitialize clears FinalizeRecord and this sets it. When
+    // parent.v_Czy_T_lub_N_ is false and the last key was not Esc, only the status message is
+    // cleared; otherwise the queued keys are processed instead.
+    if (executionControl.FinalizeRecord) {
+        return;
+    }
+    executionControl.FinalizeRecord = true;
+    
+    // Reset messages displayed in the main form status bar
+    if (!parent.v_Czy_T_lub_N_ && !KMPRuntime.Lang.Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
+        
+    FormStack.Stack.MainHandlers.SetStatusMessage("");
+    
+    } else {
+    
+	        ProcessKeys( true );
+    
+    }
+    
+
+        }
+        public virtual void EventCustomExpr5() {
+    
+    parent.parent.Odpowiedz = false;
+    parent.v_Czy_T_lub_N_ = true;
+    Keyboard.KeyPut(EventDefs.EventClose);
+    
+    ProcessKeys( true );
+    ProcessKeys( true );
+    
+
+    }
+        public virtual void EventCustomExpr4() {
+    
+    parent.parent.Odpowiedz = true;
+    parent.v_Czy_T_lub_N_ = true;
+    Keyboard.KeyPut(EventDefs.EventClose);
+    
+    ProcessKeys( true );
+    ProcessKeys( true );
+    
+
+    }
+        public virtual void EventCustomActivationUser_Action_2() {
+    
+    parent.parent.Odpowiedz = false;
+    parent.v_Czy_T_lub_N_ = true;
+    Keyboard.KeyPut(EventDefs.EventClose);
+    
+    ProcessKeys( true );
+    ProcessKeys( true );
+    
+
+    }
+        public virtual void EventCustomActivationUser_Action_1() {
+    
+    parent.parent.Odpowiedz = true;
+    parent.v_Czy_T_lub_N_ = true;
+    Keyboard.KeyPut(EventDefs.EventClose);
+    
+    ProcessKeys( true );
+    ProcessKeys( true );
+    
+
+    }
+        public Timer Timer7;
+        /// <summary>
+        /// Polls every 500 ms. Answers no when the last key was N or n, but only
+        /// while this dialog is active and on top of the form stack.
+        /// </summary>
+        private void Timer7_Tick(object sender, System.EventArgs e) {
+        {
+    if ((executionControl != null) && (executionControl.IsActive) && (FormStack.Stack.IsTopForm(this)) && KMPRuntime.Lang.Strings.StrEquals(Keyboard.GetLastKey().ToUpper(), "N")) {
+         EventCustomExpr5();
+    }
+    
+    }
+        
+
+        }
+        public Timer Timer8;
+        /// <summary>
+        /// Polls every 500 ms like Timer7_Tick, answering yes on T or t under the same
+        /// conditions.
+        /// </summary>
+        private void Timer8_Tick(object sender, System.EventArgs e) {
+        {
+    if ((executionControl != null) && (executionControl.IsActive) && (FormStack.Stack.IsTopForm(this)) && KMPRuntime.Lang.Strings.StrEquals(Keyboard.GetLastKey().ToUpper(), "T")) {
+         EventCustomExpr4();
+    }
+    
+    }
+        
+
+        }
+
+        
+
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl( 'M', true, true, true, true);
+            executionControl.Flow = this.PerformGUI;
+            executionControl.FormInitMethod = delegate { this.InitializeForm(); };
+            executionControl.TerminateMethod = delegate { this.Terminate(); };
+
+            RegisterUpdateHandlers();
+
+            executionControl.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Runs once. OnClosed calls Terminate, and Terminate reaches Close again through
+        /// CloseForm, so the IsTerminating flag breaks the loop. The row is finalized before the
+        /// subtasks are stopped, and the update handlers are removed before the form closes.
+        /// </summary>
+        public virtual void Terminate() {
+            if (executionControl.IsTerminating) {
+                return;
+            }
+
+            executionControl.IsTerminating = true;
+
+            RowFinalize();
+            TaskFinalize();
+
+        
+
+            executionControl.IsActive = false;
+            UnregisterUpdateHandlers();
+
+            CloseForm();
+        }
+
+        protected override void OnClosed(System.EventArgs e) {
+            // Set before Terminate so that CloseForm does not call Close on a form that is already
+            // closing.
+            executionControl.IsOnClosed = true;
+            
+            Terminate();
+
+            Runtime.FocusParent(this);
+
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            
+
+
+            if (Visible && (!executionControl.IsOnClosed)) {
+                this.Close();
+            }
+        }
+        
+        /// <summary>
+        /// Clicking the form background refocuses the current control, but only while the dialog is
+        /// active.
+        /// </summary>
+        private void Ilosc0_Click(object sender, System.EventArgs e) {
+            if (executionControl.IsActive) {
+                executionControl.FocusCurrent();
+            }
+        }
+
+        public virtual bool RowLoadData(int RowNumber) {
+            
+    // Disable key processing so the thread will not hang if
+    // any key events are generated while the reentry control is executed
+    executionControl.DisableKeys = true;
+
+    if (executionControl.CurrentDataRow != -1) {
+        RowFinalize();
+    }
+
+    // Once a row has been loaded, a reload is refused while parent.v_Czy_T_lub_N_ is set. The
+    // Cancel and Refresh events then terminate the dialog.
+    if ((executionControl.CurrentDataRow != -1) && (parent.v_Czy_T_lub_N_)) {
+        executionControl.DisableKeys = false;
+        return false;
+    }
+
+    // Disable BindControls (set all Fields via Set methods)
+    executionControl.BindControls = false;
+
+    bool entered = DataInitialize( RowNumber );
+
+    // Set before rebinding so BindControls and RowInitialize see the new row.
+    executionControl.CurrentDataRow = RowNumber;
+
+    // Enable BindControls
+    executionControl.BindControls = true;
+
+    if (entered) {
+        BindControls( );
+        // Clears the dirty flags that the label assignments in DataInitialize have just set, so a
+        // freshly loaded row starts unmodified.
+        ResetDirty( );
+        executionControl.DisableKeys = false;
+        RowInitialize( );
+    
+    // Bound again because RowInitialize processes queued keys, which may have changed the values.
+    BindControls( );
+    return true;
+    
+    } else {
+    
+    ResetDirty( );
+    executionControl.DisableKeys = false;
+    return false;
+    
+    }
+    
+
+        }
+        /// <summary>
+        /// Always returns true, so RowLoadData takes its entered branch whenever it calls this. The
+        /// labels go through the setters and are normalized by Language.ZeroStr like any other
+        /// assignment.
+        /// </summary>
+        private bool DataInitialize(int RowNumber) {
+        
+    // Reset registration of delegates for formatted variables
+    UnregisterUpdateHandlers();
+
+    {
+    K_Tak = "Tak";
+    }
+        {
+    K_Nie = "&Anuluj";
+    }
+
+    // Restore registration of delegates when all variables are processed
+    RegisterUpdateHandlers();
+    return true;
+    
+
+        }
+        /// <summary>
+        /// Returns true only when a next-field event moved focus while sendKeyBack is false, and
+        /// ProcessCmdKey then treats the key as used. The running subtasks get the first pass at
+        /// the buffer, before this form reads it.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            try {
+                
+
+
+    // When the form cannot take keys, the queued keys are dropped rather than kept for later.
+    if ( ! ( executionControl.CanAcceptKeys( this, recordInitControl ) ) ) {
+    Keyboard.KeyClear();
+    return false;
+    }
+
+    // Blocks reentrant key handling while a key is dispatched; the finally clears it even if a
+    // handler throws.
+    executionControl.DisableKeys = true;
+
+    string key = Keyboard.PeekKeyBuffer();
+
+    if (string.IsNullOrEmpty( key ) ) {
+    return false;
+    }
+
+    key = Keyboard.PoolKeyBuffer();
+
+
+        if (Keyboard.IsEventKey(key, EventDefs.EventUserAction2)) {
+            EventCustomActivationUser_Action_2();
+
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventUserAction1)) {
+            EventCustomActivationUser_Action_1();
+
+            key = null;
+        }
+        // The main program is asked after this form's own actions but before close, cancel and
+        // exit, so it can take those keys first.
+        if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+            Terminate();
+
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventCancel)) {
+            // A failed reload ends the dialog.
+            if (RowLoadData(0)) {
+                BindControls();
+            } else {
+            Terminate();
+            }
+
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventExit)) {
+            Terminate();
+
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) {
+            if (RowLoadData(0)) {
+                BindControls();
+            } else {
+            Terminate();
+            }
+
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventPreviousField)) {
+            if ( ! ( Keyboard.AcceptsKey(key, this.ActiveControl) ) ) {
+                Keyboard.SendShiftTabKey();
+            }
+
+            key = null;
+        }
+        if (Keyboard.IsEventKey(key, EventDefs.EventNextField)) {
+            if ( ! ( Keyboard.AcceptsKey(key, this.ActiveControl) ) ) {
+                // Focus moves forward and wraps at the end. Returning true tells ProcessCmdKey
+                // that the key was used.
+                if (this.SelectNextControl(this.ActiveControl, true, true, true, true)) {
+                    if ( ! ( sendKeyBack ) ) {
+                        return true;
+                    }
+                }
+            }
+
+            key = null;
+        }
+
+        // Keys that no branch took go to the global handlers. Whatever they return is sent back
+        // only when sendKeyBack is true.
+        key = GlobalEventHandler.HandleGlobalEvents( key );
+        if (sendKeyBack && (key != null)) {
+            Keyboard.SendKeys( key );
+        }
+
+
+
+            } finally {
+                executionControl.DisableKeys = false;
+            }
+
+            // Reached only after a key was taken from the buffer, because the empty-buffer path
+            // and the focus-moved path both return from inside the try. Each call handles one key,
+            // so this recursion drains the queue one key per level.
+            ProcessKeys( sendKeyBack );
+            return false;
+        }
+        
+        private void InitializeForm() {
+            TaskInitialize();
+
+            bool entered = true;
+            entered = RowLoadData( 0 );
+
+            executionControl.ExecuteFlow( this, null, this.ActiveControl );
+            BindControls();
+
+            if (!entered) {
+                Terminate();
+                return;
+            }
+        }
+        
+
+
+        private void Ilosc0_Shown(object sender, System.EventArgs e) {
+        }
+
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
+            if (tabIndex == recordFinalizeControl.TabIndex) {
+                // Wraps focus back to the start when the hidden finalize control (tab index 6) is
+                // reached. The nested call passes 0, which returns at once only while
+                // recordFinalizeControl.TabIndex is not 0; with 0 this would recurse without end.
+                PerformGUI(0, true, true);
+                
+    this.SelectNextControl( this, true, true, true, true );
+    
+
+                return true;
+            }
+
+            return true;
+        }
+
+        private void Ilosc0_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
+            // KeyPreview is on, so the form sees keys before its controls. Passing false keeps
+            // unhandled keys from being sent back.
+            Keyboard.KeyPut( e.KeyData );
+            ProcessKeys( false );
+        }
+
+        public virtual void BindControls(object sender, EventArgs e) {
+            BindControls();
+        }
+
+        private void BindControls() {
+        
+    // Returns early before Run creates executionControl and while a row load has binding turned
+    // off.
+    if ((executionControl == null) || (!executionControl.BindControls)) {
+        return;
+    }
+
+    ControlBox = false;
+
+    // The editors are read-only in select mode, and text is pushed only when it differs from what
+    // is shown.
+    Editparent_parent_P1.ReadOnly = executionControl.IsSelectMode;
+
+
+
+
+    string text109 = parent.parent.P1;
+    Editparent_parent_P1.SetTextIfDifferent( text109 );
+        
+
+    Runtime.UpdateActiveControl( this );
+        
+
+        }
+        private void Editparent_parent_P1_Enter(object sender, System.EventArgs e) {
+            executionControl.CurrentControl = (Control)sender;
+            if ( executionControl.HasControlChanged() ) {
+                
+    FormStack.Stack.MainHandlers.SetStatusMessage("");
+    
+            }
+        }
+
+        private void Editparent_parent_P1_Validated(object sender, System.EventArgs e) {
+            // This event is performed only if user modified the input!!!
+            if (executionControl.BindControls && Editparent_parent_P1.Enabled && (! Editparent_parent_P1.ReadOnly) && (Editparent_parent_P1.IsUserModified)) {
+                
+    parent.parent.P1 = Editparent_parent_P1.Text;
+    
+
+            }
+
+            // The flow runs even when nothing was copied back, so leaving the editor always
+            // advances ExecuteFlow.
+            executionControl.PreviousControl = Editparent_parent_P1;
+            executionControl.CurrentControl = this.ActiveControl;
+            executionControl.ExecuteFlow(this, ((Control)sender), this.ActiveControl);
+        }
+
+        private void ButtonOK_Enter(object sender, System.EventArgs e) {
+            executionControl.CurrentControl = (Control)sender;
+            if ( executionControl.HasControlChanged() ) {
+                
+    FormStack.Stack.MainHandlers.SetStatusMessage("");
+    
+            }
+        }
+
+        private void ButtonOK_Validated(object sender, System.EventArgs e) {
+            executionControl.PreviousControl = ButtonOK;
+            executionControl.CurrentControl = this.ActiveControl;
+            executionControl.ExecuteFlow(this, ((Control)sender), this.ActiveControl);
+        }
+
+        /// <summary>
+        /// The click is turned into the UserAction1 event and run through ProcessKeys, so a click
+        /// and that event take the same path to the yes answer. Focus is moved back to the previous control
+        /// before the action runs.
+        /// </summary>
+        private void ButtonOK_Click(object sender, System.EventArgs e) {
+            if (executionControl.PreviousControl != null) {
+                Runtime.Focus( executionControl.PreviousControl );
+            }
+
+            executionControl.SetReentryToPreviousControl();
+            Keyboard.KeyPut(EventDefs.EventUserAction1);
+            ProcessKeys( true );
+        }
+
+        private void ButtonAnuluj_Enter(object sender, System.EventArgs e) {
+            executionControl.CurrentControl = (Control)sender;
+            if ( executionControl.HasControlChanged() ) {
+                
+    FormStack.Stack.MainHandlers.SetStatusMessage("");
+    
+            }
+        }
+
+        private void ButtonAnuluj_Validated(object sender, System.EventArgs e) {
+            executionControl.PreviousControl = ButtonAnuluj;
+            executionControl.CurrentControl = this.ActiveControl;
+            executionControl.ExecuteFlow(this, ((Control)sender), this.ActiveControl);
+        }
+
+        /// <summary>
+        /// Same pattern as ButtonOK_Click, using UserAction2, which answers no.
+        /// </summary>
+        private void ButtonAnuluj_Click(object sender, System.EventArgs e) {
+            if (executionControl.PreviousControl != null) {
+                Runtime.Focus( executionControl.PreviousControl );
+            }
+
+            executionControl.SetReentryToPreviousControl();
+            Keyboard.KeyPut(EventDefs.EventUserAction2);
+            ProcessKeys( true );
+        }
+
+        private void recordInitControl_Validated(object sender, System.EventArgs e) {
+            // Skips the flow when this control is already the previous one, so it runs once per
+            // entry.
+            if (executionControl.PreviousControl != sender) {
+                executionControl.PreviousControl = ((Control)sender);
+                executionControl.CurrentControl = this.ActiveControl;
+                executionControl.ExecuteFlow( this, null, executionControl.CurrentControl );
+            }
+        }
+
+        private void recordFinalizeControl_Enter(object sender, System.EventArgs e) {
+        }
+
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            // Keys flagged to be ignored go straight to the base handler without entering the key
+            // buffer.
+            if ( Keyboard.IgnoreNextKey( keyData ) ) {
+				return base.ProcessCmdKey(ref msg, keyData);
+            }
+
+            Keyboard.KeyPress( keyData );
+
+            // A true result means the form has used the key and Windows Forms must not handle it
+            // further.
+            if (ProcessKeys( false )) {
+                // Format key and use it
+                return true;
+            } else {
+                // Format key and don't use it
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose( bool disposing ) {
+            if( disposing ) {
+				if( components != null ) {
+					components.Dispose();
+				}
+            }
+
+            base.Dispose( disposing );
+        }
+        
+        #region Windows Form Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            this.Editparent_parent_P1 = new KMPRuntime.UI.TextEditor();
+            this.ButtonOK = new KMPRuntime.UI.WideButton();
+            this.ButtonAnuluj = new KMPRuntime.UI.WideButton();
+            this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // Editparent_parent_P1
+            // 
+            this.Editparent_parent_P1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_parent_P1.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.Editparent_parent_P1.Enabled = false;
+            this.Editparent_parent_P1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.Editparent_parent_P1.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_parent_P1.Location = new System.Drawing.Point(6, 8);
+            this.Editparent_parent_P1.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            this.Editparent_parent_P1.Name = "Editparent_parent_P1";
+            this.Editparent_parent_P1.Size = new System.Drawing.Size(375, 18);
+            this.Editparent_parent_P1.TabStop = false;
+            this.Editparent_parent_P1.Enter += new System.EventHandler(this.Editparent_parent_P1_Enter);
+            this.Editparent_parent_P1.Validated += new System.EventHandler(this.Editparent_parent_P1_Validated);
+            // 
+            // ButtonOK
+            // 
+            this.ButtonOK.BackColor = System.Drawing.SystemColors.Control;
+            this.ButtonOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.ButtonOK.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ButtonOK.Location = new System.Drawing.Point(31, 37);
+            this.ButtonOK.Name = "ButtonOK";
+            this.ButtonOK.Size = new System.Drawing.Size(75, 23);
+            this.ButtonOK.TabIndex = 0;
+            this.ButtonOK.TabStop = false;
+            this.ButtonOK.Text = "&OK";
+            this.ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click);
+            // 
+            // ButtonAnuluj
+            // 
+            this.ButtonAnuluj.BackColor = System.Drawing.SystemColors.Control;
+            this.ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.ButtonAnuluj.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ButtonAnuluj.Location = new System.Drawing.Point(114, 37);
+            this.ButtonAnuluj.Name = "ButtonAnuluj";
+            this.ButtonAnuluj.Size = new System.Drawing.Size(75, 23);
+            this.ButtonAnuluj.TabIndex = 0;
+            this.ButtonAnuluj.TabStop = false;
+            this.ButtonAnuluj.Text = "&Anuluj";
+            this.ButtonAnuluj.Click += new System.EventHandler(this.ButtonAnuluj_Click);
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 6;
+            this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            this.Timer7 = new System.Windows.Forms.Timer();
+            this.Timer7.Enabled = true;
+            this.Timer7.Interval = 500;
+            this.Timer7.Tick += new System.EventHandler(this.Timer7_Tick);
+            this.Timer8 = new System.Windows.Forms.Timer();
+            this.Timer8.Enabled = true;
+            this.Timer8.Interval = 500;
+            this.Timer8.Tick += new System.EventHandler(this.Timer8_Tick);
+            // 
+            // Ilosc0
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(389, 74);
+            this.Controls.Add(this.ButtonAnuluj);
+            this.Controls.Add(this.ButtonOK);
+            this.Controls.Add(this.Editparent_parent_P1);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.Controls.Add(this.recordInitControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.Location = new System.Drawing.Point(78, 125);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.MinimumSize = new System.Drawing.Size(1, 1);
+            this.Name = "Ilosc0";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = " ";
+            this.Click += new System.EventHandler(this.Ilosc0_Click);
+            this.Shown += new System.EventHandler(this.Ilosc0_Shown);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+    }
+}

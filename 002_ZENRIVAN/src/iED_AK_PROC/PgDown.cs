@@ -1,0 +1,85 @@
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+namespace ZENRIVAN.iED_AK_PROC
+{
+    /// <summary>
+    /// Scrolls the view one screen down (Page Down) on the grandparent's grandparent, then flags a
+    /// redraw and posts Escape, as Down does for one line.
+    /// </summary>
+    public class PgDown
+    {
+        public ExecutionControl executionControl;
+
+        public FieldStack reflect;
+
+        [ParentProgram(false, true)]
+        public WYSWIETL parent;
+
+        public PgDown() {
+            this.RegisterFields();
+        }
+
+        public PgDown(WYSWIETL parentControl) {
+            parent = parentControl;
+            this.RegisterFields();
+        }
+
+        private void RegisterFields() {
+            this.reflect = new FieldStack(this, false);
+        }
+
+        public static PgDown Provide(WYSWIETL parentControl) {
+            return new PgDown(parentControl);
+        }
+
+        private void TaskFinalize() {
+            // A screen down, but not past the start that shows the last line of the file (the
+            // bound of Down and End); a file shorter than one screen stays at its first line.
+            var last = (parent.parent.parent.ILOSC_LINI_w_PLIKU - parent.parent.parent.STALA_Il_lini_na_ekr + parent.parent.parent.STALA_Pocz_LINI);
+            parent.parent.parent.v_POCZ_Nr_lini = (parent.parent.parent.v_POCZ_Nr_lini + parent.parent.parent.STALA_Il_lini_na_ekr);
+            if (parent.parent.parent.v_POCZ_Nr_lini > last) {
+                parent.parent.parent.v_POCZ_Nr_lini = last;
+            }
+            if (parent.parent.parent.v_POCZ_Nr_lini < parent.parent.parent.STALA_Pocz_LINI) {
+                parent.parent.parent.v_POCZ_Nr_lini = parent.parent.parent.STALA_Pocz_LINI;
+            }
+            parent.parent.v_MODYFIKACJA = true;
+            Keyboard.KeyPut(EventDefs.KeyEsc);
+        }
+
+        /// <summary>
+        /// One row, then TaskFinalize, as in Up and Down.
+        /// </summary>
+        public virtual void Run() {
+            this.executionControl = new ExecutionControl('M', true, true, true, true);
+            FormStack.Stack.Add(this.executionControl);
+            for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber++) {
+                this.executionControl.ApplicationEvents();
+            }
+            this.TaskFinalize();
+            this.Terminate();
+            FormStack.Stack.Remove(this.executionControl);
+        }
+
+        public virtual void Terminate() {
+            this.CloseForm();
+        }
+
+        public virtual void CloseForm() {
+        }
+
+        public virtual bool RowLoadData(int RowNumber) {
+            if (this.executionControl.CurrentDataRow != (-1)) {
+                return false;
+            }
+            this.executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            return false;
+        }
+    }
+}

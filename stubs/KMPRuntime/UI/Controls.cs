@@ -1,0 +1,91 @@
+// Stand-ins for the plain controls of KMPRuntime.UI (labels, buttons, panels, check boxes, tabs and the
+// cursor parking control of the converted forms, the main window's interface and its tool bar images),
+// written from their callers in 002.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace KMPRuntime.UI
+{
+	/// <summary>The main window as the runtime sees it: its status message and where windows open.</summary>
+	public interface IMainForm
+	{
+		string Message { get; set; }
+
+		Point InitLocation { get; }
+	}
+
+	public class WideLabel : Label
+	{
+		/// <summary>The text may break onto further lines (as a Label of fixed size does).</summary>
+		public bool AllowBreak { get; set; } = true;
+	}
+
+	public class WideButton : Button
+	{
+	}
+
+	public class ExtendedCheckBox : CheckBox
+	{
+	}
+
+	public class RotateableTabControl : TabControl
+	{
+	}
+
+	/// <summary>
+	/// An invisible stop of the tab order (parked off the window) where the cursor rests between fields:
+	/// its Enter event tells the form that the record is started or finished.
+	/// </summary>
+	public class CursorParkControl : Control
+	{
+		public CursorParkControl()
+		{
+			SetStyle(ControlStyles.Selectable, true);
+			TabStop = true;
+		}
+	}
+
+	/// <summary>A panel framed by a 3D border.</summary>
+	public class ExtendedPanel : Panel
+	{
+		private Border3DStyle? border;
+
+		public new Border3DStyle BorderStyle
+		{
+			get { return border ?? Border3DStyle.Flat; }
+			set
+			{
+				border = value;
+				Invalidate();
+			}
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (border != null)
+				ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, border.Value);
+		}
+	}
+
+	/// <summary>The images of the main window's tool bar, by index: 1-6 table moves, 14 end, 15 change of user.</summary>
+	public class UIImages
+	{
+		private static readonly string[] glyphs = { "", "|<", "<<", "<", ">", ">>", ">|", "", "", "", "", "", "", "", "X", "?" };
+
+		public UIImages()
+		{
+			Images = new ImageList { ImageSize = new Size(16, 16) };
+			foreach (string glyph in glyphs)
+			{
+				Bitmap image = new Bitmap(16, 16);
+				using (Graphics g = Graphics.FromImage(image))
+				using (Font font = new Font(FontFamily.GenericSansSerif, 7f, FontStyle.Bold))
+					g.DrawString(glyph, font, Brushes.Black, 0, 2);
+				Images.Images.Add(image);
+			}
+		}
+
+		public ImageList Images { get; private set; }
+	}
+}

@@ -1,0 +1,85 @@
+// Stand-in for KMPRuntime.UI.MultiRadioButton (a group of radio buttons bound to one field), written from
+// its callers in 002: RadioItems lists the choices, Columns lays them out, Value is the chosen one.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace KMPRuntime.UI
+{
+	public class MultiRadioButton : Panel
+	{
+		private readonly List<RadioButton> buttons = new List<RadioButton>();
+		private string radioItems = "";
+		private int columns = 1;
+
+		public event EventHandler CheckedChanged;
+
+		/// <summary>The choices, separated by commas.</summary>
+		public string RadioItems
+		{
+			get { return radioItems; }
+			set
+			{
+				radioItems = value ?? "";
+				foreach (RadioButton button in buttons)
+					Controls.Remove(button);
+				buttons.Clear();
+				foreach (string item in radioItems.Split(','))
+				{
+					RadioButton button = new RadioButton { Text = item.Trim(), AutoSize = false };
+					button.CheckedChanged += delegate(object sender, EventArgs e)
+					{
+						if (((RadioButton)sender).Checked && CheckedChanged != null)
+							CheckedChanged(this, EventArgs.Empty);
+					};
+					buttons.Add(button);
+					Controls.Add(button);
+				}
+				PerformLayout();
+			}
+		}
+
+		public int Columns
+		{
+			get { return columns; }
+			set
+			{
+				columns = Math.Max(1, value);
+				PerformLayout();
+			}
+		}
+
+		/// <summary>The chosen choice; set, it chooses the one that is (or begins with) the value.</summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public string Value
+		{
+			get
+			{
+				foreach (RadioButton button in buttons)
+					if (button.Checked)
+						return button.Text;
+				return "";
+			}
+			set
+			{
+				string text = (value ?? "").Trim();
+				RadioButton chosen = buttons.Find(b => string.Equals(b.Text, text, StringComparison.OrdinalIgnoreCase));
+				if (chosen == null && text.Length > 0)
+					chosen = buttons.Find(b => b.Text.StartsWith(text, StringComparison.OrdinalIgnoreCase));
+				foreach (RadioButton button in buttons)
+					button.Checked = button == chosen;
+			}
+		}
+
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			base.OnLayout(e);
+			int rows = Math.Max(1, (buttons.Count + columns - 1) / columns);
+			int width = ClientSize.Width / columns;
+			int height = Math.Max(20, ClientSize.Height / rows);
+			for (int i = 0; i < buttons.Count; i++)
+				buttons[i].SetBounds(i / rows * width + 4, i % rows * height, width - 4, height);
+		}
+	}
+}

@@ -1,0 +1,83 @@
+// Stand-in for KMPRuntime.UI.NumberEditor (the numeric edit field of the converted forms), written from its
+// callers in 002: a TextEditor whose Value is shown in the picture that its Minimum, Maximum, DecimalPlaces,
+// ThousandsSeparator and HasPadding make (or in its Mask when one is set), through KMPRuntime.Lang.Language.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+
+namespace KMPRuntime.UI
+{
+	public class NumberEditor : TextEditor
+	{
+		public NumberEditor()
+		{
+			Maximum = 100m;
+			TextAlign = ContentAlignment.MiddleRight;
+		}
+
+		public decimal Minimum { get; set; }
+
+		public decimal Maximum { get; set; }
+
+		public int DecimalPlaces { get; set; }
+
+		public bool ThousandsSeparator { get; set; }
+
+		/// <summary>Leading zeros up to the digits of Maximum ("0000200").</summary>
+		public bool HasPadding { get; set; }
+
+		/// <summary>The picture of the shown number: digits of the larger bound, decimals, groups, zero padding.</summary>
+		private string Format
+		{
+			get
+			{
+				if (!string.IsNullOrEmpty(Mask))
+					return Mask;
+				int digits = Math.Truncate(Math.Max(Math.Abs(Maximum), Math.Abs(Minimum))).ToString().Length;
+				return (Minimum < 0 ? "N" : "") + new string('#', digits)
+					+ (DecimalPlaces > 0 ? "." + new string('#', DecimalPlaces) : "")
+					+ (ThousandsSeparator ? "C" : "") + (HasPadding ? "P0" : "");
+			}
+		}
+
+		/// <summary>The number shown (what the user typed), kept between Minimum and Maximum.</summary>
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public new decimal Value
+		{
+			get { return Math.Min(Maximum, Math.Max(Minimum, Language.Val(DisplayText, Format))); }
+			set { Text = Shown(value); }
+		}
+
+		protected override object EditedValue
+		{
+			get { return Value; }
+		}
+
+		public void SetValueIfDifferent(decimal value)
+		{
+			ShowIfDifferent(Shown(value));
+		}
+
+		private string Shown(decimal value)
+		{
+			return Language.Str(Math.Min(Maximum, Math.Max(Minimum, value)), Format).Trim();
+		}
+
+		protected override void OnKeyPress(KeyPressEventArgs e)
+		{
+			if (string.IsNullOrEmpty(Mask) && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && ",.-".IndexOf(e.KeyChar) < 0)
+				e.Handled = true;
+			base.OnKeyPress(e);
+		}
+
+		/// <summary>What the user typed is shown in the picture once he leaves ("20000" becomes "20.000,00").</summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			if (IsUserModified && DisplayText != Shown(Value))
+				Text = Shown(Value);
+			base.OnLeave(e);
+		}
+	}
+}

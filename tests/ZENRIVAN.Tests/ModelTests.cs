@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using KMPRuntime.Database;
+using ZENRIVAN.Model;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+    /// <summary>The Model's field and table classes: values shaped by their pictures, and a table's round trip on SQLite.</summary>
+    public class ModelTests
+    {
+        [Fact]
+        public void FieldsKeepTheirValueInTheirPicture()
+        {
+            var cel = new TableSLOW_cel_pozyczki();
+            cel.Nazwa = new string('a', 60);
+            Assert.Equal(new string('a', 50), cel.Nazwa);
+            cel.KodCelu.K_Kod_ze_slownika = "rem";
+            Assert.Equal("REM    ", cel.KodCelu.K_Kod_ze_slownika);
+            cel.IloscWOkresieZatrudn_String = "  12";
+            Assert.Equal(12, cel.IloscWOkresieZatrudn);
+            cel.WymogSplatyInnych_String = "T";
+            Assert.True(cel.WymogSplatyInnych);
+            Assert.Equal("True ", cel.WymogSplatyInnych_String);
+            cel.DataCzas_String = "06/05/2024";
+            Assert.Equal(new DateTime(2024, 5, 6), cel.DataCzas);
+            Assert.Equal("06/05/2024", cel.DataCzas_String);
+
+            var grupa = new TableSLOW_GrupySwiadczen();
+            grupa.N1_String = "1.234,567";
+            Assert.Equal(1234.57m, grupa.N1);
+            Assert.Equal("1234,57", grupa.N1_String.Trim());
+        }
+
+        [Fact]
+        public void OnlyARealChangeMarksAFieldChanged()
+        {
+            var cel = new TableSLOW_cel_pozyczki();
+            cel.Nazwa = "Remont";
+            cel.ResetDirty();
+            cel.Nazwa = "Remont" + new string(' ', 10);
+            Assert.False(cel.IsDirty());
+            cel.Nazwa = "Remont domu";
+            Assert.True(cel.isDirty_Nazwa);
+        }
+
+        [Fact]
+        public void TableRoundTripOnSqlite()
+        {
+            TableSLOW_cel_pozyczki.SetSource("test_slcelpm");
+            try
+            {
+                new DataEngine("SOCJALNY", "DROP TABLE IF EXISTS [test_slcelpm]").Execute();
+                var cel = new TableSLOW_cel_pozyczki();
+                cel.CreateTable();
+                cel.CreateTable();
+                cel.KodCelu.K_Kod_ze_slownika = "rem";
+                cel.Nazwa = "Remont";
+                cel.N1 = 5;
+                cel.WymogSplatyInnych = true;
+                cel.DataCzas = new DateTime(2024, 5, 6, 10, 30, 0);
+                cel.Write();
+
+                var read = new TableSLOW_cel_pozyczki();
+                DataEngine source = Load(read, "rem");
+                Assert.Equal(1, source.RowCount());
+                DataRowView row = source.ReadRow(0);
+                read.ReadIdentity(row);
+                read.ReadKodCelu(row);
+                read.ReadNazwa(row);
+                read.ReadN1(row);
+                read.ReadWymogSplatyInnych(row);
+                read.ReadDataCzas(row);
+                Assert.Equal("REM    ", read.KodCelu.K_Kod_ze_slownika);
+                Assert.Equal("Remont", read.Nazwa.Trim());
+                Assert.Equal(5, read.N1);
+                Assert.True(read.WymogSplatyInnych);
+                Assert.Equal(new DateTime(2024, 5, 6, 10, 30, 0), read.DataCzas);
+
+                read.ResetDirty();
+                read.Nazwa = "Remont domu";
+                read.Write();
+                Assert.Equal("Remont domu", ((string)row["Nazwa"]).Trim());
+                row = Load(new TableSLOW_cel_pozyczki(), "REM").ReadRow(0);
+                Assert.Equal("Remont domu", ((string)row["Nazwa"]).Trim());
+                Assert.Equal(5L, row["N1"]);
+
+                read.Delete();
+                Assert.Equal(0, Load(new TableSLOW_cel_pozyczki(), "REM").RowCount());
+            }
+            finally
+            {
+                TableSLOW_cel_pozyczki.ResetSource();
+            }
+        }
+
+        /// <summary>The rows of one code, read as the LC_ programs read them.</summary>
+        private static DataEngine Load(TableSLOW_cel_pozyczki table, string code)
+        {
+            table.SetWhereFilter("(KodCelu = @KodCeluMin)");
+            table.SetOrder(table.GetKey(1, true));
+            DataEngine source = table.GetSource();
+            source.AddQuery("KodCeluMin", table.PrepareKodCelu(code));
+            source.InitSource();
+            return source;
+        }
+    }
+}
