@@ -23,6 +23,7 @@ namespace KMPAutoTest
 		private int step;
 		private DateTime checkSince;
 		private bool done;
+		private List<Form> formsBefore;
 
 		/// <summary>Pause between two steps, in milliseconds, while the program's messages are handled.</summary>
 		public int StepInterval = 100;
@@ -45,6 +46,9 @@ namespace KMPAutoTest
 			MainForm = mainForm;
 			this.scripts = scripts;
 			done = false;
+			formsBefore = new List<Form>();
+			foreach (Form form in Application.OpenForms)
+				formsBefore.Add(form);
 			mainForm.Show();
 			Schedule();
 			while (!done)
@@ -58,10 +62,6 @@ namespace KMPAutoTest
 			return Failures.Count;
 		}
 
-		/// <summary>
-		/// One step. An action (keys, a button) may open a modal window and return only when it closes: the
-		/// steps after it run meanwhile, from the ticks of the modal window's message loop.
-		/// </summary>
 		/// <summary>
 		/// The next step comes from a timer of its own: a step that waits in a modal window's message loop keeps
 		/// its tick busy, and the window system does not fire a busy timer again.
@@ -78,6 +78,10 @@ namespace KMPAutoTest
 			timer.Start();
 		}
 
+		/// <summary>
+		/// One step. An action (keys, a button) may open a modal window and return only when it closes: the
+		/// steps after it run meanwhile, from the ticks of the modal window's message loop.
+		/// </summary>
 		private void Tick()
 		{
 			if (done)
@@ -98,9 +102,10 @@ namespace KMPAutoTest
 				step = 0;
 				checkSince = DateTime.Now;
 				done = script == null;
+				// Windows the scripts left open are closed, so that a modal one lets its caller return.
 				if (done)
 					for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
-						if (i < Application.OpenForms.Count && Application.OpenForms[i] != MainForm)
+						if (i < Application.OpenForms.Count && Application.OpenForms[i] != MainForm && !formsBefore.Contains(Application.OpenForms[i]))
 							Application.OpenForms[i].Close();
 				return;
 			}

@@ -78,25 +78,25 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
     /// </summary>
     private const string format_v_Il_Rat = "###";
 
-    public string field_v_Wersja_druku = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXX");
+    public string field_v_Wersja_druku = ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_Wersja_druku   = false;
 
-    public string field_v_Koniec_wydruku = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+    public string field_v_Koniec_wydruku = ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_Koniec_wydruku   = false;
 
-    public string field_v_W_nazwa_skr = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+    public string field_v_W_nazwa_skr = ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_W_nazwa_skr   = false;
 
-    public string field_v_W_tytul = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+    public string field_v_W_tytul = ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_W_tytul   = false;
 
-    public string field_v_W_Operator = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
+    public string field_v_W_Operator = ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_W_Operator   = false;
 
-    public string field_v_W_DataCzas = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+    public string field_v_W_DataCzas = ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_W_DataCzas   = false;
 
-    public string field_v_W_Symbol = Language.ZeroStr("", "XXXXXXXXXXXX");
+    public string field_v_W_Symbol = ZeroStr("", "XXXXXXXXXXXX");
     public bool isDirty_v_W_Symbol   = false;
 
     private Datawartosc data_v_Cena_swiadczenia = new Datawartosc();
@@ -141,9 +141,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       {
         // The value is compared after ZeroStr formatting, so text that differs only beyond the
         // mask's width does not mark the field dirty or raise the event.
-        if (field_v_Wersja_druku != Language.ZeroStr(value, format_v_Wersja_druku))
+        if (field_v_Wersja_druku != ZeroStr(value, format_v_Wersja_druku))
         {
-          field_v_Wersja_druku = Language.ZeroStr(value, format_v_Wersja_druku);
+          field_v_Wersja_druku = ZeroStr(value, format_v_Wersja_druku);
           isDirty_v_Wersja_druku = true;
           if (handlerUpdate_v_Wersja_druku != null)
             handlerUpdate_v_Wersja_druku(this, null);
@@ -161,9 +161,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       get { return field_v_Koniec_wydruku; }
       set
       {
-        if (field_v_Koniec_wydruku != Language.ZeroStr(value, format_v_Koniec_wydruku))
+        if (field_v_Koniec_wydruku != ZeroStr(value, format_v_Koniec_wydruku))
         {
-          field_v_Koniec_wydruku = Language.ZeroStr(value, format_v_Koniec_wydruku);
+          field_v_Koniec_wydruku = ZeroStr(value, format_v_Koniec_wydruku);
           isDirty_v_Koniec_wydruku = true;
           if (handlerUpdate_v_Koniec_wydruku != null)
             handlerUpdate_v_Koniec_wydruku(this, null);
@@ -181,9 +181,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       get { return field_v_W_nazwa_skr; }
       set
       {
-        if (field_v_W_nazwa_skr != Language.ZeroStr(value, format_v_W_nazwa_skr))
+        if (field_v_W_nazwa_skr != ZeroStr(value, format_v_W_nazwa_skr))
         {
-          field_v_W_nazwa_skr = Language.ZeroStr(value, format_v_W_nazwa_skr);
+          field_v_W_nazwa_skr = ZeroStr(value, format_v_W_nazwa_skr);
           isDirty_v_W_nazwa_skr = true;
           if (handlerUpdate_v_W_nazwa_skr != null)
             handlerUpdate_v_W_nazwa_skr(this, null);
@@ -201,9 +201,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       get { return field_v_W_tytul; }
       set
       {
-        if (field_v_W_tytul != Language.ZeroStr(value, format_v_W_tytul))
+        if (field_v_W_tytul != ZeroStr(value, format_v_W_tytul))
         {
-          field_v_W_tytul = Language.ZeroStr(value, format_v_W_tytul);
+          field_v_W_tytul = ZeroStr(value, format_v_W_tytul);
           isDirty_v_W_tytul = true;
           if (handlerUpdate_v_W_tytul != null)
             handlerUpdate_v_W_tytul(this, null);
@@ -221,9 +221,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       get { return field_v_W_Operator; }
       set
       {
-        if (field_v_W_Operator != Language.ZeroStr(value, format_v_W_Operator))
+        if (field_v_W_Operator != ZeroStr(value, format_v_W_Operator))
         {
-          field_v_W_Operator = Language.ZeroStr(value, format_v_W_Operator);
+          field_v_W_Operator = ZeroStr(value, format_v_W_Operator);
           isDirty_v_W_Operator = true;
           if (handlerUpdate_v_W_Operator != null)
             handlerUpdate_v_W_Operator(this, null);
@@ -241,9 +241,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       get { return field_v_W_DataCzas; }
       set
       {
-        if (field_v_W_DataCzas != Language.ZeroStr(value, format_v_W_DataCzas))
+        if (field_v_W_DataCzas != ZeroStr(value, format_v_W_DataCzas))
         {
-          field_v_W_DataCzas = Language.ZeroStr(value, format_v_W_DataCzas);
+          field_v_W_DataCzas = ZeroStr(value, format_v_W_DataCzas);
           isDirty_v_W_DataCzas = true;
           if (handlerUpdate_v_W_DataCzas != null)
             handlerUpdate_v_W_DataCzas(this, null);
@@ -261,9 +261,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       get { return field_v_W_Symbol; }
       set
       {
-        if (field_v_W_Symbol != Language.ZeroStr(value, format_v_W_Symbol))
+        if (field_v_W_Symbol != ZeroStr(value, format_v_W_Symbol))
         {
-          field_v_W_Symbol = Language.ZeroStr(value, format_v_W_Symbol);
+          field_v_W_Symbol = ZeroStr(value, format_v_W_Symbol);
           isDirty_v_W_Symbol = true;
           if (handlerUpdate_v_W_Symbol != null)
             handlerUpdate_v_W_Symbol(this, null);
@@ -298,9 +298,9 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 
     public virtual string v_IlCzR_String
     {
-      get { return Language.Str(v_IlCzR, format_v_IlCzR); }
+      get { return Str(v_IlCzR, format_v_IlCzR); }
       // Text that cannot be parsed becomes 0 through the ValInt default.
-      set { v_IlCzR = Language.ValInt(value, format_v_IlCzR, null, 0); }
+      set { v_IlCzR = ValInt(value, format_v_IlCzR, null, 0); }
     }
 
     public virtual Datawartosc v_Suma_KwotaDof
@@ -345,8 +345,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 
     public virtual string v_Il_Rat_String
     {
-      get { return Language.Str(v_Il_Rat, format_v_Il_Rat); }
-      set { v_Il_Rat = Language.ValInt(value, format_v_Il_Rat, null, 0); }
+      get { return Str(v_Il_Rat, format_v_Il_Rat); }
+      set { v_Il_Rat = ValInt(value, format_v_Il_Rat, null, 0); }
     }
 
     private EventHandler handlerUpdate_v_Wersja_druku;
@@ -1078,7 +1078,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       v_W_Symbol = "PS-KUS-002";
       // The title's year comes from P_Rok, but the filter uses v_Rok. These are two different
       // fields on the same grandparent.
-      v_W_tytul = "Wykaz udzielonych świadczeń z FŚS w roku " + Language.Str(parent.parent.parent.P_Rok.Rok, "####");
+      v_W_tytul = "Wykaz udzielonych świadczeń z FŚS w roku " + Str(parent.parent.parent.P_Rok.Rok, "####");
 
       ProgStopka_Koniec_wydruku_PROC = ZENRIVAN.Stopka_Koniec_wydruku_PROC.Stopka_Koniec_wydruku_PROC.Provide(this);
       ProgStopka_Koniec_wydruku_PROC.Run(v_W_nazwa_skr, v_W_DataCzas, v_W_Operator, v_Koniec_wydruku, v_Wersja_druku);
@@ -1092,14 +1092,14 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
           "PS.Ewidencja_swiadczen_MILATRO"
         , "Report_Wydruk_2_Naglowek_1"
         , new object[]{
-              Language.Str(v_W_nazwa_skr, format_v_W_nazwa_skr)
-            , Language.Str(v_W_DataCzas, format_v_W_DataCzas)
-            , Language.Str(v_W_tytul, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
-            , Language.Str("Pracownik " + Strings.STrim(parent.parent.parent.v_Nazwisko_i_Imiona), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+              Str(v_W_nazwa_skr, format_v_W_nazwa_skr)
+            , Str(v_W_DataCzas, format_v_W_DataCzas)
+            , Str(v_W_tytul, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+            , Str("Pracownik " + STrim(parent.parent.parent.v_Nazwisko_i_Imiona), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           } /* context fields */
         , new object[]{}
         , new object[]{
-              Language.Str("Strona " + Strings.STrim(Language.Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+              Str("Strona " + STrim(Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           } /* page footer */
       );
     }
@@ -1110,12 +1110,12 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
           "PS.Ewidencja_swiadczen_MILATRO"
         , "Report_Wydruk_2_Koniec_wydruku_1"
         , new object[]{
-              Language.Str(v_Koniec_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
-            , Language.Str(v_Wersja_druku, format_v_Wersja_druku)
+              Str(v_Koniec_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+            , Str(v_Wersja_druku, format_v_Wersja_druku)
           } /* context fields */
         , new object[]{}
         , new object[]{
-              Language.Str("Strona " + Strings.STrim(Language.Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+              Str("Strona " + STrim(Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           } /* page footer */
       );
     }
@@ -1129,13 +1129,13 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
           "PS.Ewidencja_swiadczen_MILATRO"
         , "Report_Wydruk_2_Naglowek_wniosku"
         , new object[]{
-              Language.Str(IterCount(this, 0) == 1 ? v_W_Symbol : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
-            , Language.Str(IterCount(this, 0) == 1 ? v_W_Operator : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
-            , Language.Str("Wniosek nr " + Strings.STrim(tableK_UdzieloneSwiadczenia.NrWniosku) + " z dnia " + Dates.DateToString(Language.DVal(tableK_UdzieloneSwiadczenia.DataWniosku, "YYYYMMDD"), "DD/MM/YYYY") + "  Termin wypłaty " + Dates.DateToString(Language.DVal(tableK_UdzieloneSwiadczenia.TerminWyplaty, "YYYYMMDD"), "DD/MM/YYYY"), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+              Str(IterCount(this, 0) == 1 ? v_W_Symbol : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+            , Str(IterCount(this, 0) == 1 ? v_W_Operator : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+            , Str("Wniosek nr " + STrim(tableK_UdzieloneSwiadczenia.NrWniosku) + " z dnia " + DateToString(DVal(tableK_UdzieloneSwiadczenia.DataWniosku, "YYYYMMDD"), "DD/MM/YYYY") + "  Termin wypłaty " + DateToString(DVal(tableK_UdzieloneSwiadczenia.TerminWyplaty, "YYYYMMDD"), "DD/MM/YYYY"), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           } /* context fields */
         , new object[]{}
         , new object[]{
-              Language.Str("Strona " + Strings.STrim(Language.Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+              Str("Strona " + STrim(Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           } /* page footer */
       );
     }
@@ -1164,18 +1164,18 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
           "PS.Ewidencja_swiadczen_MILATRO"
         , "Report_Wydruk_2_Rekord"
         , new object[]{
-              Language.Str(tableSLOW_Rodzaje_swiadczen_socjLink17.NazwaSwiadczenia, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU")
-            , Language.Str(v_Cena_swiadczenia.wartosc, "N######.##C")
-            , Language.Str(v_IlCzR, "###")
-            , Language.Str(v_Suma_KwotaDof.wartosc, "N######.##C")
-            , Language.Str(v_Suma_IKS.wartosc, "N######.##C")
-            , Language.Str(v_Suma_Podatek.wartosc, "N######.##C")
-            , Language.Str(v_Suma_Prac.wartosc, "N######.##C")
-            , Language.Str(v_Il_Rat, "###")
+              Str(tableSLOW_Rodzaje_swiadczen_socjLink17.NazwaSwiadczenia, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU")
+            , Str(v_Cena_swiadczenia.wartosc, "N######.##C")
+            , Str(v_IlCzR, "###")
+            , Str(v_Suma_KwotaDof.wartosc, "N######.##C")
+            , Str(v_Suma_IKS.wartosc, "N######.##C")
+            , Str(v_Suma_Podatek.wartosc, "N######.##C")
+            , Str(v_Suma_Prac.wartosc, "N######.##C")
+            , Str(v_Il_Rat, "###")
           } /* context fields */
         , new object[]{}
         , new object[]{
-              Language.Str("Strona " + Strings.STrim(Language.Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+              Str("Strona " + STrim(Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           } /* page footer */
       );
     }

@@ -221,9 +221,9 @@ public class Wydruk_4_Korekta
         {
             // Values are padded or trimmed to the mask before comparing, so an assignment that
             // differs only in padding does not mark the field dirty or raise the event.
-            if (field_v_Wersja_druku != Language.ZeroStr(value, format_v_Wersja_druku))
+            if (field_v_Wersja_druku != ZeroStr(value, format_v_Wersja_druku))
             {
-                field_v_Wersja_druku = Language.ZeroStr(value, format_v_Wersja_druku);
+                field_v_Wersja_druku = ZeroStr(value, format_v_Wersja_druku);
                 isDirty_v_Wersja_druku = true;
                 if (eventUpdate_v_Wersja_druku != null) eventUpdate_v_Wersja_druku(this, null);
             }
@@ -246,9 +246,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_Koniec_wydruku != Language.ZeroStr(value, format_v_Koniec_wydruku))
+            if (field_v_Koniec_wydruku != ZeroStr(value, format_v_Koniec_wydruku))
             {
-                field_v_Koniec_wydruku = Language.ZeroStr(value, format_v_Koniec_wydruku);
+                field_v_Koniec_wydruku = ZeroStr(value, format_v_Koniec_wydruku);
                 isDirty_v_Koniec_wydruku = true;
                 if (eventUpdate_v_Koniec_wydruku != null) eventUpdate_v_Koniec_wydruku(this, null);
             }
@@ -271,9 +271,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_W_nazwa_skr != Language.ZeroStr(value, format_v_W_nazwa_skr))
+            if (field_v_W_nazwa_skr != ZeroStr(value, format_v_W_nazwa_skr))
             {
-                field_v_W_nazwa_skr = Language.ZeroStr(value, format_v_W_nazwa_skr);
+                field_v_W_nazwa_skr = ZeroStr(value, format_v_W_nazwa_skr);
                 isDirty_v_W_nazwa_skr = true;
                 if (eventUpdate_v_W_nazwa_skr != null) eventUpdate_v_W_nazwa_skr(this, null);
             }
@@ -296,9 +296,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_W_Operator != Language.ZeroStr(value, format_v_W_Operator))
+            if (field_v_W_Operator != ZeroStr(value, format_v_W_Operator))
             {
-                field_v_W_Operator = Language.ZeroStr(value, format_v_W_Operator);
+                field_v_W_Operator = ZeroStr(value, format_v_W_Operator);
                 isDirty_v_W_Operator = true;
                 if (eventUpdate_v_W_Operator != null) eventUpdate_v_W_Operator(this, null);
             }
@@ -321,9 +321,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_W_DataCzas != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+            if (field_v_W_DataCzas != ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
             {
-                field_v_W_DataCzas = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+                field_v_W_DataCzas = ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                 isDirty_v_W_DataCzas = true;
                 if (eventUpdate_v_W_DataCzas != null) eventUpdate_v_W_DataCzas(this, null);
             }
@@ -346,9 +346,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_Komorka != Language.ZeroStr(value, format_v_Komorka))
+            if (field_v_Komorka != ZeroStr(value, format_v_Komorka))
             {
-                field_v_Komorka = Language.ZeroStr(value, format_v_Komorka);
+                field_v_Komorka = ZeroStr(value, format_v_Komorka);
                 isDirty_v_Komorka = true;
                 if (eventUpdate_v_Komorka != null) eventUpdate_v_Komorka(this, null);
             }
@@ -421,9 +421,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_InfoNaglowek != Language.ZeroStr(value, format_v_InfoNaglowek))
+            if (field_v_InfoNaglowek != ZeroStr(value, format_v_InfoNaglowek))
             {
-                field_v_InfoNaglowek = Language.ZeroStr(value, format_v_InfoNaglowek);
+                field_v_InfoNaglowek = ZeroStr(value, format_v_InfoNaglowek);
                 isDirty_v_InfoNaglowek = true;
                 if (eventUpdate_v_InfoNaglowek != null) eventUpdate_v_InfoNaglowek(this, null);
             }
@@ -446,9 +446,9 @@ public class Wydruk_4_Korekta
 
         set
         {
-            if (field_v_InfoKwotaWolna != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+            if (field_v_InfoKwotaWolna != ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
             {
-                field_v_InfoKwotaWolna = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+                field_v_InfoKwotaWolna = ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                 isDirty_v_InfoKwotaWolna = true;
                 if (eventUpdate_v_InfoKwotaWolna != null) eventUpdate_v_InfoKwotaWolna(this, null);
             }
@@ -847,7 +847,7 @@ public class Wydruk_4_Korekta
             // The payment date is read with the YYYYMMDD mask. The called program may replace
             // NrEwid, so the current record's NrEwid is overwritten with its account value before
             // it is used below.
-            ProgDaj_z_HP_Komorka_Stano_PROC.Run(Language.DVal(tableK_UdzieloneSwiadczenia.TerminWyplaty, "YYYYMMDD"), tableK_UdzieloneSwiadczenia.NrEwid, v_Komorka);
+            ProgDaj_z_HP_Komorka_Stano_PROC.Run(DVal(tableK_UdzieloneSwiadczenia.TerminWyplaty, "YYYYMMDD"), tableK_UdzieloneSwiadczenia.NrEwid, v_Komorka);
             tableK_UdzieloneSwiadczenia.NrEwid = ProgDaj_z_HP_Komorka_Stano_PROC.P_NrEwid.Konto_anal_;
             v_Komorka = ProgDaj_z_HP_Komorka_Stano_PROC.RET_Komorka;
 
@@ -858,7 +858,7 @@ public class Wydruk_4_Korekta
             }
 
             // Report output
-            IODrukarka.Append("PS.Ewidencja_swiadczen_MILATRO", "Report_Wydruk_4_Korekta_Naglowek", new object[]{Language.Str(v_W_nazwa_skr, format_v_W_nazwa_skr),Language.Str(v_W_DataCzas, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str("WYDZIAŁ PERSONALNY   ZK", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str("FP/FF", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str("Dotyczy: korekta nr" + Language.Str((P_NrRozlicz == 0 ? parent.parent.tableK_UdzieloneSwiadczenia.NrRozliczenia : P_NrRozlicz), "##") + " do wniosku o \"" + Strings.STrim(tableSLOW_Rodzaje_swiadczen_socjLink32.NazwaSwiadczenia) + "\"", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str("Pracownik:" + Strings.STrim(parent.parent.parent.v_Nazwisko_i_Imiona), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str("Termin wykorzystania od " + Dates.DateToString(Language.DVal(tableK_UdzieloneSwiadczenia.OkresSwiadczeniaOd, "YYYYMMDD"), "DD/MM/YYYY") + " do " + Dates.DateToString(Language.DVal(tableK_UdzieloneSwiadczenia.OkresSwiadczeniaDo, "YYYYMMDD"), "DD/MM/YYYY"), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(v_InfoNaglowek, format_v_InfoNaglowek)}, new object[]{Language.Str(v_Wersja_druku, format_v_Wersja_druku)}, new object[]{Language.Str("Strona " + Strings.STrim(Language.Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")});
+            IODrukarka.Append("PS.Ewidencja_swiadczen_MILATRO", "Report_Wydruk_4_Korekta_Naglowek", new object[]{Str(v_W_nazwa_skr, format_v_W_nazwa_skr),Str(v_W_DataCzas, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Str("WYDZIAŁ PERSONALNY   ZK", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Str("FP/FF", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Str("Dotyczy: korekta nr" + Str((P_NrRozlicz == 0 ? parent.parent.tableK_UdzieloneSwiadczenia.NrRozliczenia : P_NrRozlicz), "##") + " do wniosku o \"" + Strings.STrim(tableSLOW_Rodzaje_swiadczen_socjLink32.NazwaSwiadczenia) + "\"", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Str("Pracownik:" + Strings.STrim(parent.parent.parent.v_Nazwisko_i_Imiona), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Str("Termin wykorzystania od " + Dates.DateToString(DVal(tableK_UdzieloneSwiadczenia.OkresSwiadczeniaOd, "YYYYMMDD"), "DD/MM/YYYY") + " do " + Dates.DateToString(DVal(tableK_UdzieloneSwiadczenia.OkresSwiadczeniaDo, "YYYYMMDD"), "DD/MM/YYYY"), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Str(v_InfoNaglowek, format_v_InfoNaglowek)}, new object[]{Str(v_Wersja_druku, format_v_Wersja_druku)}, new object[]{Str("Strona " + Strings.STrim(Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")});
         }
 
         v_Suma_PodatkuPrac.wartosc = v_Suma_PodatkuPrac.wartosc + tableK_UdzieloneSwiadczenia.KwotaPodatkuPracownika;
@@ -905,7 +905,7 @@ public class Wydruk_4_Korekta
         if (v_Licznik == v_Ilosc_rek)
         {
             // Report output
-            IODrukarka.Append("PS.Ewidencja_swiadczen_MILATRO", "Report_Wydruk_4_Korekta_Porownanie", new object[]{Language.Str("(" + Language.Str((P_NrRozlicz == 0 ? parent.parent.tableK_UdzieloneSwiadczenia.NrRozliczenia : P_NrRozlicz) - 1, "##") + ")", "XXXX"),Language.Str("(" + Language.Str(P_NrRozlicz == 0 ? parent.parent.tableK_UdzieloneSwiadczenia.NrRozliczenia : P_NrRozlicz, "##") + ")", "XXXX"),Language.Str(v_PopCenaSwiadczenia.wartosc, "N############.##C"),Language.Str(v_Kwota_Faktury.wartosc, "N############.##C"),Language.Str(v_PopCenaSwiadczenia.wartosc - v_Kwota_Faktury.wartosc, "N############.##C"),Language.Str(v_POPKwotaDofin.wartosc, "N############.##C"),Language.Str(v_Ogolem_Kwota_FSS.wartosc - v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Language.Str(v_POPKwotaDofin.wartosc - v_Ogolem_Kwota_FSS.wartosc + v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Language.Str(v_PopKworaPracCZR0.wartosc, "N############.##C"),Language.Str(v_KwotaPracownika_LPCZR0.wartosc, "N############.##C"),Language.Str(v_PopKworaPracCZR0.wartosc - v_KwotaPracownika_LPCZR0.wartosc, "N############.##C"),Language.Str(v_PopKwotaPracCZR.wartosc, "N############.##C"),Language.Str(v_KwotaPracownika_LPCZR0_1.wartosc, "N############.##C"),Language.Str(v_PopKwotaPracCZR.wartosc - v_KwotaPracownika_LPCZR0_1.wartosc, "N############.##C"),Language.Str(v_PopIKSNetto.wartosc, "N############.##C"),Language.Str(v_Suma_IKS_Netto.wartosc, "N############.##C"),Language.Str(v_PopIKSNetto.wartosc - v_Suma_IKS_Netto.wartosc, "N############.##C"),Language.Str(v_PopKwotaPracownika.wartosc, "N############.##C"),Language.Str(v_Ogolem_Kwota_pracownika.wartosc, "N############.##C"),Language.Str(v_PopKwotaPracownika.wartosc - v_Ogolem_Kwota_pracownika.wartosc, "N############.##C"),Language.Str(v_PopKwotawolna.wartosc, "N############.##C"),Language.Str(v_SumaKwotaWolna.wartosc, "N############.##C"),Language.Str(v_PopKwotawolna.wartosc - v_SumaKwotaWolna.wartosc, "N############.##C"),Language.Str(v_PopIKS_brutto.wartosc, "N############.##C"),Language.Str(v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Language.Str(v_PopIKS_brutto.wartosc - v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Language.Str(v_PopIKSDoPodatku.wartosc, "N############.##C"),Language.Str(v_Ogolem_Kwota_IKS.wartosc - Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C"),Language.Str(v_PopIKSDoPodatku.wartosc - v_Ogolem_Kwota_IKS.wartosc + Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C"),Language.Str(v_PopDofinDoPodatku.wartosc, "N############.##C"),Language.Str(v_Suma_PodstawaPodatku.wartosc - v_Ogolem_Kwota_IKS.wartosc + Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C"),Language.Str(v_PopDofinDoPodatku.wartosc - v_Suma_PodstawaPodatku.wartosc + v_Ogolem_Kwota_IKS.wartosc - Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C")}, new object[]{Language.Str(v_Wersja_druku, format_v_Wersja_druku)}, new object[]{Language.Str("Strona " + Strings.STrim(Language.Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")});
+            IODrukarka.Append("PS.Ewidencja_swiadczen_MILATRO", "Report_Wydruk_4_Korekta_Porownanie", new object[]{Str("(" + Str((P_NrRozlicz == 0 ? parent.parent.tableK_UdzieloneSwiadczenia.NrRozliczenia : P_NrRozlicz) - 1, "##") + ")", "XXXX"),Str("(" + Str(P_NrRozlicz == 0 ? parent.parent.tableK_UdzieloneSwiadczenia.NrRozliczenia : P_NrRozlicz, "##") + ")", "XXXX"),Str(v_PopCenaSwiadczenia.wartosc, "N############.##C"),Str(v_Kwota_Faktury.wartosc, "N############.##C"),Str(v_PopCenaSwiadczenia.wartosc - v_Kwota_Faktury.wartosc, "N############.##C"),Str(v_POPKwotaDofin.wartosc, "N############.##C"),Str(v_Ogolem_Kwota_FSS.wartosc - v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Str(v_POPKwotaDofin.wartosc - v_Ogolem_Kwota_FSS.wartosc + v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Str(v_PopKworaPracCZR0.wartosc, "N############.##C"),Str(v_KwotaPracownika_LPCZR0.wartosc, "N############.##C"),Str(v_PopKworaPracCZR0.wartosc - v_KwotaPracownika_LPCZR0.wartosc, "N############.##C"),Str(v_PopKwotaPracCZR.wartosc, "N############.##C"),Str(v_KwotaPracownika_LPCZR0_1.wartosc, "N############.##C"),Str(v_PopKwotaPracCZR.wartosc - v_KwotaPracownika_LPCZR0_1.wartosc, "N############.##C"),Str(v_PopIKSNetto.wartosc, "N############.##C"),Str(v_Suma_IKS_Netto.wartosc, "N############.##C"),Str(v_PopIKSNetto.wartosc - v_Suma_IKS_Netto.wartosc, "N############.##C"),Str(v_PopKwotaPracownika.wartosc, "N############.##C"),Str(v_Ogolem_Kwota_pracownika.wartosc, "N############.##C"),Str(v_PopKwotaPracownika.wartosc - v_Ogolem_Kwota_pracownika.wartosc, "N############.##C"),Str(v_PopKwotawolna.wartosc, "N############.##C"),Str(v_SumaKwotaWolna.wartosc, "N############.##C"),Str(v_PopKwotawolna.wartosc - v_SumaKwotaWolna.wartosc, "N############.##C"),Str(v_PopIKS_brutto.wartosc, "N############.##C"),Str(v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Str(v_PopIKS_brutto.wartosc - v_Ogolem_Kwota_IKS.wartosc, "N############.##C"),Str(v_PopIKSDoPodatku.wartosc, "N############.##C"),Str(v_Ogolem_Kwota_IKS.wartosc - Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C"),Str(v_PopIKSDoPodatku.wartosc - v_Ogolem_Kwota_IKS.wartosc + Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C"),Str(v_PopDofinDoPodatku.wartosc, "N############.##C"),Str(v_Suma_PodstawaPodatku.wartosc - v_Ogolem_Kwota_IKS.wartosc + Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C"),Str(v_PopDofinDoPodatku.wartosc - v_Suma_PodstawaPodatku.wartosc + v_Ogolem_Kwota_IKS.wartosc - Numbers.Min(v_Ogolem_Kwota_IKS.wartosc, v_SumaKwotaWolna.wartosc), "N############.##C")}, new object[]{Str(v_Wersja_druku, format_v_Wersja_druku)}, new object[]{Str("Strona " + Strings.STrim(Str(ReportPage(0, 1), "###")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")});
         }
     }
 

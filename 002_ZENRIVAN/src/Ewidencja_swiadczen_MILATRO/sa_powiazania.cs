@@ -78,8 +78,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		}
 
 		public virtual string v_Sa_rek_String {
-			get { return Language.Str(v_Sa_rek, format_v_Sa_rek); }
-			set { v_Sa_rek = Language.ValBool(value, format_v_Sa_rek); }
+			get { return Str(v_Sa_rek, format_v_Sa_rek); }
+			set { v_Sa_rek = ValBool(value, format_v_Sa_rek); }
 		}
 
 

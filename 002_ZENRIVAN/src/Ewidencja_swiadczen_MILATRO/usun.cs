@@ -97,8 +97,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		}
 
 		public virtual string v_Kasowac__String {
-			get { return Language.Str(v_Kasowac_, format_v_Kasowac_); }
-			set { v_Kasowac_ = Language.ValBool(value, format_v_Kasowac_); }
+			get { return Str(v_Kasowac_, format_v_Kasowac_); }
+			set { v_Kasowac_ = ValBool(value, format_v_Kasowac_); }
 		}
 
 		// Sa powiazania
@@ -128,8 +128,8 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		}
 
 		public virtual string v_Sa_powiazania_String {
-			get { return Language.Str(v_Sa_powiazania, format_v_Sa_powiazania); }
-			set { v_Sa_powiazania = Language.ValBool(value, format_v_Sa_powiazania); }
+			get { return Str(v_Sa_powiazania, format_v_Sa_powiazania); }
+			set { v_Sa_powiazania = ValBool(value, format_v_Sa_powiazania); }
 		}
 
 		public virtual ZENRIVAN.Model.DataRok v_PAM_Rok_z_Terminu { get { return data_v_PAM_Rok_z_Terminu; } }
@@ -187,7 +187,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			// Takes the first four characters of TerminWyplaty as the year. For a payment date of
 			// 2023-05-10 this gives 2023. It reads the parent's row, not this task's own table.
-			v_PAM_Rok_z_Terminu.Rok = (int)Language.Val(Strings.SSubstring(parent.tableK_UdzieloneSwiadczenia.TerminWyplaty, 1, 4), "####");
+			v_PAM_Rok_z_Terminu.Rok = (int)Val(SSubstring(parent.tableK_UdzieloneSwiadczenia.TerminWyplaty, 1, 4), "####");
 		}
 
 		/// <summary>
@@ -237,12 +237,12 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 				ProgiTN_decyzja = ZENRIVAN.iTN_decyzja.iTN_decyzja.Provide(this);
 				// The current v_Kasowac_ is passed as the prompt's starting answer, and the reply
 				// overwrites it.
-				ProgiTN_decyzja.Run("Czy mam usunąć to świadczenie \"" + Strings.STrim(parent.tableK_UdzieloneSwiadczenia.KodSwiadczenia) + "\" ?", v_Kasowac_, false);
+				ProgiTN_decyzja.Run("Czy mam usunąć to świadczenie \"" + STrim(parent.tableK_UdzieloneSwiadczenia.KodSwiadczenia) + "\" ?", v_Kasowac_, false);
 				v_Kasowac_ = ProgiTN_decyzja.Odpowiedz;
 			}
 			if (v_Sa_powiazania) {
 				ProgiTN_decyzja = ZENRIVAN.iTN_decyzja.iTN_decyzja.Provide(this);
-				ProgiTN_decyzja.Run("Czy mam usunąć wniosek \"" + Strings.STrim(parent.tableK_UdzieloneSwiadczenia.NrWniosku) + "\" wraz ze świadczeniami&powiazanymi z tym wnioskiem ?", v_Kasowac_, false);
+				ProgiTN_decyzja.Run("Czy mam usunąć wniosek \"" + STrim(parent.tableK_UdzieloneSwiadczenia.NrWniosku) + "\" wraz ze świadczeniami&powiazanymi z tym wnioskiem ?", v_Kasowac_, false);
 				v_Kasowac_ = ProgiTN_decyzja.Odpowiedz;
 				// Linked benefits are removed only after a yes to the combined question.
 				if (v_Kasowac_) {

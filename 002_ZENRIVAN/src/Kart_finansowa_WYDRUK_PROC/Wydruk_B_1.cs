@@ -25,7 +25,7 @@ namespace ZENRIVAN.Kart_finansowa_WYDRUK_PROC
 
         /* Database source */
 
-        public ADB DataSourcetableRDEKRETY;
+        public DataEngine DataSourcetableRDEKRETY;
 
         /* Control fields */
 

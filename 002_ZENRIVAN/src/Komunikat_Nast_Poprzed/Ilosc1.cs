@@ -23,7 +23,7 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 		private System.ComponentModel.IContainer components;
 
 		[ParentProgram(false, true)]
-		public ZENRIVAN.Selekcja.Selekcja
+		public ZENRIVAN.Komunikat_Nast_Poprzed.Selekcja
 			parent;
 		public KMPRuntime.UI.TextEditor Editparent_parent_P1;
 		public Nie TaskNie;
@@ -59,7 +59,7 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 			RegisterFields();
 		}
 
-		public Ilosc1( ZENRIVAN.Selekcja.Selekcja parentControl)
+		public Ilosc1( ZENRIVAN.Komunikat_Nast_Poprzed.Selekcja parentControl)
 		{
 			InitializeComponent();
 
@@ -222,7 +222,7 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 
 
 		 // instantiator, with incoming parameters for conversion
-		public static ZENRIVAN.Komunikat_Nast_Poprzed.Ilosc1 Provide( ZENRIVAN.Selekcja.Selekcja parentControl)
+		public static ZENRIVAN.Komunikat_Nast_Poprzed.Ilosc1 Provide( ZENRIVAN.Komunikat_Nast_Poprzed.Selekcja parentControl)
 		{
 			// Factory used by callers; it always uses the constructor that sets parent.
 			return new ZENRIVAN.Komunikat_Nast_Poprzed.Ilosc1( parentControl);

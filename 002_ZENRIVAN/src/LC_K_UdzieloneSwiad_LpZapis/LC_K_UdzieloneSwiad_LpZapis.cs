@@ -128,8 +128,8 @@ namespace ZENRIVAN.LC_K_UdzieloneSwiad_LpZapis
                 this.DataSource5tableK_UdzieloneSwiadczenia.ReinitSource();
             }
             if ((this.DataSource5tableK_UdzieloneSwiadczenia != null)) {
-                if (this.DataSource5tableK_UdzieloneSwiadczenia.HasRow(0UL)) {
-                    System.Data.DataRowView row = this.DataSource5tableK_UdzieloneSwiadczenia.ReadRow(0UL);
+                if (this.DataSource5tableK_UdzieloneSwiadczenia.HasRow(0)) {
+                    System.Data.DataRowView row = this.DataSource5tableK_UdzieloneSwiadczenia.ReadRow(0);
                     this.tableK_UdzieloneSwiadczeniaLink5.ReadIdentity(row);
                     this.tableK_UdzieloneSwiadczeniaLink5.ReadLpZapisu(row);
                     this.tableK_UdzieloneSwiadczeniaLink5.ReadNrEwid(row);
@@ -593,8 +593,8 @@ namespace ZENRIVAN.LC_K_UdzieloneSwiad_LpZapis
                 this.DataSource2tableK_UdzieloneSwiadczenia.ReinitSource();
             }
             if ((this.DataSource2tableK_UdzieloneSwiadczenia != null)) {
-                if (this.DataSource2tableK_UdzieloneSwiadczenia.HasRow(0UL)) {
-                    System.Data.DataRowView row = this.DataSource2tableK_UdzieloneSwiadczenia.ReadRow(0UL);
+                if (this.DataSource2tableK_UdzieloneSwiadczenia.HasRow(0)) {
+                    System.Data.DataRowView row = this.DataSource2tableK_UdzieloneSwiadczenia.ReadRow(0);
                     this.tableK_UdzieloneSwiadczeniaLink2.ReadIdentity(row);
                     this.tableK_UdzieloneSwiadczeniaLink2.ReadLpZapisu(row);
                 }
@@ -616,8 +616,8 @@ namespace ZENRIVAN.LC_K_UdzieloneSwiad_LpZapis
                 this.DataSource5tableK_UdzieloneSwiadczenia.ReinitSource();
             }
             if ((this.DataSource5tableK_UdzieloneSwiadczenia != null)) {
-                if (this.DataSource5tableK_UdzieloneSwiadczenia.HasRow(0UL)) {
-                    System.Data.DataRowView row = this.DataSource5tableK_UdzieloneSwiadczenia.ReadRow(0UL);
+                if (this.DataSource5tableK_UdzieloneSwiadczenia.HasRow(0)) {
+                    System.Data.DataRowView row = this.DataSource5tableK_UdzieloneSwiadczenia.ReadRow(0);
                     this.tableK_UdzieloneSwiadczeniaLink5.ReadIdentity(row);
                     this.tableK_UdzieloneSwiadczeniaLink5.ReadLpZapisu(row);
                     this.tableK_UdzieloneSwiadczeniaLink5.ReadNrEwid(row);

@@ -161,7 +161,7 @@ namespace ZENRIVAN.POZ_Dyspozycja_wydruk_001_PR
 					// With no disposition for the year, fields are zeroed, so the parent receives
 					// 0 as the number.
 					tableREJ_DyspozycjaPotrPMLink0.ResetIdentity();
-					tableREJ_DyspozycjaPotrPMLink0.Rok = (System.Decimal)(0);
+					tableREJ_DyspozycjaPotrPMLink0.Rok = 0;
 					tableREJ_DyspozycjaPotrPMLink0.NrDyspozycji = (System.Int64)(0);
 				}
 			}

@@ -39,8 +39,8 @@ namespace ZENRIVAN.Parametry_umowy_na_dzien {
         public object parent = null;
         private KMPRuntime.Database.DataEngine DataSource13tableUP;
         private KMPRuntime.Database.DataEngine DataSource24tableUP;
-        public Warunki_z_HP.Warunki_z_HP TaskWarunki_z_HP = null;
-        public Wybor_umowy.Wybor_umowy TaskWybor_umowy = null;
+        public Warunki_z_HP TaskWarunki_z_HP = null;
+        public Wybor_umowy TaskWybor_umowy = null;
         private System.EventHandler behs;
         private System.EventHandler beht;
         private System.EventHandler behu;
@@ -582,13 +582,13 @@ namespace ZENRIVAN.Parametry_umowy_na_dzien {
                     if (TaskWybor_umowy != null) {
                         TaskWybor_umowy.Terminate();
                     }
-                    TaskWybor_umowy = Wybor_umowy.Wybor_umowy.Provide(this);
+                    TaskWybor_umowy = Wybor_umowy.Provide(this);
                     TaskWybor_umowy.Run();
                 }
             }
             // The employment conditions are always loaded, whether or not a contract was selected
             // here, and only after any user choice has finished.
-            TaskWarunki_z_HP = Warunki_z_HP.Warunki_z_HP.Provide(this);
+            TaskWarunki_z_HP = Warunki_z_HP.Provide(this);
             TaskWarunki_z_HP.Run();
         }
         /// <summary>

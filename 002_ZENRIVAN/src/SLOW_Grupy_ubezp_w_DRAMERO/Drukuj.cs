@@ -34,7 +34,7 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
     	/// Drukuj
     	/// </summary>
     	[ParentProgram(false, true)]
-    	public ZENRIVAN.Obsluga_wykazu parent;
+    	public ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO.Obsluga_wykazu parent;
         public Wydruk TaskWydruk;
         public ZENRIVAN.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
         public ZENRIVAN.iObsluga_wydrukow_WYDRUK.iObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
@@ -43,7 +43,7 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
         	RegisterFields();
         }
     	
-    	public Drukuj(ZENRIVAN.Obsluga_wykazu parentControl) {
+    	public Drukuj(ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO.Obsluga_wykazu parentControl) {
     		this.parent = parentControl;
         	RegisterFields();
         }
@@ -158,7 +158,7 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
         /// <summary>
         /// Drukuj Provide
         /// </summary>
-        public static Drukuj Provide(ZENRIVAN.Obsluga_wykazu parentControl) {
+        public static Drukuj Provide(ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO.Obsluga_wykazu parentControl) {
             return new Drukuj(parentControl);
         }
 

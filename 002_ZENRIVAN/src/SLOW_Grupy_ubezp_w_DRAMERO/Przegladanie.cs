@@ -155,7 +155,7 @@ private void InitDatabase()
   tableSLOW_grupy_ub_DRAMERO.SetOrder(
     executionControl.IsCustomSort ? 
     executionControl.CustomSort : 
-    tableSLOW_grupy_ub_DRAMERO.GetKey(1));
+    tableSLOW_grupy_ub_DRAMERO.GetKey(1, true));
   DataSourcetableSLOW_grupy_ub_DRAMERO = tableSLOW_grupy_ub_DRAMERO.GetSource();
   if (DataSourcetableSLOW_grupy_ub_DRAMERO != null)
     DataSourcetableSLOW_grupy_ub_DRAMERO.InitSource();

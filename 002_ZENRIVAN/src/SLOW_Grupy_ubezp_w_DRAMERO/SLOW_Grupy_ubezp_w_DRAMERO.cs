@@ -110,23 +110,23 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
             reflect = new FieldStack(this, true);
             this.data_RET_Symbol.Register(reflect, "RET Symbol");
             reflect.Register(
-                name: "P Czy slownik",
-                formatString: null,
-                fieldType: typeof(Boolean),
-                getValue: () => { return P_Czy_slownik; },
-                setValue: (val) => { P_Czy_slownik = (Boolean)val; },
-                setField: (val) => { this.field_P_Czy_slownik = (Boolean)val; },
-                isDirty: () => { return this.isDirty_P_Czy_slownik; }
+                "P Czy slownik",
+                null,
+                typeof(Boolean),
+                () => { return P_Czy_slownik; },
+                (val) => { P_Czy_slownik = (Boolean)val; },
+                (val) => { this.field_P_Czy_slownik = (Boolean)val; },
+                () => { return this.isDirty_P_Czy_slownik; }
             );
             this.data_RET_NAZWA.Register(reflect, "RET NAZWA");
             reflect.Register(
-                name: "V Modyfikacja",
-                formatString: null,
-                fieldType: typeof(Boolean),
-                getValue: () => { return V_Modyfikacja; },
-                setValue: (val) => { V_Modyfikacja = (Boolean)val; },
-                setField: (val) => { this.field_V_Modyfikacja = (Boolean)val; },
-                isDirty: () => { return this.isDirty_V_Modyfikacja; }
+                "V Modyfikacja",
+                null,
+                typeof(Boolean),
+                () => { return V_Modyfikacja; },
+                (val) => { V_Modyfikacja = (Boolean)val; },
+                (val) => { this.field_V_Modyfikacja = (Boolean)val; },
+                () => { return this.isDirty_V_Modyfikacja; }
             );
             this.data_VP_Symbol.Register(reflect, "VP Symbol");
         }
@@ -182,11 +182,11 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
         public virtual void Run()
         {
             executionControl = new ExecutionControl(
-                schema: 'Q',
-                hasExpandControl: true,
-                hasCloseControl: true,
-                hasPrintButton: true,
-                hasClearButton: true
+                'Q',
+                true,
+                true,
+                true,
+                true
             );
             FormStack.Stack.Add(executionControl);
             TaskInitialize();

@@ -179,7 +179,7 @@ private void InitDatabase()
   // With the order from key 2, row 0 is the nearest entry at or above the text. If key 2 sorts by
   // Alpha_2, typing AB with entries AA, AC and BD finds AC.
   tableSLOW_grupy_ub_DRAMEROLink2.SetWhereFilter("(Alpha_2 >= @Alpha_2Min)");
-tableSLOW_grupy_ub_DRAMEROLink2.SetOrder(tableSLOW_grupy_ub_DRAMEROLink2.GetKey(2));
+tableSLOW_grupy_ub_DRAMEROLink2.SetOrder(tableSLOW_grupy_ub_DRAMEROLink2.GetKey(2, true));
 DataSource2tableSLOW_grupy_ub_DRAMERO = tableSLOW_grupy_ub_DRAMEROLink2.GetSource();
 }
 

@@ -70,7 +70,7 @@ public class Report_Wydruk_Pocz_str_2__7:KMPRuntime.Report.TextOutputForm
  base.TextField(0,0,13,1,"... c.d. str.");
 // The page number is left-aligned in four columns, so element 1 starts at column 18 right after
 // it.
-base.TextField(14,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.LEFT);
+base.TextField(14,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Left);
 base.TextField(18,0,1,1,(string)((object[])record.Data)[1]);
 base.TextField(60,1,17,1,(string)((object[])record.Data)[2]);
 base.TextField(0,2,77,1,(string)((object[])record.Data)[3]);

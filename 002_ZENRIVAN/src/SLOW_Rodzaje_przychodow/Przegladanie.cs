@@ -24,7 +24,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 		public bool isDirty_VS_Zanalazlem;
 
 		[ParentProgram(false, true)]
-		public ZENRIVAN.Szukaj_2 parent;
+		public ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj_2 parent;
 
 		public TableSLOW_Rodz_przychodow tableSLOW_Rodz_przychodow = new TableSLOW_Rodz_przychodow();
 
@@ -39,7 +39,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 			RegisterFields();
 		}
 
-		public Przegladanie(ZENRIVAN.Szukaj_2 parentControl)
+		public Przegladanie(ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj_2 parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -92,7 +92,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 		}
 
 		// Mainframe-alike form initation (form locator)
-		public static ZENRIVAN.SLOW_Rodzaje_przychodow.Przegladanie Provide (ZENRIVAN.Szukaj_2 parentControl)
+		public static ZENRIVAN.SLOW_Rodzaje_przychodow.Przegladanie Provide (ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj_2 parentControl)
 		{
 			return new ZENRIVAN.SLOW_Rodzaje_przychodow.Przegladanie(parentControl);
 		}

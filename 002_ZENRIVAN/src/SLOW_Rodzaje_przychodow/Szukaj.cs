@@ -22,7 +22,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 		public FieldStack reflect;
 
 		[ParentProgram(false, true)]
-		public ZENRIVAN.Szukaj_2 parent;
+		public ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj_2 parent;
 
 		// Data source of the form
 		private DataEngine DataSource2tableSLOW_Rodz_przychodow;
@@ -37,7 +37,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 			RegisterFields();
 		}
 
-		public Szukaj(ZENRIVAN.Szukaj_2 parentControl)
+		public Szukaj(ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj_2 parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -111,7 +111,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 		}
 
 		// Mainframe-alike form initation (form locator)
-		public static ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj Provide (ZENRIVAN.Szukaj_2 parentControl)
+		public static ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj Provide (ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj_2 parentControl)
 		{
 			return new ZENRIVAN.SLOW_Rodzaje_przychodow.Szukaj(parentControl);
 		}

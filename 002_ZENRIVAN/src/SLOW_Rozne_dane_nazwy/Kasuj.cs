@@ -149,7 +149,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {
             // Each condition drops out when its Option parameter is 1, so the key matching depends
             // on how AddOption sets those options.
             tableSLOW_rozne_dane.SetWhereFilter("((@Symbol_slownikaMinOption = 1) OR ((Symbol_slownika = @Symbol_slownikaMin))) AND ((@Nazwa_pozycji_w_sl_MinOption = 1) OR ((Nazwa_pozycji_w_sl_ = @Nazwa_pozycji_w_sl_Min)))");
-            tableSLOW_rozne_dane.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_rozne_dane.GetKey(1));
+            tableSLOW_rozne_dane.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_rozne_dane.GetKey(1, true));
             DataSourcetableSLOW_rozne_dane = tableSLOW_rozne_dane.GetSource();
             if (DataSourcetableSLOW_rozne_dane != null) {
                 // The key values come from the row currently selected in the parent list.

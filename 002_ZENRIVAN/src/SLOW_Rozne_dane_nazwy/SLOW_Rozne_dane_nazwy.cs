@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using KMPRuntime;
+using Attribute = KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

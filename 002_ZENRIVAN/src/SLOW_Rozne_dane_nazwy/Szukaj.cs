@@ -25,6 +25,13 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 	using ContainerControl = System.Windows.Forms.ContainerControl;
 	using KeyEventArgs = System.Windows.Forms.KeyEventArgs;
 	using UserControl = System.Windows.Forms.UserControl;
+	using DataEngine = KMPRuntime.Database.DataEngine;
+	using FieldStack = KMPRuntime.Lang.FieldStack;
+	using WideLabel = KMPRuntime.UI.WideLabel;
+	using TextEditor = KMPRuntime.UI.TextEditor;
+	using CursorParkControl = KMPRuntime.UI.CursorParkControl;
+	using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
+	using ParentProgram = KMPRuntime.Attribute.ParentProgramAttribute;
 
 	using Model;
 
@@ -59,7 +66,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		//! <summary>
 		//! Property Accessor for Model: v_Nazwa(v.Nazwa)
 		//! </summary>
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
 		public virtual DataTytul v_Nazwa
 		{
 			get

@@ -101,7 +101,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {
             // The lookup matches on both key columns, so at most the row with this symbol and the
             // old name is found; the Max parameters added later are not used by this filter.
             tableSLOW_rozne_daneLink0.SetWhereFilter("(Symbol_slownika = @Symbol_slownikaMin) AND (Nazwa_pozycji_w_sl_ = @Nazwa_pozycji_w_sl_Min)");
-            tableSLOW_rozne_daneLink0.SetOrder(tableSLOW_rozne_daneLink0.GetKey(1));
+            tableSLOW_rozne_daneLink0.SetOrder(tableSLOW_rozne_daneLink0.GetKey(1, true));
             DataSource0tableSLOW_rozne_dane = tableSLOW_rozne_daneLink0.GetSource();
         }
 

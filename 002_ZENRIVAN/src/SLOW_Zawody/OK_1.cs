@@ -50,11 +50,11 @@ namespace ZENRIVAN.SLOW_Zawody
         public virtual void Run()
         {
             executionControl = new ExecutionControl(
-                schema: 'M',
-                hasExpandControl: true,
-                hasCloseControl: true,
-                hasPrintButton: true,
-                hasClearButton: true
+                'M',
+                true,
+                true,
+                true,
+                true
             );
             FormStack.Stack.Add(executionControl);
             // On the first call CurrentDataRow is still -1, so exactly one row is loaded. On the

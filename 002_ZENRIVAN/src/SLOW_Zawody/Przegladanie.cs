@@ -72,13 +72,13 @@ namespace ZENRIVAN.SLOW_Zawody
             this.tableSLOW_zawody.RegisterKOD(reflect);
             this.tableSLOW_zawody.RegisterNAZWA(reflect);
             reflect.Register(
-                name: "VS Zanalazłem",
-                formatString: null,
-                fieldType: typeof(Boolean),
-                getValue: () => { return VS_Zanalazlem; },
-                setValue: (val) => { VS_Zanalazlem = (Boolean)val; },
-                setField: (val) => { this.field_VS_Zanalazlem = (Boolean)val; },
-                isDirty: () => { return this.isDirty_VS_Zanalazlem; }
+                "VS Zanalazłem",
+                null,
+                typeof(Boolean),
+                () => { return VS_Zanalazlem; },
+                (val) => { VS_Zanalazlem = (Boolean)val; },
+                (val) => { this.field_VS_Zanalazlem = (Boolean)val; },
+                () => { return this.isDirty_VS_Zanalazlem; }
             );
         }
 
@@ -134,11 +134,11 @@ namespace ZENRIVAN.SLOW_Zawody
         public virtual void Run()
         {
             executionControl = new ExecutionControl(
-                schema: 'Q',
-                hasExpandControl: true,
-                hasCloseControl: true,
-                hasPrintButton: true,
-                hasClearButton: true
+                'Q',
+                true,
+                true,
+                true,
+                true
             );
             FormStack.Stack.Add(executionControl);
             InitDatabase();

@@ -129,11 +129,11 @@ namespace ZENRIVAN.SLOW_Zawody
         public virtual void Run()
         {
             executionControl = new ExecutionControl(
-                schema: 'M',
-                hasExpandControl: true,
-                hasCloseControl: true,
-                hasPrintButton: true,
-                hasClearButton: true
+                'M',
+                true,
+                true,
+                true,
+                true
             );
 
             RegisterUpdateHandlers();

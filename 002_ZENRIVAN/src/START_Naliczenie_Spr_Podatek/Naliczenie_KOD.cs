@@ -280,7 +280,7 @@ namespace ZENRIVAN.START_Naliczenie_Spr_Podatek
 			tableSLOW_Rodzaje_swiadczen_socj.SetWhereFilter("");
 			// A custom sort set on the execution control overrides the table's first key, which
 			// changes the order the types are processed in.
-			tableSLOW_Rodzaje_swiadczen_socj.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Rodzaje_swiadczen_socj.GetKey(1));
+			tableSLOW_Rodzaje_swiadczen_socj.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Rodzaje_swiadczen_socj.GetKey(1, true));
 			DataSourcetableSLOW_Rodzaje_swiadczen_socj = tableSLOW_Rodzaje_swiadczen_socj.GetSource();
 			if (DataSourcetableSLOW_Rodzaje_swiadczen_socj != null)
 			{
@@ -292,7 +292,7 @@ namespace ZENRIVAN.START_Naliczenie_Spr_Podatek
 			// Only KodSwiadczeniaMin appears in the filter; KodSwiadczeniaMax is supplied but not
 			// referenced by it.
 			tableTAB_PowiazFSLpLink4.SetWhereFilter("(KodSwiadczenia = @KodSwiadczeniaMin)");
-			tableTAB_PowiazFSLpLink4.SetOrder(tableTAB_PowiazFSLpLink4.GetKey(1));
+			tableTAB_PowiazFSLpLink4.SetOrder(tableTAB_PowiazFSLpLink4.GetKey(1, true));
 			DataSource4tableTAB_PowiazFSLp = tableTAB_PowiazFSLpLink4.GetSource();
 		}
 

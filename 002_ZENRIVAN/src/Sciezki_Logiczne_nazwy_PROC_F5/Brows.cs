@@ -76,6 +76,7 @@ namespace ZENRIVAN.Sciezki_Logiczne_nazwy_PROC_F5
 		{
 			if (!executionControl.IsActive)
 				return;
+			ZENRIVAN.Model.TableROB_sciezki_F5.ResetSource();
 			executionControl.IsActive = false;
 		}
 
@@ -325,6 +326,7 @@ namespace ZENRIVAN.Sciezki_Logiczne_nazwy_PROC_F5
 		private void InitializeForm()
 		{
 			bool result = true;
+			ZENRIVAN.Model.TableROB_sciezki_F5.SetSource(Strings.STrim(parent.P_PLIK_nazw_logicz.Pelny_plik));
 			InitDatabase();
 			TableBrows.LoadData();
 			result = result && TableBrows.InitializeTable(true);

@@ -29,7 +29,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
       TextField( 150, 0, 6, 1, "Strona");
       // The page number is right-aligned in 3 columns, from 157 to 159, so numbers above 999 do
       // not fit.
-      TextField( 157, 0, 3, 1, ( string) record.Data[2], HorizontalAlign.RIGHT);
+      TextField( 157, 0, 3, 1, ( string) record.Data[2], HorizontalAlign.Right);
       TextField( 0, 2, 160, 1, "¨ťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťčťťťčťťťčťťťčťťťčť…");
       TextField( 0, 3, 1, 1, "€");
       TextField( 4, 3, 1, 1, "1");

@@ -26,7 +26,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
     {
       TextField( 0, 0, 1, 1, "€");
       // The symbol is right-aligned in the 7 columns between the separators at 0 and 8.
-      TextField( 1, 0, 7, 1, ( string) record.Data[0], HorizontalAlign.RIGHT);
+      TextField( 1, 0, 7, 1, ( string) record.Data[0], HorizontalAlign.Right);
       TextField( 8, 0, 1, 1, "€");
       TextField( 9, 0, 30, 1, ( string) record.Data[1]);
       TextField( 39, 0, 1, 1, "€");
@@ -40,7 +40,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
       TextField( 130, 0, 1, 1, "€");
       TextField( 131, 0, 10, 1, ( string) record.Data[5]);
       TextField( 141, 0, 1, 1, "€");
-      TextField( 142, 0, 2, 1, ( string) record.Data[6], HorizontalAlign.RIGHT);
+      TextField( 142, 0, 2, 1, ( string) record.Data[6], HorizontalAlign.Right);
       TextField( 145, 0, 1, 1, "€");
       TextField( 146, 0, 3, 1, ( string) record.Data[7]);
       TextField( 149, 0, 1, 1, "€");

@@ -23,7 +23,7 @@ public class Report_Upr_INNY_Naglowek_strony : KMPRuntime.Report.TextOutputForm
 		TextField(56, 0, 30, 1, (string)((object[])record.Data)[1]);
 		TextField(121, 0, 6, 1, "Strona");
 		// The page number is centred in columns 128 to 130. Read takes those same three columns.
-		TextField(128, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.CENTER);
+		TextField(128, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.Center);
 		TextField(0, 2, 131, 1, "\u00AD“““““““ŕ““““““““““““““““““““““““““““““ŕ““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““““±");
 		TextField(0, 3, 1, 1, "€");
 		TextField(4, 3, 1, 1, "1");

@@ -20,7 +20,7 @@ public class Report_Upr_INNY_Rekordy : KMPRuntime.Report.TextOutputForm
 
 	protected override void Generate(OutputRecord record) {
 		// The symbol spans columns 1 to 10, and the short name starts at column 9.
-		TextField(1, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.CENTER);
+		TextField(1, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
 		TextField(9, 0, 30, 1, (string)((object[])record.Data)[1]);
 		TextField(40, 0, 90, 1, (string)((object[])record.Data)[2]);
 	}

@@ -646,7 +646,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
       tableROB_Ogolny_z_Typem.CreateTable();
       tableROB_Ogolny_z_Typem.SetWhereFilter("");
       // Rows follow the first key of the table unless the execution control carries a custom sort.
-      tableROB_Ogolny_z_Typem.SetOrder((executionControl.IsCustomSort) ? (executionControl.CustomSort) : (tableROB_Ogolny_z_Typem.GetKey(1)));
+      tableROB_Ogolny_z_Typem.SetOrder((executionControl.IsCustomSort) ? (executionControl.CustomSort) : (tableROB_Ogolny_z_Typem.GetKey(1, true)));
       DataSourcetableROB_Ogolny_z_Typem = tableROB_Ogolny_z_Typem.GetSource();
       // When the table gives no source, no rows are read and only the header and the zero totals
       // are printed.

@@ -181,7 +181,7 @@ namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_011_PR {
       // follows the string format.
       tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin) AND ((@TerminWyplatyMinOption = 1) OR ((TerminWyplaty >= @TerminWyplatyMin))) AND ((@TerminWyplatyMaxOption = 1) OR ((TerminWyplaty <= @TerminWyplatyMax)))");
       // A custom sort takes precedence over key 3 of the table.
-      tableK_UdzieloneSwiadczenia.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(3));
+      tableK_UdzieloneSwiadczenia.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(3, true));
       DataSourcetableK_UdzieloneSwiadczenia = tableK_UdzieloneSwiadczenia.GetSource();
       if ( null != DataSourcetableK_UdzieloneSwiadczenia ) {
         // Only NrEwidMin is used by the filter. The person key comes from the parent's current
@@ -202,7 +202,7 @@ namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_011_PR {
       // Looks up a single dictionary entry by code. The parameter is bound for each row before
       // ReinitSource is called.
       tableSLOW_Rodzaje_swiadczen_socjLink11.SetWhereFilter("(KodSwiadczenia = @KodSwiadczeniaMin)");
-      tableSLOW_Rodzaje_swiadczen_socjLink11.SetOrder(tableSLOW_Rodzaje_swiadczen_socjLink11.GetKey(1));
+      tableSLOW_Rodzaje_swiadczen_socjLink11.SetOrder(tableSLOW_Rodzaje_swiadczen_socjLink11.GetKey(1, true));
       DataSource11tableSLOW_Rodzaje_swiadczen_socj = tableSLOW_Rodzaje_swiadczen_socjLink11.GetSource();
     }
 

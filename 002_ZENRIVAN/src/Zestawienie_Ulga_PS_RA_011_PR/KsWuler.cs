@@ -99,7 +99,7 @@ namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_011_PR {
       // Filters on one year, months from the start of the year up to and including v_Mc, and one
       // person. The code filter is skipped when @KodSwiadczeniaMinOption is 1.
       tableK_SwiadczDoUlgiER.SetWhereFilter("(Rok = @RokMin) AND (Miesiac <= @MiesiacMax) AND ((@KodSwiadczeniaMinOption = 1) OR ((KodSwiadczenia = @KodSwiadczeniaMin))) AND (NrEwidencyjny = @NrEwidencyjnyMin)");
-      tableK_SwiadczDoUlgiER.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_SwiadczDoUlgiER.GetKey(2));
+      tableK_SwiadczDoUlgiER.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_SwiadczDoUlgiER.GetKey(2, true));
       DataSourcetableK_SwiadczDoUlgiER = tableK_SwiadczDoUlgiER.GetSource();
       if ( null != DataSourcetableK_SwiadczDoUlgiER ) {
         DataSourcetableK_SwiadczDoUlgiER.AddQuery("RokMin", tableK_SwiadczDoUlgiER.PrepareRok(parent.parent.v_Rok.Rok));

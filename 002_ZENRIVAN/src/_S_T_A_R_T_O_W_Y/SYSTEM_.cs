@@ -107,7 +107,7 @@ reflect.Register("v-Sa rekordy",null,typeof(bool), ()=>v_Sa_rekordy,(val)=>v_Sa_
             tableADM_Parametry.CreateTable();
             tableADM_Parametry.SetWhereFilter("");
             // A custom sort replaces the key-1 order when the execution control asks for it.
-            tableADM_Parametry.SetOrder(executionControl.IsCustomSort?executionControl.CustomSort:tableADM_Parametry.GetKey(1));
+            tableADM_Parametry.SetOrder(executionControl.IsCustomSort?executionControl.CustomSort:tableADM_Parametry.GetKey(1, true));
             DataSourcetableADM_Parametry = tableADM_Parametry.GetSource();
             if(DataSourcetableADM_Parametry!=null)
             DataSourcetableADM_Parametry.InitSource();

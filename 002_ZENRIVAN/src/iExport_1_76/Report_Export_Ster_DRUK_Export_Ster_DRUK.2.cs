@@ -1,13 +1,10 @@
 namespace ZENRIVAN.iExport_1_76
 {
-	public class Report_Export_Ster_DRUK_Export_Ster_DRUK : KMPRuntime.Report.TextOutputForm
+	public partial class Report_Export_Ster_DRUK_Export_Ster_DRUK : KMPRuntime.Report.TextOutputForm
 	{
-		private Export_Ster_DRUK parent;
 		public Report_Export_Ster_DRUK_Export_Ster_DRUK()
 		{
 		}
-		public Report_Export_Ster_DRUK_Export_Ster_DRUK(Export_Ster_DRUK parent)
-		{ this.parent = parent; }
 		protected override int[] GetSize()
 		{
 			// The line is 327 columns wide and one row high, because the last field starts at

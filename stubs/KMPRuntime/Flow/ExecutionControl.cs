@@ -115,10 +115,13 @@ namespace KMPRuntime.Flow
 			return !refused;
 		}
 
-		/// <summary>Keys are handled while the task runs and is not busy loading or leaving.</summary>
+		/// <summary>
+		/// Keys are handled while the task runs (also from inside its own key handling, where a child task
+		/// queued an event for it); not once it ends, so what it queued for the calling window stays.
+		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			return IsActive && !DisableKeys && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
+			return IsActive && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
 		}
 
 		public void FocusCurrent()

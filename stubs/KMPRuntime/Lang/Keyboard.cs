@@ -10,6 +10,8 @@ namespace KMPRuntime.Lang
 	public static class Keyboard
 	{
 		private static readonly List<string> buffer = new List<string>();
+		// Per token of the buffer: typed by the user (true) or queued by a program (false).
+		private static readonly List<bool> typed = new List<bool>();
 		private static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
 		private static readonly List<Keys> sentKeys = new List<Keys>();
 		private static string lastKey = "";
@@ -60,19 +62,7 @@ namespace KMPRuntime.Lang
 		/// <summary>Queues the keys and events of the text: each "&lt;Name&gt;" is one token, any other character one more.</summary>
 		public static void KeyPut(string keys)
 		{
-			if (keys == null)
-				return;
-			for (int i = 0; i < keys.Length; i++)
-			{
-				int end = keys[i] == '<' ? keys.IndexOf('>', i + 1) : -1;
-				if (end > i + 1)
-				{
-					buffer.Add(keys.Substring(i, end - i + 1));
-					i = end;
-				}
-				else
-					buffer.Add(keys[i].ToString());
-			}
+			Put(keys, false);
 		}
 
 		/// <summary>Queues a key from a form's KeyDown; the keystroke its ProcessCmdKey already queued is skipped.</summary>
@@ -81,7 +71,7 @@ namespace KMPRuntime.Lang
 			if (keystrokeSeen == keystroke || IsModifierOnly(keyData))
 				return;
 			keystrokeSeen = keystroke;
-			buffer.Add(KeyName(keyData));
+			Put(KeyName(keyData), true);
 		}
 
 		/// <summary>A key the user pressed (from ProcessCmdKey): queued, and it becomes the last key.</summary>
@@ -90,15 +80,28 @@ namespace KMPRuntime.Lang
 			if (IsModifierOnly(keyData))
 				return;
 			keystrokeSeen = keystroke;
-			lastKey = KeyName(keyData);
-			buffer.Add(lastKey);
+			KeyPress(KeyName(keyData));
 		}
 
 		public static void KeyPress(string key)
 		{
-			KeyPut(key);
+			Put(key, true);
 			if (buffer.Count > 0)
 				lastKey = buffer[buffer.Count - 1];
+		}
+
+		private static void Put(string keys, bool byUser)
+		{
+			if (keys == null)
+				return;
+			for (int i = 0; i < keys.Length; i++)
+			{
+				int end = keys[i] == '<' ? keys.IndexOf('>', i + 1) : -1;
+				buffer.Add(end > i + 1 ? keys.Substring(i, end - i + 1) : keys[i].ToString());
+				typed.Add(byUser);
+				if (end > i + 1)
+					i = end;
+			}
 		}
 
 		public static string PeekKeyBuffer()
@@ -110,10 +113,9 @@ namespace KMPRuntime.Lang
 		{
 			if (buffer.Count == 0)
 				return null;
-			string key = buffer[0];
-			buffer.RemoveAt(0);
-			lastKey = key;
-			return key;
+			lastKey = buffer[0];
+			Take(0);
+			return lastKey;
 		}
 
 		/// <summary>Takes an Esc waiting in the queue: true when the user asked to break off.</summary>
@@ -122,14 +124,26 @@ namespace KMPRuntime.Lang
 			int at = buffer.IndexOf(EventDefs.KeyEsc);
 			if (at < 0)
 				return false;
-			buffer.RemoveAt(at);
+			Take(at);
 			lastKey = EventDefs.KeyEsc;
 			return true;
 		}
 
+		/// <summary>
+		/// Drops what the user typed ahead, for a window that can't take keys; what a program queued for the
+		/// tasks (an Esc for the calling window, a refresh) stays.
+		/// </summary>
 		public static void KeyClear()
 		{
-			buffer.Clear();
+			for (int at = buffer.Count - 1; at >= 0; at--)
+				if (typed[at])
+					Take(at);
+		}
+
+		private static void Take(int at)
+		{
+			buffer.RemoveAt(at);
+			typed.RemoveAt(at);
 		}
 
 		public static string GetLastKey()

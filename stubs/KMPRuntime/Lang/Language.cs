@@ -12,77 +12,77 @@ namespace KMPRuntime.Lang
 		private static readonly CultureInfo invariant = CultureInfo.InvariantCulture;
 
 		/// <summary>A text as its field stores it: shaped to the picture's positions (U upper case), cut and blank-padded to their count.</summary>
-		public static string ZeroStr(this string value, string formatStr)
+		public static string ZeroStr(string value, string formatStr)
 		{
 			return Picture.Of(formatStr).Store(value);
 		}
 
 		/// <summary>A stored text shown in its picture (the picture's literals put between its positions).</summary>
-		public static string Str(this string value, string formatStr)
+		public static string Str(string value, string formatStr)
 		{
 			return Picture.Of(formatStr).Show(value);
 		}
 
 		/// <summary>A shown text read back into the form its field stores.</summary>
-		public static string ValStr(this string value, string formatStr)
+		public static string ValStr(string value, string formatStr)
 		{
 			return Picture.Of(formatStr).Parse(value);
 		}
 
-		public static string ValStr(this string value, string formatStr, string[] range, string defaultValue)
+		public static string ValStr(string value, string formatStr, string[] range, string defaultValue)
 		{
 			return value == null ? defaultValue : ValStr(value, formatStr);
 		}
 
-		public static string Str(this int value, string formatStr)
+		public static string Str(int value, string formatStr)
 		{
 			return FormatNumber(value, Picture.Of(formatStr));
 		}
 
-		public static string Str(this long value, string formatStr)
+		public static string Str(long value, string formatStr)
 		{
 			return FormatNumber(value, Picture.Of(formatStr));
 		}
 
-		public static string Str(this decimal value, string formatStr)
+		public static string Str(decimal value, string formatStr)
 		{
 			return FormatNumber(value, Picture.Of(formatStr));
 		}
 
-		public static string Str(this double value, string formatStr)
+		public static string Str(double value, string formatStr)
 		{
 			return FormatNumber((decimal)value, Picture.Of(formatStr));
 		}
 
 		/// <summary>A logical value: "True"/"False" (or the range's two words) fitted to the picture's positions.</summary>
-		public static string Str(this bool value, string formatStr)
+		public static string Str(bool value, string formatStr)
 		{
 			return Str(value, formatStr, null);
 		}
 
 		/// <summary>A value in its picture; the range's words stand for a logical value.</summary>
-		public static string Str(this object value, string formatStr, string[] range)
+		public static string Str(object value, string formatStr, string[] range)
 		{
 			return value is bool ? Str((bool)value, formatStr, range) : Str(value, formatStr);
 		}
 
-		public static string Str(this bool value, string formatStr, string[] range)
+		public static string Str(bool value, string formatStr, string[] range)
 		{
 			string text = range != null && range.Length >= 2 ? range[value ? 0 : 1] : (value ? "True" : "False");
 			return Picture.Of(formatStr).Store(text);
 		}
 
-		public static string Str(this DateTime value, string formatStr)
+		public static string Str(DateTime value, string formatStr)
 		{
 			return Dates.DateToString(value, formatStr);
 		}
 
-		public static string Str(this TimeSpan value, string formatStr)
+		public static string Str(TimeSpan value, string formatStr)
 		{
 			return Dates.TimeToString(value, formatStr);
 		}
 
-		public static string Str(this object value, string formatStr)
+		public static string Str(object value, string formatStr)
 		{
 			if (value == null) return Picture.Of(formatStr).Show("");
 			if (value is string) return Str((string)value, formatStr);
@@ -151,7 +151,7 @@ namespace KMPRuntime.Lang
 		/// stand every three digits. A minus before or after the digits makes it negative; blanks, pad
 		/// characters and literals are skipped. Text without digits is 0.
 		/// </summary>
-		public static decimal Val(this string text, string formatStr)
+		public static decimal Val(string text, string formatStr)
 		{
 			decimal value;
 			return TryVal(text, Picture.Of(formatStr), out value) ? value : 0m;
@@ -178,50 +178,50 @@ namespace KMPRuntime.Lang
 			return true;
 		}
 
-		public static int ValInt(this string text, string formatStr)
+		public static int ValInt(string text, string formatStr)
 		{
 			return (int)Val(text, formatStr);
 		}
 
-		public static int ValInt(this string text, string formatStr, string[] range)
+		public static int ValInt(string text, string formatStr, string[] range)
 		{
 			return ValInt(text, formatStr, range, 0);
 		}
 
-		public static int ValInt(this string text, string formatStr, string[] range, int defaultValue)
+		public static int ValInt(string text, string formatStr, string[] range, int defaultValue)
 		{
 			decimal value;
 			return TryVal(text, Picture.Of(formatStr), out value) ? (int)value : defaultValue;
 		}
 
-		public static long ValLong(this string text, string formatStr)
+		public static long ValLong(string text, string formatStr)
 		{
 			return (long)Val(text, formatStr);
 		}
 
-		public static long ValLong(this string text, string formatStr, string[] range)
+		public static long ValLong(string text, string formatStr, string[] range)
 		{
 			return ValLong(text, formatStr, range, 0L);
 		}
 
-		public static long ValLong(this string text, string formatStr, string[] range, long defaultValue)
+		public static long ValLong(string text, string formatStr, string[] range, long defaultValue)
 		{
 			decimal value;
 			return TryVal(text, Picture.Of(formatStr), out value) ? (long)value : defaultValue;
 		}
 
-		public static decimal ValDec(this string text, string formatStr)
+		public static decimal ValDec(string text, string formatStr)
 		{
 			return Val(text, formatStr);
 		}
 
-		public static decimal ValDec(this string text, string formatStr, decimal defaultValue)
+		public static decimal ValDec(string text, string formatStr, decimal defaultValue)
 		{
 			decimal value;
 			return TryVal(text, Picture.Of(formatStr), out value) ? value : defaultValue;
 		}
 
-		public static decimal ValDec(this string text, string formatStr, string[] range, decimal defaultValue)
+		public static decimal ValDec(string text, string formatStr, string[] range, decimal defaultValue)
 		{
 			return ValDec(text, formatStr, defaultValue);
 		}
@@ -230,22 +230,22 @@ namespace KMPRuntime.Lang
 		/// A logical value read from text: the range's first word is true and its second false; without
 		/// a range T, Y, 1 (also "Tak") are true and F, N, 0 false. Other text gives the default (false).
 		/// </summary>
-		public static bool ValBool(this string text)
+		public static bool ValBool(string text)
 		{
 			return ValBool(text, "X", null, false);
 		}
 
-		public static bool ValBool(this string text, string formatStr)
+		public static bool ValBool(string text, string formatStr)
 		{
 			return ValBool(text, formatStr, null, false);
 		}
 
-		public static bool ValBool(this string text, string formatStr, string[] range)
+		public static bool ValBool(string text, string formatStr, string[] range)
 		{
 			return ValBool(text, formatStr, range, false);
 		}
 
-		public static bool ValBool(this string text, string formatStr, string[] range, bool defaultValue)
+		public static bool ValBool(string text, string formatStr, string[] range, bool defaultValue)
 		{
 			string t = (text ?? "").Trim();
 			if (t.Length == 0) return defaultValue;
@@ -264,13 +264,13 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>A date read from text in a date picture (YYYY, YY, MM, DD); blank, zero or invalid text is the empty date.</summary>
-		public static DateTime DVal(this string text, string formatStr)
+		public static DateTime DVal(string text, string formatStr)
 		{
 			return Dates.Parse(text, formatStr);
 		}
 
 		/// <summary>A time read from text in a time picture (HH, MM, SS).</summary>
-		public static TimeSpan TVal(this string text, string formatStr)
+		public static TimeSpan TVal(string text, string formatStr)
 		{
 			return Dates.ParseTime(text, formatStr);
 		}

@@ -6,7 +6,7 @@ namespace KMPRuntime.Lang
 	public static class Numbers
 	{
 		/// <summary>Rounded to decimals places, halves away from zero.</summary>
-		public static decimal Round(this decimal value, int decimals)
+		public static decimal Round(decimal value, int decimals)
 		{
 			if (decimals < 0)
 			{
@@ -18,29 +18,29 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>A whole number rounded to decimals places (to tens, hundreds... when decimals is negative).</summary>
-		public static long Round(this long value, int wholeDigits, int decimals)
+		public static long Round(long value, int wholeDigits, int decimals)
 		{
 			return (long)Round((decimal)value, decimals);
 		}
 
 		/// <summary>Rounded as a number of wholeDigits whole digits and decimals places.</summary>
-		public static decimal Round(this decimal value, int wholeDigits, int decimals)
+		public static decimal Round(decimal value, int wholeDigits, int decimals)
 		{
 			return Round(value, decimals);
 		}
 
 		/// <summary>The whole quotient (0 when dividing by zero), of the type of whole numbers divided.</summary>
-		public static int div(this int dividend, int divisor)
+		public static int div(int dividend, int divisor)
 		{
 			return divisor == 0 ? 0 : dividend / divisor;
 		}
 
-		public static long div(this long dividend, long divisor)
+		public static long div(long dividend, long divisor)
 		{
 			return divisor == 0 ? 0 : dividend / divisor;
 		}
 
-		public static decimal div(this decimal dividend, decimal divisor)
+		public static decimal div(decimal dividend, decimal divisor)
 		{
 			return divisor == 0 ? 0 : Math.Truncate(dividend / divisor);
 		}

@@ -7,7 +7,7 @@ namespace KMPRuntime.Lang
 	public static class Strings
 	{
 		/// <summary>Blanks cut from both ends.</summary>
-		public static string STrim(this string value)
+		public static string STrim(string value)
 		{
 			return (value ?? "").Trim(' ');
 		}
@@ -18,18 +18,23 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>Texts equal when they differ only in trailing blanks.</summary>
-		public static bool StrEquals(this string left, string right)
+		public static bool StrEquals(string left, string right)
 		{
 			return string.Equals(RightTrim(left), RightTrim(right), StringComparison.Ordinal);
 		}
 
 		/// <summary>length characters from position start (1 is the first); what lies outside the text is left out.</summary>
-		public static string SSubstring(this string value, int start, int length)
+		public static string SSubstring(string value, int start, int length)
 		{
 			value = value ?? "";
 			if (start < 1) { length += start - 1; start = 1; }
 			if (length <= 0 || start > value.Length) return "";
 			return value.Substring(start - 1, Math.Min(length, value.Length - start + 1));
+		}
+
+		public static string SSubstring(string value, long start, long length)
+		{
+			return SSubstring(value, (int)Math.Min(start, int.MaxValue), (int)Math.Min(length, int.MaxValue));
 		}
 
 		public static string LeftSubstring(string value, int length)
@@ -44,17 +49,17 @@ namespace KMPRuntime.Lang
 			return length >= value.Length ? value : value.Substring(value.Length - length);
 		}
 
-		public static string Repeat(this string value, int count)
+		public static string Repeat(string value, int count)
 		{
 			return count <= 0 ? "" : new System.Text.StringBuilder().Insert(0, value ?? "", count).ToString();
 		}
 
-		public static string Repeat(this string value, int? count)
+		public static string Repeat(string value, int? count)
 		{
 			return Repeat(value, count ?? 0);
 		}
 
-		public static string Repeat(this string value, decimal count)
+		public static string Repeat(string value, decimal count)
 		{
 			return Repeat(value, (int)count);
 		}
@@ -64,7 +69,7 @@ namespace KMPRuntime.Lang
 			return Repeat(" ", count);
 		}
 
-		public static int SLength(this string value)
+		public static int SLength(string value)
 		{
 			return (value ?? "").Length;
 		}
@@ -91,7 +96,7 @@ namespace KMPRuntime.Lang
 			return value.Substring(0, start - 1) + replacement + value.Substring(start - 1 + cut);
 		}
 
-		public static string Reverse(this string value)
+		public static string Reverse(string value)
 		{
 			char[] chars = (value ?? "").ToCharArray();
 			Array.Reverse(chars);

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPAutoTest;
+using KMPRuntime.UI;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+	/// <summary>The edit fields of the forms and the GUI test engine, on live windows under Xvfb.</summary>
+	public class UITests
+	{
+		private static Form Window(string title, params Control[] controls)
+		{
+			Form form = new Form { Text = title, KeyPreview = true };
+			for (int i = 0; i < controls.Length; i++)
+			{
+				controls[i].Location = new Point(10, 30 + 25 * i);
+				controls[i].TabIndex = i;
+				form.Controls.Add(controls[i]);
+			}
+			return form;
+		}
+
+		private static TestScript Script(string name, params TestStep[] steps)
+		{
+			TestScript script = new TestScript(name);
+			foreach (TestStep step in steps)
+				script.Add(step);
+			return script;
+		}
+
+		private static TestEngine Run(Form form, params TestScript[] scripts)
+		{
+			TestEngine engine = new TestEngine { StepInterval = 50, CheckTimeout = 300 };
+			engine.Run(form, new Queue<TestScript>(scripts));
+			return engine;
+		}
+
+		[Fact]
+		public void EditorsShowTheFieldInItsPictureAndGiveBackWhatWasTyped()
+		{
+			TextEditor code = new TextEditor { Mask = "UUUUUUU" };
+			TextEditor date = new TextEditor { Mask = "####/##/##" };
+			NumberEditor amount = new NumberEditor { Maximum = 99999999m, DecimalPlaces = 2, ThousandsSeparator = true };
+			NumberEditor number = new NumberEditor { Maximum = 9999999m, HasPadding = true };
+			DateEditor day = new DateEditor();
+			Form form = Window("Edycja", code, date, amount, number, day);
+			date.SetTextIfDifferent("20130503");
+			amount.SetValueIfDifferent(1234.5m);
+			number.SetValueIfDifferent(200m);
+			Assert.False(date.IsUserModified);
+
+			TestEngine engine = Run(form, Script("editors",
+				new TestKeyDown("kod1"), new TestTextValueCheck("KOD1"), TestKeyDown.Tab(),
+				new TestTextValueCheck("2013/05/03"), new TestKeyDown("20121130"), TestKeyDown.Tab(),
+				new TestTextValueCheck("1.234,50"), new TestKeyDown("20000"), TestKeyDown.Tab(), TestKeyDown.ShiftTab(),
+				new TestTextValueCheck("20.000,00"), TestKeyDown.Tab(),
+				new TestTextValueCheck("0000200"), new TestKeyDown("123456789"), TestKeyDown.Tab(),
+				new TestKeyDown("30112012"), TestKeyDown.Tab()));
+
+			Assert.Empty(engine.Failures);
+			Assert.Equal("KOD1", code.Text);
+			Assert.True(code.IsUserModified);
+			// Literals of the picture are shown, not returned.
+			Assert.Equal("2012/11/30", date.DisplayText);
+			Assert.Equal("20121130", date.Text);
+			Assert.Equal(20000m, amount.Value);
+			decimal seenAsText = ((TextEditor)amount).Value;
+			Assert.Equal(20000m, seenAsText);
+			// A number past Maximum is kept at Maximum.
+			Assert.Equal(9999999m, number.Value);
+			Assert.Equal(new DateTime(2012, 11, 30), day.Value);
+		}
+
+		[Fact]
+		public void EngineRunsScriptsOnTheLiveWindowsAndReportsAFailingCheck()
+		{
+			string typed = null;
+			TextBox box = new TextBox();
+			box.TextChanged += delegate { typed = box.Text; };
+			WideButton ok = new WideButton { Text = "&OK" };
+			ok.Click += delegate
+			{
+				Form question = new Form { Text = "Pytanie", KeyPreview = true };
+				question.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) question.Close(); };
+				question.ShowDialog();
+			};
+			Form form = Window("Okno", box, ok);
+			MenuStrip menu = new MenuStrip();
+			ToolStripMenuItem file = new ToolStripMenuItem("&Plik");
+			foreach (string entry in new[] { "Tablica a", "Tabela b" })
+				file.DropDownItems.Add(entry, null, (s, e) => form.Text = ((ToolStripItem)s).Text);
+			menu.Items.Add(file);
+			form.Controls.Add(menu);
+
+			TestEngine engine = Run(form,
+				Script("passes", new TestTitleCheck("Okno"), new TestKeyDown("%p"), new TestKeyDown("tt"), TestKeyDown.Enter(),
+					new TestTitleCheck("Tabela b"), new TestButtonPress("OK"), new TestTitleCheck("Pytanie"), TestKeyDown.Esc(),
+					new TestTitleCheck("Tabela b"), new TestFindText("&OK"), new TestNot(new TestFindText("Brak"))),
+				Script("fails", new TestTitleCheck("Inny"), TestKeyDown.ShiftTab(), new TestKeyDown("x")),
+				Script("runs after", TestKeyDown.ShiftTab(), new TestKeyDown("z")));
+
+			Assert.Equal(1, engine.Failures.Count);
+			Assert.Contains("fails, step 0", engine.Failures[0]);
+			Assert.Contains("\"Inny\" expected, \"Tabela b\" found", engine.Failures[0]);
+			// The failed script stops at its check; the next script still runs.
+			Assert.Equal("z", typed);
+		}
+	}
+}
