@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.UI;
+using static KMPRuntime.Flow.FormStack;
 
 namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 {

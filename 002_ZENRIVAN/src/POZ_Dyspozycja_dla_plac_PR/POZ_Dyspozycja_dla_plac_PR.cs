@@ -66,10 +66,10 @@ public class POZ_Dyspozycja_dla_plac_PR : Form
 	public ZENRIVAN.Model.TableREJ_DyspozycjaPotrPM tableREJ_DyspozycjaPotrPMLink1 = new ZENRIVAN.Model.TableREJ_DyspozycjaPotrPM();
 	#endregion
 	#region Linked programs
-	public ZENRIVAN.OK.OK TaskOK;
-	public ZENRIVAN.Set.Set TaskSet;
-	public ZENRIVAN.Generacja.Generacja TaskGeneracja;
-	public ZENRIVAN.Link_Rejestry.Link_Rejestry TaskLink_Rejestry;
+	public ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.OK TaskOK;
+	public ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Set TaskSet;
+	public ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Generacja TaskGeneracja;
+	public ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Link_Rejestry TaskLink_Rejestry;
 	public ZENRIVAN.Naprawa_Harm_PETLA_Umowy_PROC.Naprawa_Harm_PETLA_Umowy_PROC ProgNaprawa_Harm_PETLA_Umowy_PROC;
 	public ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC ProgData_DataSTR_PROC;
 	public ZENRIVAN.iCentr.iCentr ProgiCentr;
@@ -466,7 +466,7 @@ public class POZ_Dyspozycja_dla_plac_PR : Form
 	private void TaskInitialize()
 	{
 		this.executionControl.BindControls = false;
-		this.TaskSet = ZENRIVAN.Set.Set.Provide(this);
+		this.TaskSet = ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Set.Provide(this);
 		this.TaskSet.Run();
 		ProcessKeys(true);
 		// "B" replaces whatever TaskSet left. BindControls is off at this point, so the update
@@ -508,13 +508,13 @@ public class POZ_Dyspozycja_dla_plac_PR : Form
 			this.ProgiCentr = ZENRIVAN.iCentr.iCentr.Provide(this);
 			this.ProgiCentr.Run();
 			ProcessKeys(true);
-			this.TaskGeneracja = ZENRIVAN.Generacja.Generacja.Provide(this);
+			this.TaskGeneracja = ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Generacja.Provide(this);
 			// Generation runs twice, first with "PP" and then with "PR". Each run gets a fresh
 			// instance, so TaskGeneracja, and with it Terminate and CloseForm, reach only the last
 			// one.
 			this.TaskGeneracja.Run("PP");
 			ProcessKeys(true);
-			this.TaskGeneracja = ZENRIVAN.Generacja.Generacja.Provide(this);
+			this.TaskGeneracja = ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Generacja.Provide(this);
 			this.TaskGeneracja.Run("PR");
 			ProcessKeys(true);
 			// Read only after both generation runs have finished. When it is false, nothing is
@@ -529,7 +529,7 @@ public class POZ_Dyspozycja_dla_plac_PR : Form
 				this.v_Rok.Rok = this.ProgLC_REJ_DyspozycjaPotrPM.P_Rok.Rok;
 				this.v_NrDyspozycji = this.ProgLC_REJ_DyspozycjaPotrPM.PRET_Nr_Dyspozycji;
 				ProcessKeys(true);
-				this.TaskLink_Rejestry = ZENRIVAN.Link_Rejestry.Link_Rejestry.Provide(this);
+				this.TaskLink_Rejestry = ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.Link_Rejestry.Provide(this);
 				this.TaskLink_Rejestry.Run();
 				ProcessKeys(true);
 				this.ProgCzy_SAP_PROC = ZENRIVAN.Czy_SAP_PROC.Czy_SAP_PROC.Provide(this);
@@ -600,7 +600,7 @@ public class POZ_Dyspozycja_dla_plac_PR : Form
 	/// </summary>
 	public virtual void EventCustomActivationUser_Action_1()
 	{
-		this.TaskOK = ZENRIVAN.OK.OK.Provide(this);
+		this.TaskOK = ZENRIVAN.POZ_Dyspozycja_dla_plac_PR.OK.Provide(this);
 		this.TaskOK.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

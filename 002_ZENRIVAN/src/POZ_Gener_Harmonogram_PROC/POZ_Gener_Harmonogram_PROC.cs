@@ -400,7 +400,7 @@ public class POZ_Gener_Harmonogram_PROC {
         v_R_Data.Data=P_DataPoczatkowa.Data;
         // v_R_Kwota is an Int64, so each regular instalment is a whole amount. The rounding
         // remainder is pushed into the first instalment below.
-        v_R_Kwota=Numbers.Round(Numbers.div(v_KwotaDoRozbicia.wartosc, P_IloscRat), 12, 0);
+        v_R_Kwota=(long)Numbers.Round(Numbers.div(v_KwotaDoRozbicia.wartosc, P_IloscRat), 12, 0);
         // Interest per instalment is left unrounded. Its remainder is likewise moved to the first
         // instalment.
         v_R_KwotaOdsetek.wartosc=Numbers.div(v_Nowe_Odsetki.wartosc, P_IloscRat);

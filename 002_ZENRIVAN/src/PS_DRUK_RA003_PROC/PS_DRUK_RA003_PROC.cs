@@ -134,11 +134,11 @@ namespace ZENRIVAN.PS_DRUK_RA003_PROC {
         // UpdateHandle Methods
 		public event EventHandler eventUpdate_P_Status;
         private void _EventUpdate_P_Status(){
-            if(eventUpdate_P_Status!=null)(eventUpdate_P_Status)(this,null);
+            if(eventUpdate_P_Status!=null)eventUpdate_P_Status(this,null);
         }
 		public event EventHandler eventUpdate_P_Klucz;
         private void _EventUpdate_P_Klucz(){
-            if(eventUpdate_P_Klucz!=null)(eventUpdate_P_Klucz)(this,null);
+            if(eventUpdate_P_Klucz!=null)eventUpdate_P_Klucz(this,null);
         }
         //###hsStart
         private void RowInitialize() {

@@ -154,37 +154,37 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
             reflect = new FieldStack(this, true);
             data_P_Operator.Register(reflect, "[P Operator]");
             reflect.Register("v-Program", null, typeof(string),
-                GetValue: delegate()
+                delegate()
                 {
                     return v_Program;
                 },
-                SetValue: delegate(object val)
+                delegate(object val)
                 {
                     v_Program = (string)val;
                 },
-                SetValueRaw: delegate(object val)
+                delegate(object val)
                 {
                     field_v_Program = (string)val;
                 },
-                IsDirty: delegate()
+                delegate()
                 {
                     return isDirty_v_Program;
                 }
             );
             reflect.Register("v-Linia NAGL", null, typeof(string),
-                GetValue: delegate()
+                delegate()
                 {
                     return v_Linia_NAGL;
                 },
-                SetValue: delegate(object val)
+                delegate(object val)
                 {
                     v_Linia_NAGL = (string)val;
                 },
-                SetValueRaw: delegate(object val)
+                delegate(object val)
                 {
                     field_v_Linia_NAGL = (string)val;
                 },
-                IsDirty: delegate()
+                delegate()
                 {
                     return isDirty_v_Linia_NAGL;
                 }

@@ -9,6 +9,7 @@ namespace ZENRIVAN.Porownanie_kwot_dysp_PROC
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
+    using Lang = KMPRuntime.Lang;
     using ZENRIVAN;
     using ZENRIVAN.iCentr;
     using ZENRIVAN.Model;

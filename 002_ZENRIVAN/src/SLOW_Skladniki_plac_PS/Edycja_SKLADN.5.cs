@@ -7,64 +7,6 @@ using System.Data.SqlClient;
 
 namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
     public partial class Edycja_SKLADN : Form {
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
-        private KMPRuntime.UI.WideLabel LabelSymbol_skladnika;
-        private KMPRuntime.UI.TextEditor EditV_Symbol_K_Kod_ze_slownika;
-        private KMPRuntime.UI.WideLabel LabelNazwa;
-        private KMPRuntime.UI.TextEditor EditV_Nazwa_Nazwa;
-        private KMPRuntime.UI.WideLabel LabelNazwa_skrocona;
-        private KMPRuntime.UI.TextEditor EditV_Nazwa_skrocona_K_Nazwa_skrocona;
-        private KMPRuntime.UI.WideLabel LabelRodzaj_skladnika;
-        private KMPRuntime.UI.WideLabel LabelTyp_skladnika;
-        private KMPRuntime.UI.TextEditor EditV_Typ_skladnika;
-        private KMPRuntime.UI.WideLabel LabelJednostka_monetarna;
-        private KMPRuntime.UI.TextEditor EditV_Waluta_Waluta;
-        private KMPRuntime.UI.WideLabel LabelEmpty_Name;
-        private KMPRuntime.UI.WideLabel LabelDrukowac_na_angazu;
-        private KMPRuntime.UI.WideLabel LabelPisac_slownie;
-        private KMPRuntime.UI.WideLabel LabelSkladnik_BRUTTO;
-        private KMPRuntime.UI.WideLabel LabelWylacznosc_KADR;
-        private KMPRuntime.UI.WideLabel LabelKolejnosc_obliczania;
-        /// <summary>
-        /// Limited to whole numbers from 0 to 99 by its Minimum and Maximum.
-        /// </summary>
-        private KMPRuntime.UI.NumberEditor Editv_Kolejnosc_oblicz;
-        private KMPRuntime.UI.WideLabel LabelRodzaj_przychodu;
-        private KMPRuntime.UI.TextEditor Editv_Rodz_przychodu_K_Kod_ze_slownika;
-        private KMPRuntime.UI.WideLabel LabelEmpty_Name_1;
-        private KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO;
-        private KMPRuntime.UI.TextEditor EditV_Symbol_DRAMERO_K_Kod_ze_slownika;
-        private KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO_korekta;
-        private KMPRuntime.UI.TextEditor Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika;
-        private KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO_nieplatne;
-        private KMPRuntime.UI.TextEditor Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika;
-        private KMPRuntime.UI.WideLabel LabelSkladnik_kwartalny;
-        private KMPRuntime.UI.WideLabel LabelSkladnik_roczny;
-        private KMPRuntime.UI.WideLabel LabelDotyczy_potracen_sadowych_i_komorniczych;
-        /// <summary>
-        /// DropDownList allows only the three listed kinds. Handlers that read the selected index
-        /// depend on the item order: quantity, value, other.
-        /// </summary>
-        private System.Windows.Forms.ComboBox ComboBoxv_Rodzaj_skladnika_K_Rodzaj_skladnika;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_druk_na_angazu_Tak_Nie;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_pisac_slownie_Tak_Nie;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_skladn_brutto_Tak_Nie;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_wylacznosc_KAD_Tak_Nie;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_kwartalny_Tak_Nie;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_roczny_Tak_Nie;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxV_Czy_potr_sadowe_Tak_Nie;
-        private KMPRuntime.UI.WideButton ButtonOK;
-        private KMPRuntime.UI.WideButton ButtonAnuluj;
-        /// <summary>
-        /// Kept off-screen at (-500, -500) and reached only through the tab order. Its TabIndex of
-        /// 62 follows OK (59), so tabbing past OK fires its Enter handler, which ends the record.
-        /// </summary>
-        private KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-        /// <summary>
-        /// Also parked off-screen, with TabIndex 0 and no handlers attached here.
-        /// </summary>
-        private KMPRuntime.UI.CursorParkControl recordInitControl;
-
         /// <summary>
         /// Builds the edit form. Tab order runs by TabIndex, not by the order controls are added:
         /// fields go from symbol (3) through the court-deduction flag (36) to OK (59). Labels, the

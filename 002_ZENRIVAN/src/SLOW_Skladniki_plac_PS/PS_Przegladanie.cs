@@ -72,11 +72,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 		{
 			get
 			{
-				return Str(VS_Zanalazlem, format_VS_Zanalazlem);
+				return Language.Str(VS_Zanalazlem, format_VS_Zanalazlem);
 			}
 			set
 			{
-				VS_Zanalazlem = ValBool(value, format_VS_Zanalazlem, null, false);
+				VS_Zanalazlem = Language.ValBool(value, format_VS_Zanalazlem, null, false);
 			}
 		}
 
@@ -130,8 +130,8 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 		{
 			// Sets the found flag when the trimmed search text occurs in either the name or the
 			// code; the same trimmed text is checked against both.
-			VS_Zanalazlem = SIndexOf(tableSLOW_skladniki_plac.NAZWA, STrim(parent.VE_Nazwa.Nazwa)) > 0 ||
-				SIndexOf(tableSLOW_skladniki_plac.KOD, STrim(parent.VE_Nazwa.Nazwa)) > 0;
+			VS_Zanalazlem = SIndexOf(tableSLOW_skladniki_plac.NAZWA, Strings.STrim(parent.VE_Nazwa.Nazwa)) > 0 ||
+				SIndexOf(tableSLOW_skladniki_plac.KOD, Strings.STrim(parent.VE_Nazwa.Nazwa)) > 0;
 		}
 
 		private void RowFinalize()

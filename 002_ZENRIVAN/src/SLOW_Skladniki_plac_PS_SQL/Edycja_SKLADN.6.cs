@@ -185,7 +185,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 			this.EditV_Typ_skladnika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			this.EditV_Typ_skladnika.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EditV_Typ_skladnika.Location = new System.Drawing.Point(161, 120);
-			this.EditV_Typ_skladnika.Mask = this.format_V_Typ_skladnika;
+			this.EditV_Typ_skladnika.Mask = format_V_Typ_skladnika;
 			this.EditV_Typ_skladnika.Name = "EditV_Typ_skladnika";
 			this.EditV_Typ_skladnika.Size = new System.Drawing.Size(40, 18);
 			this.EditV_Typ_skladnika.TabIndex = 13;

@@ -287,20 +287,20 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
 			tableTabele_sklad_placLink4.SetWhereFilter("(Kod_skladnika = @Kod_skladnikaMin) AND (DateAdd(day, (Case When Data_zmiany > 639906 Then Data_zmiany Else 639906 End) - 693961, '01/01/1901') >= @Data_zmianyMin)");
 			// Link4 reads only row 0, so this descending key order decides which qualifying record
 			// is taken.
-			tableTabele_sklad_placLink4.SetOrder(tableTabele_sklad_placLink4.GetKey(1, descending: true));
+			tableTabele_sklad_placLink4.SetOrder(tableTabele_sklad_placLink4.GetKey(1, false));
 			DataSource4tableTabele_sklad_plac = tableTabele_sklad_placLink4.GetSource();
 			tableTabele_sklad_placLink10.SetFields("Kod_skladnika,Data_zmiany,Wartosc");
 			tableTabele_sklad_placLink10.CreateTable();
 			// Link10 has no date filter and sorts ascending, so its row 0 is the component's first
 			// record. It is the fallback when link4 finds nothing.
 			tableTabele_sklad_placLink10.SetWhereFilter("(Kod_skladnika = @Kod_skladnikaMin)");
-			tableTabele_sklad_placLink10.SetOrder(tableTabele_sklad_placLink10.GetKey(1, descending: false));
+			tableTabele_sklad_placLink10.SetOrder(tableTabele_sklad_placLink10.GetKey(1, true));
 			DataSource10tableTabele_sklad_plac = tableTabele_sklad_placLink10.GetSource();
 		}
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', useAsNext: true, useAsPrevious: true, resetBindControls: true, allowSelectModeShortcuts: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -118,7 +118,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac {
             base.TextField(0,0,13,1,"... c.d. str.");
             // The page number is right-aligned in four columns, so a number longer than four
             // digits will not fit the field.
-            base.TextField(14,0,4,1,((string)(data[0])),TextOutputForm.HorizontalAlign.ALIGN_RIGHT);
+            base.TextField(14,0,4,1,((string)(data[0])),TextOutputForm.HorizontalAlign.Right);
             // The single column at 18 sits right after the page number and holds data[1]; it is
             // not read back.
             base.TextField(18,0,1,1,((string)(data[1])));
@@ -165,7 +165,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac {
             base.TextField(17,0,10,1,((string)(data[0])));
             // The value is right-aligned in eight columns ending at 39, which keeps it clear of
             // the box border at column 42.
-            base.TextField(32,0,8,1,((string)(data[1])),TextOutputForm.HorizontalAlign.ALIGN_RIGHT);
+            base.TextField(32,0,8,1,((string)(data[1])),TextOutputForm.HorizontalAlign.Right);
         }
 
         public override void Read() {

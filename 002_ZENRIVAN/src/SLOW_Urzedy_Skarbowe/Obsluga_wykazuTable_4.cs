@@ -42,7 +42,7 @@ namespace ZENRIVAN.SLOW_Urzedy_Skarbowe
         public KMPRuntime.Lang.FieldStack reflect;
         public bool dbInit = true;
         private DataFilter dataFilter;
-        [ParentProgram(ProgramOwnsInstance=false, Mapped=false)] 
+        [ParentProgram(false, false)] 
         public Obsluga_wykazu parentTask;
         private System.Windows.Forms.Panel DataPanel;
         private VScrollBar DataScroll;

@@ -30,7 +30,7 @@ public class Report_Wydruk_Linia_12 : TextOutputForm {
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
     {
         TextField (18, 0, 3, 1, (string) ((object[]) record.Data) [0]);
-        TextField (32, 0, 5, 1, (string) ((object[]) record.Data) [1], HorizontalAlign. RIGHT);
+        TextField (32, 0, 5, 1, (string) ((object[]) record.Data) [1], HorizontalAlign.Right);
         TextField (45, 0, 10, 1, (string) ((object[]) record.Data) [2]);
         TextField (55, 0, 16, 1, (string) ((object[]) record.Data) [3]);
     }

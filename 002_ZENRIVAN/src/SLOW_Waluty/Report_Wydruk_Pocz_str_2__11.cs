@@ -31,7 +31,7 @@ public class Report_Wydruk_Pocz_str_2__11 : TextOutputForm {
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
     {
         TextField (0, 0, 13, 1, "... c.d. str.");
-        TextField (14, 0, 4, 1, (string) ((object[]) record.Data) [0], HorizontalAlign. RIGHT);
+        TextField (14, 0, 4, 1, (string) ((object[]) record.Data) [0], HorizontalAlign.Right);
         TextField (18, 0, 1, 1, (string) ((object[]) record.Data) [1]);
         TextField (60, 1, 17, 1, (string) ((object[]) record.Data) [2]);
         TextField (0, 2, 77, 1, (string) ((object[]) record.Data) [3]);

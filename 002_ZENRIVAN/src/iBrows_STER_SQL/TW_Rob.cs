@@ -62,10 +62,10 @@ private const string format_v_Numer = "##########";
 public long field_v_Numer;
 public bool isDirty_v_Numer;
 
-public string field_v_Pom = Language.ZeroStr("",format_v_Pom);
+public string field_v_Pom = ZeroStr("",format_v_Pom);
 public bool isDirty_v_Pom;
 
-public string field_v_POM_2 = Language.ZeroStr("",format_v_POM_2);
+public string field_v_POM_2 = ZeroStr("",format_v_POM_2);
 public bool isDirty_v_POM_2;
 //-------------table's fields-<-------------------
 
@@ -126,9 +126,9 @@ public virtual string v_Pom
         // Values are normalized with ZeroStr against the field format before they are compared and
         // stored. Assigning the same text again therefore neither marks the field dirty nor raises
         // the event.
-        if (field_v_Pom!=Language.ZeroStr(value,format_v_Pom))
+        if (field_v_Pom!=ZeroStr(value,format_v_Pom))
             {
-            field_v_Pom=Language.ZeroStr(value,format_v_Pom);
+            field_v_Pom=ZeroStr(value,format_v_Pom);
             isDirty_v_Pom=true;
             onUpdate_v_Pom?.Invoke(this, null);
             }
@@ -144,9 +144,9 @@ public virtual string v_POM_2
         }
     set
         {
-        if (field_v_POM_2!=Language.ZeroStr(value,format_v_POM_2))
+        if (field_v_POM_2!=ZeroStr(value,format_v_POM_2))
             {
-            field_v_POM_2=Language.ZeroStr(value,format_v_POM_2);
+            field_v_POM_2=ZeroStr(value,format_v_POM_2);
             isDirty_v_POM_2=true;
             onUpdate_v_POM_2?.Invoke(this, null);
             }
@@ -189,8 +189,8 @@ public virtual string Formatv_POM_2 { get { return format_v_POM_2; } }
 
 public virtual string v_Numer_String
     {
-    get { return Language.Str(v_Numer, format_v_Numer); }
-    set { v_Numer = Language.ValLong(value, format_v_Numer, null, 0L); }
+    get { return Str(v_Numer, format_v_Numer); }
+    set { v_Numer = ValLong(value, format_v_Numer, null, 0L); }
     }
 public event EventHandler eventUpdate_v_Numer {add {onUpdate_v_Numer+=value;} remove {onUpdate_v_Numer-=value;} }
 	private event EventHandler onUpdate_v_Numer;
@@ -246,11 +246,11 @@ void RowFinalize()
          // Takes the part of the trimmed path after its last separator, found by searching the
          // reversed string. The separator is "/" when the parent's system flag is "U" and a
          // backslash otherwise. For example, "/dane/psFIL012.dat" gives "psFIL012.dat".
-         v_POM_2= Strings.RightSubstring(Strings.STrim(v_Pom), Strings.SIndexOf(Strings.Reverse(Strings.STrim(v_Pom)),Strings.StrEquals(parent.v_SYSTEM,"U")?"/":"\\")-1);
+         v_POM_2= RightSubstring(STrim(v_Pom), SIndexOf(Reverse(STrim(v_Pom)),StrEquals(parent.v_SYSTEM,"U")?"/":"\\")-1);
          // A table is handed on only when its name is non-blank, the name starts with "psFIL", and
          // the file part does not hold "FIL" at the position tested here. All three tests must
          // pass.
-         if(!Strings.StrEquals(Strings.STrim(v_Pom),"") && !Strings.StrEquals(Strings.SSubstring(v_POM_2, 3, 3),"FIL") && Strings.SIndexOf(TableName(v_Numer), "psFIL") == 0)
+         if(!StrEquals(STrim(v_Pom),"") && !StrEquals(SSubstring(v_POM_2, 3, 3),"FIL") && SIndexOf(TableName(v_Numer), "psFIL") == 0)
             {
               // A new child task is created for every eligible table. Any child kept from an
               // earlier row is replaced without being terminated.
@@ -268,7 +268,7 @@ void RowFinalize()
 void InitDatabaseNames()
     {
     // The working printout table is bound to the parent's working file for the whole run.
-    ZENRIVAN.Model.TableROB_Ed_AK.SetSource(Strings.STrim(parent.v_PLIK_Roboczy.Pelny_plik));
+    ZENRIVAN.Model.TableROB_Ed_AK.SetSource(STrim(parent.v_PLIK_Roboczy.Pelny_plik));
     }
 
 public virtual void     Run()

@@ -61,11 +61,11 @@ public KMPRuntime.Lang.FieldStack reflect;
 public ZENRIVAN.Model.TableROB_Ed_AK tableROB_Ed_AKLink2=new ZENRIVAN.Model.TableROB_Ed_AK();
 
 private const string format_P_Pom = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-public string field_P_Pom = Language.ZeroStr("",format_P_Pom);
+public string field_P_Pom = ZeroStr("",format_P_Pom);
 public bool isDirty_P_Pom;
 
 private const string format_v_POM_Nazwa_bazy = "XXXXXXXXXX";
-public string field_v_POM_Nazwa_bazy = Language.ZeroStr("",format_v_POM_Nazwa_bazy);
+public string field_v_POM_Nazwa_bazy = ZeroStr("",format_v_POM_Nazwa_bazy);
 public bool isDirty_v_POM_Nazwa_bazy;
 //-------------table's fields-<-------------------
 
@@ -101,9 +101,9 @@ public virtual string P_Pom
         }
     set
         {
-        if (field_P_Pom!=Language.ZeroStr(value,format_P_Pom))
+        if (field_P_Pom!=ZeroStr(value,format_P_Pom))
             {
-            field_P_Pom=Language.ZeroStr(value,format_P_Pom);
+            field_P_Pom=ZeroStr(value,format_P_Pom);
             isDirty_P_Pom=true;
             onUpdate_P_Pom?.Invoke(this, null);
             }
@@ -119,9 +119,9 @@ public virtual string v_POM_Nazwa_bazy
         }
     set
         {
-        if (field_v_POM_Nazwa_bazy!=Language.ZeroStr(value,format_v_POM_Nazwa_bazy))
+        if (field_v_POM_Nazwa_bazy!=ZeroStr(value,format_v_POM_Nazwa_bazy))
             {
-            field_v_POM_Nazwa_bazy=Language.ZeroStr(value,format_v_POM_Nazwa_bazy);
+            field_v_POM_Nazwa_bazy=ZeroStr(value,format_v_POM_Nazwa_bazy);
             isDirty_v_POM_Nazwa_bazy=true;
             onUpdate_v_POM_Nazwa_bazy?.Invoke(this, null);
             }
@@ -191,8 +191,8 @@ void RowFinalize()
     {
      // Takes the base file name from the path the caller passed in. "/" is treated as the
      // separator only when it appears after the first character; otherwise a backslash is used.
-     v_POM_Nazwa_bazy= Strings.RightSubstring(Strings.STrim(P_Pom), Strings.SIndexOf(Strings.Reverse(Strings.STrim(P_Pom)),Strings.SIndexOf(P_Pom,"/")>0?"/":"\\")-1);
-    if(Strings.StrEquals(Strings.STrim(v_POM_Nazwa_bazy),""))
+     v_POM_Nazwa_bazy= RightSubstring(STrim(P_Pom), SIndexOf(Reverse(STrim(P_Pom)),SIndexOf(P_Pom,"/")>0?"/":"\\")-1);
+    if(StrEquals(STrim(v_POM_Nazwa_bazy),""))
        {
        v_POM_Nazwa_bazy  = TableName(parent.v_Numer);
        }
@@ -200,14 +200,14 @@ void RowFinalize()
     tableROB_Ed_AKLink2.LINIA.Linia_wydruku= v_POM_Nazwa_bazy;
     // Writes the table number into the printout line at position 180 with width 3. Numbers above
     // 999 will not fit that mask.
-    tableROB_Ed_AKLink2.LINIA.Linia_wydruku= Strings.SReplace(tableROB_Ed_AKLink2.LINIA.Linia_wydruku,Language.Str(parent.v_Numer,"###"),180,3);
+    tableROB_Ed_AKLink2.LINIA.Linia_wydruku= SReplace(tableROB_Ed_AKLink2.LINIA.Linia_wydruku,Str(parent.v_Numer,"###"),180,3);
     }
 
 void InitDatabaseNames()
     {
     // The source comes from the grandparent's working file, which is the same file the parent task
     // bound.
-    ZENRIVAN.Model.TableROB_Ed_AK.SetSource(Strings.STrim(parent.parent.v_PLIK_Roboczy.Pelny_plik));
+    ZENRIVAN.Model.TableROB_Ed_AK.SetSource(STrim(parent.parent.v_PLIK_Roboczy.Pelny_plik));
     }
 void InitDatabase()
     {
@@ -248,7 +248,7 @@ public virtual void     Run(string ParamP_Pom)
     {
     // The parameter is stored directly in the backing field, bypassing the setter, so no dirty
     // flag is set and no event is raised.
-    field_P_Pom=Language.ZeroStr(ParamP_Pom,FormatP_Pom);
+    field_P_Pom=ZeroStr(ParamP_Pom,FormatP_Pom);
     Run();
     }
 

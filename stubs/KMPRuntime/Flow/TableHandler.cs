@@ -21,10 +21,7 @@ namespace KMPRuntime.Flow
 		private readonly ExecutionControl executionControl;
 		private readonly ScrollBar scroll;
 		private readonly DataFilter dataFilter;
-		private readonly DataEngine dataEngine;
-		private readonly BoolDelegate range;
 		private readonly BoolDelegate locate;
-		private readonly BoolDelegate setupRowsPosition;
 		private readonly BoolDelegateInt dataInitialize;
 		private readonly DelegateIntInt initializeRow;
 		private readonly int rows;
@@ -36,10 +33,7 @@ namespace KMPRuntime.Flow
 			this.executionControl = executionControl;
 			this.scroll = scroll;
 			this.dataFilter = dataFilter;
-			this.dataEngine = dataEngine;
-			this.range = range;
 			this.locate = locate;
-			this.setupRowsPosition = setupRowsPosition;
 			this.dataInitialize = dataInitialize;
 			this.initializeRow = initializeRow;
 			this.rows = rows;
@@ -55,7 +49,7 @@ namespace KMPRuntime.Flow
 		}
 
 		/// <summary>
-		/// Sets the scroll range to the filtered rows and selects a record: the one a search found, else with
+		/// Sets the scroll range to the rows of the filter and selects a record: the one a search found, else with
 		/// findRow the first that Locate accepts (the last when none does), else the one selected before. The
 		/// visible rows are filled for that window. False when the browse holds no record.
 		/// </summary>

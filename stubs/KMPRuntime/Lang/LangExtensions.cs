@@ -2,6 +2,7 @@
 // `x.Str(fmt)`, `s.ValBool(fmt)`, `s.STrim()` ...) that Model and the programs call; each hands on to the
 // static function of Language, Strings, Numbers or Dates, which files with `using static` call by name.
 using System;
+using System.Windows.Forms;
 
 namespace KMPRuntime.Lang
 {
@@ -55,5 +56,9 @@ namespace KMPRuntime.Lang
 		public static string DateToString(this DateTime date, string format) { return Dates.DateToString(date, format); }
 		public static string TimeToString(this TimeSpan time, string format) { return Dates.TimeToString(time, format); }
 		public static string TimeToString(this DateTime time, string format) { return Dates.TimeToString(time, format); }
+	
+		public static int SIndexOf(this string value, string part) { return Strings.SIndexOf(value, part); }
+		public static bool IsEventKey(this string key, string eventName) { return Keyboard.IsEventKey(key, eventName); }
+		public static bool AcceptsKey(this string key, Control control) { return Keyboard.AcceptsKey(key, control); }
 	}
 }
