@@ -1,5 +1,7 @@
 using System;
 using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using TableNames = ZENRIVAN.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC;
 using Xunit;
 
 namespace ZENRIVAN.Tests
@@ -54,6 +56,24 @@ namespace ZENRIVAN.Tests
             Assert.Equal(4, all.RowCount());
             Assert.Equal(DBNull.Value, all.ReadRow(0)[0]);
             Assert.False(all.HasRow(4));
+        }
+
+        [Fact]
+        public void TableNumbersOfTheProgramsListStandForTheTableClassesTables()
+        {
+            var names = TableNames.Provide(null);
+            names.Run(212, "", "");
+            Databases.Register(212, names.RET_DBname, names.RET_NazwaTabeli);
+            // "ROB DRUK-RA" of INFRA_ROB is the table of TableROB_DRUK_RA.
+            Assert.Equal("ps_rob26", Databases.TableName(212));
+            Assert.Equal("", Databases.TableName(100));
+
+            // A work table kept under a name of its own, as the printouts drop theirs.
+            new DataEngine("INFRA_ROB", "CREATE TABLE IF NOT EXISTS [test_rob] (a int); INSERT INTO [test_rob] VALUES (1), (2)").Execute();
+            Assert.True(Databases.TableExists(212, "test_rob"));
+            Assert.Equal(2L, Databases.TableRows(212, "test_rob"));
+            Assert.True(Databases.TableDrop(212, "test_rob"));
+            Assert.False(Databases.TableExists(212, "test_rob"));
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace ZENRIVAN.Tests
             var report = new TextOutputEngine(this, file, false, true);
             new Row();
             report.Append(typeof(Row), new object[] { "Kowalski", "12,50" }, new object[0], new object[0]);
-            report.Append(typeof(Row), new object[] { "Nowakowska-Wiśniewska", "1.234,00" }, new object[0], new object[0]);
+            report.Append(typeof(Row), "Nowakowska-Wiśniewska", "1.234,00");
             report.Generate();
             var more = new TextOutputEngine(this, file, true, true);
             more.Append(typeof(Row), new object[] { "Suma", "1.246,50" }, new object[0], new object[0]);

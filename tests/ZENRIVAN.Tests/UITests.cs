@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPAutoTest;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Xunit;
 
@@ -72,6 +75,70 @@ namespace ZENRIVAN.Tests
 			// A number past Maximum is kept at Maximum.
 			Assert.Equal(9999999m, number.Value);
 			Assert.Equal(new DateTime(2012, 11, 30), day.Value);
+		}
+
+		/// <summary>A task window as the programs make them: its fields in reflect, an editor named after each.</summary>
+		private class Task : Form
+		{
+			public FieldStack reflect;
+			public string Nazwa = "";
+			public decimal Kwota;
+			public TextEditor Editv_Nazwa = new TextEditor { Name = "Editv_Nazwa" };
+			public NumberEditor Editv_Kwota = new NumberEditor { Name = "Editv_Kwota", Top = 30 };
+
+			public Task()
+			{
+				reflect = new FieldStack(this, false);
+				reflect.Register("v-Nazwa", null, typeof(string), () => Nazwa, v => Nazwa = (string)v, () => false);
+				reflect.Register("v-Kwota", null, typeof(decimal), () => Kwota, v => Kwota = (decimal)v, () => false);
+				Controls.Add(Editv_Nazwa);
+				Controls.Add(Editv_Kwota);
+			}
+		}
+
+		[Fact]
+		public void FieldEnteredInATaskIsTheOneThatAProgramCalledFromItReadsAndSets()
+		{
+			Task task = new Task();
+			ExecutionControl control = new ExecutionControl('M');
+			int entered = 0;
+			string type = null;
+			control.FormInitMethod = delegate
+			{
+				task.ActiveControl = task.Editv_Kwota;
+				entered = task.reflect.FieldInp(0);
+				// As iZe_schowka, which the main program's Ctrl+V calls: generation 1 is the task being worked in.
+				FieldStack program = new FieldStack(new object(), true);
+				type = program.FieldType(program.FieldInp(1));
+				program.FieldSetCurr(program.FieldInp(1), 12.5m);
+				task.Close();
+			};
+			control.ShowDialog(task);
+			Assert.Equal(task.reflect.FieldNum(2), entered);
+			Assert.Equal("N", type);
+			Assert.Equal(12.5m, task.Kwota);
+		}
+
+		[Fact]
+		public void PrintoutViewerShowsTheRecordsInTheOrderTheProgramSendsThem()
+		{
+			WideButton print = new WideButton { Text = "&Drukuj" };
+			print.Click += delegate
+			{
+				GUIOutputEngine printout = new GUIOutputEngine(this, "PS.Test", "Report_Naglowek_stronyHeader", null);
+				object[] page = { "Zestawienie" };
+				printout.Append("PS.Test", "Report_Naglowek", new object[] { "FIRMA", "Zestawienie do 12/2012, emeryci" }, page);
+				printout.Append("PS.Test", "Report_Rekord", new object[] { "  1", "    2280,00" }, page);
+				printout.Append("PS.Test", "Report_Koniec_wydruku", new object[] { "    2280,00" }, page);
+				printout.Generate();
+			};
+			TestEngine engine = Run(Window("Wydruki", print), Script("viewer", new TestButtonPress("Drukuj"),
+				new TestTitleCheck(GUIOutputEngine.ViewerTitle),
+				new TestGUIReport(0, new[] { null, "12/2012" }, true),
+				new TestGUIReport(1, new[] { "1", "2280,00" }),
+				new TestGUIReport(2, new[] { "2280,00" }),
+				new TestNot(new TestGUIReport(3, new string[0])), TestKeyDown.Esc(), new TestTitleCheck("Wydruki")));
+			Assert.Empty(engine.Failures);
 		}
 
 		[Fact]

@@ -203,10 +203,10 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 			table_5_TPKLink46.eventUpdate_TP_pola_TPK += new EventHandler(BindControls);
 			table_5_TPKLink46.eventUpdate_Rozrachunkowe += new EventHandler(BindControls);
 			table_5_TPKLink46.eventUpdate_Waluta += new EventHandler(BindControls);
-			aqtd += new EventHandler(BindControls);
-			aqte += new EventHandler(BindControls);
-			aqtf += new EventHandler(BindControls);
-			aqtg += new EventHandler(BindControls);
+			eventUpdate_v_KL_Dokumenty_handlers += new EventHandler(BindControls);
+			eventUpdate_v_KL_Wybor_konta_handlers += new EventHandler(BindControls);
+			eventUpdate_v_KL_Drukuj_handlers += new EventHandler(BindControls);
+			eventUpdate_v_Koniec_handlers += new EventHandler(BindControls);
 			// Subscribes to the parent form's events. The parent publisher then holds a reference
 			// to this form until UnregisterUpdateHandlers runs, so skipping that call keeps this
 			// form alive and still reacting to the parent's changes.
@@ -266,10 +266,10 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 			table_5_TPKLink46.eventUpdate_TP_pola_TPK -= new EventHandler(BindControls);
 			table_5_TPKLink46.eventUpdate_Rozrachunkowe -= new EventHandler(BindControls);
 			table_5_TPKLink46.eventUpdate_Waluta -= new EventHandler(BindControls);
-			aqtd -= new EventHandler(BindControls);
-			aqte -= new EventHandler(BindControls);
-			aqtf -= new EventHandler(BindControls);
-			aqtg -= new EventHandler(BindControls);
+			eventUpdate_v_KL_Dokumenty_handlers -= new EventHandler(BindControls);
+			eventUpdate_v_KL_Wybor_konta_handlers -= new EventHandler(BindControls);
+			eventUpdate_v_KL_Drukuj_handlers -= new EventHandler(BindControls);
+			eventUpdate_v_Koniec_handlers -= new EventHandler(BindControls);
 			// The parent subscriptions are the ones that matter most to remove, since the parent
 			// form may outlive this screen.
 			parent.P_Miesiac.eventUpdate_Miesiac -= new EventHandler(BindControls);

@@ -121,9 +121,9 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD
         private void RegisterFields()
         {
             reflect = new FieldStack(this, false);
-            reflect.Register("v-Konto FK", null, typeof(String), () => { return v_Konto_FK; }, (val) => { v_Konto_FK = (String)val; }, (val) => { field_v_Konto_FK = (String)val; }, () => { return isDirty_v_Konto_FK; }, null, null);
+            reflect.Register("v-Konto FK", null, typeof(String), () => { return v_Konto_FK; }, (val) => { v_Konto_FK = (String)val; }, (val) => { field_v_Konto_FK = (String)val; }, () => { return isDirty_v_Konto_FK; });
             data_v_Plik_ROB.Register(reflect, "v-Plik ROB");
-            reflect.Register("v-Czy OK rok w FK ?", null, typeof(Boolean), () => { return v_Czy_OK_rok_w_FK_; }, (val) => { v_Czy_OK_rok_w_FK_ = (Boolean)val; }, (val) => { field_v_Czy_OK_rok_w_FK_ = (Boolean)val; }, () => { return isDirty_v_Czy_OK_rok_w_FK_; }, null, null);
+            reflect.Register("v-Czy OK rok w FK ?", null, typeof(Boolean), () => { return v_Czy_OK_rok_w_FK_; }, (val) => { v_Czy_OK_rok_w_FK_ = (Boolean)val; }, (val) => { field_v_Czy_OK_rok_w_FK_ = (Boolean)val; }, () => { return isDirty_v_Czy_OK_rok_w_FK_; });
         }
         private void ResetDirty()
         {
@@ -377,7 +377,7 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD
             reflect = new FieldStack(this, false);
             tableTAB_Powiaz_FS_FK.RegisterRodzajZobowiazania(reflect);
             tableTAB_Powiaz_FS_FK.RegisterKontoFK(reflect);
-            reflect.Register("v-Licz", null, typeof(Int64), () => { return v_Licz; }, (val) => { v_Licz = (Int64)val; }, (val) => { field_v_Licz = (Int64)val; }, () => { return isDirty_v_Licz; }, null, null);
+            reflect.Register("v-Licz", null, typeof(Int64), () => { return v_Licz; }, (val) => { v_Licz = (Int64)val; }, (val) => { field_v_Licz = (Int64)val; }, () => { return isDirty_v_Licz; });
         }
         private void ResetDirty()
         {

@@ -20,18 +20,18 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD {
         public FieldStack                               reflect; 			/// Program field reflection 
         public GUIOutputEngine IOwydruk; 
         
-        public PS.Model.TableK_Udzielone_pozyczki       tableK_Udzielone_pozyczki = new PS.Model.TableK_Udzielone_pozyczki(); 
-        public PS.Model.TableK_HarmonogramSplatSwiadczen tableK_HarmonogramSplatSwiadczenLink30 = new PS.Model.TableK_HarmonogramSplatSwiadczen(); 
+        public ZENRIVAN.Model.TableK_Udzielone_pozyczki       tableK_Udzielone_pozyczki = new ZENRIVAN.Model.TableK_Udzielone_pozyczki(); 
+        public ZENRIVAN.Model.TableK_HarmonogramSplatSwiadczen tableK_HarmonogramSplatSwiadczenLink30 = new ZENRIVAN.Model.TableK_HarmonogramSplatSwiadczen(); 
         
         /// <summary>
            /// v-Data EOM String
            /// </summary>
-           private PS . Model . DataData_STRING data_v_Data_EOM_String = new PS . Model . DataData_STRING () ; 
+           private ZENRIVAN.Model . DataData_STRING data_v_Data_EOM_String = new ZENRIVAN.Model . DataData_STRING () ; 
         /// <summary>
            /// v-Data EOM String
            /// data static getter.
            /// </summary>
-            public virtual PS . Model . DataData_STRING v_Data_EOM_String {
+            public virtual ZENRIVAN.Model . DataData_STRING v_Data_EOM_String {
                 get {
                     return data_v_Data_EOM_String ;
                 }
@@ -229,25 +229,25 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD {
         /// <summary>
            /// v-Są rekordy
            /// </summary>
-           private PS . Model . DataTak_Nie data_v_Sa_rekordy = new PS . Model . DataTak_Nie () ; 
+           private ZENRIVAN.Model . DataTak_Nie data_v_Sa_rekordy = new ZENRIVAN.Model . DataTak_Nie () ; 
         /// <summary>
            /// v-Są rekordy
            /// data static getter.
            /// </summary>
-            public virtual PS . Model . DataTak_Nie v_Sa_rekordy {
+            public virtual ZENRIVAN.Model . DataTak_Nie v_Sa_rekordy {
                 get {
                     return data_v_Sa_rekordy ;
                 }
             }
         public Kartoteka_finansowa TaskKartoteka_finansowa;
         
-        public PS.Stopka_Koniec_wydruku_PROC.Stopka_Koniec_wydruku_PROC ProgStopka_Koniec_wydruku_PROC;
+        public ZENRIVAN.Stopka_Koniec_wydruku_PROC.Stopka_Koniec_wydruku_PROC ProgStopka_Koniec_wydruku_PROC;
         
-        public PS.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public ZENRIVAN.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
         
-        public PS.POZ_Wydruk_PM_002_PROCPR.POZ_Wydruk_PM_002_PROCPR ProgPOZ_Wydruk_PM_002_PROCPR;
+        public ZENRIVAN.POZ_Wydruk_PM_002_PROCPR.POZ_Wydruk_PM_002_PROCPR ProgPOZ_Wydruk_PM_002_PROCPR;
         
-        public PS.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
+        public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
         public Wydruk() {
             RegisterFields();
         }
@@ -505,7 +505,7 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD {
         private void TaskInitialize() {
             // The footer procedure fills in v_Nazwa_SKR before any line is printed, because both
             // the page header and the totals block show it.
-            ProgStopka_Koniec_wydruku_PROC = PS.Stopka_Koniec_wydruku_PROC.Stopka_Koniec_wydruku_PROC.Provide(this);
+            ProgStopka_Koniec_wydruku_PROC = ZENRIVAN.Stopka_Koniec_wydruku_PROC.Stopka_Koniec_wydruku_PROC.Provide(this);
             ProgStopka_Koniec_wydruku_PROC.Run(v_Nazwa_SKR);
             v_Nazwa_SKR = ProgStopka_Koniec_wydruku_PROC.RET_Nazwa_SKR;
             
@@ -517,7 +517,7 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_WYD {
             // Without any printed loan the user only gets the message and no totals block.
             // v_Sa_rekordy is set only in RowInitialize.
             if (!v_Sa_rekordy.Tak_Nie) {
-                ProgiKomunikat_Plus_zabezp_ = PS.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
+                ProgiKomunikat_Plus_zabezp_ = ZENRIVAN.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Brak umów !!!");
                 
             }

@@ -24,7 +24,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
         public bool field_v_Kasowac_;
         public bool isDirty_v_Kasowac_;
         [ParentProgram(false, true)]
-        public PS_Slow_Rodzaje_dokPM_PRF5.Brows parent;
+        public Brows parent;
         public ZENRIVAN.iTN_decyzja.iTN_decyzja ProgiTN_decyzja;
         public DataEngine DataSourcetableSLOW_Rodz_dok_do_pozyczki;
         public ZENRIVAN.Model.TableSLOW_Rodz_dok_do_pozyczki tableSLOW_Rodz_dok_do_pozyczki = new ZENRIVAN.Model.TableSLOW_Rodz_dok_do_pozyczki();
@@ -35,7 +35,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
           RegisterFields();
         }
 
-        public Kasuj(PS_Slow_Rodzaje_dokPM_PRF5.Brows parentControl)
+        public Kasuj(Brows parentControl)
         {
           parent = parentControl;
           RegisterFields();
@@ -142,7 +142,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
           tableSLOW_Rodz_dok_do_pozyczki.ResetDirty();
         }
 
-        public static Kasuj Provide(PS_Slow_Rodzaje_dokPM_PRF5.Brows parentControl)
+        public static Kasuj Provide(Brows parentControl)
         {
             return new Kasuj(parentControl);
         }

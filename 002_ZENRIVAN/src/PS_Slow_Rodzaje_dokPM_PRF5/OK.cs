@@ -18,14 +18,14 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null; 
         [ParentProgram(false, true)]
-        public PS_Slow_Rodzaje_dokPM_PRF5.Edycja parent;
+        public Edycja parent;
 
         public OK()
         {
           RegisterFields();
         }
 
-        public OK(PS_Slow_Rodzaje_dokPM_PRF5.Edycja parentControl)
+        public OK(Edycja parentControl)
         {
           parent = parentControl;
           RegisterFields();
@@ -36,7 +36,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
           reflect = new FieldStack(this, false);
         }
 
-        public static OK Provide(PS_Slow_Rodzaje_dokPM_PRF5.Edycja parentControl)
+        public static OK Provide(Edycja parentControl)
         {
             return new OK(parentControl);
         }

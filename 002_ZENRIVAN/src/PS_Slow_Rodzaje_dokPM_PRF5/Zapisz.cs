@@ -20,7 +20,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null; 
         [ParentProgram(false, true)]
-        public PS_Slow_Rodzaje_dokPM_PRF5.Edycja parent;
+        public Edycja parent;
         DataEngine DataSource0tableSLOW_Rodz_dok_do_pozyczki;
         public ZENRIVAN.Model.TableSLOW_Rodz_dok_do_pozyczki tableSLOW_Rodz_dok_do_pozyczkiLink0 = new ZENRIVAN.Model.TableSLOW_Rodz_dok_do_pozyczki();
 
@@ -29,7 +29,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
           RegisterFields();
         }
 
-        public Zapisz(PS_Slow_Rodzaje_dokPM_PRF5.Edycja parentControl)
+        public Zapisz(Edycja parentControl)
         {
           parent = parentControl;
           RegisterFields();
@@ -57,7 +57,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
           tableSLOW_Rodz_dok_do_pozyczkiLink0.ResetDirty();
         }
 
-        public static Zapisz Provide(PS_Slow_Rodzaje_dokPM_PRF5.Edycja parentControl)
+        public static Zapisz Provide(Edycja parentControl)
         {
             return new Zapisz(parentControl);
         }

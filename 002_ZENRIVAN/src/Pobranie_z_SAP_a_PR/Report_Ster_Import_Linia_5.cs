@@ -4,7 +4,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using ZENRIVAN.Model;
-using ZENRIVAN.Dane_kursanta_żłobki;
 using ZENRIVAN.Pobranie_z_SAP_a_PR;
 
 namespace ZENRIVAN.Pobranie_z_SAP_a_PR

@@ -1477,7 +1477,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
             {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage(Multilanguage.Messages.regularStatusMessagesId);
+                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 

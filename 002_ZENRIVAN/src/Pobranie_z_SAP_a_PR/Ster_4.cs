@@ -1728,7 +1728,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 		
 			// Reading stops at end of file or once v_ESC is set. While CurrentDataRow is still -1
 			// this test is ignored, so the first row always loads.
-			readCondition = Files.EOF(this, 0, 1) || parent.parent.v_ESC;
+			readCondition = KMPRuntime.Report.Files.EOF(this, 0, 1) || parent.parent.v_ESC;
 			if(executionControl.CurrentDataRow != -1)
 			{
 				if(readCondition)

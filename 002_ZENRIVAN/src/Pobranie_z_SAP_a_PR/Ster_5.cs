@@ -579,7 +579,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
             this.executionControl.DisableKeys = true;
             System.Boolean res;
             // The loop ends at end of file or once the user has confirmed stopping with Esc.
-            System.Boolean isEOF = (Files.EOF(this, 0, 1) == true) || (this.parent.parent.v_ESC == true);
+            System.Boolean isEOF = (KMPRuntime.Report.Files.EOF(this, 0, 1) == true) || (this.parent.parent.v_ESC == true);
 
             // The end test applies only after a row has been loaded. While CurrentDataRow is still
             // -1 the first row is always started.

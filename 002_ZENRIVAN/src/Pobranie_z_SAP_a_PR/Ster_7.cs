@@ -648,7 +648,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
       // Keys are disabled while a row loads and re-enabled on every return path.
       this.executionControl.DisableKeys = true;
       // End of file or a yes answer to the Esc question both end the loop.
-      bool isEOF = (Files.EOF(this, 0, 1) || this.parent.parent.v_ESC);
+      bool isEOF = (KMPRuntime.Report.Files.EOF(this, 0, 1) || this.parent.parent.v_ESC);
       // While CurrentDataRow is -1, the end-of-file and Esc tests are ignored, so the first load
       // always proceeds.
       if (this.executionControl.CurrentDataRow != -1) {

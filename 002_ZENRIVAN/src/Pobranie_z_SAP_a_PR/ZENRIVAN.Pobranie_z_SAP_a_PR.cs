@@ -851,7 +851,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
             bool result_DAJ_DANE_ROW;
             // Reading stops on end of file or after a stop answer. When CurrentDataRow is -1, this
             // check is skipped and the row is loaded regardless.
-            bool endOfView = Files.EOF(this, 0, 1) || parent.parent.v_ESC;
+            bool endOfView = KMPRuntime.Report.Files.EOF(this, 0, 1) || parent.parent.v_ESC;
             if (executionControl.CurrentDataRow != -1) {
                 if (endOfView) {
                     executionControl.DisableKeys = false;

@@ -16,7 +16,7 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 		public FieldStack reflect = null;
 		private DataFilter dataFilter = null;
 		[ParentProgram(false, false)]
-		public Prezentacja_LWyplat_PROC.Dolny_brows parentTask;
+		public Dolny_brows parentTask;
 		private System.Windows.Forms.Panel DataPanel;
 		private System.Windows.Forms.VScrollBar DataScroll;
 		private Dolny_browsTableRow[] Rows;

@@ -26,7 +26,7 @@ public class BrowsTable_1 : System.Windows.Forms.UserControl {
   public KMPRuntime.Lang.FieldStack reflect;
   private KMPRuntime.Database.DataFilter  dataFilter;
   [ParentProgram(false, false)]
-  public  TaskClass parentTask;
+  public  Brows parentTask;
   private System.Windows.Forms.Panel DataPanel;
   private System.Windows.Forms.VScrollBar DataScroll;
   private BrowsTable_1Row[] Rows;

@@ -100,7 +100,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		public KMPRuntime.Lang.FieldStack reflect;
 		public bool field_v_Czy_JEST_TAKI_REK_;
 		public bool isDirty_v_Czy_JEST_TAKI_REK_;
-		[ParentProgram(isMain: false, isControl: true)]
+		[ParentProgram(false, true)]
 		public Szukaj_P parent;
 		public ZENRIVAN.Model.Table_5_SL_anal table_5_SL_analLink2 = new ZENRIVAN.Model.Table_5_SL_anal();
 		private ZENRIVAN.Model.DataNZ_konta data_v_Nazwa_anal = new ZENRIVAN.Model.DataNZ_konta();

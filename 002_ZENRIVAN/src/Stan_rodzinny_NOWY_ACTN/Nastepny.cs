@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace ZENRIVAN.Stan_rodzinny_NOWY_ACTN
+namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 {
 	//Program nr 7
 	public class Nastepny

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace ZENRIVAN.Stan_rodzinny_NOWY_DBON
+namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 {
 	//Program nr 4
 	public class Pierwszy_rekord

@@ -32,7 +32,7 @@ namespace ZENRIVAN.Startowy_C_SHARP
         public string field_P_Wersja_Programu = @KMPRuntime.Lang.Language.ZeroStr("", "XXX");
         public bool isDirty_P_Program;
         public bool isDirty_P_Wersja_Programu;
-        [KMPRuntime.Attribute.ParentProgram(isSecurityParent: true, isParentCall: true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public ZENRIVAN.Startowy_C_SHARP.Ustaw_SYSTEM_i_temp TaskUstaw_SYSTEM_i_temp;
         public ZENRIVAN.Startowy_C_SHARP.Baza_DEBUG TaskBaza_DEBUG;
@@ -209,10 +209,10 @@ namespace ZENRIVAN.Startowy_C_SHARP
             executionControl = new KMPRuntime.Flow.ExecutionControl
                 (
                 'Q',
-                isCreateModeEnabled: true,
-                isUpdateModeEnabled: true,
-                isSelectModeEnabled: true,
-                isDeleteModeEnabled: true);
+                true,
+                true,
+                true,
+                true);
             // The control is pushed for the whole run and removed only after Terminate. Child
             // tasks started inside the loop therefore sit above it on the stack.
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
@@ -321,7 +321,7 @@ namespace ZENRIVAN.Startowy_C_SHARP
     /// </summary>
     public class Ustaw_SYSTEM_i_temp
     {
-        [KMPRuntime.Attribute.ParentProgram(isSecurityParent: false, isParentCall: true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public ZENRIVAN.Startowy_C_SHARP.Startowy_C_SHARP parent;
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
@@ -412,10 +412,10 @@ namespace ZENRIVAN.Startowy_C_SHARP
             executionControl = new KMPRuntime.Flow.ExecutionControl
                 (
                 'M',
-                isCreateModeEnabled: true,
-                isUpdateModeEnabled: true,
-                isSelectModeEnabled: true,
-                isDeleteModeEnabled: true);
+                true,
+                true,
+                true,
+                true);
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             // The data source must exist before the first RowLoadData. DataInitialize skips both
             // the query and the read while it is null.
@@ -613,7 +613,7 @@ namespace ZENRIVAN.Startowy_C_SHARP
     /// </summary>
     public class Baza_DEBUG
     {
-        [KMPRuntime.Attribute.ParentProgram(isSecurityParent: false, isParentCall: true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public ZENRIVAN.Startowy_C_SHARP.Startowy_C_SHARP parent;
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
@@ -665,10 +665,10 @@ namespace ZENRIVAN.Startowy_C_SHARP
             executionControl = new KMPRuntime.Flow.ExecutionControl
                 (
                 'M',
-                isCreateModeEnabled: true,
-                isUpdateModeEnabled: true,
-                isSelectModeEnabled: true,
-                isDeleteModeEnabled: true);
+                true,
+                true,
+                true,
+                true);
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             InitDatabase();
             for (int iter = 0; RowLoadData(iter); iter++)
@@ -755,7 +755,7 @@ namespace ZENRIVAN.Startowy_C_SHARP
                     tableVariablesLink0.ResetIdentity();
                     // A missing record gets the same number that was just searched for. Writing it
                     // makes the next start-up find it instead of creating it again.
-                    tableVariablesLink0.Variable_No = (decimal)((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0) + 1);
+                    tableVariablesLink0.Variable_No = (int)((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0) + 1);
                     // New debug records always start with watching off. Existing records keep
                     // their stored Watch value.
                     tableVariablesLink0.Watch = false;

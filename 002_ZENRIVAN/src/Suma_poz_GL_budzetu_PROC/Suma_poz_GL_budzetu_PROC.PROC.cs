@@ -148,7 +148,7 @@ namespace ZENRIVAN.Suma_poz_GL_budzetu_PROC
 			// PozBudzetuSzczegolowa = 0 selects only the main budget lines. Any detail line with a
 			// non-zero sub-position is excluded from the sum.
 			tableSLOW_Budzet.SetWhereFilter("(LpOkresu = @LpOkresuMin) AND (PozBudzetuSzczegolowa = @PozBudzetuSzczegolowaMin)");
-			tableSLOW_Budzet.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Budzet.GetKey(2, Ascending: true)));
+			tableSLOW_Budzet.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Budzet.GetKey(2, true)));
 			DataSourcetableSLOW_Budzet = tableSLOW_Budzet.GetSource();
 			if (DataSourcetableSLOW_Budzet != null)
 			{
@@ -162,7 +162,7 @@ namespace ZENRIVAN.Suma_poz_GL_budzetu_PROC
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', inMenu: true, quit: true, back: true, close: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			// Has to run before the loop, or RowInitialize would add onto whatever RET_Suma held
 			// before the call.

@@ -29,10 +29,10 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 		public bool field_V_Odpowiedz = false;
 		public bool isDirty_V_Odpowiedz = false;
 		[ParentProgram(false, true)]
-		public TABPow_PM_LP_PR.Obsluga_wykazu parent;
+		public Obsluga_wykazu parent;
 		public TableTAB_Powiaz_PM_LP tableTAB_Powiaz_PM_LP = new TableTAB_Powiaz_PM_LP();
 		public DataEngine DataSourcetableTAB_Powiaz_PM_LP;
-		public TABPow_PM_LP_PR.Sprawdz_czy_mozna_kasowac TaskSprawdz_czy_mozna_kasowac;
+		public Sprawdz_czy_mozna_kasowac TaskSprawdz_czy_mozna_kasowac;
 		public ZENRIVAN.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public ZENRIVAN.iTN_decyzja.iTN_decyzja ProgiTN_decyzja;
 		private DataTak_Nie data_v_sa_zapisy = new DataTak_Nie();
@@ -41,7 +41,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 			RegisterFields();
 		}
 
-		public Kasuj(TABPow_PM_LP_PR.Obsluga_wykazu parentControl)
+		public Kasuj(Obsluga_wykazu parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -112,7 +112,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 			tableTAB_Powiaz_PM_LP.ResetDirty();
 		}
 
-		public static Kasuj Provide(TABPow_PM_LP_PR.Obsluga_wykazu parentControl)
+		public static Kasuj Provide(Obsluga_wykazu parentControl)
 		{
 			return new Kasuj(parentControl);
 		}
@@ -121,7 +121,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 		#region HelperProcesses
 		private void TaskInitialize()
 		{
-			TaskSprawdz_czy_mozna_kasowac = TABPow_PM_LP_PR.Sprawdz_czy_mozna_kasowac.Provide(this);
+			TaskSprawdz_czy_mozna_kasowac = Sprawdz_czy_mozna_kasowac.Provide(this);
 			// Passes the parent's current loan type and the current flag. The values read back
 			// afterwards are copied into the parent row and v_sa_zapisy.
 			TaskSprawdz_czy_mozna_kasowac.Run(parent.tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE, v_sa_zapisy.Tak_Nie);

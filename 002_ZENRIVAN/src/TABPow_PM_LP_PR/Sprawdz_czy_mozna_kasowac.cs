@@ -31,7 +31,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 		public string field_PAR_Symbol = Language.ZeroStr("", format_PAR_Symbol);
 		public bool isDirty_PAR_Symbol = false;
 		[ParentProgram(false, true)]
-		public TABPow_PM_LP_PR.Kasuj parent;
+		public Kasuj parent;
 		public TableREJ_DyspozycjaPotrPM tableREJ_DyspozycjaPotrPMLink3 = new TableREJ_DyspozycjaPotrPM();
 		private DataEngine DataSource3tableREJ_DyspozycjaPotrPM;
 		private DataTak_Nie data_RET_jest = new DataTak_Nie();
@@ -42,7 +42,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 			RegisterFields();
 		}
 
-		public Sprawdz_czy_mozna_kasowac(TABPow_PM_LP_PR.Kasuj parentControl)
+		public Sprawdz_czy_mozna_kasowac(Kasuj parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -168,7 +168,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 			tableREJ_DyspozycjaPotrPMLink3.ResetDirty();
 		}
 
-		public static Sprawdz_czy_mozna_kasowac Provide(TABPow_PM_LP_PR.Kasuj parentControl)
+		public static Sprawdz_czy_mozna_kasowac Provide(Kasuj parentControl)
 		{
 			return new Sprawdz_czy_mozna_kasowac(parentControl);
 		}

@@ -33,8 +33,8 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 
         public KMPRuntime.Database.DataEngine DataSourcetableSLOW_Rodzaje_zobowiazan = null;
 
-        public ZENRIVAN.STER_1.STER_1 TaskSTER_1;
-        public ZENRIVAN.Ster.Ster TaskSter;        
+        public STER_1 TaskSTER_1;
+        public STER_1 TaskSter;        
         public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
 
         private System.ComponentModel.IContainer components = null;
@@ -159,7 +159,7 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
             if (TaskSter != null) 
                 TaskSter.Terminate();
             
-            TaskSter = ZENRIVAN.Ster.Ster.Provide(this);
+            TaskSter = STER_1.Provide(this);
             TaskSter.Run(true);  
             
 
@@ -200,7 +200,7 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
             if (TaskSter != null) 
                 TaskSter.Terminate();
             
-            TaskSter = ZENRIVAN.Ster.Ster.Provide(this);
+            TaskSter = STER_1.Provide(this);
             TaskSter.Run();             
             
 

@@ -34,6 +34,7 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
         public string field_v_POCZ_Konto = Language.ZeroStr("", format_v_POCZ_Konto);
         [ParentProgram(false, true)]
         public Brows_sl_zobowiazan parent;
+        public Brows TaskBrows;
 
         public STER_1():base()
         {
@@ -240,6 +241,22 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
             // Each row clears the flag; unless something sets it back to true, the next
             // RowLoadData ends the loop.
             v_Modyfikacja = false;
+            // In preview (called on every row of the obligation list) the accounts window is not
+            // opened, so moving over the list is not blocked by a modal window.
+            if (!P_Czy_podglad_)
+            {
+                if (TaskBrows != null)
+                    TaskBrows.Terminate();
+                TaskBrows = Brows.Provide(this);
+                TaskBrows.Run();
+            }
+        }
+
+        public virtual void Run(bool? ParamP_Czy_podglad_)
+        {
+            if (ParamP_Czy_podglad_ != null)
+                P_Czy_podglad_ = (bool)ParamP_Czy_podglad_;
+            Run();
         }
 
         public virtual void Run()
@@ -260,11 +277,15 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 
         public virtual void Terminate()
         {
+            if (TaskBrows != null)
+                TaskBrows.Terminate();
             CloseForm();
         }
 
         public virtual void CloseForm()
         {
+            if (TaskBrows != null)
+                TaskBrows.CloseForm();
         }
 
         public virtual bool RowLoadData(int RowNumber)
@@ -311,6 +332,8 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 
         public virtual bool ProcessKeys(bool sendKeyBack)
         {
+            if (TaskBrows != null)
+                TaskBrows.ProcessKeys(sendKeyBack);
             return false;
         }
     }

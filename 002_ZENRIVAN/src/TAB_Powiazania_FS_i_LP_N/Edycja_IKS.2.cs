@@ -6,7 +6,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N {
         /// it disables keys while one is being handled.
         /// </summary>
         public KMPRuntime.Flow.ExecutionControl           executionControl           ;
-        [KMPRuntime.Attribute.ParentProgram(external : false, strict : true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Brows                                       parent                     ;
         /// <summary>
         /// One data source per lookup: the benefit type, then one for each of the seven

@@ -723,7 +723,7 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 
         private void InitializeComponent()
         {
-            this.TableEKR_Kody = new Tworzenie_budzetu_PR.EKR_KodyTable();
+            this.TableEKR_Kody = new EKR_KodyTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();

@@ -19,7 +19,7 @@ namespace ZENRIVAN.Wprowadzanie_BO_IKS_PR
 		#pragma warning disable 0169
 		DataFilter dataFilter;
 		#pragma warning restore 0169
-		[ParentProgram(CycledParentCall=false,Constructor=false)]
+		[ParentProgram(false, false)]
 		public Brows parentTask;
 		Panel DataPanel;
 		VScrollBar DataScroll;

@@ -431,7 +431,7 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5 {
         key = Keyboard.PoolKeyBuffer();
         // The main program gets the first chance at the key. If it consumes the key, no local
         // handler sees it.
-        if (Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+        if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
           key = null;
         }
         if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {

@@ -28,7 +28,7 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 		
 		public FieldStack reflect;
 		
-		[ParentProgram(isCopy:false, isReference:true)] public Wybor_pr_LISTA_KADRY_KOP_F5 parent; 
+		[ParentProgram(false, true)] public Wybor_pr_LISTA_KADRY_KOP_F5 parent; 
 		
 		public Czy_rek_w_ROB()
 		{

@@ -37,7 +37,7 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 		public bool field_v_czy_enter;
 		private EventHandler updateHandler_v_czy_enter;
 		public bool isDirty_v_czy_enter;
-		[ParentProgram(isCopy:false, isReference:true)] public Browse parent; 
+		[ParentProgram(false, true)] public Browse parent; 
 		
 		public Zaznaczony()
 		{

@@ -28,7 +28,7 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 		
 		public FieldStack reflect;
 		
-		[ParentProgram(isCopy:false, isReference:true)] public Zaznaczony parent; 
+		[ParentProgram(false, true)] public Zaznaczony parent; 
 		
 		public sprawdz()
 		{

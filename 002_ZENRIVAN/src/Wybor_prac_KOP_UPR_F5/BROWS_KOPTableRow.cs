@@ -43,7 +43,7 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
 			InitializeComponent();
 		}
 
-		public virtual Wybor_prac_KOP_UPR_F5.BROWS_KOPTable Table
+		public virtual BROWS_KOPTable Table
 		{
 			get
 			{

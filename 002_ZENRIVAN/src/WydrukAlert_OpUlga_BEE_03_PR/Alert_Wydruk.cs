@@ -344,7 +344,7 @@ namespace ZENRIVAN.WydrukAlert_OpUlga_BEE_03_PR
             data_v_SuPodatek.Register(reflect, "v-SuPodatek");
         }
 
-        [ParentProgram(assigned: false, synced: true)]
+        [ParentProgram(false, true)]
         public WydrukAlert_OpUlga_BEE_03_PR parent;
 
         public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_Typem = new TableROB_Ogolny_z_Typem();

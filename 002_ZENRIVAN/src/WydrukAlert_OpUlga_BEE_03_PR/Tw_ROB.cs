@@ -15,7 +15,7 @@ namespace ZENRIVAN.WydrukAlert_OpUlga_BEE_03_PR {
 		public WydrukAlert_OpUlga_BEE_03_PR parent;
 		public DataEngine DataSourcetableSPRW_PodatekBEE;
 		private DataEngine DataSource11tableROB_Ogolny_z_Typem;
-		public GR_Podz_kontrach_WYDRUK ProgGR_Podz_kontrach_WYDRUK;
+		public ZENRIVAN.GR_Podz_kontrach_WYDRUK.GR_Podz_kontrach_WYDRUK ProgGR_Podz_kontrach_WYDRUK;
 		public TableSPRW_PodatekBEE tableSPRW_PodatekBEE = new TableSPRW_PodatekBEE();
 		public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink11 = new TableROB_Ogolny_z_Typem();
 

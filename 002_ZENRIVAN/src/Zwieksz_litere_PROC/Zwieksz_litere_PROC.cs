@@ -22,7 +22,7 @@ namespace ZENRIVAN.Zwieksz_litere_PROC
     public bool isDirty_v_lit2;
     public bool isDirty_v_byla_operacja;
     
-    [KMPRuntime.Attribute.ParentProgram(external: true, reverse: true)] public object parent;
+    [KMPRuntime.Attribute.ParentProgram(true, true)] public object parent;
     
     /// <summary>
     /// Typy programu 31 utworzenie nowego.

@@ -19,7 +19,6 @@ namespace ZENRIVAN._S_T_A_R_T_O_W_Y
 	/// </summary>
 	public class Dopisz_ADM_OPERATORA
 	{
-		public TableService table61tableService;
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		/// <summary>

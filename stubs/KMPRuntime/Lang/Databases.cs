@@ -2,23 +2,65 @@
 // in 002 (the table browsers of System > SQL and the work-file clean-ups).
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using KMPRuntime.Database;
 
 namespace KMPRuntime.Lang
 {
 	/// <summary>
-	/// The program's tables by number: each number names a database and the table's stored name.
-	/// A name given to a function (not blank) stands for the stored name, as a work table kept
-	/// under another name.
+	/// The program's tables by number: each number names a database and a table as the program's
+	/// list of tables names it; its stored name is that of the table class (ISqlTable) whose fields
+	/// are registered under that name, else the name itself. A name given to a function (not blank)
+	/// stands for the stored name, as a work table kept under another name.
 	/// </summary>
 	public static class Databases
 	{
 		private static readonly Dictionary<long, KeyValuePair<string, string>> tables = new Dictionary<long, KeyValuePair<string, string>>();
+		// "database|table name" -> stored name, read from the table classes on first use.
+		private static Dictionary<string, string> storedNames;
 
-		/// <summary>Makes number stand for the table name of database.</summary>
+		/// <summary>Makes number stand for the table of database that the program's list names so (blanks around are cut).</summary>
 		public static void Register(long number, string database, string name)
 		{
-			tables[number] = new KeyValuePair<string, string>(database, name);
+			database = Strings.STrim(database);
+			tables[number] = new KeyValuePair<string, string>(database, StoredName(database, Strings.STrim(name)));
+		}
+
+		/// <summary>
+		/// The stored name of the table the program names so: each table class of the loaded assemblies
+		/// is made once, one of its Register methods tells the name its fields stand under, and its
+		/// GetName() the stored name.
+		/// </summary>
+		private static string StoredName(string database, string name)
+		{
+			if (storedNames == null)
+			{
+				storedNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+				{
+					Type[] types;
+					try { types = assembly.GetTypes(); }
+					catch (ReflectionTypeLoadException) { continue; }
+					foreach (Type type in types)
+					{
+						if (type.IsAbstract || !typeof(ISqlTable).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null) continue;
+						MethodInfo getName = type.GetMethod("GetName", Type.EmptyTypes), getDatabase = type.GetMethod("GetDatabase", Type.EmptyTypes);
+						if (getName == null || getDatabase == null) continue;
+						object table = Activator.CreateInstance(type);
+						FieldStack fields = new FieldStack(null, false);
+						foreach (MethodInfo register in type.GetMethods())
+						{
+							if (fields.FirstTable != null) break;
+							if (register.Name.StartsWith("Register") && register.GetParameters().Length == 1 && register.GetParameters()[0].ParameterType == typeof(FieldStack))
+								register.Invoke(table, new object[] { fields });
+						}
+						if (fields.FirstTable != null)
+							storedNames[getDatabase.Invoke(table, null) + "|" + fields.FirstTable] = (string)getName.Invoke(table, null);
+					}
+				}
+			}
+			string stored;
+			return storedNames.TryGetValue(database + "|" + name, out stored) ? stored : name;
 		}
 
 		/// <summary>The stored name of the table of this number ("" for a number no table has).</summary>

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace KMPRuntime.Lang
 {
@@ -12,7 +13,9 @@ namespace KMPRuntime.Lang
 	/// its setter (through the property: dirty flag and events), its raw setter (the bare field) and
 	/// its dirty check. A task's fields are numbered after those of the tasks above it: FieldNum(n)
 	/// is the number of the task's own n-th field, and FieldGetCurr/FieldSetCurr/FieldMod/FieldType/
-	/// FieldName reach any field of the chain by that number. A program (isParent) starts the numbering.
+	/// FieldName reach any field of the chain by that number. A program (isParent) is numbered after the
+	/// task the user worked in when it was called (none: it starts the numbering), so that FieldInp(1)
+	/// of a program that the main program's keys call is the field being entered in that task.
 	/// </summary>
 	public class FieldStack
 	{
@@ -33,6 +36,7 @@ namespace KMPRuntime.Lang
 
 		private readonly object owner;
 		private readonly bool isProgram;
+		private readonly FieldStack caller;
 		private readonly List<Field> fields = new List<Field>();
 		private object[] memorized;
 		private object[] undone;
@@ -48,6 +52,58 @@ namespace KMPRuntime.Lang
 		{
 			this.owner = owner;
 			this.isProgram = isParent;
+			if (isParent)
+			{
+				KMPRuntime.Flow.ExecutionControl task = KMPRuntime.Flow.FormStack.Stack.Top;
+				caller = task == null ? null : Of(task.Form);
+				if (caller != null && caller.owner == owner)
+					caller = null;
+			}
+		}
+
+		/// <summary>The field stack (its reflect field) of the task that a control is or lies in, or null.</summary>
+		internal static FieldStack Of(Control control)
+		{
+			for (; control != null; control = control.Parent)
+			{
+				FieldInfo reflect = control.GetType().GetField("reflect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				FieldStack stack = reflect == null ? null : reflect.GetValue(control) as FieldStack;
+				if (stack != null)
+					return stack;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// A control that edits a field got the focus: that field of its task becomes the one being
+		/// entered. The control is named after the field: prefix, then the field's name with each
+		/// sign other than a letter or digit as '_' ("Editv_Kwota" for "v-Kwota"), a member after it
+		/// ("Editv_Od_daty_Data"); a table's column comes after "table" and the table ("EdittableK_Pole_1").
+		/// </summary>
+		internal static void Enter(Control control, string prefix)
+		{
+			FieldStack stack = Of(control.Parent);
+			string name = control.Name ?? "";
+			if (stack == null || !name.StartsWith(prefix))
+				return;
+			name = name.Substring(prefix.Length);
+			int found = 0, length = 0;
+			for (int i = 0; i < stack.fields.Count; i++)
+			{
+				char[] chars = (stack.fields[i].Name ?? "").ToCharArray();
+				for (int c = 0; c < chars.Length; c++)
+					if (!char.IsLetterOrDigit(chars[c])) chars[c] = '_';
+				string field = new string(chars);
+				bool match = stack.fields[i].Table == null ? name == field || name.StartsWith(field + "_")
+					: name.StartsWith("table") && (name.EndsWith("_" + field) || name.Contains("_" + field + "_"));
+				if (match && field.Length > length)
+				{
+					found = i + 1;
+					length = field.Length;
+				}
+			}
+			if (found > 0)
+				stack.InputField = stack.FieldNum(found);
 		}
 
 		public void Register(string name, string tableName, Type type, GetValue get, SetValue set, SetValue fset, IsDirty isDirty)
@@ -66,7 +122,7 @@ namespace KMPRuntime.Lang
 		{
 			get
 			{
-				if (isProgram || owner == null) return null;
+				if (isProgram || owner == null) return caller;
 				foreach (FieldInfo member in owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 				{
 					bool isParent = member.Name == "parent" || member.Name == "parentTask";
@@ -111,6 +167,16 @@ namespace KMPRuntime.Lang
 		{
 			FieldStack stack;
 			return Find(number, out stack);
+		}
+
+		/// <summary>The table of the first field registered as a table's column (null when none is).</summary>
+		internal string FirstTable
+		{
+			get
+			{
+				Field column = fields.Find(f => f.Table != null);
+				return column == null ? null : column.Table;
+			}
 		}
 
 		/// <summary>The number of this task's own n-th field (from 1).</summary>

@@ -40,7 +40,7 @@ namespace KMPRuntime.Report
 			get { return current == null ? 0 : current.records.Count / PageLines + 1; }
 		}
 
-		public void Append(string program, string form, object[] data, object[] pageHeader, object[] pageFooter)
+		public void Append(string program, string form, object[] data, object[] pageHeader, object[] pageFooter = null)
 		{
 			records.Add(data ?? new object[0]);
 			headers.Add(pageHeader);

@@ -28,6 +28,12 @@ namespace KMPRuntime.Report
 			Write(TextOutputForm.Of(form).Render(data));
 		}
 
+		/// <summary>Writes one record whose values are given one by one.</summary>
+		public void Append(Type form, params object[] data)
+		{
+			Append(form, data, null, null);
+		}
+
 		private void Write(string[] lines)
 		{
 			Open();

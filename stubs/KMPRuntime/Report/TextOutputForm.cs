@@ -9,7 +9,7 @@ namespace KMPRuntime.Report
 	/// <summary>One record handed to a form's Generate: the values of the Append that made it.</summary>
 	public class OutputRecord
 	{
-		public object Data;
+		public object[] Data;
 	}
 
 	/// <summary>
@@ -25,6 +25,8 @@ namespace KMPRuntime.Report
 		private static readonly Dictionary<Type, TextOutputForm> forms = new Dictionary<Type, TextOutputForm>();
 		private char[][] lines;
 		private int[] used;
+		private string[] pictures = new string[0];
+		private readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
 
 		public TextOutputForm()
 		{
@@ -37,6 +39,22 @@ namespace KMPRuntime.Report
 			lock (forms)
 				if (forms.TryGetValue(type, out form)) return form;
 			return (TextOutputForm)Activator.CreateInstance(type);
+		}
+
+		/// <summary>
+		/// Begins the form's list of fields: the pictures of its values, separated by ';', in the order
+		/// that the Macro calls then name them (name and program name the form, generation its task).
+		/// </summary>
+		protected void Start(string name, string program, int generation, string pictures)
+		{
+			this.pictures = (pictures ?? "").Split(';');
+			fields.Clear();
+		}
+
+		/// <summary>Names the next field of the list begun by Start; it takes the next picture.</summary>
+		protected void Macro(string field)
+		{
+			fields.Add(new KeyValuePair<string, string>(field, fields.Count < pictures.Length ? pictures[fields.Count] : ""));
 		}
 
 		protected virtual int[] GetSize()

@@ -26,6 +26,12 @@ namespace KMPRuntime.UI
 
 	public class ExtendedCheckBox : CheckBox
 	{
+		/// <summary>The field this check box edits becomes the one being entered in its task.</summary>
+		protected override void OnEnter(System.EventArgs e)
+		{
+			KMPRuntime.Lang.FieldStack.Enter(this, "CheckBox");
+			base.OnEnter(e);
+		}
 	}
 
 	public class RotateableTabControl : TabControl

@@ -72,6 +72,13 @@ namespace KMPRuntime.UI
 			}
 		}
 
+		/// <summary>The field this group edits becomes the one being entered in its task.</summary>
+		protected override void OnEnter(EventArgs e)
+		{
+			KMPRuntime.Lang.FieldStack.Enter(this, "RadioPanel");
+			base.OnEnter(e);
+		}
+
 		protected override void OnLayout(LayoutEventArgs e)
 		{
 			base.OnLayout(e);

@@ -158,6 +158,13 @@ namespace KMPRuntime.UI
 			SelectAll();
 		}
 
+		/// <summary>The field this editor edits becomes the one being entered in its task (FieldStack.FieldInp).</summary>
+		protected override void OnEnter(EventArgs e)
+		{
+			FieldStack.Enter(this, "Edit");
+			base.OnEnter(e);
+		}
+
 		private bool IsLiteral(int at)
 		{
 			char c = template[at];

@@ -1,0 +1,645 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using ZENRIVAN.Model;
+
+namespace ZENRIVAN.TAB_Podmioty_PRF5
+{
+	/// <summary>
+	/// The entities that provide benefits (TAB_Podmioty), by analytic group and contractor, opened at the ones the caller came with; in a choice (P_czy_slownik_) Enter gives them back in RET_RdAnalityk and RET_Kth. F4 adds an entity, F5 changes it, F3 deletes it.
+	/// </summary>
+	public class Brows : System.Windows.Forms.Form
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public TAB_Podmioty_PRF5 parent;
+		public ZENRIVAN.Model.TableTAB_Podmioty tableTAB_Podmioty = new ZENRIVAN.Model.TableTAB_Podmioty();
+		public DataEngine DataSourcetableTAB_Podmioty;
+		public Kasuj TaskKasuj;
+		public Edycja TaskEdycja;
+		public Edycja_bez_pow_z_FK TaskEdycja_bez_pow_z_FK;
+		private System.ComponentModel.IContainer components;
+		private BrowsTable_5 TableBrows;
+		public KMPRuntime.UI.CursorParkControl recordInitControl;
+		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+		public KMPRuntime.UI.WideButton ButtonWybor;
+		public KMPRuntime.UI.WideButton ButtonUsun;
+		public KMPRuntime.UI.WideButton ButtonNowy;
+		public KMPRuntime.UI.WideButton ButtonZmien;
+		private ZENRIVAN.Model.DataTak_Nie data_v_Sa_rekordy = new ZENRIVAN.Model.DataTak_Nie();
+		public virtual ZENRIVAN.Model.DataTak_Nie v_Sa_rekordy {
+			get { return data_v_Sa_rekordy; }
+		}
+
+		public Brows()
+		{
+			InitializeComponent();
+			RegisterFields();
+			TableBrows.parentTask = this;
+		}
+
+		public Brows(TAB_Podmioty_PRF5 parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+			TableBrows.parentTask = this;
+		}
+
+		private void RegisterUpdateHandlers()
+		{
+		}
+
+		private void UnregisterUpdateHandlers()
+		{
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			v_Sa_rekordy.Register(reflect, "v Sa rekordy");
+		}
+
+		private void ResetDirty()
+		{
+			tableTAB_Podmioty.ResetDirty();
+			v_Sa_rekordy.isDirty_Tak_Nie = false;
+		}
+
+		private bool IsDirty()
+		{
+			return tableTAB_Podmioty.IsDirty();
+		}
+
+		public static Brows Provide(TAB_Podmioty_PRF5 parentControl)
+		{
+			return new Brows(parentControl);
+		}
+
+		private void TaskInitialize()
+		{
+		}
+
+		public virtual void TaskFinalize()
+		{
+			if (!executionControl.IsActive)
+				return;
+			executionControl.IsActive = false;
+		}
+
+		public virtual void RowInitialize()
+		{
+			recordInitControl.Visible = false;
+			executionControl.FinalizeRecord = false;
+			ProcessKeys(true);
+		}
+
+		public virtual void RowFinalize()
+		{
+			if (executionControl.FinalizeRecord)
+				return;
+			executionControl.FinalizeRecord = true;
+			ProcessKeys(true);
+			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && parent.P_czy_slownik_ && v_Sa_rekordy.Tak_Nie)
+			{
+				parent.RET_RdAnalityk.RD_analityk_P = tableTAB_Podmioty.RdAnal;
+				parent.RET_Kth.Konto_anal_ = tableTAB_Podmioty.NrKth;
+			}
+		}
+
+		/// <summary>
+		/// F3 / Usuń: deletes the current entry (Kasuj).
+		/// </summary>
+		public virtual bool EventCustomKeyF3()
+		{
+			if (!v_Sa_rekordy.Tak_Nie)
+				return false;
+			if (TaskKasuj != null)
+				TaskKasuj.Terminate();
+			TaskKasuj = Kasuj.Provide(this);
+			TaskKasuj.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+			return true;
+		}
+
+		/// <summary>
+		/// F4 / Nowy: a new entity; with the finance ledger of the program (BAZA_FK "M") it is taken from the analytics of the ledger (Edycja), otherwise typed in (Edycja_bez_pow_z_FK).
+		/// </summary>
+		public virtual bool EventCustomKeyF4()
+		{
+			if (Strings.StrEquals(parent.v_baza_fk, "M"))
+			{
+				if (TaskEdycja != null)
+					TaskEdycja.Terminate();
+				TaskEdycja = Edycja.Provide(this);
+				TaskEdycja.Run(false);
+			}
+			else
+			{
+				if (TaskEdycja_bez_pow_z_FK != null)
+					TaskEdycja_bez_pow_z_FK.Terminate();
+				TaskEdycja_bez_pow_z_FK = Edycja_bez_pow_z_FK.Provide(this);
+				TaskEdycja_bez_pow_z_FK.Run(false);
+			}
+			ProcessKeys(true);
+			ProcessKeys(true);
+			return true;
+		}
+
+		/// <summary>
+		/// F5 / Zmień: the current entity, in the same dialog as F4.
+		/// </summary>
+		public virtual bool EventCustomKeyF5()
+		{
+			if (!v_Sa_rekordy.Tak_Nie)
+				return false;
+			if (Strings.StrEquals(parent.v_baza_fk, "M"))
+			{
+				if (TaskEdycja != null)
+					TaskEdycja.Terminate();
+				TaskEdycja = Edycja.Provide(this);
+				TaskEdycja.Run(true);
+			}
+			else
+			{
+				if (TaskEdycja_bez_pow_z_FK != null)
+					TaskEdycja_bez_pow_z_FK.Terminate();
+				TaskEdycja_bez_pow_z_FK = Edycja_bez_pow_z_FK.Provide(this);
+				TaskEdycja_bez_pow_z_FK.Run(true);
+			}
+			ProcessKeys(true);
+			ProcessKeys(true);
+			return true;
+		}
+
+
+		private void InitDatabase()
+		{
+			executionControl.RestoreCurrentMode();
+			tableTAB_Podmioty.CreateTable();
+			tableTAB_Podmioty.SetWhereFilter("");
+			tableTAB_Podmioty.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTAB_Podmioty.GetKey(1, true));
+			DataSourcetableTAB_Podmioty = tableTAB_Podmioty.GetSource();
+			if (DataSourcetableTAB_Podmioty != null)
+				DataSourcetableTAB_Podmioty.InitSource();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.Flow = PerformGUI;
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			RegisterUpdateHandlers();
+			TaskInitialize();
+			executionControl.ShowDialog(this);
+		}
+
+		public virtual void Terminate()
+		{
+			if (executionControl.IsTerminating)
+				return;
+			executionControl.IsTerminating = true;
+			if (executionControl.IsEditing && IsDirty())
+				RowFinalize();
+			TaskFinalize();
+			if (TaskKasuj != null)
+				TaskKasuj.Terminate();
+			if (TaskEdycja != null)
+				TaskEdycja.Terminate();
+			if (TaskEdycja_bez_pow_z_FK != null)
+				TaskEdycja_bez_pow_z_FK.Terminate();
+			TableBrows.UnregisterUpdateHandlers();
+			executionControl.IsActive = false;
+			UnregisterUpdateHandlers();
+			CloseForm();
+			DataSourcetableTAB_Podmioty = null;
+			tableTAB_Podmioty.ResetIdentity();
+		}
+
+		protected override void OnClosed(EventArgs e)
+		{
+			executionControl.IsOnClosed = true;
+			Terminate();
+			Runtime.FocusParent(this);
+			base.OnClosed(e);
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskKasuj != null)
+				TaskKasuj.CloseForm();
+			if (TaskEdycja != null)
+				TaskEdycja.CloseForm();
+			if (TaskEdycja_bez_pow_z_FK != null)
+				TaskEdycja_bez_pow_z_FK.CloseForm();
+			if (Visible && !executionControl.IsOnClosed)
+				Close();
+		}
+
+		private void Brows_Click(object sender, EventArgs e)
+		{
+			if (executionControl.IsActive)
+				executionControl.FocusCurrent();
+		}
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			if (executionControl.IsEditing && IsDirty() && executionControl.CurrentDataRow != -1)
+				RowFinalize();
+			if (executionControl.IsCreateMode && RowNumber != 0 && executionControl.RestoreCurrentMode())
+			{
+				InitDatabase();
+				TableBrows.ViewRefresh();
+				return true;
+			}
+			executionControl.BindControls = false;
+			bool result = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			executionControl.BindControls = true;
+			ResetDirty();
+			executionControl.DisableKeys = false;
+			if (!result)
+				return false;
+			BindControls();
+			RowInitialize();
+			BindControls();
+			return true;
+		}
+
+		public virtual bool DataInitialize(int RowNumber)
+		{
+			UnregisterUpdateHandlers();
+			tableTAB_Podmioty.ResetIdentity();
+			if (!executionControl.IsCreateMode || RowNumber != 0)
+			{
+				if (DataSourcetableTAB_Podmioty == null || !DataSourcetableTAB_Podmioty.HasRow(RowNumber))
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				System.Data.DataRowView row = DataSourcetableTAB_Podmioty.ReadRow(RowNumber);
+				tableTAB_Podmioty.ReadIdentity(row);
+				tableTAB_Podmioty.ReadRdAnal(row);
+				tableTAB_Podmioty.ReadNrKth(row);
+				tableTAB_Podmioty.ReadNazwaPodmiotuSkrocona(row);
+				tableTAB_Podmioty.ReadMiejscowosc(row);
+				tableTAB_Podmioty.ReadA1(row);
+				tableTAB_Podmioty.ReadA2(row);
+				tableTAB_Podmioty.ReadA3(row);
+				tableTAB_Podmioty.ReadA4(row);
+				tableTAB_Podmioty.ReadA5(row);
+				tableTAB_Podmioty.ReadA5_1(row);
+				tableTAB_Podmioty.ReadA5_2(row);
+				tableTAB_Podmioty.ReadA5_3(row);
+				tableTAB_Podmioty.ReadA5_4(row);
+				tableTAB_Podmioty.ReadA5_5(row);
+				tableTAB_Podmioty.ReadK1(row);
+				tableTAB_Podmioty.ReadK2(row);
+				tableTAB_Podmioty.ReadK3(row);
+				tableTAB_Podmioty.ReadL1(row);
+				tableTAB_Podmioty.ReadL2(row);
+				tableTAB_Podmioty.ReadL3(row);
+				tableTAB_Podmioty.ReadL4(row);
+				tableTAB_Podmioty.ReadL5(row);
+				tableTAB_Podmioty.ReadD1(row);
+				tableTAB_Podmioty.ReadD2(row);
+				tableTAB_Podmioty.ReadD3(row);
+				tableTAB_Podmioty.ReadD4(row);
+				tableTAB_Podmioty.ReadD5(row);
+				tableTAB_Podmioty.ReadN1(row);
+				tableTAB_Podmioty.ReadN2(row);
+				tableTAB_Podmioty.ReadN3(row);
+				tableTAB_Podmioty.ReadN4(row);
+				tableTAB_Podmioty.ReadN5(row);
+				tableTAB_Podmioty.ReadA30_1(row);
+				tableTAB_Podmioty.ReadA30_2(row);
+				tableTAB_Podmioty.ReadA50(row);
+			}
+			RegisterUpdateHandlers();
+			return true;
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			try
+			{
+				if (TaskKasuj != null)
+					TaskKasuj.ProcessKeys(sendKeyBack);
+				if (TaskEdycja != null)
+					TaskEdycja.ProcessKeys(sendKeyBack);
+				if (TaskEdycja_bez_pow_z_FK != null)
+					TaskEdycja_bez_pow_z_FK.ProcessKeys(sendKeyBack);
+				if (!executionControl.CanAcceptKeys(this, recordInitControl))
+				{
+					Keyboard.KeyClear();
+					return false;
+				}
+				executionControl.DisableKeys = true;
+				string key = Keyboard.PeekKeyBuffer();
+				if (string.IsNullOrEmpty(key))
+					return false;
+				key = Keyboard.PoolKeyBuffer();
+				if (key == EventDefs.KeyF3 && EventCustomKeyF3())
+					key = null;
+				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction3) && EventCustomKeyF3())
+					key = null;
+				if (key == EventDefs.KeyF4 && EventCustomKeyF4())
+					key = null;
+				if (key == EventDefs.KeyF5 && EventCustomKeyF5())
+					key = null;
+				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction4) && EventCustomKeyF4())
+					key = null;
+				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction5) && EventCustomKeyF5())
+					key = null;
+				if (parent.P_czy_slownik_ && Keyboard.IsEventKey(key, EventDefs.EventSelect))
+				{
+					RowFinalize();
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventClose))
+				{
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventCancel) || Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
+				{
+					InitDatabase();
+					if (!TableBrows.ViewRefresh())
+						Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventExit))
+				{
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextRow))
+				{
+					TableBrows.NextRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextScreen))
+				{
+					TableBrows.NextScreen();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventEndTable))
+				{
+					TableBrows.LastRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousRow))
+				{
+					TableBrows.PreviousRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousScreen))
+				{
+					TableBrows.PreviousScreen();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventBeginTable))
+				{
+					TableBrows.FirstRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventLocateaRecord))
+				{
+					if (executionControl.SearchRecord())
+					{
+						Keyboard.KeyPut(EventDefs.EventViewRefresh);
+						Runtime.ProcessKeys();
+					}
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventLocateNext))
+				{
+					if (executionControl.SearchNextRecord())
+					{
+						Keyboard.KeyPut(EventDefs.EventViewRefresh);
+						Runtime.ProcessKeys();
+					}
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousField))
+				{
+					if (!Keyboard.AcceptsKey(key, ActiveControl))
+						Keyboard.SendShiftTabKey();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextField))
+				{
+					if (!Keyboard.AcceptsKey(key, ActiveControl))
+					{
+						TableBrows.NextRow();
+						return true;
+					}
+					key = null;
+				}
+				if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(key, this))
+					key = null;
+				key = GlobalEventHandler.HandleGlobalEvents(key);
+				if (sendKeyBack && key != null)
+					Keyboard.SendKeys(key);
+			}
+			finally
+			{
+				executionControl.DisableKeys = false;
+			}
+			ProcessKeys(sendKeyBack);
+			return false;
+		}
+
+		private void InitializeForm()
+		{
+			bool result = true;
+			InitDatabase();
+			TableBrows.LoadData();
+			result = result && TableBrows.InitializeTable(true);
+			result = result && TableBrows.FetchData();
+			v_Sa_rekordy.Tak_Nie = DataSourcetableTAB_Podmioty != null && DataSourcetableTAB_Podmioty.RowCount() > 0;
+			// An empty list stays open, so that the first entry can be added.
+			result = true;
+			executionControl.ExecuteFlow(this, null, ActiveControl);
+			BindControls();
+			if (!result)
+				Terminate();
+		}
+
+		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+		{
+			if (tabIndex == recordFinalizeControl.TabIndex)
+			{
+				PerformGUI(0, true, true);
+				SelectNextControl(this, true, true, true, true);
+			}
+			return true;
+		}
+
+		public virtual void BindControls(object sender, EventArgs e)
+		{
+			BindControls();
+		}
+
+		private void BindControls()
+		{
+			if (executionControl == null || !executionControl.BindControls)
+				return;
+			if (TableBrows.SelectedRow != null)
+			{
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_RdAnal.ReadOnly = this.executionControl.IsSelectMode;
+				string field1 = this.tableTAB_Podmioty.RdAnal;
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_RdAnal.SetTextIfDifferent(field1);
+				((KMPRuntime.UI.TextEditor)TableBrows.SelectedRow.EdittableTAB_Podmioty_NrKth).ReadOnly = this.executionControl.IsSelectMode;
+				decimal field2 = (decimal)this.tableTAB_Podmioty.NrKth;
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(field2);
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.ReadOnly = this.executionControl.IsSelectMode;
+				string field3 = this.tableTAB_Podmioty.NazwaPodmiotuSkrocona;
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(field3);
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_Miejscowosc.ReadOnly = this.executionControl.IsSelectMode;
+				string field4 = this.tableTAB_Podmioty.Miejscowosc;
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(field4);
+			}
+			ButtonWybor.Visible = parent.P_czy_slownik_;
+			{
+			}
+			Runtime.UpdateActiveControl(this);
+		}
+
+		private void ButtonWybor_Click(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventSelect); ProcessKeys(true);
+		}
+
+		private void ButtonUsun_Click(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction3); ProcessKeys(true);
+		}
+
+		private void ButtonNowy_Click(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction4); ProcessKeys(true);
+		}
+
+		private void ButtonZmien_Click(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction5); ProcessKeys(true);
+		}
+
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (Keyboard.IgnoreNextKey(keyData))
+				return base.ProcessCmdKey(ref msg, keyData);
+			Keyboard.KeyPress(keyData);
+			if (ProcessKeys(false))
+				return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.TableBrows = new BrowsTable_5();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			this.ButtonWybor = new KMPRuntime.UI.WideButton();
+			this.ButtonUsun = new KMPRuntime.UI.WideButton();
+			this.ButtonNowy = new KMPRuntime.UI.WideButton();
+			this.ButtonZmien = new KMPRuntime.UI.WideButton();
+			this.SuspendLayout();
+			this.TableBrows.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.TableBrows.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.TableBrows.Location = new System.Drawing.Point(6, 8);
+			this.TableBrows.Name = "TableBrows";
+			this.TableBrows.Size = new System.Drawing.Size(540, 284);
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 90;
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			this.ButtonWybor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.ButtonWybor.Location = new System.Drawing.Point(554, 20);
+			this.ButtonWybor.Name = "ButtonWybor";
+			this.ButtonWybor.Size = new System.Drawing.Size(72, 23);
+			this.ButtonWybor.TabIndex = 1;
+			this.ButtonWybor.TabStop = false;
+			this.ButtonWybor.Text = "&Wybór";
+			this.ButtonWybor.Click += new System.EventHandler(this.ButtonWybor_Click);
+			this.Controls.Add(this.ButtonWybor);
+			this.ButtonUsun.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.ButtonUsun.Location = new System.Drawing.Point(554, 120);
+			this.ButtonUsun.Name = "ButtonUsun";
+			this.ButtonUsun.Size = new System.Drawing.Size(72, 23);
+			this.ButtonUsun.TabIndex = 4;
+			this.ButtonUsun.TabStop = false;
+			this.ButtonUsun.Text = "&Usuń";
+			this.ButtonUsun.Click += new System.EventHandler(this.ButtonUsun_Click);
+			this.Controls.Add(this.ButtonUsun);
+			this.ButtonNowy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.ButtonNowy.Location = new System.Drawing.Point(554, 60);
+			this.ButtonNowy.Name = "ButtonNowy";
+			this.ButtonNowy.Size = new System.Drawing.Size(72, 23);
+			this.ButtonNowy.TabIndex = 2;
+			this.ButtonNowy.TabStop = false;
+			this.ButtonNowy.Text = "&Nowy";
+			this.ButtonNowy.Click += new System.EventHandler(this.ButtonNowy_Click);
+			this.Controls.Add(this.ButtonNowy);
+			this.ButtonZmien.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.ButtonZmien.Location = new System.Drawing.Point(554, 90);
+			this.ButtonZmien.Name = "ButtonZmien";
+			this.ButtonZmien.Size = new System.Drawing.Size(72, 23);
+			this.ButtonZmien.TabIndex = 3;
+			this.ButtonZmien.TabStop = false;
+			this.ButtonZmien.Text = "&Zmień";
+			this.ButtonZmien.Click += new System.EventHandler(this.ButtonZmien_Click);
+			this.Controls.Add(this.ButtonZmien);
+			this.AutoScroll = true;
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.ClientSize = new System.Drawing.Size(560, 330);
+			this.Controls.Add(this.TableBrows);
+			this.Controls.Add(this.recordFinalizeControl);
+			this.Controls.Add(this.recordInitControl);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+			this.KeyPreview = true;
+			this.MinimumSize = new System.Drawing.Size(1, 1);
+			this.Name = "Brows";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Text = "Podmioty";
+			this.Click += new System.EventHandler(this.Brows_Click);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

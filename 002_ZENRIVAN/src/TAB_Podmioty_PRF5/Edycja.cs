@@ -1,0 +1,442 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+namespace ZENRIVAN.TAB_Podmioty_PRF5
+{
+	/// <summary>
+	/// An entity from the analytics of the finance ledger: the analytic group and the contractor number. After OK (action 1, OK) Zapisz writes it with the short name and town the ledger has.
+	/// </summary>
+	public class Edycja : System.Windows.Forms.Form
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public Brows parent;
+		public OK TaskOK;
+		public Zapisz TaskZapisz;
+		public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
+		private System.ComponentModel.IContainer components;
+		public KMPRuntime.UI.WideLabel Labelv_Grupa;
+		public KMPRuntime.UI.TextEditor Editv_Grupa;
+		public KMPRuntime.UI.WideLabel Labelv_Kontrahent;
+		public KMPRuntime.UI.NumberEditor Editv_Kontrahent;
+		public KMPRuntime.UI.WideButton ButtonOK;
+		public KMPRuntime.UI.WideButton ButtonAnuluj;
+		public KMPRuntime.UI.CursorParkControl recordInitControl;
+		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+		private const string format_P_Modyfikacja_ = "X";
+		public bool field_P_Modyfikacja_;
+		public bool isDirty_P_Modyfikacja_;
+		public event EventHandler eventUpdate_P_Modyfikacja_;
+		public virtual string FormatP_Modyfikacja_ {
+			get { return format_P_Modyfikacja_; }
+		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool P_Modyfikacja_ {
+			get { return field_P_Modyfikacja_; }
+			set {
+				if (field_P_Modyfikacja_ != value) {
+					field_P_Modyfikacja_ = value;
+					isDirty_P_Modyfikacja_ = true;
+					if (eventUpdate_P_Modyfikacja_ != null)
+						eventUpdate_P_Modyfikacja_(this, null);
+				}
+			}
+		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string P_Modyfikacja__String {
+			get { return Language.Str(P_Modyfikacja_, format_P_Modyfikacja_); }
+			set { P_Modyfikacja_ = Language.ValBool(value, format_P_Modyfikacja_); }
+		}
+		private const string format_v_zapis = "X";
+		public bool field_v_zapis;
+		public bool isDirty_v_zapis;
+		public event EventHandler eventUpdate_v_zapis;
+		public virtual string Formatv_zapis {
+			get { return format_v_zapis; }
+		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_zapis {
+			get { return field_v_zapis; }
+			set {
+				if (field_v_zapis != value) {
+					field_v_zapis = value;
+					isDirty_v_zapis = true;
+					if (eventUpdate_v_zapis != null)
+						eventUpdate_v_zapis(this, null);
+				}
+			}
+		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_zapis_String {
+			get { return Language.Str(v_zapis, format_v_zapis); }
+			set { v_zapis = Language.ValBool(value, format_v_zapis); }
+		}
+		private ZENRIVAN.Model.DataRD_analityk_P data_v_Grupa = new ZENRIVAN.Model.DataRD_analityk_P();
+		public virtual ZENRIVAN.Model.DataRD_analityk_P v_Grupa {
+			get { return data_v_Grupa; }
+		}
+		private ZENRIVAN.Model.DataKonto_anal_ data_v_Kontrahent = new ZENRIVAN.Model.DataKonto_anal_();
+		public virtual ZENRIVAN.Model.DataKonto_anal_ v_Kontrahent {
+			get { return data_v_Kontrahent; }
+		}
+
+		public Edycja()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public Edycja(Brows parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			reflect.Register("P_Modyfikacja_", null, typeof(bool), delegate () { return P_Modyfikacja_; }, delegate (object val) { P_Modyfikacja_ = (bool)val; }, delegate (object val) { field_P_Modyfikacja_ = (bool)val; }, delegate () { return isDirty_P_Modyfikacja_; });
+			reflect.Register("v_zapis", null, typeof(bool), delegate () { return v_zapis; }, delegate (object val) { v_zapis = (bool)val; }, delegate (object val) { field_v_zapis = (bool)val; }, delegate () { return isDirty_v_zapis; });
+			v_Grupa.Register(reflect, "v_Grupa");
+			v_Kontrahent.Register(reflect, "v_Kontrahent");
+		}
+
+		private void ResetDirty()
+		{
+			isDirty_P_Modyfikacja_ = false;
+			isDirty_v_zapis = false;
+			v_Grupa.isDirty_RD_analityk_P = false;
+			v_Kontrahent.isDirty_Konto_anal_ = false;
+		}
+
+		public static Edycja Provide(Brows parentControl)
+		{
+			return new Edycja(parentControl);
+		}
+
+		/// <summary>
+		/// A change (P_Modyfikacja_) starts from the caller's current row.
+		/// </summary>
+		private void TaskInitialize()
+		{
+			executionControl.BindControls = false;
+			if (P_Modyfikacja_)
+			{
+				v_Grupa.RD_analityk_P = parent.tableTAB_Podmioty.RdAnal;
+				v_Kontrahent.Konto_anal_ = parent.tableTAB_Podmioty.NrKth;
+			}
+			executionControl.BindControls = true;
+		}
+
+		public virtual void TaskFinalize()
+		{
+			if (!executionControl.IsActive)
+				return;
+			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && v_zapis)
+			{
+				TaskZapisz = Zapisz.Provide(this);
+				TaskZapisz.Run();
+				if (parent.v_Sa_rekordy.Tak_Nie)
+					Keyboard.KeyPut(EventDefs.KeyEsc);
+			}
+			executionControl.IsActive = false;
+		}
+
+		public virtual void EventCustomActivationUser_Action_1()
+		{
+			TaskOK = OK.Provide(this);
+			TaskOK.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+		}
+
+		public virtual void EventCustomActivationUser_Action_2()
+		{
+			ProgiNacisnij_klawisz = ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz.Provide(this);
+			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
+			ProcessKeys(true);
+			ProcessKeys(true);
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			executionControl.Flow = PerformGUI;
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		public virtual void Run(bool? ParamP_Modyfikacja_)
+		{
+			if (ParamP_Modyfikacja_ != null)
+				field_P_Modyfikacja_ = ParamP_Modyfikacja_.Value;
+			Run();
+		}
+
+		public virtual void Terminate()
+		{
+			if (executionControl.IsTerminating)
+				return;
+			executionControl.IsTerminating = true;
+			TaskFinalize();
+			if (TaskOK != null)
+				TaskOK.Terminate();
+			if (TaskZapisz != null)
+				TaskZapisz.Terminate();
+			if (ProgiNacisnij_klawisz != null)
+				ProgiNacisnij_klawisz.Terminate();
+			executionControl.IsActive = false;
+			CloseForm();
+		}
+
+		protected override void OnClosed(EventArgs e)
+		{
+			executionControl.IsOnClosed = true;
+			Terminate();
+			Runtime.FocusParent(this);
+			base.OnClosed(e);
+		}
+
+		public virtual void CloseForm()
+		{
+			if (Visible && !executionControl.IsOnClosed)
+				Close();
+		}
+
+		private void Edycja_Click(object sender, EventArgs e)
+		{
+			if (executionControl.IsActive)
+				executionControl.FocusCurrent();
+		}
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			bool success = RowNumber == 0;
+			executionControl.CurrentDataRow = RowNumber;
+			ResetDirty();
+			executionControl.DisableKeys = false;
+			if (!success)
+				return false;
+			recordInitControl.Visible = false;
+			executionControl.FinalizeRecord = false;
+			BindControls();
+			return true;
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			try
+			{
+				if (TaskOK != null)
+					TaskOK.ProcessKeys(sendKeyBack);
+				if (TaskZapisz != null)
+					TaskZapisz.ProcessKeys(sendKeyBack);
+				if (ProgiNacisnij_klawisz != null)
+					ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack);
+				if (!executionControl.CanAcceptKeys(this, recordInitControl))
+				{
+					Keyboard.KeyClear();
+					return false;
+				}
+				executionControl.DisableKeys = true;
+				if (string.IsNullOrEmpty(Keyboard.PeekKeyBuffer()))
+					return false;
+				string key = Keyboard.PoolKeyBuffer();
+				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction2))
+				{
+					EventCustomActivationUser_Action_2();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventUserAction1))
+				{
+					EventCustomActivationUser_Action_1();
+					key = null;
+				}
+				if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(key, this))
+					key = null;
+				if (Keyboard.IsEventKey(key, EventDefs.EventClose) || Keyboard.IsEventKey(key, EventDefs.EventExit))
+				{
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousField))
+				{
+					if (!Keyboard.AcceptsKey(key, ActiveControl))
+						Keyboard.SendShiftTabKey();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextField))
+				{
+					if (!Keyboard.AcceptsKey(key, ActiveControl) && SelectNextControl(ActiveControl, true, true, true, true) && !sendKeyBack)
+						return true;
+					key = null;
+				}
+				key = GlobalEventHandler.HandleGlobalEvents(key);
+				if (sendKeyBack && key != null)
+					Keyboard.SendKeys(key);
+			}
+			finally
+			{
+				executionControl.DisableKeys = false;
+			}
+			ProcessKeys(sendKeyBack);
+			return false;
+		}
+
+		private void InitializeForm()
+		{
+			TaskInitialize();
+			RowLoadData(0);
+			executionControl.ExecuteFlow(this, null, ActiveControl);
+			BindControls();
+		}
+
+		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+		{
+			return true;
+		}
+
+		private void BindControls()
+		{
+			if (executionControl == null || !executionControl.BindControls)
+				return;
+			Editv_Grupa.ReadOnly = executionControl.IsSelectMode;
+			Editv_Grupa.SetTextIfDifferent(v_Grupa.RD_analityk_P);
+			Editv_Kontrahent.ReadOnly = executionControl.IsSelectMode;
+			Editv_Kontrahent.SetValueIfDifferent(v_Kontrahent.Konto_anal_);
+			Runtime.UpdateActiveControl(this);
+		}
+
+		private void Editv_Grupa_Validated(object sender, EventArgs e)
+		{
+			if (executionControl.BindControls && Editv_Grupa.IsUserModified)
+				v_Grupa.RD_analityk_P = Editv_Grupa.Text;
+			executionControl.PreviousControl = Editv_Grupa;
+			executionControl.CurrentControl = ActiveControl;
+			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+		}
+
+		private void Editv_Kontrahent_Validated(object sender, EventArgs e)
+		{
+			if (executionControl.BindControls && Editv_Kontrahent.IsUserModified)
+				v_Kontrahent.Konto_anal_ = (long)Editv_Kontrahent.Value;
+			executionControl.PreviousControl = Editv_Kontrahent;
+			executionControl.CurrentControl = ActiveControl;
+			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+		}
+
+		private void ButtonOK_Click(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction1); ProcessKeys(true);
+		}
+
+		private void ButtonAnuluj_Click(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction2); ProcessKeys(true);
+		}
+
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (Keyboard.IgnoreNextKey(keyData))
+				return base.ProcessCmdKey(ref msg, keyData);
+			Keyboard.KeyPress(keyData);
+			if (ProcessKeys(false))
+				return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.Labelv_Grupa = new KMPRuntime.UI.WideLabel();
+			this.Editv_Grupa = new KMPRuntime.UI.TextEditor();
+			this.Labelv_Kontrahent = new KMPRuntime.UI.WideLabel();
+			this.Editv_Kontrahent = new KMPRuntime.UI.NumberEditor();
+			this.ButtonOK = new KMPRuntime.UI.WideButton();
+			this.ButtonAnuluj = new KMPRuntime.UI.WideButton();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			this.SuspendLayout();
+			this.Labelv_Grupa.Location = new System.Drawing.Point(10, 14);
+			this.Labelv_Grupa.Size = new System.Drawing.Size(140, 18);
+			this.Labelv_Grupa.Text = "Grupa analityczna:";
+			this.Editv_Grupa.Location = new System.Drawing.Point(160, 12);
+			this.Editv_Grupa.Name = "Editv_Grupa";
+			this.Editv_Grupa.Size = new System.Drawing.Size(200, 20);
+			this.Editv_Grupa.TabIndex = 1;
+			this.Editv_Grupa.Validated += new System.EventHandler(this.Editv_Grupa_Validated);
+			this.Controls.Add(this.Labelv_Grupa);
+			this.Controls.Add(this.Editv_Grupa);
+			this.Labelv_Kontrahent.Location = new System.Drawing.Point(10, 40);
+			this.Labelv_Kontrahent.Size = new System.Drawing.Size(140, 18);
+			this.Labelv_Kontrahent.Text = "Kontrahent:";
+			this.Editv_Kontrahent.Location = new System.Drawing.Point(160, 38);
+			this.Editv_Kontrahent.Name = "Editv_Kontrahent";
+			this.Editv_Kontrahent.Size = new System.Drawing.Size(200, 20);
+			this.Editv_Kontrahent.TabIndex = 2;
+			this.Editv_Kontrahent.Validated += new System.EventHandler(this.Editv_Kontrahent_Validated);
+			this.Controls.Add(this.Labelv_Kontrahent);
+			this.Controls.Add(this.Editv_Kontrahent);
+			this.Editv_Kontrahent.Maximum = 9999999999m;
+			this.Editv_Kontrahent.DecimalPlaces = 0;
+			this.ButtonOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.ButtonOK.Location = new System.Drawing.Point(160, 72);
+			this.ButtonOK.Name = "ButtonOK";
+			this.ButtonOK.Size = new System.Drawing.Size(72, 23);
+			this.ButtonOK.TabIndex = 40;
+			this.ButtonOK.TabStop = false;
+			this.ButtonOK.Text = "&OK";
+			this.ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click);
+			this.Controls.Add(this.ButtonOK);
+			this.ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.ButtonAnuluj.Location = new System.Drawing.Point(240, 72);
+			this.ButtonAnuluj.Name = "ButtonAnuluj";
+			this.ButtonAnuluj.Size = new System.Drawing.Size(72, 23);
+			this.ButtonAnuluj.TabIndex = 41;
+			this.ButtonAnuluj.TabStop = false;
+			this.ButtonAnuluj.Text = "&Anuluj";
+			this.ButtonAnuluj.Click += new System.EventHandler(this.ButtonAnuluj_Click);
+			this.Controls.Add(this.ButtonAnuluj);
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.TabIndex = 60;
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.TabIndex = 0;
+			this.Controls.Add(this.recordFinalizeControl);
+			this.Controls.Add(this.recordInitControl);
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.ClientSize = new System.Drawing.Size(380, 108);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.KeyPreview = true;
+			this.Name = "Edycja";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Podmiot";
+			this.Click += new System.EventHandler(this.Edycja_Click);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}
