@@ -290,10 +290,10 @@ namespace ZENRIVAN.POZ_Harmonogram_Online_PROC
             // executionControl is created only here. Apart from BindControls, the members assume
             // Run has been called first.
             executionControl = new ExecutionControl(
-                mode: 'M',
-                autoFinishProgram: true,
-                hasFinalizeControl: false,
-                hasFlow: true);
+                'M',
+                true,
+                false,
+                true);
             executionControl.Flow = this.PerformGUI;
             executionControl.FormInitMethod = this.InitializeForm;
             executionControl.TerminateMethod = this.Terminate;

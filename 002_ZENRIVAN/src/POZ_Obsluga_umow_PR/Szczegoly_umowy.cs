@@ -79,9 +79,9 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 		/// </summary>
 		private KMPRuntime.Database.DataEngine DataSource19tableSLOW_cel_pozyczki;
 		private KMPRuntime.Database.DataEngine DataSource30tableSLOW_cel_pozyczki;
-		public ZENRIVAN.POZ_Obsluga_umow_PR.Szczegoly_umowy.Zapisz TaskZapisz = null;
-		public ZENRIVAN.POZ_Obsluga_umow_PR.Szczegoly_umowy.OK TaskOK = null;
-		public ZENRIVAN.POZ_Obsluga_umow_PR.Szczegoly_umowy.SetKonto TaskSetKonto = null;
+		public ZENRIVAN.POZ_Obsluga_umow_PR.Zapisz TaskZapisz = null;
+		public ZENRIVAN.POZ_Obsluga_umow_PR.OK TaskOK = null;
+		public ZENRIVAN.POZ_Obsluga_umow_PR.SetKonto TaskSetKonto = null;
 		public ZENRIVAN.DataSTR_Data_PROC.DataSTR_Data_PROC ProgDataSTR_Data_PROC = null;
 		public ZENRIVAN.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_ = null;
 		public ZENRIVAN.POZ_UstalDaty_Harmonogr_PROC.POZ_UstalDaty_Harmonogr_PROC ProgPOZ_UstalDaty_Harmonogr_PROC = null;
@@ -105,7 +105,6 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 		private System.EventHandler changed_v_PAM_Ilosc_mc_karencji;
 		private System.EventHandler changed_v_PAM_Stopa_odsetek;
 		private System.EventHandler changed_v_PAM_Ustalony_dzien_splaty;
-		private System.ComponentModel.IContainer components = null;
 		public System.Windows.Forms.GroupBox GroupBoxDane_wniosku;
 		public KMPRuntime.UI.NumberEditor Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal;
 		public KMPRuntime.UI.TextEditor Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie;

@@ -591,7 +591,7 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
                 if (Keyboard.IsEventKey(key, EventDefs.EventNextField))
                 {
                     // Enter on the check box moves on as on the other fields (the button presses OK).
-                    bool acceptsKey = Keyboard.AcceptsKey(key, ActiveControl) && !(ActiveControl is CheckBox);
+                    bool acceptsKey = Keyboard.AcceptsKey(key, ActiveControl);
                     if (!acceptsKey && SelectNextControl(ActiveControl, true, true, true, true) && !sendKeyBack)
                     {
                         return true;

@@ -17,6 +17,12 @@ using KMPRuntime.Flow;
 
 namespace ZENRIVAN.Poczekalnia_rozlicz_PR
 {
+	/// <summary>
+	/// The positions of the application in hand of the waiting room, shown under the list of Brows
+	/// (a sub-form, shown again for every row), with the totals of the subsidy and the employee's
+	/// part (Sumy). Written after Pozycje of Akceptacja_grupowa_PR: here the positions are those of
+	/// the same person and application still in the waiting room (Rozliczone_w_KP of the row).
+	/// </summary>
 	public class Pozycje : System.Windows.Forms.UserControl
 	{
 		/// <summary>
@@ -954,7 +960,7 @@ protected override void Dispose( bool disposing )
 			this.TablePozycje.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.TablePozycje.Location = new System.Drawing.Point(5, 3);
 			this.TablePozycje.Name = "TablePozycje";
-			this.TablePozycje.Size = new System.Drawing.Size(862, 136);
+			this.TablePozycje.Size = new System.Drawing.Size(604, 136);
 			// 
 			// PanelEmpty_Name
 			// 
@@ -974,7 +980,7 @@ protected override void Dispose( bool disposing )
 			this.Editv_Suma_Dofinansowania_wartosc.DecimalPlaces = 2;
 			this.Editv_Suma_Dofinansowania_wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Editv_Suma_Dofinansowania_wartosc.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.Editv_Suma_Dofinansowania_wartosc.Location = new System.Drawing.Point(164, 146);
+			this.Editv_Suma_Dofinansowania_wartosc.Location = new System.Drawing.Point(155, 146);
 			this.Editv_Suma_Dofinansowania_wartosc.Maximum = new System.Decimal(new int[] {
 																							   276447231,
 																							   23283,
@@ -994,30 +1000,6 @@ protected override void Dispose( bool disposing )
 			this.Editv_Suma_Dofinansowania_wartosc.ThousandsSeparator = true;
 			this.Editv_Suma_Dofinansowania_wartosc.Enter += new System.EventHandler(this.Editv_Suma_Dofinansowania_wartosc_Enter);
 			this.Editv_Suma_Dofinansowania_wartosc.Validated += new System.EventHandler(this.Editv_Suma_Dofinansowania_wartosc_Validated);
-																				   276447231,
-																				   23283,
-																				   0,
-																				   131072});
-																				   276447231,
-																				   23283,
-																				   0,
-																				   -2147352576});
-																					   276447231,
-																					   23283,
-																					   0,
-																					   131072});
-																					   276447231,
-																					   23283,
-																					   0,
-																					   -2147352576});
-																						   276447231,
-																						   23283,
-																						   0,
-																						   131072});
-																						   276447231,
-																						   23283,
-																						   0,
-																						   -2147352576});
 			// 
 			// Editv_Suma_Pracownika_wartosc
 			// 
@@ -1026,7 +1008,7 @@ protected override void Dispose( bool disposing )
 			this.Editv_Suma_Pracownika_wartosc.DecimalPlaces = 2;
 			this.Editv_Suma_Pracownika_wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Editv_Suma_Pracownika_wartosc.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.Editv_Suma_Pracownika_wartosc.Location = new System.Drawing.Point(548, 146);
+			this.Editv_Suma_Pracownika_wartosc.Location = new System.Drawing.Point(258, 146);
 			this.Editv_Suma_Pracownika_wartosc.Maximum = new System.Decimal(new int[] {
 																						 276447231,
 																						 23283,
@@ -1079,7 +1061,7 @@ protected override void Dispose( bool disposing )
 			// 
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.ClientSize = new System.Drawing.Size(881, 181);
+			this.ClientSize = new System.Drawing.Size(623, 181);
 			this.Controls.Add(this.LabelOgolem);
 			this.Controls.Add(this.Editv_Suma_Pracownika_wartosc);
 			this.Controls.Add(this.Editv_Suma_Dofinansowania_wartosc);

@@ -10,6 +10,12 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
+	/// <summary>
+	/// The positions of the application in hand of the waiting room (the granted benefits of the
+	/// same person and application) for Pozycje, written after PozycjeTable of
+	/// Akceptacja_grupowa_PR for the columns of PozycjeTable_1Row: the benefit, the relationship,
+	/// the subsidy, the employee's part and the benefit's name.
+	/// </summary>
 	public class PozycjeTable_1 : System.Windows.Forms.UserControl {
 
 		//##ModuleId=3D8F438D0320
@@ -71,20 +77,14 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 		private System.Windows.Forms.Label borderLabel28;
 
 		//##ModuleId=405006F90044
-		private System.Windows.Forms.Label borderLabel29;
 
 		//##ModuleId=405006F90060
-		private System.Windows.Forms.Label borderLabel30;
 
 		//##ModuleId=405006F9008C
-		private System.Windows.Forms.Label borderLabel31;
 
 		public KMPRuntime.UI.WideLabel LabelSwiadczenie;
 		public KMPRuntime.UI.WideLabel LabelPokrewienstwo;
 		public KMPRuntime.UI.WideLabel LabelKw_dofinansowania;
-		public KMPRuntime.UI.WideLabel LabelKwota_IKS;
-		public KMPRuntime.UI.WideLabel LabelPodatek_IKS;
-		public KMPRuntime.UI.WideLabel LabelPodatek_ogolem;
 		public KMPRuntime.UI.WideLabel LabelKw_pracownika;
 		public KMPRuntime.UI.WideLabel LabelNazwa_swiadczenia;
 
@@ -571,9 +571,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 		private void InitializeComponent() {
 			this.LabelNazwa_swiadczenia = new KMPRuntime.UI.WideLabel();
 			this.LabelKw_pracownika = new KMPRuntime.UI.WideLabel();
-			this.LabelPodatek_ogolem = new KMPRuntime.UI.WideLabel();
-			this.LabelPodatek_IKS = new KMPRuntime.UI.WideLabel();
-			this.LabelKwota_IKS = new KMPRuntime.UI.WideLabel();
 			this.LabelKw_dofinansowania = new KMPRuntime.UI.WideLabel();
 			this.LabelPokrewienstwo = new KMPRuntime.UI.WideLabel();
 			this.LabelSwiadczenie = new KMPRuntime.UI.WideLabel();
@@ -631,43 +628,10 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 			this.borderLabel28.Name = "borderLabel28";
 			this.borderLabel28.AutoSize = false;
 			this.borderLabel28.Text = "";
-			this.borderLabel28.Location = new System.Drawing.Point(346, 0); 
+			this.borderLabel28.Location = new System.Drawing.Point(344, 0); 
 			this.borderLabel28.Size = new System.Drawing.Size(2, 20);
 			this.borderLabel28.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.Controls.Add((System.Windows.Forms.Control)this.borderLabel28);
-			// 
-			// borderLabel29
-			// 
-			this.borderLabel29 = new System.Windows.Forms.Label();
-			this.borderLabel29.Name = "borderLabel29";
-			this.borderLabel29.AutoSize = false;
-			this.borderLabel29.Text = "";
-			this.borderLabel29.Location = new System.Drawing.Point(441, 0); 
-			this.borderLabel29.Size = new System.Drawing.Size(2, 20);
-			this.borderLabel29.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Controls.Add((System.Windows.Forms.Control)this.borderLabel29);
-			// 
-			// borderLabel30
-			// 
-			this.borderLabel30 = new System.Windows.Forms.Label();
-			this.borderLabel30.Name = "borderLabel30";
-			this.borderLabel30.AutoSize = false;
-			this.borderLabel30.Text = "";
-			this.borderLabel30.Location = new System.Drawing.Point(540, 0); 
-			this.borderLabel30.Size = new System.Drawing.Size(2, 20);
-			this.borderLabel30.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Controls.Add((System.Windows.Forms.Control)this.borderLabel30);
-			// 
-			// borderLabel31
-			// 
-			this.borderLabel31 = new System.Windows.Forms.Label();
-			this.borderLabel31.Name = "borderLabel31";
-			this.borderLabel31.AutoSize = false;
-			this.borderLabel31.Text = "";
-			this.borderLabel31.Location = new System.Drawing.Point(622, 0); 
-			this.borderLabel31.Size = new System.Drawing.Size(2, 20);
-			this.borderLabel31.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Controls.Add((System.Windows.Forms.Control)this.borderLabel31);
 			// 
 			// LabelNazwa_swiadczenia
 			// 
@@ -675,7 +639,7 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 			this.LabelNazwa_swiadczenia.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.LabelNazwa_swiadczenia.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
 			this.LabelNazwa_swiadczenia.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelNazwa_swiadczenia.Location = new System.Drawing.Point(626, 3); 
+			this.LabelNazwa_swiadczenia.Location = new System.Drawing.Point(350, 3); 
 			this.LabelNazwa_swiadczenia.Name = "LabelNazwa_swiadczenia"; 
 			this.LabelNazwa_swiadczenia.Size = new System.Drawing.Size(119, 13);
 			this.LabelNazwa_swiadczenia.TabIndex = 0;
@@ -688,51 +652,12 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 			this.LabelKw_pracownika.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.LabelKw_pracownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
 			this.LabelKw_pracownika.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelKw_pracownika.Location = new System.Drawing.Point(544, 3); 
+			this.LabelKw_pracownika.Location = new System.Drawing.Point(266, 3); 
 			this.LabelKw_pracownika.Name = "LabelKw_pracownika"; 
 			this.LabelKw_pracownika.Size = new System.Drawing.Size(81, 13);
 			this.LabelKw_pracownika.TabIndex = 0;
 			this.LabelKw_pracownika.TabStop = false;
 			this.LabelKw_pracownika.Text = "Kw. pracownika";
-			// 
-			// LabelPodatek_ogolem
-			// 
-			this.LabelPodatek_ogolem.AllowBreak = true;
-			this.LabelPodatek_ogolem.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelPodatek_ogolem.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.LabelPodatek_ogolem.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelPodatek_ogolem.Location = new System.Drawing.Point(446, 3); 
-			this.LabelPodatek_ogolem.Name = "LabelPodatek_ogolem"; 
-			this.LabelPodatek_ogolem.Size = new System.Drawing.Size(90, 13);
-			this.LabelPodatek_ogolem.TabIndex = 0;
-			this.LabelPodatek_ogolem.TabStop = false;
-			this.LabelPodatek_ogolem.Text = "Podatek ogółem";
-			// 
-			// LabelPodatek_IKS
-			// 
-			this.LabelPodatek_IKS.AllowBreak = true;
-			this.LabelPodatek_IKS.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelPodatek_IKS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.LabelPodatek_IKS.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelPodatek_IKS.Location = new System.Drawing.Point(349, 3); 
-			this.LabelPodatek_IKS.Name = "LabelPodatek_IKS"; 
-			this.LabelPodatek_IKS.Size = new System.Drawing.Size(91, 13);
-			this.LabelPodatek_IKS.TabIndex = 0;
-			this.LabelPodatek_IKS.TabStop = false;
-			this.LabelPodatek_IKS.Text = "Podatek IKS";
-			// 
-			// LabelKwota_IKS
-			// 
-			this.LabelKwota_IKS.AllowBreak = true;
-			this.LabelKwota_IKS.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelKwota_IKS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.LabelKwota_IKS.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelKwota_IKS.Location = new System.Drawing.Point(266, 3); 
-			this.LabelKwota_IKS.Name = "LabelKwota_IKS"; 
-			this.LabelKwota_IKS.Size = new System.Drawing.Size(52, 13);
-			this.LabelKwota_IKS.TabIndex = 0;
-			this.LabelKwota_IKS.TabStop = false;
-			this.LabelKwota_IKS.Text = "Kwota IKS";
 			// 
 			// LabelKw_dofinansowania
 			// 
@@ -777,7 +702,7 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 			// 
 			this.DataPanel.Name = "DataPanel";
 			this.DataPanel.Location = new System.Drawing.Point(0, 20); 
-			this.DataPanel.Size = new System.Drawing.Size(858, 113);
+			this.DataPanel.Size = new System.Drawing.Size(600, 113);
 			// 
 			// DataScroll
 			// 
@@ -793,15 +718,12 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 			this.Controls.Add((System.Windows.Forms.Control)this.LabelSwiadczenie);
 			this.Controls.Add((System.Windows.Forms.Control)this.LabelPokrewienstwo);
 			this.Controls.Add((System.Windows.Forms.Control)this.LabelKw_dofinansowania);
-			this.Controls.Add((System.Windows.Forms.Control)this.LabelKwota_IKS);
-			this.Controls.Add((System.Windows.Forms.Control)this.LabelPodatek_IKS);
-			this.Controls.Add((System.Windows.Forms.Control)this.LabelPodatek_ogolem);
 			this.Controls.Add((System.Windows.Forms.Control)this.LabelKw_pracownika);
 			this.Controls.Add((System.Windows.Forms.Control)this.LabelNazwa_swiadczenia);
 			this.Controls.Add((System.Windows.Forms.Control)this.DataPanel);
 			this.DataPanel.Controls.Add((System.Windows.Forms.Control)this.DataScroll);
 			this.Location = new System.Drawing.Point(5, 3); 
-			this.Size = new System.Drawing.Size(862, 136);
+			this.Size = new System.Drawing.Size(604, 136);
 			this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.PozycjeTable_1_Wheel);
 			this.ResumeLayout(false);

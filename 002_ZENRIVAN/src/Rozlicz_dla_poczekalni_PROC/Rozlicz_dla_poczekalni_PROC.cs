@@ -437,10 +437,10 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 			// values is already in place when the remaining allowance is computed.
 			TaskK_UdzieloneSwia = ZENRIVAN.Rozlicz_dla_poczekalni_PROC.K_UdzieloneSwia.Provide(this);
 			TaskK_UdzieloneSwia.Run();
-			// The pensioner bonus runs only when the user holds the PS_FENMENO right and the
+			// The pensioner bonus runs only when the user holds the PS_ELTURS right and the
 			// person is marked "E" or "R". In every other case v_Suma_BEE_bez_podatku is not
 			// touched here.
-			if (Users.HasRight(ZENRIVAN.Const.AccessRights.PS_FENMENO)) {
+			if (Users.HasRight(ZENRIVAN.Const.AccessRights.PS_ELTURS)) {
 				if ((Strings.StrEquals(tableTAB_OsobyUprawnioneLink16.EmerytRencista, "E") || Strings.StrEquals(tableTAB_OsobyUprawnioneLink16.EmerytRencista, "R"))) {
 					TaskBonifikata_BEE = ZENRIVAN.Rozlicz_dla_poczekalni_PROC.Bonifikata_BEE.Provide(this);
 					TaskBonifikata_BEE.Run();

@@ -22,7 +22,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {
         public Boolean isDirty_V_Odpowiedz;
         #endregion FieldsVariables
 
-        [ParentProgram]
+        [ParentProgram(false, true)]
         public Obsluga_wykazu parent;
 
         public DataEngine DataSourcetableSLOW_rozne_dane = null;

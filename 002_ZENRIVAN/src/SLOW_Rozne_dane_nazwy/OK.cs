@@ -12,7 +12,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null;
 
-        [ParentProgram]
+        [ParentProgram(false, true)]
         public Edycja parent;
 
         public OK() {

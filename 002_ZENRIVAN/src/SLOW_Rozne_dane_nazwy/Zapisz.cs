@@ -15,7 +15,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy {
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null;
 
-        [ParentProgram]
+        [ParentProgram(false, true)]
         public Edycja parent;
 
         DataEngine DataSource0tableSLOW_rozne_dane = null;

@@ -33,7 +33,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
     public Link_2 TaskLink_2 = null;
     public string field_v_Opis_KLUCZA = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
     public string field_v_Klucz = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-    public Analiza_KL_Glownego_PROC.Analiza_KL_Glownego_PROC ProgAnaliza_KL_Glownego_PROC = null;
+    public ZENRIVAN.Analiza_KL_Glownego_PROC.Analiza_KL_Glownego_PROC ProgAnaliza_KL_Glownego_PROC = null;
     private DataKL_OK data_KL_OK = new DataKL_OK();
     // @End
     // @Begin
@@ -452,7 +452,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
           EventCustomActivationUser_Action_1();
           globalKey = null;
         }
-        if (Main_Program.Main_Program.This.ProcessKeys(globalKey, this))
+        if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(globalKey, this))
         {
           globalKey = null;
         }

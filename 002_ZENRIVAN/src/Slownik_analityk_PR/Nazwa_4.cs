@@ -248,7 +248,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', takeFocus: true, isSubtask: false, checkRequired: true, noCascade: false);
+			executionControl = new ExecutionControl('M', true, false, true, false);
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

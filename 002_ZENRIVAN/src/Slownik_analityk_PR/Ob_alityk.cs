@@ -94,8 +94,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
 
         public Szukaj_I TaskSzukaj_I;
 
-        public Wydruk TaskWydruk;
-
         public Mod_KL TaskMod_KL;
 
         public SHIFTPlusF5 TaskSHIFTPlusF5;
@@ -1268,9 +1266,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             if ((this.TaskSzukaj_I != null)) {
                     this.TaskSzukaj_I.Terminate();
             }
-            if ((this.TaskWydruk != null)) {
-                    this.TaskWydruk.Terminate();
-            }
             if ((this.TaskMod_KL != null)) {
                     this.TaskMod_KL.Terminate();
             }
@@ -1329,9 +1324,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             }
             if ((this.TaskSzukaj_I != null)) {
                     this.TaskSzukaj_I.CloseForm();
-            }
-            if ((this.TaskWydruk != null)) {
-                    this.TaskWydruk.CloseForm();
             }
             if ((this.TaskMod_KL != null)) {
                     this.TaskMod_KL.CloseForm();

@@ -111,11 +111,11 @@ namespace ZENRIVAN.Slownik_analityk_PR {
 
         public Set TaskSet;
 
-        public Czy_PROG_Archiwalny_PROC ProgCzy_PROG_Archiwalny_PROC;
+        public ZENRIVAN.Czy_PROG_Archiwalny_PROC.Czy_PROG_Archiwalny_PROC ProgCzy_PROG_Archiwalny_PROC;
 
-        public Czy_MONITOR_FKB_PROC ProgCzy_MONITOR_FKB_PROC;
+        public ZENRIVAN.Czy_MONITOR_FKB_PROC.Czy_MONITOR_FKB_PROC ProgCzy_MONITOR_FKB_PROC;
 
-        public iNic ProgiNic;
+        public ZENRIVAN.iNic.iNic ProgiNic;
 
         public event EventHandler eventUpdate_P_Czy_Slownik_;
 
@@ -647,11 +647,11 @@ namespace ZENRIVAN.Slownik_analityk_PR {
         /// the steps before it.
         /// </summary>
         private void TaskInitialize() {
-            this.ProgCzy_PROG_Archiwalny_PROC = Czy_PROG_Archiwalny_PROC.Provide(this);
+            this.ProgCzy_PROG_Archiwalny_PROC = ZENRIVAN.Czy_PROG_Archiwalny_PROC.Czy_PROG_Archiwalny_PROC.Provide(this);
             // The current flag is passed in, and the procedure's RET value replaces it afterwards.
             this.ProgCzy_PROG_Archiwalny_PROC.Run(new bool?(this.v_Czy_ARCHIWUM));
             this.v_Czy_ARCHIWUM = this.ProgCzy_PROG_Archiwalny_PROC.RET_Czy_FK_archiwaln;
-            this.ProgCzy_MONITOR_FKB_PROC = Czy_MONITOR_FKB_PROC.Provide(this);
+            this.ProgCzy_MONITOR_FKB_PROC = ZENRIVAN.Czy_MONITOR_FKB_PROC.Czy_MONITOR_FKB_PROC.Provide(this);
             // The middle argument is always true. Both monitoring results are copied back right
             // after the call.
             this.ProgCzy_MONITOR_FKB_PROC.Run(new bool?(this.v_Czy_MONITOR), new bool?(true), new bool?(this.v_Czy_monitor_1));

@@ -47,7 +47,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
     public bool isDirty_Nagl;
     public int field_v_Kolor_;
     public bool isDirty_v_Kolor_;
-    [ParentProgram(false, true)]public Slownik_analityk_PR.Prezentacja parent;
+    [ParentProgram(false, true)]public Prezentacja parent;
     public DataEngine DataSourcetable_5_SL_anal;
 
     public _Pluskrok Task_Pluskrok;
@@ -64,7 +64,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
     }
 
 
-    public Typu_K(Slownik_analityk_PR.Prezentacja parentControl)
+    public Typu_K(Prezentacja parentControl)
     {
       InitializeComponent();
       parent = parentControl;
@@ -364,7 +364,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
       table_5_SL_anal.ResetDirty();
     }
 
-    public static Typu_K Provide(Slownik_analityk_PR.Prezentacja parentControl)
+    public static Typu_K Provide(Prezentacja parentControl)
     {
       // A new form is built when there is none, when CheckParent reports true, or when the current
       // one is hidden. A visible one is closed first. Otherwise the existing form is reused and

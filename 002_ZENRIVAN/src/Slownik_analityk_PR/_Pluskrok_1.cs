@@ -1,6 +1,7 @@
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using KMPRuntime.Attribute;
 using TableLayoutPanel=System.Windows.Forms.TableLayoutPanel;
 using Control=System.Windows.Forms.Control;
 

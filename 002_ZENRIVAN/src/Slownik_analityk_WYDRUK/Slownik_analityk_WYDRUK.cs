@@ -331,12 +331,12 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
         public bool isDirty_v_Czy_nacis_ESC = false;
         [ParentProgram(true, true)]
         public object parent = null;
-        public ZENRIVAN.Selekcja.Selekcja TaskSelekcja;
-        public ZENRIVAN.Symbol.Symbol TaskSymbol;
-        public ZENRIVAN.Nazwa.Nazwa TaskNazwa;
-        public ZENRIVAN.Miasta.Miasta TaskMiasta;
-        public ZENRIVAN.Nip.Nip TaskNip;
-        public ZENRIVAN.Klucz.Klucz TaskKlucz;
+        public Selekcja TaskSelekcja;
+        public Symbol TaskSymbol;
+        public Nazwa TaskNazwa;
+        public Miasta TaskMiasta;
+        public Nip TaskNip;
+        public Klucz TaskKlucz;
         public ZENRIVAN.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
         public ZENRIVAN.iObsluga_wydrukow_WYDRUK.iObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
         public Slownik_analityk_WYDRUK()
@@ -553,7 +553,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
               }
               // Each sort code has its own range picker. An instance left from an earlier pass is
               // terminated first, so at most one per code is held.
-              this.TaskSymbol = ZENRIVAN.Symbol.Symbol.Provide(this);
+              this.TaskSymbol = Symbol.Provide(this);
               this.TaskSymbol.Run();
               this.ProcessKeys(true);
               //37061KMP END
@@ -565,7 +565,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
               {
                 this.TaskNazwa.Terminate();
               }
-              this.TaskNazwa = ZENRIVAN.Nazwa.Nazwa.Provide(this);
+              this.TaskNazwa = Nazwa.Provide(this);
               this.TaskNazwa.Run();
               this.ProcessKeys(true);
               //37061KMP END
@@ -577,7 +577,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
               {
                 this.TaskMiasta.Terminate();
               }
-              this.TaskMiasta = ZENRIVAN.Miasta.Miasta.Provide(this);
+              this.TaskMiasta = Miasta.Provide(this);
               this.TaskMiasta.Run();
               this.ProcessKeys(true);
               //37061KMP END
@@ -589,7 +589,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
               {
                 this.TaskNip.Terminate();
               }
-              this.TaskNip = ZENRIVAN.Nip.Nip.Provide(this);
+              this.TaskNip = Nip.Provide(this);
               this.TaskNip.Run();
               this.ProcessKeys(true);
               //37061KMP END
@@ -601,7 +601,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
               {
                 this.TaskKlucz.Terminate();
               }
-              this.TaskKlucz = ZENRIVAN.Klucz.Klucz.Provide(this);
+              this.TaskKlucz = Klucz.Provide(this);
               this.TaskKlucz.Run();
               this.ProcessKeys(true);
               //37061KMP END
@@ -637,7 +637,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
                 // Record selection and output run only when the settings dialog did not report Esc
                 // through R_Czy_naci_ESC. Esc in that dialog returns to this point without
                 // printing.
-                this.TaskSelekcja = ZENRIVAN.Selekcja.Selekcja.Provide(this);
+                this.TaskSelekcja = Selekcja.Provide(this);
                 this.TaskSelekcja.Run();
                 this.ProcessKeys(true);
                 this.ProgiObsluga_wydrukow_WYDRUK = ZENRIVAN.iObsluga_wydrukow_WYDRUK.iObsluga_wydrukow_WYDRUK.Provide(this);

@@ -41,42 +41,14 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N {
         /// Link objects hold the looked-up dictionary rows. Each one matches the data source with
         /// the same number.
         /// </summary>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_Rodzaje_swiadczen_socj tableSLOW_Rodzaje_swiadczen_socjLink4;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink39;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink45;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink51;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink57;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink63;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink69;
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink76;
-        public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Kod { get; }
-        /// <summary>
-        /// True only when the benefit code was found in the dictionary during the last load.
-        /// </summary>
-        public virtual bool v_Jest                          { get; set; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod1 { get; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod2 { get; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod3 { get; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod4 { get; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod5 { get; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod6 { get; }
-        public virtual ZENRIVAN.Model.DataK_Kod_skladnika_plac_7_8_zn v_Kod7 { get; }
-        /// <summary>
-        /// Names shown next to each code slot. They are set from the dictionary pick in the zoom
-        /// handler.
-        /// </summary>
-        public virtual string v_nazwa1                      { get; set; }
-        public virtual string v_nazwa2                      { get; set; }
-        public virtual string v_nazwa3                      { get; set; }
-        public virtual string v_nazwa4                      { get; set; }
-        public virtual string v_nazwa5                      { get; set; }
-        public virtual string v_nazwa6                      { get; set; }
-        public virtual string v_nazwa7                      { get; set; }
-        /// <summary>
-        /// Posting-scheme captions filled at load from the parent's benefit type.
-        /// </summary>
-        public virtual string v_opis_dla_swiadczenia        { get; set; }
-        public virtual string v_Opis_dla_IKS                { get; set; }
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_Rodzaje_swiadczen_socj tableSLOW_Rodzaje_swiadczen_socjLink4 = new ZENRIVAN.Model.TableSLOW_Rodzaje_swiadczen_socj();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink39 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink45 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink51 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink57 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink63 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink69 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1705:LongAcronymsShouldBePascalCased", MessageId="TableSLOW_")]        public ZENRIVAN.Model.TableSLOW_skladniki_plac   tableSLOW_skladniki_placLink76 = new ZENRIVAN.Model.TableSLOW_skladniki_plac();
         
         /// <summary>
         /// Loads one record. RowNumber is not used by the lookups shown; every query reads row 0.

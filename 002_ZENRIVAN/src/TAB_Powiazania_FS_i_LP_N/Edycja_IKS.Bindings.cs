@@ -369,13 +369,6 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 			v_Kod5.eventUpdate_K_Kod_skladnika_plac_7_8_zn += Update_v_Kod5;
 			v_Kod6.eventUpdate_K_Kod_skladnika_plac_7_8_zn += Update_v_Kod6;
 			v_Kod7.eventUpdate_K_Kod_skladnika_plac_7_8_zn += Update_v_Kod7;
-			eventUpdate_v_Ile_cyfr_w_tym_3_miejsca_po_przecinku += BindControls;
-			eventUpdate_v_zapis_1_vff1_vff2_vff3_i_vff4 += BindControls;
-			eventUpdate_v_zapis_1_vff5 += BindControls;
-			eventUpdate_v_Ile_cyfr_wszystkich += BindControls;
-			eventUpdate_v_Ile_cyfr_po_przecinku += BindControls;
-			eventUpdate_v_Waluta_pracownika_w_czasie_nadgodzin += BindControls;
-			eventUpdate_v_Kurs_waluty += BindControls;
 			tableSLOW_skladniki_placLink39.eventUpdate_KOD += BindControls;
 			tableSLOW_skladniki_placLink39.eventUpdate_Typ_skladnika += BindControls;
 			tableSLOW_skladniki_placLink39.eventUpdate_Moze_zawieszac_umowe += BindControls;
@@ -404,7 +397,6 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 			tableSLOW_skladniki_placLink76.eventUpdate_Typ_skladnika += BindControls;
 			tableSLOW_skladniki_placLink76.eventUpdate_Moze_zawieszac_umowe += BindControls;
 			tableSLOW_skladniki_placLink76.eventUpdate_NAZWA += BindControls;
-			eventUpdate_vFunkcjaPom += BindControls;
 			eventUpdate_v_Opis_dla_IKS += BindControls;
 			eventUpdate_v_POM_Log += BindControls;
 			eventUpdate_KL_OK += BindControls;
@@ -433,13 +425,6 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 			v_Kod5.eventUpdate_K_Kod_skladnika_plac_7_8_zn -= Update_v_Kod5;
 			v_Kod6.eventUpdate_K_Kod_skladnika_plac_7_8_zn -= Update_v_Kod6;
 			v_Kod7.eventUpdate_K_Kod_skladnika_plac_7_8_zn -= Update_v_Kod7;
-			eventUpdate_v_Ile_cyfr_w_tym_3_miejsca_po_przecinku -= BindControls;
-			eventUpdate_v_zapis_1_vff1_vff2_vff3_i_vff4 -= BindControls;
-			eventUpdate_v_zapis_1_vff5 -= BindControls;
-			eventUpdate_v_Ile_cyfr_wszystkich -= BindControls;
-			eventUpdate_v_Ile_cyfr_po_przecinku -= BindControls;
-			eventUpdate_v_Waluta_pracownika_w_czasie_nadgodzin -= BindControls;
-			eventUpdate_v_Kurs_waluty -= BindControls;
 			tableSLOW_skladniki_placLink39.eventUpdate_KOD -= BindControls;
 			tableSLOW_skladniki_placLink39.eventUpdate_Typ_skladnika -= BindControls;
 			tableSLOW_skladniki_placLink39.eventUpdate_Moze_zawieszac_umowe -= BindControls;
@@ -468,7 +453,6 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 			tableSLOW_skladniki_placLink76.eventUpdate_Typ_skladnika -= BindControls;
 			tableSLOW_skladniki_placLink76.eventUpdate_Moze_zawieszac_umowe -= BindControls;
 			tableSLOW_skladniki_placLink76.eventUpdate_NAZWA -= BindControls;
-			eventUpdate_vFunkcjaPom -= BindControls;
 			eventUpdate_v_Opis_dla_IKS -= BindControls;
 			eventUpdate_v_POM_Log -= BindControls;
 			eventUpdate_KL_OK -= BindControls;

@@ -63,7 +63,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
         /// </summary>
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', isModal: false, isCreate: false, isUpdate: true, isDelete: false);
+            executionControl = new ExecutionControl('M', false, false, true, false);
             FormStack.Stack.Add(executionControl);
             // RowLoadData always returns false here, so the loop body never runs and TaskFinalize
             // follows at once.

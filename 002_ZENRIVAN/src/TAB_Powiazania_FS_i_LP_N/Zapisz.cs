@@ -121,7 +121,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
         /// </summary>
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', isModal: true, isCreate: true, isUpdate: true, isDelete: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
             // The loop body runs only when CurrentDataRow starts at -1. The first load sets it to

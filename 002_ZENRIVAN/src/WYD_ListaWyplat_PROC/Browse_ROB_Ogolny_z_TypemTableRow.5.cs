@@ -40,7 +40,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		{
 			// CurrentControl is updated before HasControlChanged is asked, so the check compares
 			// the field just entered with the one recorded before.
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			// The status message is cleared only when focus really moves to another control.
 			// Re-entering the same field keeps any message the flow left there.
 			if (parentTask.executionControl.HasControlChanged())
@@ -77,7 +77,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		{
 			// Every Enter handler follows one pattern: record the entered field, then clear the
 			// status message if focus came from another control.
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -101,7 +101,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_Kl_3_4.Enter
 		private void EdittableROB_Ogolny_z_Typem_Kl_3_4_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -123,7 +123,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_Kl_3_5.Enter
 		private void EdittableROB_Ogolny_z_Typem_Kl_3_5_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -147,7 +147,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_Kl_3_6.Enter
 		private void EdittableROB_Ogolny_z_Typem_Kl_3_6_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -169,7 +169,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_Kl_3_7.Enter
 		private void EdittableROB_Ogolny_z_Typem_Kl_3_7_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -191,7 +191,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_A1.Enter
 		private void EdittableROB_Ogolny_z_Typem_A1_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -215,7 +215,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_A2.Enter
 		private void EdittableROB_Ogolny_z_Typem_A2_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -237,7 +237,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_A3.Enter
 		private void EdittableROB_Ogolny_z_Typem_A3_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -259,7 +259,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_A4.Enter
 		private void EdittableROB_Ogolny_z_Typem_A4_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -281,7 +281,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_A5.Enter
 		private void EdittableROB_Ogolny_z_Typem_A5_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -303,7 +303,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N1.Enter
 		private void EdittableROB_Ogolny_z_Typem_N1_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -331,7 +331,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N2.Enter
 		private void EdittableROB_Ogolny_z_Typem_N2_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -353,7 +353,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N3.Enter
 		private void EdittableROB_Ogolny_z_Typem_N3_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -375,7 +375,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N4.Enter
 		private void EdittableROB_Ogolny_z_Typem_N4_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -397,7 +397,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N5.Enter
 		private void EdittableROB_Ogolny_z_Typem_N5_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -419,7 +419,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N6.Enter
 		private void EdittableROB_Ogolny_z_Typem_N6_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -441,7 +441,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N7.Enter
 		private void EdittableROB_Ogolny_z_Typem_N7_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -463,7 +463,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N8.Enter
 		private void EdittableROB_Ogolny_z_Typem_N8_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -485,7 +485,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N9.Enter
 		private void EdittableROB_Ogolny_z_Typem_N9_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -507,7 +507,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_N10.Enter
 		private void EdittableROB_Ogolny_z_Typem_N10_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -529,7 +529,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_D1_Data.Enter
 		private void EdittableROB_Ogolny_z_Typem_D1_Data_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -557,7 +557,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 		// Event Handler for EdittableROB_Ogolny_z_Typem_D2_Data.Enter
 		private void EdittableROB_Ogolny_z_Typem_D2_Data_Enter(System.Object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");

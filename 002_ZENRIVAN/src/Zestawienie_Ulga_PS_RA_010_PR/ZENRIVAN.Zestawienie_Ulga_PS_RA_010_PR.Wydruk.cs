@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lang = CALSALORRuntime.Lang;
+using Lang = KMPRuntime.Lang;
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.Database;
+using KMPRuntime.Report;
 
 namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_010_PR {
 	/// <summary>
@@ -113,7 +117,7 @@ public bool isDirty_v_W_Symbol = false;
 		 /// <summary>
 		 /// Parent form
 		 /// </summary>
-		 [CALSALORRuntime.Attribute.ParentProgram(false, true)]
+		 [KMPRuntime.Attribute.ParentProgram(false, true)]
 		 public ZENRIVAN.Zestawienie_Ulga_PS_RA_010_PR.Zestawienie_Ulga_PS_RA_010_PR parent;
 		 /// <summary>
 		 /// Sources data engine

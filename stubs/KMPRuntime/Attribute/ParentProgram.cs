@@ -1,4 +1,4 @@
-// Stand-in for KMPRuntime.Attribute.ParentProgram and CGClass (marks on the converted programs' fields and
+// Stand-in for KMPRuntime.Attribute.ParentProgram, CGClass and Program (marks on the converted programs' fields and
 // classes), written from their callers in 002.
 namespace KMPRuntime.Attribute
 {
@@ -32,5 +32,11 @@ namespace KMPRuntime.Attribute
 		public string Project { get; private set; }
 		public string Program { get; private set; }
 		public string Task { get; private set; }
+	}
+
+	/// <summary>Marks a class that is a program (a task that can be started on its own).</summary>
+	[System.AttributeUsage(System.AttributeTargets.Class)]
+	public class ProgramAttribute : System.Attribute
+	{
 	}
 }

@@ -160,7 +160,7 @@ namespace KMPRuntime.Lang
 			TextBoxBase text = control as TextBoxBase;
 			if (text != null)
 				return text.Multiline && !text.ReadOnly && (vertical || key == EventDefs.KeyEnter);
-			if (control is ButtonBase)
+			if (control is Button)
 				return key == EventDefs.KeyEnter;
 			return vertical && (control is ListControl || control is ListView || control is TreeView || control is DataGridView);
 		}
