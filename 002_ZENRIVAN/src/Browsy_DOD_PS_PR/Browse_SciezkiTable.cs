@@ -336,10 +336,6 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 			return success;
 		}
 
-		public virtual void TerminateTable() {
-			UnregisterUpdateHandlers();
-		}
-
 		public virtual void InitializeRow(int row, int data) {
 			Rows[row].InitializeData(data);
 		}

@@ -37,11 +37,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
             InitializeComponent();
             parent = parentControl;
             RegisterFields();        }
-        public virtual string FormatK_Tak {
-            get {
-                return format_K_Tak;
-            }
-        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string K_Tak {
             get {
@@ -58,11 +53,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
                     }
 
                 }
-            }
-        }
-        public virtual string FormatK_Nie {
-            get {
-                return format_K_Nie;
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -566,13 +556,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
             }
 
             return true;
-        }
-
-        private void Ilosc0_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-            // KeyPreview is on, so the form sees keys before its controls. Passing false keeps
-            // unhandled keys from being sent back.
-            Keyboard.KeyPut( e.KeyData );
-            ProcessKeys( false );
         }
 
         public virtual void BindControls(object sender, EventArgs e) {

@@ -38,11 +38,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
             InitializeComponent();
             parent = parentControl;
             RegisterFields();        }
-        public virtual string FormatK_Tak {
-            get {
-                return format_K_Tak;
-            }
-        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string K_Tak {
             get {
@@ -61,11 +56,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
                 }
             }
         }
-        public virtual string FormatK_Nie {
-            get {
-                return format_K_Nie;
-            }
-        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string K_Nie {
             get {
@@ -82,11 +72,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
                 }
             }
         }
-        public virtual string FormatK_PgUp {
-            get {
-                return "XXXXXXXXXXXXX";
-            }
-        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string K_PgUp {
             get {
@@ -101,11 +86,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
                     }
 
                 }
-            }
-        }
-        public virtual string FormatK_PgDn {
-            get {
-                return "XXXXXXXXXXXXX";
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -761,13 +741,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
             }
 
             return true;
-        }
-
-        private void Ilosc3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-            // KeyPreview is on, so the form sees keys before its controls. Passing false keeps
-            // unhandled keys from being sent back.
-            Keyboard.KeyPut( e.KeyData );
-            ProcessKeys( false );
         }
 
         public virtual void BindControls(object sender, EventArgs e) {

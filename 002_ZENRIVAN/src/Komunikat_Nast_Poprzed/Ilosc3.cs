@@ -54,14 +54,6 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 			RegisterFields();
 		}
 
-		public virtual string FormatK_PgUp
-		{
-			get
-			{
-				return "XXXXXXXXXXXXX";
-			}
-		}
-
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string K_PgUp
 		{
@@ -85,14 +77,6 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 					if (eventUpdate_K_PgUp != null)
 						eventUpdate_K_PgUp(this, null);
 				}
-			}
-		}
-
-		public virtual string FormatK_PgDn
-		{
-			get
-			{
-				return "XXXXXXXXXXXXX";
 			}
 		}
 
@@ -637,14 +621,6 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 			}
 
 			return(true);
-		}
-
-		private void Ilosc3_KeyDown(object sender,
-			System.Windows.Forms.KeyEventArgs e)
-		{
-			// KeyPreview is on, so the form receives the key before the focused control.
-			Keyboard.KeyPut(e.KeyData);
-			ProcessKeys(false);
 		}
 
 		public virtual void BindControls(object sender,

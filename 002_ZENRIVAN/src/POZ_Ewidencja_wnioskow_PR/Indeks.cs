@@ -37,7 +37,6 @@ public class Indeks : Form
 	public string field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
  
 	public bool isDirty_v_kl_ok;
-	private const string format_v_bylo_ok = "X"; 
 	public bool field_v_bylo_ok;
  
 	public bool isDirty_v_bylo_ok;
@@ -81,11 +80,6 @@ public class Indeks : Form
 	}
 
 	#region public Fields Definition
-	public virtual string Formatv_Klucz {
-		get {
-			return format_v_Klucz;
-		}
-	}
 	
 	[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 	public virtual int v_Klucz {
@@ -128,11 +122,6 @@ public class Indeks : Form
 			v_Klucz = Language.ValInt( value, format_v_Klucz, range_v_Klucz, 0 );
 		}
 	}
-	public virtual string Formatv_kl_ok {
-		get {
-			return format_v_kl_ok;
-		}
-	}
 	
 	[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 	public virtual string v_kl_ok {
@@ -149,11 +138,6 @@ public class Indeks : Form
 			}
 		}
 	}
-	public virtual string Formatv_bylo_ok {
-		get {
-			return @format_v_bylo_ok;
-		}
-	}
 	
 	[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 	public virtual bool v_bylo_ok {
@@ -167,32 +151,6 @@ public class Indeks : Form
 				adnq?.Invoke( this, null );
 			}
 		}
-	}
-	
-	[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
-	public virtual string v_bylo_ok_String {
-		get {
-			return Language.Str( v_bylo_ok, format_v_bylo_ok );
-		}
-		set {
-			v_bylo_ok = Language.ValBool( value, format_v_bylo_ok, null, false );
-		}
-	}
-	
-	public event EventHandler eventUpdate_v_Klucz
-	{
-		add { adno += value; }
-		remove { adno -= value; }
-	}
-	public event EventHandler eventUpdate_v_kl_ok
-	{
-		add { adnp += value; }
-		remove { adnp -= value; }
-	}
-	public event EventHandler eventUpdate_v_bylo_ok
-	{
-		add { adnq += value; }
-		remove { adnq -= value; }
 	}
 	
 	private void RegisterUpdateHandlers() {
@@ -562,12 +520,6 @@ public class Indeks : Form
 			SelectNextControl( this, true, true, true, true );
 		}
 		return true;
-	}
-	// Window Event: WindowEventKeyPress
-	private void Indeks_KeyDown(object sender, KeyEventArgs e)
-	{
-		Keyboard.KeyPut( e.KeyData );
-		ProcessKeys( false );
 	}
 	
 	// GUI Control BindControls

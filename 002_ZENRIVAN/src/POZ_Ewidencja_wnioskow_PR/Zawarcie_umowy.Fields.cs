@@ -116,117 +116,82 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
         private const string format_KL_OK = "XXXXXXXXXX";
         public string field_KL_OK = Language.ZeroStr("", format_KL_OK);
         public bool isDirty_KL_OK;
-        public virtual string FormatKL_OK { get { return format_KL_OK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string KL_OK { get { return field_KL_OK; } set { if (field_KL_OK != Language.ZeroStr(value, format_KL_OK)) { field_KL_OK = Language.ZeroStr(value, format_KL_OK); isDirty_KL_OK = true; if (eventUpdate_KL_OK != null) eventUpdate_KL_OK(this, null); } } }
         private const string format_v_NrPary_FK = "XXXXXXXXXXXXXXX";
         public string field_v_NrPary_FK = Language.ZeroStr("", format_v_NrPary_FK);
         public bool isDirty_v_NrPary_FK;
         public event EventHandler eventUpdate_v_NrPary_FK;
-        public virtual string Formatv_NrPary_FK { get { return format_v_NrPary_FK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_NrPary_FK { get { return field_v_NrPary_FK; } set { if (field_v_NrPary_FK != Language.ZeroStr(value, format_v_NrPary_FK)) { field_v_NrPary_FK = Language.ZeroStr(value, format_v_NrPary_FK); isDirty_v_NrPary_FK = true; if (eventUpdate_v_NrPary_FK != null) eventUpdate_v_NrPary_FK(this, null); } } }
         private const string format_v_NrUmowy = "XXXXXXXXXXXXXXX";
         public string field_v_NrUmowy = Language.ZeroStr("", format_v_NrUmowy);
         public bool isDirty_v_NrUmowy;
         public event EventHandler eventUpdate_v_NrUmowy;
-        public virtual string Formatv_NrUmowy { get { return format_v_NrUmowy; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_NrUmowy { get { return field_v_NrUmowy; } set { if (field_v_NrUmowy != Language.ZeroStr(value, format_v_NrUmowy)) { field_v_NrUmowy = Language.ZeroStr(value, format_v_NrUmowy); isDirty_v_NrUmowy = true; if (eventUpdate_v_NrUmowy != null) eventUpdate_v_NrUmowy(this, null); } } }
         private const string format_v_NrUmowy_NR = "#####P0Z0";
         public int field_v_NrUmowy_NR;
         public bool isDirty_v_NrUmowy_NR;
         public event EventHandler eventUpdate_v_NrUmowy_NR;
-        public virtual string Formatv_NrUmowy_NR { get { return format_v_NrUmowy_NR; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_NrUmowy_NR { get { return field_v_NrUmowy_NR; } set { if (field_v_NrUmowy_NR != value) { field_v_NrUmowy_NR = value; isDirty_v_NrUmowy_NR = true; if (eventUpdate_v_NrUmowy_NR != null) eventUpdate_v_NrUmowy_NR(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_NrUmowy_NR_String { get { return Language.Str(v_NrUmowy_NR, format_v_NrUmowy_NR); } set { v_NrUmowy_NR = Language.ValInt(value, format_v_NrUmowy_NR); } }
         private const string format_v_NrUmowy_ROK = "####P0Z0";
         public int field_v_NrUmowy_ROK;
         public bool isDirty_v_NrUmowy_ROK;
         public event EventHandler eventUpdate_v_NrUmowy_ROK;
-        public virtual string Formatv_NrUmowy_ROK { get { return format_v_NrUmowy_ROK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_NrUmowy_ROK { get { return field_v_NrUmowy_ROK; } set { if (field_v_NrUmowy_ROK != value) { field_v_NrUmowy_ROK = value; isDirty_v_NrUmowy_ROK = true; if (eventUpdate_v_NrUmowy_ROK != null) eventUpdate_v_NrUmowy_ROK(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_NrUmowy_ROK_String { get { return Language.Str(v_NrUmowy_ROK, format_v_NrUmowy_ROK); } set { v_NrUmowy_ROK = Language.ValInt(value, format_v_NrUmowy_ROK); } }
         private const string format_v_Rachunek_bankowy_D = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public string field_v_Rachunek_bankowy_D = Language.ZeroStr("", format_v_Rachunek_bankowy_D);
         public bool isDirty_v_Rachunek_bankowy_D;
         public event EventHandler eventUpdate_v_Rachunek_bankowy_D;
-        public virtual string Formatv_Rachunek_bankowy_D { get { return format_v_Rachunek_bankowy_D; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Rachunek_bankowy_D { get { return field_v_Rachunek_bankowy_D; } set { if (field_v_Rachunek_bankowy_D != Language.ZeroStr(value, format_v_Rachunek_bankowy_D)) { field_v_Rachunek_bankowy_D = Language.ZeroStr(value, format_v_Rachunek_bankowy_D); isDirty_v_Rachunek_bankowy_D = true; if (eventUpdate_v_Rachunek_bankowy_D != null) eventUpdate_v_Rachunek_bankowy_D(this, null); } } }
         private const string format_v_Rachunek_bankowy_P = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public string field_v_Rachunek_bankowy_P = Language.ZeroStr("", format_v_Rachunek_bankowy_P);
         public bool isDirty_v_Rachunek_bankowy_P;
         public event EventHandler eventUpdate_v_Rachunek_bankowy_P;
-        public virtual string Formatv_Rachunek_bankowy_P { get { return format_v_Rachunek_bankowy_P; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Rachunek_bankowy_P { get { return field_v_Rachunek_bankowy_P; } set { if (field_v_Rachunek_bankowy_P != Language.ZeroStr(value, format_v_Rachunek_bankowy_P)) { field_v_Rachunek_bankowy_P = Language.ZeroStr(value, format_v_Rachunek_bankowy_P); isDirty_v_Rachunek_bankowy_P = true; if (eventUpdate_v_Rachunek_bankowy_P != null) eventUpdate_v_Rachunek_bankowy_P(this, null); } } }
         private const string format_v_Spsoob_wyplaty = "U";
         public string field_v_Spsoob_wyplaty = Language.ZeroStr("", format_v_Spsoob_wyplaty);
         public bool isDirty_v_Spsoob_wyplaty;
         public event EventHandler eventUpdate_v_Spsoob_wyplaty;
-        public virtual string Formatv_Spsoob_wyplaty { get { return format_v_Spsoob_wyplaty; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Spsoob_wyplaty { get { return field_v_Spsoob_wyplaty; } set { if (field_v_Spsoob_wyplaty != Language.ZeroStr(value, format_v_Spsoob_wyplaty)) { field_v_Spsoob_wyplaty = Language.ZeroStr(value, format_v_Spsoob_wyplaty); isDirty_v_Spsoob_wyplaty = true; if (eventUpdate_v_Spsoob_wyplaty != null) eventUpdate_v_Spsoob_wyplaty(this, null); } } }
         private const string format_v_Typ_pozyczki = "XXXXXXXXXXXXXXXXXXXX";
         public string field_v_Typ_pozyczki = Language.ZeroStr("", format_v_Typ_pozyczki);
         public bool isDirty_v_Typ_pozyczki;
         public event EventHandler eventUpdate_v_Typ_pozyczki;
-        public virtual string Formatv_Typ_pozyczki { get { return format_v_Typ_pozyczki; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Typ_pozyczki { get { return field_v_Typ_pozyczki; } set { if (field_v_Typ_pozyczki != Language.ZeroStr(value, format_v_Typ_pozyczki)) { field_v_Typ_pozyczki = Language.ZeroStr(value, format_v_Typ_pozyczki); isDirty_v_Typ_pozyczki = true; if (eventUpdate_v_Typ_pozyczki != null) eventUpdate_v_Typ_pozyczki(this, null); } } }
         private const string format_v_Bylo_OK = "X";
         public bool field_v_Bylo_OK;
         public bool isDirty_v_Bylo_OK;
-        public virtual string Formatv_Bylo_OK { get { return format_v_Bylo_OK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Bylo_OK { get { return field_v_Bylo_OK; } set { if (field_v_Bylo_OK != value) { field_v_Bylo_OK = value; isDirty_v_Bylo_OK = true; if (eventUpdate_v_Bylo_OK != null) eventUpdate_v_Bylo_OK(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Bylo_OK_String { get { return Language.Str(v_Bylo_OK, format_v_Bylo_OK); } set { v_Bylo_OK = Language.ValBool(value, format_v_Bylo_OK); } }
-        private const string format_v_Ilosc_mc_karencji = "##########";
         public int field_v_Ilosc_mc_karencji;
         public bool isDirty_v_Ilosc_mc_karencji;
-        public virtual string Formatv_Ilosc_mc_karencji { get { return format_v_Ilosc_mc_karencji; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Ilosc_mc_karencji { get { return field_v_Ilosc_mc_karencji; } set { if (field_v_Ilosc_mc_karencji != value) { field_v_Ilosc_mc_karencji = value; isDirty_v_Ilosc_mc_karencji = true; if (eventUpdate_v_Ilosc_mc_karencji != null) eventUpdate_v_Ilosc_mc_karencji(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Ilosc_mc_karencji_String { get { return Language.Str(v_Ilosc_mc_karencji, format_v_Ilosc_mc_karencji); } set { v_Ilosc_mc_karencji = Language.ValInt(value, format_v_Ilosc_mc_karencji); } }
-        private const string format_v_Jest_NrUmowy = "X";
         public bool field_v_Jest_NrUmowy;
         public bool isDirty_v_Jest_NrUmowy;
-        public virtual string Formatv_Jest_NrUmowy { get { return format_v_Jest_NrUmowy; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Jest_NrUmowy { get { return field_v_Jest_NrUmowy; } set { if (field_v_Jest_NrUmowy != value) { field_v_Jest_NrUmowy = value; isDirty_v_Jest_NrUmowy = true; if (eventUpdate_v_Jest_NrUmowy != null) eventUpdate_v_Jest_NrUmowy(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Jest_NrUmowy_String { get { return Language.Str(v_Jest_NrUmowy, format_v_Jest_NrUmowy); } set { v_Jest_NrUmowy = Language.ValBool(value, format_v_Jest_NrUmowy); } }
         private const string format_v_Okres_splaty = "##";
         public int field_v_Okres_splaty;
         public bool isDirty_v_Okres_splaty;
-        public virtual string Formatv_Okres_splaty { get { return format_v_Okres_splaty; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Okres_splaty { get { return field_v_Okres_splaty; } set { if (field_v_Okres_splaty != value) { field_v_Okres_splaty = value; isDirty_v_Okres_splaty = true; if (eventUpdate_v_Okres_splaty != null) eventUpdate_v_Okres_splaty(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Okres_splaty_String { get { return Language.Str(v_Okres_splaty, format_v_Okres_splaty); } set { v_Okres_splaty = Language.ValInt(value, format_v_Okres_splaty); } }
-        private const string format_v_Stopa_Odsetek = "N##########.##";
         public decimal field_v_Stopa_Odsetek;
         public bool isDirty_v_Stopa_Odsetek;
-        public virtual string Formatv_Stopa_Odsetek { get { return format_v_Stopa_Odsetek; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual decimal v_Stopa_Odsetek { get { return field_v_Stopa_Odsetek; } set { if (field_v_Stopa_Odsetek != value) { field_v_Stopa_Odsetek = value; isDirty_v_Stopa_Odsetek = true; if (eventUpdate_v_Stopa_Odsetek != null) eventUpdate_v_Stopa_Odsetek(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Stopa_Odsetek_String { get { return Language.Str(v_Stopa_Odsetek, format_v_Stopa_Odsetek); } set { v_Stopa_Odsetek = Language.Val(value, format_v_Stopa_Odsetek); } }
-        private const string format_v_Ustalony_dzien_splaty = "##########";
         public int field_v_Ustalony_dzien_splaty;
         public bool isDirty_v_Ustalony_dzien_splaty;
-        public virtual string Formatv_Ustalony_dzien_splaty { get { return format_v_Ustalony_dzien_splaty; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Ustalony_dzien_splaty { get { return field_v_Ustalony_dzien_splaty; } set { if (field_v_Ustalony_dzien_splaty != value) { field_v_Ustalony_dzien_splaty = value; isDirty_v_Ustalony_dzien_splaty = true; if (eventUpdate_v_Ustalony_dzien_splaty != null) eventUpdate_v_Ustalony_dzien_splaty(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Ustalony_dzien_splaty_String { get { return Language.Str(v_Ustalony_dzien_splaty, format_v_Ustalony_dzien_splaty); } set { v_Ustalony_dzien_splaty = Language.ValInt(value, format_v_Ustalony_dzien_splaty); } }
         private DataData data_v_Data_1_raty = new DataData();
         public virtual DataData v_Data_1_raty { get { return data_v_Data_1_raty; } }
         private DataData data_v_Data_calkowitej_splaty = new DataData();

@@ -107,116 +107,78 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_PR
         public string field_KL_OK = Language.ZeroStr("", format_KL_OK);
         public bool isDirty_KL_OK;
         private EventHandler advg;
-        public virtual string FormatKL_OK { get { return format_KL_OK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string KL_OK { get { return field_KL_OK; } set { if (field_KL_OK != Language.ZeroStr(value, format_KL_OK)) { field_KL_OK = Language.ZeroStr(value, format_KL_OK); isDirty_KL_OK = true; if (advg != null) advg(this, null); } } }
         private const string format_v_Rachunek_bankowy = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public string field_v_Rachunek_bankowy = Language.ZeroStr("", format_v_Rachunek_bankowy);
         public bool isDirty_v_Rachunek_bankowy;
         private EventHandler adva;
-        public virtual string Formatv_Rachunek_bankowy { get { return format_v_Rachunek_bankowy; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Rachunek_bankowy { get { return field_v_Rachunek_bankowy; } set { if (field_v_Rachunek_bankowy != Language.ZeroStr(value, format_v_Rachunek_bankowy)) { field_v_Rachunek_bankowy = Language.ZeroStr(value, format_v_Rachunek_bankowy); isDirty_v_Rachunek_bankowy = true; if (adva != null) adva(this, null); } } }
-        private const string format_v_Akceptacja = "X";
         public bool field_v_Akceptacja;
         public bool isDirty_v_Akceptacja;
         private EventHandler advf;
-        public virtual string Formatv_Akceptacja { get { return format_v_Akceptacja; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Akceptacja { get { return field_v_Akceptacja; } set { if (field_v_Akceptacja != value) { field_v_Akceptacja = value; isDirty_v_Akceptacja = true; if (advf != null) advf(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Akceptacja_String { get { return Language.Str(v_Akceptacja, format_v_Akceptacja); } set { v_Akceptacja = Language.ValBool(value, format_v_Akceptacja); } }
-        private const string format_v_Bylo_OK = "X";
         public bool field_v_Bylo_OK;
         public bool isDirty_v_Bylo_OK;
         private EventHandler advh;
-        public virtual string Formatv_Bylo_OK { get { return format_v_Bylo_OK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Bylo_OK { get { return field_v_Bylo_OK; } set { if (field_v_Bylo_OK != value) { field_v_Bylo_OK = value; isDirty_v_Bylo_OK = true; if (advh != null) advh(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Bylo_OK_String { get { return Language.Str(v_Bylo_OK, format_v_Bylo_OK); } set { v_Bylo_OK = Language.ValBool(value, format_v_Bylo_OK); } }
-        private const string format_v_Ilosc_mc_karencji = "##########";
         public int field_v_Ilosc_mc_karencji;
         public bool isDirty_v_Ilosc_mc_karencji;
         private EventHandler advc;
-        public virtual string Formatv_Ilosc_mc_karencji { get { return format_v_Ilosc_mc_karencji; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Ilosc_mc_karencji { get { return field_v_Ilosc_mc_karencji; } set { if (field_v_Ilosc_mc_karencji != value) { field_v_Ilosc_mc_karencji = value; isDirty_v_Ilosc_mc_karencji = true; if (advc != null) advc(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Ilosc_mc_karencji_String { get { return Language.Str(v_Ilosc_mc_karencji, format_v_Ilosc_mc_karencji); } set { v_Ilosc_mc_karencji = Language.ValInt(value, format_v_Ilosc_mc_karencji); } }
         private const string format_v_NrPary_FK = "XXXXXXXXXXXXXXX";
         public string field_v_NrPary_FK = Language.ZeroStr("", format_v_NrPary_FK);
         public bool isDirty_v_NrPary_FK;
         private EventHandler aduy;
-        public virtual string Formatv_NrPary_FK { get { return format_v_NrPary_FK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_NrPary_FK { get { return field_v_NrPary_FK; } set { if (field_v_NrPary_FK != Language.ZeroStr(value, format_v_NrPary_FK)) { field_v_NrPary_FK = Language.ZeroStr(value, format_v_NrPary_FK); isDirty_v_NrPary_FK = true; if (aduy != null) aduy(this, null); } } }
         private const string format_v_NrUmowy = "XXXXXXXXXXXXXXX";
         public string field_v_NrUmowy = Language.ZeroStr("", format_v_NrUmowy);
         public bool isDirty_v_NrUmowy;
         private EventHandler aduw;
-        public virtual string Formatv_NrUmowy { get { return format_v_NrUmowy; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_NrUmowy { get { return field_v_NrUmowy; } set { if (field_v_NrUmowy != Language.ZeroStr(value, format_v_NrUmowy)) { field_v_NrUmowy = Language.ZeroStr(value, format_v_NrUmowy); isDirty_v_NrUmowy = true; if (aduw != null) aduw(this, null); } } }
-        private const string format_v_NrUmowy_NR = "##########";
         public int field_v_NrUmowy_NR;
         public bool isDirty_v_NrUmowy_NR;
         private EventHandler aduv;
-        public virtual string Formatv_NrUmowy_NR { get { return format_v_NrUmowy_NR; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_NrUmowy_NR { get { return field_v_NrUmowy_NR; } set { if (field_v_NrUmowy_NR != value) { field_v_NrUmowy_NR = value; isDirty_v_NrUmowy_NR = true; if (aduv != null) aduv(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_NrUmowy_NR_String { get { return Language.Str(v_NrUmowy_NR, format_v_NrUmowy_NR); } set { v_NrUmowy_NR = Language.ValInt(value, format_v_NrUmowy_NR); } }
-        private const string format_v_NrUmowy_ROK = "##########";
         public int field_v_NrUmowy_ROK;
         public bool isDirty_v_NrUmowy_ROK;
         private EventHandler aduu;
-        public virtual string Formatv_NrUmowy_ROK { get { return format_v_NrUmowy_ROK; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_NrUmowy_ROK { get { return field_v_NrUmowy_ROK; } set { if (field_v_NrUmowy_ROK != value) { field_v_NrUmowy_ROK = value; isDirty_v_NrUmowy_ROK = true; if (aduu != null) aduu(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_NrUmowy_ROK_String { get { return Language.Str(v_NrUmowy_ROK, format_v_NrUmowy_ROK); } set { v_NrUmowy_ROK = Language.ValInt(value, format_v_NrUmowy_ROK); } }
-        private const string format_v_Okres_splaty = "##########";
         public int field_v_Okres_splaty;
         public bool isDirty_v_Okres_splaty;
         private EventHandler advb;
-        public virtual string Formatv_Okres_splaty { get { return format_v_Okres_splaty; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Okres_splaty { get { return field_v_Okres_splaty; } set { if (field_v_Okres_splaty != value) { field_v_Okres_splaty = value; isDirty_v_Okres_splaty = true; if (advb != null) advb(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Okres_splaty_String { get { return Language.Str(v_Okres_splaty, format_v_Okres_splaty); } set { v_Okres_splaty = Language.ValInt(value, format_v_Okres_splaty); } }
         private const string format_v_Spsoob_wyplaty = "XXXXXXX";
         public string field_v_Spsoob_wyplaty = Language.ZeroStr("", format_v_Spsoob_wyplaty);
         public bool isDirty_v_Spsoob_wyplaty;
         private EventHandler aduz;
-        public virtual string Formatv_Spsoob_wyplaty { get { return format_v_Spsoob_wyplaty; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Spsoob_wyplaty { get { return field_v_Spsoob_wyplaty; } set { if (field_v_Spsoob_wyplaty != Language.ZeroStr(value, format_v_Spsoob_wyplaty)) { field_v_Spsoob_wyplaty = Language.ZeroStr(value, format_v_Spsoob_wyplaty); isDirty_v_Spsoob_wyplaty = true; if (aduz != null) aduz(this, null); } } }
-        private const string format_v_Stopa_Odsetek = "N##########.##";
         public decimal field_v_Stopa_Odsetek;
         public bool isDirty_v_Stopa_Odsetek;
         private EventHandler advd;
-        public virtual string Formatv_Stopa_Odsetek { get { return format_v_Stopa_Odsetek; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual decimal v_Stopa_Odsetek { get { return field_v_Stopa_Odsetek; } set { if (field_v_Stopa_Odsetek != value) { field_v_Stopa_Odsetek = value; isDirty_v_Stopa_Odsetek = true; if (advd != null) advd(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Stopa_Odsetek_String { get { return Language.Str(v_Stopa_Odsetek, format_v_Stopa_Odsetek); } set { v_Stopa_Odsetek = Language.Val(value, format_v_Stopa_Odsetek); } }
         private const string format_v_Typ_pozyczki = "XXXXXXXXXXXXXXXXXXXX";
         public string field_v_Typ_pozyczki = Language.ZeroStr("", format_v_Typ_pozyczki);
         public bool isDirty_v_Typ_pozyczki;
         private EventHandler adux;
-        public virtual string Formatv_Typ_pozyczki { get { return format_v_Typ_pozyczki; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Typ_pozyczki { get { return field_v_Typ_pozyczki; } set { if (field_v_Typ_pozyczki != Language.ZeroStr(value, format_v_Typ_pozyczki)) { field_v_Typ_pozyczki = Language.ZeroStr(value, format_v_Typ_pozyczki); isDirty_v_Typ_pozyczki = true; if (adux != null) adux(this, null); } } }
-        private const string format_v_Ustalony_dzien_splaty = "##########";
         public int field_v_Ustalony_dzien_splaty;
         public bool isDirty_v_Ustalony_dzien_splaty;
         private EventHandler adve;
-        public virtual string Formatv_Ustalony_dzien_splaty { get { return format_v_Ustalony_dzien_splaty; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Ustalony_dzien_splaty { get { return field_v_Ustalony_dzien_splaty; } set { if (field_v_Ustalony_dzien_splaty != value) { field_v_Ustalony_dzien_splaty = value; isDirty_v_Ustalony_dzien_splaty = true; if (adve != null) adve(this, null); } } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Ustalony_dzien_splaty_String { get { return Language.Str(v_Ustalony_dzien_splaty, format_v_Ustalony_dzien_splaty); } set { v_Ustalony_dzien_splaty = Language.ValInt(value, format_v_Ustalony_dzien_splaty); } }
         private DataData data_v_Data_1_raty = new DataData();
         public virtual DataData v_Data_1_raty { get { return data_v_Data_1_raty; } }
         private DataData data_v_Data_calkowitej_splaty = new DataData();

@@ -17,7 +17,6 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 	/// </summary>
 	public class BrowsTable_15 : UserControl
 	{
-		private const string format_v_Jest_harmonogram_ = "X";
 		public Boolean field_v_Jest_harmonogram_;
 		public Boolean isDirty_v_Jest_harmonogram_;
 		public FieldStack reflect;		
@@ -83,14 +82,6 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 			PerformLayout();
 		}
 
-		public virtual String Formatv_Jest_harmonogram_
-		{
-			get
-			{
-				return format_v_Jest_harmonogram_;
-			}
-		}
-
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
 		public virtual Boolean v_Jest_harmonogram_
 		{
@@ -109,19 +100,6 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 					if(eventUpdate_v_Jest_harmonogram_ != null)
 						eventUpdate_v_Jest_harmonogram_(this, null);
 				}
-			}
-		}
-
-		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual String v_Jest_harmonogram__String
-		{
-			get
-			{
-				return Language.Str(v_Jest_harmonogram_, format_v_Jest_harmonogram_);
-			}
-			set
-			{
-				v_Jest_harmonogram_ = Language.ValBool(value, format_v_Jest_harmonogram_, null, false);
 			}
 		}
 
@@ -563,11 +541,6 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 				dataScrollPosition = tableHandler.dataScrollPosition;
 			}
 			return result;
-		}
-
-		public virtual void TerminateTable()
-		{
-			UnregisterUpdateHandlers();
 		}
 
 		public virtual void InitializeRow(int row, int data)

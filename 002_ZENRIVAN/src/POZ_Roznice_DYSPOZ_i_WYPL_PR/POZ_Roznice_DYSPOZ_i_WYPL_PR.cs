@@ -21,10 +21,8 @@ namespace ZENRIVAN.POZ_Roznice_DYSPOZ_i_WYPL_PR
 		[ParentProgram(true, true)]
 		public object parent;
 		private DataRok data_v_Rok = new DataRok();
-		private const string format_v_NrDyspozycji = "##########";
 		public long field_v_NrDyspozycji;
 		public bool isDirty_v_NrDyspozycji;
-		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		public Set TaskSet;
@@ -51,10 +49,8 @@ namespace ZENRIVAN.POZ_Roznice_DYSPOZ_i_WYPL_PR
 		}
 
 		public virtual DataRok v_Rok { get { return data_v_Rok; } }
-		public virtual string Formatv_NrDyspozycji { get { return format_v_NrDyspozycji; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual long v_NrDyspozycji { get { return field_v_NrDyspozycji; } set { if (field_v_NrDyspozycji != value) { field_v_NrDyspozycji = value; isDirty_v_NrDyspozycji = true; } } }
-		public virtual string Formatv_bylo_ok { get { return format_v_bylo_ok; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_bylo_ok { get { return field_v_bylo_ok; } set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; } } }
 

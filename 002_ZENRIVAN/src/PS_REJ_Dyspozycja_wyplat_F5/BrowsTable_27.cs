@@ -13,8 +13,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5 {
 	/// </summary>
 	public class BrowsTable_27: System.Windows.Forms.UserControl {
 		private const string format_v_RokNrDysp = "XXXXXXXXXXXXXX";
-		private const string format_v_Sa_rekordy_ = "X";
-		private const string format_v_sa_listy_plac = "X";
 
 		public ZENRIVAN.Model.TableREJ_DyspozycjaWyplatFS tableREJ_DyspozycjaWyplatFS = new ZENRIVAN.Model.TableREJ_DyspozycjaWyplatFS();
 		public ZENRIVAN.Model.TableK_DyspozycjaWyplatFS tableK_DyspozycjaWyplatFSLink13 = new ZENRIVAN.Model.TableK_DyspozycjaWyplatFS();
@@ -60,9 +58,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5 {
 		public KMPRuntime.UI.WideLabel LabelZaakceptowana_;
 		public KMPRuntime.UI.WideLabel LabelCzy_pobrano_do_list_plac_;
 
-		public virtual string Formatv_RokNrDysp {
-				get { return format_v_RokNrDysp; } }
-
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
 		public virtual string v_RokNrDysp {
 				get { return field_v_RokNrDysp; }
@@ -77,9 +72,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5 {
 			}
 		}
 
-		public virtual string Formatv_Sa_rekordy_ {
-				get { return format_v_Sa_rekordy_; } }
-
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Sa_rekordy_ {
 				get { return field_v_Sa_rekordy_; }
@@ -93,15 +85,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5 {
 		}
 
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Sa_rekordy__String {
-				get { return Language.Str(v_Sa_rekordy_, format_v_Sa_rekordy_); }
-				set { v_Sa_rekordy_ = Language.ValBool(value, format_v_Sa_rekordy_); }
-		}
-
-		public virtual string Formatv_sa_listy_plac {
-				get { return format_v_sa_listy_plac; } }
-
-		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_sa_listy_plac {
 				get { return field_v_sa_listy_plac; }
 				set {
@@ -111,12 +94,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5 {
 					if(eventUpdate_v_sa_listy_plac != null) eventUpdate_v_sa_listy_plac(this, null);
 				}
 			}
-		}
-
-		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual string v_sa_listy_plac_String {
-				get { return Language.Str(v_sa_listy_plac, format_v_sa_listy_plac); }
-				set { v_sa_listy_plac = Language.ValBool(value, format_v_sa_listy_plac); }
 		}
 
 		/// <summary>
@@ -455,10 +432,6 @@ namespace ZENRIVAN.PS_REJ_Dyspozycja_wyplat_F5 {
 				dataScrollPosition = tableHandler.dataScrollPosition;
 			}
 			return searchResult;
-		}
-
-		public virtual void TerminateTable() {
-			UnregisterUpdateHandlers();
 		}
 
 		public virtual void InitializeRow(int row, int data) {

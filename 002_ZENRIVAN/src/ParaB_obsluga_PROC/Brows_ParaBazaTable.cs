@@ -191,9 +191,6 @@ namespace ZENRIVAN.ParaB_obsluga_PROC {
 			}
 			return Result;
 		}
-		public virtual void TerminateTable() {
-			UnregisterUpdateHandlers ();
-		}
 		public virtual void InitializeRow(int row, int data) {
 			Rows [row].InitializeData (data);
 		}

@@ -53,14 +53,6 @@ namespace ZENRIVAN.ParaB_obsluga_PROC
 			RegisterFields();
 		}
 
-		public virtual string Formatv_POM
-		{
-			get
-			{
-				return "X";
-			}
-		}
-
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_POM
 		{
@@ -408,12 +400,6 @@ namespace ZENRIVAN.ParaB_obsluga_PROC
 				}
 			}
 			return true;
-		}
-
-		private void F5_Char_KeyDown(object sender, KeyEventArgs e)
-		{
-			Keyboard.KeyPut(e.KeyData);
-			ProcessKeys(false);
 		}
 
 		public virtual void BindControls(object sender, EventArgs e)

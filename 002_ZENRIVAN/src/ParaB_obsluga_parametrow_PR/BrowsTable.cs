@@ -177,9 +177,6 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR {
 			}
 			return Result;
 		}
-		public virtual void TerminateTable() {
-			UnregisterUpdateHandlers ();
-		}
 		public virtual void InitializeRow(int row, int data) {
 			Rows [row].InitializeData (data);
 		}

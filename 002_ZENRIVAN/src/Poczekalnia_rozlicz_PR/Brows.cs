@@ -77,7 +77,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
             TableBrows.parentTask = this;
         }
 
-        public virtual string Formatv_Jest_zaznaczony_ => format_v_Jest_zaznaczony_;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Jest_zaznaczony_
         {
@@ -94,13 +93,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Jest_zaznaczony__String
-        {
-            get { return Language.Str(v_Jest_zaznaczony_, format_v_Jest_zaznaczony_); }
-            set { v_Jest_zaznaczony_ = Language.ValBool(value, format_v_Jest_zaznaczony_, null, false); }
-        }
-        public virtual string Formatv_Sa_zaznaczone => format_v_Sa_zaznaczone;
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Sa_zaznaczone
         {
             get { return field_v_Sa_zaznaczone; }
@@ -116,13 +108,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Sa_zaznaczone_String
-        {
-            get { return Language.Str(v_Sa_zaznaczone, format_v_Sa_zaznaczone); }
-            set { v_Sa_zaznaczone = Language.ValBool(value, format_v_Sa_zaznaczone, null, false); }
-        }
-        public virtual string Formatv_Sa_rekordy_ => format_v_Sa_rekordy_;
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Sa_rekordy_
         {
             get { return field_v_Sa_rekordy_; }
@@ -136,12 +121,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
                         eventUpdate_v_Sa_rekordy_(this, null);
                 }
             }
-        }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Sa_rekordy__String
-        {
-            get { return Language.Str(v_Sa_rekordy_, format_v_Sa_rekordy_); }
-            set { v_Sa_rekordy_ = Language.ValBool(value, format_v_Sa_rekordy_, null, false); }
         }
 
         private void RegisterUpdateHandlers()

@@ -801,15 +801,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
 			return true;
 		} // PerformGUI
 
-		/// <summary>
-		/// The key is queued first because ProcessKeys reads only from the keyboard buffer.
-		/// </summary>
-		private void Pozycje_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
-		{
-			Keyboard.KeyPut( e.KeyData );
-			ProcessKeys(false);
-		}
-
 	public virtual void BindControls(object sender,System.EventArgs e)
 	{
 		BindControls();

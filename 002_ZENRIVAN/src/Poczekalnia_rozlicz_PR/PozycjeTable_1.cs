@@ -413,9 +413,6 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
 		}
 
 		//##ModuleId=3D8F438D0129
-		public virtual void TerminateTable() {
-			UnregisterUpdateHandlers();
-		}
 		
 		//##ModuleId=3D8F438E0243
 		public virtual void InitializeRow(int row, int data) {

@@ -41,13 +41,9 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 		public virtual ZENRIVAN.Model.DataNazwa V_Nazwa {
 			get { return data_V_Nazwa; }
 		}
-		private const string format_P_Modyfikacja = "X";
 		public bool field_P_Modyfikacja;
 		public bool isDirty_P_Modyfikacja;
 		public event EventHandler eventUpdate_P_Modyfikacja;
-		public virtual string FormatP_Modyfikacja {
-			get { return format_P_Modyfikacja; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool P_Modyfikacja {
 			get { return field_P_Modyfikacja; }
@@ -60,18 +56,10 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string P_Modyfikacja_String {
-			get { return Language.Str(P_Modyfikacja, format_P_Modyfikacja); }
-			set { P_Modyfikacja = Language.ValBool(value, format_P_Modyfikacja); }
-		}
 		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		public event EventHandler eventUpdate_v_bylo_ok;
-		public virtual string Formatv_bylo_ok {
-			get { return format_v_bylo_ok; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_bylo_ok {
 			get { return field_v_bylo_ok; }
@@ -84,18 +72,9 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_bylo_ok_String {
-			get { return Language.Str(v_bylo_ok, format_v_bylo_ok); }
-			set { v_bylo_ok = Language.ValBool(value, format_v_bylo_ok); }
-		}
-		private const string format_V_Juz_istnieje = "X";
 		public bool field_V_Juz_istnieje;
 		public bool isDirty_V_Juz_istnieje;
 		public event EventHandler eventUpdate_V_Juz_istnieje;
-		public virtual string FormatV_Juz_istnieje {
-			get { return format_V_Juz_istnieje; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool V_Juz_istnieje {
 			get { return field_V_Juz_istnieje; }
@@ -107,11 +86,6 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 						eventUpdate_V_Juz_istnieje(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string V_Juz_istnieje_String {
-			get { return Language.Str(V_Juz_istnieje, format_V_Juz_istnieje); }
-			set { V_Juz_istnieje = Language.ValBool(value, format_V_Juz_istnieje); }
 		}
 
 		public Edycja()

@@ -41,9 +41,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		public string field_V_Usun = Language.ZeroStr("", format_V_Usun);
 		public bool isDirty_V_Usun;
 		public event EventHandler eventUpdate_V_Usun;
-		public virtual string FormatV_Usun {
-			get { return format_V_Usun; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Usun {
 			get { return field_V_Usun; }
@@ -61,9 +58,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		public string field_V_Dopisz = Language.ZeroStr("", format_V_Dopisz);
 		public bool isDirty_V_Dopisz;
 		public event EventHandler eventUpdate_V_Dopisz;
-		public virtual string FormatV_Dopisz {
-			get { return format_V_Dopisz; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Dopisz {
 			get { return field_V_Dopisz; }
@@ -81,9 +75,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		public string field_V_Modyfikuj = Language.ZeroStr("", format_V_Modyfikuj);
 		public bool isDirty_V_Modyfikuj;
 		public event EventHandler eventUpdate_V_Modyfikuj;
-		public virtual string FormatV_Modyfikuj {
-			get { return format_V_Modyfikuj; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Modyfikuj {
 			get { return field_V_Modyfikuj; }
@@ -101,9 +92,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		public string field_V_Drukuj = Language.ZeroStr("", format_V_Drukuj);
 		public bool isDirty_V_Drukuj;
 		public event EventHandler eventUpdate_V_Drukuj;
-		public virtual string FormatV_Drukuj {
-			get { return format_V_Drukuj; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Drukuj {
 			get { return field_V_Drukuj; }
@@ -121,9 +109,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		public string field_V_Szukaj = Language.ZeroStr("", format_V_Szukaj);
 		public bool isDirty_V_Szukaj;
 		public event EventHandler eventUpdate_V_Szukaj;
-		public virtual string FormatV_Szukaj {
-			get { return format_V_Szukaj; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Szukaj {
 			get { return field_V_Szukaj; }
@@ -141,9 +126,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 		public string field_V_Wybor = Language.ZeroStr("", format_V_Wybor);
 		public bool isDirty_V_Wybor;
 		public event EventHandler eventUpdate_V_Wybor;
-		public virtual string FormatV_Wybor {
-			get { return format_V_Wybor; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Wybor {
 			get { return field_V_Wybor; }
@@ -157,13 +139,9 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 				}
 			}
 		}
-		private const string format_V_Pierw = "X";
 		public bool field_V_Pierw;
 		public bool isDirty_V_Pierw;
 		public event EventHandler eventUpdate_V_Pierw;
-		public virtual string FormatV_Pierw {
-			get { return format_V_Pierw; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Pierw {
 			get { return field_V_Pierw; }
@@ -175,11 +153,6 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 						eventUpdate_V_Pierw(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string V_Pierw_String {
-			get { return Language.Str(v_Pierw, format_V_Pierw); }
-			set { v_Pierw = Language.ValBool(value, format_V_Pierw); }
 		}
 		private ZENRIVAN.Model.DataTak_Nie data_V_Sa_rekordy = new ZENRIVAN.Model.DataTak_Nie();
 		public virtual ZENRIVAN.Model.DataTak_Nie v_Sa_rekordy {

@@ -144,12 +144,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             RegisterFields();
         }
 
-        public virtual string Formatv_Modyfikacja_PAR {
-            get {
-                return format_v_Modyfikacja_PAR;
-            }
-        }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Modyfikacja_PAR {
             get {
@@ -165,16 +159,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                         handlerUpdate_v_Modyfikacja_PAR(this, null);
                     }
                 }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Modyfikacja_PAR_String {
-            get {
-                return Language.Str(((object) (this.v_Modyfikacja_PAR)), ("X"));
-            }
-            set {
-                this.v_Modyfikacja_PAR = Language.ValBool(value, ("X"), null, false);
             }
         }
 
@@ -199,12 +183,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             }
         }
 
-        public virtual string Formatv_Ciaglosc {
-            get {
-                return format_v_Ciaglosc;
-            }
-        }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Ciaglosc {
             get {
@@ -220,12 +198,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                         handlerUpdate_v_Ciaglosc(this, null);
                     }
                 }
-            }
-        }
-
-        public virtual string Formatv_Kod_skrocony {
-            get {
-                return format_v_Kod_skrocony;
             }
         }
 
@@ -245,12 +217,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             }
         }
 
-        public virtual string Formatv_Typ_absencji {
-            get {
-                return format_v_Typ_absencji;
-            }
-        }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Typ_absencji {
             get {
@@ -264,12 +230,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                         handlerUpdate_v_Typ_absencji(this, null);
                     }
                 }
-            }
-        }
-
-        public virtual string Formatv_zn_typ_abs {
-            get {
-                return format_v_zn_typ_abs;
             }
         }
 
@@ -290,22 +250,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_zn_typ_abs_String {
-            get {
-                return Language.Str(((object) (this.v_zn_typ_abs)), ("X"));
-            }
-            set {
-                this.v_zn_typ_abs = Language.ValBool(value, ("X"), null, false);
-            }
-        }
-
-        public virtual string Formatv_Limit_na_rok {
-            get {
-                return format_v_Limit_na_rok;
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int v_Limit_na_rok {
             get {
                 return field_v_Limit_na_rok;
@@ -318,16 +262,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                         handlerUpdate_v_Limit_na_rok(this, null);
                     }
                 }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Limit_na_rok_String {
-            get {
-                return Language.Str(((object) (this.v_Limit_na_rok)), (format_v_Limit_na_rok));
-            }
-            set {
-                this.v_Limit_na_rok = Language.ValInt(value, (format_v_Limit_na_rok), null, (int) 0);
             }
         }
 
@@ -380,12 +314,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             }
         }
 
-        public virtual string FormatV_Juz_istnieje {
-            get {
-                return format_V_Juz_istnieje;
-            }
-        }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool V_Juz_istnieje {
             get {
@@ -403,25 +331,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string V_Juz_istnieje_String {
-            get {
-                return Language.Str(((object) (this.V_Juz_istnieje)), ("X"));
-            }
-            set {
-                this.V_Juz_istnieje = Language.ValBool(value, ("X"), null, false);
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual DataTak_Nie V_Koniec {
             get {
                 return data_V_Koniec;
-            }
-        }
-
-        public virtual string Formatv_OK {
-            get {
-                return format_v_OK;
             }
         }
 
@@ -441,12 +353,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             }
         }
 
-        public virtual string Formatv_zapis {
-            get {
-                return format_v_zapis;
-            }
-        }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_zapis {
             get {
@@ -460,16 +366,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                         handlerUpdate_v_zapis(this, null);
                     }
                 }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_zapis_String {
-            get {
-                return Language.Str(((object) (this.v_zapis)), ("X"));
-            }
-            set {
-                this.v_zapis = Language.ValBool(value, ("X"), null, false);
             }
         }
 
@@ -1498,15 +1394,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                 }
             }
             return true;
-        }
-
-        /// <summary>
-        /// KeyPreview is on, so keys reach the form first. They go through the same key buffer as
-        /// in ProcessCmdKey, and with sendKeyBack false unhandled keys are not re-sent.
-        /// </summary>
-        private void Edycja_ABSENCJE_KeyDown(object sender, KeyEventArgs e) {
-            Keyboard.KeyPut(e.KeyData);
-            this.ProcessKeys(false);
         }
 
         public virtual void BindControls(object sender, EventArgs e) {

@@ -107,15 +107,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
         }
         
         /// <summary>
-        /// Returns the same format as format_v_.
-        /// </summary>
-        public virtual string Formatv_ {
-            get {
-                return "X";
-            }
-        }
-        
-        /// <summary>
         /// Hidden from designer serialization, so InitializeComponent never assigns v_ and the
         /// initial value comes only from the field initializer.
         /// </summary>
@@ -469,13 +460,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
                 }
             }
             return true;
-        }
-        
-        private void Ekran_ABSENCJI_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-            // The key is queued and then handled at once. Passing false means keys left unhandled
-            // are not sent back to this control.
-            KMPRuntime.Lang.Keyboard.KeyPut(e.KeyData);
-            this.ProcessKeys(false);
         }
         
         public virtual void BindControls(object sender, System.EventArgs e) {

@@ -59,13 +59,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
       }
     }
     
-    public 
-    virtual String Formatv_Czy_JEST_TAKI_REK_ {
-      get {
-        return format_v_Czy_JEST_TAKI_REK_ ;
-      }
-    }
-    
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public 
     virtual System.Boolean v_Czy_JEST_TAKI_REK_ {
       get {
@@ -81,16 +74,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             anbe(this, null);
           }
         }
-      }
-    }
-    
-    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public 
-    virtual System.String v_Czy_JEST_TAKI_REK__String {
-      get {
-        return KMPRuntime.Lang.Language.Str(v_Czy_JEST_TAKI_REK_, "X" );
-      }
-      set {
-        v_Czy_JEST_TAKI_REK_ = KMPRuntime.Lang.Language.ValBool(value, "X", null, false );
       }
     }
     
@@ -478,11 +461,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
         }
       }
       return true;
-    }
-    
-    private void Konto_1_KeyDown(Object sender, KeyEventArgs e) {
-      KMPRuntime.Lang.Keyboard.KeyPut(e.KeyData);
-      ProcessKeys(false);
     }
     
     public 

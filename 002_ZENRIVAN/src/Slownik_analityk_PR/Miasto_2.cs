@@ -79,7 +79,6 @@ public class Miasto_2 : UserControl {
 			return data_v_Ulica;
 		}
 	}
-	public virtual string Formatv_Czy_JEST_TAKI_REK_ { get { return "X"; } }
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]	public virtual bool v_Czy_JEST_TAKI_REK_ {
 		get {
 			return field_v_Czy_JEST_TAKI_REK_;
@@ -96,14 +95,6 @@ public class Miasto_2 : UserControl {
 								anau(this, null);
 							}
 			}
-		}
-	}
-	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]	public virtual string v_Czy_JEST_TAKI_REK__String {
-		get {
-			return Language.Str(v_Czy_JEST_TAKI_REK_, "X");
-		}
-		set {
-			v_Czy_JEST_TAKI_REK_ = Language.ValBool(value, "X", null, false);
 		}
 	}
 
@@ -569,10 +560,6 @@ public class Miasto_2 : UserControl {
 				Terminate();
 		}
 		return true;
-	}
-	private void Miasto_1_KeyDown (System.Object sender, System.Windows.Forms.KeyEventArgs e) {
-		Keyboard.KeyPut(e.KeyData);
-		this.ProcessKeys(false);
 	}
 	public virtual void BindControls (System.Object sender, System.EventArgs e) {
 		BindControls();

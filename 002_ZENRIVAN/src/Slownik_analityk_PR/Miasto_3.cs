@@ -45,10 +45,6 @@ public bool isDirty_v_Czy_JEST_TAKI_REK_;
 
 public event System.EventHandler eventUpdate_v_Czy_JEST_TAKI_REK_;
 
-public virtual string Formatv_Czy_JEST_TAKI_REK_ {
-    get { return format_v_Czy_JEST_TAKI_REK_; }
-}
-
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 public virtual bool v_Czy_JEST_TAKI_REK_ {
     get { return field_v_Czy_JEST_TAKI_REK_; }
@@ -61,12 +57,6 @@ public virtual bool v_Czy_JEST_TAKI_REK_ {
             if (eventUpdate_v_Czy_JEST_TAKI_REK_ != null) eventUpdate_v_Czy_JEST_TAKI_REK_(this, null);
         }
     }
-}
-
-[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual string v_Czy_JEST_TAKI_REK__String {
-    get { return Language.Str(v_Czy_JEST_TAKI_REK_, format_v_Czy_JEST_TAKI_REK_); }
-    set { v_Czy_JEST_TAKI_REK_ = Language.ValBool(value, format_v_Czy_JEST_TAKI_REK_, null, false); }
 }
 
 ///////////////////////////////////              
@@ -667,14 +657,6 @@ public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
 } // GUIFLOW
 
 
-
-private void Miasto_KeyDown (object sender, System.Windows.Forms.KeyEventArgs e) {
-
-    // Keys from KeyDown are buffered and handled without being sent back.
-    Keyboard.KeyPut(e.KeyData);
-    ProcessKeys(false);
-
-}
 
 
 public virtual void BindControls(object sender, System.EventArgs e) {

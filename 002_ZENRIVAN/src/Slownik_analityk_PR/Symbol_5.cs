@@ -56,14 +56,6 @@ public class Symbol_5 : System.Windows.Forms.Form
     }
   }
 
-  public virtual string Formatv_Czy_JEST_TAKI_REK_
-  {
-    get
-    {
-      return Symbol_5.format_v_Czy_JEST_TAKI_REK_;
-    }
-  }
-
   [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
   public virtual bool v_Czy_JEST_TAKI_REK_
   {
@@ -84,19 +76,6 @@ public class Symbol_5 : System.Windows.Forms.Form
       if (eventUpdateVCzyJESTTAKIREK == null)
         return;
       eventUpdateVCzyJESTTAKIREK((object) this, (EventArgs) null);
-    }
-  }
-
-  [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-  public virtual string v_Czy_JEST_TAKI_REK__String
-  {
-    get
-    {
-      return Language.Str((object) this.v_Czy_JEST_TAKI_REK_, Symbol_5.format_v_Czy_JEST_TAKI_REK_);
-    }
-    set
-    {
-      this.v_Czy_JEST_TAKI_REK_ = Language.ValBool(value, Symbol_5.format_v_Czy_JEST_TAKI_REK_, (string[]) null, false);
     }
   }
 
@@ -482,13 +461,6 @@ public class Symbol_5 : System.Windows.Forms.Form
         this.Terminate();
     }
     return true;
-  }
-
-  private void Symbol_KeyDown(object sender, KeyEventArgs e)
-  {
-    Keyboard.KeyPut(e.KeyData);
-    // sendKeyBack is false, so keys that go unhandled are not re-sent to the form.
-    this.ProcessKeys(false);
   }
 
   public virtual void BindControls(object sender, EventArgs e)

@@ -51,7 +51,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		public string field_v_Pom_nr_indeksu = Language.ZeroStr("", "X");
 		
 		public bool isDirty_v_Pom_nr_indeksu;
-		public virtual string Formatv_Pom_nr_indeksu { get { return "X"; }}
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Pom_nr_indeksu {
@@ -72,7 +71,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		public bool field_v_MAM;
 		
 		public bool isDirty_v_MAM;
-		public virtual string Formatv_MAM { get { return "X"; }}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_MAM {
 			get { return field_v_MAM; }
@@ -84,11 +82,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 						eventUpdate_v_MAM(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_MAM_String {
-			get { return Language.Str(v_MAM, "X"); }
-			set { v_MAM = Language.ValBool(value, "X", null, false); }
 		}
 		public event EventHandler eventUpdate_v_Pom_nr_indeksu;
 		public event EventHandler eventUpdate_v_MAM;
@@ -483,11 +476,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 				}
 			}
 			return true;
-		}
-		private void Szukaj_1_KeyDown(object sender, KeyEventArgs e)
-		{
-			Keyboard.KeyPut(e.KeyData);
-			ProcessKeys(false);
 		}
 		
 		public virtual void Terminate()

@@ -114,11 +114,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 
 		#region Properties
 
-		public virtual String FormatLinia
-		{
-			get { return format_Linia; }
-		}
-		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String Linia
 		{
@@ -139,13 +134,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		
 		/// Szerokość kolumny tabeli
 		/// <remarks>Szerokość kolumny tabeli</remarks>
-		public virtual String FormatSzerokosc
-		{
-			get { return format_Szerokosc; }
-		}
-		
-		/// Szerokość kolumny tabeli
-		/// <remarks>Szerokość kolumny tabeli</remarks>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual Int32 Szerokosc
 		{
@@ -160,20 +148,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 						eventUpdate_Szerokosc(this, null);
 				}
 			}
-		}
-		
-		/// Szerokość kolumny tabeli
-		/// <remarks>Szerokość kolumny tabeli</remarks>
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual String Szerokosc_String
-		{
-			get { return Language.Str(Szerokosc, format_Szerokosc); }
-			set { Szerokosc = Language.ValInt(value, format_Szerokosc); }
-		}
-		
-		public virtual String FormatNagl
-		{
-			get { return format_Nagl; }
 		}
 		
 		/// Nagłówek kolumny tabeli
@@ -194,11 +168,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			}
 		}
 		
-		public virtual String Formatv_Kolor_
-		{
-			get { return format_v_Kolor_; }
-		}
-		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual Int32 v_Kolor_
 		{
@@ -213,13 +182,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 						eventUpdate_v_Kolor_(this, null);
 				}
 			}
-		}
-		
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual String v_Kolor__String
-		{
-			get { return Language.Str(v_Kolor_, format_v_Kolor_); }
-			set { v_Kolor_ = Language.ValInt(value, format_v_Kolor_); }
 		}
 		
 
@@ -640,11 +602,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		}
 
 		
-		public virtual void TerminateTable()
-		{
-			UnregisterUpdateHandlers();
-		}
-
 		
 		/// <summary>Inicjowanie wszystkich wierszy pasujących do filtrów spełniających warunki definicji LOOP.</summary>
 		/// <remarks>Inicjowanie wszystkich wierszy pasujących do filtrów spełniających warunki definicji LOOP.</remarks>

@@ -39,9 +39,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 		public bool field_v_Jest_def;
 		public bool isDirty_v_Jest_def;
 		public event EventHandler eventUpdate_v_Jest_def;
-		public virtual string Formatv_Jest_def {
-			get { return format_v_Jest_def; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Jest_def {
 			get { return field_v_Jest_def; }
@@ -54,20 +51,11 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Jest_def_String {
-			get { return Language.Str(v_Jest_def, format_v_Jest_def); }
-			set { v_Jest_def = Language.ValBool(value, format_v_Jest_def); }
-		}
 		public ZENRIVAN.Model.TableDEF_Budzet tableDEF_BudzetLink = new ZENRIVAN.Model.TableDEF_Budzet();
 		private DataEngine DataSourcetableDEF_BudzetLink;
-		private const string format_v_Sa_rekordy = "X";
 		public bool field_v_Sa_rekordy;
 		public bool isDirty_v_Sa_rekordy;
 		public event EventHandler eventUpdate_v_Sa_rekordy;
-		public virtual string Formatv_Sa_rekordy {
-			get { return format_v_Sa_rekordy; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Sa_rekordy {
 			get { return field_v_Sa_rekordy; }
@@ -80,18 +68,9 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Sa_rekordy_String {
-			get { return Language.Str(v_Sa_rekordy, format_v_Sa_rekordy); }
-			set { v_Sa_rekordy = Language.ValBool(value, format_v_Sa_rekordy); }
-		}
-		private const string format_v_Czy_jest_POP_Budzet_ = "X";
 		public bool field_v_Czy_jest_POP_Budzet_;
 		public bool isDirty_v_Czy_jest_POP_Budzet_;
 		public event EventHandler eventUpdate_v_Czy_jest_POP_Budzet_;
-		public virtual string Formatv_Czy_jest_POP_Budzet_ {
-			get { return format_v_Czy_jest_POP_Budzet_; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Czy_jest_POP_Budzet_ {
 			get { return field_v_Czy_jest_POP_Budzet_; }
@@ -103,11 +82,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 						eventUpdate_v_Czy_jest_POP_Budzet_(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Czy_jest_POP_Budzet__String {
-			get { return Language.Str(v_Czy_jest_POP_Budzet_, format_v_Czy_jest_POP_Budzet_); }
-			set { v_Czy_jest_POP_Budzet_ = Language.ValBool(value, format_v_Czy_jest_POP_Budzet_); }
 		}
 		public EKR_Kody TaskEKR_Kody;
 

@@ -18,9 +18,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 		public bool field_v_Jest_def;
 		public bool isDirty_v_Jest_def;
 		public event EventHandler eventUpdate_v_Jest_def;
-		public virtual string Formatv_Jest_def {
-			get { return format_v_Jest_def; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Jest_def {
 			get { return field_v_Jest_def; }
@@ -32,11 +29,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 						eventUpdate_v_Jest_def(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Jest_def_String {
-			get { return Language.Str(v_Jest_def, format_v_Jest_def); }
-			set { v_Jest_def = Language.ValBool(value, format_v_Jest_def); }
 		}
 		public KMPRuntime.Flow.TableHandler tableHandler;
 		int dataScrollPosition = 0;
@@ -206,11 +198,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 				dataScrollPosition = tableHandler.dataScrollPosition;
 			}
 			return result;
-		}
-
-		public virtual void TerminateTable()
-		{
-			UnregisterUpdateHandlers();
 		}
 
 		public virtual void InitializeRow(int row, int data)

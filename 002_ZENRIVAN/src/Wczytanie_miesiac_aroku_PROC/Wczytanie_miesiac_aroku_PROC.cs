@@ -27,13 +27,9 @@ namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 		public KMPRuntime.UI.WideButton ButtonAnuluj;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		public event EventHandler eventUpdate_v_bylo_ok;
-		public virtual string Formatv_bylo_ok {
-			get { return format_v_bylo_ok; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_bylo_ok {
 			get { return field_v_bylo_ok; }
@@ -46,18 +42,10 @@ namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_bylo_ok_String {
-			get { return Language.Str(v_bylo_ok, format_v_bylo_ok); }
-			set { v_bylo_ok = Language.ValBool(value, format_v_bylo_ok); }
-		}
 		private const string format_P_Naglowek = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		public string field_P_Naglowek = Language.ZeroStr("", format_P_Naglowek);
 		public bool isDirty_P_Naglowek;
 		public event EventHandler eventUpdate_P_Naglowek;
-		public virtual string FormatP_Naglowek {
-			get { return format_P_Naglowek; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string P_Naglowek {
 			get { return field_P_Naglowek; }
@@ -71,13 +59,9 @@ namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 				}
 			}
 		}
-		private const string format_v_Rok = "####";
 		public int field_v_Rok;
 		public bool isDirty_v_Rok;
 		public event EventHandler eventUpdate_v_Rok;
-		public virtual string Formatv_Rok {
-			get { return format_v_Rok; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual int v_Rok {
 			get { return field_v_Rok; }
@@ -90,22 +74,13 @@ namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Rok_String {
-			get { return Language.Str(v_Rok, format_v_Rok); }
-			set { v_Rok = Language.ValInt(value, format_v_Rok); }
-		}
 		private ZENRIVAN.Model.DataRok data_RET_Rok = new ZENRIVAN.Model.DataRok();
 		public virtual ZENRIVAN.Model.DataRok RET_Rok {
 			get { return data_RET_Rok; }
 		}
-		private const string format_v_Miesiac = "##";
 		public int field_v_Miesiac;
 		public bool isDirty_v_Miesiac;
 		public event EventHandler eventUpdate_v_Miesiac;
-		public virtual string Formatv_Miesiac {
-			get { return format_v_Miesiac; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual int v_Miesiac {
 			get { return field_v_Miesiac; }
@@ -117,11 +92,6 @@ namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 						eventUpdate_v_Miesiac(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Miesiac_String {
-			get { return Language.Str(v_Miesiac, format_v_Miesiac); }
-			set { v_Miesiac = Language.ValInt(value, format_v_Miesiac); }
 		}
 		private ZENRIVAN.Model.DataMiesiac data_RET_Miesiac = new ZENRIVAN.Model.DataMiesiac();
 		public virtual ZENRIVAN.Model.DataMiesiac RET_Miesiac {

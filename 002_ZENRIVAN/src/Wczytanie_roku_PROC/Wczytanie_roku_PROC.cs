@@ -25,13 +25,9 @@ namespace ZENRIVAN.Wczytanie_roku_PROC
 		public KMPRuntime.UI.WideButton ButtonAnuluj;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		public event EventHandler eventUpdate_v_bylo_ok;
-		public virtual string Formatv_bylo_ok {
-			get { return format_v_bylo_ok; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_bylo_ok {
 			get { return field_v_bylo_ok; }
@@ -44,18 +40,10 @@ namespace ZENRIVAN.Wczytanie_roku_PROC
 				}
 			}
 		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_bylo_ok_String {
-			get { return Language.Str(v_bylo_ok, format_v_bylo_ok); }
-			set { v_bylo_ok = Language.ValBool(value, format_v_bylo_ok); }
-		}
 		private const string format_P_Naglowek = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		public string field_P_Naglowek = Language.ZeroStr("", format_P_Naglowek);
 		public bool isDirty_P_Naglowek;
 		public event EventHandler eventUpdate_P_Naglowek;
-		public virtual string FormatP_Naglowek {
-			get { return format_P_Naglowek; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string P_Naglowek {
 			get { return field_P_Naglowek; }
@@ -69,13 +57,9 @@ namespace ZENRIVAN.Wczytanie_roku_PROC
 				}
 			}
 		}
-		private const string format_v_Rok = "####";
 		public int field_v_Rok;
 		public bool isDirty_v_Rok;
 		public event EventHandler eventUpdate_v_Rok;
-		public virtual string Formatv_Rok {
-			get { return format_v_Rok; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual int v_Rok {
 			get { return field_v_Rok; }
@@ -87,11 +71,6 @@ namespace ZENRIVAN.Wczytanie_roku_PROC
 						eventUpdate_v_Rok(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Rok_String {
-			get { return Language.Str(v_Rok, format_v_Rok); }
-			set { v_Rok = Language.ValInt(value, format_v_Rok); }
 		}
 		private ZENRIVAN.Model.DataRok data_RET_Rok = new ZENRIVAN.Model.DataRok();
 		public virtual ZENRIVAN.Model.DataRok RET_Rok {

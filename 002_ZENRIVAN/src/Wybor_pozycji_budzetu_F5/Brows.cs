@@ -30,9 +30,6 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5
 		public bool field_v_Jest_def;
 		public bool isDirty_v_Jest_def;
 		public event EventHandler eventUpdate_v_Jest_def;
-		public virtual string Formatv_Jest_def {
-			get { return format_v_Jest_def; }
-		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_Jest_def {
 			get { return field_v_Jest_def; }
@@ -44,11 +41,6 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5
 						eventUpdate_v_Jest_def(this, null);
 				}
 			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Jest_def_String {
-			get { return Language.Str(v_Jest_def, format_v_Jest_def); }
-			set { v_Jest_def = Language.ValBool(value, format_v_Jest_def); }
 		}
 		public ZENRIVAN.Model.TableDEF_Budzet tableDEF_BudzetLink = new ZENRIVAN.Model.TableDEF_Budzet();
 		private DataEngine DataSourcetableDEF_BudzetLink;

@@ -414,11 +414,6 @@ namespace ZENRIVAN.iBrows_1_76
 			return foundrow;
 		}
 
-		public virtual void TerminateTable()
-		{
-			UnregisterUpdateHandlers();
-		}
-
 		public virtual void InitializeRow(int row, int data)
 		{
 			Rows[row].InitializeData(data);

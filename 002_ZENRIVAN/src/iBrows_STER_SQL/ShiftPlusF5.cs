@@ -39,11 +39,6 @@ namespace ZENRIVAN.iBrows_STER_SQL
             RegisterFields();
         }
 
-        public virtual string Formatv_maska
-        {
-            get { return format_v_maska; }
-        }
-
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_maska
         {
@@ -424,12 +419,6 @@ namespace ZENRIVAN.iBrows_STER_SQL
                 }
             }
             return true;
-        }
-
-        private void ShiftPlusF5_KeyDown(object sender, KeyEventArgs e)
-        {
-            Keyboard.KeyPut(e.KeyData);
-            this.ProcessKeys(false);
         }
 
         public virtual void BindControls(object sender, EventArgs e)

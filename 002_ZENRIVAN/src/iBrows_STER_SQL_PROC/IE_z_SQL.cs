@@ -24,7 +24,6 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 
 		//Record const fields:
 
-		private const String format_v_Wielkosc = "##########";
 
 		//Record fields:
 
@@ -48,21 +47,12 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 
 		private ZENRIVAN.Model.DataPelny_plik data_v_NAZWA_BAZY = new ZENRIVAN.Model.DataPelny_plik();
 
-		private const String format_v_CZY_OK_KASOWANIE = "X";
 
 		public bool field_v_CZY_OK_KASOWANIE;
 
 		public bool isDirty_v_CZY_OK_KASOWANIE;
 
 		//Field name accessors:
-
-		public virtual String Formatv_Wielkosc
-		{
-			get
-			{
-					return format_v_Wielkosc;
-			}
-		}
 
 		[
 		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
@@ -88,44 +78,7 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 			}
 		}
 
-		[
-		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		]
-		public virtual String v_Wielkosc_String
-		{
-			get
-			{
-				return Language.Str(v_Wielkosc, format_v_Wielkosc);
-			}
-			set
-			{
-				v_Wielkosc = Language.ValLong(value, format_v_Wielkosc);
-			}
-		}
-
 		private EventHandler onUpdate_v_Wielkosc;
-
-		public event EventHandler eventUpdate_v_Wielkosc
-		{
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add
-			{
-				onUpdate_v_Wielkosc += value;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove
-			{
-				onUpdate_v_Wielkosc -= value;
-			}
-		}
-
-		public virtual String Formatv_Nazwa
-		{
-			get
-			{
-					return format_v_Nazwa;
-			}
-		}
 
 		[
 		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
@@ -156,28 +109,6 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 
 		private EventHandler onUpdate_v_Nazwa;
 
-		public event EventHandler eventUpdate_v_Nazwa
-		{
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add
-			{
-				onUpdate_v_Nazwa += value;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove
-			{
-				onUpdate_v_Nazwa -= value;
-			}
-		}
-
-		public virtual String Formatv_NR_BAZY
-		{
-			get
-			{
-					return format_v_NR_BAZY;
-			}
-		}
-
 		[
 		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
 		]
@@ -199,21 +130,6 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 						onUpdate_v_NR_BAZY(this, null);
 					}
 				}
-			}
-		}
-
-		[
-		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		]
-		public virtual String v_NR_BAZY_String
-		{
-			get
-			{
-				return Language.Str(v_NR_BAZY, format_v_NR_BAZY);
-			}
-			set
-			{
-				v_NR_BAZY = Language.ValInt(value, format_v_NR_BAZY);
 			}
 		}
 
@@ -255,14 +171,6 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 			}
 		}
 
-		public virtual String Formatv_CZY_OK_KASOWANIE
-		{
-			get
-			{
-					return format_v_CZY_OK_KASOWANIE;
-			}
-		}
-
 		[
 		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
 		]
@@ -287,36 +195,7 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 			}
 		}
 
-		[
-		DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
-		]
-		public virtual String v_CZY_OK_KASOWANIE_String
-		{
-			get
-			{
-				return Language.Str(v_CZY_OK_KASOWANIE, format_v_CZY_OK_KASOWANIE);
-			}
-			set
-			{
-				v_CZY_OK_KASOWANIE = Language.ValBool(value, format_v_CZY_OK_KASOWANIE);
-			}
-		}
-
 		private EventHandler onUpdate_v_CZY_OK_KASOWANIE;
-
-		public event EventHandler eventUpdate_v_CZY_OK_KASOWANIE
-		{
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add
-			{
-				onUpdate_v_CZY_OK_KASOWANIE += value;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove
-			{
-				onUpdate_v_CZY_OK_KASOWANIE -= value;
-			}
-		}
 
 		private void RegisterUpdateHandlers()
 		{
@@ -1045,12 +924,6 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 
 			#endregion
 			return true;
-		}
-
-		private void IE_z_SQL_KeyDown(object sender, KeyEventArgs e)
-		{
-			Keyboard.KeyPut(e.KeyData);
-			ProcessKeys(false);
 		}
 
 		public virtual void BindControls(object sender, EventArgs e) 

@@ -50,7 +50,6 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 	
 	// Virtual fields //
 		
-		public virtual string Formatv_pppp { get { return format_v_pppp; } }
 		public virtual string v_pppp
 		{ 
 			get

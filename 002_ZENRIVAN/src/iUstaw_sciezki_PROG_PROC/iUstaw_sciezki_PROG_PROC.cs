@@ -21,7 +21,6 @@ public class iUstaw_sciezki_PROG_PROC
 {
 	private const string format_P_Program = "UUUUUUUUUU";
 	private const string format_P_1_B_2_Nast_3_Ar = "UU";
-	private const string format_v_Czy_SAP_ = "X";
 	public ExecutionControl executionControl = null;
 	public FieldStack reflect;
 	public virtual string FormatP_Program
@@ -64,10 +63,6 @@ public class iUstaw_sciezki_PROG_PROC
 	{
 		get { return data_v_Sciezka; }
 	}
-	public virtual string Formatv_Czy_SAP_
-	{
-		get { return "X"; }
-	}
 	public virtual bool v_Czy_SAP_
 	{
 		get { return field_v_Czy_SAP_; }
@@ -83,11 +78,6 @@ public class iUstaw_sciezki_PROG_PROC
 	}
 	public bool field_v_Czy_SAP_ = false;
 	public bool isDirty_v_Czy_SAP_ = false;
-	public virtual string v_Czy_SAP__String
-	{
-		get { return Language.Str ( v_Czy_SAP_, "X" ); }
-		set { v_Czy_SAP_ = Language.ValBool ( value, "X", null, false ); }
-	}
 	[ParentProgram (true, true)]public object parent = null;
 	public Model.TableSciezki tableSciezki = new Model.TableSciezki();
 	public DataEngine DataSourcetableSciezki = null;

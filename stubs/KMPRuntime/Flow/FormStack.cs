@@ -30,6 +30,14 @@ namespace KMPRuntime.Flow
 			int at = tasks.LastIndexOf((ExecutionControl)executionControl);
 			if (at >= 0)
 				tasks.RemoveAt(at);
+			if (tasks.Count == 0)
+				GlobalEventHandler.TasksEnded();
+		}
+
+		/// <summary>True while a task runs (the main window's own handlers run outside any).</summary>
+		internal bool IsRunning
+		{
+			get { return tasks.Count > 0; }
 		}
 
 		/// <summary>True when the window is the one the user works in: the innermost task's window.</summary>

@@ -17,13 +17,33 @@ namespace KMPRuntime.Flow
 			if (!logout && !Keyboard.IsEventKey(key, EVENT_EXIT))
 				return key;
 			// The main window's closing ends Application.Run; RunApplication asks for a log-in again when
-			// PerformLogin is set.
+			// PerformLogin is set. While tasks still run (the event came from inside one), the main window
+			// closes once the outermost of them has ended: a message loop run after the close would take the
+			// quit that Application.Run waits for.
 			KMPRuntime.Auth.Users.PerformLogin = logout;
-			Form main = FormStack.Stack.MainForm;
 			FormStack.Stack.MainHandlers.CloseAllWindows();
-			if (main != null && !main.IsDisposed)
-				main.Close();
+			closing = FormStack.Stack.MainForm;
+			if (!FormStack.Stack.IsRunning)
+				TasksEnded();
 			return null;
+		}
+
+		// The main window to close once no task runs.
+		private static Form closing;
+
+		/// <summary>No task runs any more: a pending close of the main window, or a log-out or exit that a task queued, is done now.</summary>
+		internal static void TasksEnded()
+		{
+			Form main = closing;
+			closing = null;
+			if (main == null)
+			{
+				if (IsGlobalEvent(Keyboard.PeekKeyBuffer()))
+					HandleGlobalEvents(Keyboard.PoolKeyBuffer());
+				return;
+			}
+			if (!main.IsDisposed)
+				main.Close();
 		}
 
 		internal static bool IsGlobalEvent(string key)

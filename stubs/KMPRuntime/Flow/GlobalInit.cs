@@ -3,6 +3,7 @@
 using System;
 using System.Globalization;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
@@ -33,13 +34,14 @@ namespace KMPRuntime.Flow
 		}
 
 		/// <summary>
-		/// Makes sure every table of the program exists: each table class (ISqlTable) of the entry
-		/// assembly creates its own table with its CreateTable().
+		/// Makes sure every table of the program exists: each table class (ISqlTable) of the calling
+		/// assembly (the program's, also when a test runner is the entry assembly) creates its own table
+		/// with its CreateTable().
 		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void ValidateDatabases()
 		{
-			Assembly program = Assembly.GetEntryAssembly();
-			if (program == null) return;
+			Assembly program = Assembly.GetCallingAssembly();
 			foreach (Type type in program.GetTypes())
 			{
 				if (type.IsAbstract || !type.IsClass || !typeof(ISqlTable).IsAssignableFrom(type)) continue;

@@ -24,6 +24,7 @@ namespace KMPRuntime.Lang
 		public readonly int Decimals;
 		public readonly bool HasDecimalPoint;
 		public readonly bool LeftAlign;
+		public readonly bool Caption;
 
 		private static readonly Dictionary<string, Picture> cache = new Dictionary<string, Picture>();
 
@@ -42,6 +43,13 @@ namespace KMPRuntime.Lang
 		{
 			StringBuilder mask = new StringBuilder();
 			bool isDate = format.IndexOf("YY") >= 0 || format.IndexOf("DD") >= 0 || format.IndexOf("HH") >= 0;
+			if (!isDate && format.Length > 0 && format.IndexOfAny("XUL#0123456789".ToCharArray()) < 0)
+			{
+				// No position at all (a button's caption, "&OK"): the picture is shown as it is.
+				Mask = format;
+				Caption = true;
+				return;
+			}
 			int i = 0;
 			if (!isDate && format.Length > 1 && format[0] == 'N' && (format[1] == '#' || char.IsDigit(format[1])))
 			{
@@ -139,6 +147,7 @@ namespace KMPRuntime.Lang
 		/// <summary>The shown form of a stored text: the literals put between the positions.</summary>
 		public string Show(string value)
 		{
+			if (Caption) return Mask;
 			string stored = Store(value);
 			if (Positions == Mask.Length) return stored;
 			StringBuilder shown = new StringBuilder(Mask.Length);
