@@ -22,9 +22,6 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
     /// </summary>
     public class Brows : System.Windows.Forms.Form
     {
-        private const string format_v_Jest_zaznaczony_ = "X";
-        private const string format_v_Sa_zaznaczone = "X";
-        private const string format_v_Sa_rekordy_ = "X";
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]

@@ -11,8 +11,6 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
     public class Ilosc3 : System.Windows.Forms.Form {
         private const string format_K_Tak = "XXXXX";
         private const string format_K_Nie = "XXXXXXX";
-        private const string format_K_PgUp = "XXXXXXXXXXXXX";
-        private const string format_K_PgDn = "XXXXXXXXXXXXX";
         public ExecutionControl executionControl;
         public FieldStack reflect;
         public bool isDirty_K_Tak = false;

@@ -19,10 +19,8 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		private const string format_K_PgUp = "XXXXXXXXXXXXX";
 		public string field_K_PgUp = Language.ZeroStr("", "XXXXXXXXXXXXX");
 		public bool isDirty_K_PgUp;
-		private const string format_K_PgDn = "XXXXXXXXXXXXX";
 		public string field_K_PgDn = Language.ZeroStr("", "XXXXXXXXXXXXX");
 		public bool isDirty_K_PgDn;
 		[ParentProgram(false, true)]

@@ -166,7 +166,6 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
         public event EventHandler eventUpdate_v_Typ_pozyczki;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_Typ_pozyczki { get { return field_v_Typ_pozyczki; } set { if (field_v_Typ_pozyczki != Language.ZeroStr(value, format_v_Typ_pozyczki)) { field_v_Typ_pozyczki = Language.ZeroStr(value, format_v_Typ_pozyczki); isDirty_v_Typ_pozyczki = true; if (eventUpdate_v_Typ_pozyczki != null) eventUpdate_v_Typ_pozyczki(this, null); } } }
-        private const string format_v_Bylo_OK = "X";
         public bool field_v_Bylo_OK;
         public bool isDirty_v_Bylo_OK;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -179,7 +178,6 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
         public bool isDirty_v_Jest_NrUmowy;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_Jest_NrUmowy { get { return field_v_Jest_NrUmowy; } set { if (field_v_Jest_NrUmowy != value) { field_v_Jest_NrUmowy = value; isDirty_v_Jest_NrUmowy = true; if (eventUpdate_v_Jest_NrUmowy != null) eventUpdate_v_Jest_NrUmowy(this, null); } } }
-        private const string format_v_Okres_splaty = "##";
         public int field_v_Okres_splaty;
         public bool isDirty_v_Okres_splaty;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -34,7 +34,6 @@ namespace ZENRIVAN.ParaB_obsluga_PROC
 
 		public CursorParkControl recordFinalizeControl;
 
-		private const string format_v_POM = "X";
 
 		public bool isDirty_v_POM = false;
 

@@ -56,7 +56,6 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 				}
 			}
 		}
-		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		public event EventHandler eventUpdate_v_bylo_ok;

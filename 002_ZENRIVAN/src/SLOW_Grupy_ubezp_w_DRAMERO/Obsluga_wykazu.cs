@@ -156,7 +156,6 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO
 				}
 			}
 		}
-		private const string format_V_Pierw = "X";
 		public bool field_V_Pierw;
 		public bool isDirty_V_Pierw;
 		public event EventHandler eventUpdate_V_Pierw;

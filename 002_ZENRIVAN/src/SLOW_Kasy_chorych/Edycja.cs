@@ -56,7 +56,6 @@ namespace ZENRIVAN.SLOW_Kasy_chorych
 				}
 			}
 		}
-		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		public event EventHandler eventUpdate_v_bylo_ok;

@@ -139,7 +139,6 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia
 				}
 			}
 		}
-		private const string format_V_Pierw = "X";
 		public bool field_V_Pierw;
 		public bool isDirty_V_Pierw;
 		public event EventHandler eventUpdate_V_Pierw;

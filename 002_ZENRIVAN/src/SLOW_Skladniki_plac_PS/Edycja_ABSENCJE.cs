@@ -22,21 +22,13 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
     /// SLOW_typy_absencji by type and SLOW_skladniki_plac by symbol.
     /// </summary>
     public class Edycja_ABSENCJE : System.Windows.Forms.Form {
-        private const string format_v_Modyfikacja_PAR = "X";
         /// <summary>
         /// Twenty positions. The step in PerformGUI passes the same length of 20.
         /// </summary>
         private const string format_v_Ciaglosc = ("UUUUUUUUUUUUUUUUUUUU");
         private const string format_v_Kod_skrocony = "U";
         private const string format_v_Typ_absencji = ("UX");
-        private const string format_v_zn_typ_abs = "X";
-        /// <summary>
-        /// Three digits match the limit editor's range of 0 through 999.
-        /// </summary>
-        private const string format_v_Limit_na_rok = "###";
-        private const string format_V_Juz_istnieje = "X";
         private const string format_v_OK = ("XXXXXXXXXX");
-        private const string format_v_zapis = "X";
         public ExecutionControl executionControl;
         public FieldStack reflect;
         public bool field_v_Modyfikacja_PAR;

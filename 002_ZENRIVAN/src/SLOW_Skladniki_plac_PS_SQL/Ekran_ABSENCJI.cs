@@ -11,7 +11,6 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
     
     
     public class Ekran_ABSENCJI : UserControl {
-        private const string format_v_ = "X";
 
         public string field_v_ = KMPRuntime.Lang.Language.ZeroStr("", "X");
 

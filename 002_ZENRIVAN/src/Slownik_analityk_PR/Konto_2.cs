@@ -11,7 +11,6 @@ namespace ZENRIVAN.Slownik_analityk_PR {
   
   
   public class Konto_2 : UserControl {
-    private const String format_v_Czy_JEST_TAKI_REK_ = "X" ;
     
     public ExecutionControl executionControl ;
     

@@ -29,7 +29,6 @@ public class Miasto_2 : UserControl {
 	public FieldStack reflect;
 
 	//// POLA ZMIENNYCH ////
-	private const string format_v_Czy_JEST_TAKI_REK_ = "X";
 
 	public bool field_v_Czy_JEST_TAKI_REK_;
 	public bool isDirty_v_Czy_JEST_TAKI_REK_;

@@ -39,7 +39,6 @@ private KMPRuntime.Database.DataEngine DataSource3table_5_SL_anal;
 // **** 'v-Czy JEST TAKI REK.'          
 ///////////////////////////////////
 
-private const string format_v_Czy_JEST_TAKI_REK_ = "X";
 public bool field_v_Czy_JEST_TAKI_REK_;
 public bool isDirty_v_Czy_JEST_TAKI_REK_;
 

@@ -17,7 +17,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 {
 public class Symbol_5 : System.Windows.Forms.Form
 {
-  private const string format_v_Czy_JEST_TAKI_REK_ = "X";
   public ExecutionControl executionControl;
   public FieldStack reflect;
   public bool field_v_Czy_JEST_TAKI_REK_;

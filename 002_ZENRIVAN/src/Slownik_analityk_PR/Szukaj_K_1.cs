@@ -45,8 +45,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		#endregion
 		
 		#region Fields
-		private const string format_v_Pom_nr_indeksu = "X";
-		private const string format_v_MAM = "X";
 		
 		public string field_v_Pom_nr_indeksu = Language.ZeroStr("", "X");
 		

@@ -32,7 +32,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		/// Typ: Num [3.0]
 		/// Przestrzeń wyświetlania: ("###")
 		/// </summary>
-		private const String format_Szerokosc = "###";
 		public Int32 field_Szerokosc;
 		
 		public Boolean isDirty_Szerokosc;
@@ -55,7 +54,6 @@ namespace ZENRIVAN.Slownik_analityk_PR
 		/// Typ: Num [2.0]
 		/// Przestrzeń wyświetlania: ("##")
 		/// </summary>
-		private const String format_v_Kolor_ = "##";
 		public Int32 field_v_Kolor_;
 		
 		public Boolean isDirty_v_Kolor_;

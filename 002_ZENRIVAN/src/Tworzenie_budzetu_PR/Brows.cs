@@ -35,7 +35,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 		public KMPRuntime.UI.WideButton ButtonZmien;
 		public KMPRuntime.UI.WideButton ButtonUsun;
 		public KMPRuntime.UI.WideButton ButtonDefinicja;
-		private const string format_v_Jest_def = "X";
 		public bool field_v_Jest_def;
 		public bool isDirty_v_Jest_def;
 		public event EventHandler eventUpdate_v_Jest_def;

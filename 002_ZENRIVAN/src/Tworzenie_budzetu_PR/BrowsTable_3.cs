@@ -14,7 +14,6 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 	{
 		public ZENRIVAN.Model.TableSLOW_Budzet tableSLOW_Budzet = new ZENRIVAN.Model.TableSLOW_Budzet();
 		public ZENRIVAN.Model.TableDEF_Budzet tableDEF_BudzetLink = new ZENRIVAN.Model.TableDEF_Budzet();
-		private const string format_v_Jest_def = "X";
 		public bool field_v_Jest_def;
 		public bool isDirty_v_Jest_def;
 		public event EventHandler eventUpdate_v_Jest_def;

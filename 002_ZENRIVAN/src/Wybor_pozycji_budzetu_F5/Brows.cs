@@ -26,7 +26,6 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		public KMPRuntime.UI.WideButton ButtonWybor;
-		private const string format_v_Jest_def = "X";
 		public bool field_v_Jest_def;
 		public bool isDirty_v_Jest_def;
 		public event EventHandler eventUpdate_v_Jest_def;
