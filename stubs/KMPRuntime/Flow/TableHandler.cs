@@ -1,4 +1,4 @@
-// Stand-in for KMPRuntime.Flow.TableHandler (positions a browse over its filtered rows: locate, search,
+// Stand-in for KMPRuntime.Flow.TableHandler (positions a browse over the rows its range takes: locate, search,
 // the window of visible rows), written from its callers, the Browse*Table controls of 002.
 using System;
 using System.Windows.Forms;
@@ -40,6 +40,9 @@ namespace KMPRuntime.Flow
 			dataScrollPosition = position;
 			if (executionControl != null)
 				executionControl.Table = this;
+			// The browse shows the rows its range takes; the record being created is shown as it is.
+			if (range != null && (executionControl == null || !executionControl.IsCreateMode))
+				dataFilter.Keep(row => dataInitialize(row) && range());
 		}
 
 		/// <summary>The filtered position of the selected record.</summary>
