@@ -1,5 +1,6 @@
 using System;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using TableNames = ZENRIVAN.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC;
 using Xunit;
@@ -61,9 +62,8 @@ namespace ZENRIVAN.Tests
         [Fact]
         public void TableNumbersOfTheProgramsListStandForTheTableClassesTables()
         {
-            var names = TableNames.Provide(null);
-            names.Run(212, "", "");
-            Databases.Register(212, names.RET_DBname, names.RET_NazwaTabeli);
+            // The program registers its list of tables among its modules (Program.RegisterPrograms).
+            Repository.Register(typeof(TableNames));
             // "ROB DRUK-RA" of INFRA_ROB is the table of TableROB_DRUK_RA.
             Assert.Equal("ps_rob26", Databases.TableName(212));
             Assert.Equal("", Databases.TableName(100));

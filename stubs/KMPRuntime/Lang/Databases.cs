@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 
 namespace KMPRuntime.Lang
 {
@@ -20,7 +21,7 @@ namespace KMPRuntime.Lang
 		private static Dictionary<string, string> storedNames;
 
 		/// <summary>Makes number stand for the table of database that the program's list names so (blanks around are cut).</summary>
-		public static void Register(long number, string database, string name)
+		private static void Register(long number, string database, string name)
 		{
 			database = Strings.STrim(database);
 			tables[number] = new KeyValuePair<string, string>(database, StoredName(database, Strings.STrim(name)));
@@ -63,17 +64,37 @@ namespace KMPRuntime.Lang
 			return storedNames.TryGetValue(database + "|" + name, out stored) ? stored : name;
 		}
 
+		/// <summary>
+		/// The table of this number: as registered, else as the program's own list of its tables names it, the
+		/// registered module Nazwy_Tabel_Magic_a_PROC (P_NrTabeli in, RET_NazwaTabeli and RET_DBname out).
+		/// </summary>
+		private static bool Find(long number, out KeyValuePair<string, string> table)
+		{
+			if (tables.TryGetValue(number, out table)) return true;
+			Type list = null;
+			foreach (Type program in Repository.Programs)
+				if (program.Name == "Nazwy_Tabel_Magic_a_PROC") list = program;
+			MethodInfo run = list == null ? null : list.GetMethod("Run", new[] { typeof(int?), typeof(string), typeof(string) });
+			if (run == null) return false;
+			object names = Activator.CreateInstance(list);
+			run.Invoke(names, new object[] { (int?)(int)number, "", "" });
+			string name = Strings.STrim((string)list.GetProperty("RET_NazwaTabeli").GetValue(names, null));
+			if (name == "") return false;
+			Register(number, (string)list.GetProperty("RET_DBname").GetValue(names, null), name);
+			return tables.TryGetValue(number, out table);
+		}
+
 		/// <summary>The stored name of the table of this number ("" for a number no table has).</summary>
 		public static string TableName(long number)
 		{
 			KeyValuePair<string, string> table;
-			return tables.TryGetValue(number, out table) ? table.Value : "";
+			return Find(number, out table) ? table.Value : "";
 		}
 
 		private static DataEngine Engine(long number, string name, string sql)
 		{
 			KeyValuePair<string, string> table;
-			if (!tables.TryGetValue(number, out table)) return null;
+			if (!Find(number, out table)) return null;
 			string stored = string.IsNullOrEmpty(Strings.STrim(name)) ? table.Value : Strings.STrim(name);
 			DataEngine engine = new DataEngine(table.Key, string.Format(sql, DataEngine.MakeSafeName(stored)));
 			engine.AddKnown("TableName", stored);
