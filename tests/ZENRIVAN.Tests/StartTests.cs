@@ -188,6 +188,28 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
+		public void ListsBrokenOffAtTheirFirstWindowEnd()
+		{
+			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
+			// Kartoteka finansowa: Esc at its month prompt ends the program (no month 0 goes on to the list).
+			Run(60, () => POZ_Kartotek_finansowa_PR.POZ_Kartotek_finansowa_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window != null && window.Text == "Kartoteka finansowa")
+					TestKeyDown.Esc().Execute(engine);
+			});
+			// Dane osobowe z rodziną: the list of employees of an empty register ends by itself.
+			var register = new Model.TableKOP();
+			register.CreateTable();
+			new DataEngine("SOCJALNY", "DELETE FROM " + DataEngine.MakeSafeName(register.GetName())).Execute();
+			Run(60, () => Dane_osobowe_z_rodzina_PR.Dane_osobowe_z_rodzina_PR.Provide(null).Run(), engine =>
+			{
+				if (engine.ActiveWindow != null)
+					TestKeyDown.Esc().Execute(engine);
+			});
+		}
+
+		[Fact]
 		public void LoanPurposeAddedInItsDictionaryIsThereAfterANewRun()
 		{
 			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 {
 	/// <summary>
-	/// Asks for a year and a month, under the caller's title (P_Naglowek). After OK (action 1, OK) they go back in RET_Rok and RET_Miesiac; Anuluj (action 2) leaves them as they were.
+	/// Asks for a year and a month, under the caller's title (P_Naglowek). After OK (action 1, OK) they go back in RET_Rok and RET_Miesiac; Anuluj (action 2) or Esc leaves them as they were and an Esc for the caller.
 	/// </summary>
 	public class Wczytanie_miesiac_aroku_PROC : System.Windows.Forms.Form
 	{
@@ -158,6 +158,11 @@ namespace ZENRIVAN.Wczytanie_miesiac_aroku_PROC
 			{
 				RET_Rok.Rok = v_Rok;
 				RET_Miesiac.Miesiac = v_Miesiac;
+			}
+			else
+			{
+				// Broken off: the Esc stays for the caller, whose loop ends on it (PoolEscKey).
+				Keyboard.KeyPut(EventDefs.KeyEsc);
 			}
 			executionControl.IsActive = false;
 		}

@@ -130,6 +130,9 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 
 		private void TaskInitialize()
 		{
+			// The working list of the choice (ROB_K_O_P_ of v_P_Nazwa_ROB_KOP) is the source of the marks
+			// while the list runs; TaskFinalize gives the source back.
+			ZENRIVAN.Model.TableROB_K_O_P_.SetSource(parent.v_P_Nazwa_ROB_KOP.Pelny_plik);
 		}
 
 		public virtual void TaskFinalize()
@@ -297,7 +300,6 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 
 			}
 			// The mark of the employee in the working list of the choice (ROB_K_O_P_ of v_P_Nazwa_ROB_KOP).
-			ZENRIVAN.Model.TableROB_K_O_P_.SetSource(parent.v_P_Nazwa_ROB_KOP.Pelny_plik);
 			tableROB_K_O_P_Link20.CreateTable();
 			tableROB_K_O_P_Link20.SetWhereFilter("([Nr ewidencyjny prac.] = @NrewidencyjnypracMin) AND (Numerarchiwalny = @NumerarchiwalnyMin)");
 			tableROB_K_O_P_Link20.SetOrder(tableROB_K_O_P_Link20.GetKey(1, true));

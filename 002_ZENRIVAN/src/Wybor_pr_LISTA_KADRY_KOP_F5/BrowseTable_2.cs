@@ -116,7 +116,6 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 
 			KMPRuntime.Database.DataEngine link;
 			// The mark of the employee in the working list of the choice (ROB_K_O_P_ of v_P_Nazwa_ROB_KOP).
-			ZENRIVAN.Model.TableROB_K_O_P_.SetSource(parentTask.parent.v_P_Nazwa_ROB_KOP.Pelny_plik);
 			tableROB_K_O_P_Link20.CreateTable();
 			tableROB_K_O_P_Link20.SetWhereFilter("([Nr ewidencyjny prac.] = @NrewidencyjnypracMin) AND (Numerarchiwalny = @NumerarchiwalnyMin)");
 			tableROB_K_O_P_Link20.SetOrder(tableROB_K_O_P_Link20.GetKey(1, true));

@@ -228,7 +228,7 @@ namespace KMPRuntime.Flow
 				TerminateMethod();
 		}
 
-		/// <summary>A modal window (a nested message loop) that runs the task's FormInitMethod once shown and its TerminateMethod when closed.</summary>
+		/// <summary>A modal window (a nested message loop) that runs the task's FormInitMethod once shown and its TerminateMethod when closed; it closes once the task has ended.</summary>
 		private void Show(Form window, Control content)
 		{
 			Form owner = FormStack.Stack.TopForm;
@@ -247,7 +247,14 @@ namespace KMPRuntime.Flow
 				Point client = FormStack.Stack.MainHandlers.GetClientPosition();
 				window.Location = new Point(client.X + window.Left, client.Y + window.Top);
 			}
+			// A task whose Terminate ended it (IsActive cleared) without closing its window: the window closes.
+			EventHandler ended = delegate
+			{
+				if (IsTerminating && !IsActive && window.Visible)
+					window.Close();
+			};
 			FormStack.Stack.Add(this);
+			Application.Idle += ended;
 			try
 			{
 				if (!window.IsDisposed && !IsTerminating)
@@ -255,6 +262,7 @@ namespace KMPRuntime.Flow
 			}
 			finally
 			{
+				Application.Idle -= ended;
 				FormStack.Stack.Remove(this);
 			}
 			if (!IsTerminating && TerminateMethod != null)
