@@ -1125,6 +1125,10 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 			this.Editv_Granica_podatku_wartosc.TabIndex = 5;
 			this.Editv_Granica_podatku_wartosc.Enter += new System.EventHandler(this.Editv_Granica_podatku_wartosc_Enter);
 			this.Editv_Granica_podatku_wartosc.Validated += new System.EventHandler(this.Editv_Granica_podatku_wartosc_Validated);
+			this.Editv_Granica_podatku_wartosc.DecimalPlaces = 2;
+			this.Editv_Granica_podatku_wartosc.ThousandsSeparator = true;
+			this.Editv_Granica_podatku_wartosc.Maximum = 999999999999.99m;
+			this.Editv_Granica_podatku_wartosc.Minimum = -999999999999.99m;
 			this.Controls.Add(this.Labelv_Granica_podatku);
 			this.Controls.Add(this.Editv_Granica_podatku_wartosc);
 			this.Labelv_kosztu.Location = new System.Drawing.Point(12, 146);

@@ -83,17 +83,6 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 				tableSLOW_Rodz_przychodow.ReadPIT_8b(dataRowView);
 				tableSLOW_Rodz_przychodow.ReadPIT_40(dataRowView);
 				tableSLOW_Rodz_przychodow.ReadPIT_8a(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadPIR_4R(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_15(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_16(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_17(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_18(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_19(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_20(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_21(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_22(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_23(dataRowView);
-				tableSLOW_Rodz_przychodow.ReadNumeric_24(dataRowView);
 			TableDataRow = RowNumber;
 			return true;
 		}
