@@ -188,8 +188,8 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {
          DataSourcetableSLOW_BudzetOkresy = tableSLOW_BudzetOkresy.GetSource();
          if (this.DataSourcetableSLOW_BudzetOkresy != null) {
             // Min and max get the same number, so the source holds only the browsed period.
-            DataSourcetableSLOW_BudzetOkresy.AddQuery("LpOkresuMin", (System.String) tableSLOW_BudzetOkresy.PrepareLpOkresu((System.Decimal) parent.tableSLOW_BudzetOkresy.LpOkresu));
-            DataSourcetableSLOW_BudzetOkresy.AddQuery("LpOkresuMax", (System.String) tableSLOW_BudzetOkresy.PrepareLpOkresu((System.Decimal) parent.tableSLOW_BudzetOkresy.LpOkresu));
+            DataSourcetableSLOW_BudzetOkresy.AddQuery("LpOkresuMin", tableSLOW_BudzetOkresy.PrepareLpOkresu((System.Decimal) parent.tableSLOW_BudzetOkresy.LpOkresu));
+            DataSourcetableSLOW_BudzetOkresy.AddQuery("LpOkresuMax", tableSLOW_BudzetOkresy.PrepareLpOkresu((System.Decimal) parent.tableSLOW_BudzetOkresy.LpOkresu));
             DataSourcetableSLOW_BudzetOkresy.InitSource();
          }
       }

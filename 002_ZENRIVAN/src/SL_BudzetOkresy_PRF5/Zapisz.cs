@@ -145,8 +145,8 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {
       private System.Boolean DataInitialize(System.Int32 RowNumber) {
          tableSLOW_BudzetOkresyLink0.ResetIdentity();
          if (this.DataSource0tableSLOW_BudzetOkresy != null) {
-            DataSource0tableSLOW_BudzetOkresy.AddQuery("LpOkresuMin", (System.String) tableSLOW_BudzetOkresyLink0.PrepareLpOkresu((System.Decimal) parent.v_LpOkresu));
-            DataSource0tableSLOW_BudzetOkresy.AddQuery("LpOkresuMax", (System.String) tableSLOW_BudzetOkresyLink0.PrepareLpOkresu((System.Decimal) parent.v_LpOkresu));
+            DataSource0tableSLOW_BudzetOkresy.AddQuery("LpOkresuMin", tableSLOW_BudzetOkresyLink0.PrepareLpOkresu((System.Decimal) parent.v_LpOkresu));
+            DataSource0tableSLOW_BudzetOkresy.AddQuery("LpOkresuMax", tableSLOW_BudzetOkresyLink0.PrepareLpOkresu((System.Decimal) parent.v_LpOkresu));
             DataSource0tableSLOW_BudzetOkresy.ReinitSource();
          }
          if (this.DataSource0tableSLOW_BudzetOkresy != null) {
