@@ -49,7 +49,8 @@ namespace ZENRIVAN.Tests
 			NumberEditor amount = new NumberEditor { Maximum = 99999999m, DecimalPlaces = 2, ThousandsSeparator = true };
 			NumberEditor number = new NumberEditor { Maximum = 9999999m, HasPadding = true };
 			DateEditor day = new DateEditor();
-			Form form = Window("Edycja", code, date, amount, number, day);
+			MultiRadioButton choice = new MultiRadioButton { RadioItems = "Tak,Nie", Height = 20 };
+			Form form = Window("Edycja", code, date, amount, number, day, choice);
 			date.SetTextIfDifferent("20130503");
 			amount.SetValueIfDifferent(1234.5m);
 			number.SetValueIfDifferent(200m);
@@ -61,7 +62,7 @@ namespace ZENRIVAN.Tests
 				new TestTextValueCheck("1.234,50"), new TestKeyDown("20000"), TestKeyDown.Tab(), TestKeyDown.ShiftTab(),
 				new TestTextValueCheck("20.000,00"), TestKeyDown.Tab(),
 				new TestTextValueCheck("0000200"), new TestKeyDown("123456789"), TestKeyDown.Tab(),
-				new TestKeyDown("30112012"), TestKeyDown.Tab()));
+				new TestKeyDown("30112012"), TestKeyDown.Tab(), new TestKeyDown(" ")));
 
 			Assert.Empty(engine.Failures);
 			Assert.Equal("KOD1", code.Text);
@@ -75,6 +76,8 @@ namespace ZENRIVAN.Tests
 			// A number past Maximum is kept at Maximum.
 			Assert.Equal(9999999m, number.Value);
 			Assert.Equal(new DateTime(2012, 11, 30), day.Value);
+			// A radio group with nothing chosen is entered by Tab at its first choice.
+			Assert.Equal("Tak", choice.Value);
 		}
 
 		/// <summary>A task window as the programs make them: its fields in reflect, an editor named after each.</summary>

@@ -36,6 +36,7 @@ namespace KMPRuntime.UI
 					buttons.Add(button);
 					Controls.Add(button);
 				}
+				EnterAtFirstWhenNoneChosen();
 				PerformLayout();
 			}
 		}
@@ -69,7 +70,15 @@ namespace KMPRuntime.UI
 					chosen = buttons.Find(b => b.Text.StartsWith(text, StringComparison.OrdinalIgnoreCase));
 				foreach (RadioButton button in buttons)
 					button.Checked = button == chosen;
+				EnterAtFirstWhenNoneChosen();
 			}
+		}
+
+		/// <summary>Tab enters the group at its chosen button; with none chosen, at the first one (an unchecked button is no tab stop).</summary>
+		private void EnterAtFirstWhenNoneChosen()
+		{
+			if (buttons.Count > 0 && !buttons.Exists(b => b.Checked))
+				buttons[0].TabStop = true;
 		}
 
 		/// <summary>The field this group edits becomes the one being entered in its task.</summary>
