@@ -21,6 +21,8 @@ namespace ZENRIVAN.Tests
 	{
 		public StartTests()
 		{
+			// The keys' events, as Program.Main binds them before anything runs.
+			Const.EventMap.Initialize();
 			var set = new DSUsers();
 			DSUsers.DTUsersRow user = set.DTUsers.NewDTUsersRow();
 			user.Login = "ola";
@@ -207,6 +209,53 @@ namespace ZENRIVAN.Tests
 				if (engine.ActiveWindow != null)
 					TestKeyDown.Esc().Execute(engine);
 			});
+		}
+
+		[Fact]
+		public void ProgramPathEnteredInItsDialogIsWrittenByOk()
+		{
+			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
+			var paths = new Model.TableSciezki();
+			paths.CreateTable();
+			string clear = "DELETE FROM " + DataEngine.MakeSafeName(paths.GetName());
+			new DataEngine(paths.GetDatabase(), clear).Execute();
+			int stage = 0;
+			Run(60, () => Sciezki_programu_PR.Sciezki_programu_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Ścieżki programu")
+				{
+					stage = 1;
+					TestKeyDown.F4().Execute(engine);
+				}
+				else if (stage < 6 && window.Text == "Edycja")
+					stage++;
+				else if (stage == 6 && window.Text == "Edycja")
+				{
+					// Half a second after the dialog opened, its first field takes the keys.
+					stage = 7;
+					new TestKeyDown(@"PS~FkDir~C:\FK\~C:\FK2\~C:\FK0\~2025~Opis~").Execute(engine);
+				}
+				else if (stage == 7 && window.Text == "Edycja" && window.ActiveControl != null && window.ActiveControl.Name == "ButtonOK")
+				{
+					stage = 8;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage >= 8 && window.Text == "Ścieżki programu")
+				{
+					// Esc leaves the list; after a change the program opens it again once, and Esc leaves that too.
+					stage++;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			var written = new DataEngine(paths.GetDatabase(), "SELECT SC_biezacy FROM " + DataEngine.MakeSafeName(paths.GetName()) + " WHERE Nazwa_Logiczna = @name");
+			written.AddKnown("name", "FkDir");
+			written.InitSource();
+			Assert.True(stage >= 10);
+			Assert.Equal(@"C:\FK\", ((string)written.ReadRow(0)[0]).Trim());
+			new DataEngine(paths.GetDatabase(), clear).Execute();
 		}
 
 		[Fact]

@@ -2033,6 +2033,13 @@ namespace ZENRIVAN.Sciezki_programu_PR
             }
         }
 
+        /// <summary>OK writes the path (user action 1, WriteCreate).</summary>
+        private void ButtonOK_Click(object sender, EventArgs e)
+        {
+            Keyboard.KeyPut(EventDefs.EventUserAction1);
+            this.ProcessKeys(true);
+        }
+
         private void ButtonOK_Validated(object sender, EventArgs e)
         {
             this.executionControl.PreviousControl = this.ButtonOK;
@@ -2565,6 +2572,7 @@ namespace ZENRIVAN.Sciezki_programu_PR
             this.ButtonOK.Text = "&OK";
             this.ButtonOK.Enter += new System.EventHandler(this.ButtonOK_Enter);
             this.ButtonOK.Validated += new System.EventHandler(this.ButtonOK_Validated);
+            this.ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click);
             //
             // Button_9
             //

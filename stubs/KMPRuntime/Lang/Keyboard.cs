@@ -135,6 +135,11 @@ namespace KMPRuntime.Lang
 		/// </summary>
 		public static void KeyClear()
 		{
+			// What was typed to the window the user works in stays for it: a task that has ended (a closed dialog
+			// that its caller still hands the keys to first) drops nothing.
+			KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
+			if (top != null && top.CanAcceptKeys(top.Form, null))
+				return;
 			for (int at = buffer.Count - 1; at >= 0; at--)
 				if (typed[at])
 					Take(at);
