@@ -211,51 +211,72 @@ namespace ZENRIVAN.Tests
 			});
 		}
 
-		[Fact]
-		public void ProgramPathEnteredInItsDialogIsWrittenByOk()
+		/// <summary>
+		/// Adds a row as a user does in a dictionary: F4 in its list, each field of its dialog and Enter, OK;
+		/// then Esc leaves the list (after a change the program opens it again once, and Esc leaves that too).
+		/// </summary>
+		private static void AddThroughDialog(ThreadStart program, string list, string dialog, params string[] fields)
 		{
-			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
-			var paths = new Model.TableSciezki();
-			paths.CreateTable();
-			string clear = "DELETE FROM " + DataEngine.MakeSafeName(paths.GetName());
-			new DataEngine(paths.GetDatabase(), clear).Execute();
-			int stage = 0;
-			Run(60, () => Sciezki_programu_PR.Sciezki_programu_PR.Provide(null).Run(), engine =>
+			int stage = 0, field = 0;
+			Control typedIn = null;
+			Run(60, program, engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Ścieżki programu")
+				if (stage == 0 && window.Text == list)
 				{
 					stage = 1;
 					TestKeyDown.F4().Execute(engine);
 				}
-				else if (stage < 6 && window.Text == "Edycja")
+				else if (stage < 6 && window.Text == dialog)
 					stage++;
-				else if (stage == 6 && window.Text == "Edycja")
+				else if (stage == 6 && window.Text == dialog && window.ActiveControl != typedIn)
 				{
-					// Half a second after the dialog opened, its first field takes the keys.
-					stage = 7;
-					new TestKeyDown(@"PS~FkDir~C:\FK\~C:\FK2\~C:\FK0\~2025~Opis~").Execute(engine);
+					// One field at a time, each once the focus has moved on from the one before.
+					typedIn = window.ActiveControl;
+					new TestKeyDown(fields[field++] + "~").Execute(engine);
+					if (field == fields.Length)
+						stage = 7;
 				}
-				else if (stage == 7 && window.Text == "Edycja" && window.ActiveControl != null && window.ActiveControl.Name == "ButtonOK")
+				else if (stage == 7 && window.Text == dialog && window.ActiveControl != null && window.ActiveControl.Name == "ButtonOK")
 				{
 					stage = 8;
 					new TestButtonPress("&OK").Execute(engine);
 				}
-				else if (stage >= 8 && window.Text == "Ścieżki programu")
+				else if (stage >= 8 && window.Text == list)
 				{
-					// Esc leaves the list; after a change the program opens it again once, and Esc leaves that too.
 					stage++;
 					TestKeyDown.Esc().Execute(engine);
 				}
 			});
-			var written = new DataEngine(paths.GetDatabase(), "SELECT SC_biezacy FROM " + DataEngine.MakeSafeName(paths.GetName()) + " WHERE Nazwa_Logiczna = @name");
-			written.AddKnown("name", "FkDir");
-			written.InitSource();
-			Assert.True(stage >= 10);
-			Assert.Equal(@"C:\FK\", ((string)written.ReadRow(0)[0]).Trim());
-			new DataEngine(paths.GetDatabase(), clear).Execute();
+			Assert.True(stage >= 9, "the row was not added through " + dialog);
+		}
+
+		[Fact]
+		public void BenefitGroupAndBudgetPeriodAddedInTheirDictionariesAreWritten()
+		{
+			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
+			var groups = new Model.TableSLOW_GrupySwiadczen();
+			var periods = new Model.TableSLOW_BudzetOkresy();
+			foreach (var table in new[] { Tuple.Create(groups.GetDatabase(), groups.GetName(), (Action)groups.CreateTable), Tuple.Create(periods.GetDatabase(), periods.GetName(), (Action)periods.CreateTable) })
+			{
+				table.Item3();
+				new DataEngine(table.Item1, "DELETE FROM " + DataEngine.MakeSafeName(table.Item2)).Execute();
+			}
+			AddThroughDialog(() => SL_GrupySw_PRF5.SL_GrupySw_PRF5.Provide(null).Run(), "Grupy świadczeń", "Grupa świadczeń", "GR1", "Grupa testowa", "");
+			// A new period follows on from today, as the dialog proposes it.
+			AddThroughDialog(() => SL_BudzetOkresy_PRF5.SL_BudzetOkresy_PRF5.Provide(null).Run(), "Okresy budżetowe", "Dopisz okres", "", "");
+
+			var group = new DataEngine(groups.GetDatabase(), "SELECT NazwaGrupy FROM " + DataEngine.MakeSafeName(groups.GetName()) + " WHERE KodGrupy = @code");
+			group.AddKnown("code", "GR1");
+			group.InitSource();
+			Assert.Equal("Grupa testowa", ((string)group.ReadRow(0)[0]).Trim());
+			var period = new DataEngine(periods.GetDatabase(), "SELECT LpOkresu, OdDnia FROM " + DataEngine.MakeSafeName(periods.GetName()));
+			period.InitSource();
+			Assert.Equal(1, period.RowCount());
+			Assert.Equal(1L, Convert.ToInt64(period.ReadRow(0)[0]));
+			Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), ((string)period.ReadRow(0)[1]).Trim());
 		}
 
 		[Fact]

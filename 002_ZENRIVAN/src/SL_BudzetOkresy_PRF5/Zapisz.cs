@@ -90,13 +90,12 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {
          // CurrentDataRow is set, so the body runs exactly once.
          for (System.Int32 rowNumber = 0; RowLoadData(rowNumber) == true; rowNumber++) {
             RowFinalize();
-            // Every mode ends in Update, so a missing row is never inserted here by Insert; the
-            // row read in DataInitialize is written back.
+            // Write saves the row read in DataInitialize, or inserts the new period it prepared.
             if (executionControl.IsCreateMode) {
-               tableSLOW_BudzetOkresyLink0.Update();
+               tableSLOW_BudzetOkresyLink0.Write();
             }
             if (executionControl.IsUpdateMode) {
-               tableSLOW_BudzetOkresyLink0.Update();
+               tableSLOW_BudzetOkresyLink0.Write();
             }
             if (executionControl.IsDeleteMode) {
                tableSLOW_BudzetOkresyLink0.Update();
@@ -159,7 +158,7 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {
             }
             else {
                tableSLOW_BudzetOkresyLink0.ResetIdentity();
-               tableSLOW_BudzetOkresyLink0.LpOkresu = 0;
+               tableSLOW_BudzetOkresyLink0.LpOkresu = parent.v_LpOkresu;
                tableSLOW_BudzetOkresyLink0.OdDnia.Data_STRING = "";
                tableSLOW_BudzetOkresyLink0.DoDnia.Data_STRING = "";
             }

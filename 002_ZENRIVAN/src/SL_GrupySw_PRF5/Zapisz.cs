@@ -102,16 +102,15 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
             {
                 RowFinalize();
-                // Every mode writes with Update; the row read, or the blanked insert row, is what
-                // gets saved.
+                // Write saves the row read, or inserts the new one that DataInitialize prepared.
                 if (executionControl.IsCreateMode)
                 {
-                    tableSLOW_GrupySwiadczenLink0.Update();
+                    tableSLOW_GrupySwiadczenLink0.Write();
                 }
 
                 if (executionControl.IsUpdateMode)
                 {
-                    tableSLOW_GrupySwiadczenLink0.Update();
+                    tableSLOW_GrupySwiadczenLink0.Write();
                 }
                 if (executionControl.IsDeleteMode)
                 {
@@ -200,7 +199,7 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
                 {
                     // inicjalizuje wartosci przy "INSERT" records
                     tableSLOW_GrupySwiadczenLink0.ResetIdentity();
-                    tableSLOW_GrupySwiadczenLink0.KodGrupy.K_Kod_ze_slownika = "";
+                    tableSLOW_GrupySwiadczenLink0.KodGrupy.K_Kod_ze_slownika = parent.v_Kod;
                     tableSLOW_GrupySwiadczenLink0.NazwaGrupy = ""; tableSLOW_GrupySwiadczenLink0.Rozlaczna = false;
                 }
             }
