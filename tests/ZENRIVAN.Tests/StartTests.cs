@@ -21,80 +21,8 @@ namespace ZENRIVAN.Tests
 	{
 		public StartTests()
 		{
-			// The keys' events, as Program.Main binds them before anything runs.
-			Const.EventMap.Initialize();
-			var set = new DSUsers();
-			DSUsers.DTUsersRow user = set.DTUsers.NewDTUsersRow();
-			user.Login = "ola";
-			user.Password = "haslo1";
-			user.Name = "Ola Nowak";
-			set.DTUsers.AddDTUsersRow(user);
-			DSUsers.DTUserRightsRow right = set.DTUserRights.NewDTUserRightsRow();
-			right.Login = "ola";
-			right.Right = "PS: Kartoteka finansowa";
-			set.DTUserRights.AddDTUserRightsRow(right);
-			DSUsers.DTAllGroupsRow admins = set.DTAllGroups.NewDTAllGroupsRow();
-			admins.Name = "Administratorzy";
-			set.DTAllGroups.AddDTAllGroupsRow(admins);
-			set.DTGroupRights.AddDTGroupRightsRow(admins, "PS: Administrator systemu");
-			DSUsers.DTUserGroupsRow group = set.DTUserGroups.NewDTUserGroupsRow();
-			group.Login = "ola";
-			group.Group = "Administratorzy";
-			set.DTUserGroups.AddDTUserGroupsRow(group);
-			System.IO.Directory.CreateDirectory(Users.UsersFolder());
-			UserData.ZapiszDoXML(set, Users.UsersFolder());
+			Gui.WriteUsers();
 			Program.MainApp = null;
-		}
-
-		/// <summary>Runs the program's code on an STA thread of its own; the step acts in its windows every 100 ms.</summary>
-		private static void Run(int seconds, ThreadStart program, Action<TestEngine> step)
-		{
-			var engine = new TestEngine();
-			Exception error = null;
-			var thread = new Thread(() =>
-			{
-				Every(() => step(engine));
-				try { program(); }
-				catch (Exception e) { error = e; }
-			}) { IsBackground = true };
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromSeconds(seconds)), "the program did not end within " + seconds + " s");
-			Assert.Null(error);
-		}
-
-		/// <summary>A fresh timer for each tick: a step that opens a modal window does not hold up the next one.</summary>
-		private static void Every(Action step)
-		{
-			var timer = new System.Windows.Forms.Timer { Interval = 100 };
-			timer.Tick += delegate
-			{
-				timer.Dispose();
-				Every(step);
-				step();
-			};
-			timer.Start();
-		}
-
-		private static Form Window(Func<Form, bool> which)
-		{
-			return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && which(f));
-		}
-
-		private static bool Shows(Control control, string text)
-		{
-			return (control.Text ?? "").Contains(text) || control.Controls.Cast<Control>().Any(c => Shows(c, text));
-		}
-
-		private static ToolStripItem Item(ToolStripItemCollection items, string name)
-		{
-			foreach (ToolStripItem item in items)
-			{
-				ToolStripItem found = item.Name == name ? item : item is ToolStripMenuItem ? Item(((ToolStripMenuItem)item).DropDownItems, name) : null;
-				if (found != null)
-					return found;
-			}
-			return null;
 		}
 
 		/// <summary>Each table class of the program, as (database, table).</summary>
@@ -122,21 +50,21 @@ namespace ZENRIVAN.Tests
 			int stage = 0;
 			bool[] entries = null;
 			string user = null, date = null;
-			Run(60, () => Program.Main(new[] { "ola", "haslo1" }), engine =>
+			Gui.Run(60, () => Program.Main(new[] { "ola", "haslo1" }), engine =>
 			{
-				Form message = Window(f => f != Program.MainApp && Shows(f, "Brak ważnej licencji"));
+				Form message = Gui.Window(f => f != Program.MainApp && Gui.Shows(f, "Brak ważnej licencji"));
 				if (stage == 0 && message != null && Program.MainApp.Visible)
 				{
 					Form main = Program.MainApp;
 					entries = new[] { "mainMenuEntryAdministrator", "mainMenuEntryPozyczki_Mieszkaniowe_Kartotek_finansowa_stanow_pozyczek",
 						"mainMenuEntryinFra", "mainMenuEntryWydawnictwa_RA010_Wykorzystanie_kwoty_wolnej_od_podatku_emer" }
-						.Select(name => Item(main.MainMenuStrip.Items, name).Available).ToArray();
+						.Select(name => Gui.Item(main.MainMenuStrip.Items, name).Available).ToArray();
 					date = FindStatus(main, "dateStatusLabel");
 					user = FindStatus(main, "userStatusLabel");
 					stage = 1;
 					message.Close();
 				}
-				Form login = Window(f => f.Text == Login.DialogTitle);
+				Form login = Gui.Window(f => f.Text == Login.DialogTitle);
 				if (stage == 1 && login != null && Program.MainApp.IsDisposed)
 				{
 					stage = 2;
@@ -153,20 +81,20 @@ namespace ZENRIVAN.Tests
 
 		private static string FindStatus(Form main, string name)
 		{
-			return Item(main.Controls.OfType<StatusStrip>().First().Items, name).Text;
+			return Gui.Item(main.Controls.OfType<StatusStrip>().First().Items, name).Text;
 		}
 
 		[Fact]
 		public void WrongPasswordIsRefused()
 		{
-			Run(60, () => Program.Main(new[] { "ola", "HASLO1" }), engine => { });
+			Gui.Run(60, () => Program.Main(new[] { "ola", "HASLO1" }), engine => { });
 			Assert.Null(Program.MainApp);
 
 			int stage = 0;
-			Run(60, () => Program.Main(new string[0]), engine =>
+			Gui.Run(60, () => Program.Main(new string[0]), engine =>
 			{
-				Form login = Window(f => f.Text == Login.DialogTitle && f.Controls.Find("password", false).Length > 0);
-				Form message = Window(f => f.Text == Login.DialogTitle && f != login);
+				Form login = Gui.Window(f => f.Text == Login.DialogTitle && f.Controls.Find("password", false).Length > 0);
+				Form message = Gui.Window(f => f.Text == Login.DialogTitle && f != login);
 				if (stage == 0 && login != null)
 				{
 					login.Controls["user"].Text = "ola";
@@ -192,9 +120,9 @@ namespace ZENRIVAN.Tests
 		[Fact]
 		public void ListsBrokenOffAtTheirFirstWindowEnd()
 		{
-			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
+			Gui.LogIn();
 			// Kartoteka finansowa: Esc at its month prompt ends the program (no month 0 goes on to the list).
-			Run(60, () => POZ_Kartotek_finansowa_PR.POZ_Kartotek_finansowa_PR.Provide(null).Run(), engine =>
+			Gui.Run(60, () => POZ_Kartotek_finansowa_PR.POZ_Kartotek_finansowa_PR.Provide(null).Run(), engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (window != null && window.Text == "Kartoteka finansowa")
@@ -204,7 +132,7 @@ namespace ZENRIVAN.Tests
 			var register = new Model.TableKOP();
 			register.CreateTable();
 			new DataEngine("SOCJALNY", "DELETE FROM " + DataEngine.MakeSafeName(register.GetName())).Execute();
-			Run(60, () => Dane_osobowe_z_rodzina_PR.Dane_osobowe_z_rodzina_PR.Provide(null).Run(), engine =>
+			Gui.Run(60, () => Dane_osobowe_z_rodzina_PR.Dane_osobowe_z_rodzina_PR.Provide(null).Run(), engine =>
 			{
 				if (engine.ActiveWindow != null)
 					TestKeyDown.Esc().Execute(engine);
@@ -219,7 +147,7 @@ namespace ZENRIVAN.Tests
 		{
 			int stage = 0, field = 0;
 			Control typedIn = null;
-			Run(60, program, engine =>
+			Gui.Run(60, program, engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (window == null)
@@ -256,7 +184,7 @@ namespace ZENRIVAN.Tests
 		[Fact]
 		public void BenefitGroupAndBudgetPeriodAddedInTheirDictionariesAreWritten()
 		{
-			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
+			Gui.LogIn();
 			var groups = new Model.TableSLOW_GrupySwiadczen();
 			var periods = new Model.TableSLOW_BudzetOkresy();
 			foreach (var table in new[] { Tuple.Create(groups.GetDatabase(), groups.GetName(), (Action)groups.CreateTable), Tuple.Create(periods.GetDatabase(), periods.GetName(), (Action)periods.CreateTable) })
@@ -282,13 +210,13 @@ namespace ZENRIVAN.Tests
 		[Fact]
 		public void LoanPurposeAddedInItsDictionaryIsThereAfterANewRun()
 		{
-			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
+			Gui.LogIn();
 			new Model.TableSLOW_cel_pozyczki().CreateTable();
 			new DataEngine("SOCJALNY", "DELETE FROM slcelpm").Execute();
 
 			// The dictionary is empty, so it opens on a new row (Edycja); Enter goes from field to field and presses OK.
 			int stage = 0;
-			Run(60, () => PS_Slow_Cel_Pozyczki_PRF5.PS_Slow_Cel_Pozyczki_PRF5.Provide(null).Run(), engine =>
+			Gui.Run(60, () => PS_Slow_Cel_Pozyczki_PRF5.PS_Slow_Cel_Pozyczki_PRF5.Provide(null).Run(), engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (stage == 0 && window != null && window.Text == "Dopisz")
@@ -296,7 +224,7 @@ namespace ZENRIVAN.Tests
 					stage = 1;
 					new TestKeyDown("TST~Cel testowy~~~~~~~").Execute(engine);
 				}
-				else if (stage == 1 && window != null && window.Text == "Słownik celów pożyczek" && Shows(window, "Cel testowy"))
+				else if (stage == 1 && window != null && window.Text == "Słownik celów pożyczek" && Gui.Shows(window, "Cel testowy"))
 				{
 					stage = 2;
 					TestKeyDown.Esc().Execute(engine);
@@ -305,12 +233,12 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(2, stage);
 
 			bool shown = false;
-			Run(60, () => PS_Slow_Cel_Pozyczki_PRF5.PS_Slow_Cel_Pozyczki_PRF5.Provide(null).Run(), engine =>
+			Gui.Run(60, () => PS_Slow_Cel_Pozyczki_PRF5.PS_Slow_Cel_Pozyczki_PRF5.Provide(null).Run(), engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (!shown && window != null && window.Text == "Słownik celów pożyczek")
 				{
-					shown = Shows(window, "Cel testowy") && Shows(window, "TST");
+					shown = Gui.Shows(window, "Cel testowy") && Gui.Shows(window, "TST");
 					TestKeyDown.Esc().Execute(engine);
 				}
 			});
