@@ -297,7 +297,14 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 				}
 				System.Data.DataRowView row = DataSourcetableKOP.ReadRow(RowNumber);
 				tableKOP.ReadIdentity(row);
-
+				tableKOP.ReadNr_ewidencyjny_prac_(row);
+				tableKOP.ReadNumer_archiwalny(row);
+				tableKOP.ReadNazwisko(row);
+				tableKOP.ReadImie_pierwsze(row);
+				tableKOP.ReadImie_drugie(row);
+				tableKOP.ReadImie_ojca(row);
+				tableKOP.ReadSTATUS_kartoteki(row);
+				tableKOP.ReadStan_ostatniej_umowy(row);
 			}
 			// The mark of the employee in the working list of the choice (ROB_K_O_P_ of v_P_Nazwa_ROB_KOP).
 			tableROB_K_O_P_Link20.CreateTable();

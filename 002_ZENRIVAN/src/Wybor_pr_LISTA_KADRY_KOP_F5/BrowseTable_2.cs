@@ -113,6 +113,13 @@ namespace ZENRIVAN.Wybor_pr_LISTA_KADRY_KOP_F5
 				return false;
 			System.Data.DataRowView dataRowView = DataSourcetableKOP.ReadRow(RowNumber);
 			tableKOP.ReadIdentity(dataRowView);
+			tableKOP.ReadNr_ewidencyjny_prac_(dataRowView);
+			tableKOP.ReadNumer_archiwalny(dataRowView);
+			tableKOP.ReadNazwisko(dataRowView);
+			tableKOP.ReadImie_pierwsze(dataRowView);
+			tableKOP.ReadImie_drugie(dataRowView);
+			tableKOP.ReadImie_ojca(dataRowView);
+			tableKOP.ReadSTATUS_kartoteki(dataRowView);
 
 			KMPRuntime.Database.DataEngine link;
 			// The mark of the employee in the working list of the choice (ROB_K_O_P_ of v_P_Nazwa_ROB_KOP).
