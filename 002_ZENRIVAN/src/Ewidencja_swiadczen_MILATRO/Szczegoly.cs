@@ -1020,7 +1020,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         /// Schedule amounts use DataObroty rather than Datawartosc and, like the other
         /// object-valued fields, are read-only references.
         /// </summary>
-        private ZENRIVAN.Model.DataObroty data_v_HARM_Kwota_S1;
+        private ZENRIVAN.Model.DataObroty data_v_HARM_Kwota_S1 = new ZENRIVAN.Model.DataObroty();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataObroty v_HARM_Kwota_S1
         {
@@ -1075,7 +1075,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
         }
         #endregion v_HARM_Jest_S2
         #region v_HARM_Kwota_S2
-        private ZENRIVAN.Model.DataObroty data_v_HARM_Kwota_S2;
+        private ZENRIVAN.Model.DataObroty data_v_HARM_Kwota_S2 = new ZENRIVAN.Model.DataObroty();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual ZENRIVAN.Model.DataObroty v_HARM_Kwota_S2
         {
