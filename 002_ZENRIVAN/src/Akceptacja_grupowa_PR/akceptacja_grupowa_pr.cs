@@ -171,6 +171,8 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
             // TaskFinalize relies on this value to delete the same file.
             ProgiNazwa_ROB_losowy.Run(v_ROB_Plik.Pelny_plik);
             v_ROB_Plik.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+            // The marks of this run are kept in that working file, not in the shared ps_rob23.
+            TableROB_Akceptacja.SetSource(Strings.STrim(v_ROB_Plik.Pelny_plik));
         }
         private void TaskFinalize()
         {
@@ -179,6 +181,7 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
             // whatever the delete step returns.
             ProgiKasuj_ROB.Run(v_ROB_Plik.Pelny_plik);
             v_ROB_Plik.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
+            TableROB_Akceptacja.ResetSource();
         }
         private void RowInitialize()
         {

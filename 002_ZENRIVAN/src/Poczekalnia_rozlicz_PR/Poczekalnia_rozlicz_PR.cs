@@ -240,6 +240,8 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
 			// TaskFinalize can delete the same file.
 			ProgiNazwa_ROB_losowy.Run(v_ROB_Plik.Pelny_plik);
 			v_ROB_Plik.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+			// The marks of this run are kept in that working file, not in the shared ps_rob23.
+			ZENRIVAN.Model.TableROB_Akceptacja.SetSource(Strings.STrim(v_ROB_Plik.Pelny_plik));
 		}
 		private void TaskFinalize()
 		{
@@ -249,6 +251,7 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
 			ProgiKasuj_ROB.Run(v_ROB_Plik.Pelny_plik);
 			// Keeps the path the delete step hands back.
 			v_ROB_Plik.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
+			ZENRIVAN.Model.TableROB_Akceptacja.ResetSource();
 		}
 		private void RowInitialize()
 		{
