@@ -470,7 +470,7 @@ namespace ZENRIVAN.Prezentacja_K_LinkDyspW_PR
 			MinimumSize = new Size(1, 1);
 			Name = "Brows";
 			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
+			StartPosition = FormStartPosition.Manual;
 			Text = "Dyspozycje wycofane z wypłat";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);

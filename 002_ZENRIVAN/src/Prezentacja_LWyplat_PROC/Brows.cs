@@ -141,6 +141,7 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 			{
 				return;
 			}
+			TableROB_DyspozycjaWyplat.ResetSource();
 			executionControl.IsActive = false;
 		}
 
@@ -184,6 +185,9 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+			// The list reads the work table that TwRob filled (v_ROB_Plik_ster) while it runs;
+			// TaskFinalize gives the source back.
+			TableROB_DyspozycjaWyplat.SetSource(Strings.STrim(parent.v_ROB_Plik_ster.Pelny_plik));
 			executionControl.ShowDialog(this);
 		}
 
@@ -518,7 +522,7 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 			MinimumSize = new Size(1, 1);
 			Name = "Brows";
 			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
+			StartPosition = FormStartPosition.Manual;
 			Text = "Lista wypłat";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
