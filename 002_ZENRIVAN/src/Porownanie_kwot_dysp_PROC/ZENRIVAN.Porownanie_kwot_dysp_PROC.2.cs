@@ -348,12 +348,13 @@ namespace ZENRIVAN.Porownanie_kwot_dysp_PROC
 			// built from the order row before any amounts are set.
 			this.tableROB_Ogolny_z_TypemLink24.String_4 = Language.Str(this.tableK_DyspozycjaWyplatFS.RokObrach, "####")+"/"+Language.Str(this.tableK_DyspozycjaWyplatFS.MiesiacObrach, "##P0Z0")+" "+Language.Str(this.tableK_DyspozycjaWyplatFS.NrListy, "###P0Z0");
 			// Groups "11", "12" and "13" take the two ZD1 amounts (tax-free and taxable); group
-			// "20" takes the ZD2 amounts. Any other group leaves the amounts as loaded or
-			// defaulted, and only the differences at the end are recomputed.
+			// "20" takes the ZD2 amounts. The work row is one per group and person, so the amounts
+			// of each of the person's lines are added to it. Any other group leaves the amounts as
+			// loaded or defaulted, and only the differences at the end are recomputed.
 			if(Lang.Strings.StrEquals(this.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11") || Lang.Strings.StrEquals(this.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12") || Lang.Strings.StrEquals(this.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13"))
 			{
 				this.tableROB_Ogolny_z_TypemLink24.String_2 = this.tableK_DyspozycjaWyplatFS.ZD1_Skl_BezPodatku;
-				this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty = this.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku;
+				this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty = this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty + this.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku;
 				// A blank component code skips the payroll lookup, so Num_2 keeps whatever it had
 				// when the row was loaded and the difference is computed against that.
 				if(!Lang.Strings.StrEquals(Lang.Strings.STrim(this.tableK_DyspozycjaWyplatFS.ZD1_Skl_BezPodatku), ""))
@@ -366,13 +367,13 @@ namespace ZENRIVAN.Porownanie_kwot_dysp_PROC
 					// v_Kwota_Wyplum holds the paid amount that the next line reads, so Run must
 					// come before both.
 					this.tableK_DyspozycjaWyplatFS.ZD1_Skl_BezPodatku = this.TaskWyplum.P_Kod_skladnika;
-					// The paid amount for ZD1 is capped at the ordered amount, so the outstanding
-					// difference never goes negative. Example: ordered 500, paid 650 gives Num_2 =
-					// 500 and Num_3 = 0; paid 300 gives Num_2 = 300 and Num_3 = 200.
-					this.tableROB_Ogolny_z_TypemLink24.Num_2.Obroty = Lang.Numbers.Min(this.v_Kwota_Wyplum.Obroty, this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty);
+					// The paid amount for ZD1 is capped at the ordered amount of the line, so the
+					// outstanding difference never goes negative. Example: ordered 500, paid 650 adds
+					// 500 to Num_2; paid 300 adds 300 and leaves 200 in Num_3.
+					this.tableROB_Ogolny_z_TypemLink24.Num_2.Obroty = this.tableROB_Ogolny_z_TypemLink24.Num_2.Obroty + Lang.Numbers.Min(this.v_Kwota_Wyplum.Obroty, this.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku);
 				}
 				this.tableROB_Ogolny_z_TypemLink24.String_3 = this.tableK_DyspozycjaWyplatFS.ZD1_Skl_DoPodatku;
-				this.tableROB_Ogolny_z_TypemLink24.N1 = this.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod;
+				this.tableROB_Ogolny_z_TypemLink24.N1 = this.tableROB_Ogolny_z_TypemLink24.N1 + this.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod;
 				if(!Lang.Strings.StrEquals(Lang.Strings.STrim(this.tableK_DyspozycjaWyplatFS.ZD1_Skl_DoPodatku), ""))
 				{
 					this.TaskWyplum = ZENRIVAN.Porownanie_kwot_dysp_PROC.Wyplum.Provide(this);
@@ -380,13 +381,13 @@ namespace ZENRIVAN.Porownanie_kwot_dysp_PROC
 					this.tableK_DyspozycjaWyplatFS.ZD1_Skl_DoPodatku = this.TaskWyplum.P_Kod_skladnika;
 					// Same cap as for the tax-free part: the taxable paid amount N2 is at most the
 					// ordered N1.
-					this.tableROB_Ogolny_z_TypemLink24.N2 = Lang.Numbers.Min(this.v_Kwota_Wyplum.Obroty, this.tableROB_Ogolny_z_TypemLink24.N1);
+					this.tableROB_Ogolny_z_TypemLink24.N2 = this.tableROB_Ogolny_z_TypemLink24.N2 + Lang.Numbers.Min(this.v_Kwota_Wyplum.Obroty, this.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod);
 				}
 			}
 			if(Lang.Strings.StrEquals(this.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "20"))
 			{
 				this.tableROB_Ogolny_z_TypemLink24.String_2 = this.tableK_DyspozycjaWyplatFS.ZD2_Skl_KwotaPracownika;
-				this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty = this.tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika;
+				this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty = this.tableROB_Ogolny_z_TypemLink24.Num_1.Obroty + this.tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika;
 				if(!Lang.Strings.StrEquals(Lang.Strings.STrim(this.tableK_DyspozycjaWyplatFS.ZD2_Skl_KwotaPracownika), ""))
 				{
 					this.TaskWyplum = ZENRIVAN.Porownanie_kwot_dysp_PROC.Wyplum.Provide(this);
@@ -395,17 +396,17 @@ namespace ZENRIVAN.Porownanie_kwot_dysp_PROC
 					// Unlike group 1x, the ZD2 paid amount is copied without a cap, so Num_3 may
 					// be negative when more was paid than ordered. Example: ordered 400, paid 450
 					// gives Num_3 = -50.
-					this.tableROB_Ogolny_z_TypemLink24.Num_2.Obroty = this.v_Kwota_Wyplum.Obroty;
+					this.tableROB_Ogolny_z_TypemLink24.Num_2.Obroty = this.tableROB_Ogolny_z_TypemLink24.Num_2.Obroty + this.v_Kwota_Wyplum.Obroty;
 				}
 				this.tableROB_Ogolny_z_TypemLink24.String_3 = this.tableK_DyspozycjaWyplatFS.ZD2_Skl_KwotaZwrotu;
-				this.tableROB_Ogolny_z_TypemLink24.N1 = this.tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu;
+				this.tableROB_Ogolny_z_TypemLink24.N1 = this.tableROB_Ogolny_z_TypemLink24.N1 + this.tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu;
 				if(!Lang.Strings.StrEquals(Lang.Strings.STrim(this.tableK_DyspozycjaWyplatFS.ZD2_Skl_KwotaZwrotu), ""))
 				{
 					this.TaskWyplum = ZENRIVAN.Porownanie_kwot_dysp_PROC.Wyplum.Provide(this);
 					this.TaskWyplum.Run(this.tableK_DyspozycjaWyplatFS.ZD2_Skl_KwotaZwrotu);
 					this.tableK_DyspozycjaWyplatFS.ZD2_Skl_KwotaZwrotu = this.TaskWyplum.P_Kod_skladnika;
 					// Also uncapped for the refund part, so N3 may go below zero.
-					this.tableROB_Ogolny_z_TypemLink24.N2 = this.v_Kwota_Wyplum.Obroty;
+					this.tableROB_Ogolny_z_TypemLink24.N2 = this.tableROB_Ogolny_z_TypemLink24.N2 + this.v_Kwota_Wyplum.Obroty;
 				}
 			}
 			// The outstanding amount is ordered minus paid. It is computed for every row, whatever
