@@ -96,7 +96,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 
 		private void InitDatabase()
 		{
-			tableK_Udzielone_pozyczki.SetFields("LpZapisu,Rok,NrEwid,NrWniosku,DataWniosku,NrUmowy,DataUmowy,STATUS,Nazwisko_imie,CelPozyczkiPodstawowej,CelPozyczkiDodatkowej,KwotaWnioskowana,KwotaWnioskowanaDod,SposobWyplaty,RachunekBankowy,NrBanku,IloscMiesiecySplaty,OperProwadzacy,OperAkceptujacyWniosek");
+			tableK_Udzielone_pozyczki.SetFields("LpZapisu,Rok,NrEwid,NrWniosku,DataWniosku,NrUmowy,DataUmowy,STATUS,Nazwisko_imie,CelPozyczkiPodstawowej,CelPozyczkiDodatkowej,KwotaWnioskowana,KwotaWnioskowanaDod,SposobWyplaty,RachunekBankowy,A50,NrBanku,IloscMiesiecySplaty,OperProwadzacy,OperAkceptujacyWniosek");
 			tableK_Udzielone_pozyczki.CreateTable();
 			tableK_Udzielone_pozyczki.SetWhereFilter("((@RokMinOption = 1) OR (Rok = @RokMin))");
 			tableK_Udzielone_pozyczki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Udzielone_pozyczki.GetKey(parent.v_POCZ_Klucz, true));
@@ -196,6 +196,10 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			executionControl.IsActive = false;
 		}
 
+		/// <summary>
+		/// After a save Edycja closes a list with rows itself (Esc), so that it is shown again; an empty list
+		/// is closed from here.
+		/// </summary>
 		private void Uruchom_Edycja(bool modyfikacja)
 		{
 			if (TaskEdycja != null)
@@ -204,6 +208,10 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			}
 			TaskEdycja = Edycja.Provide(this);
 			TaskEdycja.Run(modyfikacja);
+			if (parent.v_Modyfikacja && !v_Sa_rekordy.Tak_Nie)
+			{
+				Terminate();
+			}
 			ProcessKeys(true);
 		}
 
@@ -281,7 +289,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			{
 				TableBrows.FetchData();
 			}
-			else
+			else if (DataSourcetableK_Udzielone_pozyczki == null)
 			{
 				Terminate();
 				return;
