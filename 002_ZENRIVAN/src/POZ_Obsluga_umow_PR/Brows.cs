@@ -88,7 +88,7 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 
 		private void InitDatabase()
 		{
-			tableK_Udzielone_pozyczki.SetFields("LpZapisu,Rok,NrEwid,NrWniosku,DataWniosku,NrUmowy,DataUmowy,STATUS,Nazwisko_imie,TypPozyczkiPLACE,CelPozyczkiPodstawowej,CelPozyczkiDodatkowej,SposobWyplaty,RachunekBankowy,A50,KwotaPozyczkiP,KwotaPozyczkiD,StopaOdsetek,KwotaOdsetek,IloscMiesiecySplaty,IloscMiesiecyKarencji,Data1Raty,DzienSplatyRaty,DataCalkSplaty,OperProwadzacy,OperAkceptPozyczke,NumerParyFK");
+			tableK_Udzielone_pozyczki.SetFields("LpZapisu,Rok,NrEwid,NrWniosku,DataWniosku,NrUmowy,DataUmowy,STATUS,Nazwisko_imie,TypPozyczkiPLACE,CelPozyczkiPodstawowej,CelPozyczkiDodatkowej,KwotaWnioskowana,KwotaWnioskowanaDod,SposobWyplaty,RachunekBankowy,A50,KwotaPozyczkiP,KwotaPozyczkiD,StopaOdsetek,KwotaOdsetek,IloscMiesiecySplaty,IloscMiesiecyKarencji,Data1Raty,DzienSplatyRaty,DataCalkSplaty,OperProwadzacy,OperAkceptujacyWniosek,OperAkceptPozyczke,NumerParyFK");
 			tableK_Udzielone_pozyczki.CreateTable();
 			tableK_Udzielone_pozyczki.SetWhereFilter("((@RokMinOption = 1) OR (Rok = @RokMin)) AND ((@STATUSMinOption = 1) OR (STATUS = @STATUSMin))");
 			tableK_Udzielone_pozyczki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_Udzielone_pozyczki.GetKey(parent.parent.v_POCZ_Klucz, true));
