@@ -84,9 +84,9 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 			tableSLOW_Rodzaje_zobowiazanLink0.SetWhereFilter("(RodzajZobowiazania = @RodzajZobowiazaniaMin)");
 			tableSLOW_Rodzaje_zobowiazanLink0.SetOrder(tableSLOW_Rodzaje_zobowiazanLink0.GetKey(1, true));
 			DataSource0tableSLOW_Rodzaje_zobowiazan = tableSLOW_Rodzaje_zobowiazanLink0.GetSource();
-			tableROB_Kartoteka_finansowaLink5.SetFields("Rodzaj_zobowiazania,Konto_FK,NrPary,Nazwa_Konta,Rok,Miesiac,WN_0,WN_1,WN_2,WN_3,WN_4,WN_5,WN_6,WN_7,WN_8,WN_9,WN_10,WN_11,WN_12,MA_0,MA_1,MA_2,MA_3,MA_4,MA_5,MA_6,MA_7,MA_8,MA_9,MA_10,MA_11,MA_12");
+			tableROB_Kartoteka_finansowaLink5.SetFields("id_num,Rodzajzobowiazania,KontoFK,NrPary,NazwaKonta,Rok,Miesiac,WN0,WN1,WN2,WN3,WN4,WN5,WN6,WN7,WN8,WN9,WN10,WN11,WN12,MA0,MA1,MA2,MA3,MA4,MA5,MA6,MA7,MA8,MA9,MA10,MA11,MA12");
 			tableROB_Kartoteka_finansowaLink5.CreateTable();
-			tableROB_Kartoteka_finansowaLink5.SetWhereFilter("(Rodzaj_zobowiazania = @Rodzaj_zobowiazaniaMin) AND (Konto_FK = @Konto_FKMin)");
+			tableROB_Kartoteka_finansowaLink5.SetWhereFilter("(Rodzajzobowiazania = @Rodzaj_zobowiazaniaMin) AND (KontoFK = @Konto_FKMin)");
 			tableROB_Kartoteka_finansowaLink5.SetOrder(tableROB_Kartoteka_finansowaLink5.GetKey(1, true));
 			DataSource5tableROB_Kartoteka_finansowa = tableROB_Kartoteka_finansowaLink5.GetSource();
 			table_5_TPKLink46.SetFields("Synt_,Subs_,Anal_,TP_pola_TPK,Rozrachunkowe,Waluta");
