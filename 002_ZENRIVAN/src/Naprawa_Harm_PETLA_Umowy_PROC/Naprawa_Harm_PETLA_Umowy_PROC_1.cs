@@ -50,7 +50,7 @@ namespace ZENRIVAN.Naprawa_Harm_PETLA_Umowy_PROC
 
         private void InitDatabase()
         {
-            tableK_Udzielone_pozyczki.SetFields("NrEwid,NrUmowy");
+            tableK_Udzielone_pozyczki.SetFields("LpZapisu,NrEwid,NrUmowy");
             tableK_Udzielone_pozyczki.CreateTable();
             tableK_Udzielone_pozyczki.SetWhereFilter("((@NrEwidMinOption = 1) OR (NrEwid = @NrEwidMin))");
             tableK_Udzielone_pozyczki.SetOrder(tableK_Udzielone_pozyczki.GetKey(1, true));
