@@ -11,15 +11,44 @@ namespace KMPRuntime.UI
 {
 	public class NumberEditor : TextEditor
 	{
+		private decimal? minimum;
+		private decimal? maximum;
+
 		public NumberEditor()
 		{
-			Maximum = 100m;
 			TextAlign = ContentAlignment.MiddleRight;
 		}
 
-		public decimal Minimum { get; set; }
+		/// <summary>The least number; unless set, what the picture allows (below zero only with an N).</summary>
+		public decimal Minimum
+		{
+			get { return minimum ?? (Picture.Of(Mask).Negative ? -PictureMaximum : 0m); }
+			set { minimum = value; }
+		}
 
-		public decimal Maximum { get; set; }
+		/// <summary>The largest number; unless set, what the picture allows ("####" 9999, "N5.2" 99999,99).</summary>
+		public decimal Maximum
+		{
+			get { return maximum ?? PictureMaximum; }
+			set { maximum = value; }
+		}
+
+		/// <summary>The picture's digits all nines; without a picture any number.</summary>
+		private decimal PictureMaximum
+		{
+			get
+			{
+				Picture picture = Picture.Of(Mask);
+				if (picture.IntegerDigits + picture.Decimals == 0)
+					return decimal.MaxValue;
+				decimal whole = 1m, last = 1m;
+				for (int i = 0; i < picture.IntegerDigits; i++)
+					whole *= 10m;
+				for (int i = 0; i < picture.Decimals; i++)
+					last /= 10m;
+				return whole - last;
+			}
+		}
 
 		public int DecimalPlaces { get; set; }
 
