@@ -89,7 +89,7 @@ namespace ZENRIVAN.Tests
             Assert.Equal(2.35m, Numbers.Round(2.345m, 2));
             Assert.Equal(-2.35m, Numbers.Round(-2.345m, 2));
             Assert.Equal(1200m, Numbers.Round(1234m, 12, -2));
-            Assert.Equal(3, Numbers.div(7, 2));
+            Assert.Equal(3.5m, Numbers.div(7, 2));
             Assert.Equal(0m, Numbers.div(7m, 0m));
         }
 

@@ -124,7 +124,7 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
             // The loop multiplies once too many for the leftmost place, and this step takes one
             // factor of 16 back. With three digits that gives 4096 / 16 = 256. Rounding to zero
             // decimals keeps the result whole.
-            v_R_dzielnik = Numbers.Round(Numbers.div(v_R_dzielnik, 16L), 9, 0);
+            v_R_dzielnik = (long)Numbers.Round(Numbers.div(v_R_dzielnik, 16L), 9, 0);
         }
 
         /* FOR EACH ROW LOGIC */

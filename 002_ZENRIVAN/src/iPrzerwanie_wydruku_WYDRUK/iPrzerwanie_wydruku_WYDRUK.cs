@@ -203,7 +203,7 @@ public class iPrzerwanie_wydruku_WYDRUK {
 		KOMUNIKAT = "WYDRUK ZOSTAŁ PRZERWANY";
 		// pom is the run of '!' on each side that roughly centres the message. For example, a
 		// width of 80 and a 23-character message give 80-23=57, div 2 = 28, minus 2 = 26.
-		pom = KMPRuntime.Lang.Numbers.div(P_szer_druku - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(KOMUNIKAT)), 2) - 2;
+		pom = (int)KMPRuntime.Lang.Numbers.div(P_szer_druku - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(KOMUNIKAT)), 2) - 2;
 	}
 	private void TaskFinalize() {
 		// The assembled line is kept in KOMUNIKAT, but the report rows below are built from

@@ -50,8 +50,8 @@ namespace KMPRuntime.Lang
 		public static decimal Round(this decimal value, int decimals) { return Numbers.Round(value, decimals); }
 		public static long Round(this long value, int wholeDigits, int decimals) { return Numbers.Round(value, wholeDigits, decimals); }
 		public static decimal Round(this decimal value, int wholeDigits, int decimals) { return Numbers.Round(value, wholeDigits, decimals); }
-		public static int div(this int dividend, int divisor) { return Numbers.div(dividend, divisor); }
-		public static long div(this long dividend, long divisor) { return Numbers.div(dividend, divisor); }
+		public static decimal div(this int dividend, int divisor) { return Numbers.div(dividend, divisor); }
+		public static decimal div(this long dividend, long divisor) { return Numbers.div(dividend, divisor); }
 		public static decimal div(this decimal dividend, decimal divisor) { return Numbers.div(dividend, divisor); }
 		public static string DateToString(this DateTime date, string format) { return Dates.DateToString(date, format); }
 		public static string TimeToString(this TimeSpan time, string format) { return Dates.TimeToString(time, format); }

@@ -29,20 +29,10 @@ namespace KMPRuntime.Lang
 			return Round(value, decimals);
 		}
 
-		/// <summary>The whole quotient (0 when dividing by zero), of the type of whole numbers divided.</summary>
-		public static int div(int dividend, int divisor)
-		{
-			return divisor == 0 ? 0 : dividend / divisor;
-		}
-
-		public static long div(long dividend, long divisor)
-		{
-			return divisor == 0 ? 0 : dividend / divisor;
-		}
-
+		/// <summary>The exact quotient, whole numbers divided too (13 / 24 is 0.5416...); 0 when dividing by zero.</summary>
 		public static decimal div(decimal dividend, decimal divisor)
 		{
-			return divisor == 0 ? 0 : Math.Truncate(dividend / divisor);
+			return divisor == 0 ? 0 : dividend / divisor;
 		}
 
 		public static decimal Max(params decimal[] values)
