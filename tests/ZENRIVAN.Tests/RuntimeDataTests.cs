@@ -82,5 +82,37 @@ namespace ZENRIVAN.Tests
 			});
 			Assert.Contains("Dyspozycja potrąceń pożyczek z FŚS nr 2027/1234 ", printout);
 		}
+
+		[Fact]
+		public void ContractsOfTheGradeCriterionAreThoseNotReleasedBeforeTheYear()
+		{
+			var contracts = new Model.TableUP();
+			Clear(contracts, contracts.GetName(), contracts.GetDatabase());
+			foreach (var person in new[] { Tuple.Create(101L, Dates.InitialDate), Tuple.Create(104L, new DateTime(2024, 12, 31)), Tuple.Create(105L, new DateTime(2026, 6, 30)) })
+			{
+				contracts.ResetIdentity();
+				contracts.Nr_ewidencyjny = person.Item1;
+				contracts.Nr_umowy = 1;
+				contracts.Data_zatrudnienia = new DateTime(2015, 1, 1);
+				contracts.Data_zwolnienia = person.Item2;
+				contracts.Insert();
+			}
+			// The filter of Licz_kategorie_PROC (Generacja osób uprawnionych, criterion 1) for the year 2026.
+			Func<long, int> found = number =>
+			{
+				contracts.SetFields("Nr_ewidencyjny,Nr_archiwalny,Dodatkowa_umowa,Nr_umowy,Data_zatrudnienia,Data_zwolnienia");
+				contracts.SetWhereFilter("(Nr_ewidencyjny = @Nr_ewidencyjnyMin) AND (Nr_archiwalny = @Nr_archiwalnyMin) AND (Dodatkowa_umowa = @Dodatkowa_umowaMin) AND (Data_zatrudnienia <= @Data_zatrudnieniaMax) AND ((Data_zwolnienia = '01.01.1753') OR (year (Data_zwolnienia) >= @P_Rok_Rok))");
+				contracts.SetOrder(contracts.GetKey(1, true));
+				DataEngine source = contracts.GetSource();
+				source.AddQuery("Nr_ewidencyjnyMin", contracts.PrepareNr_ewidencyjny(number));
+				source.AddQuery("Nr_archiwalnyMin", contracts.PrepareNr_archiwalny(0));
+				source.AddQuery("Dodatkowa_umowaMin", contracts.PrepareDodatkowa_umowa(false));
+				source.AddQuery("Data_zatrudnieniaMax", contracts.PrepareData_zatrudnienia(new DateTime(2025, 12, 31)));
+				source.Add("P_Rok_Rok", 2026);
+				source.InitSource();
+				return source.RowCount();
+			};
+			Assert.Equal(new[] { 1, 0, 1 }, new[] { found(101), found(104), found(105) });
+		}
 	}
 }

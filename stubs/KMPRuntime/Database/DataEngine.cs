@@ -216,8 +216,12 @@ namespace KMPRuntime.Database
 		/// last_insert_rowid(), an IDENTITY column becomes SQLite's own row id, a column named Limit is
 		/// quoted, text columns compare
 		/// as SQL Server's do (case and trailing blanks ignored), and DateAdd(day, n, 'MM/DD/YYYY')
-		/// becomes datetime('YYYY-MM-DD', n || ' days'). [name] quoting, bit, datetime, varchar,
-		/// decimal and the rest are read by SQLite as they are.
+		/// becomes datetime('YYYY-MM-DD', n || ' days'). year(date) becomes the number of the date's first
+		/// four characters (a date is kept as YYYYMMDD text, or as SQLite's 'YYYY-MM-DD HH:MM:SS' in a
+		/// datetime column, a date parameter or a DateAdd), and "= '01.01.1753'", SQL Server's empty date,
+		/// takes the empty date as it is kept here ('00000000') or computed (DateAdd of day 639906).
+		/// [name] quoting, bit, datetime, varchar, decimal, cast, substring, ltrim, rtrim and the rest are
+		/// read by SQLite as they are.
 		/// </summary>
 		public static string Translate(string sql)
 		{
@@ -249,6 +253,16 @@ namespace KMPRuntime.Database
 				string unit = args[0].Trim().ToLowerInvariant() == "day" ? " days" : " " + args[0].Trim() + "s";
 				string replacement = "datetime('" + origin.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "', (" + args[1].Trim() + ") || '" + unit + "')";
 				sql = sql.Substring(0, at) + replacement + sql.Substring(Math.Min(i + 1, sql.Length));
+			}
+			sql = Regex.Replace(sql, @"=\s*'01\.01\.1753'", "IN ('00000000', '1753-01-01 00:00:00')");
+			Match year;
+			while ((year = Regex.Match(sql, @"\byear\s*\(", ci)).Success)
+			{
+				int depth = 0, i = year.Index + year.Length;
+				for (; i < sql.Length && !(sql[i] == ')' && depth-- == 0); i++)
+					if (sql[i] == '(') depth++;
+				string date = sql.Substring(year.Index + year.Length, i - year.Index - year.Length);
+				sql = sql.Substring(0, year.Index) + "CAST(substr(" + date + ", 1, 4) AS int)" + sql.Substring(Math.Min(i + 1, sql.Length));
 			}
 			return sql;
 		}
