@@ -114,5 +114,24 @@ namespace ZENRIVAN.Tests
 			};
 			Assert.Equal(new[] { 1, 0, 1 }, new[] { found(101), found(104), found(105) });
 		}
+
+		[Fact]
+		public void ChangeOfOperatorLeavesItsFileInTheTemporaryFolderOfTheParameters()
+		{
+			Gui.LogIn();
+			var parameters = new Model.TableADM_Parametry();
+			Clear(parameters, parameters.GetName(), parameters.GetDatabase());
+			// As the program's start writes the parameters, and as Daj_sciezke_TEMP_PROC makes the folder.
+			parameters.K_TEMP.Pelny_plik = @"c:\temp\";
+			parameters.Insert();
+			External.ExecuteUserFunction("infra.MkDir", @"c:\temp\");
+			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "c", "temp", "ola.log");
+			File.Delete(file);
+
+			Gui.Run(60, () => iLOGIN_zmiana_operatora.iLOGIN_zmiana_operatora.Provide(null).Run(), engine => { });
+			Keyboard.KeyClear();
+
+			Assert.Equal("WLACZ LOGIN", File.ReadAllText(file).Trim());
+		}
 	}
 }

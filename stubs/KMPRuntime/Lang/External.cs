@@ -5,6 +5,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace KMPRuntime.Lang
 {
@@ -15,9 +16,13 @@ namespace KMPRuntime.Lang
 			ExternalProgramCall(command, false);
 		}
 
-		/// <summary>Runs the command line through the system's shell; wait holds the program until it ends.</summary>
+		/// <summary>
+		/// Runs the command line through the system's shell; wait holds the program until it ends. Each
+		/// word of it that is a Windows path is the path as this system opens it (Files.LocalPath).
+		/// </summary>
 		public static void ExternalProgramCall(string command, bool wait)
 		{
+			command = Regex.Replace(command ?? "", @"\S+", word => Files.LocalPath(word.Value));
 			bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
 			var start = new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh", (windows ? "/C " : "-c ") + Quote(command, windows))
 			{
@@ -59,7 +64,7 @@ namespace KMPRuntime.Lang
 		/// <summary>infra.DirectoryExist, infra.MkDir and infra.GetTempUser; other functions give null.</summary>
 		public static object ExecuteUserFunction(string name, params object[] args)
 		{
-			string path = args.Length > 0 ? Convert.ToString(args[0]).Trim() : "";
+			string path = Files.LocalPath(args.Length > 0 ? Convert.ToString(args[0]).Trim() : "");
 			switch (Name(name))
 			{
 				case "infra.directoryexist":

@@ -18,7 +18,7 @@ namespace KMPRuntime.Report
 		/// <param name="append">true adds to the end of an existing file; false starts it anew.</param>
 		public TextOutputEngine(object owner, string fileName, bool append, bool text)
 		{
-			this.fileName = fileName;
+			this.fileName = KMPRuntime.Lang.Files.LocalPath(fileName);
 			this.append = append;
 		}
 
@@ -76,6 +76,7 @@ namespace KMPRuntime.Report
 
 		public TextInputEngine(object owner, string fileName)
 		{
+			fileName = KMPRuntime.Lang.Files.LocalPath(fileName);
 			if (File.Exists(fileName))
 			{
 				reader = new StreamReader(fileName, TextOutputEngine.FileEncoding, true);
