@@ -26,6 +26,7 @@ namespace C1.Win.C1FlexGrid
         private readonly DataGridView widok = new DataGridView();
         private bool extendLastCol;
         private int usuwanyWiersz;
+        private int domyslnaWysokosc;
 
         /// <summary>A cell's value was changed, by the user or through the indexer.</summary>
         public event RowColEventHandler CellChanged;
@@ -52,6 +53,7 @@ namespace C1.Win.C1FlexGrid
             widok.UserDeletingRow += (s, e) => usuwanyWiersz = e.Row.Index + Rows.Fixed;
             widok.UserDeletedRow += (s, e) => { if (AfterDeleteRow != null) AfterDeleteRow(this, new RowColEventArgs(usuwanyWiersz, -1)); };
             widok.ColumnAdded += (s, e) => RozciagnijOstatnia();
+            widok.FontChanged += (s, e) => UstawWysokosc();
             Controls.Add(widok);
         }
 
@@ -118,6 +120,16 @@ namespace C1.Win.C1FlexGrid
         public void BeginInit() { ((ISupportInitialize)widok).BeginInit(); }
         public void EndInit() { ((ISupportInitialize)widok).EndInit(); }
 
+        /// <summary>
+        /// Rows.DefaultSize is the real grid's height of a row that shows a line of the designer's font (17 for 8.25 pt:
+        /// the text's height and 4). A row here is never lower than that for the grid's own font, since Mono draws no text
+        /// in a cell lower than its line.
+        /// </summary>
+        private void UstawWysokosc()
+        {
+            widok.RowTemplate.Height = Math.Max(domyslnaWysokosc, TextRenderer.MeasureText("Ag", widok.Font).Height + 4);
+        }
+
         private void RozciagnijOstatnia()
         {
             for (int i = 0; i < widok.Columns.Count; i++)
@@ -143,7 +155,7 @@ namespace C1.Win.C1FlexGrid
                 }
             }
             public int Fixed { get { return fixedRows; } set { fixedRows = value; } }
-            public int DefaultSize { get { return siatka.widok.RowTemplate.Height; } set { siatka.widok.RowTemplate.Height = value; } }
+            public int DefaultSize { get { return siatka.widok.RowTemplate.Height; } set { siatka.domyslnaWysokosc = value; siatka.UstawWysokosc(); } }
             public Row this[int row] { get { return new Row(siatka.widok.Rows[row - fixedRows]); } }
 
             internal int LiczbaDanych()
