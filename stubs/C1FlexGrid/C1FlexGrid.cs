@@ -1,9 +1,10 @@
 // Stand-in for C1.Win.C1FlexGrid (the C1FlexGrid grid control that 001_AmorCS's Browse form uses): a WinForms
-// DataGridView, unbound or bound to a DataTable, addressed by grid rows and columns. Rows 0 .. Rows.Fixed-1 are
-// fixed rows (row 0 is the column header); data rows follow them.
+// DataGridView, holding its own rows or the rows of a DataTable, addressed by grid rows and columns. Rows 0 ..
+// Rows.Fixed-1 are fixed rows (row 0 is the column header); data rows follow them.
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace C1.Win.C1FlexGrid
@@ -27,6 +28,9 @@ namespace C1.Win.C1FlexGrid
         private bool extendLastCol;
         private int usuwanyWiersz;
         private int domyslnaWysokosc;
+        private object zrodlo;
+        private DataView dane;
+        private bool wypelnianie;
 
         /// <summary>A cell's value was changed, by the user or through the indexer.</summary>
         public event RowColEventHandler CellChanged;
@@ -45,9 +49,11 @@ namespace C1.Win.C1FlexGrid
             {
                 if (e.RowIndex < 0) return;
                 // An edited row of a bound table is written to its DataRow at once, so that the table's
-                // row states show it without the user leaving the row.
-                DataRowView drv = widok.Rows[e.RowIndex].DataBoundItem as DataRowView;
-                if (drv != null && drv.IsEdit && !drv.IsNew) drv.EndEdit();
+                // row states show it without the user leaving the row. A row typed into the new-row line
+                // reads as empty until Mono has made it a grid row, so it is written after that.
+                DataGridViewRow wiersz = widok.Rows[e.RowIndex];
+                if (dane != null && !wypelnianie && wiersz.IsNewRow) BeginInvoke((Action)(() => Zapisz(wiersz, -1)));
+                else if (dane != null && !wypelnianie) Zapisz(wiersz, e.ColumnIndex);
                 if (CellChanged != null) CellChanged(this, new RowColEventArgs(e.RowIndex + Rows.Fixed, e.ColumnIndex));
             };
             widok.UserDeletingRow += (s, e) => usuwanyWiersz = e.Row.Index + Rows.Fixed;
@@ -78,12 +84,36 @@ namespace C1.Win.C1FlexGrid
         public string ColumnInfo { get; set; }
         public string StyleInfo { get; set; }
 
+        /// <summary>
+        /// A DataTable, a DataView or a BindingSource over one. Mono's DataGridView can't add a row to a bound table
+        /// (a value typed into its new-row line ends in ArgumentOutOfRangeException), so the grid holds the rows itself
+        /// and, as the real grid bound to the table does, writes a changed cell, a row typed into the new-row line and
+        /// a deleted row to the table's DataRows, whose row states then tell what changed.
+        /// </summary>
         public virtual object DataSource
         {
-            get { return widok.DataSource; }
+            get { return zrodlo; }
             set
             {
-                widok.DataSource = value;
+                zrodlo = value;
+                dane = (value is BindingSource ? ((BindingSource)value).List : value is IListSource ? ((IListSource)value).GetList() : value) as DataView;
+                wypelnianie = true;
+                // New data drops an edit the grid has not taken (Mono clears no rows under a current cell).
+                widok.CancelEdit();
+                widok.CurrentCell = null;
+                widok.Rows.Clear();
+                if (dane != null && AutoGenerateColumns)
+                {
+                    widok.Columns.Clear();
+                    foreach (DataColumn k in dane.Table.Columns)
+                    {
+                        DataGridViewColumn kolumna = k.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                        kolumna.Name = kolumna.HeaderText = k.ColumnName;
+                        widok.Columns.Add(kolumna);
+                    }
+                }
+                if (dane != null) foreach (DataRowView w in dane) widok.Rows[widok.Rows.Add(widok.Columns.Cast<DataGridViewColumn>().Select(k => w.Row[k.Name]).ToArray())].Tag = w.Row;
+                wypelnianie = false;
                 if (AutoResize) widok.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
             }
         }
@@ -106,15 +136,37 @@ namespace C1.Win.C1FlexGrid
                 Cols.Dodaj(col);
                 if (row == 0) widok.Columns[col].HeaderText = value == null ? "" : value.ToString();
                 if (row < Rows.Fixed) return;
-                if (widok.DataSource == null) while (Rows.LiczbaDanych() <= row - Rows.Fixed) widok.Rows.Add();
-                widok.Rows[row - Rows.Fixed].Cells[col].Value = value ?? (widok.DataSource == null ? null : (object)DBNull.Value);
+                if (dane == null) while (Rows.LiczbaDanych() <= row - Rows.Fixed) widok.Rows.Add();
+                widok.Rows[row - Rows.Fixed].Cells[col].Value = value ?? (dane == null ? null : (object)DBNull.Value);
             }
         }
 
         /// <summary>Empties an unbound grid of its rows; a bound grid keeps its data source's rows.</summary>
         public void Clear()
         {
-            if (widok.DataSource == null) widok.Rows.Clear();
+            if (dane == null) widok.Rows.Clear();
+        }
+
+        /// <summary>
+        /// Writes a grid row's cell (all its cells when kolumna is -1) to the row's DataRow. A row typed into the new-row
+        /// line gets a new DataRow, added to the table once its values meet the table's key. A value the column can't
+        /// take is refused: the cell gets the DataRow's value back.
+        /// </summary>
+        private void Zapisz(DataGridViewRow wiersz, int kolumna)
+        {
+            if (wiersz.Index < 0 || wiersz.IsNewRow) return;
+            DataRow dr = wiersz.Tag as DataRow;
+            if (dr == null) { wiersz.Tag = dr = dane.Table.NewRow(); kolumna = -1; }
+            for (int i = 0; i < widok.Columns.Count; i++)
+            {
+                object wartosc = wiersz.Cells[i].Value ?? DBNull.Value;
+                if ((kolumna < 0 || i == kolumna) && !Equals(dr[widok.Columns[i].Name], wartosc))
+                    try { dr[widok.Columns[i].Name] = wartosc; }
+                    catch (Exception e) when (e is ArgumentException || e is DataException) { wiersz.Cells[i].Value = dr[widok.Columns[i].Name]; }
+            }
+            if (dr.RowState == DataRowState.Detached)
+                try { dane.Table.Rows.Add(dr); }
+                catch (DataException) { }
         }
 
         public void BeginInit() { ((ISupportInitialize)widok).BeginInit(); }
@@ -149,7 +201,7 @@ namespace C1.Win.C1FlexGrid
                 get { return fixedRows + siatka.widok.Rows.Count; }
                 set
                 {
-                    if (siatka.widok.DataSource != null || siatka.widok.Columns.Count == 0) return;
+                    if (siatka.dane != null || siatka.widok.Columns.Count == 0) return;
                     while (LiczbaDanych() < value - fixedRows) siatka.widok.Rows.Add();
                     while (LiczbaDanych() > Math.Max(0, value - fixedRows)) siatka.widok.Rows.RemoveAt(LiczbaDanych() - 1);
                 }
