@@ -2,6 +2,7 @@
 // DataGridView, holding its own rows or the rows of a DataTable, addressed by grid rows and columns. Rows 0 ..
 // Rows.Fixed-1 are fixed rows (row 0 is the column header); data rows follow them.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -26,7 +27,6 @@ namespace C1.Win.C1FlexGrid
     {
         private readonly DataGridView widok = new DataGridView();
         private bool extendLastCol;
-        private int usuwanyWiersz;
         private int domyslnaWysokosc;
         private object zrodlo;
         private DataView dane;
@@ -56,8 +56,7 @@ namespace C1.Win.C1FlexGrid
                 else if (dane != null && !wypelnianie) Zapisz(wiersz, e.ColumnIndex);
                 if (CellChanged != null) CellChanged(this, new RowColEventArgs(e.RowIndex + Rows.Fixed, e.ColumnIndex));
             };
-            widok.UserDeletingRow += (s, e) => usuwanyWiersz = e.Row.Index + Rows.Fixed;
-            widok.UserDeletedRow += (s, e) => { if (AfterDeleteRow != null) AfterDeleteRow(this, new RowColEventArgs(usuwanyWiersz, -1)); };
+            widok.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete) e.Handled = UsunZaznaczone(); };
             widok.ColumnAdded += (s, e) => RozciagnijOstatnia();
             widok.FontChanged += (s, e) => UstawWysokosc();
             Controls.Add(widok);
@@ -167,6 +166,22 @@ namespace C1.Win.C1FlexGrid
             if (dr.RowState == DataRowState.Detached)
                 try { dane.Table.Rows.Add(dr); }
                 catch (DataException) { }
+        }
+
+        /// <summary>The Delete key deletes the selected rows (and their DataRows), as the real grid does with AllowDelete.</summary>
+        private bool UsunZaznaczone()
+        {
+            if (!widok.AllowUserToDeleteRows || widok.IsCurrentCellInEditMode) return false;
+            List<DataGridViewRow> zaznaczone = widok.SelectedRows.Cast<DataGridViewRow>().Where(w => !w.IsNewRow).OrderByDescending(w => w.Index).ToList();
+            foreach (DataGridViewRow wiersz in zaznaczone)
+            {
+                int numer = wiersz.Index + Rows.Fixed;
+                DataRow dr = wiersz.Tag as DataRow;
+                if (dr != null && dr.RowState != DataRowState.Detached) dr.Delete();
+                widok.Rows.Remove(wiersz);
+                if (AfterDeleteRow != null) AfterDeleteRow(this, new RowColEventArgs(numer, -1));
+            }
+            return zaznaczone.Count > 0;
         }
 
         public void BeginInit() { ((ISupportInitialize)widok).BeginInit(); }
