@@ -219,7 +219,7 @@ namespace AmorCS
 				{
 					for (int i = 0; i < pkDef.Count; i++)
 					{
-						String columnName = pkDef[i].ToString();
+						String columnName = "[" + pkDef[i].ToString() + "]";
 						primaryKey[i] = dataTable.Columns[columnName];
 					}
                     // Rows.Find in the row deletion relies on this key. Any failure while setting
@@ -776,7 +776,7 @@ namespace AmorCS
                 {
                     for (int j = 0; j < listaPKTabeliGlownej.Count; j++)
                     {
-                        wObiektWiersz[j] = grid.Rows[grid.RowSel][listaPKTabeliGlownej[j].ToString()];
+                        wObiektWiersz[j] = grid.Rows[grid.RowSel]["[" + listaPKTabeliGlownej[j].ToString() + "]"];
                     }
                 }
                 else
@@ -784,7 +784,7 @@ namespace AmorCS
                     for (int j = 0; j < listaPKTabeliGlownej.Count; j++)
                     {
                         // Data index i maps to grid row i + 2 because of the two fixed rows.
-                        wObiektWiersz[j] = grid.Rows[i + 2][listaPKTabeliGlownej[j].ToString()];
+                        wObiektWiersz[j] = grid.Rows[i + 2]["[" + listaPKTabeliGlownej[j].ToString() + "]"];
                     }
                 }
 
