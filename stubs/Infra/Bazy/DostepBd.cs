@@ -1,5 +1,6 @@
 // Stand-in for Infra.Bazy.DostepBd (the database access class of the Infra libraries that 001_AmorCS calls).
-// Runs the given SQL on SQLite through Mono.Data.Sqlite; what SQLite lacks of SQL Server is translated in Tlumacz.
+// Runs the given SQL on SQLite through Mono.Data.Sqlite; what SQLite lacks of SQL Server is translated in Tlumacz, and a
+// repeated key is reported in SQL Server's words.
 using System;
 using System.Data;
 using System.Text.RegularExpressions;
@@ -90,6 +91,11 @@ namespace Infra.Bazy
                     }
                     return akcja(k);
                 }
+            }
+            catch (SqliteException e) when (e.ErrorCode == SQLiteErrorCode.Constraint && e.Message.Contains("UNIQUE constraint failed"))
+            {
+                // SQL Server reports a repeated key as "... Cannot insert duplicate key ...", and callers look for "duplicate key".
+                throw new SqliteException((int)SQLiteErrorCode.Constraint, "Cannot insert duplicate key: " + e.Message.Substring(e.Message.IndexOf("UNIQUE constraint failed")));
             }
             finally
             {
