@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AmorCS;
 using Infra.Narzedzia;
+using KMPAutoTest;
 using Xunit;
 
 namespace ZENRIVAN.Tests
@@ -86,6 +88,88 @@ namespace ZENRIVAN.Tests
             Assert.Equal("Błędów: 1", label.Text);
             DataRow blad = AmorCntrl.baza.PolDajDT_DA("select Operator, Klucz, NrBledu from raport").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "TEST", "202432M-7", "1" }, new object[] { blad["Operator"], blad["Klucz"], blad["NrBledu"].ToString() });
+        }
+
+        [Fact]
+        public void ImportSkipsALineThatRepeatsAKeyWritesTheRestAndSucceeds()
+        {
+            new Skrst(2024, 1, "Budynki", null, true).Dopisz();
+            SprawdzPK.Sprawdz(new Label());
+            string plik = Path.Combine(folder, "skrst.txt");
+            File.WriteAllLines(plik, new[] { "Rok,KRST,Nazwa1,Nazwa2,WDSP", "2024,1,'Budynki bis',null,0", "2024,2,'Maszyny','hale',1" });
+
+            Assert.True(new SladFrm().Import("skrst", plik));
+
+            Assert.Equal(new[] { "1 Budynki", "2 Maszyny" }, AmorCntrl.baza.PolDajDT_DA("select KRST, Nazwa1 from skrst order by KRST").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
+        /// <summary>
+        /// Browse as its caller opens it on a keyed table, used as a user uses it: the rows' text is drawn, and a changed
+        /// cell, a row deleted with the Delete key (alone, it enables Zapisz zmiany) and a row typed into the new-row line
+        /// are written by Zapisz zmiany.
+        /// </summary>
+        [Fact]
+        public void BrowseShowsTheRowsAndZapiszWritesAChangedADeletedAndAnAddedRow()
+        {
+            new Skrst(2024, 1, "Budynki", "biurowe", true).Dopisz();
+            new Skrst(2024, 2, "Maszyny", "hale", false).Dopisz();
+            SprawdzPK.Sprawdz(new Label());
+            int step = 0, drawn = 0;
+            string deleted = null, saved = null;
+            Gui.Run(30, () => new Browse("skrst", new AnalizaBazySql(AmorCntrl.baza), AmorCntrl.baza).ShowDialog(), engine =>
+            {
+                Form browse = Gui.Window(f => f is Browse);
+                DataGridView grid = browse == null ? null : Siatka(browse);
+                if (grid == null || step == 0 && grid.Rows.Count < 3)
+                    return;
+                switch (step++)
+                {
+                    case 0: drawn = Ciemne(grid, 2, 0); grid.Focus(); grid.CurrentCell = grid[0, 1]; grid.Rows[1].Selected = true; break;
+                    case 1: TestKeyDown.Delete().Execute(engine); break;
+                    case 2: deleted = new TestButtonPress("&Zapisz zmiany").Execute(engine); break;
+                    case 3: grid.CurrentCell = grid[2, 0]; break;
+                    case 4: Wpisz(grid, "Budynki nowe"); TestKeyDown.Tab().Execute(engine); break;
+                    case 5: grid.CurrentCell = grid[0, grid.NewRowIndex]; break;
+                    case 6: Wpisz(grid, "2024"); TestKeyDown.Tab().Execute(engine); break;
+                    case 7: Wpisz(grid, "3"); TestKeyDown.Tab().Execute(engine); break;
+                    case 8: Wpisz(grid, "Nowe"); TestKeyDown.Tab().Execute(engine); break;
+                    case 9: saved = new TestButtonPress("&Zapisz zmiany").Execute(engine); break;
+                    case 10: browse.Close(); break;
+                }
+            });
+
+            Assert.True(drawn > 0, "the first row's Nazwa1 is not drawn");
+            Assert.Null(deleted);
+            Assert.Null(saved);
+            Assert.Equal(new[] { "1 Budynki nowe", "3 Nowe" }, AmorCntrl.baza.PolDajDT_DA("select KRST, Nazwa1 from skrst order by KRST").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
+        private static DataGridView Siatka(Control control)
+        {
+            return control as DataGridView ?? control.Controls.Cast<Control>().Select(Siatka).FirstOrDefault(g => g != null && g.Parent is global::Infra.Formy.InfraFlexGrid);
+        }
+
+        /// <summary>Types a text into the current cell's editor (the test engine's keys reach the grid, not its editor).</summary>
+        private static void Wpisz(DataGridView grid, string text)
+        {
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+        }
+
+        /// <summary>The dark (text) pixels drawn inside a cell.</summary>
+        private static int Ciemne(DataGridView grid, int col, int row)
+        {
+            using (Bitmap obraz = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(obraz, new Rectangle(0, 0, grid.Width, grid.Height));
+                Rectangle komorka = grid.GetCellDisplayRectangle(col, row, false);
+                komorka.Inflate(-2, -2);
+                int ciemne = 0;
+                for (int x = komorka.Left; x < komorka.Right; x++)
+                    for (int y = komorka.Top; y < komorka.Bottom; y++)
+                        if (obraz.GetPixel(x, y).GetBrightness() < 0.5) ciemne++;
+                return ciemne;
+            }
         }
     }
 }
