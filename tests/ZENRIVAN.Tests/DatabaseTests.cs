@@ -17,7 +17,7 @@ namespace ZENRIVAN.Tests
                 DataEngine.Translate("IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME=@TableName) CREATE TABLE [t] (a varchar(5) not null, id_num int IDENTITY(1,1))"));
             Assert.Equal("INSERT INTO [t] (a) VALUES (@a); SELECT last_insert_rowid();",
                 DataEngine.Translate("INSERT INTO [t] (a) VALUES (@a); SELECT SCOPE_IDENTITY();"));
-            Assert.Equal("(datetime('1901-01-01', ((Case When D > 639906 Then D Else 639906 End) - 693961) || ' days') = @DMin)",
+            Assert.Equal("(datetime('1901-01-01', ((Case When D > 639906 Then D Else 639906 End) - 693961) || ' days') = CASE WHEN typeof(@DMin) IN ('integer', 'real') THEN datetime('1900-01-01', @DMin || ' days') ELSE @DMin END)",
                 DataEngine.Translate("(DateAdd(day, (Case When D > 639906 Then D Else 639906 End) - 693961, '01/01/1901') = @DMin)"));
         }
 

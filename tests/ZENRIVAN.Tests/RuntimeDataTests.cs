@@ -13,7 +13,8 @@ namespace ZENRIVAN.Tests
 	/// <summary>
 	/// The runtime's numbers, editors, SQL and paths as the program's jobs rest on them: the exact quotient of a
 	/// loan's interest, a number field that takes what its picture allows, SQL Server's year() and empty date on
-	/// SQLite, and the Windows path of the program's temporary folder.
+	/// SQLite, a DateAdd compared with a day number as SQL Server compares it, and the Windows path of the
+	/// program's temporary folder.
 	/// </summary>
 	public class RuntimeDataTests
 	{
@@ -113,6 +114,45 @@ namespace ZENRIVAN.Tests
 				return source.RowCount();
 			};
 			Assert.Equal(new[] { 1, 0, 1 }, new[] { found(101), found(104), found(105) });
+		}
+
+		[Fact]
+		public void SalaryGradeIsFoundByThePayListFilterOfItsDate()
+		{
+			var contracts = new Model.TableUP();
+			var changes = new Model.TableHP();
+			var systems = new Model.TableSLOW_system_wynagr_();
+			var pay = new Model.TablePLACE();
+			Clear(contracts, contracts.GetName(), contracts.GetDatabase());
+			Clear(changes, changes.GetName(), changes.GetDatabase());
+			Clear(systems, systems.GetName(), systems.GetDatabase());
+			Clear(pay, pay.GetName(), pay.GetDatabase());
+			// Person 101: a contract since 2015, paid by system S1 whose base pay is ZAS, in grade 12 since 01/03/2024.
+			contracts.Nr_ewidencyjny = 101;
+			contracts.Nr_umowy = 1;
+			contracts.Data_zatrudnienia = new DateTime(2015, 1, 1);
+			contracts.Insert();
+			changes.Nr_ewidencyjny = 101;
+			changes.Nr_umowy.Lp_dziennika = 1;
+			changes.Data_zmiany = new DateTime(2015, 1, 1);
+			changes.Typ_zmiany = "U";
+			changes.System_wynagradzania.K_Kod_ze_slownika = "S1";
+			changes.Insert();
+			systems.KOD.K_Kod_ze_slownika = "S1";
+			systems.Kod_zasadniczej.K_Kod_ze_slownika = "ZAS";
+			systems.Insert();
+			pay.Nr_ewidencyjny = 101;
+			pay.Nr_umowy = 1;
+			pay.Kod_skladnika = "ZAS";
+			pay.Data_zmiany = new DateTime(2024, 3, 1);
+			pay.Kategoria_grupa_skl_ = "12";
+			pay.Insert();
+
+			// As Generacja osób uprawnionych (criterion 1) asks it for 2026: Place compares the DateAdd of
+			// Data_zmiany with the day number of 31/12/2025.
+			var grade = Licz_kategorie_PROC.Licz_kategorie_PROC.Provide(null);
+			grade.Run(2026, 101L, 0L);
+			Assert.Equal(12L, grade.RET_Kategoiria);
 		}
 
 		[Fact]

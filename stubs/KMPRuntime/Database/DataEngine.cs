@@ -220,6 +220,8 @@ namespace KMPRuntime.Database
 		/// four characters (a date is kept as YYYYMMDD text, or as SQLite's 'YYYY-MM-DD HH:MM:SS' in a
 		/// datetime column, a date parameter or a DateAdd), and "= '01.01.1753'", SQL Server's empty date,
 		/// takes the empty date as it is kept here ('00000000') or computed (DateAdd of day 639906).
+		/// A parameter compared with a DateAdd is a date as SQL Server makes it: a date parameter stays
+		/// a date, a number is that many days after 1900-01-01.
 		/// [name] quoting, bit, datetime, varchar, decimal, cast, substring, ltrim, rtrim and the rest are
 		/// read by SQLite as they are.
 		/// </summary>
@@ -252,7 +254,10 @@ namespace KMPRuntime.Database
 				DateTime origin = DateTime.ParseExact(args[2].Trim().Trim('\''), "MM/dd/yyyy", CultureInfo.InvariantCulture);
 				string unit = args[0].Trim().ToLowerInvariant() == "day" ? " days" : " " + args[0].Trim() + "s";
 				string replacement = "datetime('" + origin.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "', (" + args[1].Trim() + ") || '" + unit + "')";
-				sql = sql.Substring(0, at) + replacement + sql.Substring(Math.Min(i + 1, sql.Length));
+				// A parameter compared with it is a date as SQL Server makes it one: a number counts days from 1900-01-01.
+				string rest = Regex.Replace(sql.Substring(Math.Min(i + 1, sql.Length)), @"^(\s*[<>=!]+\s*)(@\w+)",
+					"$1CASE WHEN typeof($2) IN ('integer', 'real') THEN datetime('1900-01-01', $2 || ' days') ELSE $2 END");
+				sql = sql.Substring(0, at) + replacement + rest;
 			}
 			sql = Regex.Replace(sql, @"=\s*'01\.01\.1753'", "IN ('00000000', '1753-01-01 00:00:00')");
 			Match year;
