@@ -30,6 +30,13 @@ namespace ZENRIVAN.Tests
 			Empty(guarantors, guarantors.GetDatabase(), guarantors.GetName());
 			var schedules = new TableK_HarmonogramSplatSwiadczen();
 			Empty(schedules, schedules.GetDatabase(), schedules.GetName());
+			// Work tables that earlier runs left under the names iNazwa_ROB_losowy draws ("...\r0000001"): its counter
+			// starts again when the tables are made anew, and a table of another shape must not stand under the name.
+			var work = new DataEngine("INFRA_ROB", "SELECT name FROM sqlite_master WHERE type = 'table'");
+			work.InitSource();
+			foreach (string name in Enumerable.Range(0, work.RowCount()).Select(i => (string)work.ReadRow(i)[0]).ToList())
+				if (System.Text.RegularExpressions.Regex.IsMatch(name, @"\\r\d{7}\s*$"))
+					new DataEngine("INFRA_ROB", "DROP TABLE " + DataEngine.MakeSafeName(name)).Execute();
 		}
 
 		private static void Empty(ISqlTable table, string database, string name)
