@@ -20,6 +20,46 @@ namespace KMPRuntime.Flow
 		/// <summary>One value of the current record that a search compares.</summary>
 		public delegate string SearchValue();
 
+		private static readonly KeyPreprocessor keys = new KeyPreprocessor();
+
+		/// <summary>
+		/// Mono's Application.DoEvents hands a key message straight to the focused control, without the
+		/// pre-processing (ProcessCmdKey of the control and of each control it lies in) that a message loop gives
+		/// it. The loop of ShowControl runs on DoEvents, so while it runs this filter pre-processes the keys of its
+		/// window; a window opened from there (a dialog) pre-processes its own in its own loop.
+		/// </summary>
+		private class KeyPreprocessor : IMessageFilter
+		{
+			internal Form Window;
+
+			internal KeyPreprocessor()
+			{
+				// After the keystroke counter of the key queue, which must see each key first.
+				System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Keyboard).TypeHandle);
+				if (Type.GetType("Mono.Runtime") != null)
+					Application.AddMessageFilter(this);
+			}
+
+			public bool PreFilterMessage(ref Message m)
+			{
+				if (Window == null || m.Msg < 0x100 || m.Msg > 0x106)
+					return false;
+				Control target = Control.FromChildHandle(m.HWnd);
+				if (target == null || target.FindForm() != Window)
+					return false;
+				Form pumped = Window;
+				Window = null;
+				try
+				{
+					return target.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+				}
+				finally
+				{
+					Window = pumped;
+				}
+			}
+		}
+
 		private char mode;
 		private char savedMode;
 		private bool temporaryInsert;
@@ -216,7 +256,10 @@ namespace KMPRuntime.Flow
 					FormInitMethod();
 				while (!IsTerminating && control.Parent != null && !control.IsDisposed && host.Visible)
 				{
+					Form pumped = keys.Window;
+					keys.Window = control.FindForm();
 					Application.DoEvents();
+					keys.Window = pumped;
 					Thread.Sleep(10);
 				}
 			}
@@ -265,6 +308,10 @@ namespace KMPRuntime.Flow
 				Application.Idle -= ended;
 				FormStack.Stack.Remove(this);
 			}
+			// The window below takes the keys again at the control it had; Mono leaves that to a window manager.
+			Form below = FormStack.Stack.TopForm;
+			if (below != null && below.Visible && below.ActiveControl != null && below.ActiveControl.CanFocus)
+				below.ActiveControl.Focus();
 			if (!IsTerminating && TerminateMethod != null)
 				TerminateMethod();
 		}
