@@ -2,6 +2,7 @@
 // in 002: a TextBox that shows its field's value in the field's picture (Mask) and gives back what the user
 // typed. The picture rules are those of KMPRuntime.Lang (Language.Str / ValStr, Picture).
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
@@ -11,6 +12,9 @@ namespace KMPRuntime.UI
 	public class TextEditor : TextBox
 	{
 		private static ToolTip toolTip;
+		// The events of the keys that can move a list to another record.
+		private static readonly string[] recordMoves = { EventDefs.EventNextRow, EventDefs.EventPreviousRow, EventDefs.EventNextScreen,
+			EventDefs.EventPreviousScreen, EventDefs.EventBeginTable, EventDefs.EventEndTable, EventDefs.EventNextField };
 		private string mask = "";
 		// The picture's positions (X any, U upper case, L lower case, # digit) and literals, one character each.
 		private string template = "";
@@ -181,6 +185,28 @@ namespace KMPRuntime.UI
 				case '#': return char.IsDigit(c) || c == ' ' ? c : '\0';
 				default: return c;
 			}
+		}
+
+		/// <summary>
+		/// A key that can move a list to another record (Up, Down, PgUp, PgDn, Ctrl+Home, Ctrl+End, Enter) first
+		/// hands what the user typed to the field, as leaving the editor does (Leave, Validating, Validated): the
+		/// value reaches the record it was typed for, and leaving the editor afterwards writes it nowhere else.
+		/// </summary>
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			string key = Keyboard.KeyName(keyData);
+			if (IsUserModified && !Keyboard.AcceptsKey(key, this) && Array.Exists(recordMoves, move => Keyboard.IsEventKey(key, move)))
+			{
+				OnLeave(EventArgs.Empty);
+				CancelEventArgs validating = new CancelEventArgs();
+				OnValidating(validating);
+				if (!validating.Cancel)
+				{
+					OnValidated(EventArgs.Empty);
+					IsUserModified = false;
+				}
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)
