@@ -61,6 +61,7 @@ namespace KMPRuntime.Flow
 		}
 
 		private char mode;
+		private Control previousControl;
 		private char savedMode;
 		private bool temporaryInsert;
 		private Control changeSeen;
@@ -95,7 +96,15 @@ namespace KMPRuntime.Flow
 		public bool TableWheelLock { get; set; }
 		public int CurrentDataRow { get; set; }
 		public Control CurrentControl { get; set; }
-		public Control PreviousControl { get; set; }
+		/// <summary>
+		/// The control the focus left last (set by the fields' Validated handlers). A field of a browse's row stands
+		/// for its column: left in another row, it is that field in the row of the current record.
+		/// </summary>
+		public Control PreviousControl
+		{
+			get { return Runtime.InCurrentRow(previousControl); }
+			set { previousControl = value; }
+		}
 
 		public GUIFlowControl Flow { get; set; }
 		public NonparametricMethod FormInitMethod { get; set; }
@@ -218,7 +227,9 @@ namespace KMPRuntime.Flow
 		/// <summary>Lets the window system run between the passes of a task's row loop; a log-out or exit waiting in the key queue is handled here.</summary>
 		public void ApplicationEvents()
 		{
-			Application.DoEvents();
+			// Not while a mouse button is held: the press being handled (a button's click) would lose its release.
+			if (Control.MouseButtons == MouseButtons.None)
+				Application.DoEvents();
 			string key = Keyboard.PeekKeyBuffer();
 			if (GlobalEventHandler.IsGlobalEvent(key))
 				GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer());

@@ -37,6 +37,21 @@ namespace KMPRuntime.Lang
 				});
 		}
 
+		/// <summary>
+		/// A field of a browse's row stands for its column: the field of another row than the one of the current
+		/// record (its Table's SelectedRow) is that field in the current record's row.
+		/// </summary>
+		internal static Control InCurrentRow(Control control)
+		{
+			Control row = control == null ? null : control.Parent;
+			object table = row == null ? null : Member(row, "Table");
+			Control current = table == null ? null : Member(table, "SelectedRow") as Control;
+			if (current == null || current == row || current.GetType() != row.GetType())
+				return control;
+			Control[] same = current.Controls.Find(control.Name, false);
+			return same.Length == 1 ? same[0] : control;
+		}
+
 		/// <summary>After a window closed: activates the window of the task below it.</summary>
 		public static void FocusParent(Form form)
 		{
