@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
 namespace KMPRuntime.Flow
 {
@@ -199,7 +200,7 @@ namespace KMPRuntime.Flow
 				return;
 			refused = true;
 			bool keyboard = Control.MouseButtons == MouseButtons.None;
-			int start = from is Control ? ((Control)from).TabIndex : -1, end = to.TabIndex;
+			int start = from is Control ? Field((Control)from).TabIndex : -1, end = Field(to).TabIndex;
 			if (end > start)
 			{
 				for (int tab = start + 1; tab <= end; tab++)
@@ -213,6 +214,12 @@ namespace KMPRuntime.Flow
 						return;
 			}
 			refused = false;
+		}
+
+		/// <summary>The field a control is part of: a choice of a radio group is the group, at the group's tab position.</summary>
+		private static Control Field(Control control)
+		{
+			return control.Parent is MultiRadioButton ? control.Parent : control;
 		}
 
 		/// <summary>A task window activated after its run ended takes up its dialog again.</summary>
