@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPAutoTest;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+	/// <summary>
+	/// The runtime's part in the jobs' windows: keys reaching a list shown inside its caller's window, a typed
+	/// value reaching its record before the list moves, a row's button acting on its row, a field's check run
+	/// when the focus leaves it. Each job runs from its menu class, as the menu starts it.
+	/// </summary>
+	public class RuntimeFlowTests
+	{
+		/// <summary>
+		/// A message as the window system delivers it (a keystroke, a mouse button): queued for the control, it
+		/// goes through the message loop that runs then (the test engine's keys go straight to the window's key
+		/// handling instead).
+		/// </summary>
+		private static void Post(Control target, int message, int wParam, int lParam)
+		{
+			Type ui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+			Type kind = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+			ui.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null,
+				new[] { typeof(IntPtr), kind, typeof(IntPtr), typeof(IntPtr) }, null)
+				.Invoke(null, new object[] { target.Handle, Enum.ToObject(kind, message), (IntPtr)wParam, (IntPtr)lParam });
+		}
+
+		private static void Post(Control target, Keys key)
+		{
+			Post(target, 0x100, (int)key, 0);
+			Post(target, 0x101, (int)key, 0);
+		}
+
+		private static IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				yield return control;
+				foreach (Control child in All(control))
+					yield return child;
+			}
+		}
+
+		private static void Clear(string database, string table)
+		{
+			new DataEngine(database, "DELETE FROM " + DataEngine.MakeSafeName(table)).Execute();
+		}
+
+		[Fact]
+		public void KeysReachTheListShownInsideTheWindowOfItsCaller()
+		{
+			Gui.LogIn();
+			var parameters = new Model.TableParametry();
+			parameters.CreateTable();
+			var delete = new DataEngine(parameters.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(parameters.GetName()) + " WHERE Symbol = @symbol");
+			delete.AddKnown("symbol", "KATEGORIA");
+			delete.Execute();
+			parameters.Symbol = "KATEGORIA";
+			parameters.Num1 = 1;
+			parameters.Num2 = 20;
+			parameters.Insert();
+			var kinds = new Model.TableSLOW_Rodzaje_swiadczen_socj();
+			kinds.CreateTable();
+			Clear("SOCJALNY", "slrodzss");
+			kinds.KodSwiadczenia = "TUR";
+			kinds.NazwaSwiadczenia = "Turystyka";
+			kinds.Insert();
+
+			// Tabela wysokości świadczeń: the lower list (Brows_swiadczen) runs inside the window of its
+			// controller; F4 there opens the range dialog, Esc leaves its two passes, Esc leaves the window.
+			// A key follows once the window before it has ended (three quiet steps).
+			bool ranges = false;
+			int waited = 0, quiet = 0;
+			var left = new List<Control>();
+			Gui.Run(60, () => Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null || quiet-- > 0)
+					return;
+				quiet = 3;
+				Control list = All(window).FirstOrDefault(c => c is Tabela_wysokosci_swiadczen_PR.Brows_swiadczen && c.Visible && c.Parent != null);
+				if (window.Text == "Zakres kategorii")
+				{
+					ranges = true;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (list != null && !ranges && waited++ == 0)
+					Post(list, Keys.F4);
+				else if (list != null && ranges && !left.Contains(list))
+				{
+					left.Add(list);
+					Post(list, Keys.Escape);
+				}
+				else if (list == null && left.Count > 0)
+					TestKeyDown.Esc().Execute(engine);
+				else if (waited > 10)
+					window.Close();
+			});
+			Assert.True(ranges, "F4 in the list of amounts did not open the range dialog");
+			Assert.Equal(2, left.Count);
+		}
+
+		[Fact]
+		public void AmountTypedInARowIsSavedForThatRowWhenTheListMoves()
+		{
+			Gui.LogIn();
+			int year = Users.LoggedUserDate.Year;
+			var persons = new Model.TableTAB_OsobyUprawnione();
+			persons.CreateTable();
+			Clear(persons.GetDatabase(), persons.GetName());
+			foreach (long number in new long[] { 101, 102 })
+			{
+				var person = new Model.TableTAB_OsobyUprawnione { Rok = year, NrEwid = number, Nazwisko_Imie = "Osoba " + number };
+				person.Insert();
+			}
+
+			// Wprowadzanie BO-IKS: the year proposed, then 1500 for the first person, Down, 800 for the second, Up, Esc.
+			string[] typed = { "1500{DOWN}", "800{UP}", "{ESC}" };
+			int step = 0;
+			bool asked = false;
+			Control row = null;
+			Gui.Run(60, () => Wprowadzanie_BO_IKS_PR.Wprowadzanie_BO_IKS_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window != null && window.Text == "Wprowadzanie BO-IKS" && !asked)
+				{
+					asked = true;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (window != null && window.Text == "Wprowadzanie BO IKS" && step < typed.Length)
+				{
+					Control field = engine.FocusedControl;
+					if (field.Name.EndsWith("LimitIKS_BO") && field.Parent != row)
+					{
+						row = field.Parent;
+						new TestKeyDown(typed[step++]).Execute(engine);
+					}
+				}
+			});
+			var saved = new DataEngine(persons.GetDatabase(), "SELECT NrEwid, LimitIKS_BO FROM " + DataEngine.MakeSafeName(persons.GetName()) + " ORDER BY NrEwid");
+			saved.InitSource();
+			Assert.Equal(1500m, Convert.ToDecimal(saved.ReadRow(0)[1]));
+			Assert.Equal(800m, Convert.ToDecimal(saved.ReadRow(1)[1]));
+		}
+
+		[Fact]
+		public void ButtonOfARowMarksItsOwnRow()
+		{
+			Gui.LogIn();
+			int year = Users.LoggedUserDate.Year;
+			var persons = new Model.TableTAB_OsobyUprawnione();
+			persons.CreateTable();
+			Clear(persons.GetDatabase(), persons.GetName());
+			new Model.TableTAB_OsobyUprawnione { Rok = year, NrEwid = 101, Nazwisko_Imie = "Osoba 101" }.Insert();
+			var applications = new Model.TableK_UdzieloneSwiadczenia();
+			applications.CreateTable();
+			Clear(applications.GetDatabase(), applications.GetName());
+			for (int number = 1; number <= 3; number++)
+				new Model.TableK_UdzieloneSwiadczenia { LpZapisu = number, NrEwid = 101, NrWniosku = year + "/0000" + number, KodSwiadczenia = "ZAP", OgolemKwotaFSS = 100 * number, Rozliczone_w_KP = "0" }.Insert();
+			var marks = new Model.TableROB_Akceptacja();
+			marks.CreateTable();
+			Clear(marks.GetDatabase(), marks.GetName());
+
+			// Akceptacja grupowa: the user was in the second application, then in the first, and clicks the
+			// mark button of the third (pressed, released once the press is handled); the third is marked.
+			int stage = 0;
+			string[] shown = null;
+			Gui.Run(60, () => Akceptacja_grupowa_PR.Akceptacja_grupowa_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null || window.Text != "Akceptacja grupowa świadczeń")
+					return;
+				Control[] rows = All(window).Where(c => c is Akceptacja_grupowa_PR.BrowsTableRow && c.Visible).OrderBy(c => c.Top).ToArray();
+				if (rows.Length < 3)
+					return;
+				Control button = rows[2].Controls.Find("Button_1", false)[0];
+				if (stage < 2)
+					rows[1 - stage].Controls.Find("EdittableK_UdzieloneSwiadczenia_NrEwid", false)[0].Focus();
+				else if (stage == 2)
+					Post(button, 0x201, 1, 5 << 16 | 5);
+				else if (stage == 3)
+					Post(button, 0x202, 0, 5 << 16 | 5);
+				else if (stage == 5)
+				{
+					shown = rows.Select(r => r.Controls.Find("Button_1", false)[0].Text.Trim()).ToArray();
+					TestKeyDown.Esc().Execute(engine);
+				}
+				stage++;
+			});
+			Assert.Equal(new[] { "", "", "X" }, shown);
+		}
+
+		[Fact]
+		public void RangeOfDatesIsCheckedWhenTabLeavesItsEnd()
+		{
+			Gui.LogIn();
+			string year = Users.LoggedUserDate.Year.ToString();
+
+			// Nowa dyspozycja wypłat: Tab to the start date, 31/12 - 01/12, Tab out of the end date.
+			string[] typed = { "{TAB}", "3112" + year + "{TAB}", "0112" + year + "{TAB}" };
+			int step = 0, waited = 0;
+			bool refused = false;
+			Control field = null;
+			Gui.Run(60, () => Lista_wyplat_Generacja_PR.Lista_wyplat_Generacja_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (Gui.Shows(window, "Niepoprawny zakres dat"))
+				{
+					refused = true;
+					TestKeyDown.Enter().Execute(engine);
+				}
+				else if (window.Text == "PS Lista wypłat" && step < typed.Length && engine.FocusedControl is KMPRuntime.UI.TextEditor && engine.FocusedControl != field)
+				{
+					field = engine.FocusedControl;
+					new TestKeyDown(typed[step++]).Execute(engine);
+				}
+				else if (window.Text == "PS Lista wypłat" && step == typed.Length && (refused || ++waited > 20))
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.True(refused, "the reversed range was not refused");
+		}
+	}
+}
