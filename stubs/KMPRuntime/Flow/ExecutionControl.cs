@@ -299,6 +299,9 @@ namespace KMPRuntime.Flow
 			shown = delegate
 			{
 				window.Shown -= shown;
+				// Active before its task starts, as .NET shows a dialog; Mono activates it only once Shown has
+				// returned, which a task that runs its whole work from there (its lists inside) never does.
+				window.Activate();
 				if (FormInitMethod != null && !IsTerminating)
 					FormInitMethod();
 			};
