@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
 namespace KMPRuntime.Flow
 {
@@ -20,7 +21,48 @@ namespace KMPRuntime.Flow
 		/// <summary>One value of the current record that a search compares.</summary>
 		public delegate string SearchValue();
 
+		private static readonly KeyPreprocessor keys = new KeyPreprocessor();
+
+		/// <summary>
+		/// Mono's Application.DoEvents hands a key message straight to the focused control, without the
+		/// pre-processing (ProcessCmdKey of the control and of each control it lies in) that a message loop gives
+		/// it. The loop of ShowControl runs on DoEvents, so while it runs this filter pre-processes the keys of its
+		/// window; a window opened from there (a dialog) pre-processes its own in its own loop.
+		/// </summary>
+		private class KeyPreprocessor : IMessageFilter
+		{
+			internal Form Window;
+
+			internal KeyPreprocessor()
+			{
+				// After the keystroke counter of the key queue, which must see each key first.
+				System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Keyboard).TypeHandle);
+				if (Type.GetType("Mono.Runtime") != null)
+					Application.AddMessageFilter(this);
+			}
+
+			public bool PreFilterMessage(ref Message m)
+			{
+				if (Window == null || m.Msg < 0x100 || m.Msg > 0x106)
+					return false;
+				Control target = Control.FromChildHandle(m.HWnd);
+				if (target == null || target.FindForm() != Window)
+					return false;
+				Form pumped = Window;
+				Window = null;
+				try
+				{
+					return target.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+				}
+				finally
+				{
+					Window = pumped;
+				}
+			}
+		}
+
 		private char mode;
+		private Control previousControl;
 		private char savedMode;
 		private bool temporaryInsert;
 		private Control changeSeen;
@@ -55,7 +97,15 @@ namespace KMPRuntime.Flow
 		public bool TableWheelLock { get; set; }
 		public int CurrentDataRow { get; set; }
 		public Control CurrentControl { get; set; }
-		public Control PreviousControl { get; set; }
+		/// <summary>
+		/// The control the focus left last (set by the fields' Validated handlers). A field of a browse's row stands
+		/// for its column: left in another row, it is that field in the row of the current record.
+		/// </summary>
+		public Control PreviousControl
+		{
+			get { return Runtime.InCurrentRow(previousControl); }
+			set { previousControl = value; }
+		}
 
 		public GUIFlowControl Flow { get; set; }
 		public NonparametricMethod FormInitMethod { get; set; }
@@ -150,7 +200,7 @@ namespace KMPRuntime.Flow
 				return;
 			refused = true;
 			bool keyboard = Control.MouseButtons == MouseButtons.None;
-			int start = from is Control ? ((Control)from).TabIndex : -1, end = to.TabIndex;
+			int start = from is Control ? Field((Control)from).TabIndex : -1, end = Field(to).TabIndex;
 			if (end > start)
 			{
 				for (int tab = start + 1; tab <= end; tab++)
@@ -166,6 +216,12 @@ namespace KMPRuntime.Flow
 			refused = false;
 		}
 
+		/// <summary>The field a control is part of: a choice of a radio group is the group, at the group's tab position.</summary>
+		private static Control Field(Control control)
+		{
+			return control.Parent is MultiRadioButton ? control.Parent : control;
+		}
+
 		/// <summary>A task window activated after its run ended takes up its dialog again.</summary>
 		public void ReinitDialog(Form form)
 		{
@@ -178,7 +234,9 @@ namespace KMPRuntime.Flow
 		/// <summary>Lets the window system run between the passes of a task's row loop; a log-out or exit waiting in the key queue is handled here.</summary>
 		public void ApplicationEvents()
 		{
-			Application.DoEvents();
+			// Not while a mouse button is held: the press being handled (a button's click) would lose its release.
+			if (Control.MouseButtons == MouseButtons.None)
+				Application.DoEvents();
 			string key = Keyboard.PeekKeyBuffer();
 			if (GlobalEventHandler.IsGlobalEvent(key))
 				GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer());
@@ -216,7 +274,10 @@ namespace KMPRuntime.Flow
 					FormInitMethod();
 				while (!IsTerminating && control.Parent != null && !control.IsDisposed && host.Visible)
 				{
+					Form pumped = keys.Window;
+					keys.Window = control.FindForm();
 					Application.DoEvents();
+					keys.Window = pumped;
 					Thread.Sleep(10);
 				}
 			}
@@ -238,6 +299,9 @@ namespace KMPRuntime.Flow
 			shown = delegate
 			{
 				window.Shown -= shown;
+				// Active before its task starts, as .NET shows a dialog; Mono activates it only once Shown has
+				// returned, which a task that runs its whole work from there (its lists inside) never does.
+				window.Activate();
 				if (FormInitMethod != null && !IsTerminating)
 					FormInitMethod();
 			};
@@ -265,6 +329,10 @@ namespace KMPRuntime.Flow
 				Application.Idle -= ended;
 				FormStack.Stack.Remove(this);
 			}
+			// The window below takes the keys again at the control it had; Mono leaves that to a window manager.
+			Form below = FormStack.Stack.TopForm;
+			if (below != null && below.Visible && below.ActiveControl != null && below.ActiveControl.CanFocus)
+				below.ActiveControl.Focus();
 			if (!IsTerminating && TerminateMethod != null)
 				TerminateMethod();
 		}
