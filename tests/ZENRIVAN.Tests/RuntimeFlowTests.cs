@@ -227,5 +227,24 @@ namespace ZENRIVAN.Tests
 			});
 			Assert.True(refused, "the reversed range was not refused");
 		}
+
+		/// <summary>
+		/// Generacja osób uprawnionych turns a Roman salary grade into its number (Licz_kategorie_PROC calls
+		/// Liczby_Rzym_Arab_PROC): its tasks read the program's digit fields by FieldNum, counted from the
+		/// program's first field.
+		/// </summary>
+		[Fact]
+		public void RomanGradeIsTurnedIntoItsNumber()
+		{
+			Gui.LogIn();
+			long grade = -1;
+			Gui.Run(60, () =>
+			{
+				var program = Liczby_Rzym_Arab_PROC.Liczby_Rzym_Arab_PROC.Provide(null);
+				program.Run("VII", 0);
+				grade = program.PRET_Arabska;
+			}, engine => { });
+			Assert.Equal(7, grade);
+		}
 	}
 }

@@ -12,7 +12,8 @@ namespace KMPRuntime.Lang
 	/// The fields of one program or task, in the order they were registered, each with its getter,
 	/// its setter (through the property: dirty flag and events), its raw setter (the bare field) and
 	/// its dirty check. A task's fields are numbered after those of the tasks above it: FieldNum(n)
-	/// is the number of the task's own n-th field, and FieldGetCurr/FieldSetCurr/FieldMod/FieldType/
+	/// is the number of the n-th field counted from its program's first field (the program's own, then
+	/// those of the tasks down to this one), and FieldGetCurr/FieldSetCurr/FieldMod/FieldType/
 	/// FieldName reach any field of the chain by that number. A program (isParent) is numbered after the
 	/// task the user worked in when it was called (none: it starts the numbering), so that FieldInp(1)
 	/// of a program that the main program's keys call is the field being entered in that task.
@@ -103,7 +104,7 @@ namespace KMPRuntime.Lang
 				}
 			}
 			if (found > 0)
-				stack.InputField = stack.FieldNum(found);
+				stack.InputField = stack.Offset + found;
 		}
 
 		public void Register(string name, string tableName, Type type, GetValue get, SetValue set, SetValue fset, IsDirty isDirty)
@@ -179,10 +180,13 @@ namespace KMPRuntime.Lang
 			}
 		}
 
-		/// <summary>The number of this task's own n-th field (from 1).</summary>
+		/// <summary>The number of the n-th field (from 1) counted from the first field of this task's program.</summary>
 		public int FieldNum(int n)
 		{
-			return Offset + n;
+			FieldStack program = this;
+			while (!program.isProgram && program.Parent != null)
+				program = program.Parent;
+			return program.Offset + n;
 		}
 
 		public T FieldGetCurr<T>(int number)
