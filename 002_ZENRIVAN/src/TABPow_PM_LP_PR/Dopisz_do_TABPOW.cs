@@ -60,12 +60,12 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 		private void Zapisz()
 		{
 			tableTAB_Powiaz_PM_LPLink0.CreateTable();
-			tableTAB_Powiaz_PM_LPLink0.SetWhereFilter("(TypPozyczki_PLACE = @TypPozyczki_PLACEMin)");
+			tableTAB_Powiaz_PM_LPLink0.SetWhereFilter("(TypPozyczkiPLACE = @TypPozyczkiPLACEMin)");
 			tableTAB_Powiaz_PM_LPLink0.SetOrder(tableTAB_Powiaz_PM_LPLink0.GetKey(1, true));
 			DataSource0tableTAB_Powiaz_PM_LP = tableTAB_Powiaz_PM_LPLink0.GetSource();
 			if (DataSource0tableTAB_Powiaz_PM_LP == null)
 				return;
-			DataSource0tableTAB_Powiaz_PM_LP.AddQuery("TypPozyczki_PLACEMin", tableTAB_Powiaz_PM_LPLink0.PrepareTypPozyczki_PLACE(parent.v_Kod));
+			DataSource0tableTAB_Powiaz_PM_LP.AddQuery("TypPozyczkiPLACEMin", tableTAB_Powiaz_PM_LPLink0.PrepareTypPozyczki_PLACE(parent.v_Kod));
 			DataSource0tableTAB_Powiaz_PM_LP.InitSource();
 			tableTAB_Powiaz_PM_LPLink0.ResetIdentity();
 			if (DataSource0tableTAB_Powiaz_PM_LP.HasRow(0))
