@@ -108,6 +108,16 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 		{
 			if (!executionControl.IsActive)
 				return;
+			// An empty list ends at once and its first account is added here (Dopisz queues no Esc for it); the
+			// controller (STER_1) opens the list again with the account added.
+			if (!v_Sa_rekordy_)
+			{
+				if (TaskDopisz != null)
+					TaskDopisz.Terminate();
+				TaskDopisz = Dopisz.Provide(this);
+				TaskDopisz.Run();
+				ProcessKeys(true);
+			}
 			executionControl.IsActive = false;
 		}
 
@@ -430,8 +440,6 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 			result = result && TableBrows.InitializeTable(true);
 			result = result && TableBrows.FetchData();
 			v_Sa_rekordy_ = DataSourcetableTAB_Powiaz_FS_FK != null && DataSourcetableTAB_Powiaz_FS_FK.RowCount() > 0;
-			// An empty list stays open, so that the first entry can be added.
-			result = true;
 			executionControl.ExecuteFlow(this, null, ActiveControl);
 			BindControls();
 			if (!result)
