@@ -962,6 +962,16 @@ namespace ZENRIVAN.Model
 			return DB;
 		}
 
+		public virtual string GetName()
+		{
+			return origSourceName;
+		}
+
+		public virtual string GetDatabase()
+		{
+			return databaseName;
+		}
+
 		public virtual int KeyCount()
 		{
 			return 1;
