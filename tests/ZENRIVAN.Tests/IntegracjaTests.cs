@@ -1,0 +1,237 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using KMPAutoTest;
+using KMPRuntime.Database;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+	/// <summary>
+	/// The jobs of Integracja and inFra as their menu entries run them: the links of loans and of the kinds of
+	/// obligations with the payroll and the finance ledger, and the table browsers.
+	/// </summary>
+	public class IntegracjaTests
+	{
+		/// <summary>The table's database and name, by the GetDatabase()/GetName() of its class.</summary>
+		private static string Of(ISqlTable table, string what)
+		{
+			return (string)table.GetType().GetMethod(what, Type.EmptyTypes).Invoke(table, null);
+		}
+
+		private static void Clear(ISqlTable table)
+		{
+			table.CreateTable();
+			new DataEngine(Of(table, "GetDatabase"), "DELETE FROM " + DataEngine.MakeSafeName(Of(table, "GetName"))).Execute();
+		}
+
+		private static void PayComponents(params string[] codesAndNames)
+		{
+			var component = new Model.TableSLOW_skladniki_plac();
+			Clear(component);
+			for (int at = 0; at < codesAndNames.Length; at += 2)
+			{
+				component.KOD = codesAndNames[at];
+				component.NAZWA = codesAndNames[at + 1];
+				component.Typ_skladnika = "P";
+				component.Insert();
+			}
+		}
+
+		private static string Read(ISqlTable table, string column, string where, string value)
+		{
+			var engine = new DataEngine(Of(table, "GetDatabase"), "SELECT " + column + " FROM " + DataEngine.MakeSafeName(Of(table, "GetName")) + " WHERE " + where + " = @value");
+			engine.AddKnown("value", value);
+			engine.InitSource();
+			return engine.RowCount() == 0 ? null : ((string)engine.ReadRow(0)[0]).Trim();
+		}
+
+		[Fact]
+		public void LoanTypeAddedToThePayrollLinksIsWrittenWithItsNameAndComponents()
+		{
+			Gui.LogIn();
+			var links = new Model.TableTAB_Powiaz_PM_LP();
+			Clear(links);
+			PayComponents("5201", "Rata pozyczki", "5202", "Odsetki od pozyczki");
+
+			int stage = 0;
+			Gui.Run(60, () => TABPow_PM_LP_PR.TABPow_PM_LP_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Powiązania pożyczek z listą płac")
+				{
+					stage = 1;
+					TestKeyDown.F4().Execute(engine);
+				}
+				else if (stage >= 1 && stage < 5 && window.Text == "Edycja")
+					stage++;
+				else if (stage == 5 && window.Text == "Edycja")
+				{
+					// From the PKZP check box: the symbol, the name, the instalment and the interest components.
+					stage = 6;
+					new TestKeyDown("{TAB}M{TAB}Pozyczka mieszkaniowa{TAB}5201{TAB}5202{TAB}").Execute(engine);
+				}
+				else if (stage == 6 && window.Text == "Edycja" && window.ActiveControl != null && window.ActiveControl.Name == "ButtonOK")
+				{
+					stage = 7;
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage >= 7 && window.Text == "Powiązania pożyczek z listą płac" && Gui.Shows(window, "Pozyczka mieszkaniowa"))
+				{
+					// Esc leaves the list once it shows the new loan type.
+					stage++;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.True(stage >= 8);
+			Assert.Equal("Pozyczka mieszkaniowa", Read(links, "NazwaTyp", "TypPozyczkiPLACE", "M"));
+			Assert.Equal("5201", Read(links, "KodSklRaty", "TypPozyczkiPLACE", "M"));
+			Assert.Equal("5202", Read(links, "KodSklOdsetki", "TypPozyczkiPLACE", "M"));
+		}
+
+		[Fact]
+		public void FirstTwoAccountsOfAKindOfObligationAreShownInItsList()
+		{
+			Gui.LogIn();
+			var parameters = new Model.TableParametry();
+			Clear(parameters);
+			parameters.LpOkresu = 0;
+			parameters.Symbol = "BAZA_FK";
+			parameters.String1 = "M";
+			parameters.Insert();
+			var kinds = new Model.TableSLOW_Rodzaje_zobowiazan();
+			Clear(kinds);
+			kinds.RodzajZobowiazania = "S";
+			kinds.NazwaRodzajuZobow = "Swiadczenia socjalne";
+			kinds.Insert();
+			var accounts = new Model.Table_5_TPK();
+			Clear(accounts);
+			foreach (object[] account in new[] { new object[] { 201, 0, "1", "Rozrachunki" }, new object[] { 201, 2, "2", "ZFSS" }, new object[] { 240, 0, "1", "Pozostale" }, new object[] { 240, 10, "2", "Inne" } })
+			{
+				accounts.Synt_ = (int)account[0];
+				accounts.Subs_ = (int)account[1];
+				accounts.TP_pola_TPK = (string)account[2];
+				accounts.NZ_Konta = (string)account[3];
+				accounts.Insert();
+			}
+			Clear(new Model.TableTAB_Powiaz_FS_FK());
+
+			int stage = 0, added = 0;
+			Form list = null;
+			Gui.Run(60, () => TAB_Powiaz_FS_FK_PR.TAB_Powiaz_FS_FK_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window is TAB_Powiaz_FS_FK_PR.Brows_sl_zobowiazan)
+				{
+					// Tab opens the accounts of the kind; the empty list asks for its first account.
+					list = window;
+					stage = 1;
+					TestKeyDown.Tab().Execute(engine);
+				}
+				else if (stage == 1 && window is TAB_Powiaz_FS_FK_PR.FK_MAGIC)
+				{
+					stage = 2;
+					new TestKeyDown(added == 0 ? "201{TAB}2{TAB}" : "240{TAB}10{TAB}").Execute(engine);
+				}
+				else if (stage == 2 && window is TAB_Powiaz_FS_FK_PR.FK_MAGIC && window.ActiveControl != null && window.ActiveControl.Name == "ButtonOK")
+				{
+					stage = 3;
+					added++;
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 3 && window is TAB_Powiaz_FS_FK_PR.Brows && Gui.Shows(window, added == 1 ? "201/0002" : "240/0010"))
+				{
+					stage = added == 1 ? 1 : 4;
+					if (added == 1)
+						TestKeyDown.F4().Execute(engine);
+					else if (Gui.Shows(window, "201/0002"))
+						TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage >= 4 && window == list)
+				{
+					stage++;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.True(stage >= 5);
+		}
+
+		/// <summary>The row of the table browser's list that stands for the table of this number.</summary>
+		private static Control ListRow(Form list, int number)
+		{
+			foreach (Control row in list.Controls.Find("Editv_NR_BAZY", true))
+				if (TestEngine.ShownText(row).Trim() == number.ToString())
+					return row.Parent;
+			return null;
+		}
+
+		[Fact]
+		public void TablesOfTheSocialFundAreListedWithTheirRowsAndOpenedOneAfterTheOther()
+		{
+			Gui.LogIn();
+			// The program's list of its tables, which Program.Main registers at the start.
+			KMPRuntime.Flow.Repository.Register(typeof(Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+			var kinds = new Model.TableSLOW_Rodzaje_swiadczen_socj();
+			Clear(kinds);
+			foreach (string kind in new[] { "SWIETA", "WCZASY" })
+			{
+				kinds.KodSwiadczenia = kind;
+				kinds.NazwaSwiadczenia = "Swiadczenie " + kind;
+				kinds.Insert();
+			}
+			var groups = new Model.TableDEF_GrupySwiadczen();
+			Clear(groups);
+			groups.KodGrupy.K_Kod_ze_slownika = "GR1";
+			groups.KodSwiadczenia.K_Kod_ze_slownika = "WCZASY";
+			groups.Insert();
+
+			int stage = 0;
+			string kindsRow = null, groupsRow = null;
+			Form list = null;
+			Gui.Run(60, () => iBrows_ALL_SQL_PS_PR.iBrows_ALL_SQL_PS_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window is iBrows_STER_SQL_PROC.Wybor && ListRow(window, 173) != null)
+				{
+					// Each table with its stored name, whether it is there and its count of rows.
+					list = window;
+					Func<int, string> row = number => string.Join("|", new[] { "EditEmpty_Name_1", "EditEmpty_Name_2", "Editv_Il_Rek" }
+						.Select(name => TestEngine.ShownText(ListRow(window, number).Controls[name]).Trim()));
+					kindsRow = row(171);
+					groupsRow = row(173);
+					stage = 1;
+					new TestKeyDown("{DOWN}~").Execute(engine);
+				}
+				else if (stage == 1 && window != list && Gui.Shows(window, "WCZASY"))
+				{
+					stage = 2;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 2 && window == list)
+				{
+					stage = 3;
+					new TestKeyDown("{DOWN}{DOWN}~").Execute(engine);
+				}
+				else if (stage == 3 && window != list && Gui.Shows(window, "GR1"))
+				{
+					stage = 4;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage >= 4 && stage < 7 && window == list && ++stage == 7)
+				{
+					// Koniec once the list has taken up its refresh after the table's rows.
+					new TestButtonPress("Koniec").Execute(engine);
+				}
+			});
+			Assert.Equal(7, stage);
+			Assert.Equal("slrodzss||2", kindsRow);
+			Assert.Equal("dfgruss||1", groupsRow);
+		}
+	}
+}
