@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using KMPAutoTest;
 using KMPRuntime.Auth;
 using User_Group;
 using Xunit;
+using ZENRIVAN.App;
 
 namespace ZENRIVAN.Tests
 {
@@ -53,9 +55,13 @@ namespace ZENRIVAN.Tests
 			UserData.ZapiszDoXML(set, Users.UsersFolder());
 		}
 
-		/// <summary>Writes users.bin and logs "ola" in (with the given rights besides his own), as the log-in of Program.Main does; the menu's jobs run behind the licence check.</summary>
+		/// <summary>
+		/// Registers the program's modules and logs "ola" in (with the given rights besides his own), as
+		/// Program.Main does; the menu's jobs run behind the licence check.
+		/// </summary>
 		public static void LogIn(params string[] rights)
 		{
+			typeof(Program).GetMethod("RegisterPrograms", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
 			WriteUsers(rights);
 			Assert.True(Login.PerformApplicationLogin(false, new[] { "ola", "haslo1" }));
 		}

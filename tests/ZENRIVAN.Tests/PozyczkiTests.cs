@@ -36,7 +36,7 @@ namespace ZENRIVAN.Tests
 			work.InitSource();
 			foreach (string name in Enumerable.Range(0, work.RowCount()).Select(i => (string)work.ReadRow(i)[0]).ToList())
 				if (System.Text.RegularExpressions.Regex.IsMatch(name, @"\\r\d{7}\s*$"))
-					new DataEngine("INFRA_ROB", "DROP TABLE " + DataEngine.MakeSafeName(name)).Execute();
+					new DataEngine("INFRA_ROB", "DROP TABLE \"" + name + "\"").Execute();
 		}
 
 		private static void Empty(ISqlTable table, string database, string name)

@@ -147,6 +147,9 @@ namespace ZENRIVAN.Tests
 			window.Controls.Find(field, true).First().Focus();
 		}
 
+		/// <summary>How many work tables under names that iNazwa_ROB_losowy draws ("...\\r0000001") there are.</summary>
+		private const string WorkTables = "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name LIKE '%\\r_______%'";
+
 		[Fact]
 		public void PersonChosenFromTheHrListIsShownWithHisFamily()
 		{
@@ -160,6 +163,7 @@ namespace ZENRIVAN.Tests
 			child.Data_urodzenia = new DateTime(2015, 3, 10);
 			child.Insert();
 
+			object workTables = Query("INFRA_ROB", WorkTables)[0];
 			int stage = 0, ticks = 0;
 			bool listed = false, shown = false, family = false;
 			Gui.Run(60, () => Dane_osobowe_z_rodzina_PR.Dane_osobowe_z_rodzina_PR.Provide(null).Run(), engine =>
@@ -205,6 +209,8 @@ namespace ZENRIVAN.Tests
 			Assert.True(listed, "the HR list shows the persons");
 			Assert.True(shown, "the chosen person is shown");
 			Assert.True(family, "his family is shown");
+			// The job's work tables, named by a field padded to its picture, are gone with it.
+			Assert.Equal(workTables, Query("INFRA_ROB", WorkTables)[0]);
 		}
 
 		[Fact]

@@ -52,9 +52,10 @@ namespace KMPRuntime.Database
 			this.order = order;
 		}
 
+		/// <summary>The table's name quoted; a name padded with blanks to its field's picture is the same name.</summary>
 		public static string MakeSafeName(string name)
 		{
-			return "[" + (name ?? "").Replace("]", "]]") + "]";
+			return "[" + (name ?? "").TrimEnd().Replace("]", "]]") + "]";
 		}
 
 		public void SetSQL(string sql)

@@ -93,7 +93,8 @@ namespace KMPRuntime.Flow
 		public bool IsOnClosed { get; set; }
 		public bool DisableKeys { get; set; }
 		public bool BindControls { get; set; }
-		public bool FinalizeRecord { get; set; }
+		/// <summary>True while no row is pending: RowInitialize clears it for its row, RowFinalize sets it again.</summary>
+		public bool FinalizeRecord { get; set; } = true;
 		public bool TableWheelLock { get; set; }
 		public int CurrentDataRow { get; set; }
 		public Control CurrentControl { get; set; }
