@@ -133,7 +133,7 @@ namespace ZENRIVAN.Uprawnienia_CSharp_PR
 			v_Program.Pelny_plik = Strings.STrim(v_SC_Zrodlo.Pelny_plik) + "infraADM.exe";
 			// The check is made once; if the file disappears before the call, the launch below is
 			// still tried.
-			v_Jest_program = KMPRuntime.Lang.Files.Exists(v_Program.Pelny_plik);
+			v_Jest_program = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Program.Pelny_plik));
 
 			if (v_Jest_program)
 			{
