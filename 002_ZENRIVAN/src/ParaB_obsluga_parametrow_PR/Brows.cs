@@ -140,6 +140,7 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
 			{
 				return;
 			}
+			TableROB_Symbol.ResetSource();
 			executionControl.IsActive = false;
 		}
 
@@ -169,6 +170,7 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
 		{
 			bool result = true;
 			v_Sa_rekordy.field_Tak_Nie = false;
+			TableROB_Symbol.SetSource(Strings.STrim(parent.V_PLIK_ROB.Pelny_plik));
 			InitDatabase();
 			TableBrows.LoadData();
 			result = result && TableBrows.InitializeTable(true);
