@@ -602,10 +602,10 @@ namespace ZENRIVAN.Sciezki_programu_PR
 				string newEdittableSciezki_Sc_A1 = this.tableSciezki.Sc_A1;
 				TableBROWS.SelectedRow.EdittableSciezki_Sc_A1.SetTextIfDifferent(newEdittableSciezki_Sc_A1);
 				}
-				ButtonK_F4.Text = Language.Str(K_F4, format_K_F4);
-				ButtonK_F5.Text = Language.Str(K_F5, format_K_F5);
-				ButtonK_F3.Text = Language.Str(K_F3, format_K_F3);
 			}
+			ButtonK_F4.Text = Language.Str(K_F4, format_K_F4);
+			ButtonK_F5.Text = Language.Str(K_F5, format_K_F5);
+			ButtonK_F3.Text = Language.Str(K_F3, format_K_F3);
 			Runtime.UpdateActiveControl(this);
 		}
 

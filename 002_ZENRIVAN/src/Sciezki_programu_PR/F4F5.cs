@@ -2036,6 +2036,12 @@ namespace ZENRIVAN.Sciezki_programu_PR
         /// <summary>OK writes the path (user action 1, WriteCreate).</summary>
         private void ButtonOK_Click(object sender, EventArgs e)
         {
+            // A click counts only when OK is the current control: a field whose check refused
+            // the move keeps the focus, and nothing is written.
+            if (this.executionControl.CurrentControl != sender)
+            {
+                return;
+            }
             Keyboard.KeyPut(EventDefs.EventUserAction1);
             this.ProcessKeys(true);
         }
