@@ -196,7 +196,10 @@ namespace ZENRIVAN.Import_BEE_PR
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			IOImport_Parametry = new TextInputEngine(this, Strings.STrim(parent.v_Sciezka_sama.Pelny_plik) + Strings.STrim(parent.v_Plik));
 			textDataImport_Parametry_Linia = new Report_Import_Parametry_Linia(this);
+			// The unrecognised lines (Q) go to the work table of the run, which Wydruk_Raportu prints.
+			TableROB_Ogolny_z_Typem.SetSource(Strings.STrim(parent.v_Baza_ROB.Pelny_plik));
 			executionControl.ShowDialog(this);
+			TableROB_Ogolny_z_Typem.ResetSource();
 		}
 
 		public virtual bool RowLoadData(int RowNumber)
