@@ -986,6 +986,7 @@ namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR
             this.Name = "Ster";
             this.Text = "Ster";
             this.Click += new System.EventHandler(this.Ster_Click);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Ster_KeyDown);
             this.Load += new System.EventHandler(this.Ster_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1051,6 +1051,7 @@ Form
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         this.Text = "Tabela wysokości świadczeń soc";
         this.Click += new System.EventHandler(this.Tabela_wysokosci_swiadczen_PR_Click);
+        this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Tabela_wysokosci_swiadczen_PR_KeyDown);
         this.Shown += new System.EventHandler(this.Tabela_wysokosci_swiadczen_PR_Shown);
         this.ResumeLayout(false);
         this.PerformLayout();
