@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 namespace ZENRIVAN.TAB_Podmioty_PRF5
 {
 	/// <summary>
-	/// An entity from the analytics of the finance ledger: the analytic group and the contractor number. After OK (action 1, OK) Zapisz writes it with the short name and town the ledger has.
+	/// An entity from the analytics of the finance ledger: the analytic group and the contractor number. After OK (action 1, OK) a new one gets its row (LC_TAB_Podmioty) and Zapisz writes it with the short name and town the ledger has.
 	/// </summary>
 	public class Edycja : System.Windows.Forms.Form
 	{
@@ -19,6 +19,7 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 		public Brows parent;
 		public OK TaskOK;
 		public Zapisz TaskZapisz;
+		public ZENRIVAN.LC_TAB_Podmioty.LC_TAB_Podmioty ProgLC_TAB_Podmioty;
 		public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.WideLabel Labelv_Grupa;
@@ -141,6 +142,13 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 				return;
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && v_zapis)
 			{
+				// A new entity first gets its row (the group and analytic chosen), which Zapisz then fills.
+				if (!P_Modyfikacja_)
+				{
+					ProgLC_TAB_Podmioty = ZENRIVAN.LC_TAB_Podmioty.LC_TAB_Podmioty.Provide(this);
+					ProgLC_TAB_Podmioty.Run(v_Grupa.RD_analityk_P, v_Kontrahent.Konto_anal_);
+					ProcessKeys(true);
+				}
 				TaskZapisz = Zapisz.Provide(this);
 				TaskZapisz.Run();
 				if (parent.v_Sa_rekordy.Tak_Nie)
@@ -191,6 +199,8 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 				TaskOK.Terminate();
 			if (TaskZapisz != null)
 				TaskZapisz.Terminate();
+			if (ProgLC_TAB_Podmioty != null)
+				ProgLC_TAB_Podmioty.Terminate();
 			if (ProgiNacisnij_klawisz != null)
 				ProgiNacisnij_klawisz.Terminate();
 			executionControl.IsActive = false;
@@ -240,6 +250,8 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 					TaskOK.ProcessKeys(sendKeyBack);
 				if (TaskZapisz != null)
 					TaskZapisz.ProcessKeys(sendKeyBack);
+				if (ProgLC_TAB_Podmioty != null)
+					ProgLC_TAB_Podmioty.ProcessKeys(sendKeyBack);
 				if (ProgiNacisnij_klawisz != null)
 					ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack);
 				if (!executionControl.CanAcceptKeys(this, recordInitControl))

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 namespace ZENRIVAN.TAB_Podmioty_PRF5
 {
 	/// <summary>
-	/// An entity typed in without the finance ledger: the contractor number, the short name and the town. After OK (action 1, OK_1) Zapisz_1 writes it.
+	/// An entity typed in without the finance ledger: the contractor number, the short name and the town. After OK (action 1, OK_1) a new one gets its row (LC_TAB_Podmioty) and Zapisz_1 writes it.
 	/// </summary>
 	public class Edycja_bez_pow_z_FK : System.Windows.Forms.Form
 	{
@@ -19,6 +19,7 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 		public Brows parent;
 		public OK_1 TaskOK_1;
 		public Zapisz_1 TaskZapisz_1;
+		public ZENRIVAN.LC_TAB_Podmioty.LC_TAB_Podmioty ProgLC_TAB_Podmioty;
 		public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.WideLabel Labelv_Kontrahent;
@@ -202,6 +203,13 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 				return;
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && v_zapis)
 			{
+				// A new entity first gets its row (group "A", the contractor typed), which Zapisz_1 then fills.
+				if (!P_Modyfikacja_)
+				{
+					ProgLC_TAB_Podmioty = ZENRIVAN.LC_TAB_Podmioty.LC_TAB_Podmioty.Provide(this);
+					ProgLC_TAB_Podmioty.Run("A", v_Kontrahent);
+					ProcessKeys(true);
+				}
 				TaskZapisz_1 = Zapisz_1.Provide(this);
 				TaskZapisz_1.Run();
 				if (parent.v_Sa_rekordy.Tak_Nie)
@@ -252,6 +260,8 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 				TaskOK_1.Terminate();
 			if (TaskZapisz_1 != null)
 				TaskZapisz_1.Terminate();
+			if (ProgLC_TAB_Podmioty != null)
+				ProgLC_TAB_Podmioty.Terminate();
 			if (ProgiNacisnij_klawisz != null)
 				ProgiNacisnij_klawisz.Terminate();
 			executionControl.IsActive = false;
@@ -301,6 +311,8 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 					TaskOK_1.ProcessKeys(sendKeyBack);
 				if (TaskZapisz_1 != null)
 					TaskZapisz_1.ProcessKeys(sendKeyBack);
+				if (ProgLC_TAB_Podmioty != null)
+					ProgLC_TAB_Podmioty.ProcessKeys(sendKeyBack);
 				if (ProgiNacisnij_klawisz != null)
 					ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack);
 				if (!executionControl.CanAcceptKeys(this, recordInitControl))
