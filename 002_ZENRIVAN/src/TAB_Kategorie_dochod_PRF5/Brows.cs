@@ -11,7 +11,7 @@ using ZENRIVAN.Model;
 namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 {
 	/// <summary>
-	/// The income categories of the year (TAB_Kategorie_dochodow of P_Rok) with their income ranges, opened at the category the caller came with; in a choice (P_czy_slownik_) Enter gives the category back in RET_Kategoria.
+	/// The income categories of the year (TAB_Kategorie_dochodow of P_Rok) with their income ranges, opened at the category the caller came with; in a choice (P_czy_slownik_) Enter gives the category back in RET_Kategoria. The category of a range is changed in its line, F4 adds a range in a new line, F3 deletes one.
 	/// </summary>
 	public class Brows : System.Windows.Forms.Form
 	{
@@ -21,6 +21,7 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 		public TAB_Kategorie_dochod_PRF5 parent;
 		public ZENRIVAN.Model.TableTAB_Kategorie_dochodow tableTAB_Kategorie_dochodow = new ZENRIVAN.Model.TableTAB_Kategorie_dochodow();
 		public DataEngine DataSourcetableTAB_Kategorie_dochodow;
+		public ZENRIVAN.LC_TAB_Kategorie_dochodow.LC_TAB_Kategorie_dochodow ProgLC_TAB_Kategorie_dochodow;
 		private System.ComponentModel.IContainer components;
 		private BrowsTable_11 TableBrows;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
@@ -91,6 +92,7 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 		{
 			recordInitControl.Visible = false;
 			executionControl.FinalizeRecord = false;
+			v_Sa_rekordy.Tak_Nie = true;
 			ProcessKeys(true);
 		}
 
@@ -103,6 +105,26 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && parent.P_czy_slownik_ && v_Sa_rekordy.Tak_Nie)
 			{
 				parent.RET_Kategoria = (int)tableTAB_Kategorie_dochodow.Kategoria;
+			}
+			if (executionControl.IsUpdateMode)
+				tableTAB_Kategorie_dochodow.Update();
+			if (executionControl.IsCreateMode)
+			{
+				// A new range: LC_TAB_Kategorie_dochodow writes a record under the next number (with the operator and the time), and the range typed, of the year shown, goes into it.
+				ProgLC_TAB_Kategorie_dochodow = ZENRIVAN.LC_TAB_Kategorie_dochodow.LC_TAB_Kategorie_dochodow.Provide(this);
+				ProgLC_TAB_Kategorie_dochodow.Run(0L);
+				tableTAB_Kategorie_dochodow.SetWhereFilter("(LpZapisu = @LpZapisuMin)");
+				DataEngine nowy = tableTAB_Kategorie_dochodow.GetSource();
+				nowy.AddQuery("LpZapisuMin", tableTAB_Kategorie_dochodow.PrepareLpZapisu(ProgLC_TAB_Kategorie_dochodow.PRET_LpZapisu));
+				nowy.InitSource();
+				tableTAB_Kategorie_dochodow.ReadIdentity(nowy.ReadRow(0));
+				tableTAB_Kategorie_dochodow.Rok.Rok = parent.P_Rok.Rok;
+				tableTAB_Kategorie_dochodow.Update();
+				if (executionControl.RestoreCurrentMode())
+				{
+					InitDatabase();
+					TableBrows.ViewRefresh();
+				}
 			}
 		}
 
@@ -123,7 +145,7 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
@@ -140,6 +162,8 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 			if (executionControl.IsEditing && IsDirty())
 				RowFinalize();
 			TaskFinalize();
+			if (ProgLC_TAB_Kategorie_dochodow != null)
+				ProgLC_TAB_Kategorie_dochodow.Terminate();
 			TableBrows.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
@@ -245,6 +269,13 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 				tableTAB_Kategorie_dochodow.ReadOper(row);
 				tableTAB_Kategorie_dochodow.ReadDataCzas(row);
 			}
+			else
+			{
+				tableTAB_Kategorie_dochodow.Rok.Rok = 0;
+				tableTAB_Kategorie_dochodow.Kategoria = 0;
+				tableTAB_Kategorie_dochodow.Dochod_OD = 0;
+				tableTAB_Kategorie_dochodow.Dochod_DO = 0;
+			}
 			RegisterUpdateHandlers();
 			return true;
 		}
@@ -253,6 +284,8 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 		{
 			try
 			{
+				if (ProgLC_TAB_Kategorie_dochodow != null)
+					ProgLC_TAB_Kategorie_dochodow.ProcessKeys(sendKeyBack);
 				if (!executionControl.CanAcceptKeys(this, recordInitControl))
 				{
 					Keyboard.KeyClear();
@@ -349,6 +382,30 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 					}
 					key = null;
 				}
+				// F4: a new range, typed in a new first line.
+				if (Keyboard.IsEventKey(key, EventDefs.EventCreateLine))
+				{
+					if (!executionControl.IsCreateMode)
+					{
+						executionControl.SwitchToTemporaryInsert();
+						DataSourcetableTAB_Kategorie_dochodow.CreateNewRow();
+						TableBrows.FirstRow();
+						TableBrows.ViewRefresh();
+						BindControls();
+					}
+					key = null;
+				}
+				// F3: deletes the range in hand.
+				if (Keyboard.IsEventKey(key, EventDefs.EventDeleteLine))
+				{
+					if (executionControl.IsUpdateMode && v_Sa_rekordy.Tak_Nie && UserMessages.AskDelete())
+					{
+						tableTAB_Kategorie_dochodow.Delete();
+						Keyboard.KeyPut(EventDefs.EventViewRefresh);
+						Runtime.ProcessKeys();
+					}
+					key = null;
+				}
 				if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(key, this))
 					key = null;
 				key = GlobalEventHandler.HandleGlobalEvents(key);
@@ -403,6 +460,9 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok).ReadOnly = this.executionControl.IsSelectMode;
 				decimal TAB_Kategorie_dochodow_Rok_Rok = (decimal)this.tableTAB_Kategorie_dochodow.Rok.Rok;
 				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent(TAB_Kategorie_dochodow_Rok_Rok);
+				// The range of a new line is typed (after its category); a range written stays as it is.
+				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD).Enabled = ((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD).TabStop = this.executionControl.IsCreateMode;
+				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO).Enabled = ((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO).TabStop = this.executionControl.IsCreateMode;
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD).ReadOnly = this.executionControl.IsSelectMode;
 				decimal TAB_Kategorie_dochodow_Dochod_OD = this.tableTAB_Kategorie_dochodow.Dochod_OD;
 				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(TAB_Kategorie_dochodow_Dochod_OD);
