@@ -122,6 +122,9 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 				TaskEdycja.Terminate();
 			TaskEdycja = Edycja.Provide(this);
 			TaskEdycja.Run(false);
+			// The first entry of an empty list: Edycja closes the list (an Esc) only when it had rows, so here the list ends once the entry is written, and its caller opens it again.
+			if (!v_Sa_rekordy.Tak_Nie && parent.v_Modyfikacja)
+				Terminate();
 			ProcessKeys(true);
 			ProcessKeys(true);
 			return true;

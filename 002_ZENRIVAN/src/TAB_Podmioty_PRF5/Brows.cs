@@ -148,6 +148,9 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 				TaskEdycja_bez_pow_z_FK = Edycja_bez_pow_z_FK.Provide(this);
 				TaskEdycja_bez_pow_z_FK.Run(false);
 			}
+			// The first entry of an empty list: Edycja closes the list (an Esc) only when it had rows, so here the list ends once the entry is written, and its caller opens it again.
+			if (!v_Sa_rekordy.Tak_Nie && parent.v_Modyfikacja)
+				Terminate();
 			ProcessKeys(true);
 			ProcessKeys(true);
 			return true;
