@@ -140,8 +140,8 @@ namespace ZENRIVAN.Wybor_kodow_swiadczen_PROC
 		{
 			executionControl.RestoreCurrentMode();
 			tableSLOW_Rodzaje_swiadczen_socj.CreateTable();
-			// Without P_Z_Podstawowym_ the basic benefits (Czy_podstawowe) are left out of the list.
-			tableSLOW_Rodzaje_swiadczen_socj.SetWhereFilter(parent.P_Z_Podstawowym_ ? "" : "(Czy_podstawowe = @Czy_podstawoweMin)");
+			// Without P_Z_Podstawowym_ the basic benefits (Czy_podstawowe, column L1) are left out of the list.
+			tableSLOW_Rodzaje_swiadczen_socj.SetWhereFilter(parent.P_Z_Podstawowym_ ? "" : "(L1 = @Czy_podstawoweMin)");
 			tableSLOW_Rodzaje_swiadczen_socj.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSLOW_Rodzaje_swiadczen_socj.GetKey(1, true));
 			DataSourcetableSLOW_Rodzaje_swiadczen_socj = tableSLOW_Rodzaje_swiadczen_socj.GetSource();
 			if (DataSourcetableSLOW_Rodzaje_swiadczen_socj != null)
