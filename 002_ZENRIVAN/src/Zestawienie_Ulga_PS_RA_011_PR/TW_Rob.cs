@@ -203,9 +203,9 @@ namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_011_PR {
 				// The tax-free BEE amount is folded into the tax-free benefits total before the
 				// limit check. For example, 1200 plus 300 gives 1500.
 				v_Suma_SwBezPodatku.Obroty = v_Suma_SwBezPodatku.Obroty + v_Suma_BEE_Wolna_Od_Podatku.Obroty;
-				// Only an exact match with the limit runs LinkRob. With a limit of 1500, a total
-				// of 1500 runs it, while 1499.99 or 1500.01 does not.
-				if (v_LimitRok_Bez_Podatku.Obroty - v_Suma_SwBezPodatku.Obroty == 0) {
+				// Only a person over the limit (what is left of it below zero, as RA010 shows it) runs
+				// LinkRob. With a limit of 1500, a total of 1500.01 runs it, while 1500 does not.
+				if (v_LimitRok_Bez_Podatku.Obroty - v_Suma_SwBezPodatku.Obroty < 0) {
 					// Each matching row replaces TaskLinkRob, so Terminate, CloseForm and
 					// ProcessKeys reach only the latest instance.
 					TaskLinkRob = LinkRob.Provide(this);
