@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPAutoTest;
+using Xunit;
+
+namespace ZENRIVAN.Tests
+{
+	/// <summary>
+	/// The printouts of the menu Wydawnictwa, run as their menu entries run them, on persons and amounts put into
+	/// the tables; what they print is read from the file the viewer shows.
+	/// </summary>
+	public class WydawnictwaTests
+	{
+		/// <summary>An entitled person of 2026 (status ' ' employee, 'E'/'R' retiree or pensioner) in a category.</summary>
+		private static void Entitled(long number, string name, string status, long category)
+		{
+			new Model.TableTAB_OsobyUprawnione { Rok = 2026, NrEwid = number, Nazwisko_Imie = name, EmerytRencista = status, Kategoria = category }.Insert();
+		}
+
+		/// <summary>The text of the printout shown in the viewer (its file, named at the viewer's foot); the viewer is then closed.</summary>
+		private static string Printout(Form viewer)
+		{
+			string file = viewer.Controls.OfType<Label>().Single().Text;
+			viewer.Close();
+			return File.ReadAllText(file, System.Text.Encoding.UTF8);
+		}
+
+		[Fact]
+		public void RA003PrintsTheLimitsOfTheBenefitsChosenWhereTheBasicOnesAreNotOffered()
+		{
+			Gui.LogIn();
+			// TUR limited by category (category 5: 50 %, 500 since 01/01/2026); IKS a basic benefit.
+			var benefit = new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka", CzyLimitWgKategoriiZasz = true };
+			Data.Renew("SOCJALNY", "slrodzss", benefit.CreateTable);
+			benefit.Insert();
+			new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "IKS", NazwaSwiadczenia = "Karta socjalna", Czy_podstawowe = true }.Insert();
+			var limit = new Model.TableTAB_WysokoscSwiadczen { Kategoria = 5, MaxProcDofinansowania = 50, MaxKwotaDofinansowania = 500 };
+			limit.KodSwiadczenia.K_Kod_ze_slownika = "TUR";
+			limit.DataZmiany.Data_STRING = "20260101";
+			Data.Renew("SOCJALNY", "SQLtabwyss", limit.CreateTable);
+			limit.Insert();
+			Data.Renew("SOCJALNY", "SQLtabosup", new Model.TableTAB_OsobyUprawnione().CreateTable);
+			Entitled(101, "Kowalski Jan", " ", 5);
+
+			// OK (year 2026, as proposed), TUR ticked in the list of codes, Esc: the printout.
+			int stage = 0;
+			string printout = null;
+			Gui.Run(60, () => Limity_posotalych_sw_RA003.Limity_posotalych_sw_RA003.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control code = Data.Row(window, "EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia", "TUR");
+				if (stage == 0 && window.Text == "Lista pozostałych świadczeń")
+				{
+					stage = 1;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Wybór kodów świadczeń" && code != null)
+				{
+					stage = Data.Row(window, "EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia", "IKS") == null ? 2 : -1;
+					((Button)Data.Find(code, "Button_1")).PerformClick();
+				}
+				else if (stage == 2 && window.Text == "Wybór kodów świadczeń" && code != null && Data.Find(code, "Button_1").Text == "X")
+				{
+					stage = 3;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 3 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 4;
+					printout = Printout(window);
+				}
+			});
+			Assert.Equal(4, stage);
+			Assert.Contains("roku 2026", printout);
+			Assert.Matches(@"Kowalski Jan +5 +TUR Turystyka +50,00 +500,00", printout);
+		}
+
+		[Fact]
+		public void RA011ListsTheRetireeOverTheTaxFreeLimitAndLeavesOutTheOneUnderIt()
+		{
+			Gui.LogIn();
+			// The retirees' limit of 2026 is 2000; Wiśniewski used 2300 of it (BEE), Zieliński 1500.
+			var free = new Model.TableTAB_KwotySwNieopodatkowane { Rok = 2026, CzyEmerytRencista = true, KwotaWolnaOdPodatku = 2000 };
+			Data.Renew("SOCJALNY", "SQLtabkwsn", free.CreateTable);
+			free.Insert();
+			Data.Renew("SOCJALNY", "SQLtabosup", new Model.TableTAB_OsobyUprawnione().CreateTable);
+			Entitled(103, "Wisniewski Piotr", "E", 1);
+			Entitled(104, "Zielinski Adam", "R", 1);
+			Data.Renew("SOCJALNY", "SQLkudzss", new Model.TableK_UdzieloneSwiadczenia().CreateTable);
+			Data.Renew("SOCJALNY", "SQLkswuler", new Model.TableK_SwiadczDoUlgiER().CreateTable);
+			foreach (var used in new[] { Tuple.Create(1L, 103L, 2300m), Tuple.Create(2L, 104L, 1500m) })
+			{
+				var bee = new Model.TableK_SwiadczDoUlgiER { LpZapisu = used.Item1, Miesiac = 4, KodSwiadczenia = "BEE", Kwota = used.Item3, KwotaWolnaOdPodatku = used.Item3 };
+				bee.Rok.Rok = 2026;
+				bee.NrEwidencyjny.Konto_anal_ = used.Item2;
+				bee.Insert();
+			}
+
+			// "2 Emeryci i renciści", up to 12/2026, OK: the printout.
+			int stage = 0;
+			string printout = null;
+			Gui.Run(60, () => Zestawienie_Ulga_PS_RA_011_PR.Zestawienie_Ulga_PS_RA_011_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Przekroczenie limitów")
+				{
+					stage = 1;
+					Data.Find(window, "RadioPanelv_Zakres").Controls.OfType<RadioButton>().First(radio => radio.Text.StartsWith("2")).PerformClick();
+					Data.Find(window, "Editv_Mc_Miesiac").Focus();
+					new TestKeyDown("12{TAB}2026{TAB}").Execute(engine);
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 2;
+					printout = Printout(window);
+				}
+				else if (stage == 2 && window.Text == "Przekroczenie limitów")
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.Equal(2, stage);
+			Assert.Contains("Wisniewski Piotr", printout);
+			Assert.DoesNotContain("Zielinski Adam", printout);
+		}
+	}
+}
