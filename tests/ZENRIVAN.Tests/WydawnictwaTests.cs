@@ -28,6 +28,45 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
+		public void RA001ListsThePersonsEntitledInTheYearTyped()
+		{
+			Gui.LogIn();
+			Data.Renew("SOCJALNY", "SQLtabosup", new Model.TableTAB_OsobyUprawnione().CreateTable);
+			Entitled(101, "Kowalski Jan", " ", 1);
+			Entitled(102, "Nowak Anna", " ", 2);
+			new Model.TableTAB_OsobyUprawnione { Rok = 2025, NrEwid = 103, Nazwisko_Imie = "Stary Piotr", EmerytRencista = " ", Kategoria = 1 }.Insert();
+
+			// The year typed over the one proposed, OK: the printout.
+			int stage = 0;
+			string printout = null;
+			Gui.Run(60, () => Lista_upr_do_swiadc_RA001.Lista_upr_do_swiadc_RA001.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Lista uprawnionych do świadczeń")
+				{
+					stage = 1;
+					Data.Find(window, "Editv_Rok").Focus();
+					new TestKeyDown("2026{TAB}").Execute(engine);
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 2;
+					printout = Printout(window);
+				}
+				else if (stage == 2 && window.Text == "Lista uprawnionych do świadczeń")
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.Equal(2, stage);
+			Assert.Contains("w roku 2026", printout);
+			Assert.Contains("Kowalski Jan", printout);
+			Assert.Contains("Nowak Anna", printout);
+			Assert.DoesNotContain("Stary Piotr", printout);
+		}
+
+		[Fact]
 		public void RA003PrintsTheLimitsOfTheBenefitsChosenWhereTheBasicOnesAreNotOffered()
 		{
 			Gui.LogIn();
@@ -59,8 +98,11 @@ namespace ZENRIVAN.Tests
 					new TestButtonPress("&OK").Execute(engine);
 				}
 				else if (stage == 1 && window.Text == "Wybór kodów świadczeń" && code != null)
+					stage = Data.Row(window, "EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia", "IKS") == null ? 5 : -1;
+				else if (stage == 5 && code != null)
 				{
-					stage = Data.Row(window, "EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia", "IKS") == null ? 2 : -1;
+					// The tick, once the list has come up.
+					stage = 2;
 					((Button)Data.Find(code, "Button_1")).PerformClick();
 				}
 				else if (stage == 2 && window.Text == "Wybór kodów świadczeń" && code != null && Data.Find(code, "Button_1").Text == "X")
