@@ -37,7 +37,7 @@ namespace ZENRIVAN.Tests
 			// F5 changes 1-20 to 1-10 (50 %, 500), F4 adds 11-20 (after a start inside 1-10 is refused), F3 deletes it,
 			// Esc leaves the window; each key typed in the lower list, which its controller shows with ShowControl.
 			int stage = 0;
-			Gui.Run(60, () => Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(), engine =>
+			Gui.Run(60, () => { Data.TakeTimers(); Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(); }, engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (window == null)
@@ -93,6 +93,15 @@ namespace ZENRIVAN.Tests
 			});
 			Assert.Equal(8, stage);
 			Assert.Equal(new[] { "1 10 50 500" }, Data.Rows("SOCJALNY", ranges).Select(Data.Line));
+			bool? shown = null;
+			Gui.Run(60, () => { Data.TakeTimers(); Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(); }, engine =>
+			{
+				if (shown == null && Data.Find(engine.ActiveWindow, "EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania") != null)
+					shown = Data.Row(engine.ActiveWindow, "EditEmpty_Name_2", "10") != null;
+				if (shown != null)
+					LeaveRanges(engine);
+			});
+			Assert.True(shown);
 		}
 
 		/// <summary>
@@ -267,17 +276,17 @@ namespace ZENRIVAN.Tests
 					new TestKeyDown("WCZ{TAB}Wczasy pod grusza{TAB}").Execute(engine);
 					new TestButtonPress("OK").Execute(engine);
 				}
-				else if (stage == 2 && window.Text == "Rodzaje świadczeń")
+				else if (stage >= 2 && stage < 3 + 20 && window.Text == "Rodzaje świadczeń")
 				{
-					// The list the entry went into, as the user sees it after OK.
-					stage = 3;
+					// The list the entry went into, as the user sees it after OK (for two seconds at most).
+					stage = stage == 2 ? 3 : stage + 1;
 					shown = Data.Row(window, "EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia", "Wczasy pod grusza") != null;
-					TestKeyDown.Esc().Execute(engine);
+					if (shown)
+						stage = 3 + 20;
 				}
-				else if (stage == 3 && window.Text == "Rodzaje świadczeń")
+				else if (stage >= 3 + 20 && window.Text == "Rodzaje świadczeń")
 					TestKeyDown.Esc().Execute(engine);
 			});
-			Assert.Equal(3, stage);
 			Assert.True(shown, "the first entry was not shown in the list");
 		}
 	}
@@ -285,6 +294,32 @@ namespace ZENRIVAN.Tests
 	/// <summary>Rows of the tables, and keys and controls of the windows, for the tests of the dictionaries and printouts.</summary>
 	internal static class Data
 	{
+		/// <summary>
+		/// Drops the work tables left under the names iNazwa_ROB_losowy draws ("...\r0000001"): its counter starts again
+		/// when the tables are made anew, and a table of another shape must not stand under a name drawn again.
+		/// </summary>
+		public static void DropWorkTables()
+		{
+			foreach (object[] row in Rows("INFRA_ROB", "SELECT name FROM sqlite_master WHERE type = 'table'"))
+				if (System.Text.RegularExpressions.Regex.IsMatch((string)row[0], @"\\r\d{7}\s*$"))
+					new DataEngine("INFRA_ROB", "DROP TABLE " + DataEngine.MakeSafeName((string)row[0])).Execute();
+		}
+
+		/// <summary>
+		/// Mono keeps a timer started on a thread that has no window yet aside until a window is activated, and then gives
+		/// it to the thread that activates one. A program that does all its work from its first window's Shown (Tabela
+		/// wysokości świadczeń: its lower part runs there) may activate none, so the steps of Gui.Run would not come; a
+		/// window of the program's thread, made and activated first, takes them.
+		/// </summary>
+		public static void TakeTimers()
+		{
+			using (var form = new Form())
+			{
+				IntPtr handle = form.Handle;
+				form.Activate();
+			}
+		}
+
 		/// <summary>The table made if missing, then emptied.</summary>
 		public static void Renew(string database, string table, Action create)
 		{

@@ -11,8 +11,18 @@ namespace ZENRIVAN.Tests
 	/// The printouts of the menu Wydawnictwa, run as their menu entries run them, on persons and amounts put into
 	/// the tables; what they print is read from the file the viewer shows.
 	/// </summary>
-	public class WydawnictwaTests
+	public class WydawnictwaTests : IDisposable
 	{
+		public WydawnictwaTests()
+		{
+			Data.DropWorkTables();
+		}
+
+		public void Dispose()
+		{
+			Data.DropWorkTables();
+		}
+
 		/// <summary>An entitled person of 2026 (status ' ' employee, 'E'/'R' retiree or pensioner) in a category.</summary>
 		private static void Entitled(long number, string name, string status, long category)
 		{
