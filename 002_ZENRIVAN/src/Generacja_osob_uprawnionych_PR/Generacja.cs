@@ -1239,6 +1239,9 @@ public virtual bool v_Czy_Emeryt
     {
         FormStack.Stack.Add(executionControl);
         InitDatabase();
+        // No row is pending until RowInitialize arms one, so with no employee rows the
+        // RowFinalize of Terminate writes nobody.
+        executionControl.FinalizeRecord = true;
         // The whole generation runs here. Each qualifying employee row is loaded, processed and
         // written according to the mode, until RowLoadData returns false because rows are
         // exhausted or Esc was confirmed.

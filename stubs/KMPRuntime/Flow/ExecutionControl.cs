@@ -93,8 +93,7 @@ namespace KMPRuntime.Flow
 		public bool IsOnClosed { get; set; }
 		public bool DisableKeys { get; set; }
 		public bool BindControls { get; set; }
-		/// <summary>True while no row is pending: RowInitialize clears it for its row, RowFinalize sets it again.</summary>
-		public bool FinalizeRecord { get; set; } = true;
+		public bool FinalizeRecord { get; set; }
 		public bool TableWheelLock { get; set; }
 		public int CurrentDataRow { get; set; }
 		public Control CurrentControl { get; set; }
