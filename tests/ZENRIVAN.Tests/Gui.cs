@@ -71,15 +71,21 @@ namespace ZENRIVAN.Tests
 		{
 			var engine = new TestEngine();
 			Exception error = null;
+			bool late = false;
 			var thread = new Thread(() =>
 			{
-				Every(() => step(engine));
+				// A program that did not end has its windows closed, so that it does not live on into the next test.
+				Every(() => { if (!late) step(engine); else foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close(); });
 				try { program(); }
 				catch (Exception e) { error = e; }
 			}) { IsBackground = true };
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
-			Assert.True(thread.Join(TimeSpan.FromSeconds(seconds)), "the program did not end within " + seconds + " s");
+			bool ended = thread.Join(TimeSpan.FromSeconds(seconds));
+			late = !ended;
+			if (late)
+				thread.Join(TimeSpan.FromSeconds(10));
+			Assert.True(ended, "the program did not end within " + seconds + " s");
 			Assert.Null(error);
 		}
 

@@ -317,6 +317,10 @@ namespace KMPRuntime.Flow
 				if (IsTerminating && !IsActive && window.Visible)
 					window.Close();
 			};
+			// The control the user works in below: the innermost active control (a row's field inside its list).
+			Control worked = owner;
+			while (worked is ContainerControl && ((ContainerControl)worked).ActiveControl != null)
+				worked = ((ContainerControl)worked).ActiveControl;
 			FormStack.Stack.Add(this);
 			Application.Idle += ended;
 			try
@@ -330,8 +334,11 @@ namespace KMPRuntime.Flow
 				FormStack.Stack.Remove(this);
 			}
 			// The window below takes the keys again at the control it had; Mono leaves that to a window manager.
+			// That control itself: focusing its outer container would enter the first row of a list.
 			Form below = FormStack.Stack.TopForm;
-			if (below != null && below.Visible && below.ActiveControl != null && below.ActiveControl.CanFocus)
+			if (below != null && below == owner && worked != owner && !worked.IsDisposed && worked.CanFocus)
+				worked.Focus();
+			else if (below != null && below.Visible && below.ActiveControl != null && below.ActiveControl.CanFocus)
 				below.ActiveControl.Focus();
 			if (!IsTerminating && TerminateMethod != null)
 				TerminateMethod();

@@ -31,15 +31,20 @@ namespace KMPRuntime.Flow
 		// The main window to close once no task runs.
 		private static Form closing;
 
-		/// <summary>No task runs any more: a pending close of the main window, or a log-out or exit that a task queued, is done now.</summary>
+		/// <summary>No task runs any more: a pending close of the main window, or a log-out or exit that a task queued, is done now; other queued keys are dropped.</summary>
 		internal static void TasksEnded()
 		{
 			Form main = closing;
 			closing = null;
 			if (main == null)
 			{
-				if (IsGlobalEvent(Keyboard.PeekKeyBuffer()))
-					HandleGlobalEvents(Keyboard.PoolKeyBuffer());
+				// What the ended tasks queued and none of them took is for no window (the main window reads no
+				// queued keys): it is dropped, so that the next job does not get it; a log-out or exit first is done.
+				string key = Keyboard.PeekKeyBuffer();
+				while (Keyboard.PeekKeyBuffer() != null)
+					Keyboard.PoolKeyBuffer();
+				if (IsGlobalEvent(key))
+					HandleGlobalEvents(key);
 				return;
 			}
 			if (!main.IsDisposed)

@@ -74,10 +74,13 @@ namespace KMPRuntime.Lang
 			Put(KeyName(keyData), true);
 		}
 
-		/// <summary>A key the user pressed (from ProcessCmdKey): queued, and it becomes the last key.</summary>
+		/// <summary>
+		/// A key the user pressed (from ProcessCmdKey): queued, and it becomes the last key. The ProcessCmdKey of
+		/// each window and user control that holds the focused control sees the keystroke; the first of them queues it.
+		/// </summary>
 		public static void KeyPress(Keys keyData)
 		{
-			if (IsModifierOnly(keyData))
+			if (keystrokeSeen == keystroke || IsModifierOnly(keyData))
 				return;
 			keystrokeSeen = keystroke;
 			KeyPress(KeyName(keyData));
