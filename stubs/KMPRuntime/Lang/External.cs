@@ -24,6 +24,9 @@ namespace KMPRuntime.Lang
 		{
 			command = Regex.Replace(command ?? "", @"\S+", word => Files.LocalPath(word.Value));
 			bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
+			// Off Windows a .NET program (X.exe) does not start by itself: mono starts it, from the current folder as cmd does.
+			if (!windows && Regex.IsMatch(command, @"^\s*\S+\.exe(\s|$)", RegexOptions.IgnoreCase))
+				command = "mono " + command.TrimStart();
 			var start = new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh", (windows ? "/C " : "-c ") + Quote(command, windows))
 			{
 				UseShellExecute = false,
