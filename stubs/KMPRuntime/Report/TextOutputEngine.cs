@@ -47,6 +47,8 @@ namespace KMPRuntime.Report
 		private void Open()
 		{
 			if (writer != null) return;
+			// The folder of the file is made as the installer had made the program's folders on Windows.
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(fileName)));
 			writer = new StreamWriter(fileName, append, FileEncoding);
 			// Once begun, the file is only added to.
 			append = true;
