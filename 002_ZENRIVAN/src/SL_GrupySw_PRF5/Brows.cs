@@ -640,7 +640,7 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
 			this.Controls.Add(this.ButtonDefinicja);
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.ClientSize = new System.Drawing.Size(560, 330);
+			this.ClientSize = new System.Drawing.Size(632, 330);
 			this.Controls.Add(this.TableBrows);
 			this.Controls.Add(this.recordFinalizeControl);
 			this.Controls.Add(this.recordInitControl);

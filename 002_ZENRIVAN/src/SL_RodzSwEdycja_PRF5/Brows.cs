@@ -656,7 +656,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 			this.Controls.Add(this.ButtonWarunki);
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.ClientSize = new System.Drawing.Size(560, 330);
+			this.ClientSize = new System.Drawing.Size(632, 330);
 			this.Controls.Add(this.TableBrows);
 			this.Controls.Add(this.recordFinalizeControl);
 			this.Controls.Add(this.recordInitControl);

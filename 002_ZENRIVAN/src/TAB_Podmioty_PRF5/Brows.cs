@@ -629,7 +629,7 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 			this.Controls.Add(this.ButtonZmien);
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.ClientSize = new System.Drawing.Size(560, 330);
+			this.ClientSize = new System.Drawing.Size(632, 330);
 			this.Controls.Add(this.TableBrows);
 			this.Controls.Add(this.recordFinalizeControl);
 			this.Controls.Add(this.recordInitControl);
