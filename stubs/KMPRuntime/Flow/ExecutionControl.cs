@@ -166,12 +166,12 @@ namespace KMPRuntime.Flow
 		}
 
 		/// <summary>
-		/// Keys are handled while the task runs (also from inside its own key handling, where a child task
-		/// queued an event for it); not once it ends, so what it queued for the calling window stays.
+		/// Keys are handled while the task runs and is not busy with keys or a row load (DisableKeys: what it queues
+		/// then waits for the end of that handling); not once it ends, so what it queued for the calling window stays.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			return IsActive && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
+			return IsActive && !DisableKeys && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
 		}
 
 		public void FocusCurrent()
@@ -272,6 +272,8 @@ namespace KMPRuntime.Flow
 			{
 				if (FormInitMethod != null)
 					FormInitMethod();
+				if (!IsTerminating && !control.ContainsFocus)
+					control.SelectNextControl(null, true, true, true, true);
 				while (!IsTerminating && control.Parent != null && !control.IsDisposed && host.Visible)
 				{
 					Form pumped = keys.Window;
