@@ -173,5 +173,36 @@ namespace ZENRIVAN.Tests
 
 			Assert.Equal("WLACZ LOGIN", File.ReadAllText(file).Trim());
 		}
+
+		/// <summary>
+		/// inFra > iBrows INFRA shows each table's count of rows when the first table of its SQL databases, the
+		/// parameters (table 2), has a short stored name. The program's list places that table in INFRA, its class
+		/// in the social fund's database: the table is where its class keeps it.
+		/// </summary>
+		[Fact]
+		public void TableBrowserOfInfraCountsTheRowsOfTheParameters()
+		{
+			Gui.LogIn();
+			// The program's list of its tables, which Program.Main registers at the start.
+			KMPRuntime.Flow.Repository.Register(typeof(Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+			var parameters = new Model.TableADM_Parametry();
+			Clear(parameters, parameters.GetName(), parameters.GetDatabase());
+			parameters.K_TEMP.Pelny_plik = @"c:\temp\";
+			parameters.Insert();
+
+			string count = null;
+			Gui.Run(60, () => iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				Control number = window == null ? null : window.Controls.Find("Editv_NR_BAZY", true).FirstOrDefault(c => TestEngine.ShownText(c).Trim() == "2");
+				if (count == null && number != null)
+				{
+					Control rows = number.Parent.Controls["Editv_Il_Rek"];
+					count = rows.Visible ? TestEngine.ShownText(rows).Trim() : "";
+					new TestButtonPress("Koniec").Execute(engine);
+				}
+			});
+			Assert.Equal("1", count);
+		}
 	}
 }

@@ -11,7 +11,8 @@ namespace KMPRuntime.Lang
 	/// <summary>
 	/// The program's tables by number: each number names a database and a table as the program's
 	/// list of tables names it; its stored name is that of the table class (ISqlTable) whose fields
-	/// are registered under that name, else the name itself. A name given to a function (not blank)
+	/// are registered under that name, else the name itself. The class says where the table lives: one
+	/// that the list places in another database is found in the class's. A name given to a function (not blank)
 	/// stands for the stored name, as a work table kept under another name.
 	/// </summary>
 	public static class Databases
@@ -19,24 +20,29 @@ namespace KMPRuntime.Lang
 		private static readonly Dictionary<long, KeyValuePair<string, string>> tables = new Dictionary<long, KeyValuePair<string, string>>();
 		// "database|table name" -> stored name, read from the table classes on first use.
 		private static Dictionary<string, string> storedNames;
+		// table name -> database and stored name of the one class registered under it (Value null for two or more).
+		private static Dictionary<string, KeyValuePair<string, string>> homes;
 
 		/// <summary>Makes number stand for the table of database that the program's list names so (blanks around are cut).</summary>
 		private static void Register(long number, string database, string name)
 		{
 			database = Strings.STrim(database);
-			tables[number] = new KeyValuePair<string, string>(database, StoredName(database, Strings.STrim(name)));
+			string stored = StoredName(ref database, Strings.STrim(name));
+			tables[number] = new KeyValuePair<string, string>(database, stored);
 		}
 
 		/// <summary>
 		/// The stored name of the table the program names so: each table class of the loaded assemblies
 		/// is made once, one of its Register methods tells the name its fields stand under, and its
-		/// GetName() the stored name.
+		/// GetName() the stored name. When no class of database has the name, the one class that has it
+		/// elsewhere gives database too.
 		/// </summary>
-		private static string StoredName(string database, string name)
+		private static string StoredName(ref string database, string name)
 		{
 			if (storedNames == null)
 			{
 				storedNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+				homes = new Dictionary<string, KeyValuePair<string, string>>(StringComparer.OrdinalIgnoreCase);
 				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 				{
 					Type[] types;
@@ -55,13 +61,19 @@ namespace KMPRuntime.Lang
 							if (register.Name.StartsWith("Register") && register.GetParameters().Length == 1 && register.GetParameters()[0].ParameterType == typeof(FieldStack))
 								register.Invoke(table, new object[] { fields });
 						}
-						if (fields.FirstTable != null)
-							storedNames[getDatabase.Invoke(table, null) + "|" + fields.FirstTable] = (string)getName.Invoke(table, null);
+						if (fields.FirstTable == null) continue;
+						var home = new KeyValuePair<string, string>((string)getDatabase.Invoke(table, null), (string)getName.Invoke(table, null));
+						storedNames[home.Key + "|" + fields.FirstTable] = home.Value;
+						homes[fields.FirstTable] = homes.ContainsKey(fields.FirstTable) ? new KeyValuePair<string, string>() : home;
 					}
 				}
 			}
 			string stored;
-			return storedNames.TryGetValue(database + "|" + name, out stored) ? stored : name;
+			KeyValuePair<string, string> only;
+			if (storedNames.TryGetValue(database + "|" + name, out stored)) return stored;
+			if (!homes.TryGetValue(name, out only) || only.Value == null) return name;
+			database = only.Key;
+			return only.Value;
 		}
 
 		/// <summary>
