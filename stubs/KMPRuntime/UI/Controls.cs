@@ -20,8 +20,39 @@ namespace KMPRuntime.UI
 		public bool AllowBreak { get; set; } = true;
 	}
 
+	/// <summary>
+	/// A button. A press that the button could not keep the focus for (the focus it took was sent back to a
+	/// field whose check refused to let it go) does not click, as in .NET, where a button that loses the focus
+	/// while pressed forgets the press.
+	/// </summary>
 	public class WideButton : Button
 	{
+		private bool pressed, kept;
+
+		protected override void OnMouseDown(MouseEventArgs mevent)
+		{
+			pressed = true;
+			kept = Focused || !CanSelect;
+			base.OnMouseDown(mevent);
+		}
+
+		protected override void OnLostFocus(System.EventArgs e)
+		{
+			kept = false;
+			base.OnLostFocus(e);
+		}
+
+		protected override void OnMouseUp(MouseEventArgs mevent)
+		{
+			base.OnMouseUp(mevent);
+			pressed = false;
+		}
+
+		protected override void OnClick(System.EventArgs e)
+		{
+			if (!pressed || kept)
+				base.OnClick(e);
+		}
 	}
 
 	public class ExtendedCheckBox : CheckBox
