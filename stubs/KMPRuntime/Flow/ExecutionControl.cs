@@ -166,12 +166,14 @@ namespace KMPRuntime.Flow
 		}
 
 		/// <summary>
-		/// Keys are handled while the task runs and is not busy with keys or a row load (DisableKeys: what it queues
-		/// then waits for the end of that handling); not once it ends, so what it queued for the calling window stays.
+		/// Keys are handled while the task runs (also from inside its own key handling, where a child task
+		/// queued an event for it), but not from inside it once its record is finalized and before the next one
+		/// starts (FinalizeRecord): what it queued there is for the next record or, if none comes, for the calling
+		/// window; not once it ends, so what it queued for the calling window stays.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			return IsActive && !DisableKeys && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
+			return IsActive && !(DisableKeys && FinalizeRecord) && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
 		}
 
 		public void FocusCurrent()
