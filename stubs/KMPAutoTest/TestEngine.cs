@@ -31,15 +31,19 @@ namespace KMPAutoTest
 		/// <summary>How long a failing check is tried again (the window may still be coming up), in milliseconds.</summary>
 		public int CheckTimeout = 3000;
 
-		/// <summary>One line per failed script: its name, the step and what was found.</summary>
+		/// <summary>One line per failed script: its name, the step and what was found (or that it never ran).</summary>
 		public readonly List<string> Failures = new List<string>();
+
+		/// <summary>The names of the scripts that ran through to their last step.</summary>
+		public readonly List<string> Passed = new List<string>();
 
 		public Form MainForm { get; private set; }
 
 		/// <summary>
 		/// Shows the main window and runs the scripts one after another; a script stops at its first failing
 		/// step, which is reported, and the next script starts from the main window. Returns the count of
-		/// failed scripts once the last script has run; the main window is then closed.
+		/// failed scripts (those that never ran, the main window being closed, among them) once the last
+		/// script has run; the main window is then closed.
 		/// </summary>
 		public int Run(Form mainForm, Queue<TestScript> scripts)
 		{
@@ -56,7 +60,7 @@ namespace KMPAutoTest
 				Application.DoEvents();
 				Thread.Sleep(5);
 			}
-			Console.WriteLine("KMPAutoTest: {0} failed", Failures.Count);
+			Console.WriteLine("KMPAutoTest: {0} passed, {1} failed", Passed.Count, Failures.Count);
 			if (!mainForm.IsDisposed)
 				mainForm.Close();
 			return Failures.Count;
@@ -91,13 +95,22 @@ namespace KMPAutoTest
 			{
 				if (script != null)
 					Fail(step, "the main window was closed");
+				while (scripts.Count > 0)
+				{
+					string line = scripts.Dequeue().Name + ": not run, the main window was closed";
+					Failures.Add(line);
+					Console.WriteLine("KMPAutoTest: FAILED " + line);
+				}
 				done = true;
 				return;
 			}
 			if (script == null || step >= script.Steps.Count)
 			{
 				if (script != null)
+				{
+					Passed.Add(script.Name);
 					Console.WriteLine("KMPAutoTest: {0} passed", script.Name);
+				}
 				script = scripts.Count > 0 ? scripts.Dequeue() : null;
 				step = 0;
 				checkSince = DateTime.Now;
@@ -335,6 +348,7 @@ namespace KMPAutoTest
 			return matches.Count > 0;
 		}
 
+		/// <summary>An item chosen: its submenu opens with its first item selected, as the keyboard opens it; else it runs.</summary>
 		private void ChooseMenuItem(ToolStripMenuItem item)
 		{
 			selectedMenuItem = null;
@@ -342,6 +356,7 @@ namespace KMPAutoTest
 			{
 				item.ShowDropDown();
 				openMenus.Add(item);
+				MenuKey(Keys.Down, '\0');
 				return;
 			}
 			CloseMenus();

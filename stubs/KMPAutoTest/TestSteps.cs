@@ -202,7 +202,7 @@ namespace KMPAutoTest
 		}
 	}
 
-	/// <summary>The title of the active window.</summary>
+	/// <summary>The title of the active window (blanks around it left out: the program pads its titles).</summary>
 	public class TestTitleCheck : TestStep
 	{
 		private readonly string title;
@@ -214,11 +214,14 @@ namespace KMPAutoTest
 
 		public override string Execute(TestEngine engine)
 		{
-			return Compare("title", engine.Expand(title), engine.ActiveWindow.Text);
+			return Compare("title", engine.Expand(title).Trim(), (engine.ActiveWindow.Text ?? "").Trim());
 		}
 	}
 
-	/// <summary>The text of the control that has the focus (blanks around it left out).</summary>
+	/// <summary>
+	/// The text of the control that has the focus (blanks around it left out): an editor's Text, its value
+	/// in its picture without the picture's literals ("31122012" for a date shown as 31/12/2012).
+	/// </summary>
 	public class TestTextValueCheck : TestStep
 	{
 		private readonly string text;
@@ -230,7 +233,7 @@ namespace KMPAutoTest
 
 		public override string Execute(TestEngine engine)
 		{
-			return Compare("text", engine.Expand(text).Trim(), TestEngine.ShownText(engine.FocusedControl).Trim());
+			return Compare("text", engine.Expand(text).Trim(), (engine.FocusedControl.Text ?? "").Trim());
 		}
 	}
 
@@ -251,7 +254,7 @@ namespace KMPAutoTest
 
 		public override string Execute(TestEngine engine)
 		{
-			engine.Memorize(name, TestEngine.ShownText(engine.FocusedControl).Trim());
+			engine.Memorize(name, (engine.FocusedControl.Text ?? "").Trim());
 			return null;
 		}
 	}

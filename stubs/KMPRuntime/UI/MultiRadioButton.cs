@@ -81,6 +81,19 @@ namespace KMPRuntime.UI
 				buttons[0].TabStop = true;
 		}
 
+		/// <summary>The arrow keys choose the next or the previous choice of the group, as in a group of radio buttons.</summary>
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			int at = buttons.FindIndex(b => b.Focused);
+			int step = keyData == Keys.Down || keyData == Keys.Right ? 1 : keyData == Keys.Up || keyData == Keys.Left ? -1 : 0;
+			if (at < 0 || step == 0)
+				return base.ProcessDialogKey(keyData);
+			RadioButton next = buttons[(at + step + buttons.Count) % buttons.Count];
+			next.Checked = true;
+			next.Focus();
+			return true;
+		}
+
 		/// <summary>The field this group edits becomes the one being entered in its task.</summary>
 		protected override void OnEnter(EventArgs e)
 		{
