@@ -15,12 +15,14 @@ namespace KMPRuntime.UI
 
 		public event EventHandler CheckedChanged;
 
-		/// <summary>The choices, separated by commas.</summary>
+		/// <summary>The choices, separated by commas; the same choices set again leave the group (and its focus) as it is.</summary>
 		public string RadioItems
 		{
 			get { return radioItems; }
 			set
 			{
+				if (buttons.Count > 0 && radioItems == (value ?? ""))
+					return;
 				radioItems = value ?? "";
 				foreach (RadioButton button in buttons)
 					Controls.Remove(button);
