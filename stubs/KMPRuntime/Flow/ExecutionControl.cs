@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
 namespace KMPRuntime.Flow
 {
@@ -20,7 +21,48 @@ namespace KMPRuntime.Flow
 		/// <summary>One value of the current record that a search compares.</summary>
 		public delegate string SearchValue();
 
+		private static readonly KeyPreprocessor keys = new KeyPreprocessor();
+
+		/// <summary>
+		/// Mono's Application.DoEvents hands a key message straight to the focused control, without the
+		/// pre-processing (ProcessCmdKey of the control and of each control it lies in) that a message loop gives
+		/// it. The loop of ShowControl runs on DoEvents, so while it runs this filter pre-processes the keys of its
+		/// window; a window opened from there (a dialog) pre-processes its own in its own loop.
+		/// </summary>
+		private class KeyPreprocessor : IMessageFilter
+		{
+			internal Form Window;
+
+			internal KeyPreprocessor()
+			{
+				// After the keystroke counter of the key queue, which must see each key first.
+				System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Keyboard).TypeHandle);
+				if (Type.GetType("Mono.Runtime") != null)
+					Application.AddMessageFilter(this);
+			}
+
+			public bool PreFilterMessage(ref Message m)
+			{
+				if (Window == null || m.Msg < 0x100 || m.Msg > 0x106)
+					return false;
+				Control target = Control.FromChildHandle(m.HWnd);
+				if (target == null || target.FindForm() != Window)
+					return false;
+				Form pumped = Window;
+				Window = null;
+				try
+				{
+					return target.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+				}
+				finally
+				{
+					Window = pumped;
+				}
+			}
+		}
+
 		private char mode;
+		private Control previousControl;
 		private char savedMode;
 		private bool temporaryInsert;
 		private Control changeSeen;
@@ -51,11 +93,20 @@ namespace KMPRuntime.Flow
 		public bool IsOnClosed { get; set; }
 		public bool DisableKeys { get; set; }
 		public bool BindControls { get; set; }
-		public bool FinalizeRecord { get; set; }
+		/// <summary>True while no row is pending: RowInitialize clears it for its row, RowFinalize sets it again.</summary>
+		public bool FinalizeRecord { get; set; } = true;
 		public bool TableWheelLock { get; set; }
 		public int CurrentDataRow { get; set; }
 		public Control CurrentControl { get; set; }
-		public Control PreviousControl { get; set; }
+		/// <summary>
+		/// The control the focus left last (set by the fields' Validated handlers). A field of a browse's row stands
+		/// for its column: left in another row, it is that field in the row of the current record.
+		/// </summary>
+		public Control PreviousControl
+		{
+			get { return Runtime.InCurrentRow(previousControl); }
+			set { previousControl = value; }
+		}
 
 		public GUIFlowControl Flow { get; set; }
 		public NonparametricMethod FormInitMethod { get; set; }
@@ -150,7 +201,7 @@ namespace KMPRuntime.Flow
 				return;
 			refused = true;
 			bool keyboard = Control.MouseButtons == MouseButtons.None;
-			int start = from is Control ? ((Control)from).TabIndex : -1, end = to.TabIndex;
+			int start = from is Control ? Field((Control)from).TabIndex : -1, end = Field(to).TabIndex;
 			if (end > start)
 			{
 				for (int tab = start + 1; tab <= end; tab++)
@@ -166,6 +217,12 @@ namespace KMPRuntime.Flow
 			refused = false;
 		}
 
+		/// <summary>The field a control is part of: a choice of a radio group is the group, at the group's tab position.</summary>
+		private static Control Field(Control control)
+		{
+			return control.Parent is MultiRadioButton ? control.Parent : control;
+		}
+
 		/// <summary>A task window activated after its run ended takes up its dialog again.</summary>
 		public void ReinitDialog(Form form)
 		{
@@ -178,7 +235,9 @@ namespace KMPRuntime.Flow
 		/// <summary>Lets the window system run between the passes of a task's row loop; a log-out or exit waiting in the key queue is handled here.</summary>
 		public void ApplicationEvents()
 		{
-			Application.DoEvents();
+			// Not while a mouse button is held: the press being handled (a button's click) would lose its release.
+			if (Control.MouseButtons == MouseButtons.None)
+				Application.DoEvents();
 			string key = Keyboard.PeekKeyBuffer();
 			if (GlobalEventHandler.IsGlobalEvent(key))
 				GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer());
@@ -216,7 +275,10 @@ namespace KMPRuntime.Flow
 					FormInitMethod();
 				while (!IsTerminating && control.Parent != null && !control.IsDisposed && host.Visible)
 				{
+					Form pumped = keys.Window;
+					keys.Window = control.FindForm();
 					Application.DoEvents();
+					keys.Window = pumped;
 					Thread.Sleep(10);
 				}
 			}
@@ -238,6 +300,9 @@ namespace KMPRuntime.Flow
 			shown = delegate
 			{
 				window.Shown -= shown;
+				// Active before its task starts, as .NET shows a dialog; Mono activates it only once Shown has
+				// returned, which a task that runs its whole work from there (its lists inside) never does.
+				window.Activate();
 				if (FormInitMethod != null && !IsTerminating)
 					FormInitMethod();
 			};
@@ -265,6 +330,10 @@ namespace KMPRuntime.Flow
 				Application.Idle -= ended;
 				FormStack.Stack.Remove(this);
 			}
+			// The window below takes the keys again at the control it had; Mono leaves that to a window manager.
+			Form below = FormStack.Stack.TopForm;
+			if (below != null && below.Visible && below.ActiveControl != null && below.ActiveControl.CanFocus)
+				below.ActiveControl.Focus();
 			if (!IsTerminating && TerminateMethod != null)
 				TerminateMethod();
 		}
