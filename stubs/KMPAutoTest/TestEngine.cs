@@ -24,6 +24,9 @@ namespace KMPAutoTest
 		private DateTime checkSince;
 		private bool done;
 		private List<Form> formsBefore;
+		// Steps left to close the windows of a failed script (CloseOne), and the window last given an Esc.
+		private int closing;
+		private Form escaped;
 
 		/// <summary>Pause between two steps, in milliseconds, while the program's messages are handled.</summary>
 		public int StepInterval = 100;
@@ -104,6 +107,11 @@ namespace KMPAutoTest
 				done = true;
 				return;
 			}
+			if (closing > 0)
+			{
+				CloseOne();
+				return;
+			}
 			if (script == null || step >= script.Steps.Count)
 			{
 				if (script != null)
@@ -134,6 +142,9 @@ namespace KMPAutoTest
 					Fail(index, error);
 				return;
 			}
+			// A window still coming up has put the focus on none of its fields yet: the keys wait for it, as a user does.
+			if (FocusedControl == ActiveWindow && ActiveWindow != MainForm && (DateTime.Now - checkSince).TotalMilliseconds < CheckTimeout)
+				return;
 			Next();
 			string failure = Execute(testStep);
 			if (failure != null && script == current && step == index + 1)
@@ -159,7 +170,7 @@ namespace KMPAutoTest
 			}
 		}
 
-		/// <summary>Reports the failure, ends the script and closes its windows (Esc) back to the main window.</summary>
+		/// <summary>Reports the failure and ends the script; its windows are then closed (Esc) back to the main window.</summary>
 		private void Fail(int index, string error)
 		{
 			string line = string.Format("{0}, step {1}: {2}", script.Name, index, error);
@@ -167,14 +178,29 @@ namespace KMPAutoTest
 			Console.WriteLine("KMPAutoTest: FAILED " + line);
 			script = null;
 			CloseMenus();
-			for (int i = 0; i < 10 && !MainForm.IsDisposed && ActiveWindow != MainForm; i++)
+			closing = 20;
+			escaped = null;
+		}
+
+		/// <summary>
+		/// After a failure, one Esc a step on the window left open (closed outright when the Esc before did not close
+		/// it), so that the program's own work under that window goes on between two keys as it does for a user.
+		/// </summary>
+		private void CloseOne()
+		{
+			Form window = ActiveWindow;
+			if (window == MainForm || --closing == 0)
 			{
-				Form window = ActiveWindow;
-				Press(Keys.Escape, '\u001b');
-				Application.DoEvents();
-				if (window == ActiveWindow && !window.IsDisposed)
-					window.Close();
+				closing = 0;
+				return;
 			}
+			if (window == escaped)
+			{
+				window.Close();
+				return;
+			}
+			escaped = window;
+			Press(Keys.Escape, '\u001b');
 		}
 
 		/// <summary>The window the user works in: the last one shown that is still visible.</summary>
