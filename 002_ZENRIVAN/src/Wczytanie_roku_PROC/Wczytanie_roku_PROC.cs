@@ -370,7 +370,6 @@ namespace ZENRIVAN.Wczytanie_roku_PROC
 			this.ButtonOK.Name = "ButtonOK";
 			this.ButtonOK.Size = new System.Drawing.Size(72, 23);
 			this.ButtonOK.TabIndex = 5;
-			this.ButtonOK.TabStop = false;
 			this.ButtonOK.Text = "&OK";
 			this.ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click);
 			this.Controls.Add(this.ButtonOK);
