@@ -687,7 +687,7 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
             // RowInitialize clears v_Modyfikacja once it has run the browse, so the next call
             // stops here. The task therefore runs at most one row of browsing. The Esc that
             // TaskInitialize queues for an empty register is picked up by the same check.
-            bool stopRequested = !v_Modyfikacja || Keyboard.PoolEscKey();
+            bool stopRequested = executionControl.CurrentDataRow != -1 && (!v_Modyfikacja || Keyboard.PoolEscKey());
             if (executionControl.CurrentDataRow != -1)
                 if (stopRequested)
                 {
