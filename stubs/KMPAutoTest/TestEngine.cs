@@ -24,6 +24,9 @@ namespace KMPAutoTest
 		private DateTime checkSince;
 		private bool done;
 		private List<Form> formsBefore;
+		// Steps left to close the windows of a failed script (CloseOne), and the window last given an Esc.
+		private int closing;
+		private Form escaped;
 
 		/// <summary>Pause between two steps, in milliseconds, while the program's messages are handled.</summary>
 		public int StepInterval = 100;
@@ -31,15 +34,19 @@ namespace KMPAutoTest
 		/// <summary>How long a failing check is tried again (the window may still be coming up), in milliseconds.</summary>
 		public int CheckTimeout = 3000;
 
-		/// <summary>One line per failed script: its name, the step and what was found.</summary>
+		/// <summary>One line per failed script: its name, the step and what was found (or that it never ran).</summary>
 		public readonly List<string> Failures = new List<string>();
+
+		/// <summary>The names of the scripts that ran through to their last step.</summary>
+		public readonly List<string> Passed = new List<string>();
 
 		public Form MainForm { get; private set; }
 
 		/// <summary>
 		/// Shows the main window and runs the scripts one after another; a script stops at its first failing
 		/// step, which is reported, and the next script starts from the main window. Returns the count of
-		/// failed scripts once the last script has run; the main window is then closed.
+		/// failed scripts (those that never ran, the main window being closed, among them) once the last
+		/// script has run; the main window is then closed.
 		/// </summary>
 		public int Run(Form mainForm, Queue<TestScript> scripts)
 		{
@@ -56,7 +63,7 @@ namespace KMPAutoTest
 				Application.DoEvents();
 				Thread.Sleep(5);
 			}
-			Console.WriteLine("KMPAutoTest: {0} failed", Failures.Count);
+			Console.WriteLine("KMPAutoTest: {0} passed, {1} failed", Passed.Count, Failures.Count);
 			if (!mainForm.IsDisposed)
 				mainForm.Close();
 			return Failures.Count;
@@ -91,13 +98,27 @@ namespace KMPAutoTest
 			{
 				if (script != null)
 					Fail(step, "the main window was closed");
+				while (scripts.Count > 0)
+				{
+					string line = scripts.Dequeue().Name + ": not run, the main window was closed";
+					Failures.Add(line);
+					Console.WriteLine("KMPAutoTest: FAILED " + line);
+				}
 				done = true;
+				return;
+			}
+			if (closing > 0)
+			{
+				CloseOne();
 				return;
 			}
 			if (script == null || step >= script.Steps.Count)
 			{
 				if (script != null)
+				{
+					Passed.Add(script.Name);
 					Console.WriteLine("KMPAutoTest: {0} passed", script.Name);
+				}
 				script = scripts.Count > 0 ? scripts.Dequeue() : null;
 				step = 0;
 				checkSince = DateTime.Now;
@@ -121,6 +142,9 @@ namespace KMPAutoTest
 					Fail(index, error);
 				return;
 			}
+			// A window still coming up has put the focus on none of its fields yet: the keys wait for it, as a user does.
+			if (FocusedControl == ActiveWindow && ActiveWindow != MainForm && (DateTime.Now - checkSince).TotalMilliseconds < CheckTimeout)
+				return;
 			Next();
 			string failure = Execute(testStep);
 			if (failure != null && script == current && step == index + 1)
@@ -146,7 +170,7 @@ namespace KMPAutoTest
 			}
 		}
 
-		/// <summary>Reports the failure, ends the script and closes its windows (Esc) back to the main window.</summary>
+		/// <summary>Reports the failure and ends the script; its windows are then closed (Esc) back to the main window.</summary>
 		private void Fail(int index, string error)
 		{
 			string line = string.Format("{0}, step {1}: {2}", script.Name, index, error);
@@ -154,14 +178,29 @@ namespace KMPAutoTest
 			Console.WriteLine("KMPAutoTest: FAILED " + line);
 			script = null;
 			CloseMenus();
-			for (int i = 0; i < 10 && !MainForm.IsDisposed && ActiveWindow != MainForm; i++)
+			closing = 20;
+			escaped = null;
+		}
+
+		/// <summary>
+		/// After a failure, one Esc a step on the window left open (closed outright when the Esc before did not close
+		/// it), so that the program's own work under that window goes on between two keys as it does for a user.
+		/// </summary>
+		private void CloseOne()
+		{
+			Form window = ActiveWindow;
+			if (window == MainForm || --closing == 0)
 			{
-				Form window = ActiveWindow;
-				Press(Keys.Escape, '\u001b');
-				Application.DoEvents();
-				if (window == ActiveWindow && !window.IsDisposed)
-					window.Close();
+				closing = 0;
+				return;
 			}
+			if (window == escaped)
+			{
+				window.Close();
+				return;
+			}
+			escaped = window;
+			Press(Keys.Escape, '\u001b');
 		}
 
 		/// <summary>The window the user works in: the last one shown that is still visible.</summary>
@@ -335,6 +374,7 @@ namespace KMPAutoTest
 			return matches.Count > 0;
 		}
 
+		/// <summary>An item chosen: its submenu opens with its first item selected, as the keyboard opens it; else it runs.</summary>
 		private void ChooseMenuItem(ToolStripMenuItem item)
 		{
 			selectedMenuItem = null;
@@ -342,6 +382,7 @@ namespace KMPAutoTest
 			{
 				item.ShowDropDown();
 				openMenus.Add(item);
+				MenuKey(Keys.Down, '\0');
 				return;
 			}
 			CloseMenus();
