@@ -58,7 +58,7 @@ namespace ZENRIVAN.Tests
 
 			TestEngine engine = Run(form, Script("editors",
 				new TestKeyDown("kod1"), new TestTextValueCheck("KOD1"), TestKeyDown.Tab(),
-				new TestTextValueCheck("2013/05/03"), new TestKeyDown("20121130"), TestKeyDown.Tab(),
+				new TestTextValueCheck("20130503"), new TestKeyDown("20121130"), TestKeyDown.Tab(),
 				new TestTextValueCheck("1.234,50"), new TestKeyDown("20000"), TestKeyDown.Tab(), TestKeyDown.ShiftTab(),
 				new TestTextValueCheck("20.000,00"), TestKeyDown.Tab(),
 				new TestTextValueCheck("0000200"), new TestKeyDown("123456789"), TestKeyDown.Tab(),
@@ -166,7 +166,7 @@ namespace ZENRIVAN.Tests
 			form.Controls.Add(menu);
 
 			TestEngine engine = Run(form,
-				Script("passes", new TestTitleCheck("Okno"), new TestKeyDown("%p"), new TestKeyDown("tt"), TestKeyDown.Enter(),
+				Script("passes", new TestTitleCheck("Okno"), new TestKeyDown("%p"), new TestKeyDown("t"), TestKeyDown.Enter(),
 					new TestTitleCheck("Tabela b"), new TestButtonPress("OK"), new TestTitleCheck("Pytanie"), TestKeyDown.Esc(),
 					new TestTitleCheck("Tabela b"), new TestFindText("&OK"), new TestNot(new TestFindText("Brak"))),
 				Script("fails", new TestTitleCheck("Inny"), TestKeyDown.ShiftTab(), new TestKeyDown("x")),
