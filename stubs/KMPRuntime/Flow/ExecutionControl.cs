@@ -293,7 +293,7 @@ namespace KMPRuntime.Flow
 				TerminateMethod();
 		}
 
-		/// <summary>A modal window (a nested message loop) that runs the task's FormInitMethod once shown and its TerminateMethod when closed; it closes once the task has ended.</summary>
+		/// <summary>A window (pumped in a loop of its own) that runs the task's FormInitMethod once shown and its TerminateMethod when closed; it closes once the task has ended.</summary>
 		private void Show(Form window, Control content)
 		{
 			Form owner = FormStack.Stack.TopForm;
@@ -325,16 +325,61 @@ namespace KMPRuntime.Flow
 			Control worked = owner;
 			while (worked is ContainerControl && ((ContainerControl)worked).ActiveControl != null)
 				worked = ((ContainerControl)worked).ActiveControl;
+			// Modeless, so that the main window's menu and tool bar (VCR) stay usable; only the windows of the tasks
+			// below take no input while it is open. Mono disposes a modeless window when it closes: marked modal
+			// (as ShowDialog marks it), it is hidden, so its task still has it in its TerminateMethod.
+			var lower = new List<Form>();
+			foreach (ExecutionControl task in FormStack.Stack.Windows())
+			{
+				Form taskWindow = task.Form.FindForm();
+				if (taskWindow != null && taskWindow != window && taskWindow != FormStack.Stack.MainForm && taskWindow.Enabled && !lower.Contains(taskWindow))
+					lower.Add(taskWindow);
+			}
+			System.Reflection.FieldInfo modal = typeof(Form).GetField("is_modal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 			FormStack.Stack.Add(this);
 			Application.Idle += ended;
 			try
 			{
+				foreach (Form taskWindow in lower)
+					taskWindow.Enabled = false;
 				if (!window.IsDisposed && !IsTerminating)
-					window.ShowDialog(owner != null && owner.Visible && owner != window ? owner : null);
+				{
+					if (modal != null)
+						modal.SetValue(window, true);
+					// As ShowDialog does: the mouse grab of the menu item or button that started the task (whose click
+					// has not returned) is released, else the window's first click only ends it.
+					Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+					if (xplat != null)
+					{
+						object[] grab = { IntPtr.Zero, false, Rectangle.Empty };
+						xplat.GetMethod("GrabInfo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, grab);
+						if ((IntPtr)grab[0] != IntPtr.Zero)
+							xplat.GetMethod("UngrabWindow", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new[] { grab[0] });
+					}
+					window.Show(owner != null && owner.Visible && owner != window ? owner : null);
+					while (!window.IsDisposed && window.Visible)
+					{
+						Form pumped = keys.Window;
+						keys.Window = window;
+						Application.DoEvents();
+						keys.Window = pumped;
+						ended(null, EventArgs.Empty);
+						Thread.Sleep(10);
+					}
+					// Not owned once closed, as after ShowDialog: a kept window is not taken out of its owner by its finalizer.
+					if (!window.IsDisposed)
+					{
+						window.Owner = null;
+						if (modal != null)
+							modal.SetValue(window, false);
+					}
+				}
 			}
 			finally
 			{
 				Application.Idle -= ended;
+				foreach (Form taskWindow in lower)
+					taskWindow.Enabled = true;
 				FormStack.Stack.Remove(this);
 			}
 			// The window below takes the keys again at the control it had; Mono leaves that to a window manager.
