@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using KMPAutoTest;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Xunit;
+using ZENRIVAN.Model;
 
 namespace ZENRIVAN.Tests
 {
@@ -177,6 +180,84 @@ namespace ZENRIVAN.Tests
 			Assert.Contains("\"Inny\" expected, \"Tabela b\" found", engine.Failures[0]);
 			// The failed script stops at its check; the next script still runs.
 			Assert.Equal("z", typed);
+		}
+
+		[Fact]
+		public void AmountLabelsOfAnApplicationsDetailsAreALineOfTheirFontHigh()
+		{
+			// Kowalski, entitled this year and without applications: Ewidencja świadczeń opens a new one, whose Ok shows Szczegóły.
+			Gui.LogIn();
+			int year = DateTime.Today.Year;
+			foreach (ISqlTable table in new ISqlTable[] { new TableKOP(), new TableTAB_OsobyUprawnione(), new TableSLOW_Rodzaje_swiadczen_socj(), new TableK_UdzieloneSwiadczenia(), new TableTAB_NrWniosku() })
+				table.CreateTable();
+			foreach (string table in new[] { "SQLkop", "SQLtabosup", "slrodzss", "SQLkudzss", "tnrwnio" })
+				new DataEngine("SOCJALNY", "DELETE FROM " + table).Execute();
+			new TableKOP { Nr_ewidencyjny_prac_ = 101, Nazwisko = "KOWALSKI", Imie_pierwsze = "JAN", STATUS_kartoteki = "P" }.Insert();
+			new TableTAB_OsobyUprawnione { Rok = year, NrEwid = 101, Nazwisko_Imie = "KOWALSKI JAN", DataUprOd = year + "0101" }.Insert();
+			new TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "WCZ", NazwaSwiadczenia = "WCZASY LETNIE" }.Insert();
+
+			string[] amounts = { "LabelCena_swiadczenia_PLN", "LabelZaliczka", "LabelDofinansowanie", "LabelIKS", "LabelPracownik", "LabelDo_zaplaty_netto" };
+			string[] keys = { "1", "0", "1", "{TAB}" };
+			int stage = 0, ticks = 0;
+			string low = null;
+			Gui.Run(60, () => STER_Ewidencja_swiadczen_PR.STER_Ewidencja_swiadczen_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Wybór pracownika, roku i statusu" && ++ticks > 5)
+				{
+					stage = 1;
+					ticks = 0;
+					window.Controls.Find("Editv_NrEwid", true).First().Focus();
+				}
+				else if (stage == 1 && window.Text == "Wybór pracownika, roku i statusu")
+				{
+					new TestKeyDown(keys[ticks++]).Execute(engine);
+					if (ticks == keys.Length)
+						stage = 2;
+				}
+				else if (stage == 2 && window.Text == "Wybór pracownika, roku i statusu")
+				{
+					stage = 3;
+					ticks = 0;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 3 && window.Text.StartsWith("Nowy wniosek") && ++ticks > 10)
+				{
+					stage = 4;
+					window.Controls.Find("Editv_Kod_swiadczenia_K_Kod_ze_slownika", true).First().Focus();
+				}
+				else if (stage == 4 && window.Text.StartsWith("Nowy wniosek"))
+				{
+					stage = 5;
+					new TestKeyDown("WCZ{TAB}").Execute(engine);
+				}
+				else if (stage == 5 && window.Text.StartsWith("Nowy wniosek"))
+				{
+					stage = 6;
+					ticks = 0;
+					new TestButtonPress("&Ok").Execute(engine);
+				}
+				else if (stage == 6 && window.Name == "Szczegoly" && ++ticks > 5)
+				{
+					stage = 7;
+					low = string.Join(" ", amounts.Select(name => (Label)window.Controls.Find(name, true).First()).Where(label => label.Height < TextRenderer.MeasureText("Ag", label.Font).Height).Select(label => label.Name + " " + label.Height));
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 7 && window.Text == "Kartoteka świadczeń socjalnych")
+				{
+					stage = 8;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 8 && window.Text == "Wybór pracownika")
+				{
+					stage = 9;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(9, stage);
+			Assert.Equal("", low);
 		}
 	}
 }

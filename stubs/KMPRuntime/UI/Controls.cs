@@ -14,10 +14,28 @@ namespace KMPRuntime.UI
 		Point InitLocation { get; }
 	}
 
+	/// <summary>
+	/// A label. It is at least one line of its font high, as the designer's 13 px are a line of 8.25 pt on Windows:
+	/// Mono draws only whole lines of a label's text, and the font it takes for the designer's has a higher line.
+	/// </summary>
 	public class WideLabel : Label
 	{
 		/// <summary>The text may break onto further lines (as a Label of fixed size does).</summary>
 		public bool AllowBreak { get; set; } = true;
+
+		private int LineHeight { get { return TextRenderer.MeasureText("Ag", Font).Height; } }
+
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			base.SetBoundsCore(x, y, width, System.Math.Max(height, LineHeight), specified);
+		}
+
+		protected override void OnFontChanged(System.EventArgs e)
+		{
+			base.OnFontChanged(e);
+			if (Height < LineHeight)
+				Height = LineHeight;
+		}
 	}
 
 	/// <summary>
