@@ -219,7 +219,7 @@ namespace AmorCS
 				{
 					for (int i = 0; i < pkDef.Count; i++)
 					{
-						String columnName = "[" + pkDef[i].ToString() + "]";
+						String columnName = pkDef[i].ToString();
 						primaryKey[i] = dataTable.Columns[columnName];
 					}
                     // Rows.Find in the row deletion relies on this key. Any failure while setting

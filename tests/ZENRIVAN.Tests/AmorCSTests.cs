@@ -144,6 +144,45 @@ namespace ZENRIVAN.Tests
             Assert.Equal(new[] { "1 Budynki nowe", "3 Nowe" }, AmorCntrl.baza.PolDajDT_DA("select KRST, Nazwa1 from skrst order by KRST").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
         }
 
+        /// <summary>
+        /// A row typed into Browse's new-row line with a key the table already holds gets the program's own answer at
+        /// Zapisz zmiany (the database's refusal, then whether to go on), and nothing is written.
+        /// </summary>
+        [Fact]
+        public void BrowseAnswersARowWithARepeatedKeyAndWritesNothing()
+        {
+            new Skrst(2024, 1, "Budynki", "biurowe", true).Dopisz();
+            SprawdzPK.Sprawdz(new Label());
+            int step = 0;
+            string asked = "";
+            Gui.Run(30, () => new Browse("skrst", new AnalizaBazySql(AmorCntrl.baza), AmorCntrl.baza).ShowDialog(), engine =>
+            {
+                Form question = Gui.Window(f => f.Text == "Błąd" || f.Text == "Zdecyduj");
+                if (question != null)
+                {
+                    asked += question.Text + " ";
+                    question.DialogResult = question.Text == "Błąd" ? DialogResult.OK : DialogResult.No;
+                    return;
+                }
+                Form browse = Gui.Window(f => f is Browse);
+                DataGridView grid = browse == null ? null : Siatka(browse);
+                if (grid == null || step == 0 && grid.Rows.Count < 2)
+                    return;
+                switch (step++)
+                {
+                    case 0: grid.Focus(); grid.CurrentCell = grid[0, grid.NewRowIndex]; break;
+                    case 1: Wpisz(grid, "2024"); TestKeyDown.Tab().Execute(engine); break;
+                    case 2: Wpisz(grid, "1"); TestKeyDown.Tab().Execute(engine); break;
+                    case 3: Wpisz(grid, "Dubel"); TestKeyDown.Tab().Execute(engine); break;
+                    case 4: new TestButtonPress("&Zapisz zmiany").Execute(engine); break;
+                    case 5: browse.Close(); break;
+                }
+            });
+
+            Assert.Equal("Błąd Zdecyduj ", asked);
+            Assert.Equal(new[] { "1 Budynki" }, AmorCntrl.baza.PolDajDT_DA("select KRST, Nazwa1 from skrst").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
         private static DataGridView Siatka(Control control)
         {
             return control as DataGridView ?? control.Controls.Cast<Control>().Select(Siatka).FirstOrDefault(g => g != null && g.Parent is global::Infra.Formy.InfraFlexGrid);
