@@ -171,6 +171,8 @@ namespace ZENRIVAN.Import_BEE_PR
 					ProcessKeys(true);
 					if (!v_Czy_juz_byl_)
 					{
+						// 0: a new number (a miss leaves the previous person's number here).
+						v_POM_LpZapisu = 0;
 						ProgLC_K_SwiadczDoUlgiER = ZENRIVAN.LC_K_SwiadczDoUlgiER.LC_K_SwiadczDoUlgiER.Provide(this);
 						ProgLC_K_SwiadczDoUlgiER.Run(v_POM_LpZapisu);
 						v_POM_LpZapisu = ProgLC_K_SwiadczDoUlgiER.PRET_LpZapisu;
