@@ -38,18 +38,19 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
-		public void RA001ListsThePersonsEntitledInTheYearTyped()
+		public void RA001ListsThePersonsEntitledInTheYearTypedAndTheRetireesAlone()
 		{
 			Gui.LogIn();
 			Data.Renew("SOCJALNY", "SQLtabosup", new Model.TableTAB_OsobyUprawnione().CreateTable);
 			Entitled(101, "Kowalski Jan", " ", 1);
 			Entitled(102, "Nowak Anna", " ", 2);
+			Entitled(104, "Wisniewski Piotr", "E", 0);
 			new Model.TableTAB_OsobyUprawnione { Rok = 2025, NrEwid = 103, Nazwisko_Imie = "Stary Piotr", EmerytRencista = " ", Kategoria = 1 }.Insert();
 
-			// The year typed over the one proposed, OK: the printout.
+			// The year typed over the one proposed, OK: the printout; the job again, E Emeryt, OK: the retirees' printout.
 			int stage = 0;
-			string printout = null;
-			Gui.Run(60, () => Lista_upr_do_swiadc_RA001.Lista_upr_do_swiadc_RA001.Provide(null).Run(), engine =>
+			string printout = null, retirees = null;
+			Gui.Run(60, () => { Lista_upr_do_swiadc_RA001.Lista_upr_do_swiadc_RA001.Provide(null).Run(); Lista_upr_do_swiadc_RA001.Lista_upr_do_swiadc_RA001.Provide(null).Run(); }, engine =>
 			{
 				Form window = engine.ActiveWindow;
 				if (window == null)
@@ -67,13 +68,24 @@ namespace ZENRIVAN.Tests
 					printout = Printout(window);
 				}
 				else if (stage == 2 && window.Text == "Lista uprawnionych do świadczeń")
-					TestKeyDown.Esc().Execute(engine);
+				{
+					stage = 3;
+					Data.Find(window, "Editv_Status").Controls.OfType<RadioButton>().First(radio => radio.Text.StartsWith("E")).PerformClick();
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 3 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 4;
+					retirees = Printout(window);
+				}
 			});
-			Assert.Equal(2, stage);
+			Assert.Equal(4, stage);
 			Assert.Contains("w roku 2026", printout);
 			Assert.Contains("Kowalski Jan", printout);
 			Assert.Contains("Nowak Anna", printout);
 			Assert.DoesNotContain("Stary Piotr", printout);
+			Assert.Contains("Wisniewski Piotr", retirees);
+			Assert.DoesNotContain("Kowalski Jan", retirees);
 		}
 
 		[Fact]

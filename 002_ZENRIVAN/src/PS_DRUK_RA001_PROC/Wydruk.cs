@@ -627,9 +627,10 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC
 			tableROB_Ogolny_z_Typem.SetFields("id_num,Num1,String1,String2,Log1,Num2");
 			tableROB_Ogolny_z_Typem.CreateTable();
 			// Status filter for the print: 'P' keeps rows whose String2 is blank after trimming,
-			// 'E' and 'R' keep rows whose String2 equals that letter, and 'W' keeps every row. Any
-			// other status matches no row, so only the header and the footer are printed.
-			tableROB_Ogolny_z_Typem.SetWhereFilter("(((((@parent_P_Status = 'P') AND (ltrim(rtrim(String2)) = '')) OR ((@parent_P_Status = 'E') AND (String2 = 'E'))) OR ((@parent_P_Status = 'R') AND (String2 = 'R'))) OR (@parent_P_Status = 'W'))");
+			// 'E' and 'R' keep rows whose String2 is "Emeryt" or "Rencista" (as TW_Rob writes it),
+			// and 'W' keeps every row. Any other status matches no row, so only the header and the
+			// footer are printed.
+			tableROB_Ogolny_z_Typem.SetWhereFilter("(((((@parent_P_Status = 'P') AND (ltrim(rtrim(String2)) = '')) OR ((@parent_P_Status = 'E') AND (String2 = 'Emeryt'))) OR ((@parent_P_Status = 'R') AND (String2 = 'Rencista'))) OR (@parent_P_Status = 'W'))");
 			// A custom sort chosen by the user overrides the default order by the first key.
 			tableROB_Ogolny_z_Typem.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Ogolny_z_Typem.GetKey(1, true));
 			DataSourcetableROB_Ogolny_z_Typem = tableROB_Ogolny_z_Typem.GetSource();
