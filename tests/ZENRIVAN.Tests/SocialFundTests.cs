@@ -430,8 +430,10 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
-		public void DispositionIsPresentedWithItsRows()
+		public void DispositionIsPresentedWithItsRowsAndARowUntickedIsShownAgain()
 		{
+			// The tick of a row needs the right of acceptance.
+			Gui.LogIn(Const.AccessRights.PS_AKCEPT);
 			Entitled(101, "KOWALSKI JAN");
 			Entitled(102, "NOWAK ANNA");
 			Disposition();
@@ -442,6 +444,7 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
+				Control tick = Data.Find(Data.Row(window, "EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu", Rok + "/00001"), "Button_1");
 				if (stage == 0 && window.Text == "Prezentacja list wypłat" && ++ticks > 5)
 				{
 					stage = 1;
@@ -457,14 +460,20 @@ namespace ZENRIVAN.Tests
 					stage = 2;
 					new TestButtonPress("&OK").Execute(engine);
 				}
-				else if (stage == 2 && window.Text == "Lista wypłat")
+				else if (stage == 2 && window.Text == "Lista wypłat" && tick != null)
 				{
 					shown = Gui.Shows(window, "KOWALSKI JAN") && Gui.Shows(window, "NOWAK ANNA") && Gui.Shows(window, Rok + "/00003") && Gui.Shows(window, "1.000,00");
+					// The tick of the row of application 1: the list closes and comes again with the row unticked.
 					stage = 3;
+					((Button)tick).PerformClick();
+				}
+				else if (stage == 3 && window.Text == "Lista wypłat" && tick != null && tick.Text.Trim() == "")
+				{
+					stage = 4;
 					new TestButtonPress("&Koniec").Execute(engine);
 				}
 			});
-			Assert.Equal(3, stage);
+			Assert.Equal(4, stage);
 			Assert.True(shown, "the list shows the rows of the disposition");
 		}
 

@@ -158,7 +158,7 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 				}
 				TaskZaznaczOdznacz = ZaznaczOdznacz.Provide(this);
 				TaskZaznaczOdznacz.Run();
-				Terminate();
+				// The Esc it queued closes the list here, so the caller's loop doesn't take it for the user's.
 				ProcessKeys(true);
 			}
 			if (akcja == 1)
