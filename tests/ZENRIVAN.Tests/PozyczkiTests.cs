@@ -308,7 +308,7 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
-		public void FinancialCardOfAContractOpensFromTheList()
+		public void FinancialCardOfAContractOpensFromTheListWithItsButtonsCaptioned()
 		{
 			Contract("4");
 			for (int month = 1; month <= 12; month++)
@@ -320,6 +320,7 @@ namespace ZENRIVAN.Tests
 			fk.Insert();
 			int stage = 0;
 			bool card = false;
+			string captions = null;
 			Gui.Run(60, () => POZ_Kartotek_finansowa_PR.POZ_Kartotek_finansowa_PR.Provide(null).Run(), engine =>
 			{
 				Form window = engine.ActiveWindow;
@@ -339,6 +340,8 @@ namespace ZENRIVAN.Tests
 				{
 					stage = 3;
 					card = Gui.Shows(window, "Wszystkie konta");
+					// Dokumenty, Wybór konta (each shown only where it applies), Drukuj and Koniec.
+					captions = string.Join("|", new[] { "ButtonEmpty_Name_1", "ButtonEmpty_Name", "ButtonEmpty_Name_2", "ButtonEmpty_Name_3" }.Select(name => window.Controls.Find(name, true).First().Text.Trim()));
 					TestKeyDown.Esc().Execute(engine);
 				}
 				else if (stage == 3 && window != null)
@@ -346,6 +349,7 @@ namespace ZENRIVAN.Tests
 			});
 			Assert.Equal(3, stage);
 			Assert.True(card);
+			Assert.Equal("&Dokumenty|&Wybór konta|&Drukuj|&Koniec", captions);
 		}
 	}
 }

@@ -104,6 +104,11 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 		private bool DataInitialize(int RowNumber)
 		{
 			UnregisterUpdateHandlers();
+			// The captions of the buttons (BindControls shows them).
+			v_KL_Dokumenty = "&Dokumenty";
+			v_KL_Wybor_konta = "&Wybór konta";
+			v_KL_Drukuj = "&Drukuj";
+			v_Koniec = "&Koniec";
 			tableSLOW_Rodzaje_zobowiazanLink0.ResetIdentity();
 			tableROB_Kartoteka_finansowaLink5.ResetIdentity();
 			if (DataSource0tableSLOW_Rodzaje_zobowiazan != null)
