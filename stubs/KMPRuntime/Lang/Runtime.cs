@@ -60,9 +60,15 @@ namespace KMPRuntime.Lang
 				next.Activate();
 		}
 
-		/// <summary>Lets the topmost window's task handle the keys waiting in the queue.</summary>
+		/// <summary>
+		/// Lets the topmost window's task handle the keys waiting in the queue. With no job running (a VCR item
+		/// of the main window clicked while no list is open) they are for no window: dropped, as what the ended
+		/// jobs queued is, so that the next list does not get them.
+		/// </summary>
 		public static void ProcessKeys()
 		{
+			if (!FormStack.Stack.IsRunning)
+				GlobalEventHandler.TasksEnded();
 			ExecutionControl top = FormStack.Stack.Top;
 			if (top == null || top.Form == null || top.DisableKeys || !top.IsActive)
 				return;
