@@ -228,21 +228,19 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Wybór pracownika, roku i statusu" && ++ticks > 5)
+				if (stage == 0 && window.Name == "Wybor_prac_Rok_Status_F5" && ++ticks > 5)
 				{
+					// The year proposed, OK: the list of the persons entitled in it, which first asks for its index.
 					stage = 1;
 					ticks = 0;
-					Enter(window, "Editv_NrEwid");
+					new TestButtonPress("&OK").Execute(engine);
 				}
-				else if (stage == 1 && window.Text == "Wybór pracownika, roku i statusu")
+				else if (stage == 1 && window.Name == "F7_Klucz")
 				{
-					// The number, a key a step (the list of the year is looked up as it is typed).
-					string[] keys = { "1", "0", "1", "{TAB}" };
-					new TestKeyDown(keys[ticks++]).Execute(engine);
-					if (ticks == keys.Length)
-						stage = 11;
+					stage = 11;
+					new TestButtonPress("Anuluj").Execute(engine);
 				}
-				else if (stage == 11 && window.Text == "Wybór pracownika, roku i statusu")
+				else if (stage == 11 && window.Name == "BROWS_KOP" && window.Text == "Wybór pracownika")
 				{
 					stage = 2;
 					new TestButtonPress("&OK").Execute(engine);

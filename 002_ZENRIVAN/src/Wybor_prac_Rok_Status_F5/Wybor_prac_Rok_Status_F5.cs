@@ -2,17 +2,16 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 {
 	/// <summary>
-	/// Choice of the year, the employee (number of KOP, whose name is shown as it is typed) and the
-	/// status for the register of benefits. After OK (action 1, OK) the three go back in PRET_Rok,
-	/// RET_NrEwidencyjny with RET_Nazwisko_i_Imiona, and RET_Status; Anuluj (action 2) leaves the
-	/// caller's values as they were.
+	/// Choice of the employee for the register of benefits: the year and the status, then after OK
+	/// (action 1, OK) the list of the persons entitled in that year (Wybor_prac_KOP_UPR_F5), whose
+	/// choice goes back in RET_NrEwidencyjny with RET_Nazwisko_i_Imiona, with the year in PRET_Rok and
+	/// the status in RET_Status; Anuluj (action 2) leaves the caller's values as they were.
 	/// </summary>
 	public class Wybor_prac_Rok_Status_F5 : System.Windows.Forms.Form
 	{
@@ -22,14 +21,10 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 		public object parent;
 		public OK TaskOK;
 		public ZENRIVAN.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
-		public ZENRIVAN.Model.TableKOP tableKOPLink = new ZENRIVAN.Model.TableKOP();
-		private DataEngine DataSourcetableKOPLink;
+		public ZENRIVAN.Wybor_prac_KOP_UPR_F5.Wybor_prac_KOP_UPR_F5 ProgWybor_prac_KOP_UPR_F5;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.WideLabel Labelv_Rok;
 		public KMPRuntime.UI.NumberEditor Editv_Rok;
-		public KMPRuntime.UI.WideLabel Labelv_NrEwid;
-		public KMPRuntime.UI.NumberEditor Editv_NrEwid;
-		public KMPRuntime.UI.WideLabel Labelv_Nazwisko;
 		public KMPRuntime.UI.WideLabel Labelv_Status;
 		public KMPRuntime.UI.TextEditor Editv_Status;
 		public KMPRuntime.UI.WideButton ButtonOK;
@@ -124,50 +119,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			get { return Language.Str(v_Rok, format_v_Rok); }
 			set { v_Rok = Language.ValInt(value, format_v_Rok); }
 		}
-		private const string format_v_NrEwid = "##########";
-		public long field_v_NrEwid;
-		public bool isDirty_v_NrEwid;
-		public event EventHandler eventUpdate_v_NrEwid;
-		public virtual string Formatv_NrEwid {
-			get { return format_v_NrEwid; }
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual long v_NrEwid {
-			get { return field_v_NrEwid; }
-			set {
-				if (field_v_NrEwid != value) {
-					field_v_NrEwid = value;
-					isDirty_v_NrEwid = true;
-					if (eventUpdate_v_NrEwid != null)
-						eventUpdate_v_NrEwid(this, null);
-				}
-			}
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_NrEwid_String {
-			get { return Language.Str(v_NrEwid, format_v_NrEwid); }
-			set { v_NrEwid = Language.ValLong(value, format_v_NrEwid); }
-		}
-		private const string format_v_Nazwisko = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		public string field_v_Nazwisko = Language.ZeroStr("", format_v_Nazwisko);
-		public bool isDirty_v_Nazwisko;
-		public event EventHandler eventUpdate_v_Nazwisko;
-		public virtual string Formatv_Nazwisko {
-			get { return format_v_Nazwisko; }
-		}
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_Nazwisko {
-			get { return field_v_Nazwisko; }
-			set {
-				string setValue = Language.ZeroStr(value, format_v_Nazwisko);
-				if (field_v_Nazwisko != setValue) {
-					field_v_Nazwisko = setValue;
-					isDirty_v_Nazwisko = true;
-					if (eventUpdate_v_Nazwisko != null)
-						eventUpdate_v_Nazwisko(this, null);
-				}
-			}
-		}
 		private const string format_v_Status = "U";
 		public string field_v_Status = Language.ZeroStr("", format_v_Status);
 		public bool isDirty_v_Status;
@@ -219,8 +170,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			reflect.Register("RET Status", null, typeof(string), delegate () { return RET_Status; }, delegate (object val) { RET_Status = (string)val; }, delegate (object val) { field_RET_Status = (string)val; }, delegate () { return isDirty_RET_Status; });
 			reflect.Register("v Bylo OK", null, typeof(bool), delegate () { return v_Bylo_OK; }, delegate (object val) { v_Bylo_OK = (bool)val; }, delegate (object val) { field_v_Bylo_OK = (bool)val; }, delegate () { return isDirty_v_Bylo_OK; });
 			reflect.Register("v Rok", null, typeof(int), delegate () { return v_Rok; }, delegate (object val) { v_Rok = (int)val; }, delegate (object val) { field_v_Rok = (int)val; }, delegate () { return isDirty_v_Rok; });
-			reflect.Register("v NrEwid", null, typeof(long), delegate () { return v_NrEwid; }, delegate (object val) { v_NrEwid = (long)val; }, delegate (object val) { field_v_NrEwid = (long)val; }, delegate () { return isDirty_v_NrEwid; });
-			reflect.Register("v Nazwisko", null, typeof(string), delegate () { return v_Nazwisko; }, delegate (object val) { v_Nazwisko = (string)val; }, delegate (object val) { field_v_Nazwisko = (string)val; }, delegate () { return isDirty_v_Nazwisko; });
 			reflect.Register("v Status", null, typeof(string), delegate () { return v_Status; }, delegate (object val) { v_Status = (string)val; }, delegate (object val) { field_v_Status = (string)val; }, delegate () { return isDirty_v_Status; });
 		}
 
@@ -232,8 +181,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			isDirty_RET_Status = false;
 			isDirty_v_Bylo_OK = false;
 			isDirty_v_Rok = false;
-			isDirty_v_NrEwid = false;
-			isDirty_v_Nazwisko = false;
 			isDirty_v_Status = false;
 		}
 
@@ -251,8 +198,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			v_Rok = PRET_Rok.Rok;
 			if (v_Rok == 0)
 				v_Rok = KMPRuntime.Auth.Users.LoggedUserDate.Year;
-			v_NrEwid = RET_NrEwidencyjny.Konto_anal_;
-			v_Nazwisko = RET_Nazwisko_i_Imiona;
 			v_Status = RET_Status;
 			executionControl.BindControls = true;
 		}
@@ -264,43 +209,9 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			if (v_Bylo_OK)
 			{
 				PRET_Rok.Rok = v_Rok;
-				RET_NrEwidencyjny.Konto_anal_ = v_NrEwid;
-				RET_Nazwisko_i_Imiona = v_Nazwisko;
 				RET_Status = v_Status;
 			}
 			executionControl.IsActive = false;
-		}
-
-		/// <summary>
-		/// The name of the employee of the number typed (KOP); empty when there is none.
-		/// </summary>
-		private void LookupNazwisko()
-		{
-			if (DataSourcetableKOPLink == null)
-				return;
-			DataSourcetableKOPLink.AddQuery("Nr_ewidencyjny_prac_Min", tableKOPLink.PrepareNr_ewidencyjny_prac_(v_NrEwid));
-			DataSourcetableKOPLink.ReinitSource();
-			tableKOPLink.ResetIdentity();
-			if (DataSourcetableKOPLink.HasRow(0))
-			{
-				System.Data.DataRowView row = DataSourcetableKOPLink.ReadRow(0);
-				tableKOPLink.ReadIdentity(row);
-				tableKOPLink.ReadNazwisko(row);
-				tableKOPLink.ReadImie_pierwsze(row);
-				tableKOPLink.ReadImie_drugie(row);
-				v_Nazwisko = Strings.STrim(tableKOPLink.Nazwisko) + " " + Strings.STrim(tableKOPLink.Imie_pierwsze) + " " + Strings.STrim(tableKOPLink.Imie_drugie);
-			}
-			else
-				v_Nazwisko = "";
-		}
-
-		private void InitDatabase()
-		{
-			tableKOPLink.SetFields("Nr_ewidencyjny_prac_,Nazwisko,Imie_pierwsze,Imie_drugie");
-			tableKOPLink.CreateTable();
-			tableKOPLink.SetWhereFilter("(Nr_ewidencyjny_prac_ = @Nr_ewidencyjny_prac_Min)");
-			tableKOPLink.SetOrder(tableKOPLink.GetKey(1, true));
-			DataSourcetableKOPLink = tableKOPLink.GetSource();
 		}
 
 		public virtual void EventCustomActivationUser_Action_1()
@@ -326,6 +237,14 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
 			executionControl.ShowDialog(this);
+			if (!v_Bylo_OK)
+				return;
+			ProgWybor_prac_KOP_UPR_F5 = ZENRIVAN.Wybor_prac_KOP_UPR_F5.Wybor_prac_KOP_UPR_F5.Provide(this);
+			ProgWybor_prac_KOP_UPR_F5.Run((int?)PRET_Rok.Rok, (long?)RET_NrEwidencyjny.Konto_anal_, RET_Nazwisko_i_Imiona, RET_Status);
+			PRET_Rok.Rok = ProgWybor_prac_KOP_UPR_F5.P_Rok.Rok;
+			RET_NrEwidencyjny.Konto_anal_ = ProgWybor_prac_KOP_UPR_F5.RET_Nr_Ewidencyjny.Konto_anal_;
+			RET_Nazwisko_i_Imiona = ProgWybor_prac_KOP_UPR_F5.RET_Nazwisko_i_Imiona;
+			RET_Status = ProgWybor_prac_KOP_UPR_F5.PRET_Status_wyboru;
 		}
 
 		public virtual void Run(int? ParamPRET_Rok, long? ParamRET_NrEwidencyjny, string ParamRET_Nazwisko_i_Imiona)
@@ -356,8 +275,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 				ProgiNacisnij_klawisz.Terminate();
 			executionControl.IsActive = false;
 			CloseForm();
-			DataSourcetableKOPLink = null;
-			tableKOPLink.ResetIdentity();
 		}
 
 		protected override void OnClosed(EventArgs e)
@@ -458,27 +375,21 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 		private void InitializeForm()
 		{
 			TaskInitialize();
-			InitDatabase();
 			RowLoadData(0);
 			executionControl.ExecuteFlow(this, null, ActiveControl);
 			BindControls();
 		}
 
 		/// <summary>
-		/// Leaving the number: the employee must be in KOP (Esc passes).
+		/// Leaving the year: a year before 2000 is refused (Esc passes).
 		/// </summary>
 		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
 		{
-			if (tabIndex == Editv_NrEwid.TabIndex + 1 && direction)
+			if (tabIndex == Editv_Rok.TabIndex + 1 && direction && v_Rok < 2000 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 			{
-				LookupNazwisko();
-				BindControls();
-				if (Strings.StrEquals(v_Nazwisko, "") && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
-				{
-					FormStack.Stack.MainHandlers.SetStatusMessage("Brak pracownika o numerze " + v_NrEwid);
-					Runtime.Focus(Editv_NrEwid);
-					return false;
-				}
+				FormStack.Stack.MainHandlers.SetStatusMessage("Wpisz poprawnie rok !!!");
+				Runtime.Focus(Editv_Rok);
+				return false;
 			}
 			return true;
 		}
@@ -488,8 +399,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			if (executionControl == null || !executionControl.BindControls)
 				return;
 			Editv_Rok.SetValueIfDifferent(v_Rok);
-			Editv_NrEwid.SetValueIfDifferent(v_NrEwid);
-			Labelv_Nazwisko.Text = v_Nazwisko;
 			Editv_Status.SetTextIfDifferent(v_Status);
 			Runtime.UpdateActiveControl(this);
 		}
@@ -499,15 +408,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			if (executionControl.BindControls && Editv_Rok.IsUserModified)
 				v_Rok = (int)Editv_Rok.Value;
 			executionControl.PreviousControl = Editv_Rok;
-			executionControl.CurrentControl = ActiveControl;
-			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
-		}
-
-		private void Editv_NrEwid_Validated(object sender, EventArgs e)
-		{
-			if (executionControl.BindControls && Editv_NrEwid.IsUserModified)
-				v_NrEwid = (long)Editv_NrEwid.Value;
-			executionControl.PreviousControl = Editv_NrEwid;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
 		}
@@ -523,6 +423,9 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 
 		private void ButtonOK_Click(object sender, EventArgs e)
 		{
+			// A press that the year's check refuses (a year before 2000) does nothing: the year stays in its field.
+			if (!PerformGUI(Editv_Rok.TabIndex + 1, true, true))
+				return;
 			if (executionControl.PreviousControl != null)
 				Runtime.Focus(executionControl.PreviousControl);
 			executionControl.SetReentryToPreviousControl();
@@ -531,6 +434,9 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 
 		private void ButtonAnuluj_Click(object sender, EventArgs e)
 		{
+			// A press that the year's check refuses (a year before 2000) does nothing: the year stays in its field.
+			if (!PerformGUI(Editv_Rok.TabIndex + 1, true, true))
+				return;
 			if (executionControl.PreviousControl != null)
 				Runtime.Focus(executionControl.PreviousControl);
 			executionControl.SetReentryToPreviousControl();
@@ -558,9 +464,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 		{
 			this.Labelv_Rok = new KMPRuntime.UI.WideLabel();
 			this.Editv_Rok = new KMPRuntime.UI.NumberEditor();
-			this.Labelv_NrEwid = new KMPRuntime.UI.WideLabel();
-			this.Editv_NrEwid = new KMPRuntime.UI.NumberEditor();
-			this.Labelv_Nazwisko = new KMPRuntime.UI.WideLabel();
 			this.Labelv_Status = new KMPRuntime.UI.WideLabel();
 			this.Editv_Status = new KMPRuntime.UI.TextEditor();
 			this.ButtonOK = new KMPRuntime.UI.WideButton();
@@ -569,7 +472,6 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
 			this.SuspendLayout();
 			this.Editv_Rok.Maximum = 9999m;
-			this.Editv_NrEwid.Maximum = 9999999999m;
 			this.Labelv_Rok.Location = new System.Drawing.Point(10, 14);
 			this.Labelv_Rok.Size = new System.Drawing.Size(110, 18);
 			this.Labelv_Rok.Text = "Rok:";
@@ -580,23 +482,10 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			this.Editv_Rok.Validated += new System.EventHandler(this.Editv_Rok_Validated);
 			this.Controls.Add(this.Labelv_Rok);
 			this.Controls.Add(this.Editv_Rok);
-			this.Labelv_NrEwid.Location = new System.Drawing.Point(10, 42);
-			this.Labelv_NrEwid.Size = new System.Drawing.Size(110, 18);
-			this.Labelv_NrEwid.Text = "Nr ewidencyjny:";
-			this.Editv_NrEwid.Location = new System.Drawing.Point(130, 40);
-			this.Editv_NrEwid.Name = "Editv_NrEwid";
-			this.Editv_NrEwid.Size = new System.Drawing.Size(90, 20);
-			this.Editv_NrEwid.TabIndex = 2;
-			this.Editv_NrEwid.Validated += new System.EventHandler(this.Editv_NrEwid_Validated);
-			this.Controls.Add(this.Labelv_NrEwid);
-			this.Controls.Add(this.Editv_NrEwid);
-			this.Labelv_Nazwisko.Location = new System.Drawing.Point(130, 64);
-			this.Labelv_Nazwisko.Size = new System.Drawing.Size(300, 18);
-			this.Controls.Add(this.Labelv_Nazwisko);
-			this.Labelv_Status.Location = new System.Drawing.Point(10, 88);
+			this.Labelv_Status.Location = new System.Drawing.Point(10, 42);
 			this.Labelv_Status.Size = new System.Drawing.Size(110, 18);
 			this.Labelv_Status.Text = "Status:";
-			this.Editv_Status.Location = new System.Drawing.Point(130, 86);
+			this.Editv_Status.Location = new System.Drawing.Point(130, 40);
 			this.Editv_Status.Name = "Editv_Status";
 			this.Editv_Status.Size = new System.Drawing.Size(30, 20);
 			this.Editv_Status.TabIndex = 3;
@@ -604,16 +493,15 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			this.Controls.Add(this.Labelv_Status);
 			this.Controls.Add(this.Editv_Status);
 			this.ButtonOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.ButtonOK.Location = new System.Drawing.Point(130, 112);
+			this.ButtonOK.Location = new System.Drawing.Point(130, 70);
 			this.ButtonOK.Name = "ButtonOK";
 			this.ButtonOK.Size = new System.Drawing.Size(72, 23);
 			this.ButtonOK.TabIndex = 5;
-			this.ButtonOK.TabStop = false;
 			this.ButtonOK.Text = "&OK";
 			this.ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click);
 			this.Controls.Add(this.ButtonOK);
 			this.ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.ButtonAnuluj.Location = new System.Drawing.Point(210, 112);
+			this.ButtonAnuluj.Location = new System.Drawing.Point(210, 70);
 			this.ButtonAnuluj.Name = "ButtonAnuluj";
 			this.ButtonAnuluj.Size = new System.Drawing.Size(72, 23);
 			this.ButtonAnuluj.TabIndex = 6;
@@ -630,13 +518,13 @@ namespace ZENRIVAN.Wybor_prac_Rok_Status_F5
 			this.Controls.Add(this.recordFinalizeControl);
 			this.Controls.Add(this.recordInitControl);
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.ClientSize = new System.Drawing.Size(440, 150);
+			this.ClientSize = new System.Drawing.Size(300, 105);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.KeyPreview = true;
 			this.Name = "Wybor_prac_Rok_Status_F5";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			this.Text = "Wybór pracownika, roku i statusu";
+			this.Text = "Wybór pracownika";
 			this.Click += new System.EventHandler(this.Wybor_prac_Rok_Status_F5_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
