@@ -54,7 +54,7 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Lista uprawnionych do świadczeń")
+				if (stage == 0 && window.Text == "Wykaz osób uprawnionych")
 				{
 					stage = 1;
 					Data.Find(window, "Editv_Rok").Focus();
@@ -66,7 +66,7 @@ namespace ZENRIVAN.Tests
 					stage = 2;
 					printout = Printout(window);
 				}
-				else if (stage == 2 && window.Text == "Lista uprawnionych do świadczeń")
+				else if (stage == 2 && window.Text == "Wykaz osób uprawnionych")
 					TestKeyDown.Esc().Execute(engine);
 			});
 			Assert.Equal(2, stage);

@@ -25,7 +25,7 @@ namespace ZENRIVAN.Lista_upr_do_swiadc_RA001
 		private const string format_v_Status = "U";
 		public string field_v_Status = Language.ZeroStr("", format_v_Status);
 		public bool isDirty_v_Status;
-		public string[] range_v_Status = { "W Wszyscy", "P Pracownik", "E Emeryt", "R Rencista" };
+		public string[] range_v_Status = { "Wszyscy", "Pracownik", "Emeryt", "Rencista" };
 		private const string format_v_Indeks = "#";
 		public int field_v_Indeks;
 		public bool isDirty_v_Indeks;
@@ -66,13 +66,13 @@ namespace ZENRIVAN.Lista_upr_do_swiadc_RA001
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Status { get { return field_v_Status; } set { if (field_v_Status != Language.ZeroStr(value, format_v_Status)) { field_v_Status = Language.ZeroStr(value, format_v_Status); isDirty_v_Status = true; } } }
 		/// <summary>
-		/// The item of range_v_Status whose code (its first word) is the value.
+		/// The item of range_v_Status whose code (its first letter) is the value.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_Status_String
 		{
-			get { return Array.Find(range_v_Status, item => Strings.StrEquals(item.Split(' ')[0], Strings.STrim(Language.Str(v_Status, format_v_Status)))) ?? ""; }
-			set { string code = Strings.STrim(value).Split(' ')[0]; v_Status = code; }
+			get { return Array.Find(range_v_Status, item => Strings.StrEquals(Strings.SSubstring(item, 1, 1), Strings.STrim(Language.Str(v_Status, format_v_Status)))) ?? ""; }
+			set { v_Status = Strings.SSubstring(Strings.STrim(value), 1, 1); }
 		}
 		public virtual string Formatv_Indeks { get { return format_v_Indeks; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -274,6 +274,12 @@ namespace ZENRIVAN.Lista_upr_do_swiadc_RA001
 				ProcessKeys(false);
 				return true;
 			}
+			// Enter goes on to the next field, as Tab does; on a button it presses the button.
+			if (keyData == Keys.Enter && !(ActiveControl is IButtonControl))
+			{
+				SelectNextControl(ActiveControl, true, true, true, true);
+				return true;
+			}
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
@@ -333,14 +339,13 @@ namespace ZENRIVAN.Lista_upr_do_swiadc_RA001
 			Controls.Add(ButtonOK);
 			Controls.Add(ButtonAnuluj);
 			Controls.Add(recordInitControl);
-			AcceptButton = ButtonOK;
 			BackColor = SystemColors.ButtonFace;
 			ClientSize = new Size(390, y + 45);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			Name = "Lista_upr_do_swiadc_RA001";
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterParent;
-			Text = "Lista uprawnionych do świadczeń";
+			Text = "Wykaz osób uprawnionych";
 			ResumeLayout(false);
 			PerformLayout();
 		}
