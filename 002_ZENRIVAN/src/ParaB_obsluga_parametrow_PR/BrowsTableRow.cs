@@ -149,7 +149,7 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
             this.EdittableROB_Symbol_Symbol.ReadOnly = true;
             this.EdittableROB_Symbol_Symbol.Size = new System.Drawing.Size(85, 18);
             this.EdittableROB_Symbol_Symbol.TabIndex = 5;
-            this.EdittableROB_Symbol_Symbol.TabStop = true;
+            this.EdittableROB_Symbol_Symbol.TabStop = false;
             this.EdittableROB_Symbol_Symbol.Enter += new System.EventHandler(this.Edit_Enter);
             this.EdittableROB_Symbol_Symbol.Validated += new System.EventHandler(this.Edit_Validated);
             // 
@@ -157,7 +157,6 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
             // 
             this.EditOpis.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.EditOpis.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EditOpis.Enabled = false;
             this.EditOpis.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.EditOpis.ForeColor = System.Drawing.SystemColors.WindowText;
             this.EditOpis.Location = new System.Drawing.Point(106, 3);
@@ -166,7 +165,7 @@ namespace ZENRIVAN.ParaB_obsluga_parametrow_PR
             this.EditOpis.ReadOnly = true;
             this.EditOpis.Size = new System.Drawing.Size(480, 18);
             this.EditOpis.TabIndex = 20;
-            this.EditOpis.TabStop = false;
+            this.EditOpis.TabStop = true;
             this.EditOpis.Enter += new System.EventHandler(this.Edit_Enter);
             this.EditOpis.Validated += new System.EventHandler(this.Edit_Validated);
             // 
