@@ -113,7 +113,7 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
 		}
 
 		/// <summary>
-		/// F4 / Nowy: a new entry (Edycja).
+		/// F4 / Dopisz: a new entry (Edycja).
 		/// </summary>
 		public virtual bool EventCustomKeyF4()
 		{
@@ -599,7 +599,7 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
 			this.ButtonNowy.Size = new System.Drawing.Size(72, 23);
 			this.ButtonNowy.TabIndex = 2;
 			this.ButtonNowy.TabStop = false;
-			this.ButtonNowy.Text = "&Nowy";
+			this.ButtonNowy.Text = "&Dopisz";
 			this.ButtonNowy.Click += new System.EventHandler(this.ButtonNowy_Click);
 			this.Controls.Add(this.ButtonNowy);
 			this.ButtonZmien.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
@@ -632,7 +632,7 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
 			this.Name = "Brows";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-			this.Text = "Ilość świadczeń";
+			this.Text = "Limit ilosci świadczen";
 			this.Click += new System.EventHandler(this.Brows_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
