@@ -194,7 +194,7 @@ namespace ZENRIVAN.Tests
 			}
 			AddThroughDialog(() => SL_GrupySw_PRF5.SL_GrupySw_PRF5.Provide(null).Run(), "Grupy świadczeń", "Grupa świadczeń", "GR1", "Grupa testowa", "");
 			// A new period follows on from today, as the dialog proposes it.
-			AddThroughDialog(() => SL_BudzetOkresy_PRF5.SL_BudzetOkresy_PRF5.Provide(null).Run(), "Okresy budżetowe", "Dopisz okres", "", "");
+			AddThroughDialog(() => SL_BudzetOkresy_PRF5.SL_BudzetOkresy_PRF5.Provide(null).Run(), "Okresy budżetowe FŚS", "Dopisz okres", "", "");
 
 			var group = new DataEngine(groups.GetDatabase(), "SELECT NazwaGrupy FROM " + DataEngine.MakeSafeName(groups.GetName()) + " WHERE KodGrupy = @code");
 			group.AddKnown("code", "GR1");

@@ -616,7 +616,7 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5
 			this.Name = "Brows";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-			this.Text = "Okresy budżetowe";
+			this.Text = "Okresy budżetowe FŚS";
 			this.Click += new System.EventHandler(this.Brows_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
