@@ -265,7 +265,7 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Rodzaje świadczeń")
+				if (stage == 0 && window.Text == "Słownik rodzajów świadczeń")
 				{
 					stage = 1;
 					TestKeyDown.F4().Execute(engine);
@@ -276,7 +276,7 @@ namespace ZENRIVAN.Tests
 					new TestKeyDown("WCZ{TAB}Wczasy pod grusza{TAB}").Execute(engine);
 					new TestButtonPress("OK").Execute(engine);
 				}
-				else if (stage >= 2 && stage < 3 + 20 && window.Text == "Rodzaje świadczeń")
+				else if (stage >= 2 && stage < 3 + 20 && window.Text == "Słownik rodzajów świadczeń")
 				{
 					// The list the entry went into, as the user sees it after OK (for two seconds at most).
 					stage = stage == 2 ? 3 : stage + 1;
@@ -284,7 +284,7 @@ namespace ZENRIVAN.Tests
 					if (shown)
 						stage = 3 + 20;
 				}
-				else if (stage >= 3 + 20 && window.Text == "Rodzaje świadczeń")
+				else if (stage >= 3 + 20 && window.Text == "Słownik rodzajów świadczeń")
 					TestKeyDown.Esc().Execute(engine);
 			});
 			Assert.True(shown, "the first entry was not shown in the list");

@@ -666,7 +666,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 			this.Name = "Brows";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-			this.Text = "Rodzaje świadczeń";
+			this.Text = "Słownik rodzajów świadczeń";
 			this.Click += new System.EventHandler(this.Brows_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
