@@ -248,7 +248,7 @@ namespace ZENRIVAN.Tests
 					stage = 1;
 					new TestButtonPress("OK").Execute(engine);
 				}
-				else if (stage == 1 && title.StartsWith("Obsługa umów za rok"))
+				else if (stage == 1 && title.StartsWith("Ewidencja umów za rok"))
 				{
 					stage = 2;
 					new TestButtonPress("Akceptacja").Execute(engine);
@@ -263,7 +263,7 @@ namespace ZENRIVAN.Tests
 					stage = 4;
 					new TestButtonPress("OK").Execute(engine);
 				}
-				else if (stage == 4 && title.StartsWith("Obsługa umów za rok") && Gui.Shows(window, "faza realizacji"))
+				else if (stage == 4 && title.StartsWith("Ewidencja umów za rok") && Gui.Shows(window, "faza realizacji"))
 				{
 					stage = 5;
 					TestKeyDown.Esc().Execute(engine);

@@ -228,7 +228,7 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-			Text = "Obsługa umów za rok " + Language.Str(parent.parent.v_Rok.Rok, "####");
+			Text = "Ewidencja umów za rok " + Language.Str(parent.parent.v_Rok.Rok, "####");
 			executionControl.ShowDialog(this);
 		}
 
