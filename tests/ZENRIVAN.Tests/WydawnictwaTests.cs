@@ -55,7 +55,7 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Lista uprawnionych do świadczeń")
+				if (stage == 0 && window.Text == "Wykaz osób uprawnionych")
 				{
 					stage = 1;
 					Data.Find(window, "Editv_Rok").Focus();
@@ -67,7 +67,7 @@ namespace ZENRIVAN.Tests
 					stage = 2;
 					printout = Printout(window);
 				}
-				else if (stage == 2 && window.Text == "Lista uprawnionych do świadczeń")
+				else if (stage == 2 && window.Text == "Wykaz osób uprawnionych")
 				{
 					stage = 3;
 					Data.Find(window, "Editv_Status").Controls.OfType<RadioButton>().First(radio => radio.Text.StartsWith("E")).PerformClick();
