@@ -197,7 +197,6 @@ namespace ZENRIVAN.Tests
 			new TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "WCZ", NazwaSwiadczenia = "WCZASY LETNIE" }.Insert();
 
 			string[] amounts = { "LabelCena_swiadczenia_PLN", "LabelZaliczka", "LabelDofinansowanie", "LabelIKS", "LabelPracownik", "LabelDo_zaplaty_netto" };
-			string[] keys = { "1", "0", "1", "{TAB}" };
 			int stage = 0, ticks = 0;
 			string low = null;
 			Gui.Run(60, () => STER_Ewidencja_swiadczen_PR.STER_Ewidencja_swiadczen_PR.Provide(null).Run(), engine =>
@@ -205,19 +204,18 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Wybór pracownika, roku i statusu" && ++ticks > 5)
+				if (stage == 0 && window.Name == "Wybor_prac_Rok_Status_F5" && ++ticks > 5)
 				{
+					// The year proposed, OK: the list of the persons entitled in it, which first asks for its index.
 					stage = 1;
-					ticks = 0;
-					window.Controls.Find("Editv_NrEwid", true).First().Focus();
+					new TestButtonPress("&OK").Execute(engine);
 				}
-				else if (stage == 1 && window.Text == "Wybór pracownika, roku i statusu")
+				else if (stage == 1 && window.Name == "F7_Klucz")
 				{
-					new TestKeyDown(keys[ticks++]).Execute(engine);
-					if (ticks == keys.Length)
-						stage = 2;
+					stage = 2;
+					new TestButtonPress("Anuluj").Execute(engine);
 				}
-				else if (stage == 2 && window.Text == "Wybór pracownika, roku i statusu")
+				else if (stage == 2 && window.Name == "BROWS_KOP")
 				{
 					stage = 3;
 					ticks = 0;
