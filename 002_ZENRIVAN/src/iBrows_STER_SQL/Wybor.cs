@@ -641,7 +641,7 @@ namespace ZENRIVAN.iBrows_STER_SQL
 			if (executionControl == null || !executionControl.BindControls) {
 				return;
 			}
-			Text = "Tabele " + (parent.parent.v_Czy_SQL_ ? " - SQL" : "");
+			Text = "WYKAZ WSZYSTKICH BAZ" + (parent.parent.v_Czy_SQL_ ? " - SQL" : "");
 			if (TableWybor.SelectedRow != null) {
 				string mark = Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 200, 1), "T") ? "==>" : "   ";
 				TableWybor.SelectedRow.EditEmpty_Name.SetTextIfDifferent(mark);
