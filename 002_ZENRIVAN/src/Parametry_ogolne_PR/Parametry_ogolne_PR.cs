@@ -13,7 +13,8 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 	/// <summary>
 	/// The general parameters (Parametry, period 0) that the programs read: the payroll (BAZA_KP) and ledger (BAZA_FK)
 	/// databases, the bank account (KONTOBANK), the cash desk note (INFOKASA) and the date the age for an event is
-	/// counted at (ZDARZ_WIEK). They are read at the start and written after OK.
+	/// counted at (ZDARZ_WIEK), and the FK group of the rent corrections (grFKdoKorCzynsz), whose accounts Tablica
+	/// powiązań z kartoteką księgową offers. They are read at the start and written after OK.
 	/// </summary>
 	public class Parametry_ogolne_PR : Form
 	{
@@ -37,6 +38,9 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 		public int field_v_ZdarzWiek;
 		public bool isDirty_v_ZdarzWiek;
 		public string[] range_v_ZdarzWiek = { "1 Termin wypłaty", "2 Termin wpłat pracownika" };
+		private const string format_v_GrupaFK = "U";
+		public string field_v_GrupaFK = Language.ZeroStr("", format_v_GrupaFK);
+		public bool isDirty_v_GrupaFK;
 		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
@@ -45,12 +49,14 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 		public ZENRIVAN.PAR_Odczyt_Num_PROC.PAR_Odczyt_Num_PROC ProgPAR_Odczyt_Num_PROC;
 		public ZENRIVAN.PAR_Zapis_String_PROC.PAR_Zapis_String_PROC ProgPAR_Zapis_String_PROC;
 		public ZENRIVAN.PAR_Zapis_Num_PROC.PAR_Zapis_Num_PROC ProgPAR_Zapis_Num_PROC;
+		public ZENRIVAN.Grupy_analityk_ALL_F5.Grupy_analityk_ALL_F5 ProgGrupy_analityk_ALL_F5;
 		private System.ComponentModel.IContainer components = null;
 		public TextEditor Editv_Baza_KP;
 		public TextEditor Editv_Baza_FK;
 		public TextEditor Editv_KontoBankowe;
 		public TextEditor Editv_InfoOKasie;
 		public MultiRadioButton Editv_ZdarzWiek;
+		public TextEditor Editv_GrupaFK;
 		public WideButton ButtonOK;
 		public WideButton ButtonAnuluj;
 		public CursorParkControl recordInitControl;
@@ -92,6 +98,9 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			get { return Array.Find(range_v_ZdarzWiek, item => Strings.StrEquals(item.Split(' ')[0], Strings.STrim(Language.Str(v_ZdarzWiek, format_v_ZdarzWiek)))) ?? ""; }
 			set { string code = Strings.STrim(value).Split(' ')[0]; v_ZdarzWiek = Language.ValInt(code, format_v_ZdarzWiek); }
 		}
+		public virtual string Formatv_GrupaFK { get { return format_v_GrupaFK; } }
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_GrupaFK { get { return field_v_GrupaFK; } set { if (field_v_GrupaFK != Language.ZeroStr(value, format_v_GrupaFK)) { field_v_GrupaFK = Language.ZeroStr(value, format_v_GrupaFK); isDirty_v_GrupaFK = true; } } }
 		public virtual string Formatv_bylo_ok { get { return format_v_bylo_ok; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_bylo_ok { get { return field_v_bylo_ok; } set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; } } }
@@ -104,6 +113,7 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			reflect.Register("v-KontoBankowe", null, typeof(string), () => v_KontoBankowe, val => v_KontoBankowe = (string)val, val => field_v_KontoBankowe = (string)val, () => isDirty_v_KontoBankowe);
 			reflect.Register("v-InfoOKasie", null, typeof(string), () => v_InfoOKasie, val => v_InfoOKasie = (string)val, val => field_v_InfoOKasie = (string)val, () => isDirty_v_InfoOKasie);
 			reflect.Register("v-ZdarzWiek", null, typeof(int), () => v_ZdarzWiek, val => v_ZdarzWiek = (int)val, val => field_v_ZdarzWiek = (int)val, () => isDirty_v_ZdarzWiek);
+			reflect.Register("v-GrupaFK", null, typeof(string), () => v_GrupaFK, val => v_GrupaFK = (string)val, val => field_v_GrupaFK = (string)val, () => isDirty_v_GrupaFK);
 			reflect.Register("v-bylo ok", null, typeof(bool), () => v_bylo_ok, val => v_bylo_ok = (bool)val, val => field_v_bylo_ok = (bool)val, () => isDirty_v_bylo_ok);
 		}
 
@@ -134,6 +144,7 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			v_Baza_FK = Odczyt("BAZA_FK", v_Baza_FK);
 			v_KontoBankowe = Odczyt("KONTOBANK", v_KontoBankowe);
 			v_InfoOKasie = Odczyt("INFOKASA", v_InfoOKasie);
+			v_GrupaFK = Odczyt("grFKdoKorCzynsz", v_GrupaFK);
 			ProgPAR_Odczyt_Num_PROC = ZENRIVAN.PAR_Odczyt_Num_PROC.PAR_Odczyt_Num_PROC.Provide(this);
 			ProgPAR_Odczyt_Num_PROC.Run(0L, "ZDARZ_WIEK", v_ZdarzWiek);
 			v_ZdarzWiek = (int)ProgPAR_Odczyt_Num_PROC.RET_Num1.wartosc;
@@ -155,6 +166,7 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 				Zapis("BAZA_FK", v_Baza_FK);
 				Zapis("KONTOBANK", v_KontoBankowe);
 				Zapis("INFOKASA", v_InfoOKasie);
+				Zapis("grFKdoKorCzynsz", v_GrupaFK);
 				ProgPAR_Zapis_Num_PROC = ZENRIVAN.PAR_Zapis_Num_PROC.PAR_Zapis_Num_PROC.Provide(this);
 				ProgPAR_Zapis_Num_PROC.Run(0L, "ZDARZ_WIEK", v_ZdarzWiek);
 			}
@@ -182,6 +194,7 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			Editv_KontoBankowe.SetTextIfDifferent(v_KontoBankowe);
 			Editv_InfoOKasie.SetTextIfDifferent(v_InfoOKasie);
 			Editv_ZdarzWiek.Value = v_ZdarzWiek_String;
+			Editv_GrupaFK.SetTextIfDifferent(v_GrupaFK);
 		}
 
 		/// <summary>
@@ -194,6 +207,7 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			v_KontoBankowe = Editv_KontoBankowe.Text;
 			v_InfoOKasie = Editv_InfoOKasie.Text;
 			v_ZdarzWiek_String = Editv_ZdarzWiek.Value;
+			v_GrupaFK = Editv_GrupaFK.Text;
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
@@ -217,6 +231,10 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			if (ProgPAR_Zapis_Num_PROC != null)
 			{
 				ProgPAR_Zapis_Num_PROC.ProcessKeys(sendKeyBack);
+			}
+			if (ProgGrupy_analityk_ALL_F5 != null)
+			{
+				ProgGrupy_analityk_ALL_F5.ProcessKeys(sendKeyBack);
 			}
 			if (!executionControl.CanAcceptKeys(this, recordInitControl))
 			{
@@ -274,6 +292,10 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			{
 				ProgPAR_Zapis_Num_PROC.Terminate();
 			}
+			if (ProgGrupy_analityk_ALL_F5 != null)
+			{
+				ProgGrupy_analityk_ALL_F5.Terminate();
+			}
 			CloseForm();
 		}
 
@@ -307,6 +329,10 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			{
 				ProgPAR_Zapis_Num_PROC.CloseForm();
 			}
+			if (ProgGrupy_analityk_ALL_F5 != null)
+			{
+				ProgGrupy_analityk_ALL_F5.CloseForm();
+			}
 			if (Visible && !executionControl.IsOnClosed)
 			{
 				Close();
@@ -325,6 +351,19 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			{
 				Keyboard.KeyPress(keyData);
 				ProcessKeys(false);
+				return true;
+			}
+			// In the FK group F5 lists the groups of the FK accounts (Grupy analityk), and Enter goes on to OK.
+			if (ActiveControl == Editv_GrupaFK && keyData == Keys.F5)
+			{
+				ProgGrupy_analityk_ALL_F5 = ZENRIVAN.Grupy_analityk_ALL_F5.Grupy_analityk_ALL_F5.Provide(this);
+				ProgGrupy_analityk_ALL_F5.Run(Editv_GrupaFK.Text);
+				Editv_GrupaFK.SetTextIfDifferent(ProgGrupy_analityk_ALL_F5.RET_RD_anal.RD_analityk_P);
+				return true;
+			}
+			if (ActiveControl == Editv_GrupaFK && keyData == Keys.Enter)
+			{
+				SelectNextControl(Editv_GrupaFK, true, true, true, true);
 				return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
@@ -385,6 +424,14 @@ namespace ZENRIVAN.Parametry_ogolne_PR
 			Editv_ZdarzWiek.Size = new Size(200, 22 * range_v_ZdarzWiek.Length);
 			y += 22 * range_v_ZdarzWiek.Length + 10;
 			Controls.Add(Editv_ZdarzWiek);
+			Editv_GrupaFK = new TextEditor();
+			Editv_GrupaFK.Name = "Editv_GrupaFK";
+			Controls.Add(new WideLabel { Text = "Grupa FK korekt czynszu", Location = new Point(16, y + 2), Size = new Size(150, 18) });
+			Editv_GrupaFK.Mask = "U";
+			Editv_GrupaFK.Location = new Point(170, y);
+			Editv_GrupaFK.Size = new Size(30, 18);
+			y += 28;
+			Controls.Add(Editv_GrupaFK);
 			ButtonOK = new WideButton { Name = "ButtonOK", Text = "&OK", Location = new Point(170, y + 8), Size = new Size(75, 23) };
 			ButtonAnuluj = new WideButton { Name = "ButtonAnuluj", Text = "&Anuluj", Location = new Point(255, y + 8), Size = new Size(75, 23) };
 			ButtonOK.Click += new EventHandler(Button_Click);

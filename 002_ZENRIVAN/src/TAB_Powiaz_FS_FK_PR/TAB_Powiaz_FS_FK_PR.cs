@@ -138,6 +138,12 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 			ProgPAR_Odczyt_String_PROC = ZENRIVAN.PAR_Odczyt_String_PROC.PAR_Odczyt_String_PROC.Provide(this);
 			ProgPAR_Odczyt_String_PROC.Run(0L, "BAZA_FK", v_BazaFK);
 			v_BazaFK = ProgPAR_Odczyt_String_PROC.RET_String1;
+			// The FK group of the rent corrections (Parametry ogólne) is offered by the account lookups and named in the titles.
+			ProgPAR_Odczyt_String_PROC = ZENRIVAN.PAR_Odczyt_String_PROC.PAR_Odczyt_String_PROC.Provide(this);
+			ProgPAR_Odczyt_String_PROC.Run(0L, "grFKdoKorCzynsz", v_GrupaFK);
+			v_GrupaFK = ProgPAR_Odczyt_String_PROC.RET_String1;
+			if (!Strings.StrEquals(Strings.STrim(v_GrupaFK), ""))
+				v_DodNaglowek = "(grupa FK \"" + Strings.STrim(v_GrupaFK) + "\")";
 			TaskBrows_sl_zobowiazan = Brows_sl_zobowiazan.Provide(this);
 			TaskBrows_sl_zobowiazan.Run();
 		}
