@@ -60,7 +60,7 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Powiązania pożyczek z listą płac")
+				if (stage == 0 && window.Text == "Rodzaje kartotek pożyczkowych")
 				{
 					stage = 1;
 					TestKeyDown.F4().Execute(engine);
@@ -78,7 +78,7 @@ namespace ZENRIVAN.Tests
 					stage = 7;
 					new TestButtonPress("OK").Execute(engine);
 				}
-				else if (stage >= 7 && window.Text == "Powiązania pożyczek z listą płac" && Gui.Shows(window, "Pozyczka mieszkaniowa"))
+				else if (stage >= 7 && window.Text == "Rodzaje kartotek pożyczkowych" && Gui.Shows(window, "Pozyczka mieszkaniowa"))
 				{
 					// Esc leaves the list once it shows the new loan type.
 					stage++;
@@ -89,6 +89,36 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("Pozyczka mieszkaniowa", Read(links, "NazwaTyp", "TypPozyczkiPLACE", "M"));
 			Assert.Equal("5201", Read(links, "KodSklRaty", "TypPozyczkiPLACE", "M"));
 			Assert.Equal("5202", Read(links, "KodSklOdsetki", "TypPozyczkiPLACE", "M"));
+		}
+
+		private class MainWindowBehindTheLicenceCheck : App.MainForm
+		{
+			protected override void OnShown(EventArgs e)
+			{
+			}
+		}
+
+		[Fact]
+		public void LoanKindsWindowIsWhatItsScenarioShows()
+		{
+			Gui.LogIn();
+			Clear(new Model.TableParametry());
+			PayComponents("5201", "Rata pozyczki");
+			var links = new Model.TableTAB_Powiaz_PM_LP();
+			Clear(links);
+			// A loan kind whose interest component is not in the dictionary, for the scenario's last check.
+			links.TypPozyczki_PLACE = "M";
+			links.NazwaTyp = "Pozyczka mieszkaniowa";
+			links.KodSklRaty = "5201";
+			links.KodSklOdsetki = "5299";
+			links.Insert();
+
+			// The 003 scenario itself, from the main window's menu (Integracja, the second item starting with T).
+			var scenario = new TestEngine();
+			var scripts = new System.Collections.Generic.Queue<TestScript>();
+			scripts.Enqueue(new Integracja().TablicaPowiazanPozyczekZListaPlac());
+			Gui.Run(120, () => scenario.Run(App.Program.MainApp = new MainWindowBehindTheLicenceCheck(), scripts), engine => { });
+			Assert.Equal(new[] { "IntegracjaTablicaPowiazanPozyczekZListaPlac" }, scenario.Passed);
 		}
 
 		[Fact]

@@ -621,7 +621,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 			this.Name = "Obsluga_wykazu";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-			this.Text = "Powiązania pożyczek z listą płac";
+			this.Text = "Rodzaje kartotek pożyczkowych";
 			this.Click += new System.EventHandler(this.Obsluga_wykazu_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
