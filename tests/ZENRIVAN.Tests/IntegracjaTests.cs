@@ -47,14 +47,15 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
-		public void LoanTypeAddedToThePayrollLinksIsWrittenWithItsNameAndComponents()
+		public void LoanTypeAddedToAnEmptyListIsWrittenAndCanBeChangedAtOnce()
 		{
 			Gui.LogIn();
 			var links = new Model.TableTAB_Powiaz_PM_LP();
 			Clear(links);
 			PayComponents("5201", "Rata pozyczki", "5202", "Odsetki od pozyczki");
 
-			int stage = 0;
+			int stage = 0, waited = 0;
+			bool changing = false;
 			Gui.Run(60, () => TABPow_PM_LP_PR.TABPow_PM_LP_PR.Provide(null).Run(), engine =>
 			{
 				Form window = engine.ActiveWindow;
@@ -78,14 +79,25 @@ namespace ZENRIVAN.Tests
 					stage = 7;
 					new TestButtonPress("OK").Execute(engine);
 				}
-				else if (stage >= 7 && window.Text == "Rodzaje kartotek pożyczkowych" && Gui.Shows(window, "Pozyczka mieszkaniowa"))
+				else if (stage == 7 && window.Text == "Rodzaje kartotek pożyczkowych" && Gui.Shows(window, "Pozyczka mieszkaniowa"))
 				{
-					// Esc leaves the list once it shows the new loan type.
-					stage++;
+					// The list opened empty shows the new loan type, and Zmień takes it at once.
+					stage = 8;
+					new TestButtonPress("Zmień").Execute(engine);
+				}
+				else if (stage == 8 && window.Text == "Edycja")
+				{
+					changing = true;
+					stage = 9;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage >= 8 && stage < 10 && window.Text == "Rodzaje kartotek pożyczkowych" && (stage == 9 || ++waited == 30))
+				{
+					stage = 10;
 					TestKeyDown.Esc().Execute(engine);
 				}
 			});
-			Assert.True(stage >= 8);
+			Assert.True(changing);
 			Assert.Equal("Pozyczka mieszkaniowa", Read(links, "NazwaTyp", "TypPozyczkiPLACE", "M"));
 			Assert.Equal("5201", Read(links, "KodSklRaty", "TypPozyczkiPLACE", "M"));
 			Assert.Equal("5202", Read(links, "KodSklOdsetki", "TypPozyczkiPLACE", "M"));

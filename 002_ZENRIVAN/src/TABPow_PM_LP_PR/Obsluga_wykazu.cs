@@ -96,6 +96,8 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 		{
 			recordInitControl.Visible = false;
 			executionControl.FinalizeRecord = false;
+			// A row shown: the list holds rows (also the first one added to a list opened empty), so F5 and F3 act on it.
+			v_Sa_rekordy.Tak_Nie = true;
 			ProcessKeys(true);
 		}
 
