@@ -212,6 +212,9 @@ namespace ZENRIVAN.Sciezki_programu_PR
 		{
 			TaskF4F5 = F4F5.Provide(this);
 			TaskF4F5.Run("C");
+			// The first entry of an empty list: F4F5 closes the list (an Esc) only when it had rows, so here the list ends once the entry is written, and its caller opens it again.
+			if (!v_Sa_rekordy && parent.v_Modyfikacja)
+				Terminate();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
