@@ -37,6 +37,28 @@ namespace ZENRIVAN.Tests
 			Post(target, 0x101, (int)key, 0);
 		}
 
+		/// <summary>The control that has the keyboard focus of the window system (null when none of the program's has).</summary>
+		private static Control Focused()
+		{
+			Type ui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+			return Control.FromHandle((IntPtr)ui.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, null));
+		}
+
+		/// <summary>A keystroke as the window system hands it: to the control that has the focus; with none, it is lost.</summary>
+		private static void Key(Keys key)
+		{
+			Control focused = Focused();
+			if (focused != null && !focused.IsDisposed)
+				Post(focused, key);
+		}
+
+		/// <summary>A click of the left mouse button on the control: its press and release, queued together as a user's come.</summary>
+		private static void Click(Control control)
+		{
+			Post(control, 0x201, 1, 5 << 16 | 5);
+			Post(control, 0x202, 0, 5 << 16 | 5);
+		}
+
 		private static IEnumerable<Control> All(Control parent)
 		{
 			foreach (Control control in parent.Controls)
@@ -226,6 +248,57 @@ namespace ZENRIVAN.Tests
 					TestKeyDown.Esc().Execute(engine);
 			});
 			Assert.True(refused, "the reversed range was not refused");
+		}
+
+		[Fact]
+		public void PersonsWindowTakesKeysAgainOnceItsFamilyListIsLeft()
+		{
+			Gui.LogIn();
+			new Model.TableKOP().CreateTable();
+			Clear("SOCJALNY", "SQLkop");
+			new Model.TableRodzina().CreateTable();
+			Clear("SOCJALNY", "SQLrodzina1");
+			var person = new Model.TableKOP { Nr_ewidencyjny_prac_ = 101, Nazwisko = "KOWALSKI", Imie_pierwsze = "JAN", STATUS_kartoteki = "P" };
+			person.Insert();
+			var child = new Model.TableRodzina { Nr_ewidencyjny = 101, Nazwisko = "KOWALSKA", Imie = "ZOSIA", Pokrewienstwo = "C" };
+			child.Insert();
+
+			// Dane osobowe z rodziną: the person chosen, a click on Rodzina shows his family inside his window, a
+			// click on Koniec leaves it; Esc then closes his window and the list of persons comes again.
+			int stage = 0, shown = 0;
+			Gui.Run(30, () => Dane_osobowe_z_rodzina_PR.Dane_osobowe_z_rodzina_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control family = All(window).FirstOrDefault(c => c.Text == "Stan rodzinny" && c.Visible);
+				if (stage == 0 && window.Text == "Dane osobowe")
+				{
+					stage = 1;
+					TestKeyDown.Enter().Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Dane osobowe - str. 1" && Gui.Shows(window, "KOWALSKI") && ++shown > 2)
+				{
+					stage = 2;
+					Click(All(window).First(c => c.Name == "ButtonRodzina"));
+				}
+				else if (stage == 2 && family != null && Gui.Shows(family, "ZOSIA"))
+				{
+					stage = 3;
+					Click(All(family).First(c => c.Name == "ButtonKoniec"));
+				}
+				else if (stage == 3 && window.Text == "Dane osobowe - str. 1" && family == null)
+				{
+					stage = 4;
+					Key(Keys.Escape);
+				}
+				else if (stage == 4 && window.Text == "Dane osobowe")
+				{
+					stage = 5;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(5, stage);
 		}
 
 		/// <summary>

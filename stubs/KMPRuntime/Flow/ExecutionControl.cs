@@ -265,6 +265,8 @@ namespace KMPRuntime.Flow
 			}
 			Form = control;
 			IsActive = true;
+			Form hostWindow = host.FindForm();
+			Control worked = Runtime.Innermost(hostWindow);
 			if (control.Parent != host)
 				host.Controls.Add(control);
 			control.Visible = true;
@@ -289,8 +291,21 @@ namespace KMPRuntime.Flow
 			{
 				FormStack.Stack.Remove(this);
 			}
+			FocusBack(hostWindow, hostWindow, worked);
 			if (!IsTerminating && TerminateMethod != null)
 				TerminateMethod();
+		}
+
+		/// <summary>
+		/// The window below takes the keys again at the control the user worked in; Mono leaves that to a window
+		/// manager. That control itself: focusing its outer container would enter the first row of a list.
+		/// </summary>
+		private static void FocusBack(Form owner, Form below, Control worked)
+		{
+			if (below != null && below == owner && worked != owner && !worked.IsDisposed && owner.Contains(worked) && worked.CanFocus)
+				worked.Focus();
+			else if (below != null && below.Visible && !below.ContainsFocus)
+				Runtime.Focus(below);
 		}
 
 		/// <summary>A window (pumped in a loop of its own) that runs the task's FormInitMethod once shown and its TerminateMethod when closed; it closes once the task has ended.</summary>
@@ -322,9 +337,7 @@ namespace KMPRuntime.Flow
 					window.Close();
 			};
 			// The control the user works in below: the innermost active control (a row's field inside its list).
-			Control worked = owner;
-			while (worked is ContainerControl && ((ContainerControl)worked).ActiveControl != null)
-				worked = ((ContainerControl)worked).ActiveControl;
+			Control worked = Runtime.Innermost(owner);
 			// Modeless, so that the main window's menu and tool bar (VCR) stay usable; only the windows of the tasks
 			// below take no input while it is open. Mono disposes a modeless window when it closes: marked modal
 			// (as ShowDialog marks it), it is hidden, so its task still has it in its TerminateMethod.
@@ -382,13 +395,7 @@ namespace KMPRuntime.Flow
 					taskWindow.Enabled = true;
 				FormStack.Stack.Remove(this);
 			}
-			// The window below takes the keys again at the control it had; Mono leaves that to a window manager.
-			// That control itself: focusing its outer container would enter the first row of a list.
-			Form below = FormStack.Stack.TopForm;
-			if (below != null && below == owner && worked != owner && !worked.IsDisposed && worked.CanFocus)
-				worked.Focus();
-			else if (below != null && below.Visible && below.ActiveControl != null && below.ActiveControl.CanFocus)
-				below.ActiveControl.Focus();
+			FocusBack(owner, FormStack.Stack.TopForm, worked);
 			if (!IsTerminating && TerminateMethod != null)
 				TerminateMethod();
 		}

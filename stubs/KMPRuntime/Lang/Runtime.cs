@@ -25,6 +25,11 @@ namespace KMPRuntime.Lang
 			if (form != null)
 			{
 				form.Activate();
+				// Activated, a window has the focus at the control it had, as on Windows; without a window manager
+				// Mono leaves the focus where it was, in a window closed or below.
+				Control active = Innermost(form);
+				if (form.Visible && form.Enabled && !form.ContainsFocus && active != form && active.CanFocus)
+					active.Focus();
 				return;
 			}
 			if (!control.Focus())
@@ -35,6 +40,15 @@ namespace KMPRuntime.Lang
 					if (!control.IsDisposed && control.CanFocus && !control.ContainsFocus)
 						control.Focus();
 				});
+		}
+
+		/// <summary>The control a window's focus is at: its innermost active control (a row's field inside its list).</summary>
+		internal static Control Innermost(Control window)
+		{
+			Control active = window;
+			while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+				active = ((ContainerControl)active).ActiveControl;
+			return active;
 		}
 
 		/// <summary>
