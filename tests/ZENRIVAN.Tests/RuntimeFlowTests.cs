@@ -301,6 +301,41 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(5, stage);
 		}
 
+		[Fact]
+		public void AlertListTakesKeysAgainOnceItsPrintoutIsClosed()
+		{
+			Gui.LogIn();
+			var bonus = new Model.TableSPRW_PodatekBEE();
+			bonus.CreateTable();
+			Clear(bonus.GetDatabase(), bonus.GetName());
+			new Model.TableSPRW_PodatekBEE { TYP = "BE", K_NrEwidencyjny = 102, KluczDod = "BEE202612", Kwota1 = 150, N1 = 2026, N2 = 12, A50_1 = "Nowak Anna" }.Insert();
+
+			// Raport bonifikat do podatku w m-cu: a click on Drukuj shows the printout, Esc closes it, Esc leaves the list.
+			int stage = 0;
+			Gui.Run(30, () => START_OpUlga_BEE_ALERT_PR.START_OpUlga_BEE_ALERT_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Przekroczenie ulgi - alert")
+				{
+					stage = 1;
+					Click(All(window).First(c => c.Text == "&Drukuj"));
+				}
+				else if (stage == 1 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 2;
+					Key(Keys.Escape);
+				}
+				else if (stage == 2 && window.Text == "Przekroczenie ulgi - alert")
+				{
+					stage = 3;
+					Key(Keys.Escape);
+				}
+			});
+			Assert.Equal(3, stage);
+		}
+
 		/// <summary>
 		/// Generacja osób uprawnionych turns a Roman salary grade into its number (Licz_kategorie_PROC calls
 		/// Liczby_Rzym_Arab_PROC): its tasks read the program's digit fields by FieldNum, counted from the

@@ -71,7 +71,7 @@ namespace KMPRuntime.Lang
 		{
 			Form next = form != null && form.Owner != null && form.Owner.Visible ? form.Owner : FormStack.Stack.TopForm;
 			if (next != null && next != form && next.Visible)
-				next.Activate();
+				Focus(next);
 		}
 
 		/// <summary>Lets the topmost window's task handle the keys waiting in the queue.</summary>

@@ -97,6 +97,7 @@ namespace KMPRuntime.Report
 				viewer.Controls.Add(new Label { Dock = DockStyle.Bottom, Text = file, AutoSize = false, Height = 20 });
 				viewer.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) viewer.Close(); };
 				viewer.ShowDialog();
+				KMPRuntime.Lang.Runtime.FocusParent(viewer);
 			}
 		}
 	}
