@@ -336,6 +336,104 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(3, stage);
 		}
 
+		[Fact]
+		public void ButtonClickedInAWindowNotYetActiveClicks()
+		{
+			Gui.LogIn();
+			var parameter = new Model.TableParametry { Symbol = "KATEGORIA", Num1 = 1, Num2 = 20 };
+			Data.Renew("SOCJALNY", "parps", parameter.CreateTable);
+			parameter.Insert();
+			var benefit = new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka" };
+			Data.Renew("SOCJALNY", "slrodzss", benefit.CreateTable);
+			benefit.Insert();
+
+			// Tabela wysokości świadczeń runs its lists from its window's Shown, so no window manager has made that
+			// window the active one: a click on "Nowa data zmiany" opens its dialog all the same.
+			int stage = 0;
+			Gui.Run(30, () => { Data.TakeTimers(); Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(); }, engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control button = Data.Find(window, "ButtonNowa_data");
+				if (stage == 0 && button != null)
+				{
+					stage = 1;
+					Click(button);
+				}
+				else if (stage == 1 && window.Text == "Nowa data zmiany")
+				{
+					stage = 2;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 2 && button != null)
+					window.Close();
+			});
+			Assert.Equal(2, stage);
+		}
+
+		[Fact]
+		public void RowClickedAfterAnEntryIsAddedIsTheOneChanged()
+		{
+			Gui.LogIn();
+			var purpose = new Model.TableSLOW_cel_pozyczki();
+			Data.Renew(purpose.GetDatabase(), purpose.GetName(), purpose.CreateTable);
+			purpose.KodCelu.K_Kod_ze_slownika = "REM";
+			purpose.Nazwa = "Remont mieszkania";
+			purpose.Insert();
+			var limits = new Model.TableTAB_Wysokosci_pozyczek();
+			Data.Renew(limits.GetDatabase(), limits.GetName(), limits.CreateTable);
+			foreach (int year in new[] { 2026, 2027 })
+			{
+				var limit = new Model.TableTAB_Wysokosci_pozyczek { Rok = year, MaxLimitKwoty = 50000 };
+				limit.KodCelu.K_Kod_ze_slownika = "REM";
+				limit.Insert();
+			}
+
+			// Tablica wysokości pożyczek: Dopisz adds 2028 (the list comes again, standing on it), a click on the row of
+			// 2026 and one on Zmień: the change is of 2026.
+			int stage = 0;
+			string changed = null;
+			Gui.Run(30, () => PS_Tab_Wysokosci_pozyczek_PR.PS_Tab_Wysokosci_pozyczek_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control row = Data.Row(window, "EdittableTAB_Wysokosci_pozyczek_Rok", "2026");
+				if (stage == 0 && window.Text == "Słownik wysokości pożyczek")
+				{
+					stage = 1;
+					new TestButtonPress("&Dopisz").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Dopisz")
+				{
+					stage = 2;
+					Data.Find(window, "Editv_Rok_Rok").Focus();
+					new TestKeyDown("2028{TAB}REM{TAB}40000{TAB}").Execute(engine);
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 2 && window.Text == "Słownik wysokości pożyczek" && Data.Row(window, "EdittableTAB_Wysokosci_pozyczek_Rok", "2028") != null)
+				{
+					stage = 3;
+					Click(Data.Find(row, "EdittableTAB_Wysokosci_pozyczek_Rok"));
+				}
+				else if (stage == 3 && window.Text == "Słownik wysokości pożyczek")
+				{
+					stage = 4;
+					Click(All(window).First(c => c.Text == "&Zmień"));
+				}
+				else if (stage == 4 && window.Text == "Zmiana")
+				{
+					stage = 5;
+					changed = Data.Find(window, "Editv_Rok_Rok").Text.Trim();
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 5 && window.Text == "Słownik wysokości pożyczek")
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.Equal("2026", changed);
+		}
+
 		/// <summary>
 		/// Generacja osób uprawnionych turns a Roman salary grade into its number (Licz_kategorie_PROC calls
 		/// Liczby_Rzym_Arab_PROC): its tasks read the program's digit fields by FieldNum, counted from the

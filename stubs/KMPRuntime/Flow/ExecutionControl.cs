@@ -370,6 +370,12 @@ namespace KMPRuntime.Flow
 							xplat.GetMethod("UngrabWindow", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new[] { grab[0] });
 					}
 					window.Show(owner != null && owner.Visible && owner != window ? owner : null);
+					// Mono gives the window the focus once Shown has returned, at its first field: in a list the
+					// first row's, though the list stands on the record its task loaded (.NET has the window focused
+					// before, and the list puts the focus in its record's row). The focus goes there.
+					Control first = Runtime.Innermost(window), current = Runtime.InCurrentRow(first);
+					if (current != first && current.CanFocus)
+						current.Focus();
 					while (!window.IsDisposed && window.Visible)
 					{
 						Form pumped = keys.Window;

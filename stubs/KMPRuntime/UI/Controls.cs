@@ -23,7 +23,8 @@ namespace KMPRuntime.UI
 	/// <summary>
 	/// A button. A press that the button could not keep the focus for (the focus it took was sent back to a
 	/// field whose check refused to let it go) does not click, as in .NET, where a button that loses the focus
-	/// while pressed forgets the press.
+	/// while pressed forgets the press. A press on the window of the running job activates it, as on Windows:
+	/// the button takes the focus even where no window manager made the window the active one.
 	/// </summary>
 	public class WideButton : Button
 	{
@@ -32,6 +33,8 @@ namespace KMPRuntime.UI
 		protected override void OnMouseDown(MouseEventArgs mevent)
 		{
 			pressed = true;
+			if (!Focused && CanSelect && KMPRuntime.Flow.FormStack.Stack.IsTopForm(this) && !FindForm().ContainsFocus)
+				Focus();
 			kept = Focused || !CanSelect;
 			base.OnMouseDown(mevent);
 		}
