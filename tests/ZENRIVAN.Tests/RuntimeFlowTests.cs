@@ -434,6 +434,49 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("2026", changed);
 		}
 
+		[Fact]
+		public void YearRefusedByItsCheckIsNotPrintedByAClickOnOk()
+		{
+			Gui.LogIn();
+
+			// PM-008 Harmonogram potrąceń rat pożyczek: month 05, year 1999 (below 2000, which its check refuses), a
+			// click on OK: nothing is printed and the year is still to be mended; Esc leaves.
+			int stage = 0;
+			bool printed = false;
+			string kept = null;
+			Gui.Run(30, () => HARM_Wydruk_PM_003_PR.HARM_Wydruk_PM_003_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					printed = true;
+					window.Close();
+				}
+				else if (stage == 0 && window.Text == "Harmonogram potrąceń PM")
+				{
+					stage = 1;
+					new TestKeyDown("05{TAB}1999").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Harmonogram potrąceń PM")
+				{
+					stage = 2;
+					Click(Data.Find(window, "ButtonOK"));
+				}
+				else if (stage >= 2 && stage < 5)
+					stage++;
+				else if (stage == 5)
+				{
+					stage = 6;
+					kept = Focused().Name;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.False(printed, "the year refused was printed");
+			Assert.Equal("Editv_Rok_Rok", kept);
+		}
+
 		/// <summary>
 		/// Generacja osób uprawnionych turns a Roman salary grade into its number (Licz_kategorie_PROC calls
 		/// Liczby_Rzym_Arab_PROC): its tasks read the program's digit fields by FieldNum, counted from the

@@ -200,6 +200,9 @@ namespace KMPRuntime.Flow
 			}
 			if (Flow == null || to == null || ReferenceEquals(from, to) || IsTerminating)
 				return;
+			// A move refused stays refused until the focus is back in its field: the moves on the way are no moves.
+			if (Runtime.Returning != null && Runtime.Returning.FindForm() == form.FindForm())
+				return;
 			refused = true;
 			bool keyboard = Control.MouseButtons == MouseButtons.None;
 			int start = from is Control ? Field((Control)from).TabIndex : -1, end = Field(to).TabIndex;

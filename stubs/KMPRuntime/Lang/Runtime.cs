@@ -14,6 +14,12 @@ namespace KMPRuntime.Lang
 	public static class Runtime
 	{
 		/// <summary>
+		/// The field a focus call made while the focus was moving away from it (its Validated handler refusing the
+		/// move) sends the focus back to, until it has it again: till then the move stays refused.
+		/// </summary>
+		internal static Control Returning { get; private set; }
+
+		/// <summary>
 		/// Puts the focus on the control (a window: activates it). Called while the focus is moving (a field's
 		/// Validated handler refusing the move), it is set once more when that move is over.
 		/// </summary>
@@ -35,11 +41,19 @@ namespace KMPRuntime.Lang
 			if (!control.Focus())
 				control.Select();
 			if (control.IsHandleCreated)
+			{
+				// Mono moves the focus on after the Validated handlers: the field keeps it until the move is over.
+				Control moving = Innermost(control.FindForm());
+				if (control.ContainsFocus && moving != null && moving != control && !control.Contains(moving))
+					Returning = control;
 				control.BeginInvoke((MethodInvoker)delegate
 				{
 					if (!control.IsDisposed && control.CanFocus && !control.ContainsFocus)
 						control.Focus();
+					if (Returning == control)
+						Returning = null;
 				});
+			}
 		}
 
 		/// <summary>The control a window's focus is at: its innermost active control (a row's field inside its list).</summary>

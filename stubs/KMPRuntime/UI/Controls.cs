@@ -51,9 +51,11 @@ namespace KMPRuntime.UI
 			pressed = false;
 		}
 
+		/// <summary>Nor does a press while the focus is on its way back to a field of the window whose check refused the move.</summary>
 		protected override void OnClick(System.EventArgs e)
 		{
-			if (!pressed || kept)
+			Control returning = KMPRuntime.Lang.Runtime.Returning;
+			if ((!pressed || kept) && (returning == null || returning.FindForm() != FindForm()))
 				base.OnClick(e);
 		}
 	}
