@@ -37,6 +37,28 @@ namespace ZENRIVAN.Tests
 			Post(target, 0x101, (int)key, 0);
 		}
 
+		/// <summary>The control that has the keyboard focus of the window system (null when none of the program's has).</summary>
+		private static Control Focused()
+		{
+			Type ui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+			return Control.FromHandle((IntPtr)ui.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, null));
+		}
+
+		/// <summary>A keystroke as the window system hands it: to the control that has the focus; with none, it is lost.</summary>
+		private static void Key(Keys key)
+		{
+			Control focused = Focused();
+			if (focused != null && !focused.IsDisposed)
+				Post(focused, key);
+		}
+
+		/// <summary>A click of the left mouse button on the control: its press and release, queued together as a user's come.</summary>
+		private static void Click(Control control)
+		{
+			Post(control, 0x201, 1, 5 << 16 | 5);
+			Post(control, 0x202, 0, 5 << 16 | 5);
+		}
+
 		private static IEnumerable<Control> All(Control parent)
 		{
 			foreach (Control control in parent.Controls)
@@ -226,6 +248,233 @@ namespace ZENRIVAN.Tests
 					TestKeyDown.Esc().Execute(engine);
 			});
 			Assert.True(refused, "the reversed range was not refused");
+		}
+
+		[Fact]
+		public void PersonsWindowTakesKeysAgainOnceItsFamilyListIsLeft()
+		{
+			Gui.LogIn();
+			new Model.TableKOP().CreateTable();
+			Clear("SOCJALNY", "SQLkop");
+			new Model.TableRodzina().CreateTable();
+			Clear("SOCJALNY", "SQLrodzina1");
+			var person = new Model.TableKOP { Nr_ewidencyjny_prac_ = 101, Nazwisko = "KOWALSKI", Imie_pierwsze = "JAN", STATUS_kartoteki = "P" };
+			person.Insert();
+			var child = new Model.TableRodzina { Nr_ewidencyjny = 101, Nazwisko = "KOWALSKA", Imie = "ZOSIA", Pokrewienstwo = "C" };
+			child.Insert();
+
+			// Dane osobowe z rodziną: the person chosen, a click on Rodzina shows his family inside his window, a
+			// click on Koniec leaves it; Esc then closes his window and the list of persons comes again.
+			int stage = 0, shown = 0;
+			Gui.Run(30, () => Dane_osobowe_z_rodzina_PR.Dane_osobowe_z_rodzina_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control family = All(window).FirstOrDefault(c => c.Text == "Stan rodzinny" && c.Visible);
+				if (stage == 0 && window.Text == "Dane osobowe")
+				{
+					stage = 1;
+					TestKeyDown.Enter().Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Dane osobowe - str. 1" && Gui.Shows(window, "KOWALSKI") && ++shown > 2)
+				{
+					stage = 2;
+					Click(All(window).First(c => c.Name == "ButtonRodzina"));
+				}
+				else if (stage == 2 && family != null && Gui.Shows(family, "ZOSIA"))
+				{
+					stage = 3;
+					Click(All(family).First(c => c.Name == "ButtonKoniec"));
+				}
+				else if (stage == 3 && window.Text == "Dane osobowe - str. 1" && family == null)
+				{
+					stage = 4;
+					Key(Keys.Escape);
+				}
+				else if (stage == 4 && window.Text == "Dane osobowe")
+				{
+					stage = 5;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(5, stage);
+		}
+
+		[Fact]
+		public void AlertListTakesKeysAgainOnceItsPrintoutIsClosed()
+		{
+			Gui.LogIn();
+			var bonus = new Model.TableSPRW_PodatekBEE();
+			bonus.CreateTable();
+			Clear(bonus.GetDatabase(), bonus.GetName());
+			new Model.TableSPRW_PodatekBEE { TYP = "BE", K_NrEwidencyjny = 102, KluczDod = "BEE202612", Kwota1 = 150, N1 = 2026, N2 = 12, A50_1 = "Nowak Anna" }.Insert();
+
+			// Raport bonifikat do podatku w m-cu: a click on Drukuj shows the printout, Esc closes it, Esc leaves the list.
+			int stage = 0;
+			Gui.Run(30, () => START_OpUlga_BEE_ALERT_PR.START_OpUlga_BEE_ALERT_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Przekroczenie ulgi - alert")
+				{
+					stage = 1;
+					Click(All(window).First(c => c.Text == "&Drukuj"));
+				}
+				else if (stage == 1 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 2;
+					Key(Keys.Escape);
+				}
+				else if (stage == 2 && window.Text == "Przekroczenie ulgi - alert")
+				{
+					stage = 3;
+					Key(Keys.Escape);
+				}
+			});
+			Assert.Equal(3, stage);
+		}
+
+		[Fact]
+		public void ButtonClickedInAWindowNotYetActiveClicks()
+		{
+			Gui.LogIn();
+			var parameter = new Model.TableParametry { Symbol = "KATEGORIA", Num1 = 1, Num2 = 20 };
+			Data.Renew("SOCJALNY", "parps", parameter.CreateTable);
+			parameter.Insert();
+			var benefit = new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka" };
+			Data.Renew("SOCJALNY", "slrodzss", benefit.CreateTable);
+			benefit.Insert();
+
+			// Tabela wysokości świadczeń runs its lists from its window's Shown, so no window manager has made that
+			// window the active one: a click on "Nowa data zmiany" opens its dialog all the same.
+			int stage = 0;
+			Gui.Run(30, () => { Data.TakeTimers(); Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(); }, engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control button = Data.Find(window, "ButtonNowa_data");
+				if (stage == 0 && button != null)
+				{
+					stage = 1;
+					Click(button);
+				}
+				else if (stage == 1 && window.Text == "Nowa data zmiany")
+				{
+					stage = 2;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 2 && button != null)
+					window.Close();
+			});
+			Assert.Equal(2, stage);
+		}
+
+		[Fact]
+		public void RowClickedAfterAnEntryIsAddedIsTheOneChanged()
+		{
+			Gui.LogIn();
+			var purpose = new Model.TableSLOW_cel_pozyczki();
+			Data.Renew(purpose.GetDatabase(), purpose.GetName(), purpose.CreateTable);
+			purpose.KodCelu.K_Kod_ze_slownika = "REM";
+			purpose.Nazwa = "Remont mieszkania";
+			purpose.Insert();
+			var limits = new Model.TableTAB_Wysokosci_pozyczek();
+			Data.Renew(limits.GetDatabase(), limits.GetName(), limits.CreateTable);
+			foreach (int year in new[] { 2026, 2027 })
+			{
+				var limit = new Model.TableTAB_Wysokosci_pozyczek { Rok = year, MaxLimitKwoty = 50000 };
+				limit.KodCelu.K_Kod_ze_slownika = "REM";
+				limit.Insert();
+			}
+
+			// Tablica wysokości pożyczek: Dopisz adds 2028 (the list comes again, standing on it), a click on the row of
+			// 2026 and one on Zmień: the change is of 2026.
+			int stage = 0;
+			string changed = null;
+			Gui.Run(30, () => PS_Tab_Wysokosci_pozyczek_PR.PS_Tab_Wysokosci_pozyczek_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control row = Data.Row(window, "EdittableTAB_Wysokosci_pozyczek_Rok", "2026");
+				if (stage == 0 && window.Text == "Słownik wysokości pożyczek")
+				{
+					stage = 1;
+					new TestButtonPress("&Dopisz").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Dopisz")
+				{
+					stage = 2;
+					Data.Find(window, "Editv_Rok_Rok").Focus();
+					new TestKeyDown("2028{TAB}REM{TAB}40000{TAB}").Execute(engine);
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 2 && window.Text == "Słownik wysokości pożyczek" && Data.Row(window, "EdittableTAB_Wysokosci_pozyczek_Rok", "2028") != null)
+				{
+					stage = 3;
+					Click(Data.Find(row, "EdittableTAB_Wysokosci_pozyczek_Rok"));
+				}
+				else if (stage == 3 && window.Text == "Słownik wysokości pożyczek")
+				{
+					stage = 4;
+					Click(All(window).First(c => c.Text == "&Zmień"));
+				}
+				else if (stage == 4 && window.Text == "Zmiana")
+				{
+					stage = 5;
+					changed = Data.Find(window, "Editv_Rok_Rok").Text.Trim();
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 5 && window.Text == "Słownik wysokości pożyczek")
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.Equal("2026", changed);
+		}
+
+		[Fact]
+		public void YearRefusedByItsCheckIsNotPrintedByAClickOnOk()
+		{
+			Gui.LogIn();
+
+			// PM-008 Harmonogram potrąceń rat pożyczek: month 05, year 1999 (below 2000, which its check refuses), a
+			// click on OK: nothing is printed and the year is still to be mended; Esc leaves.
+			int stage = 0;
+			bool printed = false;
+			string kept = null;
+			Gui.Run(30, () => HARM_Wydruk_PM_003_PR.HARM_Wydruk_PM_003_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					printed = true;
+					window.Close();
+				}
+				else if (stage == 0 && window.Text == "Harmonogram potrąceń PM")
+				{
+					stage = 1;
+					new TestKeyDown("05{TAB}1999").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Harmonogram potrąceń PM")
+				{
+					stage = 2;
+					Click(Data.Find(window, "ButtonOK"));
+				}
+				else if (stage >= 2 && stage < 5)
+					stage++;
+				else if (stage == 5)
+				{
+					stage = 6;
+					kept = Focused().Name;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.False(printed, "the year refused was printed");
+			Assert.Equal("Editv_Rok_Rok", kept);
 		}
 
 		/// <summary>

@@ -14,6 +14,12 @@ namespace KMPRuntime.Lang
 	public static class Runtime
 	{
 		/// <summary>
+		/// The field a focus call made while the focus was moving away from it (its Validated handler refusing the
+		/// move) sends the focus back to, until it has it again: till then the move stays refused.
+		/// </summary>
+		internal static Control Returning { get; private set; }
+
+		/// <summary>
 		/// Puts the focus on the control (a window: activates it). Called while the focus is moving (a field's
 		/// Validated handler refusing the move), it is set once more when that move is over.
 		/// </summary>
@@ -25,16 +31,38 @@ namespace KMPRuntime.Lang
 			if (form != null)
 			{
 				form.Activate();
+				// Activated, a window has the focus at the control it had, as on Windows; without a window manager
+				// Mono leaves the focus where it was, in a window closed or below.
+				Control active = Innermost(form);
+				if (form.Visible && form.Enabled && !form.ContainsFocus && active != form && active.CanFocus)
+					active.Focus();
 				return;
 			}
 			if (!control.Focus())
 				control.Select();
 			if (control.IsHandleCreated)
+			{
+				// Mono moves the focus on after the Validated handlers: the field keeps it until the move is over.
+				Control moving = Innermost(control.FindForm());
+				if (control.ContainsFocus && moving != null && moving != control && !control.Contains(moving))
+					Returning = control;
 				control.BeginInvoke((MethodInvoker)delegate
 				{
 					if (!control.IsDisposed && control.CanFocus && !control.ContainsFocus)
 						control.Focus();
+					if (Returning == control)
+						Returning = null;
 				});
+			}
+		}
+
+		/// <summary>The control a window's focus is at: its innermost active control (a row's field inside its list).</summary>
+		internal static Control Innermost(Control window)
+		{
+			Control active = window;
+			while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+				active = ((ContainerControl)active).ActiveControl;
+			return active;
 		}
 
 		/// <summary>
@@ -57,7 +85,7 @@ namespace KMPRuntime.Lang
 		{
 			Form next = form != null && form.Owner != null && form.Owner.Visible ? form.Owner : FormStack.Stack.TopForm;
 			if (next != null && next != form && next.Visible)
-				next.Activate();
+				Focus(next);
 		}
 
 		/// <summary>
