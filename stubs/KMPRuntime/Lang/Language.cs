@@ -188,8 +188,11 @@ namespace KMPRuntime.Lang
 			return ValInt(text, formatStr, range, 0);
 		}
 
+		/// <summary>A number read from its shown text; with a range of choices (more than one entry), a chosen entry gives its position from 1, as the fields' texts show it back.</summary>
 		public static int ValInt(string text, string formatStr, string[] range, int defaultValue)
 		{
+			int at = range != null && range.Length > 1 ? Array.IndexOf(range, text) : -1;
+			if (at >= 0) return at + 1;
 			decimal value;
 			return TryVal(text, Picture.Of(formatStr), out value) ? (int)value : defaultValue;
 		}
