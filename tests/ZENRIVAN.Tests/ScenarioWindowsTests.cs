@@ -44,6 +44,36 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(expected, title);
 		}
 
+		/// <summary>F8 with no table marked says "Nie zaznaczyłeś baz !!!"; after OK the list takes keys again, and Esc ends it.</summary>
+		[Fact]
+		public void BrowsePakietSocjalnyF8WithNoTableMarkedShowsTheMessageAndTheListGoesOn()
+		{
+			Gui.LogIn();
+			int stage = 0;
+			Gui.Run(60, () => iBrows_STER_SQL.iBrows_STER_SQL.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window is iBrows_STER_SQL.Wybor && engine.FocusedControl != window)
+				{
+					stage = 1;
+					TestKeyDown.F8().Execute(engine);
+				}
+				else if (stage == 1 && Gui.Shows(window, "Nie zaznaczyłeś baz !!!"))
+				{
+					stage = 2;
+					TestKeyDown.Enter().Execute(engine);
+				}
+				else if (stage == 2 && window is iBrows_STER_SQL.Wybor)
+				{
+					stage = 3;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(3, stage);
+		}
+
 		/// <summary>
 		/// The FK group of the rent corrections, typed in Parametry ogólne after five Tabs, is named in the title of
 		/// Tablica powiązań z kartoteką księgową.
