@@ -144,9 +144,11 @@ namespace KMPRuntime.UI
 			IsUserModified = false;
 		}
 
+		/// <summary>The value in the picture: with literals between the positions, else cut to the positions.</summary>
 		private string Shown(string text)
 		{
-			return literals ? Language.Str(text ?? "", mask) : (text ?? "").TrimEnd();
+			text = text ?? "";
+			return literals ? Language.Str(text, mask) : (text.Length > MaxLength ? text.Substring(0, MaxLength) : text).TrimEnd();
 		}
 
 		protected override void OnTextChanged(EventArgs e)
