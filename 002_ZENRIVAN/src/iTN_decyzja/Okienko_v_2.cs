@@ -98,6 +98,8 @@ namespace ZENRIVAN.iTN_decyzja
             field_v_ok_exit = false;
             isDirty_v_ok_exit = false;
             BindControls();
+            // Tab goes between the two buttons only, as in the question windows of three and four buttons.
+            recordInitControl.Visible = false;
             ActiveControl = parent.Ustawienie_pocz_ ? ButtonTak : ButtonNie;
             executionControl.CurrentControl = ActiveControl;
         }
@@ -243,7 +245,7 @@ namespace ZENRIVAN.iTN_decyzja
             ButtonTak.Name = "ButtonTak";
             ButtonTak.Size = new Size(60, 26);
             ButtonTak.TabIndex = 1;
-            ButtonTak.Text = "Tak";
+            ButtonTak.Text = "&Tak";
             ButtonTak.Click += new EventHandler(ButtonTak_Click);
             ButtonTak.Enter += new EventHandler(Button_Enter);
             ButtonNie.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
@@ -251,7 +253,7 @@ namespace ZENRIVAN.iTN_decyzja
             ButtonNie.Name = "ButtonNie";
             ButtonNie.Size = new Size(60, 26);
             ButtonNie.TabIndex = 2;
-            ButtonNie.Text = "Nie";
+            ButtonNie.Text = "&Nie";
             ButtonNie.Click += new EventHandler(ButtonNie_Click);
             ButtonNie.Enter += new EventHandler(Button_Enter);
             recordInitControl.Location = new Point(-500, -500);
