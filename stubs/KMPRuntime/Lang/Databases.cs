@@ -22,6 +22,7 @@ namespace KMPRuntime.Lang
 		private static Dictionary<string, string> storedNames;
 		// table name -> database and stored name of the one class registered under it (Value null for two or more).
 		private static Dictionary<string, KeyValuePair<string, string>> homes;
+		private static Type nameList;
 
 		/// <summary>Makes number stand for the table of database that the program's list names so (blanks around are cut).</summary>
 		private static void Register(long number, string database, string name)
@@ -35,7 +36,7 @@ namespace KMPRuntime.Lang
 		/// The stored name of the table the program names so: each table class of the loaded assemblies
 		/// is made once, one of its Register methods tells the name its fields stand under, and its
 		/// GetName() the stored name. When no class of database has the name, the one class that has it
-		/// elsewhere gives database too.
+		/// elsewhere gives database too. The program's list of its tables (Nazwy_Tabel_Magic_a_PROC) is met there too.
 		/// </summary>
 		private static string StoredName(ref string database, string name)
 		{
@@ -50,6 +51,7 @@ namespace KMPRuntime.Lang
 					catch (ReflectionTypeLoadException) { continue; }
 					foreach (Type type in types)
 					{
+						if (type.Name == "Nazwy_Tabel_Magic_a_PROC") nameList = type;
 						if (type.IsAbstract || !typeof(ISqlTable).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null) continue;
 						MethodInfo getName = type.GetMethod("GetName", Type.EmptyTypes), getDatabase = type.GetMethod("GetDatabase", Type.EmptyTypes);
 						if (getName == null || getDatabase == null) continue;
@@ -78,7 +80,7 @@ namespace KMPRuntime.Lang
 
 		/// <summary>
 		/// The table of this number: as registered, else as the program's own list of its tables names it, the
-		/// registered module Nazwy_Tabel_Magic_a_PROC (P_NrTabeli in, RET_NazwaTabeli and RET_DBname out).
+		/// module Nazwy_Tabel_Magic_a_PROC (P_NrTabeli in, RET_NazwaTabeli and RET_DBname out).
 		/// </summary>
 		private static bool Find(long number, out KeyValuePair<string, string> table)
 		{
@@ -86,6 +88,14 @@ namespace KMPRuntime.Lang
 			Type list = null;
 			foreach (Type program in Repository.Programs)
 				if (program.Name == "Nazwy_Tabel_Magic_a_PROC") list = program;
+			// Not registered (the test branch of Program.Main registers no module): the program's class of that name,
+			// met where the table classes are read.
+			if (list == null)
+			{
+				string database = "";
+				StoredName(ref database, "");
+				list = nameList;
+			}
 			MethodInfo run = list == null ? null : list.GetMethod("Run", new[] { typeof(int?), typeof(string), typeof(string) });
 			if (run == null) return false;
 			object names = Activator.CreateInstance(list);
