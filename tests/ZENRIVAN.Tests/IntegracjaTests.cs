@@ -247,6 +247,51 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("5202", found.Trim());
 		}
 
+		[Fact]
+		public void PayComponentIsFoundBySearchingATextOfItsName()
+		{
+			Gui.LogIn();
+			Clear(new Model.TableParametry());
+			PayComponents("5101", "Placa zasadnicza", "5103", "Nagroda", "5202", "Odsetki od pozyczki", "5203", "Potracenie inne");
+
+			// Szukanie, "Nazwy z tekstem", OK, a part of the name, Enter: as with the exact name, the list ends at the
+			// component found and the program opens it again there.
+			int stage = 0;
+			string found = null;
+			Form list = null;
+			var job = Slow_Skladniki_plac_F5.Slow_Skladniki_plac_F5.Provide(null);
+			Gui.Run(60, () => job.Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage < 3 && window.Text.StartsWith("Słownik składników płac"))
+				{
+					list = window;
+					if (++stage == 3)
+						new TestButtonPress("Szukanie").Execute(engine);
+				}
+				else if (stage == 3 && window.Text == "Szukanie")
+				{
+					stage = 4;
+					window.Controls.Find("RadioPanelV_Jak_szukac", true)[0].Controls.OfType<RadioButton>().First(choice => choice.Text.Trim() == "Nazwy z tekstem").PerformClick();
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 4 && window.Text == "Szukanie" && Gui.Shows(window, "Szukaj pola z tekstem"))
+				{
+					stage = 5;
+					new TestKeyDown("setki~").Execute(engine);
+				}
+				else if (stage >= 5 && stage < 8 && window.Text.StartsWith("Słownik składników płac") && window != list && ++stage == 8)
+				{
+					found = job.ProgSLOW_Skladniki_plac_PS_SQL.v_Symbol_LOC.K_Kod_skladnika_plac_7_8_zn;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(8, stage);
+			Assert.Equal("5202", found.Trim());
+		}
+
 		/// <summary>The row of the table browser's list that stands for the table of this number.</summary>
 		private static Control ListRow(Form list, int number)
 		{

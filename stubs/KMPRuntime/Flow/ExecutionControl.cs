@@ -167,13 +167,16 @@ namespace KMPRuntime.Flow
 
 		/// <summary>
 		/// Keys are handled while the task runs (also from inside its own key handling, where a child task
-		/// queued an event for it), but not from inside it once its record is finalized and before the next one
-		/// starts (FinalizeRecord): what it queued there is for the next record or, if none comes, for the calling
-		/// window; not once it ends, so what it queued for the calling window stays.
+		/// queued an event for it), but not once its record is finalized and before the next one starts
+		/// (FinalizeRecord): while the next row loads (DisableKeys) or while the cursor is parked at the record's
+		/// end (its recordInitControl shown, until the next RowInitialize hides it). What it queued there is for
+		/// the next record or, if none comes, for the calling window; not once it ends, so what it queued for the
+		/// calling window stays.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			return IsActive && !(DisableKeys && FinalizeRecord) && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
+			bool finished = FinalizeRecord && (DisableKeys || (recordInitControl != null && recordInitControl.Visible));
+			return IsActive && !finished && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
 		}
 
 		public void FocusCurrent()
