@@ -10,7 +10,7 @@ namespace KMPRuntime
 		public static void ProcessException(Exception exception)
 		{
 			Console.Error.WriteLine(exception);
-			MessageBox.Show(exception.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			KMPRuntime.Flow.Prompt.Show(owner => MessageBox.Show(owner, exception.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error));
 		}
 	}
 }

@@ -365,5 +365,36 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("slrodzss||2", kindsRow);
 			Assert.Equal("dfgruss||1", groupsRow);
 		}
+
+		[Fact]
+		public void TableListTakesKeysAgainOnceItsSearchHasFoundATable()
+		{
+			Gui.LogIn();
+			KMPRuntime.Flow.Repository.Register(typeof(Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+
+			// iBrows PS: Szukaj, "tpowlp", OK: the list stands on 182 and takes the keys again, so an Esc the user
+			// types (to the control that has the focus) ends it.
+			int stage = 0;
+			Gui.Run(30, () => iBrows_ALL_SQL_PS_PR.iBrows_ALL_SQL_PS_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window is iBrows_STER_SQL_PROC.Wybor && ListRow(window, 173) != null)
+				{
+					stage = 1;
+					new TestButtonPress("Szukaj").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Szukaj")
+				{
+					stage = 2;
+					new TestKeyDown("tpowlp").Execute(engine);
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage >= 2 && stage < 5 && window is iBrows_STER_SQL_PROC.Wybor && ++stage == 5)
+					RuntimeFlowTests.Key(Keys.Escape);
+			});
+			Assert.Equal(5, stage);
+		}
 	}
 }

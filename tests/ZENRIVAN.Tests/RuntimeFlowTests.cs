@@ -22,7 +22,7 @@ namespace ZENRIVAN.Tests
 		/// goes through the message loop that runs then (the test engine's keys go straight to the window's key
 		/// handling instead).
 		/// </summary>
-		private static void Post(Control target, int message, int wParam, int lParam)
+		internal static void Post(Control target, int message, int wParam, int lParam)
 		{
 			Type ui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
 			Type kind = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
@@ -31,21 +31,21 @@ namespace ZENRIVAN.Tests
 				.Invoke(null, new object[] { target.Handle, Enum.ToObject(kind, message), (IntPtr)wParam, (IntPtr)lParam });
 		}
 
-		private static void Post(Control target, Keys key)
+		internal static void Post(Control target, Keys key)
 		{
 			Post(target, 0x100, (int)key, 0);
 			Post(target, 0x101, (int)key, 0);
 		}
 
 		/// <summary>The control that has the keyboard focus of the window system (null when none of the program's has).</summary>
-		private static Control Focused()
+		internal static Control Focused()
 		{
 			Type ui = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
 			return Control.FromHandle((IntPtr)ui.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, null));
 		}
 
 		/// <summary>A keystroke as the window system hands it: to the control that has the focus; with none, it is lost.</summary>
-		private static void Key(Keys key)
+		internal static void Key(Keys key)
 		{
 			Control focused = Focused();
 			if (focused != null && !focused.IsDisposed)
@@ -53,7 +53,7 @@ namespace ZENRIVAN.Tests
 		}
 
 		/// <summary>A click of the left mouse button on the control: its press and release, queued together as a user's come.</summary>
-		private static void Click(Control control)
+		internal static void Click(Control control)
 		{
 			Post(control, 0x201, 1, 5 << 16 | 5);
 			Post(control, 0x202, 0, 5 << 16 | 5);

@@ -456,7 +456,7 @@ namespace KMPRuntime.Flow
 			});
 			if (row < 0)
 			{
-				MessageBox.Show(FormStack.Stack.TopForm, "Nie znaleziono: " + searchText, "Szukaj", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				Prompt.Show(owner => MessageBox.Show(owner, "Nie znaleziono: " + searchText, "Szukaj", MessageBoxButtons.OK, MessageBoxIcon.Information));
 				return false;
 			}
 			FoundRow = row;

@@ -1,8 +1,10 @@
 // Part of the KMPRuntime.Flow stand-in: the small dialogs of the search and sort events (the text to find,
-// the columns or key to order by).
+// the columns or key to order by), and how the runtime's dialogs and messages are shown.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using KMPRuntime.Lang;
 
 namespace KMPRuntime.Flow
 {
@@ -13,7 +15,7 @@ namespace KMPRuntime.Flow
 		{
 			var box = new TextBox { Text = text, Location = new Point(10, 30), Width = 280 };
 			using (Form dialog = Dialog(title, label, box, 90))
-				return dialog.ShowDialog(FormStack.Stack.TopForm) == DialogResult.OK ? box.Text : null;
+				return Show(dialog.ShowDialog) == DialogResult.OK ? box.Text : null;
 		}
 
 		/// <summary>The positions of the items the user chose , in list order; none when cancelled.</summary>
@@ -26,10 +28,22 @@ namespace KMPRuntime.Flow
 				list.SelectedIndex = 0;
 			var chosen = new List<int>();
 			using (Form dialog = Dialog(title, several ? "Kolumny (kolejno):" : "Klucz:", list, 270))
-				if (dialog.ShowDialog(FormStack.Stack.TopForm) == DialogResult.OK)
+				if (Show(dialog.ShowDialog) == DialogResult.OK)
 					foreach (int at in list.SelectedIndices)
 						chosen.Add(at);
 			return chosen;
+		}
+
+		/// <summary>
+		/// Shows a dialog or message of the runtime over the window the user works in. Once it closes, that window
+		/// takes the keys again at the control it had, as on Windows, where the owner is activated again; Mono
+		/// leaves that to a window manager, and without one no control has the focus.
+		/// </summary>
+		internal static DialogResult Show(Func<Form, DialogResult> dialog)
+		{
+			DialogResult result = dialog(FormStack.Stack.TopForm);
+			Runtime.FocusParent(null);
+			return result;
 		}
 
 		private static Form Dialog(string title, string label, Control input, int height)

@@ -9,8 +9,8 @@ namespace KMPRuntime.Lang
 		/// <summary>Asks whether the current record is to be deleted.</summary>
 		public static bool AskDelete()
 		{
-			return MessageBox.Show(KMPRuntime.Flow.FormStack.Stack.TopForm, "Czy usunąć bieżący rekord?", "Usuwanie",
-				MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+			return KMPRuntime.Flow.Prompt.Show(owner => MessageBox.Show(owner, "Czy usunąć bieżący rekord?", "Usuwanie",
+				MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)) == DialogResult.Yes;
 		}
 	}
 }
