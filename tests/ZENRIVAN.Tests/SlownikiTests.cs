@@ -119,6 +119,36 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
+		public void TabelaWysokosciSwiadczenWithoutTheCategoryRangeIsLeftWithEscAfterItsMessage()
+		{
+			Gui.LogIn();
+			// No category range (parps "KATEGORIA"), one benefit.
+			Data.Renew("SOCJALNY", "parps", new Model.TableParametry().CreateTable);
+			var benefit = new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka" };
+			Data.Renew("SOCJALNY", "slrodzss", benefit.CreateTable);
+			benefit.Insert();
+
+			// The message answered with Enter, as the user types it (to the control that has the focus); then an Esc
+			// typed each second leaves the lower list (twice, as its controller shows it once more) and the window.
+			bool told = false;
+			int waited = 0;
+			Gui.Run(30, () => { Data.TakeTimers(); Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR.Provide(null).Run(); }, engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (!told && Gui.Shows(window, "przedziału kategorii"))
+				{
+					told = true;
+					RuntimeFlowTests.Key(Keys.Return);
+				}
+				else if (told && ++waited % 10 == 0)
+					RuntimeFlowTests.Key(Keys.Escape);
+			});
+			Assert.True(told);
+		}
+
+		[Fact]
 		public void TabelaKategoriaDochodowTakesChangesAndDeletesRanges()
 		{
 			Gui.LogIn();

@@ -290,6 +290,7 @@ namespace KMPRuntime.Flow
 					keys.Window = control.FindForm();
 					Application.DoEvents();
 					keys.Window = pumped;
+					KeepFocus(control);
 					Thread.Sleep(10);
 				}
 			}
@@ -312,6 +313,29 @@ namespace KMPRuntime.Flow
 				worked.Focus();
 			else if (below != null && below.Visible && !below.ContainsFocus)
 				Runtime.Focus(below);
+		}
+
+		private static readonly System.Reflection.MethodInfo getFocus = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI")
+			.GetMethod("GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+
+		/// <summary>
+		/// The window the user works in keeps the keys: where no control has the focus any more (the one that had
+		/// it was hidden, or its window closed), the window takes it at its control, else at the first field of
+		/// the part shown, as Windows gives the keys to the active window that lost its focus; without a window
+		/// manager Mono gives them to no one.
+		/// </summary>
+		private static void KeepFocus(Control shown)
+		{
+			Form window = shown.FindForm();
+			if (window == null || window != FormStack.Stack.TopForm || !window.Visible || !window.Enabled)
+				return;
+			Control focused = Control.FromHandle((IntPtr)getFocus.Invoke(null, null));
+			if (focused != null && !focused.IsDisposed && focused.Visible)
+				return;
+			Control at = Runtime.InCurrentRow(Runtime.Innermost(window));
+			if (at == window || !at.CanFocus || !at.Focus())
+				if (!shown.SelectNextControl(null, true, true, true, true) && shown != window)
+					window.SelectNextControl(null, true, true, true, true);
 		}
 
 		/// <summary>A window (pumped in a loop of its own) that runs the task's FormInitMethod once shown and its TerminateMethod when closed; it closes once the task has ended.</summary>
@@ -389,6 +413,7 @@ namespace KMPRuntime.Flow
 						Application.DoEvents();
 						keys.Window = pumped;
 						ended(null, EventArgs.Empty);
+						KeepFocus(window);
 						Thread.Sleep(10);
 					}
 					// Not owned once closed, as after ShowDialog: a kept window is not taken out of its owner by its finalizer.
