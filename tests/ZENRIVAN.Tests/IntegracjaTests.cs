@@ -247,6 +247,51 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("5202", found.Trim());
 		}
 
+		[Fact]
+		public void PayComponentIsFoundBySearchingATextOfItsName()
+		{
+			Gui.LogIn();
+			Clear(new Model.TableParametry());
+			PayComponents("5101", "Placa zasadnicza", "5103", "Nagroda", "5202", "Odsetki od pozyczki", "5203", "Potracenie inne");
+
+			// Szukanie, "Nazwy z tekstem", OK, a part of the name, Enter: as with the exact name, the list ends at the
+			// component found and the program opens it again there.
+			int stage = 0;
+			string found = null;
+			Form list = null;
+			var job = Slow_Skladniki_plac_F5.Slow_Skladniki_plac_F5.Provide(null);
+			Gui.Run(60, () => job.Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage < 3 && window.Text.StartsWith("Słownik składników płac"))
+				{
+					list = window;
+					if (++stage == 3)
+						new TestButtonPress("Szukanie").Execute(engine);
+				}
+				else if (stage == 3 && window.Text == "Szukanie")
+				{
+					stage = 4;
+					window.Controls.Find("RadioPanelV_Jak_szukac", true)[0].Controls.OfType<RadioButton>().First(choice => choice.Text.Trim() == "Nazwy z tekstem").PerformClick();
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 4 && window.Text == "Szukanie" && Gui.Shows(window, "Szukaj pola z tekstem"))
+				{
+					stage = 5;
+					new TestKeyDown("setki~").Execute(engine);
+				}
+				else if (stage >= 5 && stage < 8 && window.Text.StartsWith("Słownik składników płac") && window != list && ++stage == 8)
+				{
+					found = job.ProgSLOW_Skladniki_plac_PS_SQL.v_Symbol_LOC.K_Kod_skladnika_plac_7_8_zn;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(8, stage);
+			Assert.Equal("5202", found.Trim());
+		}
+
 		/// <summary>The row of the table browser's list that stands for the table of this number.</summary>
 		private static Control ListRow(Form list, int number)
 		{
@@ -319,6 +364,37 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(7, stage);
 			Assert.Equal("slrodzss||2", kindsRow);
 			Assert.Equal("dfgruss||1", groupsRow);
+		}
+
+		[Fact]
+		public void TableListTakesKeysAgainOnceItsSearchHasFoundATable()
+		{
+			Gui.LogIn();
+			KMPRuntime.Flow.Repository.Register(typeof(Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+
+			// iBrows PS: Szukaj, "tpowlp", OK: the list stands on 182 and takes the keys again, so an Esc the user
+			// types (to the control that has the focus) ends it.
+			int stage = 0;
+			Gui.Run(30, () => iBrows_ALL_SQL_PS_PR.iBrows_ALL_SQL_PS_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window is iBrows_STER_SQL_PROC.Wybor && ListRow(window, 173) != null)
+				{
+					stage = 1;
+					new TestButtonPress("Szukaj").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Szukaj")
+				{
+					stage = 2;
+					new TestKeyDown("tpowlp").Execute(engine);
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage >= 2 && stage < 5 && window is iBrows_STER_SQL_PROC.Wybor && ++stage == 5)
+					RuntimeFlowTests.Key(Keys.Escape);
+			});
+			Assert.Equal(5, stage);
 		}
 	}
 }
