@@ -309,6 +309,65 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("800,00 1.000,00", shown);
 		}
 
+		[Fact]
+		public void PersonWhoseNumberIsTypedInIndeksIsChosenFromTheList()
+		{
+			foreach (var person in new[] { Tuple.Create(101L, "KOWALSKI", "JAN"), Tuple.Create(102L, "NOWAK", "ANNA"), Tuple.Create(103L, "ZIELINSKI", "PAWEL") })
+			{
+				Person(person.Item1, person.Item2, person.Item3);
+				Entitled(person.Item1, person.Item2 + " " + person.Item3);
+			}
+
+			int stage = 0, ticks = 0;
+			string chosen = null;
+			Gui.Run(60, () => STER_Ewidencja_swiadczen_PR.STER_Ewidencja_swiadczen_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Name == "Wybor_prac_Rok_Status_F5" && ++ticks > 5)
+				{
+					stage = 1;
+					ticks = 0;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 1 && window.Name == "F7_Klucz")
+				{
+					// Indeks proposes the key by number: his number, OK.
+					stage = 11;
+					Enter(window, "EditvNrEwid");
+				}
+				else if (stage == 11 && window.Name == "F7_Klucz")
+				{
+					stage = 12;
+					new TestKeyDown("102{TAB}").Execute(engine);
+				}
+				else if (stage == 12 && window.Name == "F7_Klucz")
+				{
+					stage = 13;
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 13 && window.Name == "BROWS_KOP" && ++ticks > 5)
+				{
+					stage = 2;
+					TestKeyDown.Enter().Execute(engine);
+				}
+				else if (stage == 2 && window.Text.StartsWith("Nowy wniosek"))
+				{
+					stage = 3;
+					Form card = Gui.Window(f => f.Text == "Kartoteka świadczeń socjalnych");
+					chosen = new[] { "KOWALSKI JAN", "NOWAK ANNA", "ZIELINSKI PAWEL" }.FirstOrDefault(name => Gui.Shows(card, name));
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage >= 3 && stage < 9 && ++ticks % 10 == 0)
+				{
+					stage++;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal("NOWAK ANNA", chosen);
+		}
+
 		/// <summary>Runs Generacja osób uprawnionych by the criterion (1 kategoria płacowa, 2 dochód na członka rodziny) and answers Tak; the message it ends with.</summary>
 		private static string Generate(int criterion)
 		{

@@ -179,6 +179,28 @@ namespace KMPRuntime.Flow
 			return IsActive && !finished && !IsTerminating && !IsOnClosed && form != null && !form.IsDisposed;
 		}
 
+		private bool initializing;
+
+		/// <summary>
+		/// The task is starting: its FormInitMethod runs (TaskInitialize) and its first row is not loaded yet. The keys
+		/// queued meanwhile (the Esc with which a dialog of its TaskInitialize asks for the list to be opened again,
+		/// as the employee list's Indeks does) wait for its first row.
+		/// </summary>
+		public bool IsStarting { get { return initializing && CurrentDataRow == -1; } }
+
+		private void Initialize()
+		{
+			initializing = true;
+			try
+			{
+				FormInitMethod();
+			}
+			finally
+			{
+				initializing = false;
+			}
+		}
+
 		public void FocusCurrent()
 		{
 			if (CurrentControl != null && CurrentControl.Visible && CurrentControl.Enabled)
@@ -281,7 +303,7 @@ namespace KMPRuntime.Flow
 			try
 			{
 				if (FormInitMethod != null)
-					FormInitMethod();
+					Initialize();
 				if (!IsTerminating && !control.ContainsFocus)
 					control.SelectNextControl(null, true, true, true, true);
 				while (!IsTerminating && control.Parent != null && !control.IsDisposed && host.Visible)
@@ -352,7 +374,7 @@ namespace KMPRuntime.Flow
 				// returned, which a task that runs its whole work from there (its lists inside) never does.
 				window.Activate();
 				if (FormInitMethod != null && !IsTerminating)
-					FormInitMethod();
+					Initialize();
 			};
 			window.Shown += shown;
 			if (window.StartPosition == FormStartPosition.Manual && FormStack.Stack.MainForm != null)

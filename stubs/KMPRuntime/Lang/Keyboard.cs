@@ -107,8 +107,12 @@ namespace KMPRuntime.Lang
 			}
 		}
 
+		/// <summary>The next key; none for a task that is starting (its keys wait for its first row).</summary>
 		public static string PeekKeyBuffer()
 		{
+			KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
+			if (top != null && top.IsStarting)
+				return null;
 			return buffer.Count > 0 ? buffer[0] : null;
 		}
 
