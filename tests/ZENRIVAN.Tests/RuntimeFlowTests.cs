@@ -477,6 +477,56 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("Editv_Rok_Rok", kept);
 		}
 
+		[Fact]
+		public void KeysTypedAsATableClosesReachTheListOfTables()
+		{
+			Gui.LogIn();
+			KMPRuntime.Flow.Repository.Register(typeof(Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+			var kind = new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka" };
+			Data.Renew("SOCJALNY", "slrodzss", kind.CreateTable);
+			kind.Insert();
+
+			// iBrows PS: Down and Enter open the rows of 171; Esc, Down, Down typed at once close them and move the
+			// list on to 173, as Windows hands what was typed while a window closed to the window after it.
+			int stage = 0, waited = 0;
+			string row = null;
+			Form list = null;
+			Func<string> at = () => Focused() == null ? null : Data.Find(Focused().Parent, "Editv_NR_BAZY") == null ? null
+				: TestEngine.ShownText(Data.Find(Focused().Parent, "Editv_NR_BAZY")).Trim();
+			Gui.Run(30, () => iBrows_ALL_SQL_PS_PR.iBrows_ALL_SQL_PS_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window is iBrows_STER_SQL_PROC.Wybor && at() == "170")
+				{
+					list = window;
+					stage = 1;
+					Key(Keys.Down);
+				}
+				else if (stage == 1 && window == list && at() == "171")
+				{
+					stage = 2;
+					Key(Keys.Return);
+				}
+				else if (stage == 2 && window != list && Gui.Shows(window, "Turystyka") && Focused() != null)
+				{
+					stage = 3;
+					Control field = Focused();
+					Post(field, Keys.Escape);
+					Post(field, Keys.Down);
+					Post(field, Keys.Down);
+				}
+				else if (stage == 3 && window == list && ++waited == 10)
+				{
+					stage = 4;
+					row = at();
+					new TestButtonPress("Koniec").Execute(engine);
+				}
+			});
+			Assert.Equal("173", row);
+		}
+
 		/// <summary>
 		/// Generacja osób uprawnionych turns a Roman salary grade into its number (Licz_kategorie_PROC calls
 		/// Liczby_Rzym_Arab_PROC): its tasks read the program's digit fields by FieldNum, counted from the

@@ -291,6 +291,7 @@ namespace KMPRuntime.Flow
 					Application.DoEvents();
 					keys.Window = pumped;
 					KeepFocus(control);
+					Keyboard.ReleaseKeys();
 					Thread.Sleep(10);
 				}
 			}
@@ -414,6 +415,7 @@ namespace KMPRuntime.Flow
 						keys.Window = pumped;
 						ended(null, EventArgs.Empty);
 						KeepFocus(window);
+						Keyboard.ReleaseKeys();
 						Thread.Sleep(10);
 					}
 					// Not owned once closed, as after ShowDialog: a kept window is not taken out of its owner by its finalizer.

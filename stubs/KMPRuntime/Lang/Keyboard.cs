@@ -25,6 +25,12 @@ namespace KMPRuntime.Lang
 		private static readonly Keys[] codes = { Keys.Escape, Keys.Return, Keys.Tab, Keys.Back, Keys.Delete, Keys.Insert, Keys.Up,
 			Keys.Down, Keys.Left, Keys.Right, Keys.Home, Keys.End, Keys.PageUp, Keys.PageDown };
 
+		// Keys sent to a field that the keys no longer go to, and the keys after them, each with the characters it
+		// types; and those posted again to the field that has the focus, which pass.
+		private static readonly List<KeyValuePair<Message, string>> held = new List<KeyValuePair<Message, string>>();
+		private static readonly List<Message> released = new List<Message>();
+		private static readonly Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+
 		static Keyboard()
 		{
 			Application.AddMessageFilter(new KeystrokeCounter());
@@ -34,10 +40,103 @@ namespace KMPRuntime.Lang
 		{
 			public bool PreFilterMessage(ref Message m)
 			{
+				if (Held(m))
+					return true;
 				if (m.Msg == 0x100 || m.Msg == 0x104)
 					keystroke++;
 				return false;
 			}
+		}
+
+		/// <summary>
+		/// A key goes to the field that has the focus when it is read, as on Windows. Mono hands it to the field that
+		/// had the focus when it came, which is not where keys go any more when the window is closing (Esc Down Down
+		/// typed at once: the Downs reached the table closing, not the list below) or when the focus is moving
+		/// away: Windows has moved the focus before the checks of the field left run, Mono runs them first, and a
+		/// check that lets the window system run (a batch task's row loop) handed the key to that field ("G1" Tab
+		/// "Grupa" gave "G1G" and "rupa"). Such a key waits, with the keys after it, until the focus has settled.
+		/// </summary>
+		private static bool Held(Message m)
+		{
+			if (m.Msg != 0x100 && m.Msg != 0x101 && m.Msg != 0x104 && m.Msg != 0x105)
+				return false;
+			int at = released.FindIndex(r => r.HWnd == m.HWnd && r.Msg == m.Msg && r.WParam == m.WParam && r.LParam == m.LParam);
+			if (at >= 0)
+			{
+				released.RemoveAt(at);
+				return false;
+			}
+			// With no job running none is held, and what was held for the ended jobs' windows is for no window.
+			if (!KMPRuntime.Flow.FormStack.Stack.IsRunning)
+			{
+				held.Clear();
+				return false;
+			}
+			Control target = Control.FromHandle(m.HWnd);
+			bool away = Closing(target) || Moving(target);
+			if (held.Count == 0 && !away)
+				return false;
+			held.Add(new KeyValuePair<Message, string>(m, Characters(m)));
+			if (!away)
+				ReleaseKeys();
+			return true;
+		}
+
+		/// <summary>The window of the control is closing: hidden, or its task ending.</summary>
+		private static bool Closing(Control control)
+		{
+			Form form = control == null ? null : control.FindForm();
+			KMPRuntime.Flow.ExecutionControl top = KMPRuntime.Flow.FormStack.Stack.Top;
+			return form != null && (!form.Visible || (top != null && top.Form.FindForm() == form && top.IsTerminating));
+		}
+
+		/// <summary>The focus is moving away from the control: its window has another field active already.</summary>
+		private static bool Moving(Control control)
+		{
+			Form form = control == null ? null : control.FindForm();
+			Control active = form == null ? null : Runtime.Innermost(form);
+			return active != null && active != form && active != control && control.Focused && !active.Contains(control) && !control.Contains(active);
+		}
+
+		/// <summary>What a key down types (as the window system would translate it now, with the Shift it came with); null for another message.</summary>
+		private static string Characters(Message m)
+		{
+			object keyboard = m.Msg == 0x100 || m.Msg == 0x104 ? typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+				.GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null) : null;
+			if (keyboard == null)
+				return null;
+			object[] args = { (int)m.WParam, (int)((long)m.LParam >> 16) & 0xFFFF, null };
+			return (int)keyboard.GetType().GetMethod("ToUnicode").Invoke(keyboard, args) > 0 ? (string)args[2] : "";
+		}
+
+		/// <summary>
+		/// Posts the keys held to the control that has the focus, unless its window is closing; the window loops call
+		/// it between their passes, once what the window's task queued meanwhile is handled and no move of the focus
+		/// is under way. A key down goes with the characters it typed when it came (Tab, Enter and the like are
+		/// handled as keys), and translates to none again (the flag of a key released set in it).
+		/// </summary>
+		internal static void ReleaseKeys()
+		{
+			Control focused = held.Count == 0 ? null
+				: Control.FromHandle((IntPtr)xplat.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+			if (!KMPRuntime.Flow.FormStack.Stack.IsRunning)
+				held.Clear();
+			if (focused == null || focused.IsDisposed || !focused.Visible || held.Count == 0 || Closing(focused))
+				return;
+			Type kind = xplat.Assembly.GetType("System.Windows.Forms.Msg");
+			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null,
+				new[] { typeof(IntPtr), kind, typeof(IntPtr), typeof(IntPtr) }, null);
+			foreach (KeyValuePair<Message, string> key in held)
+			{
+				Message m = key.Key;
+				Message again = Message.Create(focused.Handle, m.Msg, m.WParam, key.Value == null ? m.LParam : (IntPtr)((int)(long)m.LParam | unchecked((int)0x80000000)));
+				released.Add(again);
+				post.Invoke(null, new object[] { again.HWnd, Enum.ToObject(kind, again.Msg), again.WParam, again.LParam });
+				foreach (char c in key.Value ?? "")
+					if (!char.IsControl(c))
+						post.Invoke(null, new object[] { focused.Handle, Enum.ToObject(kind, m.Msg == 0x100 ? 0x102 : 0x106), (IntPtr)c, m.LParam });
+			}
+			held.Clear();
 		}
 
 		/// <summary>Binds a key to an event: IsEventKey(key, event) is then true.</summary>

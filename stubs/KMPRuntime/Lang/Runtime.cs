@@ -19,9 +19,13 @@ namespace KMPRuntime.Lang
 		/// </summary>
 		internal static Control Returning { get; private set; }
 
+		// The control the last focus call was for: only its focus is set once more when the move is over.
+		private static Control focusing;
+
 		/// <summary>
 		/// Puts the focus on the control (a window: activates it). Called while the focus is moving (a field's
-		/// Validated handler refusing the move), it is set once more when that move is over.
+		/// Validated handler refusing the move), it is set once more when that move is over, unless a later call
+		/// put it elsewhere (a list moved on by keys typed at once selects one row after the other).
 		/// </summary>
 		public static void Focus(Control control)
 		{
@@ -46,9 +50,10 @@ namespace KMPRuntime.Lang
 				Control moving = Innermost(control.FindForm());
 				if (control.ContainsFocus && moving != null && moving != control && !control.Contains(moving))
 					Returning = control;
+				focusing = control;
 				control.BeginInvoke((MethodInvoker)delegate
 				{
-					if (!control.IsDisposed && control.CanFocus && !control.ContainsFocus)
+					if (focusing == control && !control.IsDisposed && control.CanFocus && !control.ContainsFocus)
 						control.Focus();
 					if (Returning == control)
 						Returning = null;

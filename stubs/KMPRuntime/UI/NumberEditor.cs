@@ -13,6 +13,8 @@ namespace KMPRuntime.UI
 	{
 		private decimal? minimum;
 		private decimal? maximum;
+		// The focus came and the value was not typed into or clicked in since.
+		private bool entered;
 
 		public NumberEditor()
 		{
@@ -99,6 +101,31 @@ namespace KMPRuntime.UI
 			if (string.IsNullOrEmpty(Mask) && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && ",.-".IndexOf(e.KeyChar) < 0)
 				e.Handled = true;
 			base.OnKeyPress(e);
+		}
+
+		protected override void OnGotFocus(EventArgs e)
+		{
+			entered = true;
+			base.OnGotFocus(e);
+		}
+
+		/// <summary>
+		/// Entered by a click, the editor has its whole number selected once the button is released, as when it is
+		/// entered by Tab, so what is typed replaces the number; the press alone leaves the caret where it was made
+		/// ("0,0|0": 50000 typed gave 500000,00).
+		/// </summary>
+		protected override void OnMouseUp(MouseEventArgs mevent)
+		{
+			base.OnMouseUp(mevent);
+			if (entered && SelectionLength == 0)
+				SelectAll();
+			entered = false;
+		}
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			entered = false;
+			base.OnKeyDown(e);
 		}
 
 		/// <summary>What the user typed is shown in the picture once he leaves ("20000" becomes "20.000,00").</summary>

@@ -162,6 +162,18 @@ namespace KMPRuntime.UI
 			SelectAll();
 		}
 
+		/// <summary>
+		/// A press on a field that has not the focus is a press, not the second of a double click: Mono makes a double
+		/// click of two presses at the same place of two fields (the next one below, clicked at once), and that one
+		/// gives no focus, so what is typed next goes to the field before.
+		/// </summary>
+		protected override void WndProc(ref Message m)
+		{
+			if (m.Msg == 0x203 && !Focused)
+				m.Msg = 0x201;
+			base.WndProc(ref m);
+		}
+
 		/// <summary>The field this editor edits becomes the one being entered in its task (FieldStack.FieldInp).</summary>
 		protected override void OnEnter(EventArgs e)
 		{
