@@ -386,6 +386,10 @@ namespace KMPAutoTest
 				return;
 			}
 			CloseMenus();
+			// Its menu is told of the choice, as a click tells it, and gives the keyboard back: under Mono the menu
+			// chosen from kept the keyboard and dropped the next key typed in any window, long after.
+			if (item.Owner != null)
+				typeof(ToolStrip).GetMethod("OnItemClicked", Members).Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
 			item.PerformClick();
 		}
 
