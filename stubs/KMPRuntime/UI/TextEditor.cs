@@ -12,9 +12,10 @@ namespace KMPRuntime.UI
 	public class TextEditor : TextBox
 	{
 		private static ToolTip toolTip;
-		// The events of the keys that can move a list to another record.
+		// The events of the keys that can move a list to another record or end the task.
 		private static readonly string[] recordMoves = { EventDefs.EventNextRow, EventDefs.EventPreviousRow, EventDefs.EventNextScreen,
-			EventDefs.EventPreviousScreen, EventDefs.EventBeginTable, EventDefs.EventEndTable, EventDefs.EventNextField };
+			EventDefs.EventPreviousScreen, EventDefs.EventBeginTable, EventDefs.EventEndTable, EventDefs.EventNextField,
+			EventDefs.EventExit, EventDefs.EventClose };
 		private string mask = "";
 		// The picture's positions (X any, U upper case, L lower case, # digit) and literals, one character each.
 		private string template = "";
@@ -202,9 +203,10 @@ namespace KMPRuntime.UI
 		}
 
 		/// <summary>
-		/// A key that can move a list to another record (Up, Down, PgUp, PgDn, Ctrl+Home, Ctrl+End, Enter) first
-		/// hands what the user typed to the field, as leaving the editor does (Leave, Validating, Validated): the
-		/// value reaches the record it was typed for, and leaving the editor afterwards writes it nowhere else.
+		/// A key that can move a list to another record (Up, Down, PgUp, PgDn, Ctrl+Home, Ctrl+End, Enter) or end the
+		/// task (Esc, Ctrl+F4) first hands what the user typed to the field, as leaving the editor does (Leave,
+		/// Validating, Validated): the value reaches the record it was typed for (a row ended by Esc is written with
+		/// it), and leaving the editor afterwards writes it nowhere else.
 		/// </summary>
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
