@@ -396,5 +396,41 @@ namespace ZENRIVAN.Tests
 			});
 			Assert.Equal(5, stage);
 		}
+
+		/// <summary>
+		/// Administrator > Browse-pakiet socjalny, Enter on parps: the new row's category range typed, and Esc straight
+		/// after the 20 typed into Num2 writes the row with it, as leaving the field does.
+		/// </summary>
+		[Fact]
+		public void EscWritesTheRowOfParametersWithTheValueTypedInTheFocusedField()
+		{
+			Gui.LogIn();
+			KMPRuntime.Flow.Repository.Register(typeof(Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+			Clear(new Model.TableParametry());
+			int stage = 0;
+			Gui.Run(60, () => iBrows_STER_SQL.iBrows_STER_SQL.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				Control focused = RuntimeFlowTests.Focused(), number = focused == null ? null : Data.Find(focused.Parent, "Editv_NR_BAZY");
+				string at = number == null ? null : TestEngine.ShownText(number).Trim();
+				if (stage < 2 && window is iBrows_STER_SQL.Wybor && at == (stage == 0 ? "169" : "170"))
+					RuntimeFlowTests.Key(stage++ == 0 ? Keys.Down : Keys.Return);
+				else if (stage == 2 && window is iBrows_251_286.Browse_Parametry && focused != null)
+				{
+					stage = 3;
+					new TestKeyDown("0{TAB}KATEGORIA{TAB}Przedzial kategorii{TAB 13}1{TAB}20").Execute(engine);
+					RuntimeFlowTests.Key(Keys.Escape);
+				}
+				else if (stage == 3 && window is iBrows_STER_SQL.Wybor)
+				{
+					stage = 4;
+					new TestButtonPress("Koniec").Execute(engine);
+				}
+			});
+			Assert.Equal(4, stage);
+			Assert.Equal(new[] { "0 KATEGORIA 1 20" }, Data.Rows("SOCJALNY", "SELECT LpOkresu, Symbol, Num1, Num2 FROM parps").Select(Data.Line));
+		}
 	}
 }
