@@ -372,6 +372,76 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(2, stage);
 		}
 
+		/// <summary>The program's main window behind the licence check: its start screen (Shown) is skipped.</summary>
+		private class MainWindow : App.MainForm
+		{
+			protected override void OnShown(EventArgs e)
+			{
+			}
+		}
+
+		[Fact]
+		public void WindowStartedFromTheMenuTakesKeysWithoutAClick()
+		{
+			Gui.LogIn();
+			var parameter = new Model.TableParametry { Symbol = "KATEGORIA", Num1 = 1, Num2 = 20 };
+			Data.Renew("SOCJALNY", "parps", parameter.CreateTable);
+			parameter.Insert();
+			var benefit = new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka" };
+			Data.Renew("SOCJALNY", "slrodzss", benefit.CreateTable);
+			benefit.Insert();
+
+			// Słowniki > Tabela wysokości świadczeń from the main window's menu: its window runs its lists from its
+			// Shown, the focus still in the main window. Esc, typed once its lists are shown, leaves the lower list
+			// (shown once more), again, and then the upper list: three leave the window.
+			int escapes = 0, quiet = 0;
+			bool left = false;
+			try
+			{
+				Gui.Run(60, () =>
+				{
+					Form main = App.Program.MainApp = new MainWindow();
+					main.Show();
+					Gui.Every(() =>
+					{
+						Form window = Gui.Window(f => f is Tabela_wysokosci_swiadczen_PR.Tabela_wysokosci_swiadczen_PR);
+						if (quiet-- > 0)
+							return;
+						quiet = 3;
+						if (escapes == 0 && window == null)
+						{
+							escapes = 1;
+							Gui.Item(main.MainMenuStrip.Items, "mainMenuEntrySlowniki_Tabela_wysokosci_swiadczen").PerformClick();
+						}
+						else if (window != null && escapes <= 3 && (escapes > 1 || All(window).Any(c => c is Tabela_wysokosci_swiadczen_PR.Brows_swiadczen && c.Visible)))
+						{
+							escapes++;
+							Key(Keys.Escape);
+						}
+						else if ((window == null && escapes > 1) || escapes > 3)
+						{
+							left = window == null;
+							if (window != null)
+								window.Close();
+							main.Close();
+						}
+					});
+					while (!main.IsDisposed)
+					{
+						Application.DoEvents();
+						System.Threading.Thread.Sleep(10);
+					}
+				}, engine => { });
+			}
+			finally
+			{
+				App.Program.MainApp = null;
+				KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(null);
+			}
+			Assert.True(left, "Esc did not leave the window");
+		}
+
 		[Fact]
 		public void RowClickedAfterAnEntryIsAddedIsTheOneChanged()
 		{

@@ -342,10 +342,11 @@ namespace KMPRuntime.Flow
 			.GetMethod("GetFocus", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
 
 		/// <summary>
-		/// The window the user works in keeps the keys: where no control has the focus any more (the one that had
-		/// it was hidden, or its window closed), the window takes it at its control, else at the first field of
-		/// the part shown, as Windows gives the keys to the active window that lost its focus; without a window
-		/// manager Mono gives them to no one.
+		/// The window the user works in keeps the keys: where no control of it has the focus (the one that had
+		/// it was hidden, or its window closed, or the focus is still in the window below, as when a task started
+		/// from the main window's menu works from its window's Shown), the window takes it at its control, else at
+		/// the first field of the part shown, as Windows gives the keys to the active window; without a window
+		/// manager Mono gives them to no one, or to the control focused last, in whichever window.
 		/// </summary>
 		private static void KeepFocus(Control shown)
 		{
@@ -353,7 +354,7 @@ namespace KMPRuntime.Flow
 			if (window == null || window != FormStack.Stack.TopForm || !window.Visible || !window.Enabled)
 				return;
 			Control focused = Control.FromHandle((IntPtr)getFocus.Invoke(null, null));
-			if (focused != null && !focused.IsDisposed && focused.Visible)
+			if (focused != null && !focused.IsDisposed && focused.Visible && focused.FindForm() == window)
 				return;
 			Control at = Runtime.InCurrentRow(Runtime.Innermost(window));
 			if (at == window || !at.CanFocus || !at.Focus())
