@@ -487,6 +487,15 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 			Keyboard.KeyPut(EventDefs.EventSelect); ProcessKeys(true);
 		}
 
+		/// <summary>
+		/// The cursor past the last field of a new line that no line follows (Tab) writes the line, as going on to a next line does.
+		/// </summary>
+		private void recordFinalizeControl_Enter(object sender, EventArgs e)
+		{
+			if (executionControl.IsCreateMode && IsDirty())
+				RowFinalize();
+		}
+
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			if (Keyboard.IgnoreNextKey(keyData))
@@ -520,6 +529,7 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 			this.recordFinalizeControl.Name = "recordFinalizeControl";
 			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
 			this.recordFinalizeControl.TabIndex = 90;
+			this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
 			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
 			this.recordInitControl.Name = "recordInitControl";
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
