@@ -168,6 +168,20 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(new[] { "2026 5 0 2000" }, Data.Rows("SOCJALNY", ranges).Select(Data.Line));
 		}
 
+		[Fact]
+		public void TabelaKategoriaDochodowWritesTheFirstLineOfAnEmptyYearOnItsLastTab()
+		{
+			Gui.LogIn();
+			var parameter = new Model.TableParametry { LpOkresu = 2026, Symbol = "KRYTERIUM", Num1 = 2 };
+			Data.Renew("SOCJALNY", "parps", parameter.CreateTable);
+			parameter.Insert();
+			Data.Renew("SOCJALNY", "tkatdoch", new Model.TableTAB_Kategorie_dochodow().CreateTable);
+
+			// In one opening of the year with no lines, the first line's last Tab writes it, so that F4 starts the second.
+			CategoryList(false, "1{TAB}0{TAB}2000{TAB}{F4}2{TAB}2000,01{TAB}4000{TAB}");
+			Assert.Equal(new[] { "2026 1 0 2000", "2026 2 2000,01 4000" }, Data.Rows("SOCJALNY", "SELECT Rok, Kategoria, Dochod_OD, Dochod_DO FROM tkatdoch ORDER BY LpZapisu").Select(Data.Line));
+		}
+
 		/// <summary>Tabela kategoria dochodów for 2026: a new range (F4) typed, or the first line changed and the second deleted.</summary>
 		private static void CategoryList(bool change, string keys)
 		{
