@@ -192,5 +192,60 @@ namespace ZENRIVAN.Tests
 			Assert.Contains("Wisniewski Piotr", printout);
 			Assert.DoesNotContain("Zielinski Adam", printout);
 		}
+
+		[Fact]
+		public void RA006TakesTheClickAfterADrukujRefusedForAnUnknownCode()
+		{
+			Gui.LogIn();
+			Data.Renew("SOCJALNY", "slrodzss", new Model.TableSLOW_Rodzaje_swiadczen_socj().CreateTable);
+
+			// Kod "XYZ" (not in the dictionary) and a click on Drukuj: the message, answered with Enter, and nothing
+			// printed; the next click, on Anuluj, closes the window. The clicks are made in the X server (xdotool),
+			// which sends them to the window that has grabbed the mouse, if one has.
+			Action<Control> click = control =>
+			{
+				System.Drawing.Point at = control.PointToScreen(new System.Drawing.Point(5, 5));
+				System.Diagnostics.Process.Start("xdotool", "mousemove " + at.X + " " + at.Y + " click 1").WaitForExit();
+			};
+			int stage = 0, waited = 0;
+			bool printed = false;
+			Gui.Run(30, () => PS_Druk_RA_Wybor_RA006.PS_Druk_RA_Wybor_RA006.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				printed |= window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle;
+				Control code = Data.Find(window, "Editv_Kod_swiadczenia_K_Kod_ze_slownika");
+				if (stage == 0 && code != null && RuntimeFlowTests.Focused() != null)
+				{
+					stage = 1;
+					Data.Find(window, "RadioPanelv_Wg_GrupyKodu").Controls.OfType<RadioButton>().First(radio => radio.Text.StartsWith("Kod")).PerformClick();
+					code.Focus();
+					new TestKeyDown("XYZ").Execute(engine);
+				}
+				else if (stage == 1 && code != null && code.Text == "XYZ")
+				{
+					stage = 2;
+					click(Data.Find(window, "ButtonDrukuj"));
+				}
+				else if (stage == 2 && window.Text == " ")
+				{
+					stage = 3;
+					RuntimeFlowTests.Key(Keys.Return);
+				}
+				else if (stage == 3 && code != null && ++waited == 10)
+				{
+					// A second after the click on Drukuj, so that the two make no double click.
+					stage = 4;
+					waited = 0;
+					click(Data.Find(window, "ButtonAnuluj"));
+				}
+				else if (stage == 4 && ++waited >= 20)
+					window.Close();
+			});
+			Assert.False(printed, "the unknown code was printed");
+			Assert.Equal(4, stage);
+			Assert.True(waited < 20, "the click on Anuluj was lost");
+		}
 	}
 }
