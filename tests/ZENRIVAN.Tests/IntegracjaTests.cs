@@ -103,7 +103,7 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("5202", Read(links, "KodSklOdsetki", "TypPozyczkiPLACE", "M"));
 		}
 
-		private class MainWindowBehindTheLicenceCheck : App.MainForm
+		internal class MainWindowBehindTheLicenceCheck : App.MainForm
 		{
 			protected override void OnShown(EventArgs e)
 			{

@@ -372,14 +372,6 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(2, stage);
 		}
 
-		/// <summary>The program's main window behind the licence check: its start screen (Shown) is skipped.</summary>
-		private class MainWindow : App.MainForm
-		{
-			protected override void OnShown(EventArgs e)
-			{
-			}
-		}
-
 		[Fact]
 		public void WindowStartedFromTheMenuTakesKeysWithoutAClick()
 		{
@@ -400,7 +392,7 @@ namespace ZENRIVAN.Tests
 			{
 				Gui.Run(60, () =>
 				{
-					Form main = App.Program.MainApp = new MainWindow();
+					Form main = App.Program.MainApp = new IntegracjaTests.MainWindowBehindTheLicenceCheck();
 					main.Show();
 					Gui.Every(() =>
 					{
