@@ -42,7 +42,7 @@ namespace KMPRuntime.UI
 	/// A button. A press that the button could not keep the focus for (the focus it took was sent back to a
 	/// field whose check refused to let it go) does not click, as in .NET, where a button that loses the focus
 	/// while pressed forgets the press: the button is not drawn pressed and lets the mouse go (Mono gives it the
-	/// mouse after the check, whose message may have taken the release: the next click anywhere went to it).
+	/// mouse after the check, whose message may have taken the release, so that it would take the next click anywhere).
 	/// A press on the window of the running job activates it, as on Windows: the button takes the focus even
 	/// where no window manager made the window the active one.
 	/// </summary>
