@@ -99,6 +99,8 @@ namespace AmorCS
                         switch (dekl)
                             {
                             case "CHAR":
+                            case "NCHAR":
+                            case "UNIQUEIDENTIFIER":
                             case "VARCHAR":
                             case "NVARCHAR":
                                 pole = dr.ItemArray[i].ToString();
@@ -124,6 +126,7 @@ namespace AmorCS
 
                                 break;
                             case "DATETIME":
+                            case "DATE":
                                 DateTime dat = (DateTime)dr[i];
                                 cala += "'" + dat.ToString("yyyy-MM-dd") + "'";
                                 break;
@@ -216,7 +219,7 @@ namespace AmorCS
                         if (dane.Length > 0)
                             {
 
-                            dane = dane.Replace(",,", ",null,");
+                            dane = WstawNull(dane);
                             dane = dane.Replace("<%10%>", "\n");
                             dane = dane.Replace("<%13%>", "\r");
                             tmp = pom + dane + ")"; 
@@ -260,6 +263,21 @@ namespace AmorCS
 
             Close();
             return (!abort);
+            }
+
+        private static string WstawNull(string s)
+            {
+            StringBuilder sb = new StringBuilder();
+            bool wTekscie = false;
+            char poprz = '\0';
+            foreach (char c in s)
+                {
+                if (c == '\'') wTekscie = !wTekscie;
+                else if (c == ',' && poprz == ',' && !wTekscie) sb.Append("null");
+                sb.Append(c);
+                poprz = c;
+                }
+            return sb.ToString();
             }
 
         #region Kod wygenerowany przez Projektanta okienek
