@@ -67,7 +67,8 @@ namespace AmorCS
                         // in order to @0, @1 and so on. A string's size is its current length, so
                         // NrInw "AB12" gives size 4. A NULL integer becomes "" and int.Parse
                         // throws, which ends the whole run in the catch below.
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["Mies"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length, rr["Sydok"].ToString(), DbType.AnsiString, rr["Sydok"].ToString().Length, int.Parse(rr["NR_dokumentu"].ToString()), DbType.Int32, 32 });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["Mies"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length, rr["Sydok"].ToString(), DbType.AnsiString, rr["Sydok"].ToString().Length, int.Parse(rr["NR_dokumentu"].ToString()), DbType.Int32, 32 });
                     }
                     // One list is reused for every table, so it is cleared before each new set of
                     // key columns.
@@ -96,7 +97,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikat pozycji w kaopis:" + rr["NrInw"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from kaopis where RokS=@0 and KRST=@1 and NrInw=@2";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["RokS"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["RokS"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length });
                     }
                     lista.Clear();
                     lista.Add("RokS"); lista.Add("KRST"); lista.Add("NrInw");
@@ -117,7 +119,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikaty pozycji w NKastra:" + rr["NrInw"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from nkastra where Rok=@0 and Miesiac=@1 and KRST=@2 and NrInw=@3 ";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["Miesiac"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["Miesiac"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length });
                     }
                     lista.Clear();
                     lista.Add("Rok"); lista.Add("Miesiac"); lista.Add("KRST"); lista.Add("NrInw");
@@ -151,7 +154,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikaty pozycji w Sdsp:" + rr["KRST"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from sdsp where Rok=@0 and KRST=@1 and DSP=@2 ";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["DSP"].ToString(), DbType.AnsiString, rr["DSP"].ToString().Length });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["DSP"].ToString(), DbType.AnsiString, rr["DSP"].ToString().Length });
                     }
                     lista.Clear();
                     lista.Add("Rok"); lista.Add("KRST"); lista.Add("DSP");
@@ -172,7 +176,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikaty pozycji w Sezon:" + rr["NrInw"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from sezon where Rok=@0 and KRST=@1 and NrInw=@2 ";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32, rr["NrInw"].ToString(), DbType.AnsiString, rr["NrInw"].ToString().Length });
                     }
                     lista.Clear();
                     lista.Add("Rok"); lista.Add("KRST"); lista.Add("NrInw");
@@ -195,7 +200,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikaty pozycji w Sezon:" + rr["krst"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from skrst where Rok=@0 and KRST=@1";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32 });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["KRST"].ToString()), DbType.Int32, 32 });
                     }
                     lista.Clear();
                     lista.Add("Rok"); lista.Add("KRST");
@@ -218,7 +224,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikaty pozycji w SMod:" + rr["SyMod"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from smod where Rok=@0 and SyZak=@1 and SyStan=@2 and SyMod=@3 ";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["SyZak"].ToString()), DbType.Int32, 32, int.Parse(rr["SyStan"].ToString()), DbType.Int32, 32, int.Parse(rr["SyMod"].ToString()), DbType.Int32, 32 });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["SyZak"].ToString()), DbType.Int32, 32, int.Parse(rr["SyStan"].ToString()), DbType.Int32, 32, int.Parse(rr["SyMod"].ToString()), DbType.Int32, 32 });
                     }
                     lista.Clear();
                     lista.Add("Rok"); lista.Add("SyZak"); lista.Add("SyStan"); lista.Add("SyMod");
@@ -239,7 +246,8 @@ namespace AmorCS
                         label1.Text = "Usuwam duplikaty pozycji w SZakl:" + rr["SyZak"].ToString();
                         label1.Refresh();
                         komPol = "delete top(1) from szakl where Rok=@0 and SyZak=@1 ";
-                        baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["SyZak"].ToString()), DbType.Int32, 32 });
+                        for (int powt = int.Parse(rr["LiczbaPowt"].ToString()); powt > 1; powt--)
+                            baza.PolBezW(komPol, new object[] { int.Parse(rr["Rok"].ToString()), DbType.Int32, 32, int.Parse(rr["SyZak"].ToString()), DbType.Int32, 32 });
                     }
                     lista.Clear();
                     lista.Add("Rok"); lista.Add("SyZak"); 
