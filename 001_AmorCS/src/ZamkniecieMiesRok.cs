@@ -138,7 +138,7 @@ namespace AmorCS
                 Raport.WpiszBlad(AmorCntrl.user, nkastra.rok.Value.ToString() + nkastra.miesiac.Value.ToString() + nkastra.kRST.Value.ToString() + nkastra.nrInw.ToString().Trim(), 20, "Umorz. (bież. + skoryg.) roczne < 0");
                 return false;
                 }
-            else if (nkastra.umKorRR.Value < nkastra.amBilKorRR.Value)
+            else if (nkastra.umKorMM.Value < nkastra.amBilKorMM.Value)
                 {
                 Raport.WpiszBlad(AmorCntrl.user, nkastra.rok.Value.ToString() + nkastra.miesiac.Value.ToString() + nkastra.kRST.Value.ToString() + nkastra.nrInw.ToString().Trim(), 21, "Umorz. skoryg. miesięczne < amortyzacja bilansowa skoryg.");
                 return false;
@@ -169,7 +169,7 @@ namespace AmorCS
                 Raport.WpiszBlad(AmorCntrl.user, nkastra.rok.Value.ToString() + nkastra.miesiac.Value.ToString() + nkastra.kRST.Value.ToString() + nkastra.nrInw.ToString().Trim(), 26, "Amort. bil. bież. mies. < 0");
                 return false;
                 }
-            else if (nkastra.amBilKorMM.Value + nkastra.amBilBiezRR.Value < nkastra.amPodBiezMM.Value + nkastra.amPodKorRR && !AmorCntrl.PnB)
+            else if (nkastra.amBilKorRR.Value + nkastra.amBilBiezRR.Value < nkastra.amPodBiezRR.Value + nkastra.amPodKorRR.Value && !AmorCntrl.PnB)
                 {
                 Raport.WpiszBlad(AmorCntrl.user, nkastra.rok.Value.ToString() + nkastra.miesiac.Value.ToString() + nkastra.kRST.Value.ToString() + nkastra.nrInw.ToString().Trim(), 27, "Amort. bil. skoryg. roczna < amort. bież skoryg. podat.");
                 return false;
