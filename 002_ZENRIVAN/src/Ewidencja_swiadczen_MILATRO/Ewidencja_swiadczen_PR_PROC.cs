@@ -492,7 +492,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 		{
 			executionControl.DisableKeys = true;
 			bool DataOk;
-			bool Escaped = true;
+			bool Escaped = false;
 			Escaped = Escaped || KMPRuntime.Lang.Keyboard.PoolEscKey();
 			if (executionControl.CurrentDataRow != -1)
 			{
