@@ -1227,10 +1227,10 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
       tableK_UdzieloneSwiadczenia.SetFields("NrEwid,NrWniosku,KodSwiadczenia,LpCZR,CZR_KodPokrew,CenaSwiadczenia,CenaPracownika,ProcentDofinansowania,KwotaDofinansowania,KwotaIKS,KwotaPodatkuIKS,KwotaPodatkuPracownika,KwotaPracownika,DataWniosku,TerminWyplaty,IloscRat,LpZapisu");
       tableK_UdzieloneSwiadczenia.CreateTable();
       // Only rows for one employee are selected, and only those whose payout year, taken from the
-      // first four characters of TerminWyplaty, is not earlier than the chosen year. Later years
-      // are not excluded by this filter. The rows must follow the application/benefit grouping for
+      // first four characters of TerminWyplaty, equals the chosen year. Other years
+      // are excluded by this filter. The rows must follow the application/benefit grouping for
       // the control break to work, and that depends on the key chosen below.
-      tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin) AND (cast ((substring (TerminWyplaty, 1, 4)) as int) >= @parent_parent_parent_v_Rok_Rok)");
+      tableK_UdzieloneSwiadczenia.SetWhereFilter("(NrEwid = @NrEwidMin) AND (cast ((substring (TerminWyplaty, 1, 4)) as int) = @parent_parent_parent_v_Rok_Rok)");
       // A custom sort replaces key 5. If the custom order does not keep rows of the same
       // application and benefit code together, one group is printed as several lines.
       tableK_UdzieloneSwiadczenia.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableK_UdzieloneSwiadczenia.GetKey(5, true));
