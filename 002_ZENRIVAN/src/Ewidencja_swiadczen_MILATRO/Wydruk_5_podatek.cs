@@ -89,10 +89,10 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {
     }
 
     /// <summary>
-    /// There is no data source, so this always succeeds; the loop in Run ends only on Escape.
+    /// There is no data source, so only the first row succeeds; the loop in Run ends after it or on Escape.
     /// </summary>
     Boolean DataInitialize(int RowNumber) {
-      return true;
+      return RowNumber == 0;
     }
 
     public virtual Boolean ProcessKeys(Boolean sendKeyBack) {
