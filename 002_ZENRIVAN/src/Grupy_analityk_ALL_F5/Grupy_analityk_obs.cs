@@ -306,6 +306,7 @@ namespace ZENRIVAN.Grupy_analityk_ALL_F5
             TableGrupy_analityk_obs.UnregisterUpdateHandlers();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)
