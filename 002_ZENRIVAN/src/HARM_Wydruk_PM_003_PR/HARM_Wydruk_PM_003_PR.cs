@@ -652,11 +652,11 @@ public class HARM_Wydruk_PM_003_PR : Form
   }
   public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
     // This check runs only when the cursor moves forward past the year field and the last key was
-    // not Esc. Month 0 or a year below 2000 keeps focus on the year. The editors themselves accept
+    // not Esc. Month 0 or above 12, or a year below 2000 keeps focus on the year. The editors themselves accept
     // month 0 to 99 and year 0 to 9999.
     if (tabIndex == Editv_Rok_Rok.TabIndex + 1) {
       if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) 
-        if ((v_Mc.Miesiac == 0) || (v_Rok.Rok < 2000))
+        if ((v_Mc.Miesiac == 0) || (v_Mc.Miesiac > 12) || (v_Rok.Rok < 2000))
           if (direction) {
             FormStack.Stack.MainHandlers.SetStatusMessage("Wpisz dane !!!");
             Runtime.Focus(Editv_Rok_Rok);
