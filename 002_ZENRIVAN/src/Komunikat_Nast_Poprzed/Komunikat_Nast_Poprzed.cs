@@ -671,28 +671,28 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed {
       if (global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_)) != 0) {
         Ilosc_lini = Ilosc_lini+1;
       }
-      Pozycja_znaku = global::KMPRuntime.Lang.Strings.SIndexOf(Pytania_sep_, "&");
+      Pozycja_znaku = global::KMPRuntime.Lang.Strings.SIndexOf(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), "&");
       if (Pozycja_znaku == 0) {
-        Pozycja_znaku = global::KMPRuntime.Lang.Strings.SLength(Pytania_sep_)+1;
+        Pozycja_znaku = global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_))+1;
       }
-      // The separator position was found in the untrimmed text but is applied to the trimmed text.
+      // The separator position is found in the trimmed text, the same text it is applied to.
       P2 = global::KMPRuntime.Lang.Strings.SSubstring(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), 1, Pozycja_znaku-1);
       Pytania_sep_ = global::KMPRuntime.Lang.Strings.SSubstring(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), Pozycja_znaku+1, global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_))-Pozycja_znaku);
       if (global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_)) != 0) {
         Ilosc_lini = Ilosc_lini+1;
       }
-      Pozycja_znaku = global::KMPRuntime.Lang.Strings.SIndexOf(Pytania_sep_, "&");
+      Pozycja_znaku = global::KMPRuntime.Lang.Strings.SIndexOf(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), "&");
       if (Pozycja_znaku == 0) {
-        Pozycja_znaku = global::KMPRuntime.Lang.Strings.SLength(Pytania_sep_)+1;
+        Pozycja_znaku = global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_))+1;
       }
       P3 = global::KMPRuntime.Lang.Strings.SSubstring(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), 1, Pozycja_znaku-1);
       Pytania_sep_ = global::KMPRuntime.Lang.Strings.SSubstring(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), Pozycja_znaku+1, global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_))-Pozycja_znaku);
       if (global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_)) != 0) {
         Ilosc_lini = Ilosc_lini+1;
       }
-      Pozycja_znaku = global::KMPRuntime.Lang.Strings.SIndexOf(Pytania_sep_, "&");
+      Pozycja_znaku = global::KMPRuntime.Lang.Strings.SIndexOf(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_), "&");
       if (Pozycja_znaku == 0) {
-        Pozycja_znaku = global::KMPRuntime.Lang.Strings.SLength(Pytania_sep_)+1;
+        Pozycja_znaku = global::KMPRuntime.Lang.Strings.SLength(global::KMPRuntime.Lang.Strings.STrim(Pytania_sep_))+1;
       }
       // The fourth line takes text only up to its own '&'. Pytania_sep_ is not cut again, so it
       // keeps the text from the fourth line on.
