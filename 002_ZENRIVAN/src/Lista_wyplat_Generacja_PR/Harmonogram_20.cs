@@ -915,6 +915,7 @@ namespace ZENRIVAN.Lista_wyplat_Generacja_PR {
 			// is finalized.
 			if(executionControl.CurrentDataRow > 0)
 			{
+				reflect.UndoRecordData();
 				ChangeFinalize_field_v_KLUCZSUFIX();
 			}
 			Terminate();
