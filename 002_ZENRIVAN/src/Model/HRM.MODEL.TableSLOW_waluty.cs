@@ -26,9 +26,9 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// The first pushed override wins, not the last; with no override the default table
+				// The most recently pushed override wins; with no override the default table
 				// name is used.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -462,11 +462,12 @@ namespace ZENRIVAN.Model
 			// record costs no round trip.
 			if (sql.Length > 0)
 			{
-				// The WHERE clause uses the key remembered at read or insert time, not the current
-				// Waluta, so a changed currency code still finds and renames its old row.
+				// The WHERE clause uses the key remembered at read, insert or last update time, not
+				// the current Waluta, so a changed currency code still finds and renames its old row.
 				t.AddKnown("KeyWaluta", Storage.StringToDbString(identityWaluta));
 				t.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sql+" WHERE Waluta=@KeyWaluta");
 				t.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()
