@@ -56,8 +56,8 @@ namespace ZENRIVAN.Model {
         private static string origSourceName = "ps_rob12";
         
         /// <summary>
-        /// Shared by every instance of this table; SourceName always uses the first entry pushed,
-        /// while ResetSource removes the last one.
+        /// Shared by every instance of this table; SourceName always uses the last entry pushed,
+        /// and ResetSource removes the last one.
         /// </summary>
         private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
         
@@ -66,7 +66,7 @@ namespace ZENRIVAN.Model {
                 // With no pushed source the table falls back to ps_rob12, and GetName keeps
                 // returning that name even while another source is active.
                 if ((tempSourceName.Count > 0)) {
-                    return tempSourceName[0];
+                    return tempSourceName[(tempSourceName.Count - 1)];
                 }
                 else {
                     return origSourceName;
