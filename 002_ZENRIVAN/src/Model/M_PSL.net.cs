@@ -1241,9 +1241,9 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	/// </summary>
 	private static string origSourceName = @"SQLslskpl";
 	/// <summary>
-	/// A static list shared by every instance of this class. SetSource appends to it and
-	/// ResetSource removes the last entry, but SourceName reads entry 0. With several names pushed,
-	/// the first one pushed stays in effect until the list is empty again.
+	/// A static list shared by every instance of this class. SetSource appends to it,
+	/// ResetSource removes the last entry, and SourceName reads the last entry. With several names
+	/// pushed, the most recently pushed one is in effect.
 	/// </summary>
 	private static List<string> tempSourceName = new List<string>();
 	/// <summary>
@@ -1255,7 +1255,7 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		get {
 			// When no temporary source is set, the original table name is used.
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}
@@ -1448,8 +1448,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	}
 
 	/// <summary>
-	/// Pushes a temporary table name for all instances. SourceName only uses it when it is the
-	/// first entry in the list.
+	/// Pushes a temporary table name for all instances. SourceName uses it while it is the
+	/// last entry in the list.
 	/// </summary>
 	public static void SetSource(string source) {
 		tempSourceName.Add(source);
