@@ -39,10 +39,10 @@ namespace ZENRIVAN.Model {
         
         private string SourceName {
             get {
-                // Reads the first pushed source although ResetSource pops the last, so with nested
-                // pushes the outermost one stays in effect.
+                // Reads the last pushed source, matching ResetSource which pops the last, so with
+                // nested pushes the innermost one is in effect.
                 if ((tempSourceName.Count > 0)) {
-                    return tempSourceName[0];
+                    return tempSourceName[(tempSourceName.Count - 1)];
                 }
                 else {
                     return origSourceName;
@@ -459,13 +459,13 @@ namespace ZENRIVAN.Model {
             }
             if ((setClause.Length > 0)) {
                 // The key is the identity remembered at read or insert, so renumbering a variable
-                // moves the row that had the old number; the identity itself is not refreshed
-                // afterwards.
+                // moves the row that had the old number; the identity is refreshed afterwards.
                 proc.AddKnown("KeyVariable_No", this.identityVariable_No.Value);
                 proc.SetSQL(("UPDATE " +
                             (SQLSafeSourceName + (" SET " +
                             (setClause + " WHERE Variable_No=@KeyVariable_No")))));
                 proc.Execute();
+                UpdateIdentity();
             }
         }
         
