@@ -16,7 +16,7 @@ namespace ZENRIVAN.Model {
 			get {
 				// The most recently pushed temporary source wins; with none pushed the fixed table
 				// name is used.
-				return (tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName);
+				return (tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName);
 			}
 		}
 		string SQLSafeSourceName {
