@@ -58,14 +58,14 @@ namespace ZENRIVAN.Model {
 
 		/// <summary>
 		/// This list is static, so an override set here applies to every instance of the class.
-		/// SourceName reads the first entry, while ResetSource removes the last one.
+		/// SourceName reads the last entry, which is also the one ResetSource removes.
 		/// </summary>
 		private static List<string> tempSourceName
 			= new List<string>();
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName; } }
 		private string SQLSafeSourceName {
@@ -366,14 +366,14 @@ namespace ZENRIVAN.Model {
 
 		/// <summary>
 		/// This list is static, so the override is shared by all instances. SourceName reads the
-		/// first entry.
+		/// last entry.
 		/// </summary>
 		private static List<string> tempSourceName
 			= new List<string>();
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName; } }
 		private string SQLSafeSourceName {
