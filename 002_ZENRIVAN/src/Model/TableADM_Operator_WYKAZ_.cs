@@ -124,18 +124,18 @@ namespace ZENRIVAN.Model {
 		public bool isDirty_Pole_10 = false;
 		/// <summary>
 		/// Static, so every instance of this class shares it. SetSource and ResetSource push and
-		/// pop table names, but SourceName reads index 0. The first name pushed therefore stays in
-		/// effect for as long as any name remains in the list.
+		/// pop table names, and SourceName reads the last entry, so the most recently pushed name
+		/// is in effect.
 		/// </summary>
 		static List<string> tempSourceName = new List<string>();
 		
 		/// <summary>
-		/// Name of the table in effect: the first temporary source if any, otherwise "admoper".
+		/// Name of the table in effect: the most recently pushed temporary source if any, otherwise "admoper".
 		/// </summary>
 		string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				else
 					return origSourceName;
 			}
@@ -1034,8 +1034,8 @@ namespace ZENRIVAN.Model {
 		}
 
 		/// <summary>
-		/// Pushes a table name. It takes effect only if the list was empty, because SourceName
-		/// reads the first entry.
+		/// Pushes a table name. It takes effect until it is popped, because SourceName
+		/// reads the last entry.
 		/// </summary>
 		public static void SetSource(string source) {
 			tempSourceName.Add(source);
