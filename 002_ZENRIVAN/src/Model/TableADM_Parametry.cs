@@ -2074,13 +2074,14 @@ namespace ZENRIVAN.Model {
 			}
 			// When no flag is set, the update string stays empty and no statement is sent at all.
 			if (update.Length > 0) {
-				// The WHERE clause uses the key as it was read or inserted, not the current
+				// The WHERE clause uses the key as it was read, inserted or last updated, not the current
 				// K_TEMP. Changing K_TEMP therefore rewrites the row that had the old key.
 				sqlCommand.AddKnown("KeyK_TEMP", Storage.StringToDbString(identityK_TEMP));
 				// Example: if only Miasto and DL_strony are dirty, the SQL becomes "UPDATE <table>
 				// SET Miasto=@Miasto, DL_strony=@DL_strony WHERE K_TEMP=@KeyK_TEMP".
 				sqlCommand.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE K_TEMP=@KeyK_TEMP");
 				sqlCommand.Execute();
+				if (K_TEMP.isDirty_Pelny_plik) {UpdateIdentity();}
 			}
 		}
 
