@@ -22,10 +22,10 @@ namespace ZENRIVAN.Model
     private static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// The first temporary name wins, while ResetSource removes the last one. With only one name
-    /// pushed at a time, the two always refer to the same entry.
+    /// The most recent temporary name wins, and ResetSource removes that same last one, so
+    /// nested names unwind in order.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
     /// <summary>
     /// Every SQL string below splices this name in as text, so it must go through MakeSafeName
     /// rather than SourceName.
