@@ -135,15 +135,15 @@ namespace ZENRIVAN.Model
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// While SetSource calls are outstanding, the first name pushed wins over the default table
-        /// name; names pushed later are not used until earlier ones are removed.
+        /// While SetSource calls are outstanding, the most recently pushed name wins over the default
+        /// table name; earlier names are used again once later ones are removed.
         /// </summary>
         private String SourceName
         {
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -872,9 +872,8 @@ namespace ZENRIVAN.Model
             tempSourceName.Add(source);
         }
         /// <summary>
-        /// This removes the most recently added name, while SourceName reads the oldest one, so
-        /// nested overrides only take effect once the outer ones are gone; calling this with no
-        /// name pending throws.
+        /// This removes the most recently added name, which is the one SourceName reads, so the
+        /// previous override takes effect again; calling this with no name pending throws.
         /// </summary>
         public static void ResetSource()
         {
@@ -1192,7 +1191,7 @@ namespace ZENRIVAN.Model
             // empty SET list.
             if (sb.Length > 0)
             {
-                // The WHERE clause uses the key captured at read or insert time, not the current
+                // The WHERE clause uses the key captured at read, insert or last update, not the current
                 // values, so a change to Operator or Nazwa_pliku itself moves the row instead of
                 // missing it.
                 e.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
@@ -1201,6 +1200,7 @@ namespace ZENRIVAN.Model
                 // successful write, or the next Update sends the same columns again.
                 e.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb.ToString() + " WHERE Operator=@KeyOperator AND Nazwa_pliku=@KeyNazwa_pliku");
                 e.Execute();
+                UpdateIdentity();
             }
         }
 
