@@ -27,11 +27,10 @@ namespace ZENRIVAN.Model
             get
             {
                 // The list is static, so an override applies to every TableBlokada instance at
-                // once. The getter returns the first entry pushed, not the last. After
-                // SetSource("a") and then SetSource("b"), SourceName is "a" until both entries are
-                // removed.
+                // once. The getter returns the last entry pushed. After SetSource("a") and then
+                // SetSource("b"), SourceName is "b" until that entry is removed, then "a" again.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
 
                 return origSourceName;
             }
