@@ -224,7 +224,7 @@ namespace ZENRIVAN.Model
 		//:: Identity erase
 		private DataRowView dataRowView;
 		/// <summary>
-		/// Key of the row this object was read from or last inserted. Update and Delete locate the
+		/// Key of the row this object was read from or last inserted or updated. Update and Delete locate the
 		/// database row by this value, not by the current LpZapisu.
 		/// </summary>
 		private long? identityLpZapisu;
@@ -255,7 +255,7 @@ namespace ZENRIVAN.Model
 		//:: Updates the identity
 		private void UpdateIdentity()
 		{
-			// Copies the current LpZapisu after an insert, so a later Update or Delete targets the
+			// Copies the current LpZapisu after an insert or update, so a later Update or Delete targets the
 			// row just written.
 			identityLpZapisu = field_LpZapisu;
 		}
@@ -1449,6 +1449,8 @@ namespace ZENRIVAN.Model
 				// the text is "N1=@N1, Oper=@Oper".
 				eng.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+str+" WHERE LpZapisu=@KeyLpZapisu");
 				eng.Execute();
+				// The row now carries the new record number, so later calls must address it.
+				if (isDirty_LpZapisu) UpdateIdentity();
 			}
 		}
 		
