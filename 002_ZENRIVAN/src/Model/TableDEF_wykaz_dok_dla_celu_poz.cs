@@ -692,7 +692,7 @@ namespace ZENRIVAN.Model {
             // When no field is dirty the UPDATE is skipped entirely, so calling Write on an
             // unchanged loaded row sends no SQL.
             if (setSql.Length > 0) {
-                // The WHERE clause uses the identity captured at read or insert time, not the
+                // The WHERE clause uses the identity captured at read, insert or last update, not the
                 // possibly edited key fields, which is what lets this statement change the key
                 // columns themselves.
                 src.AddKnown("KeyKodCelu", Storage.StringToDbString(identityKodCelu));
@@ -701,6 +701,7 @@ namespace ZENRIVAN.Model {
                 // changed by someone else unless that column was also changed here.
                 src.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE KodCelu=@KeyKodCelu AND RodzajDokumentu=@KeyRodzajDokumentu");
                 src.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>
