@@ -56,13 +56,13 @@ private static List<string> tempSourceName = new List<string>();
 
 /// <summary>
 /// Source names act as a stack shared by every instance. SetSource pushes to the end, ResetSource
-/// pops from the end, but this getter reads index 0, so the first pushed name wins while any are
+/// pops from the end, and this getter reads the last entry, so the latest pushed name wins while any are
 /// present.
 /// </summary>
 private string SourceName {
 	get {
 		if (tempSourceName.Count > 0)
-			return (string)tempSourceName[0];
+			return (string)tempSourceName[tempSourceName.Count-1];
 		else
 			return origSourceName;
 	}
@@ -605,7 +605,7 @@ public virtual void Update() {
 	// When no field is dirty, no statement runs at all. Parameters already added to the engine are
 	// simply dropped.
 	if (sb.Length > 0) {
-		// The WHERE clause uses the key remembered at read or insert time, not the current fields,
+		// The WHERE clause uses the key remembered at read, insert or update time, not the current fields,
 		// so a changed Program, Typ, Symbol or Lp moves the existing row instead of creating a new
 		// one.
 		de.AddKnown("KeyProgram", Storage.StringToDbString(identityProgram));
@@ -617,6 +617,7 @@ public virtual void Update() {
 		// until ResetDirty is called.
 		de.SetSQL(@"UPDATE "+SQLSafeSourceName+@" SET "+sb.ToString()+@" WHERE Program=@KeyProgram AND Typ=@KeyTyp AND Symbol=@KeySymbol AND Lp=@KeyLp");
 		de.Execute();
+		UpdateIdentity();
 	}
 }
 
