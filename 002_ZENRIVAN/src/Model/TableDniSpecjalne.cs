@@ -17,7 +17,7 @@ public class TableDniSpecjalne : KMPRuntime.Database.ISqlTable
 	/// <summary>
 	/// The most recently pushed override wins; with none set, the table is "dnispec".
 	/// </summary>
-	string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; }}
+	string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; }}
 	string SQLSafeSourceName {
 		get { return DataEngine.MakeSafeName(SourceName); }
 	}
@@ -251,12 +251,13 @@ public class TableDniSpecjalne : KMPRuntime.Database.ISqlTable
 		// If no field is dirty, no statement is sent at all.
 		if (sb.Length>0)
 		{
-			// The WHERE uses the identity captured at read or insert, not the current fields, so a
-			// row whose key columns were edited is still found by its old values.
+			// The WHERE uses the identity captured at read, insert or the last update, not the current
+			// fields, so a row whose key columns were edited is still found by its old values.
 			de.AddKnown("KeyData", Storage.DateToDbInt(identityData.Value));
 			de.AddKnown("KeyRodzajDnia", Storage.StringToDbString(identityRodzajDnia));
 			de.SetSQL("UPDATE "+this.SQLSafeSourceName+" SET "+sb+" WHERE Data=@KeyData AND RodzajDnia=@KeyRodzajDnia");
 			de.Execute();
+			this.UpdateIdentity();
 		}
 	}
 	public virtual void Delete()
