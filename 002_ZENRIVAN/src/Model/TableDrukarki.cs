@@ -59,13 +59,13 @@ public class TableDrukarki : ISqlTable
 	private static List<string> tempSourceName = new List<string>();
 
 	/// <summary>
-	/// SetSource pushes names onto this list, and the property returns the first entry, not the
-	/// most recently pushed one. With sources "a" then "b" pushed, SourceName is "a" until both are
-	/// popped.
+	/// SetSource pushes names onto this list, and the property returns the most recently pushed
+	/// entry. With sources "a" then "b" pushed, SourceName is "b" until "b" is popped, and then
+	/// "a".
 	/// </summary>
 	private string SourceName { get {
 		if (tempSourceName.Count > 0) {
-			return tempSourceName[0];
+			return tempSourceName[tempSourceName.Count - 1];
 		} else {
 			return origSourceName;
 		}
@@ -599,7 +599,7 @@ public class TableDrukarki : ISqlTable
 	private DataRowView dataRowView;
 
 	/// <summary>
-	/// These three hold the row key as last read or inserted. All three being non-null marks the
+	/// These three hold the row key as last read, inserted or updated. All three being non-null marks the
 	/// object as tied to a stored row.
 	/// </summary>
 	private string identityTyp;
@@ -1876,13 +1876,13 @@ public class TableDrukarki : ISqlTable
 			engine.AddKnown("KeyTyp", Storage.StringToDbString(identityTyp));
 			engine.AddKnown("KeyOperator_Symbol_dr_", Storage.StringToDbString(identityOperator_Symbol_dr_));
 			engine.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
-			// The WHERE clause uses the key captured at read or insert time (identityTyp,
+			// The WHERE clause uses the key captured at read, insert or last update (identityTyp,
 			// identityOperator_Symbol_dr_, identitySymbol), not the current field values. Because
 			// of that, a change to Typ, Operator_Symbol_dr_ or Symbol still finds the original
-			// row. Update does not call UpdateIdentity afterwards, so the stored key keeps the old
-			// values after a key change.
+			// row. Update calls UpdateIdentity afterwards, so the stored key follows a key change.
 			engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + whereAssignList + " WHERE Typ=@KeyTyp AND Operator_Symbol_dr_=@KeyOperator_Symbol_dr_ AND Symbol=@KeySymbol");
 			engine.Execute();
+			UpdateIdentity();
 		}
 	}
 
