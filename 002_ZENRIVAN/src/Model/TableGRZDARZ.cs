@@ -785,7 +785,7 @@ namespace ZENRIVAN.Model
         }
 
         /// <summary>
-        /// Takes the key from the current field. Insert uses this so the row it just wrote becomes
+        /// Takes the key from the current field. Insert and Update use this so the row just written becomes
         /// the one later updates address.
         /// </summary>
         private void UpdateIdentity()
@@ -2761,6 +2761,7 @@ namespace ZENRIVAN.Model
                 // ToString.
                 data.SetSQL(string.Format(format, SQLSafeSourceName, commandbuilder));
                 data.Execute();
+                if (isDirty_SymbGRZ) UpdateIdentity();
             }
         }
 
