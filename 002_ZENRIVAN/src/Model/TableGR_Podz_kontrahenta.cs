@@ -22,10 +22,10 @@ public class TableGR_Podz_kontrahenta : ISqlTable
   static List<string> tempSourceName = new List<string>();
 
   /// <summary>
-  /// Reads the first pushed name, not the most recent one, so with nested SetSource calls the outer
-  /// name stays in effect until the stack is empty again.
+  /// Reads the most recently pushed name, so with nested SetSource calls the inner name is in
+  /// effect until it is popped.
   /// </summary>
-  string SourceName{ get { return tempSourceName.Count > 0?tempSourceName[0]:origSourceName; } }
+  string SourceName{ get { return tempSourceName.Count > 0?tempSourceName[tempSourceName.Count - 1]:origSourceName; } }
   string SQLSafeSourceName{ get { return DataEngine.MakeSafeName(SourceName); } }
 
   string whereFilter;
@@ -58,7 +58,7 @@ public class TableGR_Podz_kontrahenta : ISqlTable
 
   void UpdateIdentity()
   {
-    // Takes the raw backing field after an insert, so the stored key matches the value that was
+    // Takes the raw backing field after an insert or update, so the stored key matches the value that was
     // just written.
     identitySymbol = Symbol.field_Symb_GR_podz_kontrah;
   }
@@ -306,8 +306,8 @@ public class TableGR_Podz_kontrahenta : ISqlTable
     }
 
     // With no dirty fields no statement is issued. Dirty flags are not cleared here; callers use
-    // ResetDirty. identitySymbol is not refreshed after a Symbol change, so a second update in a
-    // row still matches on the old key.
+    // ResetDirty. identitySymbol is refreshed after the statement runs, so a later update or
+    // delete matches on the new key.
     if(strb.Length>0)
     {
       update.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
@@ -316,6 +316,7 @@ public class TableGR_Podz_kontrahenta : ISqlTable
         " WHERE Symbol=@KeySymbol");
 
       update.Execute();
+      UpdateIdentity();
     }
   }
 
