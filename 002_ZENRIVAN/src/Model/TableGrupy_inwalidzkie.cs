@@ -70,13 +70,13 @@ namespace ZENRIVAN.Model {
 		}
 
 		/// <summary>
-		/// When any temporary source is set, the entry at index 0, the earliest one added, is used.
+		/// When any temporary source is set, the most recently added one is used.
 		/// Otherwise the table's own name is used.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -302,8 +302,8 @@ namespace ZENRIVAN.Model {
 		}
 
 		/// <summary>
-		/// Copies current values as the key. Called after an insert, when the row in the table
-		/// holds exactly these values.
+		/// Copies current values as the key. Called after an insert or update, when the row in the
+		/// table holds exactly these values.
 		/// </summary>
 		private void UpdateIdentity() {
 			identityNr_ewidencyjny = field_Nr_ewidencyjny;
@@ -673,6 +673,7 @@ namespace ZENRIVAN.Model {
 				AddIdentityKeys(e);
 				e.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setList.ToString() + keyCondition);
 				e.Execute();
+				UpdateIdentity();
 			}
 		}
 
