@@ -26,7 +26,7 @@ namespace ZENRIVAN.Model
 		private DataRowView dataRowView;
 
         /// <summary>
-        /// Identity snapshot: the key values the row had when it was read or last inserted. Update
+        /// Identity snapshot: the key values the row had when it was read or last inserted or updated. Update
         /// and Delete locate the row by these values, not by the current fields, so key columns can
         /// be edited without losing track of the row.
         /// </summary>
@@ -45,9 +45,9 @@ namespace ZENRIVAN.Model
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// With any override pushed, the name comes from index 0, the first one pushed. ResetSource
-		/// removes the last one pushed. With two nested SetSource calls, the outer name stays in
-		/// effect until both have been reset.
+		/// With any override pushed, the name comes from the last one pushed. ResetSource
+		/// removes the last one pushed. With two nested SetSource calls, the inner name stays in
+		/// effect until it has been reset, and then the outer name applies.
 		/// </summary>
 		private string SourceName
 		{
@@ -55,7 +55,7 @@ namespace ZENRIVAN.Model
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -967,7 +967,7 @@ namespace ZENRIVAN.Model
 
 		/// <summary>
 		/// Called after a successful insert, so the next Write updates the new row instead of
-		/// inserting it again.
+		/// inserting it again, and after an update, so the snapshot follows a changed key.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -2926,7 +2926,7 @@ namespace ZENRIVAN.Model
 			if ( set.Length > 0 )
 			{
 				// The WHERE clause uses the snapshot key, so changing key columns here moves the
-				// row's key in the database. The snapshot is not refreshed afterwards, and dirty
+				// row's key in the database. The snapshot is refreshed afterwards, and dirty
 				// flags stay set until ResetDirty is called.
 				update.AddKnown("KeyNr_ewidencyjny", (decimal)identityNr_ewidencyjny.Value);
 				update.AddKnown("KeyNr_umowy", (int)identityNr_umowy.Value);
@@ -2935,6 +2935,7 @@ namespace ZENRIVAN.Model
 				update.AddKnown("KeyNr_archiwalny", (long)identityNr_archiwalny.Value);
 				update.SetSQL("UPDATE " + SQLSafeSourceName + @" SET " + set + @" WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_umowy=@KeyNr_umowy AND Data_zmiany=@KeyData_zmiany AND Typ_zmiany=@KeyTyp_zmiany AND Nr_archiwalny=@KeyNr_archiwalny");
 				update.Execute();
+				UpdateIdentity();
 			}
 		}
 
