@@ -49,12 +49,12 @@ namespace ZENRIVAN.Model
       //Właściwości.
 
       string SourceName {
-      // While any override is pushed, the earliest pushed name is used, not the latest. The list
+      // While any override is pushed, the latest pushed name is used. The list
       // is static, so every instance in the process shares it.
       get
       {
          if (tempSourceName.Count > 0)
-            return tempSourceName[0];
+            return tempSourceName[tempSourceName.Count - 1];
          else
             return origSourceName;
       } }
@@ -325,7 +325,7 @@ namespace ZENRIVAN.Model
       //Metoda prywatna.
       void  UpdateIdentity()
       {
-      // Copies the current values, so the just-written row is addressed by what was inserted.
+      // Copies the current values, so the just-written row is addressed by what was written.
       identityTyp_operacji = field_Typ_operacji;
       identityData_wykonania = field_Data_wykonania;
       identityKlucz_1 = field_Klucz_1;
@@ -811,11 +811,12 @@ namespace ZENRIVAN.Model
          dEngine.AddKnown("KeyData_wykonania" , Storage.DateToDbInt(identityData_wykonania.Value));
          dEngine.AddKnown("KeyKlucz_1" , Storage.StringToDbString(identityKlucz_1));
          dEngine.AddKnown("KeyCzas_wykonania" , Storage.TimeToDbInt(identityCzas_wykonania.Value));
-         // The WHERE clause uses the key values captured at read or insert, not the current
-         // properties. A row whose Typ_operacji, Data_wykonania, Klucz_1 or Czas_wykonania was
-         // changed in memory is still found under its old key.
+         // The WHERE clause uses the key values captured at read, insert or the last update, not
+         // the current properties. A row whose Typ_operacji, Data_wykonania, Klucz_1 or
+         // Czas_wykonania was changed in memory is still found under its old key.
          dEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + querySB + " WHERE Typ_operacji=@KeyTyp_operacji AND Data_wykonania=@KeyData_wykonania AND Klucz_1=@KeyKlucz_1 AND Czas_wykonania=@KeyCzas_wykonania");
          dEngine.Execute();
+         UpdateIdentity();
       }
 
       }
