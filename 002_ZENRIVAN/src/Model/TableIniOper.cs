@@ -127,7 +127,7 @@ namespace ZENRIVAN.Model
 			identityNrLinii = KMPRuntime.Database.Storage.DbIntegerToInt(dataRowView["NrLinii"]);
 		}
 		/// <summary>
-		/// Called after an insert so that later writes target the row just inserted.
+		/// Called after an insert or update so that later writes target the row just written.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -448,6 +448,7 @@ namespace ZENRIVAN.Model
 				engine.AddKnown("KeyNrLinii", identityNrLinii.Value);
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updater + " WHERE Operator=@KeyOperator AND NrLinii=@KeyNrLinii");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 
