@@ -78,17 +78,16 @@ namespace ZENRIVAN.Model
 		
 		/// <summary>
 		/// Name of the table used for SQL. A name pushed with SetSource overrides the default, and
-		/// the first pushed entry wins while any remain.
+		/// the most recently pushed entry wins while any remain.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
-				// Index 0 is the oldest pushed name, while ResetSource removes the newest. With
-				// nested SetSource calls, the name in use is the outermost one until all are
-				// removed.
+				// The last entry is the newest pushed name, which ResetSource removes first. With
+				// nested SetSource calls, the name in use is the innermost one.
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -1686,7 +1685,7 @@ namespace ZENRIVAN.Model
     }
     
     /// <summary>
-    /// Copies the current key values as the stored key; Insert calls it once the new row is
+    /// Copies the current key values as the stored key; Insert and Update call it once the row is
     /// written.
     /// </summary>
     private void UpdateIdentity()
@@ -3925,6 +3924,7 @@ namespace ZENRIVAN.Model
             source.AddKnown("KeyRok_podatkowy", identityRok_podatkowy.Value);
             source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateValues + " WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_archiwalny=@KeyNr_archiwalny AND Rok_podatkowy=@KeyRok_podatkowy");
             source.Execute();
+            UpdateIdentity();
         }
     }
 
