@@ -56,10 +56,10 @@ namespace ZENRIVAN.Model
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// Reads the first entry pushed by SetSource. With several overrides pushed, the earliest one
+    /// Reads the last entry pushed by SetSource. With several overrides pushed, the latest one
     /// is used. With none, the table name is ktzdarz.
     /// </summary>
-    private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+    private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
     /// <summary>
     /// Table name as placed into SQL text. All statements below concatenate this name rather than
     /// passing it as a parameter.
@@ -643,8 +643,8 @@ public virtual string SymbGRZ
 
         // The WHERE clause uses the stored key, not the current fields. This lets a change to a
         // key column move the existing row instead of missing it. Example: SymbGRZ changed from
-        // "A" to "B" sets SymbGRZ="B" where SymbGRZ="A". The stored key is not advanced
-        // afterwards, and dirty flags stay set.
+        // "A" to "B" sets SymbGRZ="B" where SymbGRZ="A". The stored key is then advanced to
+        // the current fields, and dirty flags stay set.
         engine.AddKnown("KeySymbGRZ", Storage.StringToDbString(identitySymbGRZ));
         engine.AddKnown("KeySynt", identitySynt.Value);
         engine.AddKnown("KeySubs", identitySubs.Value);
@@ -656,6 +656,7 @@ public virtual string SymbGRZ
       	
       	
       	engine.Execute();
+      	UpdateIdentity();
       }
     }
 
