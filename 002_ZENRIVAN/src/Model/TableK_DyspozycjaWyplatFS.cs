@@ -106,9 +106,9 @@ private static List<string> tempSourceName = new List<string>();
 
 private string SourceName {
   get {
-    // Only element 0 is used, so with nested overrides the first pushed name wins, not the latest.
+    // The last pushed name is used, so with nested overrides the latest wins.
     if (tempSourceName.Count > 0)
-      return tempSourceName[0];
+      return tempSourceName[tempSourceName.Count - 1];
     else
       return origSourceName;
   }
