@@ -130,15 +130,15 @@ namespace ZENRIVAN.Model
 		#region Helper functions
 		/// <summary>
 		/// Source names pushed through SetSource take precedence over the built-in table name. Only
-		/// the first entry of the list is used, so with several pushes the earliest one stays in
-		/// effect until everything is removed.
+		/// the last entry of the list is used, so with several pushes the most recent one stays in
+		/// effect until it is removed.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 
 				return origSourceName;
 			}
