@@ -17,15 +17,15 @@ namespace ZENRIVAN.Model
     private static string databaseName = "SOCJALNY";
 
     /// <summary>
-    /// Index 0 of the override list wins over the built-in name. With an empty list the built-in
-    /// name is used.
+    /// The last entry of the override list wins over the built-in name. With an empty list the
+    /// built-in name is used.
     /// </summary>
     private string SourceName
     {
       get
       {
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         else
           return origSourceName;
       }
@@ -2207,8 +2207,8 @@ namespace ZENRIVAN.Model
     }
     /// <summary>
     /// Pushes a replacement table name that every instance uses until the matching ResetSource,
-    /// because the list is static. Calls nest: the last pushed name is at the end of the list, but
-    /// SourceName reads index 0, so while several are pushed the first one pushed stays in effect.
+    /// because the list is static. Calls nest: the last pushed name is at the end of the list, and
+    /// SourceName reads the end, so while several are pushed the last one pushed is in effect.
     /// </summary>
     public static void SetSource(string source)
     {
@@ -2414,8 +2414,8 @@ namespace ZENRIVAN.Model
         return;
       StringBuilder dirtyFlds = new StringBuilder();
       // LpZapisu can itself be changed. The WHERE clause uses the stored key (the old number), so
-      // the row is renumbered rather than missed. The stored key is not moved to the new number
-      // here.
+      // the row is renumbered rather than missed. The stored key moves to the new number once the
+      // statement has run.
       if (isDirty_LpZapisu)
       {
         var val = LpZapisu;
@@ -2748,6 +2748,8 @@ namespace ZENRIVAN.Model
         dataSource.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
         dataSource.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + dirtyFlds + " WHERE LpZapisu=@KeyLpZapisu");
         dataSource.Execute();
+        if (isDirty_LpZapisu)
+          UpdateIdentity();
       }
     }
     /// <summary>
