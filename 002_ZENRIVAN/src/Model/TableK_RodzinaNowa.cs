@@ -986,7 +986,7 @@ namespace ZENRIVAN.Model
 		}
 
 		/// <summary>
-		/// Called only after a successful Insert, so the identity always matches the key values
+		/// Called after a successful Insert or Update, so the identity always matches the key values
 		/// just written.
 		/// </summary>
 		private void UpdateIdentity()
@@ -2686,6 +2686,8 @@ namespace ZENRIVAN.Model
 				source.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sb + @" WHERE SySlow=@KeySySlow AND NrEwid=@KeyNrEwid AND LpCzR=@KeyLpCzR");
 
 				source.Execute();
+
+				UpdateIdentity();
 			}
 		}
 
