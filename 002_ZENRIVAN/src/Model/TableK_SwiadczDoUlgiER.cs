@@ -27,10 +27,10 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// The most recently pushed override is not used; the first one pushed always wins
-				// while any override is active, even though ResetSource pops the last.
+				// The most recently pushed override is used while any override is active, matching
+				// ResetSource, which pops the last.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -1713,6 +1713,7 @@ namespace ZENRIVAN.Model
 				// travels as a parameter.
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE LpZapisu=@KeyLpZapisu");
 				de.Execute();
+				if (isDirty_LpZapisu) UpdateIdentity();
 			}
 		}
 		
