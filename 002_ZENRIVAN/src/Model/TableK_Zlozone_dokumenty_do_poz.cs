@@ -427,12 +427,12 @@ namespace ZENRIVAN.Model {
 
         /// <summary>
         /// Overrides of the table name are kept in a static stack shared by every instance. While
-        /// any entry exists, the first one pushed is used; otherwise the fixed name kdokpm is used.
+        /// any entry exists, the last one pushed is used; otherwise the fixed name kdokpm is used.
         /// </summary>
         private string SourceName{
             get{
                 if(tempSourceName.Count > 0){
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 }else{
                     return origSourceName;
                 }
@@ -2088,10 +2088,12 @@ namespace ZENRIVAN.Model {
                 // values.
                 dataEngine.AddKnown("KeyLpZapisuPM", identityLpZapisuPM.Value);
                 dataEngine.AddKnown("KeyRodzajDokumentu", Storage.StringToDbString(identityRodzajDokumentu));
-                // This method leaves the dirty flags and the stored identity as they are. The
-                // stored key does not follow a changed key field here.
+                // This method leaves the dirty flags as they are. After the statement runs, the
+                // stored key follows a changed key field.
                 dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE " + "LpZapisuPM=@KeyLpZapisuPM AND RodzajDokumentu=@KeyRodzajDokumentu");
                 dataEngine.Execute();
+                if(isDirty_LpZapisuPM){ identityLpZapisuPM = LpZapisuPM; }
+                if(isDirty_RodzajDokumentu){ identityRodzajDokumentu = RodzajDokumentu; }
             }
         }
 
