@@ -1014,7 +1014,7 @@ namespace ZENRIVAN.Model {
       this.identityLpZyranta = Storage.DbIntegerToLong(dataRowView["LpZyranta"]);
     }
     /// <summary>
-    /// Called after Insert so later writes update the row just inserted.
+    /// Called after Insert and Update so later writes update the row just written.
     /// </summary>
     private void UpdateIdentity() {
       this.identityLpZapisuPM = this.field_LpZapisuPM;
@@ -2515,6 +2515,7 @@ namespace ZENRIVAN.Model {
         // as parameters.
         command.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + fieldList + " WHERE LpZapisuPM=@KeyLpZapisuPM AND LpZyranta=@KeyLpZyranta");
         command.Execute();
+        this.UpdateIdentity();
       }
     }
 
