@@ -33,9 +33,8 @@ namespace ZENRIVAN.Model
         private static string databaseName = "INFRA";
         private static string origSourceName = "kalend";
         /// <summary>
-        /// Stack of temporary table names shared by every instance. SourceName reads index 0, the
-        /// first one pushed, not the latest, so nested SetSource calls do not take effect until the
-        /// outer ones are popped.
+        /// Stack of temporary table names shared by every instance. SourceName reads the latest
+        /// one pushed, so a nested SetSource takes effect until its matching ResetSource.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
@@ -45,7 +44,7 @@ namespace ZENRIVAN.Model
             {
                 // Any pending SetSource override wins over the table's own name, which is why
                 // GetName can differ from the table actually queried.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -562,6 +561,7 @@ namespace ZENRIVAN.Model
                 data.SetSQL(
                     "UPDATE " + SQLSafeSourceName + " SET " + chFields + " WHERE Rozklad_czasu_pracy=@KeyRozklad_czasu_pracy AND Data=@KeyData");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
