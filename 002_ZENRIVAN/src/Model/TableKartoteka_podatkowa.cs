@@ -16,11 +16,11 @@ namespace ZENRIVAN.Model
 		private static string origSourceName = "SQLkapod";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The most recently pushed name is stored at the end of the list, but this reads index 0,
-		/// the first one pushed. With nested SetSource calls, the first override wins until the
-		/// list is empty again. The list is static, so every instance sees the same name.
+		/// The most recently pushed name is stored at the end of the list, and this reads that
+		/// last entry. With nested SetSource calls, the innermost override wins until it is reset.
+		/// The list is static, so every instance sees the same name.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		// column formats
@@ -1637,7 +1637,7 @@ namespace ZENRIVAN.Model
 			identityRodzaj_przychodu = Storage.DbStringToString(dataRowView["Rodzaj_przychodu"]);
 		}
 		/// <summary>
-		/// This runs only after Insert, which makes the object's current values its database key.
+		/// This runs after Insert or Update, which make the object's current values its database key.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -3676,14 +3676,14 @@ namespace ZENRIVAN.Model
 				updater.AddKnown("KeyM_c_obliczeniowy", identityM_c_obliczeniowy.Value);
 				updater.AddKnown("KeyNr_listy", identityNr_listy.Value);
 				updater.AddKnown("KeyRodzaj_przychodu", Storage.StringToDbString(identityRodzaj_przychodu));
-				// After the statement runs, neither the dirty flags nor the stored identity are
-				// reset here. A later Update resends the same columns, and after a key change it
-				// still addresses the old key values.
+				// After the statement runs, the stored identity takes the current key values. The
+				// dirty flags are not reset here, so a later Update resends the same columns.
 				updater.SetSQL(
 					"UPDATE " + SQLSafeSourceName + " SET " + update +
 					" WHERE " +     "Nr_ewidencyjny=@KeyNr_ewidencyjny AND " +     "Nr_archiwalny=@KeyNr_archiwalny AND " +     "Modul=@KeyModul AND " +     "Rok_obliczeniowy=@KeyRok_obliczeniowy AND " +     "M_c_obliczeniowy=@KeyM_c_obliczeniowy AND " +     "Nr_listy=@KeyNr_listy AND " +     "Rodzaj_przychodu=@KeyRodzaj_przychodu"
 				);
 				updater.Execute();
+				UpdateIdentity();
 			}
 		}
 
