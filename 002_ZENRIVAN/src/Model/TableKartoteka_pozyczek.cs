@@ -31,11 +31,11 @@ namespace ZENRIVAN.Model {
         /// </summary>
         private            string      SourceName {
             get {
-                // The most recently pushed source is not the one used; the first entry pushed wins
-                // for as long as the list is not empty. The list is static, so pushes made
+                // The most recently pushed source is the one used for as long as the list is not
+                // empty. The list is static, so pushes made
                 // anywhere affect every instance of this table.
                 if (tempSourceName.Count > 0) {
-                    return (string) tempSourceName[0];
+                    return (string) tempSourceName[tempSourceName.Count - 1];
                 } else {
                     return origSourceName;
                 }
