@@ -5,10 +5,10 @@ namespace ZENRIVAN.Model {
 		private static string origSourceName = "kast";
 		private string SourceName {
 			get {
-				// Sources pushed with SetSource replace the default table name, but the first
-				// entry pushed wins, not the last. With "a" then "b" pushed, "a" is used until
-				// both are removed.
-				if(tempSourceName.Count > 0) return tempSourceName[0];
+				// Sources pushed with SetSource replace the default table name, and the last
+				// entry pushed wins. With "a" then "b" pushed, "b" is used until it is
+				// removed.
+				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -506,8 +506,8 @@ if(normalOrder) return "Nr_ewidencyjny, Nr_archiwalny, Nr_umowy, Kod_sladnika"; 
 			}
 			// The key used in WHERE is the one captured when the row was read or inserted, not the
 			// current field values. This lets a key column itself be changed: the old key finds
-			// the row and SET writes the new value. After that, the stored key still holds the old
-			// values, because UpdateIdentity is not called here.
+			// the row and SET writes the new value. After that, the stored key is refreshed from
+			// the current values through UpdateIdentity.
 			if(sqlUpdate.Length > 0) {
 				src.AddKnown("KeyNr_ewidencyjny", this.identityNr_ewidencyjny.Value);
 				src.AddKnown("KeyNr_archiwalny", this.identityNr_archiwalny.Value);
@@ -515,6 +515,7 @@ if(normalOrder) return "Nr_ewidencyjny, Nr_archiwalny, Nr_umowy, Kod_sladnika"; 
 				src.AddKnown("KeyKod_sladnika", KMPRuntime.Database.Storage.StringToDbString(this.identityKod_sladnika));
 				src.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlUpdate + " WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_archiwalny=@KeyNr_archiwalny AND Nr_umowy=@KeyNr_umowy AND Kod_sladnika=@KeyKod_sladnika");
 				src.Execute();
+				this.UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
