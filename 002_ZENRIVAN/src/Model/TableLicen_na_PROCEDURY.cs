@@ -833,6 +833,7 @@ namespace ZENRIVAN.Model
 				dbe.AddKnown("KeyNr_KLUCZA", identityNr_KLUCZA.Value);
 				dbe.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + columns + " WHERE Program=@KeyProgram AND Nr_KLUCZA=@KeyNr_KLUCZA");
 				dbe.Execute();
+				UpdateIdentity();
 			}
 		}
 
