@@ -9,16 +9,16 @@ namespace ZENRIVAN.Model
 	public class TableListy_plac_rok: KMPRuntime.Database.ISqlTable
 	{
 		/// <summary>
-		/// Name of the source, the first temporary link name if one is set.
+		/// Name of the source, the latest temporary link name if one is set.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
-				// Temporary names act as a stack, but the getter returns index 0, the earliest
-				// pushed name. Nested SetSource calls therefore do not change the name in use
-				// until the list is emptied back down.
-				if( tempSourceName.Count > 0 ) { return tempSourceName[ 0 ]; }
+				// Temporary names act as a stack, and the getter returns the most recently
+				// pushed name. Nested SetSource calls therefore take effect at once, and
+				// ResetSource restores the previous name.
+				if( tempSourceName.Count > 0 ) { return tempSourceName[ tempSourceName.Count - 1 ]; }
 				return origSourceName;
 			}
 		}
@@ -1593,6 +1593,7 @@ namespace ZENRIVAN.Model
 				// GetKey, so keep all of them in step if the key changes.
 				iluminator.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + builder + " WHERE Rok_obrachunkowy=@KeyRok_obrachunkowy AND Miesiac_obrachunkowy=@KeyMiesiac_obrachunkowy AND Numer_listy=@KeyNumer_listy AND Nazwa=@KeyNazwa" );
 				iluminator.Execute();
+				UpdateIdentity();
 			}
 		}
 
