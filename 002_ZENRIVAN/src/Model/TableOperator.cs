@@ -53,10 +53,10 @@ namespace ZENRIVAN.Model
         /// </summary>
         private DataOperator data_Nazwa = new DataOperator();
         /// <summary>
-        /// The newest SetSource name wins, from position 0 of the list. With no override the table
+        /// The newest SetSource name wins, from the end of the list. With no override the table
         /// is "operator".
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         /// <summary>
         /// Every SQL text goes through MakeSafeName before the table name is spliced in, because
         /// names cannot be parameters.
@@ -1175,6 +1175,7 @@ namespace ZENRIVAN.Model
                 // SQL. Values always go in as parameters.
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSQLStr + " WHERE Program=@KeyProgram AND Nazwa=@KeyNazwa");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
