@@ -266,7 +266,7 @@ namespace ZENRIVAN.Model
         /// <summary>
         /// The WHERE clause uses the identity captured when the row was read or inserted, not the
         /// current values, so changing Klucz or Kod_skladnika still finds the stored row. The
-        /// identity is not refreshed afterwards.
+        /// identity is refreshed afterwards.
         /// </summary>
         public virtual void Update()
         {
@@ -307,6 +307,7 @@ namespace ZENRIVAN.Model
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setClause
                     + " WHERE Klucz=@KeyKlucz AND Kod_skladnika=@KeyKod_skladnika");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 
