@@ -17,8 +17,8 @@ namespace ZENRIVAN.Model
 		/// </summary>
 		public static void SetSource(string source) { tempSourceName.Add(source); }
 		/// <summary>
-		/// Removes the most recently pushed override, which is not the one SourceName reads unless
-		/// only one is pushed. Calling this with no override pushed throws
+		/// Removes the most recently pushed override, which is the one SourceName reads. Calling
+		/// this with no override pushed throws
 		/// ArgumentOutOfRangeException, because RemoveAt receives -1. Calls must be paired one to
 		/// one with SetSource.
 		/// </summary>
@@ -31,11 +31,10 @@ namespace ZENRIVAN.Model
 		/// </summary>
 		static string databaseName = "FKDIR", origSourceName="parsys"; static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// While any source override is pushed, the first one pushed (index 0) wins, not the
-		/// latest. Nested SetSource calls therefore do not change the table used until every
-		/// earlier override has been removed.
+		/// While any source override is pushed, the latest one pushed wins. Nested SetSource calls
+		/// therefore change the table used until they are removed again.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count>0) return tempSourceName[0]; else return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1]; else return origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 		/// <summary>
 		/// The "X" format is a one-character boolean display width used by ValBool.
@@ -340,8 +339,8 @@ isDirty_Vat2000Datamodd = true;if (eventUpdate_Vat2000Datamodd!=null) eventUpdat
 		/// </summary>
 		public virtual void ReadIdentity(System.Data.DataRowView dataRowView) { this.dataRowView=dataRowView; identityCzyzakupzwolniony = Storage.DbBoolToBoolean(dataRowView["Czyzakupzwolniony"]); }
 		/// <summary>
-		/// Records the current flag as the key after an insert, so following Updates and Deletes
-		/// match the row just written.
+		/// Records the current flag as the key after an insert or update, so following Updates and
+		/// Deletes match the row just written.
 		/// </summary>
 		private void UpdateIdentity() { identityCzyzakupzwolniony = field_Czyzakupzwolniony; }
 		/// <summary>
@@ -878,14 +877,14 @@ return dataSource; }
 			}
 			// The WHERE clause uses the snapshot, not the current value, so a changed
 			// Czyzakupzwolniony is written into the row found by its old value. The table has no
-			// other key, so every row whose bit equals the snapshot is updated. Identity is not
-			// refreshed here, so a second Update after changing the flag still matches the old
+			// other key, so every row whose bit equals the snapshot is updated. Identity is
+			// refreshed after the statement runs, so a later Update or Delete matches the new
 			// value.
 			if (update.Length>0) { dataSource.AddKnown("KeyCzyzakupzwolniony", Storage.BooleanToDbBit(identityCzyzakupzwolniony.Value));
 			// Executed only when at least one field is dirty, because an empty SET list would be
 			// invalid SQL.
 			dataSource.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update.ToString() + " WHERE Czyzakupzwolniony=@KeyCzyzakupzwolniony");
-			 dataSource.Execute(); } }
+			 dataSource.Execute(); UpdateIdentity(); } }
  		public virtual void Delete() { 
 			var dataSource = new DataEngine(databaseName);
 			// Delete reads identityCzyzakupzwolniony.Value with no null check, so calling it
@@ -895,7 +894,7 @@ return dataSource; }
 			dataSource.SetSQL("DELETE FROM " + SQLSafeSourceName + " WHERE Czyzakupzwolniony=@KeyCzyzakupzwolniony");
 			 dataSource.Execute(); }
  		/// <summary>
- 		/// The key value as it was when the row was read or last inserted, kept apart from
+ 		/// The key value as it was when the row was read or last written, kept apart from
  		/// field_Czyzakupzwolniony. Update and Delete match rows on this snapshot, so changing the
  		/// flag in memory does not change which row is targeted until the write completes. Null
  		/// means no row is associated.
