@@ -177,8 +177,8 @@ namespace ZENRIVAN.Model
         //#######################################################################
         private void UpdateIdentity()
         {
-            // After an insert the current key becomes the stored key, so the next Write on this
-            // record goes to Update.
+            // After an insert or update the current key becomes the stored key, so the next Write
+            // on this record goes to Update.
             identitySTAN = field_STAN;
             identitySymbol = field_Symbol;
         }
@@ -1216,11 +1216,11 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                // While any temporary name is registered, the first one in the list is used by
+                // While any temporary name is registered, the most recently added one is used by
                 // every instance, because the list is static. ResetSource removes the last one
                 // added. So the original name only comes back once every SetSource call has been
                 // matched.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -1635,11 +1635,13 @@ namespace ZENRIVAN.Model
                 // they compare with the stored key in the same form.
                 de.AddKnown("KeySTAN", KMPRuntime.Database.Storage.StringToDbString(identitySTAN));
                 de.AddKnown("KeySymbol", KMPRuntime.Database.Storage.StringToDbString(identitySymbol));
-                // The WHERE clause uses the key captured by ReadIdentity or by Insert, not the
-                // current STAN and Symbol. If STAN or Symbol was edited, this statement moves the
-                // existing row to the new key instead of looking for a row under the new key.
+                // The WHERE clause uses the key captured by ReadIdentity, Insert or the last
+                // Update, not the current STAN and Symbol. If STAN or Symbol was edited, this
+                // statement moves the existing row to the new key instead of looking for a row
+                // under the new key.
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fieldSet.ToString() + " WHERE STAN=@KeySTAN AND Symbol=@KeySymbol");
                 de.Execute();
+                UpdateIdentity();
             }
         }
 
