@@ -17,9 +17,9 @@ public class TableParam_firmy_KAD_PL : ISqlTable
     private static string origSourceName = "kpfirma";
     
     /// <summary>
-    /// A stack of overriding table names shared by every instance, since it is static. The first
-    /// pushed entry is the one that wins, so nested SetSource calls do not change the table until
-    /// the outer one is removed.
+    /// A stack of overriding table names shared by every instance, since it is static. The most
+    /// recently pushed entry is the one that wins, so a nested SetSource applies until its
+    /// matching ResetSource removes it.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
 
@@ -36,13 +36,13 @@ public class TableParam_firmy_KAD_PL : ISqlTable
     public bool isDirty_REGON;
     
     /// <summary>
-    /// While any override is pushed, the element at index 0 is used; otherwise the default table
+    /// While any override is pushed, the last pushed element is used; otherwise the default table
     /// name.
     /// </summary>
     private string SourceName
     {
         get {
-            if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName;
+            if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName;
         }
     }
     
@@ -298,8 +298,8 @@ public class TableParam_firmy_KAD_PL : ISqlTable
         identityPelna_nazwa_2 = Storage.DbStringToString(dataRowView["Pelna_nazwa_2"]);
     }
     /// <summary>
-    /// Takes the key from the current name values, so after an insert later updates and deletes
-    /// match the row just written.
+    /// Takes the key from the current name values, so after an insert or update later updates and
+    /// deletes match the row just written.
     /// </summary>
     private void UpdateIdentity() {
         identityPelna_nazwa_1 = this.Pelna_nazwa_1.field_Nazwa;
@@ -1167,14 +1167,15 @@ public class TableParam_firmy_KAD_PL : ISqlTable
 
         // When no field is dirty, nothing is sent, so a clean Update is a no-op.
         if (sqlSet.Length > 0) {
-            // The WHERE clause uses the key as it was last read or inserted, not the current name
+            // The WHERE clause uses the key as it was last read or written, not the current name
             // fields. This lets Pelna_nazwa_1 and Pelna_nazwa_2 themselves be changed, because the
-            // row is found by its old values. The captured key is not refreshed afterwards, so a
-            // second Update after a name change still targets the old key.
+            // row is found by its old values. The captured key is refreshed afterwards, so a
+            // second Update after a name change targets the new key.
             d.AddKnown("KeyPelna_nazwa_1", Storage.StringToDbString(identityPelna_nazwa_1));
             d.AddKnown("KeyPelna_nazwa_2", Storage.StringToDbString(identityPelna_nazwa_2));
             d.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlSet + " WHERE Pelna_nazwa_1=@KeyPelna_nazwa_1 AND Pelna_nazwa_2=@KeyPelna_nazwa_2");
             d.Execute();
+            this.UpdateIdentity();
         }
     }
 
