@@ -108,7 +108,7 @@ namespace ZENRIVAN.Model
         public event EventHandler eventUpdate_BO_Bilansu_cz_pr_;
 
         /// <summary>
-        /// Returns the first name in the shared static list, or "kadplpar" when the list is empty.
+        /// Returns the last name in the shared static list, or "kadplpar" when the list is empty.
         /// Every instance in the process sees the same list, so SetSource and ResetSource affect
         /// all of them.
         /// </summary>
@@ -117,7 +117,7 @@ namespace ZENRIVAN.Model
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -1918,8 +1918,8 @@ namespace ZENRIVAN.Model
 
         /// <summary>
         /// Pushes a table name that replaces the default source for every instance, because the
-        /// list is static. SourceName reads entry 0, so while any entries remain, the first name
-        /// pushed is the one used.
+        /// list is static. SourceName reads the last entry, so while any entries remain, the most
+        /// recently pushed name is the one used.
         /// </summary>
         public static void SetSource(String source)
         {
