@@ -131,10 +131,10 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                // The first pushed override wins, while ResetSource removes the last one. With
-                // nested overrides the active name stays the outermost until the list is empty.
+                // The most recently pushed override wins, matching ResetSource, which removes the
+                // last one. With nested overrides the active name is the innermost.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
 
                 return origSourceName;
             }
