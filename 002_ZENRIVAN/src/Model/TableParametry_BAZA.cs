@@ -1494,7 +1494,7 @@ namespace ZENRIVAN.Model
 			// When no field is dirty, no SQL is sent at all.
 			if (toRun.Length > 0)
 			{
-				// The WHERE clause uses the key as it was read or inserted, not the current field
+				// The WHERE clause uses the key as it was read or last written, not the current field
 				// values. A changed key field is written by SET while the old row is still found.
 				cmd.AddKnown ("KeyProgram", KMPRuntime.Database.Storage.StringToDbString (identityProgram));
 				cmd.AddKnown ("KeyOperator", KMPRuntime.Database.Storage.StringToDbString (identityOperator));
@@ -1506,6 +1506,9 @@ namespace ZENRIVAN.Model
 				// parameters.
 				cmd.SetSQL ("UPDATE " + SQLSafeSourceName + " SET " + toRun + " WHERE Program=@KeyProgram AND Operator=@KeyOperator AND Symbol_parametru=@KeySymbol_parametru AND Nr_dla_symb_1_2_3___=@KeyNr_dla_symb_1_2_3_");
 				cmd.Execute ();
+				// The stored key now follows the values just written, so a later Update or
+				// Delete finds the row under its new key.
+				UpdateIdentity();
 			}
 			// END UPDATE
 		}
