@@ -42,10 +42,10 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                // The first override pushed wins, even when more are stacked, and the list is
+                // The most recent override pushed wins, even when more are stacked, and the list is
                 // static, so every instance of this class shares it.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -213,8 +213,8 @@ namespace ZENRIVAN.Model
         }
 
         /// <summary>
-        /// Makes the current field values the key of the stored row; called only after a successful
-        /// insert.
+        /// Makes the current field values the key of the stored row; called after a successful
+        /// insert or update.
         /// </summary>
         void UpdateIdentity()
         {
@@ -580,11 +580,12 @@ namespace ZENRIVAN.Model
                 // @Program and @Symbol SET parameters when the key fields themselves are dirty.
                 eng.AddKnown("KeyProgram", Storage.StringToDbString(identityProgram));
                 eng.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
-                // The WHERE clause uses the key remembered at read or insert time, not the current
-                // fields, so a row whose Program or Symbol was edited is still found under its old
-                // key.
+                // The WHERE clause uses the key remembered at the last read or write, not the
+                // current fields, so a row whose Program or Symbol was edited is still found under
+                // its old key.
                 eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateString + " WHERE Program=@KeyProgram AND Symbol=@KeySymbol");
                 eng.Execute();
+                UpdateIdentity();
             }
         }
 
