@@ -144,9 +144,9 @@ namespace ZENRIVAN.Model {
         private DataRowView dataRowView;
         
         /// <summary>
-        /// Key values as they were when the row was read or inserted. Update and Delete find the
-        /// row by these, not by the current field values, so editing the key fields still targets
-        /// the original row. Null means the record has no row yet.
+        /// Key values as they were when the row was read or last written. Update and Delete find
+        /// the row by these, not by the current field values, so editing the key fields still
+        /// targets the original row. Null means the record has no row yet.
         /// </summary>
         private string identitySciezka_kopii_HD;
         
@@ -315,14 +315,13 @@ namespace ZENRIVAN.Model {
         
         public bool isDirty_Alpha_39;
         /// <summary>
-        /// While any override has been pushed, the first one pushed is used, not the most recent.
-        /// ResetSource removes the last entry, so nested overrides leave the outermost one in
-        /// effect until every override is removed.
+        /// While any override has been pushed, the most recent one is used. ResetSource removes
+        /// the last entry, so the previous override applies again once an inner one is removed.
         /// </summary>
         private string SourceName {
             get {
                 if ((tempSourceName.Count > 0)) {
-                    return tempSourceName[0];
+                    return tempSourceName[(tempSourceName.Count - 1)];
                 }
                 else {
                     return origSourceName;
@@ -1690,8 +1689,8 @@ namespace ZENRIVAN.Model {
         }
         
         /// <summary>
-        /// Called after Insert so the key just written becomes the key that later Update and Delete
-        /// calls look for.
+        /// Called after Insert and Update so the key just written becomes the key that later Update
+        /// and Delete calls look for.
         /// </summary>
         private void UpdateIdentity() {
             this.identitySciezka_kopii_HD = field_Sciezka_kopii_HD;
@@ -3107,8 +3106,8 @@ namespace ZENRIVAN.Model {
         
         /// <summary>
         /// Writes only dirty columns, building the SET list as it goes. It does nothing when the
-        /// record has no stored key. The dirty flags and identity are left as they are after it
-        /// runs.
+        /// record has no stored key. The dirty flags are left as they are after it runs, and
+        /// identity takes the key values just written.
         /// </summary>
         public virtual void Update() {
             DataEngine data = new DataEngine(databaseName);
@@ -3133,8 +3132,8 @@ namespace ZENRIVAN.Model {
                 }
             }
             // Changing a key column is allowed. The WHERE clause still uses the old key from
-            // identity, so the row is found and its key is rewritten. Identity is not refreshed
-            // afterwards, so a second Update or a Delete would still look for the old key.
+            // identity, so the row is found and its key is rewritten. Identity is refreshed
+            // afterwards, so a second Update or a Delete looks for the new key.
             if (isDirty_Sciezka_kopii_HD) {
                 object val = Storage.StringToDbString(Sciezka_kopii_HD);
                 data.AddKnown("Sciezka_kopii_HD", val);
@@ -3564,6 +3563,7 @@ namespace ZENRIVAN.Model {
                             + (SQLSafeSourceName + (" SET "
                             + (updates + " WHERE Sciezka_kopii_HD=@KeySciezka_kopii_HD AND Naped_DOS=@KeyNaped_DOS")))));
                 data.Execute();
+                UpdateIdentity();
             }
         }
         
