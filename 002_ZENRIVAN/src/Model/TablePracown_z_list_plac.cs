@@ -101,7 +101,7 @@ namespace ZENRIVAN.Model
         /// <summary>
         /// Static stack of table-name overrides shared by every instance and thread. SetSource
         /// pushes a name and ResetSource pops one; while the stack is non-empty, SourceName reads
-        /// its first entry.
+        /// its newest entry.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
@@ -2511,7 +2511,7 @@ namespace ZENRIVAN.Model
             { 
                 // Falls back to SQLpraclp when no override is active.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName; 
             }
         }
