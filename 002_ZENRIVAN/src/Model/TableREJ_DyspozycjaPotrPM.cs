@@ -355,8 +355,8 @@ namespace ZENRIVAN.Model
 			}
 		}
 		/// <summary>
-		/// An override pushed with SetSource wins over the default. Index 0 is the first name
-		/// pushed, so with nested pushes the outermost one is used.
+		/// An override pushed with SetSource wins over the default. The last index is the most
+		/// recent name pushed, so with nested pushes the innermost one is used.
 		/// </summary>
 		private string SourceName
 		{
@@ -364,7 +364,7 @@ namespace ZENRIVAN.Model
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return (string)tempSourceName[0];
+					return (string)tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -963,7 +963,7 @@ namespace ZENRIVAN.Model
 			identityNrDyspozycji = (long?) KMPRuntime.Database.Storage.DbIntegerToLong(dataRowView["NrDyspozycji"]);
 		}
 		/// <summary>
-		/// Called after an insert so that later Writes update the row just added.
+		/// Called after an insert or update so that later Writes update the row just written.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -2547,6 +2547,7 @@ namespace ZENRIVAN.Model
 				db.AddKnown("KeyNrDyspozycji", (object) identityNrDyspozycji.Value);
 				db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND NrDyspozycji=@KeyNrDyspozycji");
 				db.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
