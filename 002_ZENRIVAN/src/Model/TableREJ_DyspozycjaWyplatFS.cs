@@ -146,11 +146,10 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                // When overrides are stacked, the first pushed name (index 0) is used, not the
-                // most recent one. The original name comes back only after every pushed name has
-                // been removed.
+                // When overrides are stacked, the most recently pushed name is used. The original
+                // name comes back only after every pushed name has been removed.
                 if ( tempSourceName.Count > 0 )
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
