@@ -21,10 +21,10 @@ namespace ZENRIVAN.Model {
 		private static string origSourceName = "ps_rob23";
 		private static List<String> tempSourceName = new List<String>();
 		/// <summary>
-		/// Uses the first pushed override, not the latest, so with nested SetSource calls the
-		/// outermost one wins until every push is popped.
+		/// Uses the latest pushed override, so with nested SetSource calls the innermost one
+		/// wins until it is popped.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return origSourceName; } } }
+		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } else { return origSourceName; } } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		private EventHandler updateLp_Zapisu;
 
