@@ -31,10 +31,10 @@ namespace ZENRIVAN.Model
       /// </summary>
       private static List<string> tempSourceName = new List<string>();
       /// <summary>
-      /// The first entry ever pushed and not yet removed wins over later ones, while ResetSource
-      /// removes the last one, so nested SetSource calls do not switch the name.
+      /// The last entry pushed and not yet removed wins over earlier ones, and ResetSource
+      /// removes that last one, so nested SetSource calls switch the name.
       /// </summary>
-      private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+      private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
       private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
       private string whereFilter;
       private string fields;
