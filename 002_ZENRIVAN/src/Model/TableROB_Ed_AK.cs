@@ -196,6 +196,7 @@ namespace ZENRIVAN.Model {
                 dataEngine.AddKnown("KeyNr_lini",identityNr_lini.Value);
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+assignments+" WHERE Nrlini=@KeyNr_lini");
                 dataEngine.Execute();
+                if(isDirty_Nr_lini) UpdateIdentity();
             }
         }
 
