@@ -74,16 +74,15 @@ public class TableROB_Kartoteka_finansowa : ISqlTable
 	private Datawartosc data_MA_12 = new Datawartosc();
 	
 	/// <summary>
-	/// The most recent SetSource call is the one left at the end of the list, but this reads index
-	/// 0, the earliest. With nested SetSource calls, the first redirect wins until the stack is
-	/// unwound down to it.
+	/// The most recent SetSource call is the one left at the end of the list, and this reads that
+	/// last entry. With nested SetSource calls, the innermost redirect wins until it is reset.
 	/// </summary>
 	private String SourceName
 	{
 		get
 		{
 			if (tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			return origSourceName;
 		}
 	}
@@ -1194,7 +1193,7 @@ public class TableROB_Kartoteka_finansowa : ISqlTable
 	}
 	
 	/// <summary>
-	/// Pushes an alternate table name onto the shared list; SourceName then returns the first entry
+	/// Pushes an alternate table name onto the shared list; SourceName then returns the last entry
 	/// instead of ps_rob28.
 	/// </summary>
 	static public void SetSource(String source)
