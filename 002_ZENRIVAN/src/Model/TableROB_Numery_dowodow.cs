@@ -159,8 +159,8 @@ namespace ZENRIVAN.Model
 			this.identityData_wystawienia = KMPDatabase.Storage.DbDateToDate(dataRowView["Datawystawienia"]); // (is Data - Data wystawienia)
 		}
 		/// <summary>
-		/// Copies the backing fields as they were inserted, so that all three key parts are set
-		/// together.
+		/// Copies the backing fields as they were inserted or updated, so that all three key parts
+		/// are set together.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -548,7 +548,7 @@ namespace ZENRIVAN.Model
 			}
 
 			// All three stored key parts must match, so for example (3, "A1", 2020-03-05) updates
-			// only that one row. The stored key is not refreshed after a key column changes.
+			// only that one row. The stored key is refreshed after the update is executed.
 			if (commaSeparator.Length > 0)
 			{
 				update.AddKnown("KeyMiesiac", (object)this.identityMiesiac.Value);
@@ -560,6 +560,7 @@ namespace ZENRIVAN.Model
 						" AND Datawystawienia=@KeyData_wystawienia");
 
 				update.Execute();
+				UpdateIdentity();
 			}
 		}
 
