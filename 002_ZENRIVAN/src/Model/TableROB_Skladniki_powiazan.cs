@@ -30,10 +30,10 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// While any override is set, the first name added to the shared static list is
-				// used for every instance, whatever was pushed later.
+				// While any override is set, the most recently added name in the shared static list
+				// is used for every instance.
 				if(tempSourceName.Count>0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
