@@ -123,8 +123,8 @@ namespace ZENRIVAN.Model
     }
 
     /// <summary>
-    /// After an insert, the key in memory becomes the field value just written, so later writes
-    /// become updates of that row.
+    /// After an insert or update, the key in memory becomes the field value just written, so later
+    /// writes become updates of that row.
     /// </summary>
     private void UpdateIdentity()
     {
@@ -437,11 +437,12 @@ namespace ZENRIVAN.Model
 			}
 			// When no field is dirty, no statement is sent at all.
 			if (sql.Length > 0) {
-				// The WHERE clause uses the key remembered when the row was loaded, so changing
-				// RD_Dokumentu renames the row instead of missing it.
+				// The WHERE clause uses the key remembered when the row was loaded or last written,
+				// so changing RD_Dokumentu renames the row instead of missing it.
 				source.AddKnown("KeyRD_Dokumentu", Storage.StringToDbString(identityRD_Dokumentu));
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET "+ sql +" WHERE RD_Dokumentu=@KeyRD_Dokumentu");
 				source.Execute();
+				if (RD_Dokumentu.isDirty_Symb_pary) UpdateIdentity();
 			}
 		}
 
