@@ -2282,7 +2282,7 @@ public class TableRodzina : ISqlTable {
 
   /// <summary>
   /// Writes only the columns whose dirty flag is set, and matches the row by the key values
-  /// captured when it was read or last inserted, not by the current fields. This lets key columns
+  /// captured when it was read, inserted or last updated, not by the current fields. This lets key columns
   /// themselves be changed: the WHERE clause still finds the old row while SET carries the new
   /// values.
   /// </summary>
@@ -2526,6 +2526,7 @@ public class TableRodzina : ISqlTable {
       // parameter. Only the table name is spliced in, and it goes through MakeSafeName first.
       engine.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + cols + " WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_archiwalny=@KeyNr_archiwalny AND Nazwisko=@KeyNazwisko AND Imie=@KeyImie AND Data_urodzenia=@KeyData_urodzenia AND Pokrewienstwo=@KeyPokrewienstwo");
       engine.Execute();
+      UpdateIdentity();
     }
   }
 
