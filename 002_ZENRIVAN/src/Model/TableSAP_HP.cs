@@ -4013,6 +4013,7 @@ namespace ZENRIVAN.Model
 				dataEngine.AddKnown("KeyNr_archiwalny", (long)identityNr_archiwalny);
 				dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_umowy=@KeyNr_umowy AND Data_zmiany=@KeyData_zmiany AND Typ_zmiany=@KeyTyp_zmiany AND Nr_archiwalny=@KeyNr_archiwalny");
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
