@@ -28,10 +28,10 @@ public class TableSLKORG: ISqlTable
 	static List<string> tempSourceName = new List<string>();
 	string SourceName {
 		get {
-			// Only the first pushed override is used, while ResetSource pops the last one; with
-			// nested overrides the inner name is never read.
+			// The most recently pushed override is used, matching ResetSource, which pops the
+			// last one.
 			if (tempSourceName.Count>0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}
@@ -190,12 +190,13 @@ public class TableSLKORG: ISqlTable
 			if (dataRowView!=null) dataRowView["NAZWA"] = tmp;
 		}
 		if (fieldList.Length>0) {
-			// The WHERE clause uses the key as it was read or last inserted, not the current
+			// The WHERE clause uses the key as it was read or last written, not the current
 			// values, so renaming KOD or NAZWA still finds the old row.
 			de.AddKnown("KeyKOD", Storage.StringToDbString(identityKOD));
 			de.AddKnown("KeyNAZWA", Storage.StringToDbString(identityNAZWA));
 			de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fieldList+" WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
 			de.Execute();
+			UpdateIdentity();
 		}
 	}
 	public virtual void Delete() {
