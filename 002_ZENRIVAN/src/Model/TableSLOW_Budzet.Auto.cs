@@ -33,9 +33,9 @@ namespace ZENRIVAN.Model
 
             private string SourceName { // table name after modifications
                 get {
-	                // While any replacement name is present, the first one pushed is used, not the
-	                // most recent. With no entries, the table is slbudzet.
-	                return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+	                // While any replacement name is present, the most recently pushed one is used.
+	                // With no entries, the table is slbudzet.
+	                return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
                 }
             }
             private string SQLSafeSourceName {
@@ -2461,7 +2461,7 @@ namespace ZENRIVAN.Model
             }
 
             public static void SetSource(string source) {
-                // Pushes a replacement table name for all instances. Only the first entry in the
+                // Pushes a replacement table name for all instances. Only the last entry in the
                 // list affects SourceName.
                 tempSourceName.Add(source);
             }
