@@ -13,10 +13,10 @@ namespace ZENRIVAN.Model {
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		private static string SourceName {
 			get {
-				// While any temporary name is pushed, the first one pushed wins. Later SetSource
-				// calls change nothing until the list is emptied back down to one entry.
+				// While any temporary name is pushed, the most recently pushed one wins.
+				// ResetSource brings back the one pushed before it.
 				if(tempSourceName.Count>0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				return origSourceName;
 			}
@@ -3846,6 +3846,7 @@ namespace ZENRIVAN.Model {
 				// a parameter.
 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+str+" WHERE LpOkresu=@KeyLpOkresu");
 				de.Execute();
+				if(isDirty_LpOkresu) UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
