@@ -1476,12 +1476,12 @@ namespace ZENRIVAN.Model {
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// The most recently pushed override is not used; the first one pushed wins while any
-        /// remain. Every statement here, CreateTable included, targets that name.
+        /// The most recently pushed override is used while any remain. Every statement here,
+        /// CreateTable included, targets that name.
         /// </summary>
         private string SourceName {
             get {
-                if(tempSourceName.Count > 0) return tempSourceName[0];
+                if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -2142,8 +2142,8 @@ namespace ZENRIVAN.Model {
                 sql.Append("A50=@A50");
                 if (dataRowView != null) dataRowView["A50"] = val;
             }
-            // If no field is dirty, no statement is sent. The WHERE clause uses the key captured
-            // at read time, so a changed KodGrupy moves the row to its new key instead of missing
+            // If no field is dirty, no statement is sent. The WHERE clause uses the key last
+            // stored, so a changed KodGrupy moves the row to its new key instead of missing
             // it.
             if (sql.Length > 0) {
                 // Bound under a separate name so it cannot collide with @KodGrupy when the key
@@ -2151,6 +2151,7 @@ namespace ZENRIVAN.Model {
                 db.AddKnown("KeyKodGrupy", Storage.StringToDbString(identityKodGrupy));
                 db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE KodGrupy=@KeyKodGrupy");
                 db.Execute();
+                if (KodGrupy.isDirty_K_Kod_ze_slownika) UpdateIdentity();
             }
         }
 
