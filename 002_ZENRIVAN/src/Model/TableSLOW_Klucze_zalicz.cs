@@ -37,10 +37,10 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// Only the first pushed override is used, however many are stacked.
+				// The most recently pushed override is used, however many are stacked.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -444,8 +444,8 @@ namespace ZENRIVAN.Model
 				}
 			}
 
-			// No dirty columns means no statement is sent. The stored key is not refreshed after a
-			// key change, so a second Update would still target the old value.
+			// No dirty columns means no statement is sent. The stored key is refreshed after the
+			// statement, so a later Update or Delete targets the new value.
 			if (commaSeparator.Length > 0)
 			{
 				update.AddKnown("KeyKlucz", KMPDatabase.Storage.StringToDbString(this.identityKlucz));
@@ -453,6 +453,7 @@ namespace ZENRIVAN.Model
 						" WHERE Klucz=@KeyKlucz");
 
 				update.Execute();
+				UpdateIdentity();
 			}
 		}
 
