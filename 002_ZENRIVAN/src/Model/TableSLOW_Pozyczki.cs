@@ -50,7 +50,7 @@ namespace ZENRIVAN.Model
         public bool isDirty_Rodzaj_kartoteki;
 
         /// <summary>
-        /// While any temporary source is set, the first entry in the list is used. Otherwise the
+        /// While any temporary source is set, the most recent entry in the list is used. Otherwise the
         /// fixed table name "slpoz" is used.
         /// </summary>
         private string SourceName
@@ -59,7 +59,7 @@ namespace ZENRIVAN.Model
             {
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
@@ -730,11 +730,12 @@ namespace ZENRIVAN.Model
             {
                 // Matches on the key as it was read or inserted, not on the possibly edited field.
                 // For example, a row read with key "A" and then set to "B" is updated WHERE
-                // Rodzaj_kartoteki = 'A' and SET to 'B'. identityRodzaj_kartoteki is not refreshed
-                // here, so a later Update still uses "A".
+                // Rodzaj_kartoteki = 'A' and SET to 'B'. identityRodzaj_kartoteki is then refreshed
+                // to "B", so a later Update matches the stored row.
                 cmd.AddKnown("KeyRodzaj_kartoteki", Storage.StringToDbString(identityRodzaj_kartoteki));
                 cmd.SetSQL("UPDATE " + (SQLSafeSourceName) + " SET " + (sets) + " WHERE Rodzaj_kartoteki=@KeyRodzaj_kartoteki");
                 cmd.Execute();
+                UpdateIdentity();
             }
         }
 
