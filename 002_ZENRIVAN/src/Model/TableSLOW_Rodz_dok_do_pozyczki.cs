@@ -22,7 +22,7 @@ namespace ZENRIVAN.Model
 		private static string origSourceName = "slrdzp";
 		/// <summary>
 		/// This list is a stack of source-name overrides shared by every instance, because it is
-		/// static. SourceName reads index 0, which is the first override pushed, not the last one.
+		/// static. SourceName reads the last entry, which is the most recent override pushed.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		private string SourceName
@@ -32,7 +32,7 @@ namespace ZENRIVAN.Model
 				// With overrides pushed, all instances read and write that table instead of
 				// origSourceName. With none pushed, they use origSourceName.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}                
 		}
