@@ -14,16 +14,16 @@ namespace ZENRIVAN.Model {
   /// </summary>
   public class TableSLOW_Rodz_przychodow : ISqlTable {
     /// <summary>
-    /// This is the table name used in SQL. The first name pushed through SetSource takes priority
+    /// This is the table name used in SQL. The latest name pushed through SetSource takes priority
     /// over origSourceName while the list is not empty. Because the list is static, the override
     /// applies to every instance.
     /// </summary>
     private string SourceName {
       get {
-        // Index 0 is the earliest name pushed. ResetSource removes the latest one, so with two
-        // pushes the first name stays in effect until both are removed.
+        // The last index is the latest name pushed. ResetSource removes that one, so the
+        // previous name comes back into effect.
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         } else {
           return origSourceName;
         }
@@ -1581,7 +1581,7 @@ namespace ZENRIVAN.Model {
     /// </summary>
     private DataRowView dataRowView;
     /// <summary>
-    /// These hold the key values as last read or inserted. They are kept apart from
+    /// These hold the key values as last read, inserted or updated. They are kept apart from
     /// Symbol_przychodu and Nazwa so that an edited key can still find the stored row.
     /// </summary>
     private string identitySymbol_przychodu;
@@ -1935,6 +1935,7 @@ namespace ZENRIVAN.Model {
         sql.AddKnown("KeyNazwa", Storage.StringToDbString(identityNazwa));
         sql.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setString + " WHERE Symbol_przychodu=@KeySymbol_przychodu AND Nazwa=@KeyNazwa");
         sql.Execute();
+        UpdateIdentity();
       }
     }
     /// <summary>
