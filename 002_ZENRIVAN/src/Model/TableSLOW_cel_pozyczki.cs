@@ -49,14 +49,14 @@ namespace ZENRIVAN.Model
 
 
 		/// <summary>
-		/// The most recently pushed override is not the one used; the first entry of the list wins
-		/// while any overrides exist. Without overrides the fixed table name applies.
+		/// The most recently pushed override is the one used while any overrides exist. Without
+		/// overrides the fixed table name applies.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				else return origSourceName;
 			}
 		}
