@@ -372,9 +372,9 @@ public class TableSLOW_grupy_ub_DRAMERO : ISqlTable
     public event System.EventHandler eventUpdate_Numeric_37;
 
     /// <summary>
-    /// SourceName reads index 0, the earliest override still on the stack, while ResetSource
-    /// removes the latest one; with two overrides pushed, for example, the first one stays in
-    /// effect until both are popped.
+    /// SourceName reads the latest override still on the stack, the same one ResetSource
+    /// removes; with two overrides pushed, for example, the second one is in effect until it is
+    /// popped.
     /// </summary>
     private string SourceName
     {
@@ -382,7 +382,7 @@ public class TableSLOW_grupy_ub_DRAMERO : ISqlTable
         {
             if (tempSourceName.Count > 0)
             {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count - 1];
             }
             return TableSLOW_grupy_ub_DRAMERO.origSourceName;
         }
@@ -3906,10 +3906,10 @@ public class TableSLOW_grupy_ub_DRAMERO : ISqlTable
                 sb,
                 " WHERE Kod_tytulu_ubezp_DRAMERO=@KeyKod_tytulu_ubezp_DRAMERO AND Alpha_2=@KeyAlpha_2"
             }));
-            // Dirty flags and the captured key are left as they were after the update; callers
-            // that need a clean state call ResetDirty, and a changed key is not copied into the
-            // captured key here.
+            // Dirty flags are left as they were after the update; callers that need a clean
+            // state call ResetDirty, and the captured key is refreshed from the current fields.
             engine.Execute();
+            this.UpdateIdentity();
         }
     }
 
