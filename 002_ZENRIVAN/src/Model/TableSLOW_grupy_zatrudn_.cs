@@ -14,9 +14,9 @@ namespace ZENRIVAN.Model
     {
         private string SourceName
         {
-            // The earliest pushed override wins while ResetSource pops the newest one, and the
+            // The newest pushed override wins and ResetSource pops it, and the
             // list is static, so overrides apply to every instance.
-            get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+            get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
 
         private string SQLSafeSourceName
@@ -324,13 +324,14 @@ namespace ZENRIVAN.Model
             }
 
             // The WHERE clause uses the stored identity, not the edited values, and the identity
-            // is not refreshed afterwards.
+            // is refreshed afterwards.
             if (sb.Length > 0)
             {
                 de.AddKnown("KeyKOD", Storage.StringToDbString(identityKOD));
                 de.AddKnown("KeyNAZWA", Storage.StringToDbString(identityNAZWA));
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
                 de.Execute();
+                UpdateIdentity();
             }
         }
 
