@@ -17,9 +17,9 @@ namespace ZENRIVAN.Model
     {
         private string SourceName
         {
-            // The first pushed name wins, not the last one, so nested SetSource calls keep reading
-            // the outermost override while ResetSource removes the newest entry.
-            get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+            // The last pushed name wins, so nested SetSource calls read the innermost override,
+            // matching ResetSource, which removes the newest entry.
+            get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
 
         private string SQLSafeSourceName
@@ -621,15 +621,16 @@ namespace ZENRIVAN.Model
                 }
             }
 
-            // If no column is dirty no statement is run; the identity stays as it was even when
-            // key columns changed, so a later Update would still match the old key until
-            // ReadIdentity is called again.
+            // If no column is dirty no statement is run; after a run, changed key columns are
+            // copied into the identity so a later Update or Delete matches the row.
             if (sb.Length > 0)
             {
                 de.AddKnown("KeyRozklad_czasu_pracy", identityRozklad_czasu_pracy.Value);
                 de.AddKnown("KeyNazwa", Storage.StringToDbString(identityNazwa));
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE Rozklad_czasu_pracy=@KeyRozklad_czasu_pracy AND Nazwa=@KeyNazwa");
                 de.Execute();
+                if (Rozklad_czasu_pracy.isDirty_K_Rozklad_czasu_pracy) identityRozklad_czasu_pracy = Rozklad_czasu_pracy.field_K_Rozklad_czasu_pracy;
+                if (Nazwa.isDirty_Tytul) identityNazwa = Nazwa.field_Tytul;
             }
         }
 
