@@ -13,14 +13,14 @@ namespace ZENRIVAN.Model {
 		private static string origSourceName = "slkasch";
 		/// <summary>
 		/// Acts as a stack shared by all instances: SetSource pushes, ResetSource pops the last
-		/// entry, but SourceName reads the first entry.
+		/// entry, and SourceName reads the last entry.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		
 		private string SourceName {
 			 get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
@@ -229,6 +229,7 @@ namespace ZENRIVAN.Model {
 				// edited ones, so changing either column still finds the original row.
 				query.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+anyChangeFlag+" WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
 				query.Execute();
+				UpdateIdentity();
 			}
 		}
 		#endregion
