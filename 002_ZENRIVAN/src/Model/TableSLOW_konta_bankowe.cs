@@ -31,9 +31,9 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                // The first name pushed by SetSource wins over later pushes; the original table
+                // The most recent name pushed by SetSource wins over earlier pushes; the original table
                 // name is used only when none is pushed.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -301,6 +301,7 @@ namespace ZENRIVAN.Model
                 // missing it.
                 db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE Bank=@KeyBank AND Konto=@KeyKonto");
                 db.Execute();
+                UpdateIdentity();
             }
         }
 
