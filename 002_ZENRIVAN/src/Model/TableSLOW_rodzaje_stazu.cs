@@ -20,7 +20,7 @@ public class TableSLOW_rodzaje_stazu : ISqlTable{
 			// Any name pushed through SetSource replaces the table name for every instance; with
 			// none pushed, origSourceName is used.
 			if (tempSourceName.Count>0){
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			}
 			return origSourceName;
 		}
@@ -407,11 +407,12 @@ public class TableSLOW_rodzaje_stazu : ISqlTable{
 		if (sb.Length>0){
 			source.AddKnown("KeyRodzaj_stazu",identityRodzaj_stazu.Value);
 			source.AddKnown("KeyKod_skladnika",Storage.StringToDbString(identityKod_skladnika));
-			// The WHERE uses the key captured by ReadIdentity or after Insert, not the current
+			// The WHERE uses the key captured by ReadIdentity or after Insert or Update, not the current
 			// fields, so editing Rodzaj_stazu or Kod_skladnika moves the row found under its old
 			// key.
 			source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb+" WHERE Rodzaj_stazu=@KeyRodzaj_stazu AND Kod_skladnika=@KeyKod_skladnika");
 			source.Execute();
+			UpdateIdentity();
 		}
 	}
 	public virtual void Delete(){
