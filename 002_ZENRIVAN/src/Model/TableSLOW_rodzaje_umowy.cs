@@ -399,6 +399,7 @@ public class TableSLOW_rodzaje_umowy : ISqlTable
       update.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + strb +
         " WHERE Typ=@KeyTyp AND KOD=@KeyKOD");
       update.Execute();
+      UpdateIdentity();
     }
   }
 
