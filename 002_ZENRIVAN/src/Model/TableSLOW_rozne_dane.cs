@@ -156,7 +156,7 @@ namespace ZENRIVAN.Model {
         /// <summary>zdarzenie generowane w wyniku zmiany zawartości pola Alpha_36:String</summary>
         public event EventHandler eventUpdate_Alpha_36 { add { onUpdate_Alpha_36 += value; } remove { onUpdate_Alpha_36 -= value; } }
 
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
         public virtual string FormatSymbol_slownika { get { return format_Symbol_slownika; } }
@@ -1205,7 +1205,7 @@ namespace ZENRIVAN.Model {
         }
 
         /// <summary>
-        /// While any override is pushed, the first entry pushed is used, not the most recent one.
+        /// While any override is pushed, the most recent entry pushed is used.
         /// The list is static, so the override applies to every instance.
         /// </summary>
         public virtual void RegisterAlpha_36(FieldStack reflect) {
@@ -1735,6 +1735,7 @@ namespace ZENRIVAN.Model {
 	            d.AddKnown("KeyKod", Storage.StringToDbString(identityKod));
 	            d.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE Symbol_slownika=@KeySymbol_slownika AND Nazwa_pozycji_w_sl_=@KeyNazwa_pozycji_w_sl_ AND Kod=@KeyKod");
 	            d.Execute();
+	            UpdateIdentity();
             }
         }
 
