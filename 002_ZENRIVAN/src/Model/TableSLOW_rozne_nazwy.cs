@@ -25,9 +25,9 @@ namespace ZENRIVAN.Model
     private static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// The first temporary name wins, while ResetSource removes the last one.
+    /// The last temporary name wins, and ResetSource removes the last one.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
     private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
     //koniec czesci stalej
@@ -410,6 +410,7 @@ namespace ZENRIVAN.Model
       { dataEngine.AddKnown("KeySymbol_slownika",Storage.StringToDbString(identitySymbol_slownika));
         dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updateSQL+" WHERE Symbol_slownika=@KeySymbol_slownika");
         dataEngine.Execute();
+        if(isDirty_Symbol_slownika) UpdateIdentity();
       }
     }
 
