@@ -25,7 +25,7 @@ namespace ZENRIVAN.Model
 				// The most recently pushed temporary source wins; with no pushed source the fixed
 				// table name is used. For example, after SetSource("a") then SetSource("b") the
 				// name is "b" until ResetSource.
-				return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+				return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 		private string SQLSafeSourceName
@@ -384,6 +384,7 @@ namespace ZENRIVAN.Model
 				// values, so changing KOD or NAZWA still finds the original row.
 				handle.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + query + " WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
                 handle.Execute();
+                UpdateIdentity();
 			}
 		}
 		
