@@ -17,10 +17,10 @@ namespace ZENRIVAN.Model {
 	public class TableSLOW_tryb_zwoln : ISqlTable {
 		private string SourceName {
 			get {
-				// While any override is pushed, the first one pushed is used, not the latest.
+				// While any override is pushed, the latest one pushed is used.
 				// origSourceName applies only when the list is empty.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -460,6 +460,7 @@ namespace ZENRIVAN.Model {
 				// a key change is written to the original row.
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		
