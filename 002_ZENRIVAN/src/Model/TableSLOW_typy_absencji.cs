@@ -31,7 +31,7 @@ namespace ZENRIVAN.Model
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName [0];
+					return tempSourceName [tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -381,7 +381,7 @@ namespace ZENRIVAN.Model
 		}
 
 		/// <summary>
-		/// Called only after an insert, so the key matches what was just written.
+		/// Called after an insert or an update, so the key matches what was just written.
 		/// </summary>
 		void UpdateIdentity ()
 		{
@@ -1151,11 +1151,12 @@ namespace ZENRIVAN.Model
 				source.SetSQL (
 					"UPDATE " + SQLSafeSourceName + " SET " + sets + " WHERE Typ=@KeyTyp");
 				source.Execute ();
+				UpdateIdentity ();
 			}
 		}
 
 		/// <summary>
-		/// Deletes by the stored key, so it targets the row as last read or inserted, not the
+		/// Deletes by the stored key, so it targets the row as last read or written, not the
 		/// current Typ.
 		/// </summary>
 		public virtual void Delete ()
