@@ -174,14 +174,13 @@ namespace ZENRIVAN.Model {
         private System.EventHandler hp;
         
         /// <summary>
-        /// While a redirection is active, the first entry pushed by SetSource wins. ResetSource
-        /// removes the last one, so nested redirections do not switch the name back until only one
-        /// is left.
+        /// While a redirection is active, the most recent entry pushed by SetSource wins. ResetSource
+        /// removes the last one, so the name switches back to the previous redirection.
         /// </summary>
         private string SourceName {
             get {
                 if ((tempSourceName.Count > 0)) {
-                    return tempSourceName[0];
+                    return tempSourceName[(tempSourceName.Count - 1)];
                 }
                 return origSourceName;
             }
@@ -1624,9 +1623,12 @@ KMPRuntime.Database.DataEngine lt = new KMPRuntime.Database.DataEngine(databaseN
                 lt.AddKnown("KeyKod", KMPRuntime.Database.Storage.StringToDbString(this.identityKod));
                 lt.SetSQL((("UPDATE " + this.SQLSafeSourceName + " SET ") 
                             + (stringBuilder + " WHERE Kod=@KeyKod")));
-                // identityKod is not refreshed here, so after Kod has been changed, a later Update
-                // or Delete still targets the old key.
+                // identityKod is refreshed after a Kod change, so a later Update or Delete
+                // targets the new key.
                 lt.Execute();
+                if (this.Kod.isDirty_K_Kod_ze_slownika) {
+                    this.UpdateIdentity();
+                }
             }
         }
         
