@@ -33,7 +33,7 @@ public class TableSLZDARZ : ISqlTable
 	/// </summary>
 	static List<string> tempSourceName = new List<string>();
 	// source name management
-	string SourceName { get { if(tempSourceName.Count>0) { return tempSourceName[0]; } return origSourceName; } }
+	string SourceName { get { if(tempSourceName.Count>0) { return tempSourceName[tempSourceName.Count-1]; } return origSourceName; } }
 	/// <summary>
 	/// Escaped form of the current name, used wherever the name is concatenated into SQL text.
 	/// </summary>
@@ -41,8 +41,8 @@ public class TableSLZDARZ : ISqlTable
 
 	public static void SetSource(string source)
 	{
-		// Appends to the override list. Because SourceName reads index 0, a nested SetSource has
-		// no effect on the name until the earlier overrides are removed.
+		// Appends to the override list. Because SourceName reads the last entry, a nested SetSource
+		// takes effect until its matching ResetSource is called.
 		tempSourceName.Add(source);
 	}
 
@@ -1941,6 +1941,7 @@ public class TableSLZDARZ : ISqlTable
 			// was originally read.
 			sql.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb.ToString()+" WHERE SymbGRZ=@KeySymbGRZ AND SymbZD=@KeySymbZD");
 			sql.Execute();
+			UpdateIdentity();
 		}
 	}
 
