@@ -30,11 +30,10 @@ namespace ZENRIVAN.Model
     private static string origSourceName = @"slpodzko";
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// Overrides are shared by every instance because the list is static. The first pushed source
-    /// wins, not the most recent one, so nested SetSource calls do not redirect until the outer one
-    /// is popped.
+    /// Overrides are shared by every instance because the list is static. The most recently pushed
+    /// source wins, so a nested SetSource call redirects until it is popped.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
     private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
       public virtual DataSymb_GR_podz_kontrah Symbol_GR { get { return data_Symbol_GR; } }
@@ -310,12 +309,13 @@ namespace ZENRIVAN.Model
       if(sb.Length > 0)
       {
         // The WHERE clause uses the captured key, not the new values, so a SET that changes key
-        // columns still matches the old row. The captured key is not refreshed here.
+        // columns still matches the old row. The captured key is refreshed after the statement runs.
         de.AddKnown(@"KeySymbol_GR", Storage.StringToDbString(identitySymbol_GR));
         de.AddKnown(@"KeyRD_Analityk", Storage.StringToDbString(identityRD_Analityk));
         de.AddKnown(@"KeyAnalityka", (long)identityAnalityka);
         de.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sb.ToString() + @" WHERE Symbol_GR=@KeySymbol_GR AND RD_Analityk=@KeyRD_Analityk AND Analityka=@KeyAnalityka");
         de.Execute();
+        UpdateIdentity();
       }
     }
 
