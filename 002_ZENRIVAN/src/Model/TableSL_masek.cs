@@ -67,14 +67,14 @@ public class TableSL_masek : ISqlTable
 
 
     /// <summary>
-    /// While SetSource has pushed names, every SQL statement uses the first name pushed, not the
-    /// latest one. With no pushes it falls back to the original table name. GetName always returns
+    /// While SetSource has pushed names, every SQL statement uses the latest name pushed. With no
+    /// pushes it falls back to the original table name. GetName always returns
     /// the original name.
     /// </summary>
     private string SourceName {
         get {
             if (tempSourceName.Count > 0 )
-                return (string)tempSourceName[0];
+                return (string)tempSourceName[tempSourceName.Count - 1];
             else
                 return origSourceName;
         }
