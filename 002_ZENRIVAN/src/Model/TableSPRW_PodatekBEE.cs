@@ -83,9 +83,9 @@ using System.Text;
 		get
 		{
 			// A name pushed with SetSource overrides the table name for every instance, because
-			// the list is static. With several pushed, index 0, the earliest still present, is the
+			// the list is static. With several pushed, the most recent one still present is the
 			// one used.
-			if (tempSourceName.Count>0) return tempSourceName[0];
+			if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}
@@ -2348,10 +2348,11 @@ if(keyNumber==4) {
 			command.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
 			// The WHERE clause uses the key captured at read or insert time, not the current
 			// LpZapisu. A changed LpZapisu is therefore written as a new value onto the row found
-			// by the old one. The held key is not refreshed here, so a later Update still targets
-			// the old value.
+			// by the old one. The held key is then refreshed, so a later Update targets the new
+			// value.
 			command.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fieldValues+" WHERE LpZapisu=@KeyLpZapisu");
 			command.Execute();
+			UpdateIdentity();
 		}
 	}
 
