@@ -22,9 +22,9 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// This reads index 0, the first name pushed, while ResetSource removes the last
-				// one, so with nested names the earliest stays in use until the list is empty.
-				return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName;
+				// This reads the last name pushed, matching ResetSource, which removes the last
+				// one, so nested names unwind in order.
+				return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 		private string SQLSafeSourceName
