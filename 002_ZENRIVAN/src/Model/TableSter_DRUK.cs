@@ -505,11 +505,11 @@ namespace ZENRIVAN.Model {
 
 		/// <summary>
 		/// A source name set through SetSource replaces the fixed table name. While any are set,
-		/// the first one in the list is used. When the list is empty, "dr_stdr" is used.
+		/// the last one added is used. When the list is empty, "dr_stdr" is used.
 		/// </summary>
 		private string SourceName {
 			get {
-				if (tempSourceName.Count > 0) { return (string)tempSourceName[0]; }
+				if (tempSourceName.Count > 0) { return (string)tempSourceName[tempSourceName.Count - 1]; }
 				return origSourceName;
 			}
 		}
@@ -1338,6 +1338,7 @@ namespace ZENRIVAN.Model {
 				source.AddKnown("KeySymbol", KMPRuntime.Database.Storage.StringToDbString(identitySymbol));
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Program=@KeyProgram AND Typ=@KeyTyp AND Symbol=@KeySymbol");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 		
