@@ -28,11 +28,11 @@ namespace ZENRIVAN.Model
 		public string field_Operator = Language.ZeroStr("", "UUUUUUUUUU");
 
 		/// <summary>
-		/// The first name pushed by SetSource wins over the default table name, while ResetSource
-		/// pops the most recent one, so nested overrides do not change the active name until the
-		/// stack is empty.
+		/// The most recent name pushed by SetSource wins over the default table name, and
+		/// ResetSource pops it, restoring the previous override or, once the stack is empty,
+		/// the default.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count>0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName( SourceName ); } }
 
 		// PROPERTIES
@@ -573,6 +573,7 @@ namespace ZENRIVAN.Model
 				e.AddKnown("KeyProgram",Storage.StringToDbString(identityProgram));
 				e.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb+" WHERE Program=@KeyProgram");
 				e.Execute();
+				UpdateIdentity();
 			}
 		} 
 		public virtual void Delete()
