@@ -352,6 +352,7 @@ namespace ZENRIVAN.Model
                 data.SetSQL(
                     "UPDATE " + SQLSafeSourceName + " SET " + chFields + " WHERE data=@Keydata");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
