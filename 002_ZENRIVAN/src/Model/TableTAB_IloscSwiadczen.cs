@@ -54,10 +54,9 @@ namespace ZENRIVAN.Model
         //SOURCE
         private string SourceName {
             get { 
-                // While any override is pushed, the first one pushed (index 0) is used, not the
-                // latest. Nested SetSource calls do not change the table name until the list
-                // empties back to one entry. The list is static and shared by every instance.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                // While any override is pushed, the latest one pushed is used. The list is static
+                // and shared by every instance.
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 else return origSourceName;
             }
         }
@@ -2218,6 +2217,7 @@ namespace ZENRIVAN.Model
                 updateSql.Append("UPDATE " + SQLSafeSourceName + " SET " + setter + " WHERE Rok=@KeyRok AND KodSwiadczenia=@KeyKodSwiadczenia");
                 dataEngine.SetSQL(updateSql.ToString());
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
 
