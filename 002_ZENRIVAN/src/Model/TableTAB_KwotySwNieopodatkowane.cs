@@ -175,10 +175,10 @@ public class TableTAB_KwotySwNieopodatkowane : ISqlTable
     {
     get
       {
-      // The first override pushed with SetSource wins for as long as any override is present,
-      // while ResetSource removes the last one pushed. With a single override pushed the two ends
-      // are the same entry. The list is static, so an override applies to every instance at once.
-      if(tempSourceName.Count > 0) return tempSourceName[0];
+      // The last override pushed with SetSource wins for as long as any override is present,
+      // and ResetSource removes that same last one pushed. The list is static, so an override
+      // applies to every instance at once.
+      if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
       return origSourceName;
       }
     }
@@ -1156,8 +1156,8 @@ public class TableTAB_KwotySwNieopodatkowane : ISqlTable
     identityCzyEmerytRencista = Storage.DbBoolToBoolean(dataRowView["CzyEmerytRencista"]);
     }
   /// <summary>
-  /// Called only after a successful insert path. From then on the current key fields become the
-  /// update and delete target.
+  /// Called after a successful insert, or an update that changed a key part. From then on the
+  /// current key fields become the update and delete target.
   /// </summary>
   void UpdateIdentity()
     {
@@ -2508,6 +2508,7 @@ public class TableTAB_KwotySwNieopodatkowane : ISqlTable
       dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+columnUpdates+
         " WHERE Rok=@KeyRok AND CzyEmerytRencista=@KeyCzyEmerytRencista");
       dataEngine.Execute();
+      if(isDirty_Rok || isDirty_CzyEmerytRencista) UpdateIdentity();
       }
     }
   public virtual void Delete()
