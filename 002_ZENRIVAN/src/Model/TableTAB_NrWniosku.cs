@@ -1543,6 +1543,8 @@ public class TableTAB_NrWniosku : ISqlTable
 			dataEngine.AddKnown("KeyNrWniosku",Storage.StringToDbString(identityNrWniosku));
 			dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb+" WHERE NrWniosku=@KeyNrWniosku");
 			dataEngine.Execute();
+			if(isDirty_NrWniosku)
+				UpdateIdentity();
 		}
 	}
 	/// <summary>
