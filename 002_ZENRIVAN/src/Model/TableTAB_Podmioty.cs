@@ -26,7 +26,7 @@ namespace ZENRIVAN.Model
         // An empty override list means the declared table name is used.
         if (tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }
@@ -2727,8 +2727,8 @@ namespace ZENRIVAN.Model
     //
     public static void SetSource(string source)
     {
-      // Sources nest as a list, but SourceName reads the first entry, not the last. With nested
-      // calls the outermost override stays in force until every pushed entry has been removed.
+      // Sources nest as a list, and SourceName reads the last entry. With nested calls the
+      // innermost override is in force until it is removed.
       tempSourceName.Add(source);
     }
 
@@ -3334,12 +3334,13 @@ namespace ZENRIVAN.Model
       // list.
       if (fields.Length > 0)
       {
-        // The WHERE clause uses the key captured at read or insert time, not the current fields.
+        // The WHERE clause uses the key captured at read, insert or the last update, not the current fields.
         // This lets the key columns themselves be changed by this update.
         command.AddKnown("KeyRdAnal", Storage.StringToDbString(identityRdAnal));
         command.AddKnown("KeyNrKth", (decimal)identityNrKth);
         command.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE RdAnal=@KeyRdAnal AND NrKth=@KeyNrKth");
         command.Execute();
+        UpdateIdentity();
       }
     }
 
