@@ -23,10 +23,10 @@ public class TableTAB_PowiazFSLp : ISqlTable
   {
     get
     {
-      // Only the first name on the shared list counts. Names pushed later change nothing until the
-      // ones before them have been removed.
+      // Only the last name on the shared list counts. Names pushed earlier take effect again once
+      // the ones after them have been removed.
       if ( tempSourceName.Count > 0 )
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count-1];
       return origSourceName;
     }
   }
@@ -1634,8 +1634,8 @@ public class TableTAB_PowiazFSLp : ISqlTable
   }
 
   /// <summary>
-  /// Adds a table name to a list shared by every instance. SourceName uses entry 0, so while any
-  /// name is on the list, every instance reads and writes that table instead of "tpowlp".
+  /// Adds a table name to a list shared by every instance. SourceName uses the entry added last, so
+  /// while any name is on the list, every instance reads and writes that table instead of "tpowlp".
   /// </summary>
   public static void SetSource(string source) { tempSourceName.Add(source); }
   /// <summary>
@@ -2255,6 +2255,7 @@ public class TableTAB_PowiazFSLp : ISqlTable
       // as a parameter.
       engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+setClause+" WHERE KodSwiadczenia=@KeyKodSwiadczenia");
       engine.Execute();
+      UpdateIdentity();
     }
   }
 
