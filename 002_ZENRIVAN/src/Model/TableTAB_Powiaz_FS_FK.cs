@@ -1901,14 +1901,15 @@ namespace ZENRIVAN.Model
 				if (dataRowView != null)
 					dataRowView["DataCzas"] = normVal;
 			}
-			// If no field is dirty, no SQL runs. The WHERE clause uses the key captured at read or
-			// insert time rather than the current field values, so a change to RodzajZobowiazania
+			// If no field is dirty, no SQL runs. The WHERE clause uses the key captured at read,
+			// insert or the last update rather than the current field values, so a change to RodzajZobowiazania
 			// or KontoFK still finds the old row and rewrites its key through the SET list.
 			if (identityObj.Length > 0) {
 				dataEngine.AddKnown("KeyRodzajZobowiazania", Storage.StringToDbString(identityRodzajZobowiazania));
 				dataEngine.AddKnown("KeyKontoFK", Storage.StringToDbString(identityKontoFK));
 				dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + identityObj + " WHERE RodzajZobowiazania=@KeyRodzajZobowiazania AND KontoFK=@KeyKontoFK");
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 
@@ -1916,8 +1917,8 @@ namespace ZENRIVAN.Model
 		public virtual void Delete()
 		{
 			DataEngine dataEngine = new DataEngine(databaseName);
-			// The row is matched on the key captured at read or insert time, not on the current
-			// field values.
+			// The row is matched on the key captured at read, insert or the last update, not on
+			// the current field values.
 			dataEngine.AddKnown("KeyRodzajZobowiazania", Storage.StringToDbString(identityRodzajZobowiazania));
 			dataEngine.AddKnown("KeyKontoFK", Storage.StringToDbString(identityKontoFK));
 			dataEngine.SetSQL("DELETE FROM " + SQLSafeSourceName + " WHERE RodzajZobowiazania=@KeyRodzajZobowiazania AND KontoFK=@KeyKontoFK");
