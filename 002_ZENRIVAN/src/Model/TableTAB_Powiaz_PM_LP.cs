@@ -457,11 +457,11 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// While any temporary source is pushed, the first one pushed is used, not the most
-				// recent. Only when the list is empty does the original table name apply. The list
+				// While any temporary source is pushed, the most recently pushed one is used. Only
+				// when the list is empty does the original table name apply. The list
 				// is static, so this affects every instance in the process.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -4902,12 +4902,13 @@ namespace ZENRIVAN.Model
 			// empty SET clause.
 			if (updateString.Length > 0)
 			{
-				// The row is matched by the key captured at read or insert time, not by the
-				// current TypPozyczki_PLACE value. This is what lets a dirty key column be renamed
+				// The row is matched by the key captured at read, insert or the last update, not by
+				// the current TypPozyczki_PLACE value. This is what lets a dirty key column be renamed
 				// in the SET list while still finding the original row.
 				engine.AddKnown("KeyTypPozyczki_PLACE", Storage.StringToDbString(identityTypPozyczki_PLACE));
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateString + " WHERE TypPozyczkiPLACE=@KeyTypPozyczki_PLACE");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 
