@@ -1896,7 +1896,7 @@ namespace ZENRIVAN.Model
                 if (dataRowView != null) dataRowView["Naglowek"] = val;
             }
             // DataZmiany is part of the key. The change is applied to the row found by the old
-            // identity, and the stored identity is not refreshed here.
+            // identity, and the stored identity is refreshed once the statement has run.
             if (DataZmiany.isDirty_Data_STRING) {
                 System.Object val = KMPRuntime.Database.Storage.StringToDbString(DataZmiany.Data_STRING);
                 sqlTable.AddKnown("DataZmiany", val);
@@ -2180,6 +2180,7 @@ namespace ZENRIVAN.Model
                 // escaped. All values travel as parameters.
                 sqlTable.SetSQL(@"UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE Naglowek=@KeyNaglowek AND KodSwiadczenia=@KeyKodSwiadczenia AND DataZmiany=@KeyDataZmiany AND KategoriaOd=@KeyKategoriaOd AND Kategoria=@KeyKategoria");
                 sqlTable.Execute();
+                UpdateIdentity();
             }
         }
         
