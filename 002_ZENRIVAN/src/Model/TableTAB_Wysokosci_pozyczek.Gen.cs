@@ -22,13 +22,13 @@ public class TableTAB_Wysokosci_pozyczek : ISqlTable {
   private static List<string> tempSourceName = new List<string>();
 
   /// <summary>
-  /// Sources pushed by SetSource take effect in push order: the first pushed name wins until the
-  /// list is emptied, and only then does the default table name apply.
+  /// Sources pushed by SetSource nest: the most recently pushed name wins until it is removed, and
+  /// only when the list is empty does the default table name apply.
   /// </summary>
   private string SourceName {
     get {
       if(tempSourceName.Count > 0)
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count - 1];
       else
         return origSourceName;
     }
@@ -1291,6 +1291,7 @@ public class TableTAB_Wysokosci_pozyczek : ISqlTable {
         "Rok=@KeyRok AND " +
         "KodCelu=@KeyKodCelu");
       update.Execute();
+      UpdateIdentity();
     }
   }
 
