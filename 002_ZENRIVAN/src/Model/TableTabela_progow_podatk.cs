@@ -29,10 +29,10 @@ namespace ZENRIVAN.Model {
 
         private string SourceName {
             get {
-                // While any override is registered, the first one added is used, not the most
-                // recent; with none, the original name.
+                // While any override is registered, the most recent one added is used; with none,
+                // the original name.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -605,6 +605,7 @@ namespace ZENRIVAN.Model {
                 dataSet.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateBuilder +
                                " WHERE Rok=@KeyRok AND Stopa=@KeyStopa");
                 dataSet.Execute();
+                UpdateIdentity();
             }
         }
 
