@@ -67,9 +67,9 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                // The first name pushed by SetSource wins over later pushes; the original name is
+                // The last name pushed by SetSource wins over earlier pushes; the original name is
                 // used only when none is pushed.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -332,6 +332,7 @@ namespace ZENRIVAN.Model
                 // Data_zmiany moves the existing row rather than missing it.
                 db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE Kod_skladnika=@KeyKod_skladnika AND Data_zmiany=@KeyData_zmiany");
                 db.Execute();
+                UpdateIdentity();
             }
         }
 
