@@ -279,15 +279,15 @@ namespace ZENRIVAN.Model
         private EventHandler handlerUpdate_Alpha_37 = null;
 
         /// <summary>
-        /// This is the first pushed temporary name when any are pushed, otherwise the fixed table
-        /// name. It is static, so it applies to every instance at once.
+        /// This is the most recently pushed temporary name when any are pushed, otherwise the fixed
+        /// table name. It is static, so it applies to every instance at once.
         /// </summary>
         private string SourceName
         {
             get
             {
                 if (TableUP.tempSourceName.Count > 0)
-                    return TableUP.tempSourceName[0];
+                    return TableUP.tempSourceName[TableUP.tempSourceName.Count - 1];
                 return TableUP.origSourceName;
             }
         }
@@ -1784,7 +1784,8 @@ namespace ZENRIVAN.Model
         }
 
         /// <summary>
-        /// This takes the key from the current fields, not from the database, after an insert.
+        /// This takes the key from the current fields, not from the database, after an insert or
+        /// update.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -3192,9 +3193,8 @@ namespace ZENRIVAN.Model
         }
 
         /// <summary>
-        /// Source names stack up. The most recent SetSource is used only when it is the single
-        /// entry, because SourceName reads element 0. Each SetSource should be paired with one
-        /// ResetSource.
+        /// Source names stack up. The most recent SetSource is used until its ResetSource. Each
+        /// SetSource should be paired with one ResetSource.
         /// </summary>
         public static void SetSource(string source)
         {
@@ -3752,6 +3752,7 @@ namespace ZENRIVAN.Model
             // Data_zatrudnienia therefore updates the row stored under the old key.
             dataEngine.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + (object)sb + " WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_archiwalny=@KeyNr_archiwalny AND Nr_umowy=@KeyNr_umowy AND Data_zatrudnienia=@KeyData_zatrudnienia");
             dataEngine.Execute();
+            this.UpdateIdentity();
         }
 
         /// <summary>
