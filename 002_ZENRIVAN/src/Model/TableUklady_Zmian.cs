@@ -18,10 +18,10 @@ namespace ZENRIVAN.Model {
     private static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// SetSource pushes a replacement table name and ResetSource pops it. Only the first pushed
-    /// name is used, not the latest, and the list is static, so it affects every instance.
+    /// SetSource pushes a replacement table name and ResetSource pops it. The latest pushed
+    /// name is used, and the list is static, so it affects every instance.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count>0?tempSourceName[0]:origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count>0?tempSourceName[tempSourceName.Count-1]:origSourceName; } }
     private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 
     private string whereFilter =  null;
@@ -306,10 +306,11 @@ namespace ZENRIVAN.Model {
         engine.AddKnown("KeyKalendarz", identityKalendarz.Value);
         engine.AddKnown("KeyData_od", Storage.DateToDbInt(identityData_od.Value));
         // The WHERE clause uses the stored identity, not the current field values, so a changed
-        // Kalendarz or Data_od still finds the original row. UpdateIdentity is not called
-        // afterwards, so the identity keeps the old key.
+        // Kalendarz or Data_od still finds the original row. UpdateIdentity is called
+        // afterwards, so the identity follows the new key.
         engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fields+" WHERE Kalendarz=@KeyKalendarz AND Data_od=@KeyData_od");
         engine.Execute();
+        UpdateIdentity();
       }
     }
 
