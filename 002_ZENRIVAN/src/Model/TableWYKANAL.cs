@@ -193,7 +193,7 @@ namespace ZENRIVAN.Model
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
@@ -1749,8 +1749,8 @@ namespace ZENRIVAN.Model
 		}
 		private void UpdateIdentity()
 		{
-			// Called only after Insert. It stores the value just written as the key for later
-			// Update and Delete calls.
+			// Called after Insert and after an executed Update. It stores the value just written
+			// as the key for later Update and Delete calls.
 			identityRDAnalityk = field_RDAnalityk;
 		}
 		#endregion
@@ -3259,18 +3259,19 @@ namespace ZENRIVAN.Model
 			// When nothing is dirty, no statement is sent to the database.
 			if (updateSQL.Length > 0)
 			{
-				// The WHERE clause uses the key as it was when read or inserted, not the current
-				// RDAnalityk. This lets a changed RDAnalityk be written over the old key value.
+				// The WHERE clause uses the key as it was when read, inserted or last updated, not
+				// the current RDAnalityk. This lets a changed RDAnalityk be written over the old key value.
 				source.AddKnown("KeyRDAnalityk", Storage.StringToDbString(identityRDAnalityk));
 				// The built SET list contains only parameter placeholders. Values are sent as
 				// parameters, and only the table name is concatenated.
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSQL.ToString() + " WHERE RDAnalityk=@KeyRDAnalityk");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 		
 		/// <summary>
-		/// Deletes every row whose RDAnalityk equals the key recorded by ReadIdentity or Insert.
+		/// Deletes every row whose RDAnalityk equals the key recorded by ReadIdentity, Insert or Update.
 		/// The current RDAnalityk value is not used.
 		/// </summary>
 		virtual public void Delete()
