@@ -23,7 +23,7 @@ namespace ZENRIVAN.Model
 			get
 			{
 				if (tempSourceName.Count>0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				else
 					return origSourceName;
 			}
@@ -1509,8 +1509,8 @@ namespace ZENRIVAN.Model
 				// matches the stored text.
 				cmd.AddKnown("KeyZlecenie", Storage.StringToDbString(identityZlecenie));
 				
-				// After the UPDATE, identity and dirty flags are left as they were. A caller that
-				// changed key columns or wants a clean state must handle that itself.
+				// After the UPDATE, the stored key follows the current fields; dirty flags are left
+				// as they were. A caller that wants a clean state must handle that itself.
 				cmd.SetSQL(
 					"UPDATE " + this.SQLSafeSourceName + " SET " + sql + " WHERE " +
 					"Rok_obrachunkowy=@KeyRok_obrachunkowy AND " +
@@ -1525,6 +1525,7 @@ namespace ZENRIVAN.Model
 				);
 
 				cmd.Execute();
+				this.UpdateIdentity();
 			}
 		}
 		/// <summary>
