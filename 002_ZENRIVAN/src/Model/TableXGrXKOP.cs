@@ -45,8 +45,8 @@ namespace ZENRIVAN.Model
     static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// Uses the first temporary source that was pushed, not the latest one. When SetSource is
-    /// called twice, the first name stays in effect until the list is emptied by ResetSource calls.
+    /// Uses the latest temporary source that was pushed. When SetSource is called twice, the
+    /// second name stays in effect until the matching ResetSource call removes it.
     /// </summary>
     string SourceName
     {
@@ -54,7 +54,7 @@ namespace ZENRIVAN.Model
       {
         if (tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         else
         {
@@ -1003,8 +1003,7 @@ namespace ZENRIVAN.Model
       }
  
       // If no field is dirty, no statement is sent at all. Note that Update never calls ResetDirty
-      // or UpdateIdentity itself. After changing a key column, the caller must refresh the
-      // identity, or the next update will still target the old key.
+      // itself. After a key column is changed, the stored key is refreshed once the statement runs.
       if (update.Length > 0)
       {
         dataEngine.AddKnown("KeySyslow", Storage.StringToDbString(identitySyslow));
@@ -1016,6 +1015,10 @@ namespace ZENRIVAN.Model
         // goes from 5 to 7 and the row with NrEwid=5 is updated.
         dataEngine.SetSQL(string.Format("UPDATE {0} SET {1} WHERE Syslow=@KeySyslow AND NrEwid=@KeyNrEwid AND SyGrupy=@KeySyGrupy AND SyGrupy2=@KeySyGrupy2", SQLSafeSourceName, update));
         dataEngine.Execute();
+        if (isDirty_Syslow) { identitySyslow = field_Syslow; }
+        if (isDirty_NrEwid) { identityNrEwid = field_NrEwid; }
+        if (isDirty_SyGrupy) { identitySyGrupy = field_SyGrupy; }
+        if (isDirty_SyGrupy2) { identitySyGrupy2 = field_SyGrupy2; }
       }
     }
     
