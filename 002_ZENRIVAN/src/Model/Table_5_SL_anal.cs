@@ -944,13 +944,13 @@ namespace ZENRIVAN.Model
 		public bool isDirty_Nip_UE;
 
 		/// <summary>
-		/// The most recent SetSource name does not win here: index 0 is the first pushed, so with
-		/// nested overrides the outermost one is used until the list is empty.
+		/// The most recent SetSource name wins here: the last entry pushed is used, so with
+		/// nested overrides the innermost one is used until it is reset.
 		/// </summary>
 		private string SourceName
 		{
 			get {
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
 		}
