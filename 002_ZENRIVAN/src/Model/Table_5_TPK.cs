@@ -149,10 +149,10 @@ namespace ZENRIVAN.Model
 		private String fields;
 		private String order;
 		/// <summary>
-		/// Redirections stack: SetSource pushes onto the list, yet this reads element 0. So the
-		/// first redirection wins until the list is empty again.
+		/// Redirections stack: SetSource pushes onto the list and this reads the last element. So the
+		/// newest redirection wins until it is reset.
 		/// </summary>
-		private String SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private String SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		/// <summary>
 		/// Every SQL statement uses this name, so a redirected source changes the target of
 		/// inserts, updates and deletes as well as reads.
@@ -3419,6 +3419,7 @@ namespace ZENRIVAN.Model
 				// parameters.
 				dbe.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + builder + " WHERE Synt_=@KeySynt_ AND Subs_=@KeySubs_ AND Anal_=@KeyAnal_ AND TP_pola_TPK=@KeyTP_pola_TPK");
 				dbe.Execute();
+				UpdateIdentity();
 			}
 		}
 
