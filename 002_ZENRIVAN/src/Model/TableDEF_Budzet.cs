@@ -19,11 +19,11 @@ namespace ZENRIVAN.Model
 		//:: Source name management
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// While any temporary name is registered, the first one registered is used. Otherwise the
+		/// While any temporary name is registered, the last one registered is used. Otherwise the
 		/// original source name applies, so queries reach a different physical table only between
 		/// SetSource and ResetSource calls.
 		/// </summary>
-		private string SourceName { get { if (TableDEF_Budzet.tempSourceName.Count > 0) return TableDEF_Budzet.tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if (TableDEF_Budzet.tempSourceName.Count > 0) return TableDEF_Budzet.tempSourceName[TableDEF_Budzet.tempSourceName.Count - 1]; return origSourceName; } }
 		/// <summary>
 		/// Every SQL string below builds the table name from this escaped form rather than from
 		/// SourceName. The raw name is passed only as a bound parameter in CreateTable.

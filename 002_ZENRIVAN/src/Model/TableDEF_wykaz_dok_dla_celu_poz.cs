@@ -58,11 +58,10 @@ namespace ZENRIVAN.Model {
         private EventHandler lfj;
         /* get table source */
         private string SourceName { get {
-            // SetSource and ResetSource work as a stack shared by all instances; index 0 is the
-            // first pushed name, so while several overrides are active the earliest one wins, not
-            // the latest.
+            // SetSource and ResetSource work as a stack shared by all instances; the last entry is
+            // the latest pushed name, so while several overrides are active the latest one wins.
             if (tempSourceName.Count > 0) {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count - 1];
             }
             return origSourceName;
         }}

@@ -183,15 +183,15 @@ namespace ZENRIVAN.Model {
 		
 		#region "SQL Injectors" 
 		/// <summary>
-		/// The first entry of tempSourceName takes precedence over origSourceName while the list is
-		/// non-empty. Entries after the first are ignored here.
+		/// The last entry of tempSourceName takes precedence over origSourceName while the list is
+		/// non-empty. Entries before the last are ignored here.
 		/// </summary>
 		private string SourceName {
 			get {
 				// If the list is empty, the fallback is origSourceName, whatever value it holds at
 				// that moment.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

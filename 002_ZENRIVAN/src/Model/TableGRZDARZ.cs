@@ -50,15 +50,15 @@ namespace ZENRIVAN.Model
         private const string format_Alpha33 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 
         /// <summary>
-        /// Returns the first name pushed by SetSource while any is pending, not the most recent
-        /// one. With nested SetSource("a") and SetSource("b"), queries go to "a" until both are
-        /// reset. With nothing pushed, the table is origSourceName.
+        /// Returns the most recent name pushed by SetSource while any is pending. With nested
+        /// SetSource("a") and SetSource("b"), queries go to "b" until it is reset, then to "a".
+        /// With nothing pushed, the table is origSourceName.
         /// </summary>
         private string SourceName
         {
             get {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

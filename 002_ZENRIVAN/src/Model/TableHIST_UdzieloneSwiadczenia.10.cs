@@ -23,7 +23,7 @@ namespace ZENRIVAN.Model
     /// </summary>
     private static string origSourceName = "SQLhkudzss";
     /// <summary>
-    /// A list of temporary table names. When it is not empty, its first entry replaces the default
+    /// A list of temporary table names. When it is not empty, its last entry replaces the default
     /// name.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();

@@ -402,7 +402,7 @@ namespace ZENRIVAN.Model
 
 		#region Source name
 		/// <summary>
-		/// The table name comes from the first entry of tempSourceName when that list is non-empty.
+		/// The table name comes from the last entry of tempSourceName when that list is non-empty.
 		/// Otherwise it falls back to origSourceName, so pushing a temporary name redirects every
 		/// query built from SourceName until the list is emptied again.
 		/// </summary>
@@ -411,7 +411,7 @@ namespace ZENRIVAN.Model
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -25,10 +25,10 @@ namespace ZENRIVAN.Model {
         private const string format_Po_uplywie_dni="######";
         private string SourceName {
             get {
-                // While any override is present, the first name in the list is used. Otherwise the
+                // While any override is present, the last name in the list is used. Otherwise the
                 // table name is the built-in one.
                 if(tempSourceName.Count>0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 return origSourceName;
             }
         }

@@ -24,10 +24,10 @@ namespace ZENRIVAN.Model
 			get
 			{
 				// The override list is static, so it is shared by every instance. This getter
-				// reads its first entry, while ResetSource removes its last entry. With nested
-				// overrides, the outermost one stays in effect until the list is empty.
+				// reads its last entry, which ResetSource removes. With nested overrides, the
+				// innermost one is in effect until it is removed.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0] as string;
+					return tempSourceName[tempSourceName.Count - 1] as string;
 				else
 					return origSourceName;
 			}

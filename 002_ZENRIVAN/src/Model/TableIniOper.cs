@@ -10,7 +10,7 @@ namespace ZENRIVAN.Model
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 
 		/// <summary>
-		/// While any override is pushed, the first one pushed (index 0) is used, not the latest.
+		/// While any override is pushed, the latest one pushed (the last entry) is used.
 		/// The list is static, so an override affects every instance until it is removed.
 		/// </summary>
 		private string SourceName
@@ -19,7 +19,7 @@ namespace ZENRIVAN.Model
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

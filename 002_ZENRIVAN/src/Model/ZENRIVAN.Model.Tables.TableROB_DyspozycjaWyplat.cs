@@ -13,9 +13,9 @@ namespace ZENRIVAN.Model {
 		private static string origSourceName = @"ps_rob27";
 		private static List<string> tempSourceName = new List<string>();
 		private string SourceName {
-			// While any temporary source is set, the first one pushed is used; otherwise the fixed
+			// While any temporary source is set, the last one pushed is used; otherwise the fixed
 			// table name is used.
-			get { return tempSourceName.Count > 0 ? tempSourceName [0] : origSourceName; }
+			get { return tempSourceName.Count > 0 ? tempSourceName [tempSourceName.Count - 1] : origSourceName; }
 		}
 		private string SQLSafeSourceName {
 			get {

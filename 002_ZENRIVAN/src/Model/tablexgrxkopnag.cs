@@ -21,10 +21,9 @@ namespace ZENRIVAN.Model {
 		private static List<string> tempSourceName=new List<string>();
 		private string SourceName {
 			get {
-				// The most recently pushed temporary name wins only after the first one is
-				// removed, because index 0 is read while ResetSource removes from the end.
-				// Example: after SetSource("A") then SetSource("B"), the source is still "A".
-				if (tempSourceName.Count>0) return tempSourceName[0];
+				// The most recently pushed temporary name wins, the one ResetSource removes.
+				// Example: after SetSource("A") then SetSource("B"), the source is "B".
+				if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}

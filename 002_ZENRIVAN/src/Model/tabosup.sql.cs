@@ -79,14 +79,14 @@ namespace ZENRIVAN.Model
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// The override list is static and shared by every instance. Its first entry wins over
-		/// origSourceName, so a name pushed while another is active does not take effect until the
-		/// earlier one is removed.
+		/// The override list is static and shared by every instance. Its last entry wins over
+		/// origSourceName, so a name pushed while another is active takes effect until it is
+		/// removed.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
