@@ -163,7 +163,7 @@ namespace ZENRIVAN.Model {
         // Must be called after "Write" to update this object's identity fields.
         private void UpdateIdentity() {
             // Takes the key from the raw field, so whatever month number the object held when
-            // inserted becomes the key used by later Update and Delete calls.
+            // inserted or updated becomes the key used by later Update and Delete calls.
             identityMiesic = new System.Nullable<int>(Miesic.field_Miesiac);
         }
         
@@ -437,6 +437,7 @@ namespace ZENRIVAN.Model {
                             (SQLSafeSourceName + (" SET " +
                             (setClause + " WHERE Miesic=@KeyMiesic")))));
                 proc.Execute();
+                UpdateIdentity();
             }
         }
         

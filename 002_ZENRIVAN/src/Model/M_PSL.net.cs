@@ -467,8 +467,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	}
 
 	/// <summary>
-	/// Copies the current backing fields into the key. It is called after a successful Insert, so
-	/// the next Write goes to Update against the key just inserted.
+	/// Copies the current backing fields into the key. It is called after a successful Insert or
+	/// Update, so the next Write goes to Update against the key just written.
 	/// </summary>
 	private void UpdateIdentity() {
 		this.identityKOD = this.field_KOD;
@@ -2171,15 +2171,15 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		}
 		// When no column is dirty, no SQL is sent.
 		if (actionSQL.Length > 0) {
-			// The key parameters take the stored identity, i.e. the values from the last read or
-			// insert. This lets KOD and Typ_skladnika themselves appear in the SET list.
+			// The key parameters take the stored identity, i.e. the values from the last read,
+			// insert or update. This lets KOD and Typ_skladnika themselves appear in the SET list.
 			data.AddKnown(@"KeyKOD", Storage.StringToDbString(identityKOD));
 			data.AddKnown(@"KeyTyp_skladnika", Storage.StringToDbString(identityTyp_skladnika));
-			// Neither the identity nor the dirty flags change after this. A second Update sends
-			// the same columns again, and it still targets the old key after KOD or Typ_skladnika
-			// has been changed.
+			// The dirty flags do not change after this, so a second Update sends the same columns
+			// again; the identity takes the new KOD and Typ_skladnika once the statement has run.
 			data.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + actionSQL + @" WHERE KOD=@KeyKOD AND Typ_skladnika=@KeyTyp_skladnika");
 			data.Execute();
+			UpdateIdentity();
 		}		
 	}
 	

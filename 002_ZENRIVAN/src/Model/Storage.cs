@@ -315,11 +315,12 @@ namespace ZENRIVAN.Model {
 				sqlEngine.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
 				sqlEngine.AddKnown("KeyNr_kol", (int)identityNr_kol);
 				sqlEngine.AddKnown("KeyAkcja_Znak", Storage.StringToDbString(identityAkcja_Znak));
-				// The WHERE clause uses the identity captured at read or insert time, not the
+				// The WHERE clause uses the identity captured at read, insert or last update, not the
 				// current values. If Operator, Nr_kol or Akcja_Znak was edited, the row it came
 				// from is still the one matched.
 				sqlEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + assignments + " WHERE Operator=@KeyOperator AND Nr_kol=@KeyNr_kol AND Akcja_Znak=@KeyAkcja_Znak");
-				sqlEngine.Execute(); } }
+				sqlEngine.Execute();
+				UpdateIdentity(); } }
 
 		public virtual void Delete() {
 			KMPRuntime.Database.DataEngine sqlEngine
@@ -588,7 +589,8 @@ namespace ZENRIVAN.Model {
 				// The row is matched by the Symbol held as identity. Editing Symbol therefore
 				// renames the existing row instead of missing it.
 				sqlEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + assignments + " WHERE Symbol=@KeySymbol");
-				sqlEngine.Execute(); } }
+				sqlEngine.Execute();
+				UpdateIdentity(); } }
 
 		public virtual void Delete() {
 			KMPRuntime.Database.DataEngine sqlEngine

@@ -574,7 +574,7 @@ namespace ZENRIVAN.Model {
 		
 		/// <summary>
 		/// Called after a successful Insert, so the next Write updates the row just inserted
-		/// instead of inserting again.
+		/// instead of inserting again, and after an Update, so it follows a changed key.
 		/// </summary>
 		void UpdateIdentity() {
 			identityProgram = field_Program;
@@ -1305,13 +1305,14 @@ namespace ZENRIVAN.Model {
 				if (dataRowView != null) dataRowView["Pole_10"] = colValue;
 			}
 			// When no field is dirty, no statement runs at all. The WHERE uses the key stored at
-			// read or insert time. For example, changing Program from A to B updates the row read
+			// read, insert or last update. For example, changing Program from A to B updates the row read
 			// as A and sets its Program to B.
 			if (updateSql.Length > 0) {
 				eng.AddKnown("KeyProgram",Storage.StringToDbString(identityProgram));
 				eng.AddKnown("KeyOperator",Storage.StringToDbString(identityOperator));
 				eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSql.ToString() + " WHERE Program=@KeyProgram AND Operator=@KeyOperator");
 				eng.Execute();
+				UpdateIdentity();
 			}
 		}
 		

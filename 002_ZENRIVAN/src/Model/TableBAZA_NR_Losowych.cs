@@ -79,7 +79,7 @@ namespace ZENRIVAN.Model
     }
 
     /// <summary>
-    /// Called after an insert, so that later updates target the value that was just written.
+    /// Called after an insert or update, so that later updates target the value that was just written.
     /// </summary>
     private void UpdateIdentity()
     { this.identityNR = field_NR;
@@ -271,6 +271,7 @@ namespace ZENRIVAN.Model
       { dataEngine.AddKnown("KeyNR",identityNR.Value);
         dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updateSQL+" WHERE NR=@KeyNR");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
 

@@ -4496,15 +4496,15 @@ new SqlColumn("Alpha_35", "varchar(50) not null", "Alpha_35")
 
             if (set.Length > 0)
             {
-                // The WHERE clause uses the identity captured at read or insert, not the current
+                // The WHERE clause uses the identity captured at read, insert or last update, not the current
                 // field values. A record whose Symbol__co_blokuje_, Dane_1 or Operator was edited
                 // is still found by its old key.
                 db.AddKnown("KeySymbol_co_blokuje_", Database.Storage.StringToDbString(identitySymbol_co_blokuje_));
                 db.AddKnown("KeyDane_1", Database.Storage.StringToDbString(identityDane_1));
                 db.AddKnown("KeyOperator", Database.Storage.StringToDbString(identityOperator));
 
-                // After this statement runs, the dirty flags remain set and the identity is not
-                // refreshed. ResetDirty and the identity handling are left to the caller.
+                // After this statement runs, the dirty flags remain set and the identity is
+                // refreshed. ResetDirty is left to the caller.
                 db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set.ToString() + " WHERE " +
                 "Symbol__co_blokuje_=@KeySymbol_co_blokuje_"
  + " AND " +
@@ -4514,6 +4514,7 @@ new SqlColumn("Alpha_35", "varchar(50) not null", "Alpha_35")
 );
 
                 db.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -1321,6 +1321,7 @@ namespace ZENRIVAN.Model
 				DB.AddKnown("KeyKodSwiadczenia", Storage.StringToDbString(this.identityKodSwiadczenia));
 				DB.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE KodGrupy=@KeyKodGrupy AND KodSwiadczenia=@KeyKodSwiadczenia");
 				DB.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -789,6 +789,7 @@ namespace ZENRIVAN.Model {
                             + (" SET " 
                             + (sqlUpdatePart + " WHERE Symbol_drukarki=@KeySymbol_drukarki"))));
                 DataEngine.Execute();
+                this.UpdateIdentity();
             }
         }
         

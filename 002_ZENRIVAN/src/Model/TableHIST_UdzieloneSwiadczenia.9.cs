@@ -1324,6 +1324,7 @@ namespace ZENRIVAN.Model
 				// The grid row has already been updated by this point. If execution fails, the
 				// view keeps the new values even though the database row does not have them.
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
     }

@@ -167,7 +167,7 @@ namespace ZENRIVAN.Model {
         }
         /// <summary>
         /// Called after an insert so the next Write updates the new row instead of inserting it
-        /// again.
+        /// again, and after an update so a renamed row is still matched.
         /// </summary>
         private void UpdateIdentity() {
             identityTyp_operacji=field_Typ_operacji;
@@ -375,12 +375,12 @@ namespace ZENRIVAN.Model {
             // If no field is dirty, no statement is sent at all.
             if(updateString.Length>0) {
                 // The WHERE clause uses the stored key, not the current Typ_operacji. This lets a
-                // changed operation type rename the existing row. The stored key is not refreshed
-                // here, so after a rename, later updates and deletes still match the old value
-                // until UpdateIdentity or ReadIdentity runs.
+                // changed operation type rename the existing row. The stored key is refreshed
+                // afterwards, so after a rename, later updates and deletes match the new value.
                 data.AddKnown("KeyTyp_operacji",Storage.StringToDbString(identityTyp_operacji));
                 data.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updateString+" WHERE Typ_operacji=@KeyTyp_operacji");
                 data.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete() {

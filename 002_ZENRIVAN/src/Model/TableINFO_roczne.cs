@@ -232,8 +232,8 @@ namespace ZENRIVAN.Model
 		}
 		
 		/// <summary>
-		/// Called after Insert so the values just written become the key for the next Update or
-		/// Delete.
+		/// Called after Insert and Update so the values just written become the key for the next
+		/// Update or Delete.
 		/// </summary>
 		void UpdateIdentity()
 		{
@@ -693,16 +693,17 @@ namespace ZENRIVAN.Model
 			// When nothing is dirty, no statement is run.
 			if(dirty.Length > 0)
 			{
-				// The WHERE clause uses the identity captured when the row was read or inserted,
+				// The WHERE clause uses the identity captured when the row was read, inserted or updated,
 				// not the current properties. This lets key columns themselves be changed. The Key
 				// prefix keeps these parameter names apart from the SET parameters.
 				de.AddKnown("KeyTyp_operacji", Storage.StringToDbString(identityTyp_operacji));
 				de.AddKnown("KeyData", Storage.DateToDbInt(identityData.Value));
 				de.AddKnown("KeyKlucz_1", Storage.StringToDbString(identityKlucz_1));
 				de.AddKnown("KeyCzas", Storage.TimeToDbInt(identityCzas.Value));
-				// Dirty flags and the stored identity are left unchanged here.
+				// Dirty flags are left unchanged here; the stored identity is refreshed afterwards.
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + dirty + " WHERE Typ_operacji=@KeyTyp_operacji AND Data=@KeyData AND Klucz_1=@KeyKlucz_1 AND Czas=@KeyCzas");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		

@@ -76,7 +76,7 @@ namespace ZENRIVAN.Model {
 			identitySymbol = Storage.DbStringToString (dataRowView ["Symbol"]);
 		}
 		private void UpdateIdentity() {
-			// After an insert, the symbol just written becomes the key for later updates.
+			// After an insert or update, the symbol just written becomes the key for later updates.
 			identitySymbol = field_Symbol;
 		}
 		/// <summary>
@@ -223,6 +223,7 @@ namespace ZENRIVAN.Model {
 				// Matching on the old key lets a renamed symbol update its own row.
 				eng.SetSQL (@"UPDATE " + SQLSafeSourceName + @" SET " + sb + @" WHERE Symbol=@KeySymbol");
 				eng.Execute ();
+				UpdateIdentity ();
 			}
 		}
 		public virtual void Delete() {

@@ -706,7 +706,7 @@ namespace ZENRIVAN.Model {
 			// If no field is dirty the SET list stays empty and no statement runs, because "UPDATE
 			// ... SET  WHERE" would not be valid SQL.
 			if (sb.Length>0) {
-			// The WHERE clause uses the key read from the row or saved by the last insert, not the
+			// The WHERE clause uses the key read from the row or saved by the last insert or update, not the
 			// current SyGrupy/SyGrupy2, so a record whose key fields were edited still finds its
 			// old row.
 			engine.AddKnown("KeySyGrupy",Storage.StringToDbString(identitySyGrupy));
@@ -716,6 +716,7 @@ namespace ZENRIVAN.Model {
 			// first.
 			engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb+" WHERE SyGrupy=@KeySyGrupy AND SyGrupy2=@KeySyGrupy2");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		

@@ -1875,7 +1875,7 @@ namespace ZENRIVAN.Model
 			// is kept so that Update can copy each written value back into it.
 			this.dataRowView = dataRowView;
 			// Identity is taken from the row as it is now. Later edits to Rok or NrEwid do not
-			// change it until UpdateIdentity runs after an Insert.
+			// change it until UpdateIdentity runs after an Insert or Update.
 			this.identityRok = Storage.DbIntegerToInt(dataRowView["Rok"]);
 			this.identityNrEwid = Storage.DbIntegerToLong(dataRowView["NrEwid"]);
 		}
@@ -1885,8 +1885,8 @@ namespace ZENRIVAN.Model
 		/// </summary>
 		private void UpdateIdentity()
 		{
-			// Called only after a successful Insert, so the remembered key matches the row just
-			// written.
+			// Called only after a successful Insert or Update, so the remembered key matches the row
+			// just written.
 			this.identityRok = field_Rok;
 			this.identityNrEwid = field_NrEwid;
 		}
@@ -4120,6 +4120,7 @@ namespace ZENRIVAN.Model
 				engine.AddKnown("KeyNrEwid", (decimal)identityNrEwid.Value);
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + modifications + " WHERE Rok=@KeyRok AND NrEwid=@KeyNrEwid");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 
