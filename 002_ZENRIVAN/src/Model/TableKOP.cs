@@ -412,9 +412,9 @@ namespace ZENRIVAN.Model
        #region Private Properties
 
        /// <summary>
-       /// Resolves the table name to use, with the first entry of tempSourceName taking precedence
-       /// over origSourceName whenever that list is non-empty; the Count check keeps index 0 from
-       /// being read on an empty list.
+       /// Resolves the table name to use, with the last entry of tempSourceName taking precedence
+       /// over origSourceName whenever that list is non-empty; the Count check keeps the last index
+       /// from being read on an empty list.
        /// </summary>
        private string SourceName
        {
@@ -422,7 +422,7 @@ namespace ZENRIVAN.Model
            {
                if (tempSourceName.Count > 0)
                {
-                   return tempSourceName[0];
+                   return tempSourceName[tempSourceName.Count - 1];
                }
                else
                {

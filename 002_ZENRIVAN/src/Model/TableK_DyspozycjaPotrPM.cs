@@ -88,12 +88,12 @@ namespace ZENRIVAN.Model
         /// </summary>
         private static List<String> tempSourceName =new List<String>();
         /// <summary>
-        /// While any override is pushed, the first one pushed wins, not the most recent. With an
-        /// empty list the fixed table name is used.
+        /// While any override is pushed, the most recent one wins. With an empty list the fixed
+        /// table name is used.
         /// </summary>
         private string SourceName {
            get {
-              if (tempSourceName.Count > 0) return tempSourceName[0];
+              if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
               return origSourceName;
            }
         }

@@ -255,7 +255,7 @@ namespace ZENRIVAN.Model
         /// </summary>
 
         /// <summary>
-        /// The first name in tempSourceName, when there is one, takes priority over origSourceName.
+        /// The last name in tempSourceName, when there is one, takes priority over origSourceName.
         /// This lets a temporary source replace the table name without touching the original.
         /// </summary>
         private string SourceName
@@ -263,7 +263,7 @@ namespace ZENRIVAN.Model
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }

@@ -1698,12 +1698,12 @@ public partial class TableK_Udzielone_pozyczki : ISqlTable
 	{
 		get
 		{
-			// A non-empty tempSourceName overrides the table name. Only its first entry is used,
-			// and any further entries are ignored here. When the list is empty, the name falls
+			// A non-empty tempSourceName overrides the table name. Only its last entry, the most
+			// recently pushed, is used. When the list is empty, the name falls
 			// back to origSourceName.
 			if (tempSourceName.Count > 0)
 			{
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}

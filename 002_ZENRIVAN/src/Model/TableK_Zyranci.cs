@@ -31,10 +31,10 @@ namespace ZENRIVAN.Model {
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// Uses the first pushed name, not the last one. With nested SetSource calls, the outermost
-    /// override stays in effect until the list is empty again.
+    /// Uses the last pushed name. With nested SetSource calls, the innermost override is in
+    /// effect until its ResetSource.
     /// </summary>
-    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+    private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
     /// <summary>
     /// Used wherever the name is put into SQL text. The raw name is used only where it is passed as
     /// a parameter value.

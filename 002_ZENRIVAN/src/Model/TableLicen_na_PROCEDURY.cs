@@ -17,12 +17,12 @@ namespace ZENRIVAN.Model
 		private static string databaseName = "INFRA";
 		private static string origSourceName = "lic_pro";
 		/// <summary>
-		/// This is static, so it is shared by every instance of the class. SourceName always reads
-		/// entry 0, so while several sources are pushed, the first one pushed stays in effect until
-		/// the list is empty again.
+		/// This is static, so it is shared by every instance of the class. SourceName reads the
+		/// last entry, so while several sources are pushed, the last one pushed is in effect until
+		/// it is removed.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private string whereFilter;

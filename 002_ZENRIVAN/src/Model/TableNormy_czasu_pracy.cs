@@ -371,7 +371,7 @@ namespace ZENRIVAN.Model
     } //Rok_kalendarzowy
 
     /// <summary>
-    /// The first entry in tempSourceName, when there is one, takes precedence over origSourceName.
+    /// The last entry in tempSourceName, when there is one, takes precedence over origSourceName.
     /// If the list is empty, the original name is used. A temporary source name therefore redirects
     /// every query built from SourceName.
     /// </summary>
@@ -379,7 +379,7 @@ namespace ZENRIVAN.Model
     {
       get
       {
-        return tempSourceName.Count>0?tempSourceName[0]:origSourceName;
+        return tempSourceName.Count>0?tempSourceName[tempSourceName.Count-1]:origSourceName;
       }
     } //SourceName
 

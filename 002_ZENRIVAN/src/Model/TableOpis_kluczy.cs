@@ -11,8 +11,8 @@ namespace ZENRIVAN.Model
         static string databaseName = "INFRA";
         static string origSourceName = "opiskl";
         /// <summary>
-        /// Static and shared by every instance. SourceName reads the first entry while ResetSource
-        /// removes the last, so the name in effect only changes once the list is empty again.
+        /// Static and shared by every instance. SourceName reads the last entry, which ResetSource
+        /// removes, so a nested SetSource is in effect until its ResetSource.
         /// </summary>
         static List<string> tempSourceName = new List<string>();
 
@@ -35,7 +35,7 @@ namespace ZENRIVAN.Model
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
