@@ -200,6 +200,7 @@ public virtual void Update()
         // method clears the isDirty flags, so a later Update writes the same fields again unless
         // that is done elsewhere.
         e.Execute ();
+        UpdateIdentity ();
     }
 }
     }

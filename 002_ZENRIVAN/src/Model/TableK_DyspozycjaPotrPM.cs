@@ -1270,7 +1270,7 @@ namespace ZENRIVAN.Model
             identityLpZapisu=Storage.DbIntegerToLong(dataRowView[ "LpZapisu"]);
         }
         /// <summary>
-        /// Called only after a successful Insert.
+        /// Called only after a successful Insert or Update.
         /// </summary>
         private void UpdateIdentity() {
             identityLpZapisu=field_LpZapisu;
@@ -3679,10 +3679,11 @@ namespace ZENRIVAN.Model
            if (stSet.Length>0) {
               // The WHERE clause uses the key captured at read or insert time, not the current
               // LpZapisu. If LpZapisu itself changed, the old row is found and its LpZapisu is
-              // overwritten through SET. identityLpZapisu is not moved to the new value here.
+              // overwritten through SET. identityLpZapisu is moved to the new value once it has run.
               source.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
               source.SetSQL("UPDATE " + SQLSafeSourceName+ " SET " + stSet + " WHERE LpZapisu=@KeyLpZapisu");
               source.Execute();
+              UpdateIdentity();
            }
         }
 

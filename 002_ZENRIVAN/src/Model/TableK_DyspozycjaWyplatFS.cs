@@ -152,7 +152,7 @@ identityLpZapisu = Storage.DbIntegerToLong(dataRowView["LpZapisu"]);
 
 private void UpdateIdentity() {
 
-// Takes the caller-set LpZapisu as the key of the row just inserted.
+// Takes the caller-set LpZapisu as the key of the row just inserted or updated.
 identityLpZapisu = field_LpZapisu;
 
 }
@@ -733,6 +733,7 @@ if (dataRowView != null) dataRowView["DataCzas"] = val;
   de1.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
   de1.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+qu+" WHERE LpZapisu=@KeyLpZapisu");
   de1.Execute();
+  UpdateIdentity();
   }
 }
 

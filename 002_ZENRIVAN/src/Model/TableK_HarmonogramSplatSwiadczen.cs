@@ -1985,7 +1985,8 @@ namespace ZENRIVAN.Model
 		}
 
 		/// <summary>
-		/// Called only after Insert. It takes the in-memory LpZapisu as the key of the new row.
+		/// Called after Insert and Update. It takes the in-memory LpZapisu as the key of the row
+		/// written.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -4646,6 +4647,7 @@ namespace ZENRIVAN.Model
 				// sends the same columns again.
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + prePared + " WHERE LpZapisu=@KeyLpZapisu");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 

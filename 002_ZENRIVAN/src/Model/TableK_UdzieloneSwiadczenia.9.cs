@@ -707,6 +707,7 @@ namespace ZENRIVAN.Model
 				// value goes through a parameter. The table name comes from SQLSafeSourceName.
 				xeng.SetSQL("UPDATE "+this.SQLSafeSourceName+" SET "+xsb+" WHERE LpZapisu=@KeyLpZapisu");
 				xeng.Execute();
+				UpdateIdentity();
 			}
 		}
 	}

@@ -28,7 +28,7 @@ namespace ZENRIVAN.Model
 
             // LpZapisu is the record number used as the key. A changed value goes into SET, but
             // the row is still located by identityLpZapisu, which keeps the number the record was
-            // loaded with.
+            // loaded or last written with.
             if (isDirty_LpZapisu)
             {
                 object dbVal = LpZapisu;
@@ -632,6 +632,7 @@ namespace ZENRIVAN.Model
                 // moves record 7 to 12, with 12 in @LpZapisu and 7 in @KeyLpZapisu.
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updateClause+" WHERE LpZapisu=@KeyLpZapisu");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
     

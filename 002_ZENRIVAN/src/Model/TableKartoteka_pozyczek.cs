@@ -358,7 +358,8 @@ namespace ZENRIVAN.Model {
         }
 
         /// <summary>
-        /// Called only after a successful insert, so the stored key matches the row just written.
+        /// Called only after a successful insert or update, so the stored key matches the row just
+        /// written.
         /// </summary>
         private void UpdateIdentity() {
             // The key is copied from the raw fields, not through the properties, so no update
@@ -1699,6 +1700,7 @@ namespace ZENRIVAN.Model {
                 // Dirty flags are not cleared after the UPDATE, so repeating Update sends the same
                 // columns again.
                 command.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -725,6 +725,7 @@ namespace ZENRIVAN.Model
 				// the same statement does not clash with the WHERE values.
 				eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates.ToString() + " WHERE Rozklad_czasu_pracy=@KeyRozklad_czasu_pracy AND Rok_kalendarzowy=@KeyRok_kalendarzowy");
 				eng.Execute();
+				UpdateIdentity();
 			}
 		}
 
