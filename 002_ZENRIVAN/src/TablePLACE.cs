@@ -27,19 +27,19 @@ namespace ZENRIVAN
       private static string origSourceName = "SQLplace";
       /// <summary>
       /// This list is static, so every instance shares it. SetSource adds names to the end and
-      /// ResetSource removes the last one, but SourceName always reads index 0. While any name
-      /// remains in the list, the first name pushed is the one used.
+      /// ResetSource removes the last one, and SourceName reads that last one. While any name
+      /// remains in the list, the most recently pushed name is the one used.
       /// </summary>
       private static List<string> tempSourceName = new List<string>();
       /// <summary>
-      /// This is the table name used in SQL text. It is the first pushed override if there is one,
+      /// This is the table name used in SQL text. It is the last pushed override if there is one,
       /// otherwise "SQLplace".
       /// </summary>
       private string SourceName
       {
         get {
           if (tempSourceName.Count > 0) {
-            return tempSourceName[0];
+            return tempSourceName[tempSourceName.Count - 1];
           }
           return origSourceName;
         }

@@ -14,7 +14,7 @@ namespace ZENRIVAN.Model
 		// START CLASS:TABLE
 		public static void SetSource(string source)
 		{
-			// Names are only added here. SourceName reads the first entry, and ResetSource removes
+			// Names are only added here. SourceName reads the last entry, and ResetSource removes
 			// the last one.
 			tempSourceName.Add (source);
 			return;
@@ -603,10 +603,10 @@ namespace ZENRIVAN.Model
 		{
 			get
 			{
-				// The first name added through SetSource wins over the built-in table name for as
+				// The last name added through SetSource wins over the built-in table name for as
 				// long as the list is not empty.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

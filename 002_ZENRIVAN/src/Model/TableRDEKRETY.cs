@@ -161,9 +161,9 @@ namespace ZENRIVAN.Model
 			get
 			{
 				// A pushed-in source name takes precedence over the original, so while
-				// tempSourceName holds any entry the record reads from its first element;
+				// tempSourceName holds any entry the record reads from its last element;
 				// origSourceName is used only when that list is empty.
-				if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+				if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
 				return origSourceName;
 			}
 		}

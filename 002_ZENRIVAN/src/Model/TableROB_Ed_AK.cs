@@ -17,10 +17,10 @@ namespace ZENRIVAN.Model {
         static string origSourceName = "ps_rob9";
         static List<string>tempSourceName=new List<string>();
         /// <summary>
-        /// The first pushed source takes precedence. ResetSource removes the last one pushed, so
-        /// nested overrides only end when the list is empty again.
+        /// The last pushed source takes precedence. ResetSource removes the last one pushed, so
+        /// the previous override applies again after it.
         /// </summary>
-        string SourceName { get { return tempSourceName.Count>0? tempSourceName[0]:origSourceName;}}
+        string SourceName { get { return tempSourceName.Count>0? tempSourceName[tempSourceName.Count-1]:origSourceName;}}
         string SQLSafeSourceName { get {return DataEngine.MakeSafeName(SourceName);}}
         const string format_Nr_lini = "##########";
 

@@ -30,14 +30,14 @@ namespace ZENRIVAN.Model {
         private const string format_godz_rozpocz_pracy = "HH:MM:SS";
         
         /// <summary>
-        /// The first entry of tempSourceName, when there is one, replaces origSourceName as the
+        /// The last entry of tempSourceName, when there is one, replaces origSourceName as the
         /// source, so a temporary source takes priority over the original until the list is
         /// emptied.
         /// </summary>
         private string SourceName {
             get {
                 if ((tempSourceName.Count > 0)) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else {
                     return origSourceName;

@@ -32,7 +32,7 @@ namespace ZENRIVAN.Model
 		private DateTime? identityData_wystawienia;
 
 		/// <summary>
-		/// Shared by every instance. A non-empty list overrides the table name, and only its first
+		/// Shared by every instance. A non-empty list overrides the table name, and only its last
 		/// entry is used.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
@@ -42,7 +42,7 @@ namespace ZENRIVAN.Model
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}

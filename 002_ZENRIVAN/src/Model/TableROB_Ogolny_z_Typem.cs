@@ -238,12 +238,12 @@ namespace ZENRIVAN.Model
 		public event EventHandler dFieldModified_GRZ;
 
 		/// <summary>
-		/// The first entry of tempSourceName, when there is one, overrides origSourceName. With an
+		/// The last entry of tempSourceName, when there is one, overrides origSourceName. With an
 		/// empty list the original name is used, so clearing the list restores the default source.
 		/// </summary>
 		private string SourceName
 		{
-			get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+			get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
 		}
 		/// <summary>
 		/// Any SQL built from the source name should use this form. It passes the resolved name

@@ -16,15 +16,15 @@ namespace ZENRIVAN.Model
 		private static string databaseName = "INFRA_ROB";
 		private static string origSourceName = "ps_rob1";
     /// <summary>
-    /// Same override stack as the other table: pushes and pops act on the end, but entry 0 is the
-    /// one that is read.
+    /// Same override stack as the other table: pushes and pops act on the end, and the last entry
+    /// is the one that is read.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     private string SourceName
     {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count-1];
         } else {
           return origSourceName;
         }

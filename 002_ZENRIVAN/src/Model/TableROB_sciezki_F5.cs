@@ -16,10 +16,10 @@ namespace ZENRIVAN.Model {
         static string origSourceName = "ps_rob14";
         static List<string>tempSourceName=new List<string>();
         /// <summary>
-        /// The first source pushed wins, not the most recent one, even though ResetSource pops from
-        /// the end. With no pushes, the original table name is used.
+        /// The most recent source pushed wins, and ResetSource pops it from the end. With no
+        /// pushes, the original table name is used.
         /// </summary>
-        string SourceName { get { return tempSourceName.Count>0? tempSourceName[0]:origSourceName;}}
+        string SourceName { get { return tempSourceName.Count>0? tempSourceName[tempSourceName.Count-1]:origSourceName;}}
         string SQLSafeSourceName { get {return DataEngine.MakeSafeName(SourceName);}}
         DataKrotki_plik data_Nazwa = new DataKrotki_plik();
         public virtual DataKrotki_plik Nazwa { get { return data_Nazwa; } }

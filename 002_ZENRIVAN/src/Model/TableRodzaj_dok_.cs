@@ -19,15 +19,15 @@ namespace ZENRIVAN.Model
 		private static string origSourceName = "rodzdok";
     /// <summary>
     /// Stack of source-name overrides shared by all instances. SetSource pushes and ResetSource
-    /// pops the last entry, but SourceName reads entry 0, so with nested overrides the first one
-    /// pushed stays in effect until every override is popped.
+    /// pops the last entry, and SourceName reads that last entry, so with nested overrides the
+    /// innermost one is in effect until it is popped.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     private string SourceName
     {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count-1];
         } else {
           return origSourceName;
         }

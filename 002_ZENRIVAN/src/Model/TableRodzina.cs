@@ -158,13 +158,13 @@ public class TableRodzina : ISqlTable {
   #region Properties
 
   /// <summary>
-  /// The most recently pushed override is not the one used. Index 0 is the first override still on
-  /// the stack, so nested SetSource calls have no effect until the outer one is popped.
+  /// The most recently pushed override is the one used, so a nested SetSource applies until its
+  /// ResetSource pops it.
   /// </summary>
   private string SourceName {
     get {
       if (tempSourceName.Count > 0) {
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count - 1];
       } else {
         return origSourceName;
       }
