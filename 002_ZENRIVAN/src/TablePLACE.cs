@@ -63,7 +63,7 @@ namespace ZENRIVAN
       // internal instance for identity buffering
       private DataRowView dataRowView;
       /// <summary>
-      /// These hold the key as it was read or last inserted. Update and Delete put these values in
+      /// These hold the key as it was read or last written. Update and Delete put these values in
       /// the WHERE clause, not the current fields. That way a row whose key columns were edited is
       /// still found under its old key.
       /// </summary>
@@ -1952,8 +1952,8 @@ namespace ZENRIVAN
 
 
       /// <summary>
-      /// Copies the current key fields into the buffered key. Insert uses it so later updates and
-      /// deletes find the row just written.
+      /// Copies the current key fields into the buffered key. Insert and Update use it so later
+      /// updates and deletes find the row just written.
       /// </summary>
       private void UpdateIdentity()
       {
@@ -4155,11 +4155,12 @@ namespace ZENRIVAN
           dataEngine.AddKnown("KeyNr_umowy", (int)(int)identityNr_umowy);
           dataEngine.AddKnown("KeyKod_skladnika", Storage.StringToDbString((string)identityKod_skladnika));
           dataEngine.AddKnown("KeyData_zmiany", Storage.DateToDbInt((DateTime)identityData_zmiany));
-          // Neither the dirty flags nor the buffered key change after this statement. If a key
-          // column was edited, a second Update would still look for the old key and would set the
-          // same columns again. Callers reset these themselves.
+          // The dirty flags do not change after this statement, so a second Update would set the
+          // same columns again; callers reset them themselves. The buffered key takes the values
+          // just written, so a later Update or Delete finds the row under its new key.
           dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_archiwalny=@KeyNr_archiwalny AND Nr_umowy=@KeyNr_umowy AND Kod_skladnika=@KeyKod_skladnika AND Data_zmiany=@KeyData_zmiany");
           dataEngine.Execute();
+          UpdateIdentity();
         }
       }
 

@@ -356,8 +356,8 @@ namespace ZENRIVAN.Model
         }
 
         /// <summary>
-        /// Copies the current year and month into the key after an insert. A following Update or
-        /// Delete then addresses the row that was just inserted.
+        /// Copies the current year and month into the key after an insert or update. A following
+        /// Update or Delete then addresses the row that was just written.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -2124,7 +2124,7 @@ namespace ZENRIVAN.Model
 
         /// <summary>
         /// Sends only the columns whose dirty flag is set. The row is located by the key remembered
-        /// at read or insert time.
+        /// at the last read or write.
         /// </summary>
         public virtual void Update()
         {
@@ -2160,7 +2160,7 @@ namespace ZENRIVAN.Model
                     dataRowView["Rok_obrachunkowy_KAD"] = newvalue;
             }
             // Changing the year here writes the new value into the row found by the old key. The
-            // remembered key itself is not refreshed by Update.
+            // remembered key is refreshed after the statement runs.
             if (Rok_obrachunkowy_PLA.isDirty_Rok)
             {
                 Object newvalue = Rok_obrachunkowy_PLA.Rok;
@@ -2487,6 +2487,7 @@ namespace ZENRIVAN.Model
 				// columns are in the SET list.
 				dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSQL + " WHERE Rok_obrachunkowy_PLA=@KeyRok_obrachunkowy_PLA AND Miesiac_obrachun_PLA=@KeyMiesiac_obrachun_PLA");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -601,7 +601,7 @@ namespace ZENRIVAN.Model
 
         /// <summary>
         /// Re-keys the record to its current key fields, so later updates and deletes find the row
-        /// just inserted.
+        /// just inserted or updated.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -1695,11 +1695,12 @@ namespace ZENRIVAN.Model
                 // changed, no statement is sent to the database.
                 data.AddKnown("KeyLpOkresu", identityLpOkresu.Value);
                 data.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
-                // The WHERE clause matches on the key captured at read or insert time, not on the
+                // The WHERE clause matches on the key captured at the last read or write, not on the
                 // current field values, so a dirty LpOkresu or Symbol is written into the row
                 // while the old row is still found by its old key.
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql.ToString() + " WHERE LpOkresu=@KeyLpOkresu AND Symbol=@KeySymbol");
                 data.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete()

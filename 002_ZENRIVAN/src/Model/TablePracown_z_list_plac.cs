@@ -11,7 +11,7 @@ namespace ZENRIVAN.Model
     /// Maps one row of the SQLpraclp table in the SOCJALNY database. Each column has a backing
     /// field, a dirty flag, a change event, a format mask, a reader from a DataRowView, a Prepare
     /// converter and a FieldStack registration. Rows are matched by the identity* values captured
-    /// when a row was read or inserted, not by the current field values.
+    /// when a row was read or last written, not by the current field values.
     /// </summary>
     public class TablePracown_z_list_plac : ISqlTable
     {
@@ -1101,7 +1101,8 @@ namespace ZENRIVAN.Model
         }
         
         /// <summary>
-        /// Called after Insert so the new row becomes the target of later updates and deletes.
+        /// Called after Insert and Update so the row just written becomes the target of later
+        /// updates and deletes.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -2704,7 +2705,7 @@ namespace ZENRIVAN.Model
         
         /// <summary>
         /// Builds a SET list from the dirty columns only. Rows are matched on the identity captured
-        /// at read or insert time, so a changed key column moves the row instead of missing it.
+        /// at the last read or write, so a changed key column moves the row instead of missing it.
         /// </summary>
         public virtual void Update()
         {
@@ -3058,6 +3059,7 @@ namespace ZENRIVAN.Model
                 engine.AddKnown("KeyNr_umowy", identityNr_umowy.Value);
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + mods + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND Nr_listy_plac=@KeyNr_listy_plac AND Miejsce_wyplaty=@KeyMiejsce_wyplaty AND Nr_ewidencyjny=@KeyNr_ewidencyjny AND Nr_archiwalny=@KeyNr_archiwalny AND Nr_umowy=@KeyNr_umowy");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -760,6 +760,7 @@ namespace ZENRIVAN.Model
 				// previous key, and the new values are written through SET.
 				theDE.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + criteria + " WHERE RDAnalityk=@KeyRDAnalityk AND Anal=@KeyAnal AND SLdopary=@KeySLdopary AND Nrpary=@KeyNrpary AND Zaplata=@KeyZaplata AND Terminzaplaty=@KeyTerminzaplaty AND Datazaplaty=@KeyDatazaplaty");
 				theDE.Execute(); 
+				UpdateIdentity();
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace ZENRIVAN.Model
         private string order;
         private DataRowView dataRowView;
         /// <summary>
-        /// Key of the stored row as last read or inserted. These values stay null until
+        /// Key of the stored row as last read or written. These values stay null until
         /// ReadIdentity or Insert sets them. Update and Delete put these values, not the current
         /// Rok and NrDyspozycji, into the WHERE clause.
         /// </summary>
@@ -884,8 +884,8 @@ namespace ZENRIVAN.Model
             identityNrDyspozycji = (long)KMPRuntime.Database.Storage.DbIntegerToLong( dataRowView["NrDyspozycji"] );
         }
         /// <summary>
-        /// Copies the current key fields into the stored key after an insert, so the next Write
-        /// becomes an Update of that same row.
+        /// Copies the current key fields into the stored key after an insert or update, so the
+        /// next Write becomes an Update of that same row.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -2596,12 +2596,13 @@ namespace ZENRIVAN.Model
             {
                 // The stored key selects the row. For example, after reading Rok 2023 and
                 // NrDyspozycji 15 and then setting Rok to 2024, the statement is UPDATE ... SET
-                // Rok=@Rok WHERE Rok=2023 AND NrDyspozycji=15. The stored key is not moved to 2024
+                // Rok=@Rok WHERE Rok=2023 AND NrDyspozycji=15. The stored key is moved to 2024
                 // afterwards.
                 g.AddKnown( "KeyRok", (Int32)identityRok ); 
                 g.AddKnown( "KeyNrDyspozycji", (Int64)identityNrDyspozycji ); 
                 g.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + cmd + " WHERE Rok=@KeyRok AND NrDyspozycji=@KeyNrDyspozycji" );
                 g.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -193,11 +193,12 @@ namespace ZENRIVAN.Model {
 			// set; ResetDirty must clear them.
 			if (sList.Length > 0) {
 				d.AddKnown("KeyLp_Zapisu", identityLp_Zapisu.Value);
-				// The row is found by the key held at read or insert time, not the current
+				// The row is found by the key held at the last read or write, not the current
 				// Lp_Zapisu, so a changed entry number rewrites the row stored under its old
 				// number.
 				d.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sList + " WHERE LpZapisu=@KeyLp_Zapisu");
 				d.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {

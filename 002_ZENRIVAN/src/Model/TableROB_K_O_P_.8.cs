@@ -1415,6 +1415,7 @@ namespace ZENRIVAN.Model
                 // key values, travels as a parameter.
                 dbe.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setCmd.ToString() + " WHERE [Nr ewidencyjny prac.]=@KeyNr_ewidencyjny_prac_ AND Nazwisko=@KeyNazwisko AND Imiepierwsze=@KeyImie_pierwsze AND Imiedrugie=@KeyImie_drugie");
                 dbe.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -377,11 +377,12 @@ namespace ZENRIVAN.Model
 			}
 			if(stat.Length>0)
 			{
-				// The key is the code captured when the row was read or inserted, so an edited
+				// The key is the code captured when the row was read or last written, so an edited
 				// code still finds the old row.
 				engine.AddKnown("KeyKodSkladnika",Storage.StringToDbString(identityKodSkladnika));
 				engine.SetSQL("UPDATE "+this.SQLSafeSourceName+" SET "+stat+" WHERE KodSkladnika=@KeyKodSkladnika");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 

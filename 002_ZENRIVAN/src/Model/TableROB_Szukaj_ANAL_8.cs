@@ -294,6 +294,7 @@ namespace ZENRIVAN.Model
 				source.AddKnown("KeyAnal", identityAnal.Value);
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET "+ sql +" WHERE Anal=@KeyAnal");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 namespace ZENRIVAN.Model {
     /// <summary>
     /// Row wrapper for one table keyed by the short file name column Nazwa. Identity holds the key
-    /// as last read or inserted, and Update and Delete match on it.
+    /// as last read or written, and Update and Delete match on it.
     /// </summary>
     public class TableROB_sciezki_F5 : ISqlTable {
 
@@ -151,6 +151,7 @@ namespace ZENRIVAN.Model {
                 dataEngine.AddKnown("KeyNazwa",Storage.StringToDbString(identityNazwa));
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+assignments+" WHERE Nazwa=@KeyNazwa");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
 
