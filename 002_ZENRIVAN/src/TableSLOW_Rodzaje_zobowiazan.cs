@@ -97,10 +97,10 @@ public class TableSLOW_Rodzaje_zobowiazan : ISqlTable
 	private string SourceName
 	{
 		get {
-			// While any override is present, entry 0, the first one added, names the table. With
-			// the list empty, the fixed name is used.
+			// While any override is present, the last one added names the table. With the list
+			// empty, the fixed name is used.
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			} else {
 				return origSourceName;
 			}

@@ -20,9 +20,8 @@ namespace ZENRIVAN
             private static string origSourceName = "sciezki";
             /// <summary>
             /// This list is static, so it is shared by every instance and every thread. SourceName
-            /// reads element 0 while SetSource appends and ResetSource removes the last entry. With
-            /// nested SetSource calls, the first name pushed stays in use until the list is empty
-            /// again.
+            /// reads the last entry, the one SetSource appended and ResetSource removes. With
+            /// nested SetSource calls, the last name pushed is in use until its ResetSource.
             /// </summary>
             private static List<string> tempSourceName = new List<string>();
 
@@ -35,7 +34,7 @@ namespace ZENRIVAN
                 get
                 {
                     if (tempSourceName.Count > 0)
-                        return tempSourceName[0];
+                        return tempSourceName[tempSourceName.Count - 1];
                     return origSourceName;
                 }
             }
@@ -2842,7 +2841,7 @@ namespace ZENRIVAN
 
             /// <summary>
             /// Pushes a replacement table name. Each call should be paired with ResetSource. While
-            /// earlier names remain in the list, only the first one pushed is used by SourceName.
+            /// later names remain in the list, only the last one pushed is used by SourceName.
             /// </summary>
             public static void SetSource(string source)
             {

@@ -125,15 +125,15 @@ namespace ZENRIVAN.Model
 		private string order;
 
 		/// <summary>
-		/// When any override source names are pushed, the first one pushed is used, not the most
-		/// recent. Only with an empty list does the table name from origSourceName apply.
+		/// When any override source names are pushed, the most recent one is used. Only with an
+		/// empty list does the table name from origSourceName apply.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

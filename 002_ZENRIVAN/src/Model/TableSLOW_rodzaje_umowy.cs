@@ -19,11 +19,11 @@ public class TableSLOW_rodzaje_umowy : ISqlTable
   static string origSourceName = "slumowa";
   /// <summary>
   /// Shared stack of replacement table names. Same rules as in the subgroup table: pushes and pops
-  /// must be paired, and the first pushed entry wins.
+  /// must be paired, and the last pushed entry wins.
   /// </summary>
   static List<string> tempSourceName = new List<string>();
 
-  string SourceName{ get { return tempSourceName.Count > 0?tempSourceName[0]:origSourceName; } }
+  string SourceName{ get { return tempSourceName.Count > 0?tempSourceName[tempSourceName.Count-1]:origSourceName; } }
   string SQLSafeSourceName{ get { return DataEngine.MakeSafeName(SourceName); } }
 
   string whereFilter;

@@ -22,10 +22,10 @@ namespace ZENRIVAN.Model
 		private string SourceName {
 			get {
 				// Switching is process-wide because the list is static. With nested SetSource
-				// calls this returns the first name pushed, not the most recent one.
+				// calls this returns the most recent name pushed.
 				if (tempSourceName.Count > 0)
 					{
-						return tempSourceName[0];
+						return tempSourceName[tempSourceName.Count - 1];
 					}
 				else
 					{
@@ -382,10 +382,10 @@ namespace ZENRIVAN.Model
 		private string SourceName {
 			get {
 				// This list is static, shared across the process, and separate from the occupation
-				// table's list. Nested SetSource calls still resolve to the first name pushed.
+				// table's list. Nested SetSource calls also resolve to the most recent name pushed.
 				if (tempSourceName.Count > 0)
 					{
-						return tempSourceName[0];
+						return tempSourceName[tempSourceName.Count - 1];
 					}
 				else
 					{

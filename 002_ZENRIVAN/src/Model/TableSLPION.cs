@@ -28,10 +28,10 @@ public class TableSLPION: ISqlTable
 	static List<string> tempSourceName = new List<string>();
 	string SourceName {
 		get {
-			// Reads the first pushed override while ResetSource removes the last, so only the
-			// outermost SetSource takes effect.
+			// Reads the last pushed override, the one ResetSource removes, so the innermost
+			// SetSource takes effect.
 			if (tempSourceName.Count>0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}

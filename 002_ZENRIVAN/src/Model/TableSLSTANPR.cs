@@ -31,10 +31,10 @@ namespace ZENRIVAN.Model
 		private static List<String> tempSourceName = new List<String>();
 		
 		/// <summary>
-		/// While any temporary name is pushed, the first one pushed is used. ResetSource removes
-		/// the latest one, so nested SetSource calls do not change the name in use.
+		/// While any temporary name is pushed, the latest one pushed is used. ResetSource removes
+		/// the latest one, so the name in use goes back to the one pushed before it.
 		/// </summary>
-		private String SourceName { get { return ( tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName ); } }
+		private String SourceName { get { return ( tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName ); } }
 		private String SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		private String whereFilter;
 		private String fields;

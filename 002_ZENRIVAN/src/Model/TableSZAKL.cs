@@ -14,12 +14,12 @@ namespace ZENRIVAN.Model {
 		private System.Data.DataRowView dataRowView;
 		
 		/// <summary>
-		/// The first entry of tempSourceName, when there is one, takes precedence over
-		/// origSourceName, so a temporary source redirects every use of this name until the list is
-		/// emptied.
+		/// The last entry of tempSourceName, when there is one, takes precedence over
+		/// origSourceName, so a temporary source redirects every use of this name until it is
+		/// removed.
 		/// </summary>
 		private string SourceName { get {
-			if(tempSourceName.Count > 0) return tempSourceName[0];
+			if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 			return origSourceName;
 		} }
 		

@@ -871,11 +871,11 @@ public event EventHandler eventUpdate_Opis_14 { [System.Runtime.CompilerServices
 public event EventHandler eventUpdate_Sc_A15 { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { handler_Sc_A15 += value; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { handler_Sc_A15 -= value; } } EventHandler handler_Sc_A15; 
 public event EventHandler eventUpdate_Opis_15 { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { handler_Opis_15 += value; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { handler_Opis_15 -= value; } } EventHandler handler_Opis_15; 
 /// <summary>
-/// While the static override list has any entry, its first entry wins; otherwise the fixed table
+/// While the static override list has any entry, its last entry wins; otherwise the fixed table
 /// name is used. Because the list is static, an override applies to every instance until it is
 /// removed.
 /// </summary>
-private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 /// <summary>
 /// Every SQL statement in this class takes the table name through this property, except the string
 /// literal in CreateTable's existence check.
@@ -2070,8 +2070,7 @@ public virtual void ResetDirty() {
 	
 /// <summary>
 /// Adds an override table name shared by all instances; pair each call with ResetSource. SourceName
-/// reads index 0, so while an earlier override is still in the list, a second SetSource does not
-/// change the name in use.
+/// reads the last entry, so a second SetSource changes the name in use until its ResetSource.
 /// </summary>
 public static void SetSource(string source) {
 	tempSourceName.Add(source);

@@ -23,8 +23,7 @@ namespace ZENRIVAN.Model
         private static string databaseName = "INFRA";
         private static string origSourceName = "swieta";
         /// <summary>
-        /// Override names are shared across all instances; index 0, the first pushed, is the one
-        /// used.
+        /// Override names are shared across all instances; the last one pushed is the one used.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
@@ -32,7 +31,7 @@ namespace ZENRIVAN.Model
         {
             get
             {
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }

@@ -53,8 +53,8 @@ namespace ZENRIVAN.Model
         static string origSourceName = "tkatdoch";
         /// <summary>
         /// Static, so every instance and every thread shares it. SetSource appends and ResetSource
-        /// removes the last entry. While any entry exists, SourceName returns the earliest one
-        /// added, not the latest.
+        /// removes the last entry. While any entry exists, SourceName returns the latest one
+        /// added.
         /// </summary>
         static List<string> tempSourceName = new List<string>();
         string SourceName
@@ -64,7 +64,7 @@ namespace ZENRIVAN.Model
                 // With no pushed name the table falls back to origSourceName. GetName always
                 // returns origSourceName, whatever has been pushed.
                 if (TableTAB_Kategorie_dochodow.tempSourceName.Count > 0)
-                    return TableTAB_Kategorie_dochodow.tempSourceName[0];
+                    return TableTAB_Kategorie_dochodow.tempSourceName[TableTAB_Kategorie_dochodow.tempSourceName.Count - 1];
                 else
                     return TableTAB_Kategorie_dochodow.origSourceName;
             }
@@ -2708,7 +2708,7 @@ namespace ZENRIVAN.Model
 	}
 	/// <summary>
 	/// Pushes a table name. Until it is removed, every SQL statement built by any instance targets
-	/// the earliest name still in the list.
+	/// the latest name still in the list.
 	/// </summary>
 	public static void SetSource(string source)
 	{

@@ -1003,16 +1003,15 @@ public class TableTAB_NrWniosku : ISqlTable
 	#endregion
 	#region Data support functions
 	/// <summary>
-	/// The first pushed temporary name takes precedence over later ones, while ResetSource removes
-	/// the last one. With a single push these are the same entry; with nested pushes the outer name
-	/// stays in effect.
+	/// The last pushed temporary name takes precedence over earlier ones, and ResetSource removes
+	/// it. With nested pushes the inner name is in effect until its ResetSource.
 	/// </summary>
 	private string SourceName
 	{
 		get
 		{
 			if(tempSourceName.Count>0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}

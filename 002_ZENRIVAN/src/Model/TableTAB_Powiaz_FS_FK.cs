@@ -85,10 +85,10 @@ namespace ZENRIVAN.Model
 			get
 			{
 				// The override list is static, so any entry set through SetSource redirects every
-				// instance until it is removed. While the list has any entry, its first entry
+				// instance until it is removed. While the list has any entry, its last entry
 				// takes precedence over origSourceName.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}

@@ -173,8 +173,8 @@ namespace ZENRIVAN.Model
         static string origSourceName = "SQLtabwyss";
         /// <summary>
         /// Override list for the source table. SetSource appends and ResetSource removes the last
-        /// entry, but SourceName always reads entry 0. While any override is present, the first one
-        /// pushed stays in effect until the list is empty again.
+        /// entry, and SourceName reads that last entry. While any override is present, the latest
+        /// one pushed is in effect until it is removed.
         /// </summary>
         static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
         
@@ -183,7 +183,7 @@ namespace ZENRIVAN.Model
             get
             {
                 // With no override pushed, the default table name is used.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
