@@ -1236,6 +1236,7 @@ public class TableSLOW_Rodzaje_zobowiazan : ISqlTable
 			// the old one.
 			de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb.ToString() + " WHERE RodzajZobowiazania=@KeyRodzajZobowiazania");
 			de.Execute();
+			UpdateIdentity();
 
 		}
 	}

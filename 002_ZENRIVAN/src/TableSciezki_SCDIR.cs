@@ -3559,11 +3559,12 @@ namespace ZENRIVAN
                 if (exp.Length <= 0)
                     return;
                 // Matches on the key as it was read or inserted, so a changed key column is saved
-                // under its new value. The stored key is not refreshed here.
+                // under its new value. The stored key is refreshed afterwards.
                 sql2.AddKnown("KeyNaza_programu", Storage.StringToDbString(identityNaza_programu));
                 sql2.AddKnown("KeyNazwa_Logiczna", Storage.StringToDbString(identityNazwa_Logiczna));
                 sql2.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + exp + " WHERE Naza_programu=@KeyNaza_programu AND Nazwa_Logiczna=@KeyNazwa_Logiczna");
                 sql2.Execute();
+                UpdateIdentity();
             }
 
             /// <summary>

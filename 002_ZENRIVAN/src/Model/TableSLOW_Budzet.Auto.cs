@@ -1363,8 +1363,8 @@ namespace ZENRIVAN.Model
             }
 
             private void UpdateIdentity() {
-                // Called after Insert. From then on the key is whatever LpZapisu held when the row
-                // was inserted.
+                // Called after Insert and after an executed Update. From then on the key is
+                // whatever LpZapisu held when the row was written.
                 this.identityLpZapisu = field_LpZapisu;
             }
 
@@ -3132,11 +3132,12 @@ namespace ZENRIVAN.Model
                 if (updateSQL.Length > 0) {
 
                     // The WHERE clause uses the stored key, not the current LpZapisu. A changed
-                    // LpZapisu is therefore matched by its old value, and the stored key is not
-                    // refreshed afterwards, so a second Update would still target the old number.
+                    // LpZapisu is therefore matched by its old value, and the stored key is
+                    // refreshed afterwards, so a second Update targets the new number.
                     ende.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
                     ende.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSQL + " WHERE " + "LpZapisu" + "=@KeyLpZapisu");
                     ende.Execute();
+                    UpdateIdentity();
                 }
             }
 

@@ -1004,10 +1004,11 @@ namespace ZENRIVAN.Model
 			{
 				// The original key from ReadIdentity or the last Insert is used, so a changed
 				// RodzajDokumentu is applied through SET while WHERE still matches the old row.
-				// Dirty flags and identity are not refreshed after the update.
+				// Dirty flags are not cleared after the update; the identity is refreshed.
 				ds.AddKnown("KeyRodzajDokumentu", Storage.StringToDbString(identityRodzajDokumentu));
 				ds.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+setSQL+" WHERE RodzajDokumentu=@KeyRodzajDokumentu");
 				ds.Execute();
+				UpdateIdentity();
 			}
 		}
 		

@@ -1532,6 +1532,7 @@ namespace ZENRIVAN.Model
 				DB.AddKnown("KeyKodSwiadczenia", Storage.StringToDbString(this.identityKodSwiadczenia));
 				DB.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE KodSwiadczenia=@KeyKodSwiadczenia");
 				DB.Execute();
+				UpdateIdentity();
 			}
 		}
 

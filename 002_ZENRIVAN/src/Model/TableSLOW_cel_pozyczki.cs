@@ -1216,6 +1216,7 @@ namespace ZENRIVAN.Model
 				DB.AddKnown("KeyKodCelu", Storage.StringToDbString(this.identityKodCelu));
 				DB.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE KodCelu=@KeyKodCelu");
 				DB.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -355,6 +355,7 @@ namespace ZENRIVAN.Model
 					cmd.AddKnown("KeyNAZWA", Storage.StringToDbString(identityNAZWA));
 					cmd.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
 					cmd.Execute();
+					UpdateIdentity();
 				}
 		}
 		public virtual void Delete ()
@@ -655,6 +656,7 @@ namespace ZENRIVAN.Model
 					cmd.AddKnown("KeyNAZWA", Storage.StringToDbString(identityNAZWA));
 					cmd.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
 					cmd.Execute();
+					UpdateIdentity();
 				}
 		}
 		public virtual void Delete ()

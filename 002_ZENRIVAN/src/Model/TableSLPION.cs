@@ -191,6 +191,7 @@ public class TableSLPION: ISqlTable
 			de.AddKnown("KeyNAZWA", Storage.StringToDbString(identityNAZWA));
 			de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fieldList+" WHERE KOD=@KeyKOD AND NAZWA=@KeyNAZWA");
 			de.Execute();
+			UpdateIdentity();
 		}
 	}
 	public virtual void Delete() {

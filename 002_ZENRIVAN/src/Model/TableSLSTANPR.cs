@@ -367,6 +367,7 @@ namespace ZENRIVAN.Model
 				datum.AddKnown("KeyNazwaStanowiska", Storage.StringToDbString(identityNazwaStanowiska));
 				datum.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update_fields + " WHERE KOD=@KeyKOD AND NazwaStanowiska=@KeyNazwaStanowiska");
 				datum.Execute();
+				UpdateIdentity();
 			}
 		}
 

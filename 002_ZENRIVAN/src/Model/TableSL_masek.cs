@@ -1054,6 +1054,7 @@ public class TableSL_masek : ISqlTable
             // the same columns are sent again on the next Update.
             de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE " + "Symbol=@KeySymbol");
             de.Execute();
+            UpdateIdentity();
         }
     }
 

@@ -1910,6 +1910,7 @@ namespace ZENRIVAN.Model
 				// to the new key instead of leaving it behind.
 				query.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE Zaklad=@KeyZaklad AND Pion=@KeyPion AND Komorka=@KeyKomorka AND Stanowisko=@KeyStanowisko");
 				query.Execute();
+				this.UpdateIdentity();
 			}
 		}
 		

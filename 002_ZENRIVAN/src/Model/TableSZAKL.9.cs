@@ -639,6 +639,7 @@ namespace ZENRIVAN.Model
                  // key, travels as a parameter. The fields text holds only fixed column names
                  // chosen above.
                  o.SetSQL("UPDATE " + SQLSafeSourceName + " SET "+fields+" WHERE SyZak=@KeySyZak AND NaZak=@KeyNaZak");o.Execute();
+                 this.UpdateIdentity();
             }
 
         }

@@ -2654,6 +2654,7 @@ public virtual void Update() {
 		// when a key column itself is dirty.
 		q.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE Naza_programu=@KeyNaza_programu AND Nazwa_Logiczna=@KeyNazwa_Logiczna");
 		q.Execute();
+		UpdateIdentity();
 	}
 }
 /// <summary>

@@ -3370,13 +3370,14 @@ namespace ZENRIVAN.Model
 		// earlier, so a changed LpZapisu re-keys the existing row.
 		if (columns.Length > 0)
 		{
-			// Reading the key afterwards would return the old value, because identityLpZapisu is
-			// not updated after this statement.
+			// identityLpZapisu is refreshed after this statement, so a later Update or Delete
+			// uses the new value.
 			source.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
 
 			source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + columns + " WHERE LpZapisu=@KeyLpZapisu");
 
 			source.Execute();
+			UpdateIdentity();
 		}
 	}
 	/// <summary>

@@ -1943,6 +1943,7 @@ namespace ZENRIVAN.Model
 				DB.AddKnown("KeyNazwa", Storage.StringToDbString(this.identityNazwa));
 				DB.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE Nazwa=@KeyNazwa");
 				DB.Execute();
+				UpdateIdentity();
 			}
 		}
 

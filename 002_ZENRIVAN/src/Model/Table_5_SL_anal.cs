@@ -2872,6 +2872,7 @@ namespace ZENRIVAN.Model
 				source.AddKnown("KeyAnal", (decimal)identityAnal);
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE RD_Analityk=@KeyRD_Analityk AND Anal=@KeyAnal");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 
