@@ -94,6 +94,62 @@ namespace ZENRIVAN.Tests
             }
         }
 
+        [Fact]
+        public void AnInnerSourceTakesTheWritesUntilItIsReset()
+        {
+            new DataEngine("SOCJALNY", "DROP TABLE IF EXISTS [test_slcelpm_a]").Execute();
+            new DataEngine("SOCJALNY", "DROP TABLE IF EXISTS [test_slcelpm_b]").Execute();
+            TableSLOW_cel_pozyczki.SetSource("test_slcelpm_a");
+            try
+            {
+                new TableSLOW_cel_pozyczki().CreateTable();
+                TableSLOW_cel_pozyczki.SetSource("test_slcelpm_b");
+                try
+                {
+                    var cel = new TableSLOW_cel_pozyczki();
+                    cel.CreateTable();
+                    cel.KodCelu.K_Kod_ze_slownika = "rem";
+                    cel.Write();
+                    Assert.Equal(1, Load(new TableSLOW_cel_pozyczki(), "REM").RowCount());
+                }
+                finally
+                {
+                    TableSLOW_cel_pozyczki.ResetSource();
+                }
+                Assert.Equal(0, Load(new TableSLOW_cel_pozyczki(), "REM").RowCount());
+            }
+            finally
+            {
+                TableSLOW_cel_pozyczki.ResetSource();
+            }
+        }
+
+        [Fact]
+        public void AChangedKeyIsWrittenAgainUnderItsNewValue()
+        {
+            TableSLOW_cel_pozyczki.SetSource("test_slcelpm");
+            try
+            {
+                new DataEngine("SOCJALNY", "DROP TABLE IF EXISTS [test_slcelpm]").Execute();
+                var cel = new TableSLOW_cel_pozyczki();
+                cel.CreateTable();
+                cel.KodCelu.K_Kod_ze_slownika = "rem";
+                cel.Nazwa = "Remont";
+                cel.Write();
+                cel.KodCelu.K_Kod_ze_slownika = "bud";
+                cel.Write();
+                cel.Nazwa = "Budowa";
+                cel.Write();
+                Assert.Equal("Budowa", ((string)Load(new TableSLOW_cel_pozyczki(), "BUD").ReadRow(0)["Nazwa"]).Trim());
+                cel.Delete();
+                Assert.Equal(0, Load(new TableSLOW_cel_pozyczki(), "BUD").RowCount());
+            }
+            finally
+            {
+                TableSLOW_cel_pozyczki.ResetSource();
+            }
+        }
+
         /// <summary>The rows of one code, read as the LC_ programs read them.</summary>
         private static DataEngine Load(TableSLOW_cel_pozyczki table, string code)
         {
