@@ -722,10 +722,10 @@ namespace ZENRIVAN._2 {
 			#region Flow after Editv_Rok_Rok
 			if (tabIndex == Editv_Rok_Rok.TabIndex + 1) {
 				if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
-					// Forward movement past the year field is held while the month is 0 or the
-					// year is below 2000, unless the last key was Esc. Moving backward is never
-					// held.
-					if (v_Mc.Miesiac == 0 || v_Rok.Rok < 2000) {
+					// Forward movement past the year field is held while the month is 0 or above
+					// 12 or the year is below 2000, unless the last key was Esc. Moving backward
+					// is never held.
+					if (v_Mc.Miesiac == 0 || v_Mc.Miesiac > 12 || v_Rok.Rok < 2000) {
 						if (direction) {
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wpisz dane !!!");
 							Runtime.Focus(Editv_Rok_Rok);
