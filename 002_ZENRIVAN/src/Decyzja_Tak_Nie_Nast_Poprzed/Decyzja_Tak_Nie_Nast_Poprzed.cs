@@ -623,7 +623,8 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			{
 				Ilosc_lini = Ilosc_lini + 1;
 			}
-			Pozycja_znaku = Strings.SIndexOf(Pytania_sep_, "&");
+			// The separator position is found in the trimmed text, the same text it is applied to.
+			Pozycja_znaku = Strings.SIndexOf(Strings.STrim(Pytania_sep_), "&");
 			if ( Pozycja_znaku == 0 )
 			{
 				Pozycja_znaku = Strings.SLength(Pytania_sep_) + 1;
@@ -635,7 +636,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			{
 				Ilosc_lini = Ilosc_lini + 1;
 			}
-			Pozycja_znaku = Strings.SIndexOf(Pytania_sep_, "&");
+			Pozycja_znaku = Strings.SIndexOf(Strings.STrim(Pytania_sep_), "&");
 			if ( Pozycja_znaku == 0 )
 			{
 				Pozycja_znaku = Strings.SLength(Pytania_sep_) + 1;
@@ -648,7 +649,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
 			}
 			// Last line. Pytania_sep_ is not shortened after this, so it still holds the fourth
 			// segment when the step ends.
-			Pozycja_znaku = Strings.SIndexOf(Pytania_sep_, "&");
+			Pozycja_znaku = Strings.SIndexOf(Strings.STrim(Pytania_sep_), "&");
 			if ( Pozycja_znaku == 0 )
 			{
 				Pozycja_znaku = Strings.SLength(Pytania_sep_) + 1;
