@@ -1866,6 +1866,7 @@ namespace ZENRIVAN.Lista_wyplat_Generacja_PR {
             // failed. With one row it is 1, so the group runs. With no rows it is 0, and nothing
             // is generated or settled.
             if ((this.executionControl.CurrentDataRow > 0)) {
+                this.reflect.UndoRecordData();
                 this.ChangeFinalize_field_A50SUFIX();
             }
             if ((this.executionControl.CurrentDataRow > 0)) {
