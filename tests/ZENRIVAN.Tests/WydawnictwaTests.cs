@@ -194,6 +194,43 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
+		public void PM003RefusesTheMonth13AndPrintsNothingForIt()
+		{
+			Gui.LogIn();
+
+			// Month 13, Tab past the year: refused, the focus stays on the year; OK prints nothing and the dialog
+			// stays, until Anuluj.
+			int stage = 0, ticks = 0;
+			string printout = null;
+			Gui.Run(60, () => HARM_Wydruk_PM_003_PR.HARM_Wydruk_PM_003_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+					printout = Printout(window);
+				else if (stage == 0 && window.Text == "Harmonogram potrąceń PM")
+				{
+					stage = 1;
+					Data.Find(window, "Editv_Mc_Miesiac").Focus();
+					new TestKeyDown("13{TAB}{TAB}").Execute(engine);
+				}
+				else if (stage == 1 && ++ticks > 5)
+				{
+					stage = 2;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 2 && ++ticks > 20 && window.Text == "Harmonogram potrąceń PM")
+				{
+					stage = 3;
+					new TestButtonPress("&Anuluj").Execute(engine);
+				}
+			});
+			Assert.Null(printout);
+			Assert.Equal(3, stage);
+		}
+
+		[Fact]
 		public void RA006TakesTheClickAfterADrukujRefusedForAnUnknownCode()
 		{
 			Gui.LogIn();
