@@ -21,7 +21,7 @@ namespace ZENRIVAN.Tests
 	{
 		private static readonly int Rok = DateTime.Today.Year;
 
-		private static readonly string[] Tables = { "SQLkop", "SQLrodzina1", "SQLumoprace", "SQLtabosup", "slrodzss", "tpowlp", "SQLkudzss", "tnrwnio", "SQLkdwypfs", "rdwypfs", "SQLpraclp", "SQLwyplum", "ps_rob23", "SQLhistoria", "slsystpl", "SQLplace" };
+		private static readonly string[] Tables = { "SQLkop", "SQLrodzina1", "SQLumoprace", "SQLtabosup", "slrodzss", "tpowlp", "SQLkudzss", "tnrwnio", "SQLkdwypfs", "rdwypfs", "SQLpraclp", "SQLwyplum", "ps_rob23", "SQLhistoria", "slsystpl", "SQLplace", "SQLsprpodat", "SQLtabkwsn" };
 
 		public SocialFundTests()
 		{
@@ -81,12 +81,12 @@ namespace ZENRIVAN.Tests
 			Row("SOCJALNY", "SQLtabosup", "Rok", Rok, "NrEwid", number, "Nazwisko_Imie", name, "DataUprOd", Rok + "0101");
 		}
 
-		/// <summary>An application of the person (not accepted) for the benefit, with its subsidy from IKS.</summary>
-		private static void Application(long record, long number, string name, string code, decimal iks)
+		/// <summary>An application of the person (not accepted) for the benefit, with its subsidy from IKS (and the values given, which come first).</summary>
+		private static void Application(long record, long number, string name, string code, decimal iks, params object[] values)
 		{
-			Row("SOCJALNY", "SQLkudzss", "LpZapisu", record, "NrEwid", number, "NrWniosku", Rok + "/" + record.ToString("00000"), "DataWniosku", Rok + "1201",
+			Row("SOCJALNY", "SQLkudzss", values.Concat(new object[] { "LpZapisu", record, "NrEwid", number, "NrWniosku", Rok + "/" + record.ToString("00000"), "DataWniosku", Rok + "1201",
 				"KodSwiadczenia", code, "Nazwisko_Imie_Uprawnionego", name, "TerminWyplaty", Rok + "1231", "KwotaIKS", iks, "OgolemKwotaIKS", iks,
-				"DataAkceptacji", "00000000", "Rozliczone_w_KP", "0", "OperatorProwadzacy", "OLA");
+				"DataAkceptacji", "00000000", "Rozliczone_w_KP", "0", "OperatorProwadzacy", "OLA" }).ToArray());
 		}
 
 		/// <summary>Disposition Rok/2 (part 13) of the three applications, as Nowa dyspozycja wypłat writes it, taken by the payroll list 12/1.</summary>
@@ -366,6 +366,149 @@ namespace ZENRIVAN.Tests
 				}
 			});
 			Assert.Equal("NOWAK ANNA", chosen);
+		}
+
+		/// <summary>Opens the card of the first person entitled in the year (of the status typed, if one is given), runs the step in its
+		/// windows until the step says it is done, then closes the card and the list once the card is back; whether all ended so.</summary>
+		private static bool OnCard(string status, Func<TestEngine, Form, bool> step)
+		{
+			int stage = 0, ticks = 0;
+			Gui.Run(60, () => STER_Ewidencja_swiadczen_PR.STER_Ewidencja_swiadczen_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Name == "Wybor_prac_Rok_Status_F5" && ++ticks > 5)
+				{
+					stage = status == null ? 2 : 1;
+					if (status != null)
+						Enter(window, "Editv_Status");
+				}
+				else if (stage == 1)
+				{
+					stage = 2;
+					new TestKeyDown(status + "{TAB}").Execute(engine);
+				}
+				else if (stage == 2 && window.Name == "Wybor_prac_Rok_Status_F5" && ++ticks > 10)
+				{
+					stage = 3;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 3 && window.Name == "F7_Klucz")
+				{
+					stage = 4;
+					new TestButtonPress("Anuluj").Execute(engine);
+				}
+				else if (stage == 4 && window.Name == "BROWS_KOP" && window.Text == "Wybór pracownika")
+				{
+					stage = 5;
+					ticks = 0;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 5 && window.Text == "Kartoteka świadczeń socjalnych" && ++ticks > 20)
+					stage = 6;
+				if (stage == 6 && step(engine, window))
+				{
+					stage = 7;
+					ticks = 0;
+				}
+				else if (stage == 7 && window.Text == "Kartoteka świadczeń socjalnych" && ++ticks > 10)
+				{
+					stage = 8;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage == 8 && window.Text == "Wybór pracownika")
+				{
+					stage = 9;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			return stage == 9;
+		}
+
+		/// <summary>Drukuj on the card, by the option of its choice; the printout shown.</summary>
+		private static string Printout(string status, string option)
+		{
+			int stage = 0, ticks = 0;
+			string printout = null;
+			Assert.True(OnCard(status, (engine, window) =>
+			{
+				if (stage == 0)
+				{
+					stage = 1;
+					new TestButtonPress("&Drukuj").Execute(engine);
+				}
+				else if (stage == 1 && window.Name == "WydrukWybor" && ++ticks > 5)
+				{
+					stage = 2;
+					((KMPRuntime.UI.MultiRadioButton)window.Controls.Find("RadioPanelv_Wybor", true).First()).Value = option;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage == 2 && window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle)
+				{
+					stage = 3;
+					printout = File.ReadAllText(window.Controls.OfType<Label>().Single().Text);
+					window.Close();
+				}
+				return stage == 3;
+			}), "the card came back after the printout and closed");
+			return printout;
+		}
+
+		[Fact]
+		public void BenefitsListOfTheCardHoldsOnlyTheYearOfItsTitle()
+		{
+			Person(101, "KOWALSKI", "JAN");
+			Entitled(101, "KOWALSKI JAN");
+			Row("SOCJALNY", "slrodzss", "KodSwiadczenia", "WCZ", "NazwaSwiadczenia", "WCZASY LETNIE");
+			Application(1, 101, "KOWALSKI JAN", "WCZ", 800m);
+			// An application paid in the next year.
+			Application(2, 101, "KOWALSKI JAN", "WCZ", 700m, "TerminWyplaty", (Rok + 1) + "0115");
+			// Option 2: the benefits granted in the year.
+			string printout = Printout(null, "2");
+			Assert.Contains("w roku " + Rok, printout);
+			Assert.Contains(Rok + "/00001", printout);
+			Assert.DoesNotContain(Rok + "/00002", printout);
+		}
+
+		[Fact]
+		public void TaxNoticeOfAPensionerIsPrintedAndTheCardComesBack()
+		{
+			Person(103, "WISNIEWSKI", "PIOTR");
+			Row("SOCJALNY", "SQLtabosup", "Rok", Rok, "NrEwid", 103, "Nazwisko_Imie", "WISNIEWSKI PIOTR", "EmerytRencista", "E", "DataUprOd", Rok + "0101");
+			// His application with the tax of the employee; no tax-free amount of pensioners is set, so none is left.
+			Application(3, 103, "WISNIEWSKI PIOTR", "WCZ", 0m, "KwotaPodatkuPracownika", 60m);
+			// Option 5: the information on the tax for a pensioner.
+			Assert.NotNull(Printout("E", "5"));
+		}
+
+		[Fact]
+		public void TaxChecksOfAnApplicationSavedAgainAreAllDeleted()
+		{
+			Person(101, "KOWALSKI", "JAN");
+			Entitled(101, "KOWALSKI JAN");
+			Row("SOCJALNY", "slrodzss", "KodSwiadczenia", "WCZ", "NazwaSwiadczenia", "WCZASY LETNIE");
+			Application(1, 101, "KOWALSKI JAN", "WCZ", 800m, "CenaSwiadczenia", 1000m, "CenaPracownika", 1000m);
+			// Two checks of a wrong tax ("PO") of the application.
+			foreach (int check in new[] { 1, 2 })
+				Row("SOCJALNY", "SQLsprpodat", "LpZapisu", check, "TYP", "PO", "K_NrEwidencyjny", 101, "K_Wniosku", Rok + "/00001", "K_LpZapisu", 1, "KluczDod", "K" + check);
+			// Its details saved again (Ok).
+			int stage = 0, ticks = 0;
+			Assert.True(OnCard(null, (engine, window) =>
+			{
+				if (stage == 0)
+				{
+					stage = 1;
+					new TestButtonPress("Szczegóły").Execute(engine);
+				}
+				else if (stage == 1 && window.Name == "Szczegoly" && ++ticks > 5)
+				{
+					stage = 2;
+					new TestButtonPress("&Ok").Execute(engine);
+				}
+				return stage == 2;
+			}));
+			Assert.Equal(0L, Convert.ToInt64(Query("SOCJALNY", "SELECT COUNT(*) FROM SQLsprpodat")[0]));
 		}
 
 		/// <summary>Runs Generacja osób uprawnionych by the criterion (1 kategoria płacowa, 2 dochód na członka rodziny) and answers Tak; the message it ends with.</summary>
