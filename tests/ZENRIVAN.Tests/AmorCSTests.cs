@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using AmorCS;
 using Infra.Narzedzia;
@@ -75,6 +76,25 @@ namespace ZENRIVAN.Tests
         }
 
         [Fact]
+        public void SprawdzPKRemovesEveryRepeatOfAKeyFoundThreeTimes()
+        {
+            for (int i = 0; i < 3; i++)
+                new Skrst(2024, 1, "Budynki", null, true).Dopisz();
+            new Skrst(2024, 2, "Maszyny", null, false).Dopisz();
+            // A run that fails to key a table ends in a message box, which is closed. Mono hands the timer of a thread that
+            // showed no window to the next thread that shows one, so the step acts on its own thread only.
+            Thread sprawdz = null;
+            Gui.Run(30, () => { sprawdz = Thread.CurrentThread; SprawdzPK.Sprawdz(new Label()); }, engine =>
+            {
+                if (Thread.CurrentThread == sprawdz)
+                    Gui.Window(f => true)?.Close();
+            });
+
+            Assert.Equal(new[] { 1, 2 }, AmorCntrl.baza.PolDajDT_DA("select KRST from skrst order by KRST").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            Assert.Equal(new object[] { "Rok", "KRST" }, new AnalizaBazySql(AmorCntrl.baza).DajPKTabeli("skrst").ToArray());
+        }
+
+        [Fact]
         public void TestKartotekReportsTheCardThatDoesNotAddUpAndPassesASoundOne()
         {
             AmorCntrl.rok = 2024;
@@ -90,6 +110,24 @@ namespace ZENRIVAN.Tests
             Assert.Equal(new object[] { "TEST", "202432M-7", "1" }, new object[] { blad["Operator"], blad["Klucz"], blad["NrBledu"].ToString() });
         }
 
+        /// <summary>
+        /// Error 21 compares the monthly corrected write-off with the monthly corrected balance amortisation, and error 27
+        /// the annual balance amortisation (current + corrected) with the annual tax one.
+        /// </summary>
+        [Fact]
+        public void TestKartotekChecksTheMonthlyCorrectionsByMonthAndTheAnnualAmortisationByYear()
+        {
+            AmorCntrl.rok = 2024;
+            AmorCntrl.mies = 3;
+            AmorCntrl.baza.PolBezW("insert into nkastra (Rok, Miesiac, KRST, NrInw, WPBrutto, WPBORR, WPBOMM, AmBilKorMM, AmNKUPMM) values (2024, 3, 1, 'B-1', 1000, 1000, 1000, 10, 10)");
+            AmorCntrl.baza.PolBezW("insert into nkastra (Rok, Miesiac, KRST, NrInw, WPBrutto, WPBORR, WPBOMM, UmNarast, UmBiezRR, UmKorRR, UmBiezMM, AmBilBiezRR, AmBilKorRR, AmBilBiezMM, AmPodBiezRR, AmPodKorRR, AmPodBiezMM)"
+                + " values (2024, 3, 2, 'M-7', 1000, 1000, 1000, 6, 3, 3, 1, 3, 3, 1, 3, 3, 1)");
+
+            Assert.False(ZamkniecieMiesRok.TestKartotek(new Label()));
+
+            Assert.Equal(new[] { "202431B-1 21" }, AmorCntrl.baza.PolDajDT_DA("select Klucz, NrBledu from raport").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
         [Fact]
         public void ImportSkipsALineThatRepeatsAKeyWritesTheRestAndSucceeds()
         {
@@ -101,6 +139,19 @@ namespace ZENRIVAN.Tests
             Assert.True(new SladFrm().Import("skrst", plik));
 
             Assert.Equal(new[] { "1 Budynki", "2 Maszyny" }, AmorCntrl.baza.PolDajDT_DA("select KRST, Nazwa1 from skrst order by KRST").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void ImportKeepsTwoCommasInsideATextAndTakesAnEmptyFieldAsNull()
+        {
+            string plik = Path.Combine(folder, "skrst.txt");
+            File.WriteAllLines(plik, new[] { "Rok,KRST,Nazwa1,Nazwa2,WDSP", "2024,2,'Hala A,,B',,1" });
+
+            Assert.True(new SladFrm().Import("skrst", plik));
+
+            DataRow row = AmorCntrl.baza.PolDajDT_DA("select Nazwa1, Nazwa2 from skrst").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Hala A,,B", row["Nazwa1"]);
+            Assert.True(row.IsNull("Nazwa2"));
         }
 
         /// <summary>
