@@ -108,10 +108,10 @@ namespace ZENRIVAN.Debugger
 				}
 				{
 					string loc_Cap = "";
-					// Builds a spreadsheet-style column label from Variable_No, counted from 1.
+					// Builds a letter label from Variable_No, counted from 1.
 					// Numbers 1 to 26 give a single letter, A to Z. From 27 on, a leading letter
-					// is added from (Variable_No - 1) / 26 + 64, so 27 gives "AA", 52 gives "AZ"
-					// and 53 gives "BA". Code 65 is 'A' in ASCII.
+					// is added from (Variable_No - 1) / 26 + 65, so 27 gives "BA", 52 gives "BZ"
+					// and 53 gives "CA", as in Variable_List. Code 65 is 'A' in ASCII.
 					loc_Cap = ( Table . tableVariables . Variable_No < 27 ? "" : KMPRuntime . Lang . Language . ToChar ( 
 					        (int) KMPRuntime . Lang . Language . NumberPart ( KMPRuntime . Lang . Numbers . div ( Table . tableVariables . Variable_No - 1, 26 ), 4, 0 ) + 65 ) ) + KMPRuntime . Lang . Language . ToChar ( ( Table . tableVariables . Variable_No - 1 ) % 26 + 65 );
 					EditEmpty_Name_1.SetTextIfDifferent(loc_Cap );

@@ -80,8 +80,8 @@ namespace ZENRIVAN.Debugger
 				string currentData = Table.Field_Name;
 				EditField_Name.SetTextIfDifferent(currentData);
 				// Builds a base-26 letter code from the 1-based Variable_No: 1→"A", 26→"Z",
-				// 27→"AA", 28→"AB". Numbers up to 26 get one letter. Above 26 a leading letter
-				// comes from (Variable_No-1)/26, so 53 gives "BA".
+				// 27→"BA", 28→"BB". Numbers up to 26 get one letter. Above 26 a leading letter
+				// comes from (Variable_No-1)/26, so 53 gives "CA", as in Variable_List.
 				string v = ((Table.tableVariables.Variable_No < 27) ? "" : Language.ToChar(((int)Language.NumberPart(Numbers.div(Table.tableVariables.Variable_No - 1, 26), 4, 0)) + 65)) + Language.ToChar(((Table.tableVariables.Variable_No - 1) % 26) + 65);
 				EditEmpty_Name.SetTextIfDifferent(v);
 				EditFile_Name.ReadOnly = parentTask.executionControl.IsSelectMode;
