@@ -164,7 +164,7 @@ namespace ZENRIVAN.Oblicz_proc_podatku_PROC
 			// The last row read never triggers the change check inside the loop. This call takes
 			// its rate unless v_Koniec already stopped the loop. With no rows at all,
 			// CurrentDataRow stays 0 and the parent's rate is left as it was.
-			if (executionControl.CurrentDataRow > 0)
+			if (executionControl.CurrentDataRow > 0 && !v_Koniec)
 			{
 				// Pod - po ostatnim rekordzie z tabeli progow
 				ChangeFinalize_field_Dochod_odSUFIX();
