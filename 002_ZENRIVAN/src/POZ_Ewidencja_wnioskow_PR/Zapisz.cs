@@ -167,7 +167,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			 tableK_Udzielone_pozyczkiLink7.OperProwadzacy = parent.v_OperatorProwadzacy.Operator;
 			 tableK_Udzielone_pozyczkiLink7.SposobWyplaty = parent.v_Spsoob_wyplaty;
 			 tableK_Udzielone_pozyczkiLink7.RachunekBankowyPodstawowa = parent.v_Rachunek_bankowy_podstawowa;
-			 parent.parent.tableK_Udzielone_pozyczki.RachunekBankowyDodatkowa = parent.v_Rachunek_bankowy_dodatkowa;
+			 tableK_Udzielone_pozyczkiLink7.RachunekBankowyDodatkowa = parent.v_Rachunek_bankowy_dodatkowa;
 			 // These hand-back values are copied from the record after it has been filled, so they
 			 // must stay below the assignments to Status and Nazwisko_imie, or the calling screens
 			 // would see stale values.
