@@ -161,10 +161,11 @@ namespace ZENRIVAN.POZ_Zyranci_PROC
             parent.v_2_Imie_1 = tableKOPLink0.Imie_pierwsze;
             parent.v_2_Imie_2 = tableKOPLink0.Imie_drugie;
             // PESEL is 0 when no employee row was found (see the reset in DataInitialize). In that
-            // case the parent's v_2_Pesel keeps its previous value rather than receiving a
-            // formatted zero.
+            // case the parent's v_2_Pesel is cleared rather than receiving a formatted zero.
             if (tableKOPLink0.PESEL != 0)
                 parent.v_2_Pesel = Language.Str(tableKOPLink0.PESEL, "11P0Z0");
+            else
+                parent.v_2_Pesel = "";
             parent.v_2_NrDowodu_osobistego = tableKOPLink0.Nr_dowodu_osobistego;
             parent.v_2_Kraj = tableKOPLink0.Adres_staly_kraj;
             parent.v_2_Poczta = tableKOPLink0.Adres_staly_poczta;
