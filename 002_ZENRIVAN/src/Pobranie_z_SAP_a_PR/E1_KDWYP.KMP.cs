@@ -221,7 +221,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 			// Keys are disabled while a row loads and re-enabled on every return path.
 			executionControl.DisableKeys = true;
 			bool flag;
-			bool flag2 = true;
+			bool flag2 = false;
 			flag2 = (flag2 || Keyboard.PoolEscKey());
 			if (((executionControl.CurrentDataRow != - 1) && flag2))
 			{
@@ -486,7 +486,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 			tableWyplaty_umowy_o_pracLink0.CreateTable();
 			// These seven columns together identify one payroll entry: period, list, employee,
 			// archive number, contract and component. Nr_archiwalny is always 0 here.
-			tableWyplaty_umowy_o_pracLink0.SetWhereFilter("(Rok_obrachunkowy >= @Rok_obrachunkowyMin) AND (M_c_obrachunkowy = @M_c_obrachunkowyMin) AND (Nr_listy = @Nr_listyMin) AND (Nr_ewidencyjny = @Nr_ewidencyjnyMin) AND (Nr_archiwalny = @Nr_archiwalnyMin) AND (Nr_umowy = @Nr_umowyMin) AND (Kod_skladnika = @Kod_skladnikaMin)");
+			tableWyplaty_umowy_o_pracLink0.SetWhereFilter("(Rok_obrachunkowy = @Rok_obrachunkowyMin) AND (M_c_obrachunkowy = @M_c_obrachunkowyMin) AND (Nr_listy = @Nr_listyMin) AND (Nr_ewidencyjny = @Nr_ewidencyjnyMin) AND (Nr_archiwalny = @Nr_archiwalnyMin) AND (Nr_umowy = @Nr_umowyMin) AND (Kod_skladnika = @Kod_skladnikaMin)");
 			tableWyplaty_umowy_o_pracLink0.SetOrder(tableWyplaty_umowy_o_pracLink0.GetKey(1, true));
 			DataSource0tableWyplaty_umowy_o_prac = tableWyplaty_umowy_o_pracLink0.GetSource();
 		}
