@@ -118,10 +118,10 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 			// amount does not count.
 			if (((Strings.StrEquals(Strings.STrim(tableK_DyspozycjaPotrPM.Skl_KwotaRaty), Strings.STrim(parent.v_K3))) && ((tableK_DyspozycjaPotrPM.KwotaRaty == parent.v_Kwota_8.Obroty))) || ((Strings.StrEquals(Strings.STrim(tableK_DyspozycjaPotrPM.Skl_KwotaOdsetek), Strings.STrim(parent.v_K3))) && ((tableK_DyspozycjaPotrPM.KwotaOdsetek == parent.v_Kwota_8.Obroty))) || ((Strings.StrEquals(Strings.STrim(tableK_DyspozycjaPotrPM.Skl_KwotaSkladki), Strings.STrim(parent.v_K3))) && ((tableK_DyspozycjaPotrPM.KwotaSkladki == parent.v_Kwota_8.Obroty)))) {
 				ProgAktualna_umowa_na_dzien_war_HP = ZENRIVAN.Aktualna_umowa_na_dzien_war_HP.Aktualna_umowa_na_dzien_war_HP.Provide(this);
-				// v_K2 is read as a date with year at positions 1-4 and month at 5-6, so
-				// "2018-09..." would give year 2018 and month 09 only if the month sits at 5-6;
+				// v_K2 is read as a date with year at positions 1-4 and month at 6-7, so
+				// "2018-09..." gives year 2018 and month 09;
 				// the call asks for the contract valid at the end of that month.
-				ProgAktualna_umowa_na_dzien_war_HP.Run((long?) tableK_DyspozycjaPotrPM.NrEwid, (long?) 0, (DateTime?) Dates.EndOfMonth(Dates.Add(new DateTime(0L), (int) Language.Val(Strings.SSubstring(parent.v_K2, 1, 4), "####"), (int) Language.Val(Strings.SSubstring(parent.v_K2, 5, 2), "##"), 1)), "", (int?) v_NrOstUmowy.Lp_dziennika);
+				ProgAktualna_umowa_na_dzien_war_HP.Run((long?) tableK_DyspozycjaPotrPM.NrEwid, (long?) 0, (DateTime?) Dates.EndOfMonth(Dates.Add(new DateTime(0L), (int) Language.Val(Strings.SSubstring(parent.v_K2, 1, 4), "####"), (int) Language.Val(Strings.SSubstring(parent.v_K2, 6, 2), "##"), 1)), "", (int?) v_NrOstUmowy.Lp_dziennika);
 				tableK_DyspozycjaPotrPM.NrEwid = ProgAktualna_umowa_na_dzien_war_HP.v_P_Nr_Ewid.Konto_anal_;
 				// Carried into the next matching row, so each lookup starts from the contract
 				// number the previous one returned.
@@ -129,8 +129,8 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 				tableK_DyspozycjaPotrPM.RokObrach = parent.v_Rok.Rok;
 				tableK_DyspozycjaPotrPM.MiesiacObrach = parent.v_Mc.Miesiac;
 				// Here v_K2 is read as "YYYY-MM-DD": positions 1-4, 6-7 and 9-10, so "2018-09-21"
-				// becomes "20180921". This differs from the positions used for the month-end date
-				// above.
+				// becomes "20180921". The month-end date above uses the same year and month
+				// positions.
 				tableK_DyspozycjaPotrPM.DataListyPlac = Strings.SSubstring(parent.v_K2, 1, 4) + Strings.SSubstring(parent.v_K2, 6, 2) + Strings.SSubstring(parent.v_K2, 9, 2);
 				tableK_DyspozycjaPotrPM.NrListy = parent.v_NrListy;
 				// Follow-up steps run only for matching rows and in this order; each Provide
@@ -224,9 +224,9 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 		public virtual bool RowLoadData(int RowNumber) {
 			executionControl.DisableKeys = true;
 			bool Result;
-			bool terminate = true;
-			// terminate is always true, so the loop stops on the second call; only row 0 is ever
-			// processed per run.
+			// The loop ends after the first row that matched and was stamped with a payroll date
+			// (the filter reads only rows without one), or on Esc.
+			bool terminate = !Strings.StrEquals(Strings.STrim(tableK_DyspozycjaPotrPM.DataListyPlac), "");
 			terminate = terminate || Keyboard.PoolEscKey();
 			if (executionControl.CurrentDataRow != -1) {
 				if (terminate) {
