@@ -123,7 +123,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 			// saved.
 			tableWyplaty_umowy_o_pracLink0.SetFields("Rok_obrachunkowy,M_c_obrachunkowy,Nr_listy,Nr_ewidencyjny,Nr_archiwalny,Nr_umowy,Kod_skladnika,Wartosc_nalezna,Nazwisko,Rok_rozliczenia,M_c_rozliczenia,Pochodzenie_Etap,Kolejnosc_obliczen,Ilosc,Korekta_wartosci,Nr_ABSENCJI,Nr_ZASILKU,Konto_MPK,Zlecenie,Miejsce_wyplaty,Operator");
 			tableWyplaty_umowy_o_pracLink0.CreateTable();
-			tableWyplaty_umowy_o_pracLink0.SetWhereFilter("(Rok_obrachunkowy >= @Rok_obrachunkowyMin) AND (M_c_obrachunkowy = @M_c_obrachunkowyMin) AND (Nr_listy = @Nr_listyMin) AND (Nr_ewidencyjny = @Nr_ewidencyjnyMin) AND (Nr_archiwalny = @Nr_archiwalnyMin) AND (Nr_umowy = @Nr_umowyMin) AND (Kod_skladnika = @Kod_skladnikaMin)");
+			tableWyplaty_umowy_o_pracLink0.SetWhereFilter("(Rok_obrachunkowy = @Rok_obrachunkowyMin) AND (M_c_obrachunkowy = @M_c_obrachunkowyMin) AND (Nr_listy = @Nr_listyMin) AND (Nr_ewidencyjny = @Nr_ewidencyjnyMin) AND (Nr_archiwalny = @Nr_archiwalnyMin) AND (Nr_umowy = @Nr_umowyMin) AND (Kod_skladnika = @Kod_skladnikaMin)");
 			// Only row 0 of the result is read, so this key order decides which entry gets the
 			// amount when several match.
 			tableWyplaty_umowy_o_pracLink0.SetOrder(tableWyplaty_umowy_o_pracLink0.GetKey(1, true));
