@@ -189,9 +189,9 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
 					tableROB_Melletec_budzetuLink0.ReadSuma_Kod(rowcursorFROMROBWYKBUDZETU);
 				} else {
 					tableROB_Melletec_budzetuLink0.ResetIdentity();
-					tableROB_Melletec_budzetuLink0.Poz_gwna = 0L;
-					tableROB_Melletec_budzetuLink0.Poz_szczegowa = 0L;
-					tableROB_Melletec_budzetuLink0.Kod_wiadczenia.K_Kod_ze_slownika = "";
+					tableROB_Melletec_budzetuLink0.Poz_gwna = parent.v_Poz_Gl_IKS;
+					tableROB_Melletec_budzetuLink0.Poz_szczegowa = parent.v_Poz_Szcz_IKS;
+					tableROB_Melletec_budzetuLink0.Kod_wiadczenia.K_Kod_ze_slownika = parent.v_KodIKS.K_Kod_ze_slownika;
 					tableROB_Melletec_budzetuLink0.Suma_Poz_szczegowa.Obroty = 0m;
 					tableROB_Melletec_budzetuLink0.Suma_Kod.Obroty = 0m;
 				}
@@ -217,9 +217,9 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
 					tableROB_Melletec_budzetuLink7.ReadSuma_Poz_szczegowa(rowcursorFROMROBWYKBUDZETU);
 				} else {
 					tableROB_Melletec_budzetuLink7.ResetIdentity();
-					tableROB_Melletec_budzetuLink7.Poz_gwna = 0L;
-					tableROB_Melletec_budzetuLink7.Poz_szczegowa = 0L;
-					tableROB_Melletec_budzetuLink7.Kod_wiadczenia.K_Kod_ze_slownika = "";
+					tableROB_Melletec_budzetuLink7.Poz_gwna = parent.v_Poz_Gl_IKS;
+					tableROB_Melletec_budzetuLink7.Poz_szczegowa = parent.v_Poz_Szcz_IKS;
+					tableROB_Melletec_budzetuLink7.Kod_wiadczenia.K_Kod_ze_slownika = "       ";
 					tableROB_Melletec_budzetuLink7.Suma_Poz_szczegowa.Obroty = 0m;
 				}
 			}
