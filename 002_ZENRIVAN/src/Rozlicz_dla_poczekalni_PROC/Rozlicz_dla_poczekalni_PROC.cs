@@ -456,7 +456,7 @@ namespace ZENRIVAN.Rozlicz_dla_poczekalni_PROC
 			// 3000 - 1200 - 300 = 1500. The subtraction must read v_Kwota_Wolna_ROK before it is
 			// overwritten below.
 			v_PAM_KwotaWolna.Obroty = v_Kw_WolnaROK_slownik.Obroty - v_Kwota_Wolna_ROK.Obroty;
-			v_PAM_KwotaWolna.Obroty = v_PAM_KwotaWolna.Obroty - v_Suma_BEE_bez_podatku.Obroty;
+			v_PAM_KwotaWolna.Obroty = Math.Max(v_PAM_KwotaWolna.Obroty - v_Suma_BEE_bez_podatku.Obroty, 0m);
 			// Only benefit kinds with CzyKwotaWolna set use the remaining allowance. Every other
 			// kind, and a kind with no dictionary row (reset to false), gets no allowance at all.
 			v_Kwota_Wolna_ROK.Obroty = (tableSLOW_Rodzaje_swiadczen_socjLink22.CzyKwotaWolna) ? v_PAM_KwotaWolna.Obroty : 0;
