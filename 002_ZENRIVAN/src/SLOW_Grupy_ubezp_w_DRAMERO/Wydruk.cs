@@ -278,12 +278,12 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO {
 				Language.Str(V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 				Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			// Header lines 5 and 6 are only printed when the header routine reports enough lines.
-			// Line 5 needs more than 4 and line 6 needs more than 2. Line 6 is tested on its own
-			// and can print without line 5.
+			// Line 5 needs more than 4 and line 6 needs more than 5. Line 6 is tested on its own
+			// but never prints without line 5.
 			if (V_Dl_ngl_wydr > 4) {
 				this.IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_6), new object[] {Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			}
-			if (V_Dl_ngl_wydr > 2) {
+			if (V_Dl_ngl_wydr > 5) {
 				this.IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_6), new object[] {Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			}
 			// The title is indented by a quarter of the print width less 15 spaces. At width 136
