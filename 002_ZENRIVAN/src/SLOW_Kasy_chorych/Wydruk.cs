@@ -433,13 +433,13 @@ namespace ZENRIVAN.SLOW_Kasy_chorych
             IOWydruk.Append(typeof(Report_Wydruk_Naglowek_9), new object[] { KMPRuntime.Lang.Language.Str(V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 
             // Header line 5 prints only when the header is longer than 4 lines, and line 6 only
-            // when it is longer than 2. So a header of 3 or 4 lines prints line 6 without line 5.
+            // when it is longer than 5. So line 6 never prints without line 5.
             if (V_Dl_ngl_wydr > 4)
             {
                 IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_7), new object[] { KMPRuntime.Lang.Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
             }
 
-            if (V_Dl_ngl_wydr > 2)
+            if (V_Dl_ngl_wydr > 5)
             {
                 IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_7), new object[] { KMPRuntime.Lang.Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
             }
