@@ -337,13 +337,13 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
          V_Nr_strony = 1;
          IOWydruk.Append(typeof(Report_Wydruk_Naglowek_2), new object[] { Language.Str(V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
          // The fifth and sixth header lines are printed only when the header routine reports
-         // enough lines: more than 4 lines for line 5, more than 2 for line 6. A short header
+         // enough lines: more than 4 lines for line 5, more than 5 for line 6. A short header
          // leaves them out.
          if (V_Dl_ngl_wydr > 4)
          {
             IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5), new object[] { Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
          }
-         if (V_Dl_ngl_wydr > 2)
+         if (V_Dl_ngl_wydr > 5)
          {
             IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6), new object[] { Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
          }
