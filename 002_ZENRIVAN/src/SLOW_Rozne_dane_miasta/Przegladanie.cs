@@ -191,7 +191,8 @@ using System.Data;
         private void RowFinalize()
         {
             //#kod_selekcji_wiersza
-            parent.parent.parent.parent.v_nazwa_poz_PAR.Tytul = tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
+            if (VS_Zanalazlem)
+                parent.parent.parent.parent.v_nazwa_poz_PAR.Tytul = tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
         }
 
         /// <summary>
