@@ -389,14 +389,14 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta
 			v_Nr_strony = 1;
 			IOWydruk.Append(typeof(Report_Wydruk_Naglowek_3), new object[] { Language.Str((String)(v_Nagl_1.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((String)(v_Nagl_2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((String)(v_Nagl_3.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((String)(v_Nagl_4.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			// The fifth header line is printed only when the header process reported more than 4
-			// lines; the sixth line below needs only more than 2, so the two checks are
+			// lines; the sixth line below needs more than 5, so the two checks are
 			// independent and not nested.
 			if ((v_Dl_ngl_wydr > 4))
 			{
 				// nagłówek wydruku 5
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_1), new object[] { Language.Str((String)(v_Nagl_5.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			}
-			if ((v_Dl_ngl_wydr > 2))
+			if ((v_Dl_ngl_wydr > 5))
 			{
 				// nagłówek wydruku 6
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_1), new object[] { Language.Str((String)(v_Nagl_6.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
