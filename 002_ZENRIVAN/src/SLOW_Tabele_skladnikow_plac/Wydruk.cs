@@ -418,14 +418,14 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
 				Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 			}, new object[] { }, new object[] { });
 			// Header line 5 is printed only for headers longer than four rows, and line 6 for
-			// headers longer than two; a header of one or two rows prints lines 1 to 4 only.
+			// headers longer than five; a header of up to four rows prints lines 1 to 4 only.
 			if (V_Dl_ngl_wydr > 4)
 			{
 				IOWydruk.Append(typeof(ZENRIVAN.SLOW_Tabele_skladnikow_plac.Report_Wydruk_Naglowek_5_10), new object[] {
 					Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 				}, new object[] { }, new object[] { });
 			}
-			if (V_Dl_ngl_wydr > 2)
+			if (V_Dl_ngl_wydr > 5)
 			{
 				IOWydruk.Append(typeof(ZENRIVAN.SLOW_Tabele_skladnikow_plac.Report_Wydruk_Naglowek_6_10), new object[] {
 					Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
