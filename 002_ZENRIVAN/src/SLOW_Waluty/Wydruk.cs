@@ -314,9 +314,9 @@ namespace ZENRIVAN.SLOW_Waluty
 				}, new object[] {
 				});
 			}
-			// Line 6 is printed for any header longer than 2 lines, which is a lower bound than
-			// the one used for line 5.
-			if (V_Dl_ngl_wydr > 2) {
+			// Line 6 is printed only when the header is longer than 5 lines, so it never
+			// appears without line 5.
+			if (V_Dl_ngl_wydr > 5) {
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_11), new object[] {
 				Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 				}, new object[] {
