@@ -34,9 +34,9 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
 		{
 		   // Generate Record Method
 		   TextField(0,0,1,1,"€");
-		   // This field runs 10 wide from column 1 to 10 and overlaps the separator written at
-		   // column 8 next.
-		   TextField(1,0,10,1,(String)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
+		   // This field runs 7 wide from column 1 to 7, just before the separator written at
+		   // column 8 next; the symbol's last 7 characters are printed.
+		   TextField(1,0,7,1,Strings.RightSubstring((String)((Object[])record.Data)[0],7),TextOutputForm.HorizontalAlign.Right);
 		   TextField(8,0,1,1,"€");
 		   TextField(9,0,30,1,(String)((Object[])record.Data)[1]);
 		   TextField(39,0,1,1,"€");
@@ -83,7 +83,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
 		{
 		  // Read spans mirror the Generate spans; slots 6, 11, 12 and 17's neighbours are not read
 		  // back.
-		  parent.table_5_SL_anal.Anal_String = TextRead(1,0,10,1);
+		  parent.table_5_SL_anal.Anal_String = TextRead(1,0,7,1);
 		  parent.table_5_SL_anal.NZ_Skr_ = Language.ValStr(TextRead(9,0,30,1),parent.table_5_SL_anal.FormatNZ_Skr_);
 		  parent.table_5_SL_anal.NZ_1 = Language.ValStr(TextRead(40,0,30,1),parent.table_5_SL_anal.FormatNZ_1);
 		  parent.table_5_SL_anal.Miasto = Language.ValStr(TextRead(71,0,20,1),parent.table_5_SL_anal.FormatMiasto);
