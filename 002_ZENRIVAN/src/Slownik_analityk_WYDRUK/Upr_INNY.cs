@@ -931,9 +931,9 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
                     new object[0],
                     new object[0]);
                 // The heading routine returns in RET_ilosc_wierszy how many lines it used. Heading
-                // lines 2 to 6 are written only while that count is above their index, so a count
+                // lines 2 to 6 are written only while that count is at least their index, so a count
                 // of 4 prints lines 1 to 4. Line 1 is always written.
-                if (v_Nr_lini > 2)
+                if (v_Nr_lini >= 2)
                 {
                     IOPlik_losowy.Append(
                         typeof(Report_Upr_INNY_Nagl_2),
@@ -941,7 +941,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
                         new object[0],
                         new object[0]);
                 }
-                if (v_Nr_lini > 3)
+                if (v_Nr_lini >= 3)
                 {
                     IOPlik_losowy.Append(
                         typeof(Report_Upr_INNY_Nagl_3),
@@ -949,7 +949,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
                         new object[0],
                         new object[0]);
                 }
-                if (v_Nr_lini > 4)
+                if (v_Nr_lini >= 4)
                 {
                     IOPlik_losowy.Append(
                         typeof(Report_Upr_INNY_Nagl_4),
@@ -957,7 +957,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
                         new object[0],
                         new object[0]);
                 }
-                if (v_Nr_lini > 5)
+                if (v_Nr_lini >= 5)
                 {
                     IOPlik_losowy.Append(
                         typeof(Report_Upr_INNY_Nagl_5),
@@ -965,7 +965,7 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
                         new object[0],
                         new object[0]);
                 }
-                if (v_Nr_lini > 6)
+                if (v_Nr_lini >= 6)
                 {
                     IOPlik_losowy.Append(
                         typeof(Report_Upr_INNY_Nagl_6),
