@@ -627,19 +627,19 @@ public class Uproszczony {
         IOPlik_losowy.Append(typeof(Report_Uproszczony_Nagl_1), new object[] { Language.Str(v_L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         // RET_ilosc_wierszy decides how many of the six header lines are printed: line 1 always,
         // line N only when the count is above N-1, so a count of 4 prints lines 1 to 4.
-        if (v_Nr_lini > 2) {
+        if (v_Nr_lini > 1) {
           IOPlik_losowy.Append(typeof(Report_Uproszczony_Nagl_2), new object[] { Language.Str(v_L2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         }
-        if (v_Nr_lini > 3) {
+        if (v_Nr_lini > 2) {
           IOPlik_losowy.Append(typeof(Report_Uproszczony_Nagl_3), new object[] { Language.Str(v_L3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         }
-        if (v_Nr_lini > 4) {
+        if (v_Nr_lini > 3) {
           IOPlik_losowy.Append(typeof(Report_Uproszczony_Nagl_4), new object[] { Language.Str(v_L4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         }
-        if (v_Nr_lini > 5) {
+        if (v_Nr_lini > 4) {
           IOPlik_losowy.Append(typeof(Report_Uproszczony_Nagl_5), new object[] { Language.Str(v_L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         }
-        if (v_Nr_lini > 6) {
+        if (v_Nr_lini > 5) {
           IOPlik_losowy.Append(typeof(Report_Uproszczony_Nagl_6), new object[] { Language.Str(v_L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         }
         // Both titles are centred in 130 columns: for a 30-character trimmed name, (130-30)/2 = 50
