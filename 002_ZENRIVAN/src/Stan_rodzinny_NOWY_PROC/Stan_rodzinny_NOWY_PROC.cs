@@ -225,8 +225,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
       tableK_RodzinaNowaLink31.InnyAdresZamieszkania.Tak_Nie = false;
       tableK_RodzinaNowaLink31.OkresNaukiSzkDziennaOd.Data_STRING = Dates.DateToString(parent.v_SzkolaOd.Data,"YYYYMMDD");
       tableK_RodzinaNowaLink31.OkresNaukiSzkDziennaDo.Data_STRING = Dates.DateToString(parent.v_SzkolaDo.Data,"YYYYMMDD");
-      tableK_RodzinaNowaLink31.CzyUtrzymOsUbezp.Tak_Nie = parent.v_CzyWspGosp.Tak_Nie;
-      tableK_RodzinaNowaLink31.CzyWspGospDom.Tak_Nie = parent.v_czyUtrzymPracownika.Tak_Nie;
+      tableK_RodzinaNowaLink31.CzyUtrzymOsUbezp.Tak_Nie = parent.v_czyUtrzymPracownika.Tak_Nie;
+      tableK_RodzinaNowaLink31.CzyWspGospDom.Tak_Nie = parent.v_CzyWspGosp.Tak_Nie;
       // The member counts as insured with DRAMERO whenever the registration date is not DateTime(0).
       // Any other date, including a far past one, sets the flag to true.
       tableK_RodzinaNowaLink31.CzyUbezpDRAMERO.Tak_Nie = parent.v_data_rejestr_DRAMERO.Data != new DateTime(0) ? true : false;
