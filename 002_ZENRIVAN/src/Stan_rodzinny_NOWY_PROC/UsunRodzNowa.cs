@@ -170,7 +170,7 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 
-			bool stop = true;
+			bool stop = false;
 
 			stop = stop || Keyboard.PoolEscKey();
 
