@@ -359,11 +359,14 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 		
 		private void TaskFinalize()
 		{
-			// Only a confirmed answer runs UsunRodzNowa. It also marks the calling screen as
-			// changed and queues Esc to close that screen.
+			// Only a confirmed answer runs UsunRodzNowa, and only when no payment row stopped the
+			// deletion above. It also marks the calling screen as changed and queues Esc to close
+			// that screen.
 			if (v_odpowiedz) {
-				TaskUsunRodzNowa = UsunRodzNowa.Provide(this);
-				TaskUsunRodzNowa.Run();
+				if (!v_byly_wyplaty_FS) {
+					TaskUsunRodzNowa = UsunRodzNowa.Provide(this);
+					TaskUsunRodzNowa.Run();
+				}
 				parent.parent.v_Modyfikacja = true;
 				Keyboard.KeyPut(EventDefs.KeyEsc);
 			}
@@ -378,12 +381,14 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 		
 		/// <summary>
 		/// Called once for every row the loop enters. It shows the "deletion not possible" message
-		/// each time.
+		/// only when the person has social fund payments.
 		/// </summary>
 		private void RowContent()
 		{
-			ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
-			ProgiKomunikat_Plus_zabezp_.Run("Były wypłaty z Funduszu świadczeń socjalnych-usuwanie niemożliwe!!");
+			if (v_byly_wyplaty_FS) {
+				ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
+				ProgiKomunikat_Plus_zabezp_.Run("Były wypłaty z Funduszu świadczeń socjalnych-usuwanie niemożliwe!!");
+			}
 		}
 		
 		private void InitDatabase()
