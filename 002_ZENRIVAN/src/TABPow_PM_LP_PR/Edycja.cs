@@ -1790,13 +1790,13 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
                 this.ProcessKeys(true);
             }
             if ((tabIndex == (this.Editv_Nazwa.TabIndex + 1))) {
-                // The prefix for generated component codes comes from the parent's current row
-                // flag CzyPKZP, not from the dialog's checkbox. When that flag is true the prefix
-                // is "A" plus v_Kod; otherwise it is v_Kod alone. Example: v_Kod "1" with the flag
-                // set gives prefix "A1", so the instalment code becomes "PA1-RAT", seven
+                // The prefix for generated component codes comes from the dialog's PKZP checkbox.
+                // When it is ticked the prefix is "A" plus v_Kod; otherwise it is v_Kod alone.
+                // Example: v_Kod "1" with the box ticked gives prefix "A1", so the instalment code
+                // becomes "PA1-RAT", seven
                 // characters within the eight-place code mask. The stored prefix passes through
                 // Language.ZeroStr with the two-place picture.
-                this.v_PoczKoduSkl = (this.parent.tableTAB_Powiaz_PM_LP.CzyPKZP ? ("A" + v_Kod) : this.v_Kod);
+                this.v_PoczKoduSkl = (this.v_Czy_PKZP.Tak_Nie ? ("A" + v_Kod) : this.v_Kod);
                 // Standard codes are filled in only when adding a type and only when
                 // parent.parent.v_BazaKP is "M". In edit mode, or with any other value, the fields
                 // keep what TaskInitialize or the user put there. This runs every time the flow
