@@ -345,8 +345,8 @@ namespace ZENRIVAN.iBrows_1_76
 			EdittableKTZDARZ_Anal.Location = new System.Drawing.Point(92, 3);
 			EdittableKTZDARZ_Anal.Maximum = new decimal(new int[4]
 			{
-				1410065407,
-				2,
+				2147483647,
+				0,
 				0,
 				0
 			});
