@@ -144,12 +144,15 @@ return new Set1_z_K_O_P_(parentControl);
 parent.v_1_Nazwisko = tableKOPLink0.Nazwisko;
 parent.v_1_Imie_1 = tableKOPLink0.Imie_pierwsze;
 parent.v_1_Imie_2 = tableKOPLink0.Imie_drugie;
-// A zero PESEL leaves v_1_Pesel untouched, so the parent keeps whatever it held before. It is not
-// cleared.
+// A zero PESEL clears v_1_Pesel, so the previous guarantor's number is not kept beside this one.
 if (tableKOPLink0.PESEL != 0)
 {
 // The number is formatted through Str with the "11P0Z0" picture before it is handed over.
 parent.v_1_Pesel = KMPRuntime.Lang.Language.Str(tableKOPLink0.PESEL, "11P0Z0");
+}
+else
+{
+parent.v_1_Pesel = "";
 }
 parent.v_1_NrDowodu_osobistego = tableKOPLink0.Nr_dowodu_osobistego;
 parent.v_1_Kraj = tableKOPLink0.Adres_staly_kraj;
