@@ -229,6 +229,46 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
+		public void SecondBankAccountTypedIntoAnApplicationIsSaved()
+		{
+			Person(101, "Kowalski", "Jan");
+			Purpose("BUD", "Budowa domu");
+			Contract("1");
+			new DataEngine("SOCJALNY", "UPDATE SQLkudzpm SET CelPozyczkiDodatkowej = 'BUD', KwotaWnioskowanaDod = 3000").Execute();
+			int stage = 0;
+			Gui.Run(60, () => POZ_Ewidencja_wnioskow_PR.POZ_Ewidencja_wnioskow_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				string title = window == null ? "" : window.Text.Trim();
+				if (stage == 0 && title == "Ewidencja wniosków")
+				{
+					stage = 1;
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 1 && title.StartsWith("Ewidencja wniosków za rok"))
+				{
+					stage = 2;
+					new TestButtonPress("Zmień").Execute(engine);
+				}
+				else if (stage == 2 && title == "Zmiana wniosku")
+				{
+					stage = 3;
+					window.Controls.Find("Editv_Rachunek_bankowy_dodatkowa", true).First().Focus();
+					new TestKeyDown("PL222~").Execute(engine);
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 3 && title.StartsWith("Ewidencja wniosków za rok"))
+				{
+					stage = 4;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(4, stage);
+			// The second account is kept in the spare column A50 (TableK_Udzielone_pozyczki.5.cs).
+			Assert.Equal("PL222", ((string)Query("SELECT A50 FROM SQLkudzpm")[0]).Trim());
+		}
+
+		[Fact]
 		public void AcceptedContractGetsItsScheduleWithTheInterestItsCommentWorksOut()
 		{
 			Contract("3");
