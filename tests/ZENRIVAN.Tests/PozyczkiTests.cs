@@ -269,6 +269,59 @@ namespace ZENRIVAN.Tests
 		}
 
 		[Fact]
+		public void GuarantorReplacedByAnEmployeeWithoutPeselDoesNotKeepThePreviousPesel()
+		{
+			Person(103, "Wisniewski", "Piotr");
+			Contract("1");
+			var guarantor = new TableK_Zyranci();
+			guarantor.LpZapisuPM = 1;
+			guarantor.LpZyranta = 2;
+			guarantor.CzyPracownik = true;
+			guarantor.NrEwidZyranta = 102;
+			guarantor.Nazwisko = "Nowak";
+			guarantor.Pesel = "55020354321";
+			guarantor.Insert();
+			int stage = 0;
+			string pesel = null;
+			Gui.Run(60, () => POZ_Ewidencja_wnioskow_PR.POZ_Ewidencja_wnioskow_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				string title = window == null ? "" : window.Text.Trim();
+				Func<string, TextBox> field = name => (TextBox)window.Controls.Find(name, true).First();
+				if (stage == 0 && title == "Ewidencja wniosków")
+				{
+					stage = 1;
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 1 && title.StartsWith("Ewidencja wniosków za rok"))
+				{
+					stage = 2;
+					new TestButtonPress("Żyranci").Execute(engine);
+				}
+				else if (stage == 2 && title == "Dane dotyczące żyrantów" && field("Editv_2_Nazwisko").Text.Contains("Nowak"))
+				{
+					stage = 3;
+					field("Editv_2_Nazwisko").Focus();
+					field("Editv_2_Nazwisko").SelectAll();
+					new TestKeyDown("{DEL}").Execute(engine);
+					field("Editv_2_NrEwidencyjny").Focus();
+					field("Editv_2_NrEwidencyjny").SelectAll();
+					new TestKeyDown("103{TAB}").Execute(engine);
+				}
+				else if (stage == 3 && title == "Dane dotyczące żyrantów" && field("Editv_2_Nazwisko").Text.Contains("Wisniewski"))
+				{
+					stage = 4;
+					pesel = field("Editv_2_Pesel").Text.Trim();
+					new TestButtonPress("Anuluj").Execute(engine);
+				}
+				else if (stage == 4 && title.StartsWith("Ewidencja wniosków za rok"))
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.Equal(4, stage);
+			Assert.Equal("", pesel);
+		}
+
+		[Fact]
 		public void AcceptedContractGetsItsScheduleWithTheInterestItsCommentWorksOut()
 		{
 			Contract("3");
