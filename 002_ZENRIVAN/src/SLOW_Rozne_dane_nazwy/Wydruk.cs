@@ -354,13 +354,12 @@ public class Wydruk {
     V_Nr_strony = 1;
     IOWydruk.Append (typeof (Report_Wydruk_Naglowek_4), new object[] {Language.Str (V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str (V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str (V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str (V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
     // The optional header lines depend on the returned header length. Line 5 is printed only when
-    // it is above 4, and line 6 when it is above 2. At 3 or 4, line 6 is printed and line 5 is
-    // not.
+    // it is above 4, and line 6 when it is above 5, so line 6 never prints without line 5.
     if (V_Dl_ngl_wydr > 4)
     {
       IOWydruk.Append (typeof (Report_Wydruk_Naglowek_5_2), new object[] {Language.Str (V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
     }
-    if (V_Dl_ngl_wydr > 2)
+    if (V_Dl_ngl_wydr > 5)
     {
       IOWydruk.Append (typeof (Report_Wydruk_Naglowek_6_2), new object[] {Language.Str (V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
     }

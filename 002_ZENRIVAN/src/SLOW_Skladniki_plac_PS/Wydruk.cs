@@ -327,11 +327,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 			V_Nr_strony = 1;
 			IOWydruk.Append(typeof(Report_Wydruk_Naglowek_19),new object[] {Language.Str(V_Nagl_1.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(V_Nagl_2.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(V_Nagl_3.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(V_Nagl_4.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 			// Header line 5 is printed only for headers longer than 4 lines and line 6 only for
-			// headers longer than 2, so a short header skips them.
+			// headers longer than 5, so a short header skips them.
 			if (V_Dl_ngl_wydr > 4) {
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_9),new object[] {Language.Str(V_Nagl_5.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 			} /* if */
-			if (V_Dl_ngl_wydr > 2) {
+			if (V_Dl_ngl_wydr > 5) {
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_9),new object[] {Language.Str(V_Nagl_6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 			} /* if */
 			// The title is indented by a quarter of the print width less 12 spaces; e.g. width 80
