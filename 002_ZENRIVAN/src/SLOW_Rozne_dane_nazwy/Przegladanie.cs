@@ -130,10 +130,9 @@ private void RowInitialize() {
 /*@ID:OnRowFinalize*/
 /*@Task:Finalize*/
 private void RowFinalize() {
-            // This runs for every row visited, so the parent receives the name of the last row
-            // loaded. Because the loop stops right after a match, that is the matching row, or the
-            // final row if nothing matched.
-            parent.parent.parent.parent.v_nazwa_poz_PAR.Tytul = tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
+            // Only a matching row hands its name to the parent; a scan that finds nothing leaves it.
+            if (VS_Zanalazlem)
+                parent.parent.parent.parent.v_nazwa_poz_PAR.Tytul = tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
 }
 /*@ID:BeforeRun*/
 private void InitDatabase() {
