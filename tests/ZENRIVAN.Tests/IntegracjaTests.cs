@@ -103,6 +103,60 @@ namespace ZENRIVAN.Tests
 			Assert.Equal("5202", Read(links, "KodSklOdsetki", "TypPozyczkiPLACE", "M"));
 		}
 
+		[Fact]
+		public void NewPkzpLoanTypeGetsComponentCodesWithThePrefixOfItsOwnCheckBox()
+		{
+			Gui.LogIn();
+			var parameters = new Model.TableParametry();
+			Clear(parameters);
+			parameters.Symbol = "BAZA_KP";
+			parameters.String1 = "M";
+			parameters.Insert();
+			PayComponents("5201", "Rata pozyczki", "5202", "Odsetki od pozyczki");
+			var links = new Model.TableTAB_Powiaz_PM_LP();
+			Clear(links);
+			// The list stands on a loan type without PKZP while the new one is a PKZP type.
+			links.TypPozyczki_PLACE = "B";
+			links.NazwaTyp = "Pozyczka remontowa";
+			links.KodSklRaty = "5201";
+			links.KodSklOdsetki = "5202";
+			links.Insert();
+
+			int stage = 0;
+			Gui.Run(60, () => TABPow_PM_LP_PR.TABPow_PM_LP_PR.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Rodzaje kartotek pożyczkowych")
+				{
+					stage = 1;
+					TestKeyDown.F4().Execute(engine);
+				}
+				else if (stage >= 1 && stage < 5 && window.Text == "Edycja")
+					stage++;
+				else if (stage == 5 && window.Text == "Edycja")
+				{
+					// The PKZP box ticked, the symbol 1 and the name: the five component codes are proposed.
+					stage = 6;
+					new TestKeyDown(" {TAB}1{TAB}Kasa PKZP{TAB 6}").Execute(engine);
+				}
+				else if (stage == 6 && window.Text == "Edycja" && window.ActiveControl != null && window.ActiveControl.Name == "ButtonOK")
+				{
+					stage = 7;
+					new TestButtonPress("OK").Execute(engine);
+				}
+				else if (stage == 7 && window.Text == "Rodzaje kartotek pożyczkowych" && Gui.Shows(window, "Kasa PKZP"))
+				{
+					stage = 8;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.Equal(8, stage);
+			Assert.Equal("PA1-RAT", Read(links, "KodSklRaty", "TypPozyczkiPLACE", "1"));
+			Assert.Equal("PA1-ZAL", Read(links, "KodSklZaliczka", "TypPozyczkiPLACE", "1"));
+		}
+
 		internal class MainWindowBehindTheLicenceCheck : App.MainForm
 		{
 			protected override void OnShown(EventArgs e)
