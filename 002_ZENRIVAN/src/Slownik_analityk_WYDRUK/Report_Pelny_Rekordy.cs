@@ -25,8 +25,8 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
     protected override void Generate( OutputRecord record)
     {
       TextField( 0, 0, 1, 1, "€");
-      // The symbol is right-aligned in the 7 columns between the separators at 0 and 8.
-      TextField( 1, 0, 7, 1, ( string) record.Data[0], HorizontalAlign.Right);
+      // The symbol's last 7 characters, right-aligned between the separators at 0 and 8.
+      TextField( 1, 0, 7, 1, Strings.RightSubstring(( string) record.Data[0], 7), HorizontalAlign.Right);
       TextField( 8, 0, 1, 1, "€");
       TextField( 9, 0, 30, 1, ( string) record.Data[1]);
       TextField( 39, 0, 1, 1, "€");

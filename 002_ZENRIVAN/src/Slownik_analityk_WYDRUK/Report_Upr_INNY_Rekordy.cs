@@ -19,8 +19,8 @@ public class Report_Upr_INNY_Rekordy : KMPRuntime.Report.TextOutputForm
 	}
 
 	protected override void Generate(OutputRecord record) {
-		// The symbol spans columns 1 to 10, and the short name starts at column 9.
-		TextField(1, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
+		// The symbol's last 7 characters span columns 1 to 7, and the short name starts at column 9.
+		TextField(1, 0, 7, 1, Strings.RightSubstring((string)((object[])record.Data)[0], 7), HorizontalAlign.Center);
 		TextField(9, 0, 30, 1, (string)((object[])record.Data)[1]);
 		TextField(40, 0, 90, 1, (string)((object[])record.Data)[2]);
 	}
@@ -30,7 +30,7 @@ public class Report_Upr_INNY_Rekordy : KMPRuntime.Report.TextOutputForm
 	/// goes through FormatNZ_Skr_.
 	/// </summary>
 	public override void Read() {
-		parent.table_5_SL_anal.Anal_String = TextRead(1, 0, 10, 1);
+		parent.table_5_SL_anal.Anal_String = TextRead(1, 0, 7, 1);
 		parent.table_5_SL_anal.NZ_Skr_ = Language.ValStr(TextRead(9, 0, 30, 1), parent.table_5_SL_anal.FormatNZ_Skr_);
 	}
 }
