@@ -391,13 +391,13 @@ namespace ZENRIVAN.SLOW_Banki_i_konta
 			V_Nr_linii = (int)(V_Dl_ngl_wydr + 8);
 			V_Nr_strony = 1;
 			IOWydruk.Append(typeof(Report_Wydruk_Naglowek_10), new object[]{Language.Str(V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
-			// Both optional header lines depend on the header length. Above 4, lines 5 and 6 both
-			// print; at 3 or 4, only line 6 prints; at 2 or less, neither prints.
+			// Both optional header lines depend on the header length. Above 4, line 5 prints, and
+			// above 5, line 6 too.
 			if (V_Dl_ngl_wydr > 4)
 			{
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_8), new object[]{Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			}
-			if (V_Dl_ngl_wydr > 2)
+			if (V_Dl_ngl_wydr > 5)
 			{
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_8), new object[]{Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 			}

@@ -373,9 +373,9 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia {
          V_Nr_linii = V_Dl_ngl_wydr + 8; V_Nr_strony = 1; IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6), new object[] {Language.Str(V_Nagl_1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]); if (V_Dl_ngl_wydr > 4) {
          // Header line 5 is printed only when the header is more than 4 rows tall.
          IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_4), new object[] {Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]); }
-         // Header line 6 is printed when the header is more than 2 rows tall, so a height of 3 or
-         // 4 prints lines 1 to 4 and 6 but not 5.
-         if (V_Dl_ngl_wydr > 2) {
+         // Header line 6 is printed only when the header is more than 5 rows tall, so it never
+         // appears without line 5.
+         if (V_Dl_ngl_wydr > 5) {
          IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_4), new object[] {Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]); }
          // The title is indented by a quarter of the print width minus 15 spaces; for a width of
          // 80 that is 20 - 15 = 5 spaces. A width below 60 gives a negative repeat count, which

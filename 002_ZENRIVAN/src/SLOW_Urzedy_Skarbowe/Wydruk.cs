@@ -477,7 +477,7 @@ namespace ZENRIVAN.SLOW_Urzedy_Skarbowe
                 IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_3), new object[] { ((string)(V_Nagl_5.Linia_wydruku.Str("XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) }, new object[0], new object[0]);
             }
 
-            if (V_Dl_ngl_wydr > 2)
+            if (V_Dl_ngl_wydr > 5)
             {
                 IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_3), new object[] { ((string)(V_Nagl_6.Linia_wydruku.Str("XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) }, new object[0], new object[0]);
             }

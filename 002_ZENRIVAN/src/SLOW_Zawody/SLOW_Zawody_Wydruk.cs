@@ -348,13 +348,13 @@ namespace ZENRIVAN.SLOW_Zawody {
 				Language.Str(V_Nagl_4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")// V_Nagl_4,#formatRTFReport : n
 			);
 			// Header line 5 is printed only when the header has more than 4 rows. Line 6 needs
-			// more than 2 rows, so a 3- or 4-row header prints line 6 without line 5.
+			// more than 5 rows, so it never prints without line 5.
 			if (V_Dl_ngl_wydr > 4) {
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_5),
 					Language.Str(V_Nagl_5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")// V_Nagl_5,#formatRTFReport : n
 				);
 			}
-			if (V_Dl_ngl_wydr > 2) {
+			if (V_Dl_ngl_wydr > 5) {
 				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_5),
 					Language.Str(V_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")// V_Nagl_6,#formatRTFReport : n
 				);
