@@ -318,7 +318,7 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
             this.EdittableTAB_IloscSwiadczen_IleWRoku.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
             this.EdittableTAB_IloscSwiadczen_IleWRoku.ForeColor = SystemColors.WindowText;
             this.EdittableTAB_IloscSwiadczen_IleWRoku.Location = new Point(539, 3);
-            this.EdittableTAB_IloscSwiadczen_IleWRoku.Maximum = new decimal(new int[] {1410065407, 2, 0, 0});
+            this.EdittableTAB_IloscSwiadczen_IleWRoku.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
             this.EdittableTAB_IloscSwiadczen_IleWRoku.Minimum = new decimal(new int[] {0, 0, 0, 0});
             this.EdittableTAB_IloscSwiadczen_IleWRoku.Name = "EdittableTAB_IloscSwiadczen_IleWRoku";
             this.EdittableTAB_IloscSwiadczen_IleWRoku.ReadOnly = true;
@@ -334,7 +334,7 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
             this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
             this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.ForeColor = SystemColors.WindowText;
             this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.Location = new Point(615, 3);
-            this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.Maximum = new decimal(new int[] {1410065407, 2, 0, 0});
+            this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.Maximum = new decimal(new int[] {2147483647, 0, 0, 0});
             this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.Minimum = new decimal(new int[] {0, 0, 0, 0});
             this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.Name = "EdittableTAB_IloscSwiadczen_IleLatPrzerwy";
             this.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.ReadOnly = true;

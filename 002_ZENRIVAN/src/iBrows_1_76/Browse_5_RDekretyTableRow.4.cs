@@ -207,8 +207,8 @@ namespace ZENRIVAN.iBrows_1_76 {
             this.EdittableRDEKRETY_Anal.HasPadding = true;
             this.EdittableRDEKRETY_Anal.Location = new System.Drawing.Point(408, 3);
             this.EdittableRDEKRETY_Anal.Maximum = new decimal(new int[] {
-            1410065407,
-            2,
+            2147483647,
+            0,
             0,
             0});
             this.EdittableRDEKRETY_Anal.Minimum = new decimal(new int[] {
