@@ -72,13 +72,13 @@ namespace ZENRIVAN.iBrows_251_286
 			}
 
 			this.SuspendLayout();
-			Rows = new Browse_ParametryTableRow[14];
+			Rows = new Browse_ParametryTableRow[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Browse_ParametryTableRow();
 				Rows[i].Table = this;
 				Rows[i].RowNumber = i;
-				// Rows are 20 pixels apart. 14 rows cover 280 pixels of the 272-pixel panel.
+				// Rows are 20 pixels apart. 13 rows cover 260 pixels of the 272-pixel panel.
 				Rows[i].Location = new System.Drawing.Point(0, i * 20);
 				// Only the first row starts visible. Later rows are shown as data is loaded into
 				// them.
@@ -310,8 +310,8 @@ namespace ZENRIVAN.iBrows_251_286
 		/// <summary>
 		/// Keeps a window of Rows.Length visible rows around DataScroll.Value. If the value is
 		/// above the window, the window starts at it. If it is at or past the end, the value
-		/// becomes the last visible row. With 14 rows, a window at 0 and a value of 20 gives 20 -
-		/// 14 + 1 = 7, so rows 7 to 20 show and the selection is the bottom row.
+		/// becomes the last visible row. With 13 rows, a window at 0 and a value of 20 gives 20 -
+		/// 13 + 1 = 8, so rows 8 to 20 show and the selection is the bottom row.
 		/// </summary>
 		private bool SetupRowsPosition()
 		{
