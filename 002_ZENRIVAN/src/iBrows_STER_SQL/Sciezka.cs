@@ -46,9 +46,9 @@ namespace ZENRIVAN.iBrows_STER_SQL
     private void RowInitialize()
     {
       parent.v_Sciezka.Pelny_plik = tableADM_ParametryLink0.K_TEMP.Pelny_plik;
-      // This replaces the value set on the line above, so the caller always receives c:\temp\
-      // whatever K_TEMP holds.
-      parent.v_Sciezka.Pelny_plik = @"c:\temp\";
+      // The caller receives c:\temp\ only when K_TEMP holds no path.
+      if (Strings.StrEquals(Strings.STrim(tableADM_ParametryLink0.K_TEMP.Pelny_plik), ""))
+        parent.v_Sciezka.Pelny_plik = @"c:\temp\";
     }
 
     private void InitDatabase()
