@@ -134,14 +134,13 @@ this.v_Linia .Linia_wydruku = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wy
 if (!Strings.StrEquals(Strings.STrim(v_Linia .Linia_wydruku), "")) 
 {
 this.POM_NR = Strings.SIndexOf( v_Linia .Linia_wydruku, ",");
-// If no comma follows, POM_NR - 1 is derived from whatever SIndexOf returns for a missing match,
-// so a last item with no trailing comma depends on that value.
-this.parent.v_Plik_komend = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, 1, POM_NR - 1));
-this.v_Linia .Linia_wydruku = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, POM_NR + 1, 200));
+// If no comma follows, the whole remaining text is taken as the last item and nothing remains.
+this.parent.v_Plik_komend = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, 1, POM_NR < 1 ? 200 : POM_NR - 1));
+this.v_Linia .Linia_wydruku = POM_NR < 1 ? "" : Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, POM_NR + 1, 200));
 if (!Strings.StrEquals(Strings.STrim(v_Linia .Linia_wydruku), "")) 
 {
 this.POM_NR = Strings.SIndexOf( v_Linia .Linia_wydruku, ",");
-this.parent.v_Plik_translacji = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, 1, POM_NR - 1));
+this.parent.v_Plik_translacji = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, 1, POM_NR < 1 ? 200 : POM_NR - 1));
 this.v_Linia .Linia_wydruku = Strings.STrim(Strings.SSubstring(v_Linia .Linia_wydruku, POM_NR + 1, 200));
 }
 }
