@@ -62,8 +62,8 @@ public class Standard_KODY {
         parent.v_Unidirectional="27,85,1";
         parent.v_Bidirectional="27,85,0";
         parent.v_Carriage="13";
-        parent.v_Odstep_16="27,48";
-        parent.v_Odstep_18="27,50";
+        parent.v_Odstep_16="27,50";
+        parent.v_Odstep_18="27,48";
     }
     
     public virtual void Run() {
