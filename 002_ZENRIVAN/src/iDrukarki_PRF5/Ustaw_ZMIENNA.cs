@@ -236,7 +236,7 @@ private void RowInitialize()
 this.v_Licznik = v_Licznik + 1;
 // The comma goes before every code except the first. Each code is formatted with "###" and then
 // trimmed, so the numbers have no padding.
-this.RET_Zmienna_ekranowa = Strings.STrim(RET_Zmienna_ekranowa) + (v_Licznik == 1 ? "" : ",") + Strings.STrim(Language.Str(Strings.Ascii(Strings.SSubstring(P_Kod_drukarki, v_Licznik, 1)), "###"));
+this.RET_Zmienna_ekranowa = Strings.STrim(RET_Zmienna_ekranowa) + (v_Licznik == 1 ? "" : ",") + Strings.STrim(Language.Str(Strings.Ascii(Strings.SSubstring(Strings.STrim(P_Kod_drukarki), v_Licznik, 1)), "###"));
 }
 
 public virtual void Run()
