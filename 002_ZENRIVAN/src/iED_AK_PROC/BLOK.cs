@@ -291,9 +291,9 @@ namespace ZENRIVAN.iED_AK_PROC
 			// not set by this form.
 			if (parent.parent.parent.v_Do_X_BLOK == 0 && !v_Byl)
 				{ parent.parent.parent.v_Do_X_BLOK = ((parent.parent.parent.v_POCZ_Nr_lini - parent.parent.parent.STALA_Pocz_LINI + tableROB_Numery_dowodow.Miesiac.Miesiac)) - ((1)); }
-			// Swaps the ends so the start is never greater than the end; v_POM_Nr is the temporary
-			// and is marked dirty by the swap.
-			if (parent.parent.parent.v_Od_X_BLOK > parent.parent.parent.v_Do_X_BLOK)
+			// Once both ends are set, swaps them so the start is never greater than the end;
+			// v_POM_Nr is the temporary and is marked dirty by the swap.
+			if (parent.parent.parent.v_Do_X_BLOK != 0 && parent.parent.parent.v_Od_X_BLOK > parent.parent.parent.v_Do_X_BLOK)
 			{
 				v_POM_Nr = parent.parent.parent.v_Od_X_BLOK;
 				parent.parent.parent.v_Od_X_BLOK = parent.parent.parent.v_Do_X_BLOK;
