@@ -401,7 +401,7 @@ namespace ZENRIVAN.iED_AK_PROC
             if (v_Mam)
             {
                 parent.parent.parent.Nr_lini_PODSWIETLON_ = tableROB_Ed_AK.Nr_lini;
-                if (parent.parent.parent.Nr_lini_PODSWIETLON_ >= parent.parent.parent.v_POCZ_Nr_lini - parent.parent.parent.STALA_Pocz_LINI + 1 && parent.parent.parent.Nr_lini_PODSWIETLON_ <= parent.parent.parent.v_POCZ_Nr_lini - parent.parent.parent.STALA_Pocz_LINI + parent.parent.parent.STALA_Il_lini_na_ekr + 1)
+                if (parent.parent.parent.Nr_lini_PODSWIETLON_ >= parent.parent.parent.v_POCZ_Nr_lini - parent.parent.parent.STALA_Pocz_LINI + 1 && parent.parent.parent.Nr_lini_PODSWIETLON_ <= parent.parent.parent.v_POCZ_Nr_lini - parent.parent.parent.STALA_Pocz_LINI + parent.parent.parent.STALA_Il_lini_na_ekr)
                 {
                     v_POM_Byl = true;
                 }
