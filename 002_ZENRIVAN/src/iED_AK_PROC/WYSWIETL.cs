@@ -763,6 +763,7 @@ namespace ZENRIVAN.iED_AK_PROC
             WYSWIETL.singleton = null;
             this.executionControl.IsOnClosed = true;
             this.Terminate();
+            components.Dispose();
             Runtime.FocusParent(this);
             base.OnClosed(e);
         }
@@ -1907,21 +1908,22 @@ namespace ZENRIVAN.iED_AK_PROC
             // 
             // Timer6
             // 
-            Timer6 = new System.Windows.Forms.Timer();
+            components = new System.ComponentModel.Container();
+            Timer6 = new System.Windows.Forms.Timer(components);
             Timer6.Enabled = true;
             Timer6.Interval = 500;
             Timer6.Tick += Timer6_Tick;
             // 
             // Timer8
             // 
-            Timer8 = new System.Windows.Forms.Timer();
+            Timer8 = new System.Windows.Forms.Timer(components);
             Timer8.Enabled = true;
             Timer8.Interval = 500;
             Timer8.Tick += Timer8_Tick;
             // 
             // Timer10
             // 
-            Timer10 = new System.Windows.Forms.Timer();
+            Timer10 = new System.Windows.Forms.Timer(components);
             Timer10.Enabled = true;
             Timer10.Interval = 500;
             Timer10.Tick += Timer10_Tick;
