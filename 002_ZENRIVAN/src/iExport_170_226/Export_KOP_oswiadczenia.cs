@@ -394,6 +394,8 @@ namespace ZENRIVAN.iExport_170_226 {
 
 		public virtual void Run() {
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			// No row is open until RowInitialize clears this flag.
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);
