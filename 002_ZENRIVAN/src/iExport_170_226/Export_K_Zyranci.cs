@@ -360,6 +360,7 @@ namespace ZENRIVAN.iExport_170_226
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl( 'Q', true, true, true, true );
+			executionControl.FinalizeRecord = true;	// no record to finalize until RowInitialize runs
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;	// executes InitDatabase() after last precedent unit flow terminated
 			executionControl.TerminateMethod = Terminate;
