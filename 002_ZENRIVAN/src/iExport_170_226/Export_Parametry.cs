@@ -610,6 +610,8 @@ public class Export_Parametry : Form
     FormStack.Stack.Add(executionControl);
     {
       InitDatabase();
+      // No record is pending until RowInitialize starts one, so Terminate's RowFinalize appends nothing.
+      executionControl.FinalizeRecord = true;
       // Rows are numbered from 0, and the loop stops at the first number RowLoadData rejects. With
       // no data source or an empty table, no row is processed and the file gets no record lines.
       for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
