@@ -429,6 +429,8 @@ namespace ZENRIVAN.iExport_170_226 {
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			// No record is open until RowInitialize clears this flag.
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData finds no row. With an empty source the
 			// loop body never runs and the export holds no records.
 			for ( int RowNumber = 0; RowLoadData(RowNumber); RowNumber++ )
