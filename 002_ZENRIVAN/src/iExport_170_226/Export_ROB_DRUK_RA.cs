@@ -207,6 +207,7 @@ tableROB_DRUK_RA.RegisterKwota_Pracownika(reflect);
 		public virtual void Run()
 		{
 			executionControl=new ExecutionControl('Q',true,true,true,true);
+			executionControl.FinalizeRecord=true;
 
 			executionControl.Flow=PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
