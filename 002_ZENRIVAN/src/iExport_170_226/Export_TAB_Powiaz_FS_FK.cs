@@ -439,6 +439,8 @@ namespace ZENRIVAN.iExport_170_226 {
       FormStack.Stack.Add(executionControl);
       
       InitDatabase();
+      // No row is pending until RowInitialize clears this flag for the first row.
+      executionControl.FinalizeRecord = true;
       // The loop ends at the first index RowLoadData cannot fill. An empty table or a null source
       // writes no rows and goes straight to Terminate. The order rows are written in is the order
       // set in InitDatabase.
