@@ -541,6 +541,7 @@ namespace ZENRIVAN.iExport_170_226
 			// The execution control stays on the form stack only while rows are processed.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Each pass loads one row, writes its export line in RowFinalize, then applies the
 			// mode's table action. The loop ends at the first row RowLoadData cannot load, so an
 			// empty source writes no lines.
