@@ -328,6 +328,8 @@ namespace ZENRIVAN.iExport_170_226
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			// No record is pending until RowInitialize clears this flag.
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			// The record loop runs from InitializeForm, handed over as the form init method, not
 			// from Run itself.
