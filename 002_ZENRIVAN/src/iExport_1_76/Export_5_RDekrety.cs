@@ -717,6 +717,8 @@ namespace ZENRIVAN.iExport_1_76
 
         // Rows are read from 0 upward until RowLoadData reports no row. Each row is initialized,
         // given its content and appended before the mode-dependent table write.
+        // No row is pending until RowInitialize clears FinalizeRecord.
+        executionControl.FinalizeRecord = true;
         for (var currentRow = 0; RowLoadData(currentRow); ++currentRow)
 		{
             RowInitialize();
