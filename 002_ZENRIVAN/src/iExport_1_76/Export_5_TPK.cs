@@ -717,6 +717,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The export loop runs until RowLoadData rejects a row number. An empty or missing
 			// source ends it straight away, so no line is written. Each row is appended during
 			// RowFinalize.
