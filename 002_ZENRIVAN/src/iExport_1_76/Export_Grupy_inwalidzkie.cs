@@ -207,6 +207,8 @@ this.DataSourcetableGrupy_inwalidzkie = this.tableGrupy_inwalidzkie.GetSource();
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No record is pending until RowInitialize starts one.
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = PerformGUI;
             // InitializeForm runs the whole export when the dialog starts.
             this.executionControl.FormInitMethod = InitializeForm;
