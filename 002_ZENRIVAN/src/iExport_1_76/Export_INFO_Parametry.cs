@@ -245,6 +245,7 @@ namespace ZENRIVAN.iExport_1_76
 				true);
 				
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
+			executionControl.FinalizeRecord = true;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
 
