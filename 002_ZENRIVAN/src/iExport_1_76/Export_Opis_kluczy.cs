@@ -118,6 +118,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true) ;
 			executionControl.Flow = PerformGUI ;
+			executionControl.FinalizeRecord = true ;
 			executionControl.FormInitMethod = InitializeForm ;
 			executionControl.TerminateMethod = Terminate ;
 			
