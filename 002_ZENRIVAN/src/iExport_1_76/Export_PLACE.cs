@@ -310,6 +310,8 @@ namespace ZENRIVAN.iExport_1_76
 			// The execution control must exist before handlers are attached and before any binding
 			// runs.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			// No record is open until RowInitialize starts one.
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			// The export loop in InitializeForm runs as the form-init step of the execution
 			// control, inside ShowDialog.
