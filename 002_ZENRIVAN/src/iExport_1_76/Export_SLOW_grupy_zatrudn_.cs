@@ -130,6 +130,8 @@ namespace ZENRIVAN.iExport_1_76
         public virtual void Run()
             {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No row is loaded yet, so there is nothing for Terminate to finalize until RowInitialize runs.
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
