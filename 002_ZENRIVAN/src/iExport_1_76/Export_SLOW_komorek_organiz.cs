@@ -135,6 +135,8 @@ namespace ZENRIVAN.iExport_1_76
     public virtual void Run()
     {
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      // No row is loaded yet, so there is nothing for RowFinalize to append until RowInitialize re-arms it.
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = PerformGUI;
       executionControl.FormInitMethod = InitializeForm;
       executionControl.TerminateMethod = Terminate;
