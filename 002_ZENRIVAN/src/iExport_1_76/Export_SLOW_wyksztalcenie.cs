@@ -160,6 +160,8 @@ namespace ZENRIVAN.iExport_1_76
 		public virtual void Run()
 		{
 		 			executionControl = new ExecutionControl('Q', true, true, true, true) ;
+			// No row is pending until RowInitialize clears the flag.
+			executionControl.FinalizeRecord = true ;
 			executionControl.Flow = new GUIFlowControl(PerformGUI) ;
 			executionControl.FormInitMethod = new
 					ExecutionControl.NonparametricMethod(InitializeForm) ;
