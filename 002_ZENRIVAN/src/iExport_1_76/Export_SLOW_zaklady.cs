@@ -561,6 +561,7 @@ Language.Str(tableSZAKL.WSprS12, "N############.##C")}, new object[0]);
 			// Every member except BindControls dereferences executionControl without a null check,
 			// so they may only run after Run has created it.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = (GUIFlowControl) PerformGUI;
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
