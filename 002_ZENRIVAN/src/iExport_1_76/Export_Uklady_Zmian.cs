@@ -148,6 +148,7 @@ public virtual void Run()
 {
     executionControl = new ExecutionControl(
           'Q', true, true, true, true );
+    executionControl.FinalizeRecord = true;
     
     executionControl.Flow =
         new GUIFlowControl( PerformGUI );
