@@ -51,7 +51,7 @@ namespace ZENRIVAN.iExport_251_286
             // Moving one start shifts nothing else, because every call uses absolute positions.
             TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
             TextField(16, 0, 10, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-            TextField(27, 0, 10, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
+            TextField(27, 0, 7, 1, Strings.RightSubstring((string)((object[])record.Data)[3], 7), TextOutputForm.HorizontalAlign.Right);
             // Numeric columns above are right-aligned. Text columns like this one use the default
             // alignment.
             TextField(35, 0, 15, 1, (string)((object[])record.Data)[4]);
@@ -125,7 +125,7 @@ namespace ZENRIVAN.iExport_251_286
             parent.tableK_DyspozycjaPotrPM.LpZapisu_String = TextRead(0, 0, 10, 1);
             parent.tableK_DyspozycjaPotrPM.Rok_String = TextRead(11, 0, 4, 1);
             parent.tableK_DyspozycjaPotrPM.NrDyspozycji_String = TextRead(16, 0, 10, 1);
-            parent.tableK_DyspozycjaPotrPM.NrEwid_String = TextRead(27, 0, 10, 1);
+            parent.tableK_DyspozycjaPotrPM.NrEwid_String = TextRead(27, 0, 7, 1);
             //Lang+
             parent.tableK_DyspozycjaPotrPM.NrUmowyPM = Language.ValStr(TextRead(35, 0, 15, 1), parent.tableK_DyspozycjaPotrPM.FormatNrUmowyPM);
             parent.tableK_DyspozycjaPotrPM.CelPozyczkiPodstawowy = Language.ValStr(TextRead(51, 0, 7, 1), parent.tableK_DyspozycjaPotrPM.FormatCelPozyczkiPodstawowy);
