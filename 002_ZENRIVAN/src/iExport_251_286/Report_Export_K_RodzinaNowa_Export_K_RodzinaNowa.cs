@@ -39,7 +39,7 @@ namespace ZENRIVAN.iExport_251_286
 			// These two numeric fields are right-aligned so the digits end at the right edge of
 			// the field. Read takes the raw text without ValStr, and the _String setters are left
 			// to parse it.
-			this.TextField(4, 0, 10, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(4, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((string)((object[])record.Data)[1], 7), TextOutputForm.HorizontalAlign.Right);
 			this.TextField(12, 0, 10, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
 			// Most fields leave one blank column before the next. For example, 23 + 2 = 25, and
 			// the next field starts at 26.
@@ -85,7 +85,7 @@ namespace ZENRIVAN.iExport_251_286
 			// values pass through ValStr with the matching Format property of the target table
 			// before assignment.
 			parent.tableK_RodzinaNowa.SySlow = KMPRuntime.Lang.Language.ValStr(this.TextRead(0, 0, 3, 1),parent.tableK_RodzinaNowa.FormatSySlow);
-			parent.tableK_RodzinaNowa.NrEwid_String = this.TextRead(4, 0, 10, 1);
+			parent.tableK_RodzinaNowa.NrEwid_String = this.TextRead(4, 0, 7, 1);
 			parent.tableK_RodzinaNowa.LpCzR_String = this.TextRead(12, 0, 10, 1);
 			parent.tableK_RodzinaNowa.KodPokrew = KMPRuntime.Lang.Language.ValStr(this.TextRead(23, 0, 2, 1),parent.tableK_RodzinaNowa.FormatKodPokrew);
 			parent.tableK_RodzinaNowa.Nazwisko = KMPRuntime.Lang.Language.ValStr(this.TextRead(26, 0, 51, 1),parent.tableK_RodzinaNowa.FormatNazwisko);
