@@ -81,7 +81,7 @@ namespace ZENRIVAN.iExport_251_286
                       TextField(637,0,6,1,(string)((object[])record.Data)[26],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
                       TextField(644,0,10,1,(string)((object[])record.Data)[27]);
                       TextField(655,0,1,1,(string)((object[])record.Data)[28]);
-                      TextField(657,0,10,1,(string)((object[])record.Data)[29],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+                      TextField(657,0,7,1,(string)((object[])record.Data)[29],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
                       TextField(665,0,30,1,(string)((object[])record.Data)[30]);
                       TextField(696,0,10,1,(string)((object[])record.Data)[31]);
                       TextField(707,0,10,1,(string)((object[])record.Data)[32]);
@@ -186,7 +186,7 @@ namespace ZENRIVAN.iExport_251_286
              parent.tableK_UdzieloneSwiadczenia.IloscRat_String = TextRead(637,0,6,1);
              parent.tableK_UdzieloneSwiadczenia.DataZatwDoWyplaty = KMPRuntime.Lang.Language.ValStr(TextRead(644,0,10,1),parent.tableK_UdzieloneSwiadczenia.FormatDataZatwDoWyplaty);
              parent.tableK_UdzieloneSwiadczenia.GrAnal = KMPRuntime.Lang.Language.ValStr(TextRead(655,0,1,1),parent.tableK_UdzieloneSwiadczenia.FormatGrAnal);
-             parent.tableK_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = TextRead(657,0,10,1);
+             parent.tableK_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = TextRead(657,0,7,1);
              parent.tableK_UdzieloneSwiadczenia.NazwaPodmSwiadczacy = KMPRuntime.Lang.Language.ValStr(TextRead(665,0,30,1),parent.tableK_UdzieloneSwiadczenia.FormatNazwaPodmSwiadczacy);
              parent.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaOd = KMPRuntime.Lang.Language.ValStr(TextRead(696,0,10,1),parent.tableK_UdzieloneSwiadczenia.FormatOkresSwiadczeniaOd);
              parent.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaDo = KMPRuntime.Lang.Language.ValStr(TextRead(707,0,10,1),parent.tableK_UdzieloneSwiadczenia.FormatOkresSwiadczeniaDo);
