@@ -54,7 +54,7 @@ namespace ZENRIVAN.iExport_251_286
             // default alignment.
             this.TextField(0, 0, 10, 1, (string)((object[])(record.Data))[0], HorizontalAlign.Right); //LpZapisu_String
             this.TextField(11, 0, 4, 1, (string)((object[])(record.Data))[1], HorizontalAlign.Right); //Rok_String
-            this.TextField(16, 0, 10, 1, (string)((object[])(record.Data))[2], HorizontalAlign.Right); //Konto_anal__String
+            this.TextField(16, 0, 7, 1, Strings.RightSubstring((string)((object[])(record.Data))[2], 7), HorizontalAlign.Right); //Konto_anal__String
             this.TextField(24, 0, 15, 1, (string)((object[])(record.Data))[3]); //NrWniosku
             // Five date fields in a row are all labelled Data_STRING. Read tells them apart only
             // by column: 40 is the application date, 67 the contract date, 345 the first
@@ -142,7 +142,7 @@ namespace ZENRIVAN.iExport_251_286
             this.parent.tableK_Udzielone_pozyczki.Rok_String = this.TextRead(11, 0, 4, 1);
             // This value goes into the nested NrEwid object, not the table itself, so NrEwid must
             // already exist on the table.
-            this.parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal__String = this.TextRead(16, 0, 10, 1);
+            this.parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal__String = this.TextRead(16, 0, 7, 1);
             this.parent.tableK_Udzielone_pozyczki.NrWniosku = Language.ValStr(this.TextRead(24, 0, 15, 1), this.parent.tableK_Udzielone_pozyczki.FormatNrWniosku);
             // Dates are stored in nested date objects (DataWniosku, DataUmowy, D1...). Each one is
             // converted with the format of its own nested object, not a shared one.
