@@ -35,7 +35,7 @@ protected override void Generate(OutputRecord record) {
     // Each value is cast straight to string, so every entry has to be formatted to text before it
     // is appended. A non-string entry fails the cast here.
     TextField( 0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
-    TextField( 5, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
+    TextField( 5, 0, 7, 1, Strings.RightSubstring((string)((object[])record.Data)[1], 7), HorizontalAlign.Center);
     // The name is left-aligned in a 60-column slot. Other text slots in this row are also
     // left-aligned, while the numeric and year slots are centred.
     TextField( 13, 0, 60, 1, (string)((object[])record.Data)[2]);
@@ -95,7 +95,7 @@ public override void Read() {
     // through Language.ValStr with the table's own format for that field, so their parsing follows
     // that format.
     parent.tableTAB_OsobyUprawnione.Rok_String = TextRead( 0, 0, 4, 1);
-    parent.tableTAB_OsobyUprawnione.NrEwid_String = TextRead( 5, 0, 10, 1);
+    parent.tableTAB_OsobyUprawnione.NrEwid_String = TextRead( 5, 0, 7, 1);
     parent.tableTAB_OsobyUprawnione.Nazwisko_Imie = Language.ValStr(TextRead( 13, 0, 60, 1), parent.tableTAB_OsobyUprawnione.FormatNazwisko_Imie); 
     parent.tableTAB_OsobyUprawnione.EmerytRencista = Language.ValStr(TextRead( 74, 0, 1, 1), parent.tableTAB_OsobyUprawnione.FormatEmerytRencista); 
     parent.tableTAB_OsobyUprawnione.Kategoria_String = TextRead( 76, 0, 10, 1);
