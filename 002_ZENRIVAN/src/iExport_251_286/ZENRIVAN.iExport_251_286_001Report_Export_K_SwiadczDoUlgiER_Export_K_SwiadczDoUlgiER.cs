@@ -41,7 +41,7 @@ public class Report_Export_K_SwiadczDoUlgiER_Export_K_SwiadczDoUlgiER: TextOutpu
 TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
 TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
 TextField(16, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-TextField(19, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+TextField(19, 0, 7, 1, Strings.RightSubstring((string)((object[])record.Data)[3], 7), HorizontalAlign.Right);
 TextField(27, 0, 60, 1, (string)((object[])record.Data)[4]);
 TextField(88, 0, 8, 1, (string)((object[])record.Data)[5]);
 TextField(97, 0, 16, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
@@ -76,7 +76,7 @@ TextField(345, 0, 10, 1, (string)((object[])record.Data)[25]);
 parent.tableK_SwiadczDoUlgiER.LpZapisu_String = TextRead(0, 0, 10, 1);
 parent.tableK_SwiadczDoUlgiER.Rok.Rok_String = TextRead(11, 0, 4, 1);
 parent.tableK_SwiadczDoUlgiER.Miesiac_String = TextRead(16, 0, 2, 1);
-parent.tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal__String = TextRead(19, 0, 10, 1);
+parent.tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal__String = TextRead(19, 0, 7, 1);
 // Text fields go through Language.ValStr with the table's own format. Typed fields are set through
 // their _String properties, which convert the column text.
 parent.tableK_SwiadczDoUlgiER.NazwiskoImie = Language.ValStr(TextRead(27, 0, 60, 1), parent.tableK_SwiadczDoUlgiER.FormatNazwiskoImie);
