@@ -44,7 +44,7 @@ namespace ZENRIVAN.iExport_251_286
 			// columns. Text fields keep the default alignment.
 			base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
 			base.TextField(11, 0, 2, 1, (string)((object[])record.Data)[1]);
-			base.TextField(14, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+			base.TextField(14, 0, 7, 1, Strings.RightSubstring((string)((object[])record.Data)[2], 7), HorizontalAlign.Right);
 			base.TextField(22, 0, 15, 1, (string)((object[])record.Data)[3]);
 			base.TextField(38, 0, 10, 1, (string)((object[])record.Data)[4]);
 			base.TextField(49, 0, 10, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
@@ -96,7 +96,7 @@ namespace ZENRIVAN.iExport_251_286
 			// are converted with Language.ValStr using the table's own format for that field.
 			this.parent.tableSPRW_PodatekBEE.LpZapisu_String = base.TextRead(0, 0, 10, 1);
 			this.parent.tableSPRW_PodatekBEE.TYP = Language.ValStr(base.TextRead(11, 0, 2, 1), this.parent.tableSPRW_PodatekBEE.FormatTYP);
-			this.parent.tableSPRW_PodatekBEE.K_NrEwidencyjny_String = base.TextRead(14, 0, 10, 1);
+			this.parent.tableSPRW_PodatekBEE.K_NrEwidencyjny_String = base.TextRead(14, 0, 7, 1);
 			this.parent.tableSPRW_PodatekBEE.K_Wniosku = Language.ValStr(base.TextRead(22, 0, 15, 1), this.parent.tableSPRW_PodatekBEE.FormatK_Wniosku);
 			this.parent.tableSPRW_PodatekBEE.K_TerminWyplaty = Language.ValStr(base.TextRead(38, 0, 10, 1), this.parent.tableSPRW_PodatekBEE.FormatK_TerminWyplaty);
 			this.parent.tableSPRW_PodatekBEE.K_LpZapisu_String = base.TextRead(49, 0, 10, 1);
