@@ -53,7 +53,7 @@ namespace ZENRIVAN.iImport_251_286
          // Every TextField here has a TextRead in Read with the same column, row, width and
          // height. Change a pair together, or Read will take its value from the wrong columns.
          TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
-         TextField(11, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
+         TextField(11, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((string)((object[])record.Data)[1], 7), HorizontalAlign.Center);
          TextField(19, 0, 10, 1, (string)((object[])record.Data)[2], HorizontalAlign.Center);
          TextField(30, 0, 15, 1, (string)((object[])record.Data)[3]);
          TextField(46, 0, 10, 1, (string)((object[])record.Data)[4]);
@@ -83,7 +83,7 @@ namespace ZENRIVAN.iImport_251_286
          TextField(637, 0, 6, 1, (string)((object[])record.Data)[26], HorizontalAlign.Center);
          TextField(644, 0, 10, 1, (string)((object[])record.Data)[27]);
          TextField(655, 0, 1, 1, (string)((object[])record.Data)[28]);
-         TextField(657, 0, 10, 1, (string)((object[])record.Data)[29], HorizontalAlign.Center);
+         TextField(657, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((string)((object[])record.Data)[29], 7), HorizontalAlign.Center);
          TextField(665, 0, 30, 1, (string)((object[])record.Data)[30]);
          TextField(696, 0, 10, 1, (string)((object[])record.Data)[31]);
          TextField(707, 0, 10, 1, (string)((object[])record.Data)[32]);
@@ -153,7 +153,7 @@ namespace ZENRIVAN.iImport_251_286
          // LpZapisu_String, NrEwid_String and LpCZR_String stay as text. Keep their positions in
          // step with elements 0 to 2 of record.Data in Generate.
          parent.tableHIST_UdzieloneSwiadczenia.LpZapisu_String = TextRead(0, 0, 10, 1);
-         parent.tableHIST_UdzieloneSwiadczenia.NrEwid_String = TextRead(11, 0, 10, 1);
+         parent.tableHIST_UdzieloneSwiadczenia.NrEwid_String = TextRead(11, 0, 7, 1);
          parent.tableHIST_UdzieloneSwiadczenia.LpCZR_String = TextRead(19, 0, 10, 1);
          // NrWniosku takes columns 30 to 44 and is parsed with FormatNrWniosku. The text must
          // match that format for the conversion to succeed.
@@ -187,7 +187,7 @@ namespace ZENRIVAN.iImport_251_286
          parent.tableHIST_UdzieloneSwiadczenia.IloscRat_String = TextRead(637, 0, 6, 1);
          parent.tableHIST_UdzieloneSwiadczenia.DataZatwDoWyplaty = KMPRuntime.Lang.Language.ValStr(TextRead(644, 0, 10, 1), parent.tableHIST_UdzieloneSwiadczenia.FormatDataZatwDoWyplaty);
          parent.tableHIST_UdzieloneSwiadczenia.GrAnal = KMPRuntime.Lang.Language.ValStr(TextRead(655, 0, 1, 1), parent.tableHIST_UdzieloneSwiadczenia.FormatGrAnal);
-         parent.tableHIST_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = TextRead(657, 0, 10, 1);
+         parent.tableHIST_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = TextRead(657, 0, 7, 1);
          parent.tableHIST_UdzieloneSwiadczenia.NazwaPodmSwiadczacy = KMPRuntime.Lang.Language.ValStr(TextRead(665, 0, 30, 1), parent.tableHIST_UdzieloneSwiadczenia.FormatNazwaPodmSwiadczacy);
          parent.tableHIST_UdzieloneSwiadczenia.OkresSwiadczeniaOd = KMPRuntime.Lang.Language.ValStr(TextRead(696, 0, 10, 1), parent.tableHIST_UdzieloneSwiadczenia.FormatOkresSwiadczeniaOd);
          parent.tableHIST_UdzieloneSwiadczenia.OkresSwiadczeniaDo = KMPRuntime.Lang.Language.ValStr(TextRead(707, 0, 10, 1), parent.tableHIST_UdzieloneSwiadczenia.FormatOkresSwiadczeniaDo);
