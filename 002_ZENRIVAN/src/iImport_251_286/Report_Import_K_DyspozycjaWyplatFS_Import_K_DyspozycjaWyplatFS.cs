@@ -34,7 +34,7 @@ TextField(0,0,10,1,(string)((object[]) record.Data)[0],HorizontalAlign.Center);
 TextField(11,0,4,1,(string)((object[]) record.Data)[1],HorizontalAlign.Center);
 TextField(16,0,10,1,(string)((object[]) record.Data)[2],HorizontalAlign.Center);
 TextField(27,0,2,1,(string)((object[]) record.Data)[3]);
-TextField(30,0,10,1,(string)((object[]) record.Data)[4],HorizontalAlign.Center);
+TextField(30,0,7,1,Strings.RightSubstring((string)((object[]) record.Data)[4],7),HorizontalAlign.Center);
 TextField(38,0,15,1,(string)((object[]) record.Data)[5]);
 TextField(54,0,7,1,(string)((object[]) record.Data)[6]);
 TextField(62,0,7,1,(string)((object[]) record.Data)[7],HorizontalAlign.Center);
@@ -106,7 +106,7 @@ parent.tableK_DyspozycjaWyplatFS.Rok_String=TextRead(11,0,4,1);
 parent.tableK_DyspozycjaWyplatFS.NrDyspozycji_String=TextRead(16,0,10,1);
 // This field spans columns 27 to 28, and the next one starts at 30.
 parent.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa=Language.ValStr(TextRead(27,0,2,1),parent.tableK_DyspozycjaWyplatFS.FormatZrodloDanychGrupa);
-parent.tableK_DyspozycjaWyplatFS.NrEwid_String=TextRead(30,0,10,1);
+parent.tableK_DyspozycjaWyplatFS.NrEwid_String=TextRead(30,0,7,1);
 parent.tableK_DyspozycjaWyplatFS.NrWniosku=Language.ValStr(TextRead(38,0,15,1),parent.tableK_DyspozycjaWyplatFS.FormatNrWniosku);
 parent.tableK_DyspozycjaWyplatFS.KodSwiadczenia=Language.ValStr(TextRead(54,0,7,1),parent.tableK_DyspozycjaWyplatFS.FormatKodSwiadczenia);
 // The rate is kept as text, while the 8-wide component right after it goes through its format.
