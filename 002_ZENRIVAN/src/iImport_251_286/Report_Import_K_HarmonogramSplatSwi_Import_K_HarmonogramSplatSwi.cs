@@ -49,7 +49,7 @@ public class Report_Import_K_HarmonogramSplatSwi_Import_K_HarmonogramSplatSwi : 
 		// Numbers and amounts are right-aligned in their columns. Text, codes and dates use the
 		// default alignment.
 		TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-		TextField(11, 0, 10, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+		TextField(11, 0, 7, 1, Strings.RightSubstring((string)((object[])record.Data)[1], 7), HorizontalAlign.Right);
 		TextField(19, 0, 15, 1, (string)((object[])record.Data)[2]);
 		TextField(35, 0, 2, 1, (string)((object[])record.Data)[3]);
 		TextField(38, 0, 10, 1, (string)((object[])record.Data)[4]);
@@ -118,7 +118,7 @@ public class Report_Import_K_HarmonogramSplatSwi_Import_K_HarmonogramSplatSwi : 
 	{
 		// Fields ending in _String take the raw column text. Parsing them is left to the table.
 		parent.tableK_HarmonogramSplatSwiadczen.LpZapisu_String = TextRead(0, 0, 10, 1);
-		parent.tableK_HarmonogramSplatSwiadczen.NrEwid_String = TextRead(11, 0, 10, 1);
+		parent.tableK_HarmonogramSplatSwiadczen.NrEwid_String = TextRead(11, 0, 7, 1);
 		// Fields without the _String suffix are converted here by Language.ValStr, using the
 		// table's own Format* member for that field. A change to that format changes how this
 		// column is read.
