@@ -42,7 +42,7 @@ namespace ZENRIVAN.iImport_251_286
 			TextField(0, 0, 3, 1, (string)f[0]); // SySlow
 			// Numeric text fields are right-aligned within their width, so their values end at the
 			// field's last column.
-			TextField(4, 0, 10, 1, (string)f[1], HorizontalAlign.Right); // NrEwid_String
+			TextField(4, 0, 7, 1, Strings.RightSubstring((string)f[1], 7), HorizontalAlign.Right); // NrEwid_String
 			TextField(12, 0, 10, 1, (string)f[2], HorizontalAlign.Right); // LpCzR_String
 			TextField(23, 0, 2, 1, (string)f[3]); // KodPokrew
 			TextField(26, 0, 51, 1, (string)f[4]); // Nazwisko
@@ -87,7 +87,7 @@ namespace ZENRIVAN.iImport_251_286
 			parent.tableK_RodzinaNowa.SySlow = Language.ValStr(TextRead(0, 0, 3, 1), parent.tableK_RodzinaNowa.FormatSySlow);
 			// Raw assignments hand the padded fixed-width text straight to the property. Any
 			// trimming or parsing is left to that property.
-			parent.tableK_RodzinaNowa.NrEwid_String = TextRead(4, 0, 10, 1);
+			parent.tableK_RodzinaNowa.NrEwid_String = TextRead(4, 0, 7, 1);
 			parent.tableK_RodzinaNowa.LpCzR_String = TextRead(12, 0, 10, 1);
 			parent.tableK_RodzinaNowa.KodPokrew = Language.ValStr(TextRead(23, 0, 2, 1), parent.tableK_RodzinaNowa.FormatKodPokrew);
 			parent.tableK_RodzinaNowa.Nazwisko = Language.ValStr(TextRead(26, 0, 51, 1), parent.tableK_RodzinaNowa.FormatNazwisko);
