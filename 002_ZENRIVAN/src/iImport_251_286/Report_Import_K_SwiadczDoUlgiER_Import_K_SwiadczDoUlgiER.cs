@@ -48,7 +48,7 @@ namespace ZENRIVAN.iImport_251_286
             base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
             base.TextField(11, 0, 4, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
             base.TextField(16, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-            base.TextField(19, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+            base.TextField(19, 0, 7, 1, KMPLang.Strings.RightSubstring((string)((object[])record.Data)[3], 7), HorizontalAlign.Right);
             base.TextField(27, 0, 60, 1, (string)((object[])record.Data)[4]);
             base.TextField(88, 0, 8, 1, (string)((object[])record.Data)[5]);
             // Amounts are right-aligned so their digits line up at the end of the field.
@@ -85,7 +85,7 @@ namespace ZENRIVAN.iImport_251_286
             parent.tableK_SwiadczDoUlgiER.LpZapisu_String = base.TextRead(0, 0, 10, 1);
             parent.tableK_SwiadczDoUlgiER.Rok.Rok_String = base.TextRead(11, 0, 4, 1);
             parent.tableK_SwiadczDoUlgiER.Miesiac_String = base.TextRead(16, 0, 2, 1);
-            parent.tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal__String = base.TextRead(19, 0, 10, 1);
+            parent.tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal__String = base.TextRead(19, 0, 7, 1);
             parent.tableK_SwiadczDoUlgiER.NazwiskoImie = KMPLangauge.ValStr(base.TextRead(27, 0, 60, 1), parent.tableK_SwiadczDoUlgiER.FormatNazwiskoImie);
             parent.tableK_SwiadczDoUlgiER.KodSwiadczenia = KMPLangauge.ValStr(base.TextRead(88, 0, 8, 1), parent.tableK_SwiadczDoUlgiER.FormatKodSwiadczenia);
             parent.tableK_SwiadczDoUlgiER.Kwota_String = base.TextRead(97, 0, 16, 1);
