@@ -47,7 +47,7 @@ public class Report_Import_K_UdzieloneSwiadczeni_Import_K_UdzieloneSwiadczeni : 
 								// 44, and the next field starts at 46. Keep start plus width below
 								// the next start when changing a width.
 								TextField(0, 0,  10, 1, (String)((Object[])record.Data)[0], HorizontalAlign.Right);
-TextField(11, 0,  10, 1, (String)((Object[])record.Data)[1], HorizontalAlign.Right);
+TextField(11, 0,  7, 1, Strings.RightSubstring((String)((Object[])record.Data)[1], 7), HorizontalAlign.Right);
 TextField(19, 0,  10, 1, (String)((Object[])record.Data)[2], HorizontalAlign.Right);
 TextField(30, 0,  15, 1, (String)((Object[])record.Data)[3]);
 TextField(46, 0,  10, 1, (String)((Object[])record.Data)[4]);
@@ -79,7 +79,7 @@ TextField(626, 0,  10, 1, (String)((Object[])record.Data)[25]);
 TextField(637, 0,  6, 1, (String)((Object[])record.Data)[26], HorizontalAlign.Right);
 TextField(644, 0,  10, 1, (String)((Object[])record.Data)[27]);
 TextField(655, 0,  1, 1, (String)((Object[])record.Data)[28]);
-TextField(657, 0,  10, 1, (String)((Object[])record.Data)[29], HorizontalAlign.Right);
+TextField(657, 0,  7, 1, Strings.RightSubstring((String)((Object[])record.Data)[29], 7), HorizontalAlign.Right);
 TextField(665, 0,  30, 1, (String)((Object[])record.Data)[30]);
 TextField(696, 0,  10, 1, (String)((Object[])record.Data)[31]);
 TextField(707, 0,  10, 1, (String)((Object[])record.Data)[32]);
@@ -146,7 +146,7 @@ TextField(1243, 0,  10, 1, (String)((Object[])record.Data)[80]);
 									// conversion here. Any parsing of that text is left to the
 									// property itself.
 									parent.tableK_UdzieloneSwiadczenia.LpZapisu_String = TextRead(0, 0,  10,  1);
-parent.tableK_UdzieloneSwiadczenia.NrEwid_String = TextRead(11, 0,  10,  1);
+parent.tableK_UdzieloneSwiadczenia.NrEwid_String = TextRead(11, 0,  7,  1);
 parent.tableK_UdzieloneSwiadczenia.LpCZR_String = TextRead(19, 0,  10,  1);
 // Text fields go through ValStr with the field's own Format property. The text is converted by
 // that format before it is stored, instead of being copied as read.
@@ -190,7 +190,7 @@ parent.tableK_UdzieloneSwiadczenia.DataZatwDoWyplaty = KMPRuntime.Lang.Language.
 			, parent.tableK_UdzieloneSwiadczenia.FormatDataZatwDoWyplaty);
 parent.tableK_UdzieloneSwiadczenia.GrAnal = KMPRuntime.Lang.Language.ValStr(TextRead(655, 0,  1,  1)
 			, parent.tableK_UdzieloneSwiadczenia.FormatGrAnal);
-parent.tableK_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = TextRead(657, 0,  10,  1);
+parent.tableK_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = TextRead(657, 0,  7,  1);
 parent.tableK_UdzieloneSwiadczenia.NazwaPodmSwiadczacy = KMPRuntime.Lang.Language.ValStr(TextRead(665, 0,  30,  1)
 			, parent.tableK_UdzieloneSwiadczenia.FormatNazwaPodmSwiadczacy);
 parent.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaOd = KMPRuntime.Lang.Language.ValStr(TextRead(696, 0,  10,  1)
