@@ -41,7 +41,7 @@ namespace ZENRIVAN.iImport_251_286
             // same change in Read.
             this.TextField(0, 0, 10, 1, (string)data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             this.TextField(11, 0, 2, 1, (string)data[1]);
-            this.TextField(14, 0, 10, 1, (string)data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(14, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((string)data[2], 7), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             this.TextField(22, 0, 15, 1, (string)data[3]);
             this.TextField(38, 0, 10, 1, (string)data[4]);
             this.TextField(49, 0, 10, 1, (string)data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
@@ -101,7 +101,7 @@ namespace ZENRIVAN.iImport_251_286
             // ValStr converts the raw text using the format object the table keeps for that
             // column. Text that does not fit the format is handled by ValStr, not by this method.
             parent.tableSPRW_PodatekBEE.TYP = KMPRuntime.Lang.Language.ValStr(this.TextRead(11, 0, 2, 1), parent.tableSPRW_PodatekBEE.FormatTYP);
-            parent.tableSPRW_PodatekBEE.K_NrEwidencyjny_String = this.TextRead(14, 0, 10, 1);
+            parent.tableSPRW_PodatekBEE.K_NrEwidencyjny_String = this.TextRead(14, 0, 7, 1);
             parent.tableSPRW_PodatekBEE.K_Wniosku = KMPRuntime.Lang.Language.ValStr(this.TextRead(22, 0, 15, 1), parent.tableSPRW_PodatekBEE.FormatK_Wniosku);
             parent.tableSPRW_PodatekBEE.K_TerminWyplaty = KMPRuntime.Lang.Language.ValStr(this.TextRead(38, 0, 10, 1), parent.tableSPRW_PodatekBEE.FormatK_TerminWyplaty);
             parent.tableSPRW_PodatekBEE.K_LpZapisu_String = this.TextRead(49, 0, 10, 1);
