@@ -205,6 +205,7 @@ public class Okienko_v_2: System.Windows.Forms.Form {
 	protected override void OnClosed(System.EventArgs e) {
 		// Set before Terminate so CloseForm does not call Close on a form that is already closing.
 		executionControl.IsOnClosed = true;
+		Timer5.Stop();
 		Terminate();
 		KMPRuntime.Lang.Runtime.FocusParent(this);
 		base.OnClosed(e);
@@ -520,7 +521,8 @@ public class Okienko_v_2: System.Windows.Forms.Form {
 		recordInitControl.Name = "recordInitControl";
 		recordInitControl.Size = new System.Drawing.Size(10, 20);
 		recordInitControl.TabIndex = 0;
-		Timer5 = new System.Windows.Forms.Timer();
+		components = new System.ComponentModel.Container();
+		Timer5 = new System.Windows.Forms.Timer(components);
 		Timer5.Enabled = true;
 		Timer5.Interval = 500;
 		Timer5.Tick += new System.EventHandler(Timer5_Tick);
