@@ -57,9 +57,9 @@ namespace ZENRIVAN.iKomunikat_Plus_zabezp_ {
 			bool result;
 			// An index of 0 means no "&" remains in the text.
 			bool @CONDITION_DATA_LOAD_EXIT = Strings.SIndexOf(parent.Pytania_sep_, "&") == 0;
-			// The exit check is skipped while CurrentDataRow is -1, so the first row loads and
-			// RowInitialize runs once before the condition is tested.
-			if (executionControl.CurrentDataRow != -1) {
+			// The exit check also applies while CurrentDataRow is -1, so RowInitialize never
+			// runs on text that contains no "&".
+			if (executionControl.CurrentDataRow != -1 || @CONDITION_DATA_LOAD_EXIT) {
 				if (@CONDITION_DATA_LOAD_EXIT) {
 					executionControl.DisableKeys = false;
 					return false;
