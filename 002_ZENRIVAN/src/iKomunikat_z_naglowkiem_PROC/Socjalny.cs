@@ -31,7 +31,8 @@ namespace ZENRIVAN.iKomunikat_z_naglowkiem_PROC {
 			// Replaces only the first "&" with a line feed (char 10), using 1-based positions. For
 			// "ab&cd", "&" is at 3, so this gives "ab" + LF + "cd". At most 200 characters after
 			// the "&" are kept.
-			parent.Pytania_sep_ = Strings.SSubstring(parent.Pytania_sep_, 1, Strings.SIndexOf(parent.Pytania_sep_, "&")-1) + Language.ToChar(10) + Strings.SSubstring(parent.Pytania_sep_, Strings.SIndexOf(parent.Pytania_sep_, "&")+1, 200);
+			if (Strings.SIndexOf(parent.Pytania_sep_, "&") != 0)
+				parent.Pytania_sep_ = Strings.SSubstring(parent.Pytania_sep_, 1, Strings.SIndexOf(parent.Pytania_sep_, "&")-1) + Language.ToChar(10) + Strings.SSubstring(parent.Pytania_sep_, Strings.SIndexOf(parent.Pytania_sep_, "&")+1, 200);
 		}
 
 		public virtual void Run() {
