@@ -584,9 +584,9 @@ namespace ZENRIVAN.iObsluga_wydrukow_WYDRUK {
                 // This replaces the "$1" placeholder in the command with the trimmed file name.
                 // SIndexOf is 1-based, so the left part takes idx-1 characters and the right part
                 // starts at idx+2. For "lpr $1 -x" (length 9, "$1" at 5) and "a.txt" the result is
-                // "lpr a.txt -x". If "$1" is absent, idx is 0 and the left part length becomes -1,
-                // so the result depends on how LeftSubstring treats that.
-                if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.tableDrukarkiLink21._Z_nakowa_lub_E_mu_2_zn_N_, 2, 1), "N")) {
+                // "lpr a.txt -x". If "$1" is absent, idx is 0 and the command is used as it
+                // stands.
+                if ((!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.tableDrukarkiLink21._Z_nakowa_lub_E_mu_2_zn_N_, 2, 1), "N") && (KMPRuntime.Lang.Strings.SIndexOf(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik), "$1") > 0))) {
                     this.v_komenda_drukujaca.Pelny_plik = (((KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik), (KMPRuntime.Lang.Strings.SIndexOf(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik), "$1") - 1)) + KMPRuntime.Lang.Strings.STrim(this.P_plik_los.Pelny_plik)) 
                                 + KMPRuntime.Lang.Strings.SSubstring(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik), (KMPRuntime.Lang.Strings.SIndexOf(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik), "$1") + 2), ((KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik)) - KMPRuntime.Lang.Strings.SIndexOf(KMPRuntime.Lang.Strings.STrim(this.v_komenda_drukujaca.Pelny_plik), "$1")) 
                                 + 1))));
