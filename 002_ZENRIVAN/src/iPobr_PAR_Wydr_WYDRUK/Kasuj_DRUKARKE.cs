@@ -86,8 +86,8 @@ public virtual void Run()
             executionControl = new ExecutionControl('D', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
-            // As in the other tasks, RowLoadData returns false on its second call, so only row 0
-            // is handled in one Run.
+            // RowLoadData returns false when the rows run out or Esc is pressed, so every
+            // matching row is handled in one Run.
             for (int _version=0;RowLoadData(_version);_version++)
             {
                 if (executionControl.IsCreateMode) {tableDrukarki.Insert();}
@@ -112,7 +112,7 @@ public virtual void Run()
         {
             executionControl.DisableKeys = true;
             bool ReturnCode;
-            bool KeyPressed = true;
+            bool KeyPressed = false;
             KeyPressed = KeyPressed || Keyboard.PoolEscKey();
             if (executionControl.CurrentDataRow != -1)
             {
