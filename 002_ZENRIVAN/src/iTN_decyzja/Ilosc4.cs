@@ -350,6 +350,8 @@ namespace ZENRIVAN.iTN_decyzja
       // Handlers are attached before the modal ShowDialog call, so changes in the parent record
       // already refresh this form while it is open.
       RegisterUpdateHandlers();
+      Timer5.Start();
+      Timer6.Start();
       executionControl.ShowDialog(this);
     }
 
@@ -383,6 +385,8 @@ namespace ZENRIVAN.iTN_decyzja
 
       executionControl.IsActive = false;
       UnregisterUpdateHandlers();
+      Timer5.Stop();
+      Timer6.Stop();
       CloseForm();
     }
 
@@ -900,6 +904,8 @@ namespace ZENRIVAN.iTN_decyzja
         {
           components.Dispose();
         }
+        Timer5.Dispose();
+        Timer6.Dispose();
       }
       base.Dispose (disposing);
     }
