@@ -248,6 +248,8 @@ namespace ZENRIVAN.iTN_decyzja
 				TaskNie_1.Terminate();
 			}
 			executionControl.IsActive = false;
+			Timer5.Stop();
+			Timer6.Stop();
 			UnregisterUpdateHandlers();
 			CloseForm();
 		}
@@ -613,6 +615,7 @@ namespace ZENRIVAN.iTN_decyzja
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			this.Editparent_parent_P1 = new KMPRuntime.UI.TextEditor();
 			this.ButtonEmpty_Name = new KMPRuntime.UI.WideButton();
 			this.ButtonEmpty_Name_1 = new KMPRuntime.UI.WideButton();
@@ -680,14 +683,14 @@ namespace ZENRIVAN.iTN_decyzja
 			// 
 			// Timer5
 			// 
-			this.Timer5 = new System.Windows.Forms.Timer();
+			this.Timer5 = new System.Windows.Forms.Timer(this.components);
 			this.Timer5.Enabled = true;
 			this.Timer5.Interval = 500;
 			this.Timer5.Tick += new EventHandler(this.Timer5_Tick);
 			// 
 			// Timer6
 			// 
-			this.Timer6 = new System.Windows.Forms.Timer();
+			this.Timer6 = new System.Windows.Forms.Timer(this.components);
 			this.Timer6.Enabled = true;
 			this.Timer6.Interval = 500;
 			this.Timer6.Tick += new EventHandler(this.Timer6_Tick);
