@@ -451,17 +451,17 @@ namespace ZENRIVAN.iXcopyMove_PROC
                     {
                         // When there is no usable move, a move is carried out as a copy followed
                         // by a delete of the source mask.
-                        External.ExternalProgramCall(("copy " + (Strings.STrim(P_Skad_kartPlusmaska.Pelny_plik) + (" " + Strings.STrim(P_Dokad_kart.Pelny_plik)))), true);
+                        External.ExternalProgramCall(("copy \"" + (Strings.STrim(P_Skad_kartPlusmaska.Pelny_plik) + ("\" \"" + Strings.STrim(P_Dokad_kart.Pelny_plik) + "\""))), true);
                         if ((!v_Czy_PL_Windows_))
                         {
                             // del asks for confirmation before deleting a whole mask. The piped
                             // letter answers that prompt: "Y" on a non-Polish system.
-                            External.ExternalProgramCall(("echo Y | del " + Strings.STrim(P_Skad_kartPlusmaska.Pelny_plik)), true);
+                            External.ExternalProgramCall(("echo Y | del \"" + Strings.STrim(P_Skad_kartPlusmaska.Pelny_plik) + "\""), true);
                         }
                         if (v_Czy_PL_Windows_)
                         {
                             // The Polish prompt expects "T" in place of "Y".
-                            External.ExternalProgramCall(("echo T | del " + Strings.STrim(P_Skad_kartPlusmaska.Pelny_plik)), true);
+                            External.ExternalProgramCall(("echo T | del \"" + Strings.STrim(P_Skad_kartPlusmaska.Pelny_plik) + "\""), true);
                         }
                     }
                 }
