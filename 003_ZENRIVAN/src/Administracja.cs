@@ -355,7 +355,7 @@ namespace ZENRIVAN
             script.Add(new TestTextValueCheck("pica"));
             script.Add(TestKeyDown.BackSpace());
             script.Add(new TestKeyDown("@@V5"));
-            script.Add(TestKeyDown.Enter());
+            script.Add(TestKeyDown.Tab());
             script.Add(new TestTextValueCheck("elite"));
             script.Add(TestKeyDown.BackSpace());
             script.Add(new TestKeyDown("@@V6"));
