@@ -431,11 +431,11 @@ komunikat informacyjny */
             t.Add(new TestTextValueCheck("100"));
             t.Add(TestKeyDown.Enter());
             t.Add(new TestTextValueCheck("30112012"));
-            // Tab(3) moves straight to the "&Ok" button. The Tab after the check is expected to
-            // confirm it, and the script then expects the benefits register window.
+            // Tab(3) moves straight to the "&Ok" button. The Enter after the check confirms it,
+            // and the script then expects the benefits register window.
             t.Add(TestKeyDown.Tab(3));// przeskakuje do OK
             t.Add(new TestTextValueCheck("&Ok"));
-            t.Add(TestKeyDown.Tab());// klik OK
+            t.Add(TestKeyDown.Enter());// klik OK
             t.Add(new TestTitleCheck("Kartoteka świadczeń socjalnych"));
             t.Add(TestKeyDown.Esc());
             t.Add(new TestTitleCheck(titleWyborPracownika));
