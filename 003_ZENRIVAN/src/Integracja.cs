@@ -100,7 +100,7 @@ namespace ZENRIVAN
     t.Add(TestKeyDown.Enter()); // Parametry
     t.Add(new TestTitleCheck (fmParametryOgolne));
     t.Add(TestKeyDown.Tab(5)); // przeskok dalej pole grFKdoKorCzynsz
-    t.Add(new TestTextValueMemorize("GRUPA"));
+    t.Add(new TestTextValueMemorize("GRUPA_C"));
     // Clears the field before retyping the value memorized at the start of the script, so the
     // shared parameters are left as they were found.
     t.Add(TestKeyDown.BackSpace());
