@@ -233,7 +233,7 @@ namespace User_Group
                 {
                     DSUsers.DTUsersRow rwInfra = dset.DTUsers.NewDTUsersRow();
                     rwInfra.Login = "INFRA";
-                    rwInfra.Password = "CHANGE_ME";
+                    rwInfra.Password = LosoweHaslo();
                     rwInfra.Name = "INFRA - Administrator";
                     try
                     {
@@ -247,7 +247,7 @@ namespace User_Group
                 {
                     DSUsers.DTUsersRow rwInfra = dset.DTUsers.NewDTUsersRow();
                     rwInfra.Login = "Supervisor";
-                    rwInfra.Password = "";
+                    rwInfra.Password = LosoweHaslo();
                     rwInfra.Name = "Super Administrator";
                     try
                     {
@@ -384,6 +384,14 @@ namespace User_Group
         internal static bool CzySupervisor(string login)
         {
             return login.Equals("supervisor", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static string LosoweHaslo()
+        {
+            byte[] bytes = new byte[16];
+            using (var rng = new RNGCryptoServiceProvider())
+                rng.GetBytes(bytes);
+            return Convert.ToBase64String(bytes);
         }
 
         /// <summary>
