@@ -695,8 +695,9 @@ namespace ZENRIVAN.iKomunikatVerify_PROC {
             // 1-based here: the text before the '&' is positions 1 to index-1 and the rest starts
             // at index+1, taking up to 200 characters. Example: "Ala&ma" has '&' at 4, giving
             // "Ala" + LF + "ma". Each row handles only one separator, so the loop in Run repeats
-            // this until no '&' is left.
-            parent.Pytania_sep_ = KMPRuntime.Lang.Strings.SSubstring(parent.Pytania_sep_, 1, KMPRuntime.Lang.Strings.SIndexOf(parent.Pytania_sep_, "&") - 1) + KMPRuntime.Lang.Language.ToChar(10) + KMPRuntime.Lang.Strings.SSubstring(parent.Pytania_sep_, KMPRuntime.Lang.Strings.SIndexOf(parent.Pytania_sep_, "&") + 1, 200);
+            // this until no '&' is left; a text without any '&' stays as it is.
+            if (KMPRuntime.Lang.Strings.SIndexOf(parent.Pytania_sep_, "&") != 0)
+                parent.Pytania_sep_ = KMPRuntime.Lang.Strings.SSubstring(parent.Pytania_sep_, 1, KMPRuntime.Lang.Strings.SIndexOf(parent.Pytania_sep_, "&") - 1) + KMPRuntime.Lang.Language.ToChar(10) + KMPRuntime.Lang.Strings.SSubstring(parent.Pytania_sep_, KMPRuntime.Lang.Strings.SIndexOf(parent.Pytania_sep_, "&") + 1, 200);
         }
 
         /// <summary>

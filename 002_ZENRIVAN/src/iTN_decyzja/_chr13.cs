@@ -39,8 +39,9 @@ public class _chr13 {
     // Every Card Initialize
     private void RowInitialize() {
         // Keeps the text before the first "&", puts a carriage return (char 13) in its place, then
-        // appends the text after it, requested with a length of 200.
-        parent.Pytania_sep_ = Strings.SSubstring(parent.Pytania_sep_, 1, Strings.SIndexOf(parent.Pytania_sep_, @"&") - 1) + Language.ToChar(13) + Strings.SSubstring(parent.Pytania_sep_, Strings.SIndexOf(parent.Pytania_sep_, @"&") + 1, 200);
+        // appends the text after it, requested with a length of 200. A text without "&" stays as it is.
+        if (Strings.SIndexOf(parent.Pytania_sep_, @"&") != 0)
+            parent.Pytania_sep_ = Strings.SSubstring(parent.Pytania_sep_, 1, Strings.SIndexOf(parent.Pytania_sep_, @"&") - 1) + Language.ToChar(13) + Strings.SSubstring(parent.Pytania_sep_, Strings.SIndexOf(parent.Pytania_sep_, @"&") + 1, 200);
     }
 
 
