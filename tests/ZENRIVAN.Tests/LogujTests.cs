@@ -80,6 +80,17 @@ namespace ZENRIVAN.Tests
         }
 
         [Fact]
+        public void DataSetSavedBackGivesTheBuiltInAccountsNoKnownPassword()
+        {
+            UserData.ZapiszDoXML(Sample(), folder);
+            UserData.ZapiszDoXML(UserData.WczytajZXML(folder).ZapisDoTabelDataSeta("INFRA"), folder);
+
+            UserData data = UserData.WczytajZXML(folder);
+            Assert.Equal(new[] { "jan", "ewa", "INFRA", "Supervisor" }, data.Users.Select(u => u.Login));
+            Assert.DoesNotContain(data.Users, u => u.Password == "" || u.Password == "CHANGE_ME");
+        }
+
+        [Fact]
         public void AllRightsListed()
         {
             var ds = new DSUsers();
