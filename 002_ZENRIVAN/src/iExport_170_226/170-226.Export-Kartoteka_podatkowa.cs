@@ -324,6 +324,7 @@ namespace ZENRIVAN.iExport_170_226
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -346,6 +346,7 @@ namespace ZENRIVAN.iExport_170_226
                     {
                         Flow = PerformGUI, FormInitMethod = InitializeForm, TerminateMethod = Terminate
                     };
+            executionControl.FinalizeRecord = true;
             // Handlers are attached before the dialog opens so that field changes update the
             // record count.
             RegisterUpdateHandlers();

@@ -327,6 +327,7 @@ namespace ZENRIVAN.iExport_170_226
       // The execution control must exist before ShowDialog, since the flow, init and terminate
       // callbacks are taken from it.
       this.executionControl = new ExecutionControl('Q', true, true, true, true);
+      this.executionControl.FinalizeRecord = true;
       this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
       this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
       this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

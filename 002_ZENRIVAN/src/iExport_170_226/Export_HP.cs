@@ -358,6 +358,7 @@ namespace ZENRIVAN.iExport_170_226
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
 
             //The actual processing control channel -Called from ApplicationEvents  (Redefinable)
             this.executionControl.Flow = new GUIFlowControl(PerformGUI);

@@ -700,6 +700,7 @@ namespace ZENRIVAN.iExport_170_226
         public virtual void Run()
         {
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = this.InitializeForm;
             this.executionControl.TerminateMethod = this.Terminate;

@@ -341,6 +341,7 @@ namespace ZENRIVAN.iExport_170_226
 			// executionControl exists only from this point on. TaskFinalize, Terminate,
 			// BindControls callers and the key handlers use it, so they must not run before Run.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

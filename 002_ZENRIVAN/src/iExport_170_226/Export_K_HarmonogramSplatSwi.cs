@@ -377,6 +377,7 @@ namespace ZENRIVAN.iExport_170_226 {
     /// </summary>
     public virtual void Run() {
       executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

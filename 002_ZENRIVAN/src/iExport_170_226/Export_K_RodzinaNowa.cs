@@ -262,6 +262,7 @@ namespace ZENRIVAN.iExport_170_226
             // shown. BindControls and most methods dereference it, and BindControls is the only
             // one that checks it for null.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

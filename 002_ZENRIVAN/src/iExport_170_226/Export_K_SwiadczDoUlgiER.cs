@@ -424,6 +424,7 @@ namespace ZENRIVAN.iExport_170_226
         {
             executionControl = new ExecutionControl(
                 'Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(
                 PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(

@@ -475,6 +475,7 @@ namespace ZENRIVAN.iExport_170_226
 			// This must be created first, because BindControls, TaskFinalize, Terminate and the
 			// key handling all read executionControl.
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl( PerformGUI );
 			
 			// Both callbacks are set before ShowDialog so the dialog can run InitializeForm and

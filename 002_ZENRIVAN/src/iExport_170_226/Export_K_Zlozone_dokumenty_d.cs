@@ -251,6 +251,7 @@ public class Export_K_Zlozone_dokumenty_d : System.Windows.Forms.Form
     {
         //Initialize API parameters
         executionControl = new ExecutionControl('Q', true, true, true, true);
+        executionControl.FinalizeRecord = true;
         //Customize parameters
         executionControl.Flow = PerformGUI;
         // InitializeForm runs the whole export loop. The output engine below is created before

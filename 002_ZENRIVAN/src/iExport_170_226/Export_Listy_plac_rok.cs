@@ -180,6 +180,7 @@ KMPRuntime.Lang.Language.Str(this.tableListy_plac_rok.Operator.Operator,"UUUUUUU
         }
         public virtual void Run() {
             this.executionControl=new KMPRuntime.Flow.ExecutionControl('Q',true,true,true,true);
+            this.executionControl.FinalizeRecord=true;
             this.executionControl.Flow=new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod=new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod=new ExecutionControl.NonparametricMethod(this.Terminate);

@@ -265,6 +265,7 @@ namespace ZENRIVAN.iExport_170_226
 			// executionControl exists only from here on. The constructors do not create it, so Run
 			// must come before any method that uses it.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

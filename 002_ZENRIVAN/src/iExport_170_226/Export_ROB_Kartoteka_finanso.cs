@@ -292,6 +292,7 @@ namespace ZENRIVAN.iExport_170_226 {
 			// A new execution control is built on each Run. Its flow, form-init and terminate
 			// callbacks are wired before ShowDialog so the runtime can call them.
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = this.PerformGUI;
 			this.executionControl.FormInitMethod = this.InitializeForm;
 			this.executionControl.TerminateMethod = this.Terminate;

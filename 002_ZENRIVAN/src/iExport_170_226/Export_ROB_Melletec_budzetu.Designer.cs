@@ -117,6 +117,7 @@ namespace ZENRIVAN.iExport_170_226
 		public virtual void Run()
 		{
             executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

@@ -298,6 +298,7 @@ namespace ZENRIVAN.iExport_170_226
 		{
 			// Create the execution control and run the report through it.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			// The execution control runs InitializeForm when the window opens and calls Terminate
 			// when it ends.
 			executionControl.Flow = new GUIFlowControl(PerformGUI);

@@ -328,6 +328,7 @@ namespace ZENRIVAN.iExport_170_226 {
 			// executionControl exists only after Run. OnClosed, Terminate and the key handlers use
 			// it without a null check; only BindControls tests for null.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

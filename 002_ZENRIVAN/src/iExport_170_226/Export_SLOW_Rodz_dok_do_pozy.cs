@@ -154,6 +154,7 @@ namespace ZENRIVAN.iExport_170_226 {
         /// </summary>
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = this.PerformGUI;
             executionControl.FormInitMethod = this.InitializeForm;
             executionControl.TerminateMethod = this.Terminate;

@@ -210,6 +210,7 @@ namespace ZENRIVAN.iExport_170_226
 	public virtual void Run()
 	{
 		this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+		this.executionControl.FinalizeRecord = true;
 		this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 		this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
 		this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);

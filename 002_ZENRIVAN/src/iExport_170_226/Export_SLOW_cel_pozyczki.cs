@@ -166,6 +166,7 @@ public class Export_SLOW_cel_pozyczki : System.Windows.Forms.Form
 
   public virtual void Run ( ) {
     executionControl = new KMPRuntime.Flow.ExecutionControl ( 'Q' , true , true , true , true ) ;
+    executionControl . FinalizeRecord = true ;
     executionControl . Flow = PerformGUI ;
     executionControl . FormInitMethod = InitializeForm ;
     executionControl . TerminateMethod = Terminate ;

@@ -163,6 +163,7 @@ namespace ZENRIVAN.iExport_170_226 {
 		public virtual void Run()
 		{
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			// Run needs a form built with a parent: the export path comes from parent.P_Sciezka,
 			// trimmed. ShowDialog blocks until the window closes, and InitializeForm, set here as

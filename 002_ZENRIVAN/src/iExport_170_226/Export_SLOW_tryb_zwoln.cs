@@ -207,6 +207,7 @@ namespace ZENRIVAN.iExport_170_226
 			// executionControl must exist before the update handlers are registered and before the
 			// form is shown, since the handlers and key processing read it.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;

@@ -316,6 +316,7 @@ namespace ZENRIVAN.iExport_170_226 {
 
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

@@ -373,6 +373,7 @@ namespace ZENRIVAN.iExport_170_226
          // The execution control is created before the update handlers are registered.
          // BindControls returns early while it is null.
          executionControl = new ExecutionControl('Q', true, true, true, true);
+         executionControl.FinalizeRecord = true;
          executionControl.Flow = PerformGUI;
          executionControl.FormInitMethod = InitializeForm;
          executionControl.TerminateMethod = Terminate;

@@ -212,6 +212,7 @@ namespace ZENRIVAN.iExport_170_226
 	 public virtual void Run()
 	 {
 	  executionControl=new ExecutionControl('Q',true,true,true,true);
+	  executionControl.FinalizeRecord=true;
 	  executionControl.Flow=new GUIFlowControl(PerformGUI);
 	  executionControl.FormInitMethod=new ExecutionControl.NonparametricMethod(this.InitializeForm);
       executionControl.TerminateMethod=new ExecutionControl.NonparametricMethod(this.Terminate);

@@ -284,6 +284,7 @@ namespace ZENRIVAN.iExport_170_226
             // executionControl is created only here. Every handler that reads it assumes Run has
             // already been called.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             // InitializeForm, registered here, is the method that runs the record loop and
             // finishes the export.

@@ -286,6 +286,7 @@ namespace ZENRIVAN.iExport_170_226
 			// The execution control has to exist before the handlers and the output engine are
 			// created. BindControls and the key handling both read it.
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -323,6 +323,7 @@ namespace ZENRIVAN.iExport_170_226
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

@@ -240,6 +240,7 @@ namespace ZENRIVAN.iExport_170_226
             // The control is created before the handlers are registered. BindControls ignores
             // events while executionControl is null.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

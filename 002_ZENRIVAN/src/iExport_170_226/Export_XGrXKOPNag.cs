@@ -161,6 +161,7 @@ namespace ZENRIVAN.iExport_170_226 {
         
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -206,6 +206,7 @@ namespace ZENRIVAN.iExport_1_76
             // Most methods here dereference executionControl, and it exists only after Run.
             // BindControls checks it for null because field events can fire earlier.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

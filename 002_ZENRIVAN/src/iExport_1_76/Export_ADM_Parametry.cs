@@ -488,6 +488,7 @@ public virtual void Run()
 {
 	executionControl = new KMPRuntime.Flow.ExecutionControl( 'Q', true,
 			 true, true, true);
+	this .executionControl .FinalizeRecord = true;
 	executionControl.Flow = new GUIFlowControl ( PerformGUI);
 	executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod ( InitializeForm);
 	executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod ( Terminate);

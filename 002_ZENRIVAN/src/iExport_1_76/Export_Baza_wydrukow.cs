@@ -223,6 +223,7 @@ private void InitDatabase()
 public virtual void Run()
 {
   executionControl = new ExecutionControl('Q',true,true,true,true);
+  executionControl.FinalizeRecord = true;
   executionControl.Flow = PerformGUI;
   executionControl.FormInitMethod = InitializeForm;
   executionControl.TerminateMethod = Terminate;

@@ -311,6 +311,7 @@ namespace ZENRIVAN.iExport_1_76
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl( 'Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			#if (WINFRM_CLIENT)
 			executionControl.Flow = new GUIFlowControl( PerformGUI );
 			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);

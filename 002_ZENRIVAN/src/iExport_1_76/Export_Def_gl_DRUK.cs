@@ -242,6 +242,7 @@ namespace ZENRIVAN.iExport_1_76 {
 			// ShowDialog further down blocks. InitializeForm, given here as the form-init method,
 			// then does the export run.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = 
 				new ExecutionControl.NonparametricMethod(InitializeForm);

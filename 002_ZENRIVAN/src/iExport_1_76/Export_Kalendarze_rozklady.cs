@@ -117,6 +117,7 @@ public class Export_Kalendarze_rozklady : Form {
 
 	public virtual void Run() {
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

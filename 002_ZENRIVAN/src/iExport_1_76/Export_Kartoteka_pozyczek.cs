@@ -396,6 +396,7 @@ namespace ZENRIVAN.iExport_1_76
 
             // @formatter:on
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

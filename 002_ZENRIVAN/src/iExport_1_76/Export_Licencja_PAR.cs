@@ -541,6 +541,7 @@ KMPRuntime.Lang.Language.Str(this.tableLicencja_PAR.Alpha_64, "XXXXXXXXXXXXXXXXX
 
     public virtual void Run() {
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -136,6 +136,7 @@ namespace ZENRIVAN.iExport_1_76
         public virtual void Run()
         {
             this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
             this.executionControl.FormInitMethod = InitializeForm;
             this.executionControl.TerminateMethod = Terminate;

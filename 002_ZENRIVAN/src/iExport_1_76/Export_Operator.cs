@@ -285,6 +285,7 @@ namespace ZENRIVAN.iExport_1_76 {
     true, // RejestrujSIP
     true  // RejestrujKB
    );
+   executionControl.FinalizeRecord = true;
 
    // Rejestruj zdarzenia wykonawcze.
    executionControl.Flow  = new GUIFlowControl(PerformGUI);

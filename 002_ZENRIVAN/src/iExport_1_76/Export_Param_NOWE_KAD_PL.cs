@@ -184,6 +184,7 @@ namespace ZENRIVAN.iExport_1_76 {
 
     public virtual void Run() {
       executionControl = new ExecutionControl( 'Q', true, true, true, true );
+      executionControl.FinalizeRecord = true;
 
       executionControl.Flow = new GUIFlowControl( this.PerformGUI );
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( this.InitializeForm );

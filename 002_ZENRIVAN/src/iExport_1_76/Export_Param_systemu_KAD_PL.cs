@@ -335,6 +335,7 @@ namespace ZENRIVAN.iExport_1_76 {
     /// </summary>
     public virtual void Run() {
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -255,6 +255,7 @@ namespace ZENRIVAN.iExport_1_76
 			// This must exist before the handlers are registered below, since BindControls reads
 			// it. BindControls also returns early while it is null.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -392,6 +392,7 @@ namespace ZENRIVAN.iExport_1_76
             // Flow, form-init and terminate callbacks are attached before the dialog is shown,
             // since ShowDialog drives the form through them.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

@@ -194,6 +194,7 @@ public NumberEditor EditEmpty_Name;
     // Run must come before the form is closed or receives keys, because OnClosed and the key
     // handlers use executionControl without checking it.
     this.executionControl = new ExecutionControl('Q', true, true, true, true);
+    this.executionControl.FinalizeRecord = true;
     
     this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
     this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);

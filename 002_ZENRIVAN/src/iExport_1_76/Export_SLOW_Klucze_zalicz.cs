@@ -153,6 +153,7 @@ namespace ZENRIVAN.iExport_1_76
             // The export loop runs from InitializeForm, which is registered below as the form init
             // method, so ShowDialog does the whole export and returns only after the form closes.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord     = true;
             executionControl.Flow			         = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod          = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod         = new ExecutionControl.NonparametricMethod(Terminate);

@@ -316,6 +316,7 @@ namespace ZENRIVAN.iExport_1_76
 			// executionControl exists only from Run onward; TaskFinalize, Terminate and the key
 			// handlers all assume Run has been called.
 			this.executionControl = new ExecutionControl( 'Q', true, true, true, true );
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod( this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod( this.Terminate);

@@ -135,6 +135,7 @@ namespace ZENRIVAN.iExport_1_76
     {
 
       executionControl = new ExecutionControl('Q', true, true, true, true); // Copy/New/Update/Delete/Query
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = (PerformGUI);
       executionControl.FormInitMethod = (ExecutionControl.NonparametricMethod) InitializeForm;
       executionControl.TerminateMethod = (Terminate);

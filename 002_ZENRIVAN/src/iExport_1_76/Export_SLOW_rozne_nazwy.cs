@@ -204,6 +204,7 @@ namespace ZENRIVAN.iExport_1_76
             // executionControl must exist before anything else in the form uses it. ShowDialog
             // below blocks until the export has finished.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow           = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

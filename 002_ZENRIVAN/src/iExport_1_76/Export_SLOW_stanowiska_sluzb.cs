@@ -165,6 +165,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			// Define and initialize execution control variables.
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			// Set form flow control method. Can be omitted.
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			// Set form full initialization procedure.

@@ -229,6 +229,7 @@ namespace ZENRIVAN.iExport_1_76
 		public virtual void Run()
 		{
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			// InitializeForm is registered here and performs the whole export loop.
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);

@@ -312,6 +312,7 @@ public class Export_SLOW_urzedy_skarbowe : Form
 	public virtual void Run()
 	{
 		executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 
 		executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);

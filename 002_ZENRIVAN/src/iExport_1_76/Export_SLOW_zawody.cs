@@ -153,6 +153,7 @@ namespace ZENRIVAN.iExport_1_76
 		public virtual void Run()
 		{
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

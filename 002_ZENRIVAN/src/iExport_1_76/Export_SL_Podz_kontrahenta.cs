@@ -94,6 +94,7 @@ public class Export_SL_Podz_kontrahenta: System.Windows.Forms.Form {
 		// Callbacks are attached before ShowDialog so the flow, form init and terminate hooks are
 		// already in place when the dialog runs.
 		this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 		this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
 		this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);

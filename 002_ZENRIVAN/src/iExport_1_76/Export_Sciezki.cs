@@ -513,6 +513,7 @@ namespace ZENRIVAN.iExport_1_76 {
 
             /* declare and initialize flow control */
             executionControl	= new ExecutionControl( 'Q', true , true, true, true) ;
+            executionControl.FinalizeRecord	=	true ;
             // The flow, init and terminate hooks are all set before ShowDialog, which receives
             // this configured control.
             executionControl.Flow	= new GUIFlowControl( this.PerformGUI );

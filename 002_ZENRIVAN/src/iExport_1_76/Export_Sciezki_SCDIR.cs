@@ -448,6 +448,7 @@ namespace ZENRIVAN.iExport_1_76
             // A fresh execution control is built for every Run. All later checks on
             // executionControl depend on this having happened first.
             this.executionControl = new ExecutionControl('Q', true, true, true, true);
+            this.executionControl.FinalizeRecord = true;
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -216,6 +216,7 @@ public class Export_Ster_DRUK: System.Windows.Forms.Form {
 	/// </summary>
 	public virtual void Run() {
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = new GUIFlowControl(PerformGUI);
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

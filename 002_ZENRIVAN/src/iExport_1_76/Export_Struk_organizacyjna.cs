@@ -226,6 +226,7 @@ namespace ZENRIVAN.iExport_1_76 {
 					true, // can create
 					true, // can delete
 					true); // can print
+			executionControl.FinalizeRecord = true;
 
 			this.executionControl.Flow = new GUIFlowControl(
 					this.PerformGUI);

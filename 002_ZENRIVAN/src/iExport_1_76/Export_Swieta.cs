@@ -127,6 +127,7 @@ public class Export_Swieta : System.Windows.Forms.Form
     public virtual void Run()
     {
         executionControl = new ExecutionControl('Q', true, true, true, true);
+        executionControl.FinalizeRecord = true;
         executionControl.Flow = PerformGUI;
         executionControl.FormInitMethod = InitializeForm;
         executionControl.TerminateMethod = Terminate;

@@ -181,6 +181,7 @@ namespace ZENRIVAN.iExport_1_76
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);

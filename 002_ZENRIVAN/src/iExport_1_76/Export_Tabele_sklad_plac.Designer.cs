@@ -118,6 +118,7 @@ namespace ZENRIVAN.iExport_1_76
 
 		public virtual void Run()
 		{ executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 			// Set method pointers
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);

@@ -180,6 +180,7 @@ namespace ZENRIVAN.iExport_1_76
                 true,
                 true,
                 true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = this.InitializeForm;
             executionControl.TerminateMethod = this.Terminate;
