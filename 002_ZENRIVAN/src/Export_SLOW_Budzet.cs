@@ -344,6 +344,7 @@ Language.Str(this.tableSLOW_Budzet.DataCzas,"DD/MM/YYYY") }, new object[] {  });
 				// The execution control is created before the update handlers are attached. Until
 				// then BindControls returns at its null check.
 				this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+				this.executionControl.FinalizeRecord = true;
 				this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 				this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 				this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);

@@ -32,6 +32,7 @@ namespace ZENRIVAN.iExport_1_76
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
