@@ -75,5 +75,27 @@ namespace ZENRIVAN.Tests
 
             Assert.Equal(new[] { "Kowalski  |   12,50", "Nowak     |        " }, read);
         }
+
+        /// <summary>
+        /// Export nr 46 (słownik komórek organizacyjnych), run by the export dispatcher as iExport_1 runs it: an
+        /// empty dictionary gives an empty file, not a line of blanks; two units give their two lines, the last too.
+        /// </summary>
+        [Fact]
+        public void ExportWritesEveryRowOnceAndNoLineForAnEmptyTable()
+        {
+            var unit = new Model.TableSLKORG();
+            Data.Renew("KPDIR", "slkorg", unit.CreateTable);
+            Gui.Run(60, () => iExport_1_76.iExport_1_76.Provide(null).Run(46, file), engine => { });
+            Assert.Equal(0, new FileInfo(file).Length);
+
+            unit.KOD = "A1";
+            unit.NAZWA = "Kadry";
+            unit.Insert();
+            unit.KOD = "B2";
+            unit.NAZWA = "Płace";
+            unit.Insert();
+            Gui.Run(60, () => iExport_1_76.iExport_1_76.Provide(null).Run(46, file), engine => { });
+            Assert.Equal(new[] { "A1      KADRY".PadRight(48), "B2      PŁACE".PadRight(48) }, File.ReadAllLines(file));
+        }
     }
 }
