@@ -39,7 +39,7 @@ namespace ZENRIVAN.iImport_251_286 {
 			base.TextField(0,0,10,1,(String)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(11,0,4,1,(String)((Object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
 			base.TextField(16,0,10,1,(String)((Object[])record.Data)[2],TextOutputForm.HorizontalAlign.Right);
-			base.TextField(27,0,10,1,(String)((Object[])record.Data)[3],TextOutputForm.HorizontalAlign.Right);
+			base.TextField(27,0,7,1,Strings.RightSubstring((String)((Object[])record.Data)[3],7),TextOutputForm.HorizontalAlign.Right);
 			base.TextField(35,0,15,1,(String)((Object[])record.Data)[4]);
 			base.TextField(51,0,7,1,(String)((Object[])record.Data)[5]);
 			base.TextField(59,0,50,1,(String)((Object[])record.Data)[6]);
@@ -109,7 +109,7 @@ namespace ZENRIVAN.iImport_251_286 {
 			parent.tableK_DyspozycjaPotrPM.LpZapisu_String = base.TextRead(0,0,10,1);
 			parent.tableK_DyspozycjaPotrPM.Rok_String = base.TextRead(11,0,4,1);
 			parent.tableK_DyspozycjaPotrPM.NrDyspozycji_String = base.TextRead(16,0,10,1);
-			parent.tableK_DyspozycjaPotrPM.NrEwid_String = base.TextRead(27,0,10,1);
+			parent.tableK_DyspozycjaPotrPM.NrEwid_String = base.TextRead(27,0,7,1);
 			// Other fields are converted by Language.ValStr using the format the row declares for
 			// that column. Changing a column's format therefore changes how its imported text is
 			// interpreted.
