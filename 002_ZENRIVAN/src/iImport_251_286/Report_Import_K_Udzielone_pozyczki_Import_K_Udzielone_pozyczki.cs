@@ -61,7 +61,7 @@ namespace ZENRIVAN.iImport_251_286
           // date fields use the default alignment.
           TextField(0,0,10,1,(System.String) ((System.Object[]) record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           TextField(11,0,4,1,(System.String) ((System.Object[]) record.Data)[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-          TextField(16,0,10,1,(System.String) ((System.Object[]) record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+          TextField(16,0,7,1,Strings.RightSubstring((System.String) ((System.Object[]) record.Data)[2],7),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
           // Fields are usually separated by one blank column. For example, the 10-wide field at
           // column 0 ends at 9, and the next one starts at 11.
           TextField(24,0,15,1,(System.String) ((System.Object[]) record.Data)[3]);
@@ -145,7 +145,7 @@ namespace ZENRIVAN.iImport_251_286
           parent.tableK_Udzielone_pozyczki.Rok_String=TextRead(11,0,4,1);
           // The evidence number is stored through the nested NrEwid.Konto_anal__String property
           // rather than as a flat field on the record.
-          parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal__String=TextRead(16,0,10,1);
+          parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal__String=TextRead(16,0,7,1);
           // ValStr applies FormatNrWniosku to the raw slice before assignment. Its result is cast
           // to string, so it must return a string or null for this cast to succeed.
           parent.tableK_Udzielone_pozyczki.NrWniosku=(System.String) KMPRuntime.Lang.Language.ValStr(TextRead(24,0,15,1),parent.tableK_Udzielone_pozyczki.FormatNrWniosku);
