@@ -42,7 +42,7 @@ namespace ZENRIVAN.iImport_251_286
          // and is one row high. The start and width here must match the TextRead call for the same
          // field in Read, or an exported line will not import back into the same field.
          TextField(   0,   0,   4,   1,((string)((object[])record.Data)[0]), HorizontalAlign.Center);
-         TextField(   5,   0,  10,   1,((string)((object[])record.Data)[1]), HorizontalAlign.Center);
+         TextField(   5,   0,  7,   1,Strings.RightSubstring(((string)((object[])record.Data)[1]), 7), HorizontalAlign.Center);
          // Name field, columns 13 to 72, with the one-character field after it at 74.
          TextField(  13,   0,  60,   1,((string)((object[])record.Data)[2]));
          TextField(  74,   0,   1,   1,((string)((object[])record.Data)[3]));
@@ -103,7 +103,7 @@ namespace ZENRIVAN.iImport_251_286
          // properties go through Language.ValStr with that column's Format property from the
          // table.
          parent.tableTAB_OsobyUprawnione.Rok_String  = TextRead(   0,   0, 4   , 1);
-         parent.tableTAB_OsobyUprawnione.NrEwid_String  = TextRead(   5,   0, 10   , 1);
+         parent.tableTAB_OsobyUprawnione.NrEwid_String  = TextRead(   5,   0, 7   , 1);
          parent.tableTAB_OsobyUprawnione.Nazwisko_Imie  = Language.ValStr( TextRead(  13,   0,  60,   1), parent.tableTAB_OsobyUprawnione.FormatNazwisko_Imie);
          parent.tableTAB_OsobyUprawnione.EmerytRencista  = Language.ValStr( TextRead(  74,   0,   1,   1), parent.tableTAB_OsobyUprawnione.FormatEmerytRencista);
          parent.tableTAB_OsobyUprawnione.Kategoria_String  = TextRead(  76,   0, 10   , 1);
