@@ -56,7 +56,7 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(11,0,10,1) field nrewid - replaced by text
 
-			base.TextField(11,0,10,1,(string)(((object[])record.Data)[1]),HorizontalAlign.Right);
+			base.TextField(11,0,7,1,Strings.RightSubstring((string)(((object[])record.Data)[1]),7),HorizontalAlign.Right);
 
 //			(19,0,10,1) field lpczr - replaced by text
 
@@ -168,7 +168,7 @@ namespace ZENRIVAN.iExport_251_286
 
 //			(657,0,10,1) field nrkthpodmswiadczacy - replaced by text
 
-			base.TextField(657,0,10,1,(string)(((object[])record.Data)[29]),HorizontalAlign.Right);
+			base.TextField(657,0,7,1,Strings.RightSubstring((string)(((object[])record.Data)[29]),7),HorizontalAlign.Right);
 
 //			(665,0,30,1) field nazwapodmswiadczacy - replaced by text
 
@@ -395,7 +395,7 @@ namespace ZENRIVAN.iExport_251_286
 			// below.
 			parent.tableHIST_UdzieloneSwiadczenia.LpZapisu_String = base.TextRead(0,0,10,1);
 
-			parent.tableHIST_UdzieloneSwiadczenia.NrEwid_String = base.TextRead(11,0,10,1);
+			parent.tableHIST_UdzieloneSwiadczenia.NrEwid_String = base.TextRead(11,0,7,1);
 
 			parent.tableHIST_UdzieloneSwiadczenia.LpCZR_String = base.TextRead(19,0,10,1);
 
@@ -461,9 +461,9 @@ namespace ZENRIVAN.iExport_251_286
 
 			parent.tableHIST_UdzieloneSwiadczenia.GrAnal = Language.ValStr(base.TextRead(655,0,1,1), parent.tableHIST_UdzieloneSwiadczenia.FormatGrAnal);
 
-			// NrKthPodmSwiadczacy is read raw from ten columns starting at 657, while the name
+			// NrKthPodmSwiadczacy is read raw from seven columns starting at 657, while the name
 			// beside it at 665 goes through ValStr.
-			parent.tableHIST_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = base.TextRead(657,0,10,1);
+			parent.tableHIST_UdzieloneSwiadczenia.NrKthPodmSwiadczacy_String = base.TextRead(657,0,7,1);
 
 			parent.tableHIST_UdzieloneSwiadczenia.NazwaPodmSwiadczacy = Language.ValStr(base.TextRead(665,0,30,1), parent.tableHIST_UdzieloneSwiadczenia.FormatNazwaPodmSwiadczacy);
 
