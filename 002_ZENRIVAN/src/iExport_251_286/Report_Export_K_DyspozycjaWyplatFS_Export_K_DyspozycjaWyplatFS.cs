@@ -48,7 +48,7 @@ namespace ZENRIVAN.iExport_251_286
 			// Fields given no alignment are written with the TextOutputForm default. The fields
 			// marked Right here are the ones Read stores raw into a _String property.
 			TextField(27, 0, 2, 1, (System.String)((System.Object[])record.Data)[3]);
-			TextField(30, 0, 10, 1, (System.String)((System.Object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(30, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((System.String)((System.Object[])record.Data)[4], 7), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(38, 0, 15, 1, (System.String)((System.Object[])record.Data)[5]);
 			TextField(54, 0, 7, 1, (System.String)((System.Object[])record.Data)[6]);
 			TextField(62, 0, 7, 1, (System.String)((System.Object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
@@ -126,7 +126,7 @@ namespace ZENRIVAN.iExport_251_286
 			// The two-column group code is read at column 27, right after the 10-wide field ending
 			// at column 25 and its separator.
 			parent.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa = KMPRuntime.Lang.Language.ValStr(TextRead(27, 0, 2, 1), parent.tableK_DyspozycjaWyplatFS.FormatZrodloDanychGrupa);
-			parent.tableK_DyspozycjaWyplatFS.NrEwid_String = TextRead(30, 0, 10, 1);
+			parent.tableK_DyspozycjaWyplatFS.NrEwid_String = TextRead(30, 0, 7, 1);
 			parent.tableK_DyspozycjaWyplatFS.NrWniosku = KMPRuntime.Lang.Language.ValStr(TextRead(38, 0, 15, 1), parent.tableK_DyspozycjaWyplatFS.FormatNrWniosku);
 			parent.tableK_DyspozycjaWyplatFS.KodSwiadczenia = KMPRuntime.Lang.Language.ValStr(TextRead(54, 0, 7, 1), parent.tableK_DyspozycjaWyplatFS.FormatKodSwiadczenia);
 			parent.tableK_DyspozycjaWyplatFS.ZD1_ProcPodatku_String = TextRead(62, 0, 7, 1);
