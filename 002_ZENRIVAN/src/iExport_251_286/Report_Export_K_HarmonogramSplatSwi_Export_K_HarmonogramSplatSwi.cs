@@ -54,8 +54,8 @@ namespace ZENRIVAN.iExport_251_286 {
             // least 54 elements, indexes 0 to 53. Every element is cast to string, so any other
             // type throws InvalidCastException.
             this.TextField(0, 0, 10, 1, ((string)(((object[])(record.Data))[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            this.TextField(11, 0, 10, 1, ((string)(((object[])(record.Data))[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            // The start of 19 falls inside the 11..20 span of the column above, and Read uses the
+            this.TextField(11, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring(((string)(((object[])(record.Data))[1])), 7), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            // The column above spans 11..17, so 19 leaves one blank column, and Read uses the
             // same positions. Any change to either column must keep both methods in step.
             this.TextField(19, 0, 15, 1, ((string)(((object[])(record.Data))[2])));
             this.TextField(35, 0, 2, 1, ((string)(((object[])(record.Data))[3])));
@@ -131,7 +131,7 @@ namespace ZENRIVAN.iExport_251_286 {
             // others are converted by ValStr with the format the table holds for that column, so
             // the table's formats must accept the text Generate wrote.
             this.parent.tableK_HarmonogramSplatSwiadczen.LpZapisu_String = this.TextRead(0, 0, 10, 1);
-            this.parent.tableK_HarmonogramSplatSwiadczen.NrEwid_String = this.TextRead(11, 0, 10, 1);
+            this.parent.tableK_HarmonogramSplatSwiadczen.NrEwid_String = this.TextRead(11, 0, 7, 1);
             // The start and width must stay equal to those in the Generate call for index 2.
             this.parent.tableK_HarmonogramSplatSwiadczen.NrWniosku = KMPRuntime.Lang.Language.ValStr(this.TextRead(19, 0, 15, 1), this.parent.tableK_HarmonogramSplatSwiadczen.FormatNrWniosku);
             this.parent.tableK_HarmonogramSplatSwiadczen.RodzajZobowiazania = KMPRuntime.Lang.Language.ValStr(this.TextRead(35, 0, 2, 1), this.parent.tableK_HarmonogramSplatSwiadczen.FormatRodzajZobowiazania);
