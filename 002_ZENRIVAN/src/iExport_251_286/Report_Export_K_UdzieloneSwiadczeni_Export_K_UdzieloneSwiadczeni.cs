@@ -48,7 +48,7 @@ namespace ZENRIVAN.iExport_251_286
                       // percentages); fields without an align argument use the form's default
                       // alignment.
                       TextField(0,0,10,1,(string)((object[])record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-                      TextField(11,0,10,1,(string)((object[])record.Data)[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+                      TextField(11,0,7,1,KMPRuntime.Lang.Strings.RightSubstring((string)((object[])record.Data)[1],7),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
                       TextField(19,0,10,1,(string)((object[])record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
                       TextField(30,0,15,1,(string)((object[])record.Data)[3]);
                       TextField(46,0,10,1,(string)((object[])record.Data)[4]);
@@ -81,7 +81,7 @@ namespace ZENRIVAN.iExport_251_286
                       TextField(637,0,6,1,(string)((object[])record.Data)[26],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
                       TextField(644,0,10,1,(string)((object[])record.Data)[27]);
                       TextField(655,0,1,1,(string)((object[])record.Data)[28]);
-                      TextField(657,0,7,1,(string)((object[])record.Data)[29],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+                      TextField(657,0,7,1,KMPRuntime.Lang.Strings.RightSubstring((string)((object[])record.Data)[29],7),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
                       TextField(665,0,30,1,(string)((object[])record.Data)[30]);
                       TextField(696,0,10,1,(string)((object[])record.Data)[31]);
                       TextField(707,0,10,1,(string)((object[])record.Data)[32]);
@@ -153,7 +153,7 @@ namespace ZENRIVAN.iExport_251_286
              // Reads the same 0, 10 slot that Generate writes from index 0. Every TextRead below
              // mirrors the TextField with the same column and width.
              parent.tableK_UdzieloneSwiadczenia.LpZapisu_String = TextRead(0,0,10,1);
-             parent.tableK_UdzieloneSwiadczenia.NrEwid_String = TextRead(11,0,10,1);
+             parent.tableK_UdzieloneSwiadczenia.NrEwid_String = TextRead(11,0,7,1);
              parent.tableK_UdzieloneSwiadczenia.LpCZR_String = TextRead(19,0,10,1);
              // Non-_String fields are parsed with the matching Format* property of the table, so
              // the text read must fit that format.
