@@ -330,9 +330,9 @@ namespace ZENRIVAN.iExport_251_286
 
       this.TextField(30, 0, 10, 1, (string)((Object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
-      // This field is written from column 41 with width 10, and the next field starts at column
+      // This field is written from column 41 with width 7, and the next field starts at column
       // 49.
-      this.TextField(41, 0, 10, 1, (string)((Object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      this.TextField(41, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((string)((Object[])record.Data)[5], 7), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 
       this.TextField(49, 0, 15, 1, (string)((Object[])record.Data)[6]);
 
@@ -404,7 +404,7 @@ namespace ZENRIVAN.iExport_251_286
       parent.tableK_LinkDysp_Wyplum.D_LpZapisu_String = (string)TextRead(14, 0, 10, 1);
       parent.tableK_LinkDysp_Wyplum.D_Rok_String = (string)TextRead(25, 0, 4, 1);
       parent.tableK_LinkDysp_Wyplum.D_NrDyspozycji_String = (string)TextRead(30, 0, 10, 1);
-      parent.tableK_LinkDysp_Wyplum.DW_NrEwidencyjny.Konto_anal__String = (string)TextRead(41, 0, 10, 1);
+      parent.tableK_LinkDysp_Wyplum.DW_NrEwidencyjny.Konto_anal__String = (string)TextRead(41, 0, 7, 1);
       parent.tableK_LinkDysp_Wyplum.D_NrUmowy_Wniosku = (string)Language.ValStr(TextRead(49, 0, 15, 1), parent.tableK_LinkDysp_Wyplum.FormatD_NrUmowy_Wniosku);
       parent.tableK_LinkDysp_Wyplum.D_Kod_Cel = (string)Language.ValStr(TextRead(65, 0, 7, 1), parent.tableK_LinkDysp_Wyplum.FormatD_Kod_Cel);
       parent.tableK_LinkDysp_Wyplum.D_ZrodloDanych = (string)Language.ValStr(TextRead(73, 0, 2, 1), parent.tableK_LinkDysp_Wyplum.FormatD_ZrodloDanych);

@@ -60,7 +60,7 @@ namespace ZENRIVAN.iImport_251_286
             base.TextField(14, 0, 10, 1, (System.String)((object[])record.Data)[2], HorizontalAlign.Right);
             base.TextField(25, 0, 4, 1, (System.String)((object[])record.Data)[3], HorizontalAlign.Right);
             base.TextField(30, 0, 10, 1, (System.String)((object[])record.Data)[4], HorizontalAlign.Right);
-            base.TextField(41, 0, 10, 1, (System.String)((object[])record.Data)[5], HorizontalAlign.Right);
+            base.TextField(41, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((System.String)((object[])record.Data)[5], 7), HorizontalAlign.Right);
             base.TextField(49, 0, 15, 1, (System.String)((object[])record.Data)[6]);
             base.TextField(65, 0, 7, 1, (System.String)((object[])record.Data)[7]);
             base.TextField(73, 0, 2, 1, (System.String)((object[])record.Data)[8]);
@@ -102,7 +102,7 @@ namespace ZENRIVAN.iImport_251_286
             this.parent.tableK_LinkDysp_Wyplum.D_LpZapisu_String = (System.String)base.TextRead(14, 0, 10, 1);
             this.parent.tableK_LinkDysp_Wyplum.D_Rok_String = (System.String)base.TextRead(25, 0, 4, 1);
             this.parent.tableK_LinkDysp_Wyplum.D_NrDyspozycji_String = (System.String)base.TextRead(30, 0, 10, 1);
-            this.parent.tableK_LinkDysp_Wyplum.DW_NrEwidencyjny.Konto_anal__String = (System.String)base.TextRead(41, 0, 10, 1);
+            this.parent.tableK_LinkDysp_Wyplum.DW_NrEwidencyjny.Konto_anal__String = (System.String)base.TextRead(41, 0, 7, 1);
             this.parent.tableK_LinkDysp_Wyplum.D_NrUmowy_Wniosku = KMPRuntime.Lang.Language.ValStr((System.String)base.TextRead(49, 0, 15, 1), this.parent.tableK_LinkDysp_Wyplum.FormatD_NrUmowy_Wniosku);
             this.parent.tableK_LinkDysp_Wyplum.D_Kod_Cel = KMPRuntime.Lang.Language.ValStr((System.String)base.TextRead(65, 0, 7, 1), this.parent.tableK_LinkDysp_Wyplum.FormatD_Kod_Cel);
             this.parent.tableK_LinkDysp_Wyplum.D_ZrodloDanych = KMPRuntime.Lang.Language.ValStr((System.String)base.TextRead(73, 0, 2, 1), this.parent.tableK_LinkDysp_Wyplum.FormatD_ZrodloDanych);
