@@ -150,6 +150,35 @@ namespace ZENRIVAN.Tests
             }
         }
 
+        [Fact]
+        public void AFamilyMemberExportedReadsBackWithItsNumbers()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zenrivan_k_rodzinanowa_" + Guid.NewGuid().ToString("N") + ".txt");
+            try
+            {
+                var export = new ZENRIVAN.iExport_251_286.Export_K_RodzinaNowa();
+                export.IOExport_K_RodzinaNo = new KMPRuntime.Report.TextOutputEngine(export, file, false, true);
+                export.tableK_RodzinaNowa.NrEwid = 1234567;
+                export.tableK_RodzinaNowa.LpCzR = 12;
+                export.tableK_RodzinaNowa.Nazwisko = "Kowalska";
+                typeof(ZENRIVAN.iExport_251_286.Export_K_RodzinaNowa).GetMethod("RowFinalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(export, null);
+                export.IOExport_K_RodzinaNo.Generate();
+
+                var import = new ZENRIVAN.iImport_251_286.Import_K_RodzinaNowa();
+                var form = new ZENRIVAN.iImport_251_286.Report_Import_K_RodzinaNowa_Import_K_RodzinaNowa(import);
+                var input = new KMPRuntime.Report.TextInputEngine(import, file);
+                input.Read(form);
+                input.Close();
+                Assert.Equal(1234567L, import.tableK_RodzinaNowa.NrEwid);
+                Assert.Equal(12L, import.tableK_RodzinaNowa.LpCzR);
+                Assert.Equal("Kowalska", import.tableK_RodzinaNowa.Nazwisko.Trim());
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
         /// <summary>The rows of one code, read as the LC_ programs read them.</summary>
         private static DataEngine Load(TableSLOW_cel_pozyczki table, string code)
         {
