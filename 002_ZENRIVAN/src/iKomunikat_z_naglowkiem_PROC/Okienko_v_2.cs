@@ -295,6 +295,7 @@ namespace ZENRIVAN.iKomunikat_z_naglowkiem_PROC
 			// This is set before Terminate so CloseForm does not call Close on a form that is
 			// already closing.
 			executionControl.IsOnClosed = true;
+			Timer5.Stop();
 			Terminate();
 			Runtime.FocusParent( this );
 			base.OnClosed( e );
