@@ -427,6 +427,7 @@ public virtual void Run()
 	// The execution control and its flow, form-init and terminate methods are all set before
 	// ShowDialog at the end, which is the step that shows the form.
 	executionControl=new ExecutionControl('Q',true,true,true,true);
+	executionControl.FinalizeRecord=true;
 	executionControl.Flow=new GUIFlowControl(PerformGUI);
 	executionControl.FormInitMethod=new ExecutionControl.NonparametricMethod(InitializeForm);
 	executionControl.TerminateMethod=new ExecutionControl.NonparametricMethod(Terminate);

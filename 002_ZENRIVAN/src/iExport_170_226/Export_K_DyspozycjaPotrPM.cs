@@ -297,6 +297,7 @@ namespace ZENRIVAN.iExport_170_226
         public virtual void Run()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             // InitializeForm holds the whole export loop and is registered here as the form-init
             // callback.
