@@ -10,7 +10,7 @@ namespace ZENRIVAN.iBrows_251_286
     using KMPRuntime.Database;
 
     /// <summary>
-    /// User control that draws a fixed page of 14 rows over the TAB_NrWniosku data source.
+    /// User control that draws a fixed page of 13 rows over the TAB_NrWniosku data source.
     /// Scrolling only moves which data index each row shows. DataScroll.Value is the selected
     /// position in the filtered index, and dataScrollPosition is the position shown in the top row.
     /// </summary>
@@ -96,16 +96,16 @@ namespace ZENRIVAN.iBrows_251_286
                 return;
             }
             SuspendLayout();
-            // The page size of 14 is taken from Rows.Length everywhere else, including page up and
+            // The page size of 13 is taken from Rows.Length everywhere else, including page up and
             // down and the TableHandler page size.
-            Rows = new Browse_TAB_NrWnioskuTableRow[14];
+            Rows = new Browse_TAB_NrWnioskuTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Browse_TAB_NrWnioskuTableRow(); // inicjalizacja poszczególnych wierszy tabelarycznego
                 Rows[i].Table = this;
                 Rows[i].RowNumber = i;
                 // Each row sits 20 pixels below the previous one, so row i is at y = i * 20 (row
-                // 13 at 260).
+                // 12 at 240, inside the 272-pixel panel).
                 Rows[i].Location = new System.Drawing.Point(0, i * 20);
                 // Only the first row starts visible. The rows are shown later, once data is
                 // assigned to them.
@@ -374,8 +374,8 @@ namespace ZENRIVAN.iBrows_251_286
             if (DataScroll.Value < dataScrollPosition)
                 dataScrollPosition = DataScroll.Value;
             // The selection moved below the page, so the page scrolls down until the selection
-            // becomes the bottom row. For example, with Value 20 and 14 rows, the top becomes 20 -
-            // 14 + 1 = 7 and the selection lands in row 13.
+            // becomes the bottom row. For example, with Value 20 and 13 rows, the top becomes 20 -
+            // 13 + 1 = 8 and the selection lands in row 12.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
