@@ -333,6 +333,45 @@ namespace ZENRIVAN.Tests
 			});
 			Assert.True(shown, "the first entry was not shown in the list");
 		}
+
+		/// <summary>
+		/// Browse of parps (table 170) with 20 rows: after Ctrl+End the last row is the selected, bottom row of the
+		/// list, and it lies wholly inside the list's panel, where the user sees it.
+		/// </summary>
+		[Fact]
+		public void LastRowOfTheParametersBrowseIsShownWholeAtTheBottomOfItsList()
+		{
+			Gui.LogIn();
+			Data.Renew("SOCJALNY", "parps", new Model.TableParametry().CreateTable);
+			for (int i = 0; i < 20; i++)
+				new Model.TableParametry { LpOkresu = 2026, Symbol = "SYM" + i.ToString("00"), Num1 = i }.Insert();
+			Control row = null, panel = null;
+			int stage = 0;
+			Gui.Run(60, () => iBrows_251_286.iBrows_251_286.Provide(null).Run(170), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				Control focused = RuntimeFlowTests.Focused();
+				if (!(window is iBrows_251_286.Browse_Parametry) || focused == null || focused.FindForm() != window)
+					return;
+				if (stage == 0)
+				{
+					stage = 1;
+					RuntimeFlowTests.Key(Keys.Control | Keys.End);
+				}
+				else if (stage >= 1 && stage < 30 && ++stage > 10 && Data.Find(focused.Parent, "EdittableParametry_Symbol") != null
+					&& (Data.Find(focused.Parent, "EdittableParametry_Symbol").Text ?? "").Trim() == "SYM19")
+				{
+					stage = 30;
+					row = focused.Parent;
+					panel = row.Parent;
+					RuntimeFlowTests.Key(Keys.Escape);
+				}
+				else if (stage == 30)
+					RuntimeFlowTests.Key(Keys.Escape);
+			});
+			Assert.NotNull(row);
+			Assert.True(row.Bottom <= panel.ClientSize.Height, "the selected last row ends at " + row.Bottom + " in a panel " + panel.ClientSize.Height + " high");
+		}
 	}
 
 	/// <summary>Rows of the tables, and keys and controls of the windows, for the tests of the dictionaries and printouts.</summary>
