@@ -284,5 +284,56 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(4, stage);
 			Assert.True(waited < 20, "the click on Anuluj was lost");
 		}
+
+		[Fact]
+		public void StandardEpsonCodesPutTheOneSixthInchSpacingUnderOneSixth()
+		{
+			Gui.LogIn();
+			var printers = new Model.TableDrukarki();
+			var codes = new Model.TableDodatkowe_kody_DR();
+			Data.Renew(printers.GetDatabase(), printers.GetName(), printers.CreateTable);
+			Data.Renew(codes.GetDatabase(), codes.GetName(), codes.CreateTable);
+			// Definicja drukarek, empty list: symbol and name typed, Standard Epson, OK; then Esc leaves the list.
+			int stage = 0, field = 0;
+			string[] fields = { "EPS1", "Epson testowy" };
+			Control typedIn = null;
+			Gui.Run(60, () => iDrukarki_PRF5.iDrukarki_PRF5.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Definicja drukarki" && engine.FocusedControl is TabControl)
+					TestKeyDown.Tab().Execute(engine);
+				else if (stage == 0 && window.Text == "Definicja drukarki" && engine.FocusedControl != typedIn)
+				{
+					typedIn = engine.FocusedControl;
+					new TestKeyDown(fields[field++] + "~").Execute(engine);
+					if (field == fields.Length)
+						stage = 1;
+				}
+				else if (stage == 1 && window.Text == "Definicja drukarki")
+				{
+					stage = 2;
+					new TestButtonPress("Standard &Epson").Execute(engine);
+				}
+				else if (stage == 2 && window.Text == "Definicja drukarki")
+				{
+					stage = 3;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage >= 3 && window.Text.StartsWith("Drukarki") && (stage - 3) % 10 == 0)
+				{
+					stage++;
+					TestKeyDown.Esc().Execute(engine);
+				}
+				else if (stage >= 3 && window.Text.StartsWith("Drukarki"))
+					stage++;
+			});
+			Assert.True(stage >= 4);
+			// ESC 2 sets 1/6 inch line spacing, ESC 0 sets 1/8 inch (Epson ESC/P).
+			var written = Data.Rows(codes.GetDatabase(), "SELECT Line_spacing_1_6, Line_spacing_1_8 FROM " + KMPRuntime.Database.DataEngine.MakeSafeName(codes.GetName()) + " WHERE Symbol_drukarki = 'EPS1'");
+			Assert.Single(written);
+			Assert.Equal(new[] { "\u001b2", "\u001b0" }, written[0].Select(v => Convert.ToString(v).TrimEnd(' ')).ToArray());
+		}
 	}
 }
