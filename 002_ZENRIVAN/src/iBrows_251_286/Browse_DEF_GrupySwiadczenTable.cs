@@ -112,9 +112,9 @@ namespace ZENRIVAN.iBrows_251_286 {
 
 				SuspendLayout();
 
-				// 14 rows stacked 20 px apart, Y from 0 to 260. Only row 0 starts visible, and the
+				// 13 rows stacked 20 px apart, Y from 0 to 240. Only row 0 starts visible, and the
 				// rest are left to the rows' own InitializeData.
-				Rows = new Browse_DEF_GrupySwiadczenTableRow[14];
+				Rows = new Browse_DEF_GrupySwiadczenTableRow[13];
 				for (int r = 0; r < Rows.Length; r++) {
 					Rows[r] = new Browse_DEF_GrupySwiadczenTableRow();
 					Rows[r].Table = this;
@@ -367,7 +367,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 		}
 
 		/// <summary>
-		/// row is a visible slot (0 to 13) and data an index into the data source, or -1 for an
+		/// row is a visible slot (0 to 12) and data an index into the data source, or -1 for an
 		/// empty slot.
 		/// </summary>
 		public virtual void InitializeRow(int row, int data) {
@@ -403,10 +403,10 @@ namespace ZENRIVAN.iBrows_251_286 {
 		}
 
 		/// <summary>
-		/// Keeps the 14 visible rows as a window over the filtered index and highlights the one
+		/// Keeps the 13 visible rows as a window over the filtered index and highlights the one
 		/// under DataScroll.Value. If the value falls above the window, the window starts at it. If
-		/// it falls below, the window ends at it: with 14 rows, start 0 and value 20 give a start
-		/// of 20 - 14 + 1 = 7, so the selection lands on the last visible row. Returns false only
+		/// it falls below, the window ends at it: with 13 rows, start 0 and value 20 give a start
+		/// of 20 - 13 + 1 = 8, so the selection lands on the last visible row. Returns false only
 		/// when the parent task fails to load the chosen record.
 		/// </summary>
 		private bool SetupRowsPosition() {
@@ -447,7 +447,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 
 			// An unchanged window start means the visible rows still show the same records. Only
 			// the selected row is reloaded, and slots past the end of the index (Index gives -1)
-			// are blanked. A moved window reloads all 14 rows.
+			// are blanked. A moved window reloads all 13 rows.
 			if (scrollPosition == dataScrollPosition) {
 
 				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
@@ -494,7 +494,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 		}
 
 		/// <summary>
-		/// One page is the 14 visible rows.
+		/// One page is the 13 visible rows.
 		/// </summary>
 		public virtual void NextScreen() {
 			ChangeRow(Rows.Length);

@@ -59,7 +59,7 @@ namespace ZENRIVAN.iBrows_251_286 {
             else {
                 this.SuspendLayout();
                 // Create Row Client Areas 
-                this.Rows = new Browse_DEF_wykaz_dok_dla_ceTableRow[14];
+                this.Rows = new Browse_DEF_wykaz_dok_dla_ceTableRow[13];
                 for (int i = 0;i < this.Rows.Length;++i) {
                     this.Rows[i] = new Browse_DEF_wykaz_dok_dla_ceTableRow() ;
                     this.Rows[i].Table = this;
@@ -262,9 +262,9 @@ namespace ZENRIVAN.iBrows_251_286 {
             }
         }
         /// <summary>
-        /// Keeps the 14-row window around DataScroll.Value: scrolling above the window moves its
+        /// Keeps the 13-row window around DataScroll.Value: scrolling above the window moves its
         /// top to the value, scrolling below moves it so the value is the last visible row.
-        /// Example: value 20 with position 0 gives 20 - 14 + 1 = 7, showing indexes 7 to 20.
+        /// Example: value 20 with position 0 gives 20 - 13 + 1 = 8, showing indexes 8 to 20.
         /// Returns true without work until InitializeData has created the filter.
         /// </summary>
         private bool SetupRowsPosition() {
@@ -316,7 +316,7 @@ namespace ZENRIVAN.iBrows_251_286 {
         }
         /// <summary>
         /// Common.TableRowChange clamps the move against DataScroll.Maximum, so nothing is reloaded
-        /// when the target equals the current value. Page moves step by the visible row count (14),
+        /// when the target equals the current value. Page moves step by the visible row count (13),
         /// and LastRow/FirstRow step by the distance to either end.
         /// </summary>
         private void ChangeRow(int delta) {

@@ -38,12 +38,12 @@ namespace ZENRIVAN.iBrows_251_286
         private System.Windows.Forms.VScrollBar DataScroll;
 
         /// <summary>
-        /// The array holds 14 rows at run time and is empty at design time. It is never left null
+        /// The array holds 13 rows at run time and is empty at design time. It is never left null
         /// once the constructor finishes.
         /// </summary>
         private Browse_HIST_UdzieloneSwiadczTableRow[] Rows;
         /// <summary>
-        /// The selected row is one of the 14 row controls in Rows, not a record. It starts null.
+        /// The selected row is one of the 13 row controls in Rows, not a record. It starts null.
         /// </summary>
         public Browse_HIST_UdzieloneSwiadczTableRow SelectedRow;
         public KMPRuntime.Flow.TableHandler tableHandler;
@@ -240,14 +240,14 @@ namespace ZENRIVAN.iBrows_251_286
             }
             else //else, we are in runtime, lets load all the code
             {
-                // Layout is suspended while the 14 rows are created, positioned and added. This
+                // Layout is suspended while the 13 rows are created, positioned and added. This
                 // way the panel lays out once at the end instead of once per added row.
                 this.SuspendLayout();
 
-                // The grid always has exactly 14 row controls, numbered 0 to 13. The same controls
+                // The grid always has exactly 13 row controls, numbered 0 to 12. The same controls
                 // are reused for whatever records are on screen, so the row count caps how many
                 // records show at once. It is not a limit on how many records the table holds.
-                Rows = new Browse_HIST_UdzieloneSwiadczTableRow[14];
+                Rows = new Browse_HIST_UdzieloneSwiadczTableRow[13];
                 for (int i = 0; i < Rows.Length; i++)
                 {
                     Rows[i] = new Browse_HIST_UdzieloneSwiadczTableRow();
@@ -257,13 +257,13 @@ namespace ZENRIVAN.iBrows_251_286
                     Rows[i].Table = this;
                     Rows[i].RowNumber = i;
                     // Rows are stacked at a fixed 20-pixel pitch from the top of DataPanel, so row
-                    // i sits at y = i * 20. For example, row 13 is at y = 260, and the full set of
-                    // 14 rows spans 280 pixels. If the row height changes, this step must change
+                    // i sits at y = i * 20. For example, row 12 is at y = 240, and the full set of
+                    // 13 rows spans 260 pixels. If the row height changes, this step must change
                     // with it, or rows will overlap or leave gaps.
                     Rows[i].Location = new Point(0, i * 20);
-                    // Only the first row starts visible. The other thirteen are created and placed
+                    // Only the first row starts visible. The other twelve are created and placed
                     // up front but stay hidden until something else makes them visible, so a fresh
-                    // grid never shows thirteen empty rows.
+                    // grid never shows twelve empty rows.
                     Rows[i].Visible = (i == 0);
                     // Rows are added to DataPanel rather than directly to this control. DataPanel
                     // is the area the rows are placed in.

@@ -165,16 +165,16 @@ namespace ZENRIVAN.iBrows_251_286
             {
                 this.SuspendLayout();
 
-                // Fourteen row controls make up one page. Paging moves by this count, and
+                // Thirteen row controls make up one page. Paging moves by this count, and
                 // SetupRowsPosition treats Rows.Length as the window height, so changing it
                 // changes both.
-                Rows = new Browse_K_DyspozycjaPotrPMTableRow[14];
+                Rows = new Browse_K_DyspozycjaPotrPMTableRow[13];
                 for (int i = 0; i < Rows.Length; i++)
                 {
                     Rows[i] = new Browse_K_DyspozycjaPotrPMTableRow();
                     Rows[i].Table = this;
                     Rows[i].RowNumber = i;
-                    // Rows are stacked 20 pixels apart. Row 13 starts at y = 260, which fits
+                    // Rows are stacked 20 pixels apart. Row 12 starts at y = 240, which fits
                     // inside the 272-pixel DataPanel.
                     Rows[i].Location = new System.Drawing.Point(0, (i * 20));
                     // Only the first row starts visible. The rows' InitializeData calls later
@@ -593,8 +593,8 @@ namespace ZENRIVAN.iBrows_251_286
             // repainted further down.
             int position = dataScrollPosition;
             // The window start follows the scroll value so that the selected row stays on the
-            // page. Example with 14 rows: start 0 and value 14 gives a new start of 14 - 14 + 1 =
-            // 1, with the selection on row control 13. Start 5 and value 3 gives a new start of 3.
+            // page. Example with 13 rows: start 0 and value 14 gives a new start of 14 - 13 + 1 =
+            // 2, with the selection on row control 12. Start 5 and value 3 gives a new start of 3.
             if (DataScroll.Value < dataScrollPosition)
             {
                 dataScrollPosition = DataScroll.Value;

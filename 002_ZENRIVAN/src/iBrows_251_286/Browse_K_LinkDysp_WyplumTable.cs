@@ -104,9 +104,9 @@ namespace ZENRIVAN.iBrows_251_286
                 return;
             }
             this.SuspendLayout();
-            // Fourteen rows are placed 20 pixels apart, and this count sets the page size for
+            // Thirteen rows are placed 20 pixels apart, and this count sets the page size for
             // NextScreen and PreviousScreen. Only the first row starts visible.
-            Rows = new Browse_K_LinkDysp_WyplumTableRow[14];
+            Rows = new Browse_K_LinkDysp_WyplumTableRow[13];
             for(int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Browse_K_LinkDysp_WyplumTableRow();
@@ -399,7 +399,7 @@ namespace ZENRIVAN.iBrows_251_286
             }
         }
         /// <summary>
-        /// Keeps the 14-row window over the scrollbar position, marks the selected row, loads the
+        /// Keeps the 13-row window over the scrollbar position, marks the selected row, loads the
         /// current record into the parent task when needed and repaints the rows. Returns false
         /// only when that load fails; with no filter yet it does nothing and returns true.
         /// </summary>
@@ -417,8 +417,8 @@ namespace ZENRIVAN.iBrows_251_286
                 dataScrollPosition = DataScroll.Value;
             }
             // Scrolling past the bottom moves the window so the selected record becomes the last
-            // visible row. For example, with Value 20 and window start 0 the start becomes 20 - 14
-            // + 1 = 7, and the selected record sits in row 13.
+            // visible row. For example, with Value 20 and window start 0 the start becomes 20 - 13
+            // + 1 = 8, and the selected record sits in row 12.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;

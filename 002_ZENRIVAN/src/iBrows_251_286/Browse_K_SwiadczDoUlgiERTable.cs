@@ -11,7 +11,7 @@ namespace ZENRIVAN.iBrows_251_286 {
     using System.Drawing;
     
     /// <summary>
-    /// Grid control showing a fixed window of 14 row controls over a longer filtered data set.
+    /// Grid control showing a fixed window of 13 row controls over a longer filtered data set.
     /// DataScroll.Value is the absolute index of the selected row, and dataScrollPosition is the
     /// absolute index shown in the first row control.
     /// </summary>
@@ -83,7 +83,7 @@ namespace ZENRIVAN.iBrows_251_286 {
         public WideLabel LabelDataCzas;
         public DataEngine DataSourcetableK_SwiadczDoUlgiER = null;
         /// <summary>
-        /// Builds 14 row controls stacked 20 pixels apart in DataPanel. Only the first is visible
+        /// Builds 13 row controls stacked 20 pixels apart in DataPanel. Only the first is visible
         /// at the start. In the designer, an empty array is used so that no runtime objects are
         /// created.
         /// </summary>
@@ -93,7 +93,7 @@ namespace ZENRIVAN.iBrows_251_286 {
                 Rows = new Browse_K_SwiadczDoUlgiERTableRow[0]; return;
             }
             SuspendLayout();
-            Rows = new Browse_K_SwiadczDoUlgiERTableRow[14];
+            Rows = new Browse_K_SwiadczDoUlgiERTableRow[13];
             for(int i = 0; i < Rows.Length; i++) {
                 Rows[i] = new Browse_K_SwiadczDoUlgiERTableRow();
                 Rows[i].Table = this;
@@ -312,8 +312,8 @@ namespace ZENRIVAN.iBrows_251_286 {
             if(DataScroll.Value < dataScrollPosition)
                 dataScrollPosition = DataScroll.Value;
             // If the selection went below the window, the window is scrolled so the selected row
-            // becomes its last row. For example, with 14 rows, position 0 and Value 20, the
-            // position becomes 20 - 14 + 1 = 7, and row control 13 is selected.
+            // becomes its last row. For example, with 13 rows, position 0 and Value 20, the
+            // position becomes 20 - 13 + 1 = 8, and row control 12 is selected.
             if(DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -369,7 +369,7 @@ namespace ZENRIVAN.iBrows_251_286 {
             ChangeRow(-1);
         }
         /// <summary>
-        /// Paging moves by the number of row controls (14).
+        /// Paging moves by the number of row controls (13).
         /// </summary>
         public virtual void NextScreen() {
             ChangeRow(Rows.Length);

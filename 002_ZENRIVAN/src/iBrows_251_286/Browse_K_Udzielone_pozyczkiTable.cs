@@ -181,16 +181,16 @@ namespace ZENRIVAN.iBrows_251_286{
             }
 
             this.SuspendLayout();
-            // The window size is fourteen. Rows.Length drives paging (NextScreen/PreviousScreen)
+            // The window size is thirteen. Rows.Length drives paging (NextScreen/PreviousScreen)
             // and the window arithmetic in SetupRowsPosition, so changing this count changes both.
-            Rows = new Browse_K_Udzielone_pozyczkiTableRow[14];
+            Rows = new Browse_K_Udzielone_pozyczkiTableRow[13];
 
             for(int i=0; i<Rows.Length; i++) {
                 Rows[i] = new Browse_K_Udzielone_pozyczkiTableRow();
                 Rows[i].Table = this;
                 Rows[i].RowNumber = i;
-                // Rows are stacked 20 pixels apart, so row i sits at y = i*20, and row 13 sits at
-                // y = 260.
+                // Rows are stacked 20 pixels apart, so row i sits at y = i*20, and row 12 sits at
+                // y = 240.
                 Rows[i].Location = new System.Drawing.Point( 0, i*20 );
                 // Only the first row starts visible. The others are expected to show once they
                 // receive data through InitializeData.
@@ -587,7 +587,7 @@ namespace ZENRIVAN.iBrows_251_286{
         }
 
         /// <summary>
-        /// Keeps the selected position inside the fourteen-row window, marks the selected row,
+        /// Keeps the selected position inside the thirteen-row window, marks the selected row,
         /// loads the selected record into the parent task, and refreshes the row controls. It
         /// returns false only when the parent task fails to load that record.
         /// </summary>
@@ -604,7 +604,7 @@ namespace ZENRIVAN.iBrows_251_286{
                 dataScrollPosition = DataScroll.Value;
             }
             // The selection is below the window, so the window ends at the selection. Example: top
-            // row 0 and Value 14 give 14 - 14 + 1 = 1, and the selection lands in display row 13.
+            // row 0 and Value 14 give 14 - 13 + 1 = 2, and the selection lands in display row 12.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
                 dataScrollPosition += 1;
@@ -673,7 +673,7 @@ namespace ZENRIVAN.iBrows_251_286{
         }
 
         public virtual void NextScreen() {
-            // Pages move by the full window of fourteen rows.
+            // Pages move by the full window of thirteen rows.
             ChangeRow (Rows.Length);
         }
 

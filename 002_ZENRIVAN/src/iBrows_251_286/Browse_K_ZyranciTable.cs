@@ -507,7 +507,7 @@ public Browse_K_ZyranciTable()
 	// and the paging and layout code works on an empty array.
 	if ( LicenseManager.UsageMode == LicenseUsageMode.Designtime )
 	{
-        // Create Zero Rows - do not create 14 invisible rows when in designtime
+        // Create Zero Rows - do not create 13 invisible rows when in designtime
         // Browse_K_ZyranciTableRow objects have heavy controls and can cause VisualStudio.NET to crash during the design session
         Rows = new Browse_K_ZyranciTableRow[0];
         return;
@@ -515,9 +515,9 @@ public Browse_K_ZyranciTable()
 
     this.SuspendLayout();
 
-	// The 14 rows are each 20 pixels high and stacked from the top. Only the first row starts
+	// The 13 rows are each 20 pixels high and stacked from the top. Only the first row starts
 	// visible; later rows are shown as data fills them.
-	Rows = new Browse_K_ZyranciTableRow[14];
+	Rows = new Browse_K_ZyranciTableRow[13];
 
 	for ( int i=0 ; i < Rows.Length ; i++ )
 	{
@@ -828,7 +828,7 @@ public virtual bool InitializeTable( bool findRow )
     if ( dataFilter != null )
     {
         // The handler is given this table's range, locate, layout, data-load and row-draw
-        // callbacks. It also gets the visible row count of 14 and the current window offset, so a
+        // callbacks. It also gets the visible row count of 13 and the current window offset, so a
         // rebuild keeps the scroll position.
         tableHandler = new TableHandler( parentTask.executionControl, DataScroll, dataFilter, DataSourcetableK_Zyranci, new TableHandler.BoolDelegate ( Range ), new TableHandler.BoolDelegate( Locate ), new TableHandler.BoolDelegate( SetupRowsPosition ), new TableHandler.BoolDelegateInt ( DataInitialize ), new TableHandler.DelegateIntInt( InitializeRow ), Rows.Length, dataScrollPosition );
 
@@ -902,8 +902,8 @@ private bool SetupRowsPosition()
 	// jezeli scroll przekroczyl skale to trzeba przepozycjonowac rows
 	if ( DataScroll.Value < dataScrollPosition ) dataScrollPosition = DataScroll.Value ;
 	// When the selected record lies past the last visible row, the window is shifted so it becomes
-	// the bottom row. Example with 14 rows: scroll value 20 gives 20 - 14 + 1 = 7, so rows 0..13
-	// show records 7..20 and record 20 sits in Rows[13].
+	// the bottom row. Example with 13 rows: scroll value 20 gives 20 - 13 + 1 = 8, so rows 0..12
+	// show records 8..20 and record 20 sits in Rows[12].
 	if ( DataScroll.Value >= dataScrollPosition + Rows.Length )
 	{
 		dataScrollPosition = DataScroll.Value - Rows.Length ;
@@ -992,7 +992,7 @@ public virtual void PreviousRow()
 // --------------------------------------------------------------
 public virtual void NextScreen()
 {
-	// A page step moves by the number of visible rows, which is 14.
+	// A page step moves by the number of visible rows, which is 13.
 	ChangeRow( Rows.Length );
 }
 

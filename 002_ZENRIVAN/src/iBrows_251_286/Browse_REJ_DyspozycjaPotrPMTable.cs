@@ -53,9 +53,9 @@ namespace ZENRIVAN.iBrows_251_286
             }
 
             this.SuspendLayout();
-            // Fourteen rows at 20 pixels each fill the 272-pixel data panel with 4 pixels left.
+            // Thirteen rows at 20 pixels each fit in the 272-pixel data panel with 12 pixels left.
             // Paging moves by this count.
-            Rows = new Browse_REJ_DyspozycjaPotrPMTableRow[14];
+            Rows = new Browse_REJ_DyspozycjaPotrPMTableRow[13];
 
             for (int a = 0; a < Rows.Length; a++)
             {
@@ -325,8 +325,8 @@ namespace ZENRIVAN.iBrows_251_286
             // Scrolling above the window makes the selected value the new top row.
             if (DataScroll.Value < dataScrollPosition) dataScrollPosition = DataScroll.Value;
             // Scrolling past the bottom of the window moves it so the selected value becomes the
-            // last visible row. Example: 14 rows, window at 0, value 14 gives 14 - 14 + 1 = 1, so
-            // rows show indices 1 to 14 and row 13 is selected.
+            // last visible row. Example: 13 rows, window at 0, value 14 gives 14 - 13 + 1 = 2, so
+            // rows show indices 2 to 14 and row 12 is selected.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;

@@ -112,9 +112,9 @@ public class Browse_REJ_DyspozycjaWyplatFTable : UserControl {
 		}
 		// row controls allocation depending on available area
 		this.SuspendLayout();
-		// Row controls are stacked 20 pixels apart. Fourteen rows take 280 pixels, which is more
-		// than DataPanel's height of 272.
-		Rows = new Browse_REJ_DyspozycjaWyplatFTableRow[14];
+		// Row controls are stacked 20 pixels apart. Thirteen rows take 260 pixels, which fits
+		// within DataPanel's height of 272.
+		Rows = new Browse_REJ_DyspozycjaWyplatFTableRow[13];
 		// all occurs and filling with new row level controls:
 		for(int row = 0; row < Rows.Length; row++) {
 			Rows[row] = new Browse_REJ_DyspozycjaWyplatFTableRow();
@@ -385,8 +385,8 @@ public class Browse_REJ_DyspozycjaWyplatFTable : UserControl {
 
 	/// <summary>
 	/// Keeps DataScroll.Value inside the window of visible rows and selects the row at that
-	/// position. The window start moves only as far as needed: with 14 rows, start 0 and Value 20,
-	/// the start becomes 20 - 14 + 1 = 7, so the current record lands on the last row.
+	/// position. The window start moves only as far as needed: with 13 rows, start 0 and Value 20,
+	/// the start becomes 20 - 13 + 1 = 8, so the current record lands on the last row.
 	/// </summary>
 	private bool SetupRowsPosition() {
 		if(dataFilter == null)
@@ -456,7 +456,7 @@ public class Browse_REJ_DyspozycjaWyplatFTable : UserControl {
 	}
 
 	/// <summary>
-	/// Moves by the number of visible rows, which is 14 outside the designer.
+	/// Moves by the number of visible rows, which is 13 outside the designer.
 	/// </summary>
 	public virtual void NextScreen() {
 		ChangeRow(Rows.Length);

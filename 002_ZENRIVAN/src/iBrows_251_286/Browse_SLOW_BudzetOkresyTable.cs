@@ -11,7 +11,7 @@ using KMPRuntime.Database;
 namespace ZENRIVAN.iBrows_251_286
 {
 	/// <summary>
-	/// Scrolling grid over the SLOW_BudzetOkresy data source. It keeps a fixed window of 14 row
+	/// Scrolling grid over the SLOW_BudzetOkresy data source. It keeps a fixed window of 13 row
 	/// controls and maps each one onto a filtered data index through dataFilter, starting at
 	/// dataScrollPosition. DataScroll.Value is the index of the selected record in the filter.
 	/// </summary>
@@ -127,9 +127,9 @@ namespace ZENRIVAN.iBrows_251_286
 				return;
 			}
 			SuspendLayout();
-			// Fourteen row controls are stacked 20 pixels apart. Only the first starts visible;
+			// Thirteen row controls are stacked 20 pixels apart. Only the first starts visible;
 			// the rows themselves decide visibility once data arrives.
-			Rows = new Browse_SLOW_BudzetOkresyTableRow[14];
+			Rows = new Browse_SLOW_BudzetOkresyTableRow[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Browse_SLOW_BudzetOkresyTableRow();
@@ -420,9 +420,9 @@ namespace ZENRIVAN.iBrows_251_286
 			// so it becomes row control 0.
 			if (DataScroll.Value < dataScrollPosition) dataScrollPosition = DataScroll.Value;
 			// When the selection passes below the window, the window shifts so the selected record
-			// lands on the last row control. For example, with 14 rows, dataScrollPosition 0 and
-			// Value 14, the new position is 14 - 14 + 1 = 1, and the selection shows in row
-			// control 13.
+			// lands on the last row control. For example, with 13 rows, dataScrollPosition 0 and
+			// Value 14, the new position is 14 - 13 + 1 = 2, and the selection shows in row
+			// control 12.
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length) { dataScrollPosition  = DataScroll.Value - Rows.Length; dataScrollPosition++; }
 			for (int i = 0; i < Rows.Length; i++)
 			{
@@ -483,7 +483,7 @@ namespace ZENRIVAN.iBrows_251_286
 			ChangeRow(-1);
 		}
 		/// <summary>
-		/// One screen is 14 rows, matching the number of row controls.
+		/// One screen is 13 rows, matching the number of row controls.
 		/// </summary>
 		public virtual void NextScreen()
 		{

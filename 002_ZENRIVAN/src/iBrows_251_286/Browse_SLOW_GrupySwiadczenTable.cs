@@ -128,9 +128,9 @@ namespace ZENRIVAN.iBrows_251_286
 			}
 
 			SuspendLayout();
-			// A fixed set of 14 row controls is reused for every record. Each row is 20 pixels
+			// A fixed set of 13 row controls is reused for every record. Each row is 20 pixels
 			// high and only the first is visible until data arrives.
-			Rows = new Browse_SLOW_GrupySwiadczenTableRow[14];
+			Rows = new Browse_SLOW_GrupySwiadczenTableRow[13];
 			for(int i=0; i<Rows.Length; i++)
 			{
 				Rows[i] = new Browse_SLOW_GrupySwiadczenTableRow();
@@ -488,9 +488,9 @@ namespace ZENRIVAN.iBrows_251_286
 			if(DataScroll.Value < dataScrollPosition)
 				dataScrollPosition = DataScroll.Value;
 
-			// Scrolling below the window makes the selected record the new bottom row. With 14
-			// rows, a window starting at 0 and a value of 14, the start becomes 14 - 14 + 1 = 1,
-			// and the selection lands on row control 13.
+			// Scrolling below the window makes the selected record the new bottom row. With 13
+			// rows, a window starting at 0 and a value of 14, the start becomes 14 - 13 + 1 = 2,
+			// and the selection lands on row control 12.
 			if(DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -575,7 +575,7 @@ namespace ZENRIVAN.iBrows_251_286
 		}
 
 		/// <summary>
-		/// A page is one full set of row controls, which is 14 rows.
+		/// A page is one full set of row controls, which is 13 rows.
 		/// </summary>
 		public virtual void NextScreen()
 		{

@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using ZENRIVAN.Model;
 namespace ZENRIVAN.iBrows_251_286 {
     //Type of table row containing data (as separate class)
-    //TableDataRowsLimit: 14
+    //TableDataRowsLimit: 13
 
     //TableHeaderRowsNum: 1
     //TableRowHeight: 20
@@ -93,9 +93,9 @@ namespace ZENRIVAN.iBrows_251_286 {
             // initialize table size and structure
             SuspendLayout();
 
-            // 14 rows, each 20 pixels high. Row 13 sits at y = 260 inside the 272-pixel data
+            // 13 rows, each 20 pixels high. Row 12 sits at y = 240 inside the 272-pixel data
             // panel.
-            Rows = new Browse_SLOW_Rodz_dok_do_pozyTableRow[14];
+            Rows = new Browse_SLOW_Rodz_dok_do_pozyTableRow[13];
             for (int rowCnt = 0; rowCnt < Rows.Length; rowCnt++)
             {
 
@@ -369,7 +369,7 @@ namespace ZENRIVAN.iBrows_251_286 {
         }
 
         /// <summary>
-        /// The row argument is a visual row slot (0..13), and data is a filtered data index or -1.
+        /// The row argument is a visual row slot (0..12), and data is a filtered data index or -1.
         /// </summary>
         public virtual void InitializeRow(int row, int data)
         {
@@ -422,9 +422,9 @@ namespace ZENRIVAN.iBrows_251_286 {
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = (DataScroll.Value - Rows.Length);
-                // Slide the window down so the selected value lands on its last row. With 14 rows,
-                // a window at 0 and a scroll value of 20, the position becomes 20 - 14 + 1 = 7, so
-                // rows 0..13 show data 7..20 and row 13 is selected.
+                // Slide the window down so the selected value lands on its last row. With 13 rows,
+                // a window at 0 and a scroll value of 20, the position becomes 20 - 13 + 1 = 8, so
+                // rows 0..12 show data 8..20 and row 12 is selected.
                 dataScrollPosition++;
             }
             // Exactly one row is marked selected when the scroll value is inside the window; all
@@ -509,7 +509,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 
         public virtual void NextScreen()
         {
-            // A page moves by the 14 visible rows.
+            // A page moves by the 13 visible rows.
             ChangeRow(Rows.Length);
         }
 

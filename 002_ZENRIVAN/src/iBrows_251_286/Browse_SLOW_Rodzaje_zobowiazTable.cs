@@ -52,9 +52,9 @@ namespace ZENRIVAN.iBrows_251_286
 				return;
 			}
 			SuspendLayout();
-			// The table has 14 fixed row controls, each 20 pixels below the last. Only the first
+			// The table has 13 fixed row controls, each 20 pixels below the last. Only the first
 			// is visible until data is loaded into them.
-			Rows = new Browse_SLOW_Rodzaje_zobowiazTableRow[14];
+			Rows = new Browse_SLOW_Rodzaje_zobowiazTableRow[13];
 			for (int i = 0; i < Rows.Length; i++) {
 				Rows[i] = new Browse_SLOW_Rodzaje_zobowiazTableRow();
 				Rows[i].Table = this;
@@ -280,8 +280,8 @@ namespace ZENRIVAN.iBrows_251_286
 				dataScrollPosition = DataScroll.Value;
 			}
 			// When scrolling below the window, the window moves so the current row becomes its
-			// bottom row. For example, with 14 rows, position 0 and value 20, the position becomes
-			// 20 - 14 + 1 = 7, and the current row is shown in row 13.
+			// bottom row. For example, with 13 rows, position 0 and value 20, the position becomes
+			// 20 - 13 + 1 = 8, and the current row is shown in row 12.
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
 				dataScrollPosition = DataScroll.Value - Rows.Length;
 				dataScrollPosition += 1;
@@ -305,7 +305,7 @@ namespace ZENRIVAN.iBrows_251_286
 			    ret = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
 			}
 		    // If the window did not move, only the current row and the rows past the end of the
-		    // data (index -1) are redrawn. If it moved, all 14 rows are refilled.
+		    // data (index -1) are redrawn. If it moved, all 13 rows are refilled.
 		    if (prevDataScrollPosition == dataScrollPosition) {
 				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
 				for (int i = 0; i < Rows.Length; i++) {

@@ -69,7 +69,7 @@ namespace ZENRIVAN.iBrows_251_286
         private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 
         /// <summary>
-        /// In the designer no rows are built. At run time 14 rows are stacked 20 pixels apart, and
+        /// In the designer no rows are built. At run time 13 rows are stacked 20 pixels apart, and
         /// only the first starts visible.
         /// </summary>
         public Browse_SLOW_cel_pozyczkiTable()
@@ -91,7 +91,7 @@ namespace ZENRIVAN.iBrows_251_286
             //
             // kod generowany z definicji tabeli - poczatek
 
-            Rows = new Browse_SLOW_cel_pozyczkiTableRow[14];
+            Rows = new Browse_SLOW_cel_pozyczkiTableRow[13];
             for (var i = 0; i < Rows.Length; ++i)
             {
                 Rows[i] = new Browse_SLOW_cel_pozyczkiTableRow();
@@ -363,9 +363,9 @@ namespace ZENRIVAN.iBrows_251_286
             {
                 dataScrollPosition = DataScroll.Value;
             }
-            // The window slides down just far enough to end on the selected value. With 14 rows, a
-            // window at 0 and a value of 20 give 20 - 14 + 1 = 7, so rows 7 to 20 are shown and
-            // Rows[13] is selected.
+            // The window slides down just far enough to end on the selected value. With 13 rows, a
+            // window at 0 and a value of 20 give 20 - 13 + 1 = 8, so rows 8 to 20 are shown and
+            // Rows[12] is selected.
             if (DataScroll.Value >= (dataScrollPosition + Rows.Length))
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;

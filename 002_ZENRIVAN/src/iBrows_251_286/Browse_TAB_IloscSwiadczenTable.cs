@@ -22,7 +22,7 @@ namespace ZENRIVAN.iBrows_251_286
         [KMPRuntime.Attribute.ParentProgram(false, false)]
         public Browse_TAB_IloscSwiadczen parentTask;
         /// <summary>
-        /// Fixed pool of 14 on-screen row controls that are reused while scrolling. Data row
+        /// Fixed pool of 13 on-screen row controls that are reused while scrolling. Data row
         /// indexes map onto them through dataScrollPosition.
         /// </summary>
         private Browse_TAB_IloscSwiadczenTableRow[] Rows;
@@ -42,7 +42,7 @@ namespace ZENRIVAN.iBrows_251_286
         /// </summary>
         private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
         /// <summary>
-        /// Builds 14 stacked rows, each 20 pixels tall (y = 0, 20, ... 260), inside DataPanel. In
+        /// Builds 13 stacked rows, each 20 pixels tall (y = 0, 20, ... 240), inside DataPanel. In
         /// the designer it builds an empty array instead, so no runtime objects are touched.
         /// </summary>
         public Browse_TAB_IloscSwiadczenTable()
@@ -54,7 +54,7 @@ namespace ZENRIVAN.iBrows_251_286
                 return;
             }
             SuspendLayout();
-            Rows = new Browse_TAB_IloscSwiadczenTableRow[14];
+            Rows = new Browse_TAB_IloscSwiadczenTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Browse_TAB_IloscSwiadczenTableRow();
@@ -382,7 +382,7 @@ namespace ZENRIVAN.iBrows_251_286
                 dataScrollPosition = DataScroll.Value;
             }
             // Scrolling below the window makes the selected row the bottom row. Example: with
-            // Value 20 and 14 rows, the top row becomes 20 - 14 + 1 = 7.
+            // Value 20 and 13 rows, the top row becomes 20 - 13 + 1 = 8.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -412,7 +412,7 @@ namespace ZENRIVAN.iBrows_251_286
                 rowLocked = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
             }
             // If the window has not moved, only the selected row and rows past the end of the data
-            // (index -1) are refreshed. Any movement repaints all 14 rows.
+            // (index -1) are refreshed. Any movement repaints all 13 rows.
             if (ScrollPosition == dataScrollPosition)
             {
                 Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));

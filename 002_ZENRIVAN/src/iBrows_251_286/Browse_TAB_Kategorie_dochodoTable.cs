@@ -144,9 +144,9 @@ namespace ZENRIVAN.iBrows_251_286
 				return;
 			}
 			this.SuspendLayout();
-			// Fourteen row controls, stacked at a 20-pixel pitch inside DataPanel. Row n sits at y
-			// = n * 20, so row 13 is at 260 in the 272-high panel. Only row 0 starts visible.
-			Rows = new Browse_TAB_Kategorie_dochodoTableRow[14];
+			// Thirteen row controls, stacked at a 20-pixel pitch inside DataPanel. Row n sits at y
+			// = n * 20, so row 12 is at 240 in the 272-high panel. Only row 0 starts visible.
+			Rows = new Browse_TAB_Kategorie_dochodoTableRow[13];
 			for (int row = 0; row < Rows.Length; row++)
 			{
 				Rows[row] = new Browse_TAB_Kategorie_dochodoTableRow();
@@ -488,8 +488,8 @@ namespace ZENRIVAN.iBrows_251_286
 				dataScrollPosition = DataScroll.Value;
 			}
 			// When the selected record falls below the last shown row, the window is moved so that
-			// record lands on the bottom row. With 14 rows, a window starting at 5 and Value 20,
-			// the new start is 20 - 14 + 1 = 7, and the record shows on row 13.
+			// record lands on the bottom row. With 13 rows, a window starting at 5 and Value 20,
+			// the new start is 20 - 13 + 1 = 8, and the record shows on row 12.
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -581,7 +581,7 @@ namespace ZENRIVAN.iBrows_251_286
 		/// </summary>
 		public virtual void NextScreen()
 		{
-			// A page equals the number of row controls, which is 14 at run time.
+			// A page equals the number of row controls, which is 13 at run time.
 			ChangeRow(Rows.Length);
 		}
 

@@ -118,9 +118,9 @@ namespace ZENRIVAN.iBrows_251_286
 			
 			SuspendLayout();
 
-			// Fourteen row controls, 20 pixels apart, are reused for every screen. Only the first
+			// Thirteen row controls, 20 pixels apart, are reused for every screen. Only the first
 			// starts visible; the row controls decide what to show once data is assigned.
-			Rows = new Browse_TAB_KwotySwNieopodatkTableRow[14];
+			Rows = new Browse_TAB_KwotySwNieopodatkTableRow[13];
 			for (int loop = 0; loop < Rows.Length; loop++)
 			{
 				Rows[loop] = new Browse_TAB_KwotySwNieopodatkTableRow();
@@ -441,8 +441,8 @@ namespace ZENRIVAN.iBrows_251_286
 			// Moving above the window makes the selection the top row. Example: offset 5, value 3
 			// gives offset 3, and row control 0 is selected.
 			if (DataScroll.Value < dataScrollPosition) dataScrollPosition = DataScroll.Value;
-			// Moving below the window makes the selection the bottom row. Example: 14 rows, offset
-			// 0, value 14 gives offset 14 - 14 + 1 = 1, and row control 13 is selected.
+			// Moving below the window makes the selection the bottom row. Example: 13 rows, offset
+			// 0, value 14 gives offset 14 - 13 + 1 = 2, and row control 12 is selected.
 			if (DataScroll.Value >= (dataScrollPosition + Rows.Length))
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -522,7 +522,7 @@ namespace ZENRIVAN.iBrows_251_286
 		}
 
 		/// <summary>
-		/// A page step is one full set of row controls, 14 rows.
+		/// A page step is one full set of row controls, 13 rows.
 		/// </summary>
 		public virtual void NextScreen()
 		{

@@ -95,9 +95,9 @@ public class Browse_TAB_Powiaz_FS_FKTable : UserControl
 
       SuspendLayout() ;
 
-      // Fourteen rows of 20 pixels each fill the 272-pixel data panel. The row count is also the
+      // Thirteen rows of 20 pixels each fit in the 272-pixel data panel. The row count is also the
       // page size used by SetupRowsPosition, NextScreen and the TableHandler.
-      Rows = new Browse_TAB_Powiaz_FS_FKTableRow[14] ;
+      Rows = new Browse_TAB_Powiaz_FS_FKTableRow[13] ;
 
       for ( int i = 0 ; i < Rows.Length ; i++ )
          {
@@ -367,8 +367,8 @@ public class Browse_TAB_Powiaz_FS_FKTable : UserControl
 
    /// <summary>
    /// Realigns the visible window so the scrollbar value, which is the absolute filtered row, stays
-   /// on one of the 14 rows. With 14 rows, moving the value to 20 from a window starting at 0 sets
-   /// the start to 20 - 14 + 1 = 7, so the value lands on the last row, index 13. Moving above the
+   /// on one of the 13 rows. With 13 rows, moving the value to 20 from a window starting at 0 sets
+   /// the start to 20 - 13 + 1 = 8, so the value lands on the last row, index 12. Moving above the
    /// window makes the value the new top row.
    /// </summary>
    bool SetupRowsPosition()

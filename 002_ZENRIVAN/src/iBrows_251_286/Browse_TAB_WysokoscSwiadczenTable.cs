@@ -320,10 +320,10 @@ namespace ZENRIVAN.iBrows_251_286
          { 
             SuspendLayout();
 
-            // The table always shows 14 rows, each 20 pixels high, which fills the 272-pixel data
-            // panel with 14 * 20 = 280. Only the first row is visible at first; the rows are shown
+            // The table always shows 13 rows, each 20 pixels high, which fits in the 272-pixel data
+            // panel with 13 * 20 = 260. Only the first row is visible at first; the rows are shown
             // as data is loaded.
-            Rows = new Browse_TAB_WysokoscSwiadczenTableRow[14];
+            Rows = new Browse_TAB_WysokoscSwiadczenTableRow[13];
 
             for (int i = 0; i < Rows.Length; i++)
             { 
@@ -911,7 +911,7 @@ namespace ZENRIVAN.iBrows_251_286
       }
 
       /// <summary>
-      /// Keeps the 14 visible row controls in line with DataScroll.Value, which is the selected
+      /// Keeps the 13 visible row controls in line with DataScroll.Value, which is the selected
       /// position in the filtered index. dataScrollPosition is the filtered position shown in row
       /// slot 0. Returns false when loading the selected record into the parent task fails, and
       /// returns true with no work when no filter exists yet.
@@ -932,8 +932,8 @@ namespace ZENRIVAN.iBrows_251_286
             dataScrollPosition = DataScroll.Value;
 		 
          // When the selection falls below the window, the window moves so that the selected row
-         // becomes the last visible slot. Example: with 14 rows, offset 0 and Value 20, the offset
-         // becomes 20 - 14 + 1 = 7, so the visible data runs from 7 to 20 and row slot 13 is
+         // becomes the last visible slot. Example: with 13 rows, offset 0 and Value 20, the offset
+         // becomes 20 - 13 + 1 = 8, so the visible data runs from 8 to 20 and row slot 12 is
          // selected.
          if (DataScroll.Value >= dataScrollPosition + Rows.Length)
          {
@@ -968,7 +968,7 @@ namespace ZENRIVAN.iBrows_251_286
          if (ds == dataScrollPosition)
          {
          // The row slot is DataScroll.Value minus the window start, which the two adjustments
-         // above keep between 0 and 13.
+         // above keep between 0 and 12.
          Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
             
             for (int i = 0; i < Rows.Length; i++)

@@ -266,9 +266,9 @@ namespace ZENRIVAN.iBrows_251_286 {
       }
 
       this.SuspendLayout();
-      // The grid has a fixed 14 rows placed 20 pixels apart, and only the first starts visible.
+      // The grid has a fixed 13 rows placed 20 pixels apart, and only the first starts visible.
       // Rows.Length sets the page size and the window arithmetic in SetupRowsPosition.
-      Rows = new Browse_SLOW_Rodzaje_swiadczeTableRow[14];
+      Rows = new Browse_SLOW_Rodzaje_swiadczeTableRow[13];
       for (int i = 0; i < Rows.Length; i++) {
         Rows[i] = new Browse_SLOW_Rodzaje_swiadczeTableRow();
         Rows[i].Table = this;
@@ -584,7 +584,7 @@ namespace ZENRIVAN.iBrows_251_286 {
     }
 
     /// <summary>
-    /// Keeps the 14-row window around DataScroll.Value, moves the highlight to the current row and
+    /// Keeps the 13-row window around DataScroll.Value, moves the highlight to the current row and
     /// loads row data. Returns false only when the parent task fails to load the current record;
     /// with no filter (design time) it does nothing and reports success.
     /// </summary>
@@ -597,8 +597,8 @@ namespace ZENRIVAN.iBrows_251_286 {
       if (DataScroll.Value < dataScrollPosition) {
         dataScrollPosition = DataScroll.Value; // scroll state does not notice less values
       }
-      // Puts the current value on the last visible row. Example with 14 rows: Value 20 and window
-      // start 0 gives 20 - 14 + 1 = 7, so rows show 7..20 and grid row 13 is selected.
+      // Puts the current value on the last visible row. Example with 13 rows: Value 20 and window
+      // start 0 gives 20 - 13 + 1 = 8, so rows show 8..20 and grid row 12 is selected.
       if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
         dataScrollPosition = DataScroll.Value - Rows.Length; // scroll state does not notice more (double if compatibility)
         dataScrollPosition++;
@@ -669,7 +669,7 @@ namespace ZENRIVAN.iBrows_251_286 {
     }
 
     /// <summary>
-    /// A page move is one full grid of 14 rows.
+    /// A page move is one full grid of 13 rows.
     /// </summary>
     public virtual void NextScreen() {
       ChangeRow(Rows.Length);
