@@ -46,7 +46,7 @@ namespace ZENRIVAN.iBrows_170_226
 		    InitializeComponent();
 			
 			// At design time only an empty row array is created and the method returns early, so
-			// the designer never builds the fourteen live rows; code that walks Rows must allow
+			// the designer never builds the thirteen live rows; code that walks Rows must allow
 			// for zero length.
 			if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) // Designtime: No additional initialization
 			{
@@ -54,12 +54,12 @@ namespace ZENRIVAN.iBrows_170_226
 				return;
 			}
 			
-			// Layout is suspended while the fourteen rows are added so the panel lays out once,
+			// Layout is suspended while the thirteen rows are added so the panel lays out once,
 			// after all rows exist, rather than once per added control.
 			SuspendLayout();
-			// The row count of 14 fixes how many records can be on screen at once; the row pitch
+			// The row count of 13 fixes how many records can be on screen at once; the row pitch
 			// and any scroll arithmetic rest on this count.
-			Rows = new Browse_KOPTable_1Row[14];
+			Rows = new Browse_KOPTable_1Row[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 			    Rows[i] = new Browse_KOPTable_1Row();
@@ -68,7 +68,7 @@ namespace ZENRIVAN.iBrows_170_226
 				Rows[i].Table = this;
 				Rows[i].RowNumber = i;
 				// Rows are stacked at a fixed pitch of 20 pixels, so row i sits at y = i * 20; for
-				// example row 13 is at y = 260, and the whole block spans 280 pixels.
+				// example row 12 is at y = 240, and the whole block spans 260 pixels.
 				Rows[i].Location = new Point(0,i*20);
 				// Only the first row starts visible; the others stay hidden until something makes
 				// them visible, so an empty table never shows blank rows.

@@ -22,7 +22,7 @@ namespace ZENRIVAN.iBrows_170_226
         private System.Windows.Forms.Panel DataPanel;
         private System.Windows.Forms.VScrollBar DataScroll;
         /// <summary>
-        /// Holds fourteen rows at run time and none at design time. See the constructor.
+        /// Holds thirteen rows at run time and none at design time. See the constructor.
         /// </summary>
         private Browse_K_UdzieloneSwiadczeniTable_1Row[] Rows;
         /// <summary>
@@ -216,7 +216,7 @@ namespace ZENRIVAN.iBrows_170_226
         /// <summary>
         /// Builds the fixed set of row controls. At design time the array is left empty, so the
         /// designer never creates row controls and any loop over Rows does nothing. At run time
-        /// there are always exactly fourteen rows.
+        /// there are always exactly thirteen rows.
         /// </summary>
         public Browse_K_UdzieloneSwiadczeniTable_1()
         {
@@ -229,14 +229,14 @@ namespace ZENRIVAN.iBrows_170_226
             }
             else
             {
-                // Layout is suspended while fourteen controls are added to DataPanel, so the panel
+                // Layout is suspended while thirteen controls are added to DataPanel, so the panel
                 // lays out once at the end instead of after every Add. ResumeLayout(false)
                 // followed by PerformLayout applies that single pass explicitly.
                 SuspendLayout();
                 // The row count is fixed here. Changing it changes how many records can be shown
                 // at once. The row height below also decides how tall DataPanel must be to show
                 // them all.
-                Rows = new Browse_K_UdzieloneSwiadczeniTable_1Row[14];
+                Rows = new Browse_K_UdzieloneSwiadczeniTable_1Row[13];
                 // The loop index is both the array slot and the row's RowNumber, so
                 // Rows[i].RowNumber == i always holds after construction.
                 for (int hoop = 0; hoop < Rows.Length; ++hoop)
@@ -248,7 +248,7 @@ namespace ZENRIVAN.iBrows_170_226
                     this.Rows[hoop].Table = this;
                     Rows[hoop].RowNumber = hoop;
                     // Rows are stacked 20 pixels apart starting at y = 0. Row 0 sits at y = 0, row
-                    // 13 at y = 260, so the block spans 280 pixels. If the row control's height is
+                    // 12 at y = 240, so the block spans 260 pixels. If the row control's height is
                     // not 20, rows will overlap or leave gaps.
                     Rows[hoop].Location = new System.Drawing.Point(0, hoop * 20);
                     Rows[hoop].Visible = (hoop == 0);  // None or 1st row leave visible.

@@ -173,7 +173,7 @@ namespace ZENRIVAN.iBrows_170_226
 
         /// <summary>
         /// In the designer no rows are built, so the design surface does not need a parent task or
-        /// data. At run time, 14 row controls are stacked 20 pixels apart inside DataPanel. The
+        /// data. At run time, 13 row controls are stacked 20 pixels apart inside DataPanel. The
         /// array length is the page size used by the paging methods and by SetupRowsPosition. Only
         /// row 0 is visible at first.
         /// </summary>
@@ -186,10 +186,10 @@ namespace ZENRIVAN.iBrows_170_226
             }
             else
             {
-                // Layout is suspended while the 14 rows are added, so the panel lays out once
+                // Layout is suspended while the 13 rows are added, so the panel lays out once
                 // rather than after each Add.
                 this.SuspendLayout();
-                this.Rows = new Browse_K_Udzielone_pozyczkiTable_1Row[14];
+                this.Rows = new Browse_K_Udzielone_pozyczkiTable_1Row[13];
                 for (int index = 0; index < this.Rows.Length; ++index)
                 {
                     this.Rows[index] = new Browse_K_Udzielone_pozyczkiTable_1Row();
@@ -556,7 +556,7 @@ namespace ZENRIVAN.iBrows_170_226
         }
 
         /// <summary>
-        /// `row` is the window slot from 0 to 13, and `data` is the data-source row, or -1 for an
+        /// `row` is the window slot from 0 to 12, and `data` is the data-source row, or -1 for an
         /// empty slot.
         /// </summary>
         public virtual void InitializeRow(int row, int data)
@@ -593,7 +593,7 @@ namespace ZENRIVAN.iBrows_170_226
         }
 
         /// <summary>
-        /// Keeps the 14 row controls as a sliding window over the filtered index:
+        /// Keeps the 13 row controls as a sliding window over the filtered index:
         /// dataScrollPosition is the filter index shown in row 0, and DataScroll.Value is the
         /// filter index of the selected record. The window moves only as far as needed to keep the
         /// selected index visible. Returns false only when the parent task fails to load the newly
@@ -610,7 +610,7 @@ namespace ZENRIVAN.iBrows_170_226
             if (this.DataScroll.Value < this.dataScrollPosition)
                 this.dataScrollPosition = this.DataScroll.Value;
             // Selection moved below the window, so the selection lands on the last row. Example:
-            // 14 rows, position 5 and Value 20 give 20 - 14 + 1 = 7, and row 13 shows index 20.
+            // 13 rows, position 5 and Value 20 give 20 - 13 + 1 = 8, and row 12 shows index 20.
             if (this.DataScroll.Value >= this.dataScrollPosition + this.Rows.Length)
             {
                 this.dataScrollPosition = this.DataScroll.Value - this.Rows.Length;
@@ -682,7 +682,7 @@ namespace ZENRIVAN.iBrows_170_226
         }
 
         /// <summary>
-        /// Pages by the row count: 14 rows from index 3 targets 17, subject to the limit applied by
+        /// Pages by the row count: 13 rows from index 3 targets 16, subject to the limit applied by
         /// TableRowChange.
         /// </summary>
         public virtual void NextScreen()

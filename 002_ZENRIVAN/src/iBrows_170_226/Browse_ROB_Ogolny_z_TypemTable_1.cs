@@ -9,7 +9,7 @@ using KMPRuntime.Attribute;
 
 namespace ZENRIVAN.iBrows_170_226 {
 		/// <summary>
-		/// User control that draws a fixed header of column labels over a panel of fourteen
+		/// User control that draws a fixed header of column labels over a panel of thirteen
 		/// reusable row controls, plus a vertical scroll bar whose value is the filtered position
 		/// of the current record. Rows are recycled as the view scrolls, so any row shows whatever
 		/// record its slot maps to at that moment.
@@ -207,9 +207,9 @@ namespace ZENRIVAN.iBrows_170_226 {
 				}
 
 				this.SuspendLayout();
-				// Fourteen rows at a 20-pixel pitch fill the 272-pixel data panel: 14 × 20 = 280,
-				// and the last row starts at 260.
-				Rows = new Browse_ROB_Ogolny_z_TypemTable_1Row[14];
+				// Thirteen rows at a 20-pixel pitch fit in the 272-pixel data panel: 13 × 20 = 260,
+				// and the last row starts at 240.
+				Rows = new Browse_ROB_Ogolny_z_TypemTable_1Row[13];
 
 				for (int i = 0; i < Rows.Length; i++) {
 					Rows[i] = new Browse_ROB_Ogolny_z_TypemTable_1Row();
@@ -634,7 +634,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			}
 
 			/// <summary>
-			/// Keeps the fourteen-row window around the scroll bar value, marks the selected row,
+			/// Keeps the thirteen-row window around the scroll bar value, marks the selected row,
 			/// loads the current record into the parent task and refreshes the rows. Rule:
 			/// afterwards DataScroll.Value lies in [dataScrollPosition, dataScrollPosition +
 			/// Rows.Length - 1]. Returns false only when the parent task fails to load the record,
@@ -656,8 +656,8 @@ namespace ZENRIVAN.iBrows_170_226 {
 					dataScrollPosition = DataScroll.Value;
 				}
 				// Scrolling below the window puts the selected record in the bottom row. Example:
-				// window starts at 0, value 20, so the start becomes 20 - 14 + 1 = 7, covering
-				// positions 7 to 20, with row 13 selected.
+				// window starts at 0, value 20, so the start becomes 20 - 13 + 1 = 8, covering
+				// positions 8 to 20, with row 12 selected.
 				if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
 					dataScrollPosition = DataScroll.Value - Rows.Length;
 					dataScrollPosition++;
@@ -702,7 +702,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 				} else {
 
 				// The window moved, so every slot now maps to a different filtered position and
-				// all fourteen rows are reloaded.
+				// all thirteen rows are reloaded.
 				for (int i = 0; i < Rows.Length; i++) {
 					Rows[i].InitializeData(dataFilter.Index(i + dataScrollPosition));
 				}
@@ -737,7 +737,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			}
 
 			/// <summary>
-			/// A screen is fourteen rows, the number of row controls.
+			/// A screen is thirteen rows, the number of row controls.
 			/// </summary>
 			public virtual void NextScreen() {
 				ChangeRow(Rows.Length);
