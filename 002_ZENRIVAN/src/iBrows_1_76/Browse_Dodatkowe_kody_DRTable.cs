@@ -14,7 +14,7 @@ namespace ZENRIVAN.iBrows_1_76
 {
     /// <summary>
     /// Scrollable browse grid for one printer's extra control codes. It has a header of column
-    /// labels and 14 reusable row controls inside DataPanel, driven by a vertical scroll bar whose
+    /// labels and 13 reusable row controls inside DataPanel, driven by a vertical scroll bar whose
     /// value is the selected data index.
     /// </summary>
     public class Browse_Dodatkowe_kody_DRTable : System.Windows.Forms.UserControl
@@ -45,7 +45,7 @@ namespace ZENRIVAN.iBrows_1_76
 
         /// <summary>
         /// Data index shown in the top visible row. Together with DataScroll.Value it fixes which
-        /// of the 14 rows is selected.
+        /// of the 13 rows is selected.
         /// </summary>
         private int dataScrollPosition;
 
@@ -197,14 +197,14 @@ namespace ZENRIVAN.iBrows_1_76
                 return;
             }
 
-            // Layout is suspended while the 14 rows are added, so the panel is laid out once and
+            // Layout is suspended while the 13 rows are added, so the panel is laid out once and
             // not after each row.
             this.SuspendLayout();
 
-            // Fourteen display rows, each 20 pixels high, stacked from the top of DataPanel. Only
+            // Thirteen display rows, each 20 pixels high, stacked from the top of DataPanel. Only
             // the first is visible at first, and the rows show or hide themselves as data is
             // bound.
-            Rows = new Browse_Dodatkowe_kody_DRTableRow[14];
+            Rows = new Browse_Dodatkowe_kody_DRTableRow[13];
             for(int iterator = 0; iterator < Rows.Length; iterator++)
             {
                 Rows[iterator] = new Browse_Dodatkowe_kody_DRTableRow();
@@ -571,7 +571,7 @@ namespace ZENRIVAN.iBrows_1_76
             if(dataFilter != null)
             {
                 // The handler gets callbacks into this table for range, locate, repositioning,
-                // per-row data loading and row drawing, together with the row count (14) and the
+                // per-row data loading and row drawing, together with the row count (13) and the
                 // last scroll position, so a rebuilt view resumes where it was.
                 tableHandler = new TableHandler(parentTask.executionControl, DataScroll, dataFilter, DataSourcetableDodatkowe_kody_DR, delegate{ return Range(); },  delegate{ return Locate(); }, delegate{ return SetupRowsPosition(); }, delegate(int data){ return DataInitialize(data); }, delegate(int row, int data){ InitializeRow(row, data); }, Rows.Length, dataScrollPosition);
                 result = tableHandler.InitializeView(findRow);
@@ -622,11 +622,11 @@ namespace ZENRIVAN.iBrows_1_76
         }
 
         /// <summary>
-        /// Keeps the 14 visible rows aligned with the scroll bar and loads the record under
+        /// Keeps the 13 visible rows aligned with the scroll bar and loads the record under
         /// DataScroll.Value. The window start only moves when the selected value leaves the window.
-        /// Example with 14 rows: if dataScrollPosition is 0 and DataScroll.Value becomes 20, the
-        /// start becomes 20 - 14 + 1 = 7, so rows 0..13 show entries 7..20 and the selection lands
-        /// on the last row, index 13. Returns false only when the parent task fails to load the
+        /// Example with 13 rows: if dataScrollPosition is 0 and DataScroll.Value becomes 20, the
+        /// start becomes 20 - 13 + 1 = 8, so rows 0..12 show entries 8..20 and the selection lands
+        /// on the last row, index 12. Returns false only when the parent task fails to load the
         /// record.
         /// </summary>
         private bool SetupRowsPosition()
@@ -740,7 +740,7 @@ namespace ZENRIVAN.iBrows_1_76
         }
 
         /// <summary>
-        /// One screen is the 14 rows created in the constructor.
+        /// One screen is the 13 rows created in the constructor.
         /// </summary>
         public virtual void NextScreen()
         {

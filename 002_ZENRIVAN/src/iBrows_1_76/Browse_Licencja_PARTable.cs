@@ -40,15 +40,15 @@ namespace ZENRIVAN.iBrows_1_76
 
          // Layout is suspended while the rows are added, so it runs once at the end.
          this.SuspendLayout();
-         // The table always shows 14 rows. Page steps and the window arithmetic in
+         // The table always shows 13 rows. Page steps and the window arithmetic in
          // SetupRowsPosition use this length.
-         Rows = new Browse_Licencja_PARTableRow[14];
+         Rows = new Browse_Licencja_PARTableRow[13];
          for (int i = 0; i < Rows.Length; i++)
          {
             Rows[i] = new Browse_Licencja_PARTableRow();
             Rows[i].Table = this;
             Rows[i].RowNumber = i;
-            // Rows are placed 20 pixels apart, so the 14 rows take 280 pixels of the panel.
+            // Rows are placed 20 pixels apart, so the 13 rows take 260 pixels of the panel.
             Rows[i].Location = new Point(0, i * 20);
             // Only the first row is visible at construction.
             Rows[i].Visible = (i == 0);
@@ -458,7 +458,7 @@ namespace ZENRIVAN.iBrows_1_76
          }
          bool result = true;
          // Keep the window start from before the adjustment. The redraw at the end compares
-         // against it to choose between refreshing one row and refreshing all fourteen.
+         // against it to choose between refreshing one row and refreshing all thirteen.
          int prevPosition = this.dataScrollPosition;
          //DataScroll.Value to kursor na tabeli; dataScrollPosition to pozycja pierwszego wyswietlanego rekordu
          //Krok 1 - jezeli pozycja kursora DataScroll.Value jest mniejsza od dataScrollPosition to skorygujmy dataScrollPosition
@@ -470,9 +470,9 @@ namespace ZENRIVAN.iBrows_1_76
          //Krok 2 - jezeli pozycja kursora DataScroll.Value jest wieksza lub rowna dataScrollPosition+Rows.Length to dataScrollPosition + 1
          if (DataScroll.Value >= this.dataScrollPosition + Rows.Length)
          {
-            // Moving down past the window puts the cursor on the bottom row. For example, with 14
+            // Moving down past the window puts the cursor on the bottom row. For example, with 13
             // rows, Value 20 and window start 5, the check 20 >= 19 holds. The new start is 20 -
-            // 14 + 1 = 7, so records 7 through 20 are shown and the cursor sits on row 13. The "+=
+            // 13 + 1 = 8, so records 8 through 20 are shown and the cursor sits on row 12. The "+=
             // 1" on the next line is part of this result.
             this.dataScrollPosition = this.DataScroll.Value - Rows.Length;
             this.dataScrollPosition += 1;
@@ -563,7 +563,7 @@ namespace ZENRIVAN.iBrows_1_76
 
       public virtual void NextScreen()
       {
-         // A page step moves by the number of visible rows, which is 14.
+         // A page step moves by the number of visible rows, which is 13.
          this.ChangeRow(this.Rows.Length);
       }
       public virtual void PreviousScreen()

@@ -12,7 +12,7 @@ using System.Drawing;
 namespace ZENRIVAN.iBrows_1_76
 {
 	/// <summary>
-	/// A scrolling browse of working-time norm records. It shows a fixed set of 14 row controls and
+	/// A scrolling browse of working-time norm records. It shows a fixed set of 13 row controls and
 	/// moves a data window over them, instead of creating one control per record.
 	/// </summary>
 	public class Browse_Normy_czasu_pracyTable : UserControl
@@ -121,14 +121,14 @@ namespace ZENRIVAN.iBrows_1_76
 
 			// The row count fixed here is the page size. NextScreen, PreviousScreen and the scroll
 			// window in SetupRowsPosition all derive from Rows.Length.
-			Rows = new Browse_Normy_czasu_pracyTableRow[14];
+			Rows = new Browse_Normy_czasu_pracyTableRow[13];
 			for(int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Browse_Normy_czasu_pracyTableRow();
 				Rows[i].Table = this;
 				Rows[i].RowNumber = i;
 				// Rows are stacked 20 pixels apart, so row i sits at y = 20 * i. For example, row
-				// 13 sits at y = 260, which fits inside the 272-pixel DataPanel.
+				// 12 sits at y = 240, which fits inside the 272-pixel DataPanel.
 				Rows[i].Location = new System.Drawing.Point(0, i * 20);
 				// Only the first row starts visible. The other rows are expected to show
 				// themselves once they receive data.
@@ -535,8 +535,8 @@ namespace ZENRIVAN.iBrows_1_76
 			if(DataScroll.Value < dataScrollPosition)
 				dataScrollPosition = DataScroll.Value;
 			// Scrolling past the window makes the selected record the last visible row. For
-			// example, with 14 rows, start 0 and value 14, the start becomes 14 - 14 + 1 = 1 and
-			// the selection is Rows[13].
+			// example, with 13 rows, start 0 and value 14, the start becomes 14 - 13 + 1 = 2 and
+			// the selection is Rows[12].
 			if(DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -608,7 +608,7 @@ namespace ZENRIVAN.iBrows_1_76
 		}
 
 		/// <summary>
-		/// A screen is exactly Rows.Length records, so paging moves 14 rows at a time.
+		/// A screen is exactly Rows.Length records, so paging moves 13 rows at a time.
 		/// </summary>
 		public virtual void NextScreen()
 		{

@@ -196,7 +196,7 @@ namespace ZENRIVAN.iBrows_1_76
     public WideLabel LabelWSprS12;
 
     /// <summary>
-    /// Builds 14 row controls, 20 pixels apart, inside DataPanel. In the designer, no rows are
+    /// Builds 13 row controls, 20 pixels apart, inside DataPanel. In the designer, no rows are
     /// built, so the designer does not create runtime rows.
     /// </summary>
     public Browse_SLOW_zakladyTable()
@@ -213,7 +213,7 @@ namespace ZENRIVAN.iBrows_1_76
 
       // Tabela zostanie zaladowana w linii "DataPanel"
       // bo tam sa Wiersze (Rows)
-      Rows = new Browse_SLOW_zakladyTableRow[14];
+      Rows = new Browse_SLOW_zakladyTableRow[13];
       for( int i = 0; i < Rows.Length; i++ )
       {
         Rows[ i ] = new Browse_SLOW_zakladyTableRow();
@@ -224,7 +224,7 @@ namespace ZENRIVAN.iBrows_1_76
         Rows[ i ].Visible = i == 0;
         DataPanel.Controls.Add( Rows[i] );
       }
-      // Layout is suspended while the 14 rows are added and resumed once afterwards.
+      // Layout is suspended while the 13 rows are added and resumed once afterwards.
       ResumeLayout( false );
       PerformLayout();
     }
@@ -685,8 +685,8 @@ namespace ZENRIVAN.iBrows_1_76
       if( DataScroll.Value >= dataScrollPosition + Rows.Length )
       {
         // Scrolled below the window, so the window is moved until the selected index is the last
-        // visible row. Example with 14 rows and Value 20: 20 - 14 + 1 = 7, so rows 7 to 20 are
-        // shown and index 20 is in slot 13.
+        // visible row. Example with 13 rows and Value 20: 20 - 13 + 1 = 8, so rows 8 to 20 are
+        // shown and index 20 is in slot 12.
         dataScrollPosition = DataScroll.Value - Rows.Length;
         dataScrollPosition++;
       }
@@ -777,7 +777,7 @@ namespace ZENRIVAN.iBrows_1_76
     }
     public virtual void NextScreen()
     {
-      // A screen step is the number of row slots, 14.
+      // A screen step is the number of row slots, 13.
       ChangeRow( Rows.Length );
     }
     public virtual void PreviousScreen()
