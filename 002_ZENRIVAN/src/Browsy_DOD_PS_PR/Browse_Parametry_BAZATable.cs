@@ -81,8 +81,8 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 			}
 
 			this.SuspendLayout();
-			// Fourteen rows stacked 20 pixels apart; only the first row starts out visible.
-			Rows = new Browse_Parametry_BAZATableRow[14];
+			// Thirteen rows stacked 20 pixels apart; only the first row starts out visible.
+			Rows = new Browse_Parametry_BAZATableRow[13];
 			for (int i = 0; i < Rows.Length; i++) {
 				Rows[i] = new Browse_Parametry_BAZATableRow();
 				Rows[i].Table = this;
@@ -275,9 +275,9 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 			}
 		}
 		/// <summary>
-		/// Keeps the 14-row window around DataScroll.Value: scrolling above the window moves its
+		/// Keeps the 13-row window around DataScroll.Value: scrolling above the window moves its
 		/// top to Value, scrolling below makes Value the last row. Example: position 0, Value 20
-		/// gives 20 - 14 + 1 = 7, so rows show records 7..20 and row 13 is selected.
+		/// gives 20 - 13 + 1 = 8, so rows show records 8..20 and row 12 is selected.
 		/// </summary>
 		private bool SetupRowsPosition() {
 			if (dataFilter == null) return true;
@@ -304,7 +304,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 				found = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
 			}
 			// When the window did not move, only the selected row is reloaded and rows past the
-			// end of the filter (Index -1) are blanked; a moved window reloads all fourteen rows.
+			// end of the filter (Index -1) are blanked; a moved window reloads all thirteen rows.
 			if (oldPosition == dataScrollPosition) {
 				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
 				for (int i = 0; i < Rows.Length; i++) 

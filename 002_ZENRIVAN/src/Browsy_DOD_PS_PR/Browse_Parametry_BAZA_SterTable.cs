@@ -50,7 +50,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 
 			SuspendLayout();
 
-        Rows = new Browse_Parametry_BAZA_SterTableRow[14];
+        Rows = new Browse_Parametry_BAZA_SterTableRow[13];
         for (int r = 0; r != Rows.Length; ++r)
         {
           Rows[r] = new Browse_Parametry_BAZA_SterTableRow();
@@ -222,9 +222,9 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 		}
 
     /// <summary>
-    /// Keeps the fourteen-row window around DataScroll.Value and loads the parent's current record.
-    /// Example: with the window at 0 and Value moved to 14, the window becomes 14 - 14 + 1 = 1, so
-    /// the selected row sits in the last slot (index 13).
+    /// Keeps the thirteen-row window around DataScroll.Value and loads the parent's current record.
+    /// Example: with the window at 0 and Value moved to 14, the window becomes 14 - 13 + 1 = 2, so
+    /// the selected row sits in the last slot (index 12).
     /// </summary>
     private bool SetupRowsPosition()
     {
@@ -265,7 +265,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
       }
 
       // If the window did not move, only the selected slot and the slots past the end of the
-      // filtered data are redrawn. A moved window reloads all fourteen slots.
+      // filtered data are redrawn. A moved window reloads all thirteen slots.
       if (scrollPositionCopy == dataScrollPosition)
       { 
         Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace ZENRIVAN.Browsy_DOD_PS_PR {
 	/// <summary>
-	/// The scrolling list of Browse_Sciezki_SCDIR: 14 rows of Browse_Sciezki_SCDIRTableRow over the records of TableSciezki_SCDIR that the task has
+	/// The scrolling list of Browse_Sciezki_SCDIR: 13 rows of Browse_Sciezki_SCDIRTableRow over the records of TableSciezki_SCDIR that the task has
 	/// loaded into DataSourcetableSciezki_SCDIR; the TableHandler moves the window and the task loads the selected record.
 	/// </summary>
 	public class Browse_Sciezki_SCDIRTable : UserControl {
@@ -87,7 +87,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 			}
 			this.SuspendLayout();
 			// Rows stacked 20 pixels apart; only the first row starts out visible.
-			Rows = new Browse_Sciezki_SCDIRTableRow[14];
+			Rows = new Browse_Sciezki_SCDIRTableRow[13];
 			for (int i = 0; i < Rows.Length; i++) {
 				Rows[i] = new Browse_Sciezki_SCDIRTableRow();
 				Rows[i].Table = this;
