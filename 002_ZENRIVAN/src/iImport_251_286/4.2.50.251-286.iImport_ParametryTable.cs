@@ -29,9 +29,9 @@ namespace ZENRIVAN.iImport_251_286 {
 			// over Rows do nothing.
 			if(LicenseManager.UsageMode == LicenseUsageMode.Designtime) { Rows = new Import_ParametryTableRow[0]; return; }
 			this.SuspendLayout();
-			// Fourteen rows at 20 pixels each fill the 272-pixel data panel. Only the first is
+			// Thirteen rows at 20 pixels each fit in the 272-pixel data panel. Only the first is
 			// visible until data is bound.
-			Rows = new Import_ParametryTableRow[14];
+			Rows = new Import_ParametryTableRow[13];
 			for(int i = 0; i < Rows.Length;i++) {
 				Rows[i] = new Import_ParametryTableRow();
 				Rows[i].Table = this;
@@ -227,8 +227,8 @@ namespace ZENRIVAN.iImport_251_286 {
 			if(DataScroll.Value < this.dataScrollPosition)
 				this.dataScrollPosition = DataScroll.Value;
 			// Once the selected index passes the last visible slot, the window is moved so the
-			// selection sits in the bottom row. With 14 rows, window at 0 and Value 14, the new
-			// window starts at 14 - 14 + 1 = 1.
+			// selection sits in the bottom row. With 13 rows, window at 0 and Value 14, the new
+			// window starts at 14 - 13 + 1 = 2.
 			if(DataScroll.Value >= this.dataScrollPosition + Rows.Length) {
 				this.dataScrollPosition = DataScroll.Value - Rows.Length;
 				this.dataScrollPosition++;

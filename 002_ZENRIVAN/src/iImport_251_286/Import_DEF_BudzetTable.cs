@@ -50,9 +50,9 @@ namespace ZENRIVAN.iImport_251_286 {
 
 			SuspendLayout();
 
-			// Creates 14 row controls stacked 20 pixels apart. Only the first is visible until
+			// Creates 13 row controls stacked 20 pixels apart. Only the first is visible until
 			// data is loaded.
-			Rows = new Import_DEF_BudzetTableRow[14];
+			Rows = new Import_DEF_BudzetTableRow[13];
 
 			for (int i = 0; i < Rows.Length; i++) {
 				Rows[i] = new Import_DEF_BudzetTableRow();
@@ -336,9 +336,9 @@ namespace ZENRIVAN.iImport_251_286 {
 		}
 
 		/// <summary>
-		/// Keeps the selected scroll value inside the window of Rows.Length visible rows. With 14
-		/// rows, position 10 and Value 30, the window moves so that it starts at 30 - 14 + 1 = 17.
-		/// Value 30 then sits in the last visible row, index 13.
+		/// Keeps the selected scroll value inside the window of Rows.Length visible rows. With 13
+		/// rows, position 10 and Value 30, the window moves so that it starts at 30 - 13 + 1 = 18.
+		/// Value 30 then sits in the last visible row, index 12.
 		/// </summary>
 		private bool SetupRowsPosition() {
 			if(dataFilter == null) return true;

@@ -13,7 +13,7 @@ using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iImport_251_286 {
 	/// <summary>
-	/// Grid of 14 reusable row controls over a filtered data source. DataScroll.Value is the
+	/// Grid of 13 reusable row controls over a filtered data source. DataScroll.Value is the
 	/// filtered index of the current record, and dataScrollPosition is the filtered index shown in
 	/// Rows[0].
 	/// </summary>
@@ -108,9 +108,9 @@ namespace ZENRIVAN.iImport_251_286 {
 				return;
 			}
 			SuspendLayout();
-			// 14 rows are placed 20 pixels apart to fill the panel. Only the first is visible at
+			// 13 rows are placed 20 pixels apart to fit in the panel. Only the first is visible at
 			// first, and the rows show themselves as they receive data.
-			Rows = new Import_DEF_GrupySwiadczenTableRow[14];
+			Rows = new Import_DEF_GrupySwiadczenTableRow[13];
 			for (int i=0;i<Rows.Length;i++){
 				Rows[i] = new Import_DEF_GrupySwiadczenTableRow();
 				Rows[i].Table = this;
@@ -389,7 +389,7 @@ namespace ZENRIVAN.iImport_251_286 {
 		}
 		
 		/// <summary>
-		/// Keeps the 14-row window around DataScroll.Value, marks the selected row, loads the
+		/// Keeps the 13-row window around DataScroll.Value, marks the selected row, loads the
 		/// current record if it changed, and refills the rows. Returns false when the record load
 		/// fails, and every caller then terminates the task.
 		/// </summary>
@@ -406,7 +406,7 @@ namespace ZENRIVAN.iImport_251_286 {
 			}
 			// If the cursor moved below the window, the window's top moves so the cursor lands in
 			// the last row. For example, with Value 20 and a window starting at 0, the top becomes
-			// 20 - 14 + 1 = 7 and the cursor is Rows[13].
+			// 20 - 13 + 1 = 8 and the cursor is Rows[12].
 			if(DataScroll.Value >= (dataScrollPosition + Rows.Length)) {
 				dataScrollPosition = DataScroll.Value - Rows.Length;
 				dataScrollPosition++;
@@ -430,9 +430,9 @@ namespace ZENRIVAN.iImport_251_286 {
 			}
 			// If the window did not move, only the selected row is repainted, and rows whose index
 			// falls past the end of the filter (Index returns -1) are blanked. If the window
-			// moved, all 14 rows are refilled.
+			// moved, all 13 rows are refilled.
 			if(previousPosition == dataScrollPosition) {
-				// Value - dataScrollPosition is always between 0 and 13 here because of the
+				// Value - dataScrollPosition is always between 0 and 12 here because of the
 				// clamping above.
 				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
 				for(int i = 0; i < Rows.Length; i++) {
@@ -470,7 +470,7 @@ namespace ZENRIVAN.iImport_251_286 {
 		}
 
 		/// <summary>
-		/// A page moves by the 14-row window height.
+		/// A page moves by the 13-row window height.
 		/// </summary>
 		public virtual void NextScreen() {
 			ChangeRow(Rows.Length);

@@ -23,7 +23,7 @@ namespace ZENRIVAN.iImport_251_286
         private System.Windows.Forms.Panel DataPanel;
         private System.Windows.Forms.VScrollBar DataScroll;
         /// <summary>
-        /// This array has length 0 at design time and 14 at run time. Its index equals each row's
+        /// This array has length 0 at design time and 13 at run time. Its index equals each row's
         /// RowNumber.
         /// </summary>
         private Import_HIST_UdzieloneSwiadczTableRow[] Rows;
@@ -214,7 +214,7 @@ namespace ZENRIVAN.iImport_251_286
         public Import_HIST_UdzieloneSwiadczTable()
         {
             InitializeComponent();
-            // At design time the grid gets an empty row array instead of fourteen live rows, so
+            // At design time the grid gets an empty row array instead of thirteen live rows, so
             // the designer surface does not build data rows. Rows is still never null after
             // construction, so code that loops over it works in both modes.
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
@@ -223,13 +223,13 @@ namespace ZENRIVAN.iImport_251_286
             }
             else
             {
-                // Layout is suspended while the fourteen rows are added, so the panel lays out
+                // Layout is suspended while the thirteen rows are added, so the panel lays out
                 // once instead of once per row.
                 this.SuspendLayout();
-                // The grid holds a fixed fourteen rows, one per visible line. More records than
+                // The grid holds a fixed thirteen rows, one per visible line. More records than
                 // that are reached by scrolling, not by adding rows, so changing this count also
                 // changes how many records fit on screen.
-                Rows = new Import_HIST_UdzieloneSwiadczTableRow[14];
+                Rows = new Import_HIST_UdzieloneSwiadczTableRow[13];
 
                 for (int n = 0; n < Rows.Length; n++)
                 {
@@ -237,15 +237,15 @@ namespace ZENRIVAN.iImport_251_286
                     // Each row keeps a back reference to this grid, and that must be set before
                     // the row is added to the panel.
                     Rows[n].Table = this;
-                    // RowNumber is the row's fixed screen slot, from 0 to 13. It does not change
+                    // RowNumber is the row's fixed screen slot, from 0 to 12. It does not change
                     // when the grid scrolls.
                     Rows[n].RowNumber = n;
                     // Rows are stacked 20 pixels apart with no gap. For example, row 0 is at y = 0
-                    // and row 13 at y = 260, so the fourteen rows need 280 pixels of panel height.
+                    // and row 12 at y = 240, so the thirteen rows need 260 pixels of panel height.
                     // Changing the row height here means changing the panel height to match.
                     Rows[n].Location = new Point(0, n * 20);
                     // Only the first row starts visible, so an empty or not yet loaded table shows
-                    // a single line instead of fourteen blank ones.
+                    // a single line instead of thirteen blank ones.
                     Rows[n].Visible = (n == 0);
                     DataPanel.Controls.Add(Rows[n]);
                 }

@@ -155,10 +155,10 @@ namespace ZENRIVAN.iImport_251_286
 
             this.SuspendLayout();
 
-            // There are 14 fixed row controls 20 pixels apart, and only the first starts visible.
+            // There are 13 fixed row controls 20 pixels apart, and only the first starts visible.
             // Rows.Length drives paging and window size, so changing this count changes those as
             // well.
-            Rows = new Import_K_DyspozycjaPotrPMTableRow[14];
+            Rows = new Import_K_DyspozycjaPotrPMTableRow[13];
 
             for (Int32 i = 0; i < Rows.Length; i++)
             {
@@ -563,9 +563,9 @@ namespace ZENRIVAN.iImport_251_286
                 dataScrollPosition = DataScroll.Value;
             }
 
-            // Shift the window so the selected row becomes the last visible one. With 14 rows and
-            // DataScroll.Value 20, dataScrollPosition becomes 20 - 14 + 1 = 7, so rows 7..20 are
-            // shown and the selection sits in slot 13.
+            // Shift the window so the selected row becomes the last visible one. With 13 rows and
+            // DataScroll.Value 20, dataScrollPosition becomes 20 - 13 + 1 = 8, so rows 8..20 are
+            // shown and the selection sits in slot 12.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -650,7 +650,7 @@ namespace ZENRIVAN.iImport_251_286
         }
 
         /// <summary>
-        /// Paging moves by the number of visible rows, 14 outside the designer.
+        /// Paging moves by the number of visible rows, 13 outside the designer.
         /// </summary>
         public virtual void NextScreen()
         {

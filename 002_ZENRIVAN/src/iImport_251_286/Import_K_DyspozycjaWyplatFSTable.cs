@@ -306,7 +306,7 @@ namespace ZENRIVAN.iImport_251_286 {
 			// The array length is the page size. NextScreen, PreviousScreen, the window arithmetic
 			// and the TableHandler all read Rows.Length, so changing this number changes all of
 			// them together.
-			Rows = new Import_K_DyspozycjaWyplatFSTableRow[14];
+			Rows = new Import_K_DyspozycjaWyplatFSTableRow[13];
 			for(int RowNumber=0; RowNumber<(Rows.Length); RowNumber++){
 				Rows[RowNumber] = new Import_K_DyspozycjaWyplatFSTableRow();
 				Rows[RowNumber].Table = this;
@@ -674,8 +674,8 @@ namespace ZENRIVAN.iImport_251_286 {
 		/// <summary>
 		/// Moves the visible window so the scrollbar's current value stays inside it, marks the
 		/// matching visual row as selected, and asks the parent task to load that record. The
-		/// window only slides as far as it must: with 14 rows, a window start of 0 and a scroll
-		/// value of 20, the start becomes 20 - 14 + 1 = 7, so the selected record sits in the last
+		/// window only slides as far as it must: with 13 rows, a window start of 0 and a scroll
+		/// value of 20, the start becomes 20 - 13 + 1 = 8, so the selected record sits in the last
 		/// visual row. Returns false only when the parent task fails to load the record, and every
 		/// caller treats that as a reason to terminate the parent task.
 		/// </summary>

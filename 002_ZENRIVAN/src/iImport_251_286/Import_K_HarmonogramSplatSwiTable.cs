@@ -164,7 +164,7 @@ namespace ZENRIVAN.iImport_251_286
             // Suspend layout
             this.SuspendLayout();
             // Create single table row layout panels
-            Rows = new Import_K_HarmonogramSplatSwiTableRow[14];
+            Rows = new Import_K_HarmonogramSplatSwiTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_K_HarmonogramSplatSwiTableRow();
@@ -520,7 +520,7 @@ namespace ZENRIVAN.iImport_251_286
         }
 
         /// <summary>
-        /// Keeps the 14-row window around DataScroll.Value, marks the selected row and fills the
+        /// Keeps the 13-row window around DataScroll.Value, marks the selected row and fills the
         /// row panels. Returns true when there is no filter yet.
         /// </summary>
         bool SetupRowsPosition()
@@ -535,8 +535,8 @@ namespace ZENRIVAN.iImport_251_286
             if (DataScroll.Value < dataScrollPosition)
                 dataScrollPosition = DataScroll.Value;
             // The window slides down just enough to keep the selected entry on the last visible
-            // row: with 14 rows, position 0 and scroll value 20 give 20 - 14 + 1 = 7, so rows
-            // 7..20 are shown and row 13 is selected.
+            // row: with 13 rows, position 0 and scroll value 20 give 20 - 13 + 1 = 8, so rows
+            // 8..20 are shown and row 12 is selected.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 // Subtracting Rows.Length alone would leave the selected entry one row below the
@@ -608,7 +608,7 @@ namespace ZENRIVAN.iImport_251_286
         }
 
         /// <summary>
-        /// Paging moves by the number of visible rows, 14 once built.
+        /// Paging moves by the number of visible rows, 13 once built.
         /// </summary>
         public virtual void NextScreen()
         {

@@ -108,9 +108,9 @@ namespace ZENRIVAN.iImport_251_286
 			else
 			{
 				this.SuspendLayout();
-				// Fourteen row controls are stacked 20 pixels apart. Only the first is visible at
+				// Thirteen row controls are stacked 20 pixels apart. Only the first is visible at
 				// first; the rest are shown by later data loads.
-				this.Rows = new Import_K_RodzinaNowaTableRow[14];
+				this.Rows = new Import_K_RodzinaNowaTableRow[13];
 
     			for ( int i = 0 ; i < Rows.Length ; ++i )
                 {
@@ -452,9 +452,9 @@ namespace ZENRIVAN.iImport_251_286
 			if ( DataScroll.Value < dataScrollPosition )
 				dataScrollPosition = DataScroll.Value;
 
-			// Scrolling below the window makes the selected record the last visible row. With 14
-			// rows, a start of 0 and a value of 20, the start becomes 20 - 14 + 1 = 7, which puts
-			// the selection in Rows[13].
+			// Scrolling below the window makes the selected record the last visible row. With 13
+			// rows, a start of 0 and a value of 20, the start becomes 20 - 13 + 1 = 8, which puts
+			// the selection in Rows[12].
 			if ( DataScroll.Value >= dataScrollPosition + Rows.Length )
 			{
 				dataScrollPosition =
@@ -543,7 +543,7 @@ namespace ZENRIVAN.iImport_251_286
 		}
 
 		/// <summary>
-		/// A screen move is the number of row controls, 14 at run time.
+		/// A screen move is the number of row controls, 13 at run time.
 		/// </summary>
 		public virtual void NextScreen()
 		{

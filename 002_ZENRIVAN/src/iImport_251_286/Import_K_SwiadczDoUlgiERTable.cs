@@ -15,8 +15,8 @@ namespace ZENRIVAN.iImport_251_286
     {
         /// <summary>
         /// At design time no rows are created, so the designer never touches the runtime data. At
-        /// run time 14 row controls are stacked 20 pixels apart, row i at y = i * 20 (row 13 at
-        /// 260). Only the first row starts visible.
+        /// run time 13 row controls are stacked 20 pixels apart, row i at y = i * 20 (row 12 at
+        /// 240). Only the first row starts visible.
         /// </summary>
         public Import_K_SwiadczDoUlgiERTable()
         {
@@ -27,7 +27,7 @@ namespace ZENRIVAN.iImport_251_286
                 return;
             }
             SuspendLayout();
-            Rows = new Import_K_SwiadczDoUlgiERTableRow[14];
+            Rows = new Import_K_SwiadczDoUlgiERTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_K_SwiadczDoUlgiERTableRow();
@@ -312,8 +312,8 @@ namespace ZENRIVAN.iImport_251_286
             int oldDataScrollPosition = dataScrollPosition;
             // Scrolling above the window moves the window's top to the scroll value. Scrolling
             // below it moves the window so the scroll value lands on the last visible row. Example
-            // with 14 rows, top 0 and value 20: the new top is 20 - 14 + 1 = 7, so the value sits
-            // in row 13.
+            // with 13 rows, top 0 and value 20: the new top is 20 - 13 + 1 = 8, so the value sits
+            // in row 12.
             if (DataScroll.Value < dataScrollPosition)
                 dataScrollPosition = DataScroll.Value;
             if (DataScroll.Value >= (dataScrollPosition + Rows.Length))
@@ -385,7 +385,7 @@ namespace ZENRIVAN.iImport_251_286
 
         public virtual void NextScreen()
         {
-            // One screen is Rows.Length rows, which is 14 in this grid.
+            // One screen is Rows.Length rows, which is 13 in this grid.
             ChangeRow(1 * Rows.Length);
         }
 

@@ -87,9 +87,9 @@ namespace ZENRIVAN.iImport_251_286
 
          this.SuspendLayout();
 
-         // Builds a fixed set of 14 row slots stacked 20 pixels apart, which is 280 pixels for all
+         // Builds a fixed set of 13 row slots stacked 20 pixels apart, which is 260 pixels for all
          // of them. Only the first slot is shown at start.
-         Rows = new Import_K_Zlozone_dokumenty_dTableRow[14];
+         Rows = new Import_K_Zlozone_dokumenty_dTableRow[13];
 
          for(int i=0; i < Rows.Length; i++)
          {
@@ -449,8 +449,8 @@ namespace ZENRIVAN.iImport_251_286
 
          if (DataScroll.Value >= (dataScrollPosition + Rows.Length))   // Bottom of Screen Scrolling
          {
-            // Keeps the selected value on the last visible slot. With 14 slots and a value of 20,
-            // the window starts at 20 - 14 + 1 = 7, so slots 0 to 13 show positions 7 to 20.
+            // Keeps the selected value on the last visible slot. With 13 slots and a value of 20,
+            // the window starts at 20 - 13 + 1 = 8, so slots 0 to 12 show positions 8 to 20.
             dataScrollPosition = DataScroll.Value - Rows.Length;
             dataScrollPosition++;
          }
@@ -481,7 +481,7 @@ namespace ZENRIVAN.iImport_251_286
          if(oldScrollPosition == dataScrollPosition)
          {
             // Only the selected slot is redrawn when the window did not move; other slots keep
-            // their content unless their index maps to -1, which blanks them. With 14 slots,
+            // their content unless their index maps to -1, which blanks them. With 13 slots,
             // scroll position 3 and value 5, slot 2 is reloaded with filter index 5.
             Rows[DataScroll.Value-dataScrollPosition].InitializeData( dataFilter.Index(DataScroll.Value) );
 
@@ -540,7 +540,7 @@ namespace ZENRIVAN.iImport_251_286
       /// </summary>
       public virtual void NextScreen()
       {
-         // One screen is the fixed slot count of 14, not the number of rows holding data.
+         // One screen is the fixed slot count of 13, not the number of rows holding data.
          ChangeRow(Rows.Length);
       }
 

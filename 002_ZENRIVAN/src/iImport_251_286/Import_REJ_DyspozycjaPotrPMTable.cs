@@ -47,9 +47,9 @@ namespace ZENRIVAN.iImport_251_286
 
             SuspendLayout();
 
-            // Fourteen row controls are reused for every record. Row x is placed at y = x * 20, so
-            // row 13 sits at 260.
-            this.Rows = new Import_REJ_DyspozycjaPotrPMTableRow[14];
+            // Thirteen row controls are reused for every record. Row x is placed at y = x * 20, so
+            // row 12 sits at 240.
+            this.Rows = new Import_REJ_DyspozycjaPotrPMTableRow[13];
 
             for (int x = 0; x < this.Rows.Length; x++)
             {
@@ -410,8 +410,8 @@ namespace ZENRIVAN.iImport_251_286
                 dataScrollPosition = this.DataScroll.Value;
             }
             // When the scroll value passes the bottom of the window, the window is shifted so the
-            // selected record sits in the last row. With 14 rows, position 6 and value 20, the
-            // position becomes 20 - 14 + 1 = 7, and row 13 is selected.
+            // selected record sits in the last row. With 13 rows, position 6 and value 20, the
+            // position becomes 20 - 13 + 1 = 8, and row 12 is selected.
             if (this.DataScroll.Value >= dataScrollPosition + this.Rows.Length)
             {
                 dataScrollPosition = this.DataScroll.Value - this.Rows.Length;
@@ -498,7 +498,7 @@ namespace ZENRIVAN.iImport_251_286
 
         public virtual void NextScreen()
         {
-            // A page moves by the number of visible rows, 14.
+            // A page moves by the number of visible rows, 13.
             ChangeRow(Rows.Length);
         }
 

@@ -91,9 +91,9 @@ namespace ZENRIVAN.iImport_251_286 {
             }
 
             this.SuspendLayout();
-            // Fourteen rows, 20 pixels apart, are placed in the data panel. Only the first row
+            // Thirteen rows, 20 pixels apart, are placed in the data panel. Only the first row
             // starts visible, and the rest become visible as data is loaded.
-            Rows = new Import_REJ_DyspozycjaWyplatFTableRow[14];
+            Rows = new Import_REJ_DyspozycjaWyplatFTableRow[13];
             for (int i = 0; i < Rows.Length; i++){
                 Rows[i] = new Import_REJ_DyspozycjaWyplatFTableRow();
                 Rows[i].Table = this;
@@ -392,9 +392,9 @@ namespace ZENRIVAN.iImport_251_286 {
                 dataScrollPosition = DataScroll.Value;
 
             // When the selection moves below the last visible row, the window is shifted so the
-            // selection lands on the bottom row. With 14 rows, position 0 and scroll value 20, the
-            // new position is 20 - 14 + 1 = 7, so rows show indexes 7 to 20 and the selection sits
-            // in row 13.
+            // selection lands on the bottom row. With 13 rows, position 0 and scroll value 20, the
+            // new position is 20 - 13 + 1 = 8, so rows show indexes 8 to 20 and the selection sits
+            // in row 12.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
                 dataScrollPosition++;
@@ -460,7 +460,7 @@ namespace ZENRIVAN.iImport_251_286 {
         }
 
         /// <summary>
-        /// A screen jump equals the number of visible rows, which is 14 outside the designer.
+        /// A screen jump equals the number of visible rows, which is 13 outside the designer.
         /// </summary>
         public virtual void NextScreen(){
             ChangeRow(Rows.Length);

@@ -129,9 +129,9 @@ public Import_SLOW_BudzetOkresyTable() {
 		return;
 	}
 	this.SuspendLayout();
-	// Fourteen row controls are stacked 20 pixels apart, at y = 0..260. Only the first starts
+	// Thirteen row controls are stacked 20 pixels apart, at y = 0..240. Only the first starts
 	// visible. Rows.Length is the page size used for screen moves and by the handler.
-	Rows = new Import_SLOW_BudzetOkresyTableRow[14];
+	Rows = new Import_SLOW_BudzetOkresyTableRow[13];
 	for (int loop = 0; loop < Rows.Length; loop++) {
 		Rows[loop] = new Import_SLOW_BudzetOkresyTableRow();
 		Rows[loop].Table = this;
@@ -442,11 +442,11 @@ private bool SetupRowsPosition() {
 		dataScrollPosition = DataScroll.Value;
 	}
 	if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
-		// The visible window is fourteen rows starting at dataScrollPosition. When
+		// The visible window is thirteen rows starting at dataScrollPosition. When
 		// DataScroll.Value falls below the window, the window moves so the selected record sits in
 		// the top slot. When it falls past the window, the window moves so it sits in the bottom
-		// slot. For example, with position 0 and Value 20 the new position is 20 - 14 + 1 = 7, and
-		// the selection lands in slot 13.
+		// slot. For example, with position 0 and Value 20 the new position is 20 - 13 + 1 = 8, and
+		// the selection lands in slot 12.
 		dataScrollPosition = DataScroll.Value - Rows.Length;
 		dataScrollPosition++;
 	}

@@ -143,7 +143,7 @@ namespace ZENRIVAN.iImport_251_286
             this.SuspendLayout();
             // The number of rows on screen. NextScreen, PreviousScreen and the window arithmetic
             // in SetupRowsPosition all use Rows.Length, so changing this size alone is enough.
-            this.Rows = new Import_SLOW_BudzetTableRow[14];
+            this.Rows = new Import_SLOW_BudzetTableRow[13];
 
             for (int i = 0; i < Rows.Length; i++)
             {
@@ -523,8 +523,8 @@ namespace ZENRIVAN.iImport_251_286
             {
                 this.dataScrollPosition = this.DataScroll.Value;
             }
-            // Moving below the window puts the selected position in the bottom row. With 14 rows,
-            // Value 20 and position 0, the new position is 20 - 14 + 1 = 7, so row 13 shows
+            // Moving below the window puts the selected position in the bottom row. With 13 rows,
+            // Value 20 and position 0, the new position is 20 - 13 + 1 = 8, so row 12 shows
             // position 20.
             if (this.DataScroll.Value >= this.dataScrollPosition + this.Rows.Length)
             {

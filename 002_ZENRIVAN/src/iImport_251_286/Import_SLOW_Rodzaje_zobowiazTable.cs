@@ -66,7 +66,7 @@ public class Import_SLOW_Rodzaje_zobowiazTable : System.Windows.Forms.UserContro
 	private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 	
 	/// <summary>
-	/// In the designer the grid gets no rows and skips the runtime setup. At run time, 14 row
+	/// In the designer the grid gets no rows and skips the runtime setup. At run time, 13 row
 	/// controls are stacked 20 px apart, and only the first is shown until data arrives.
 	/// </summary>
 	public Import_SLOW_Rodzaje_zobowiazTable()
@@ -81,7 +81,7 @@ public class Import_SLOW_Rodzaje_zobowiazTable : System.Windows.Forms.UserContro
 		}
 		
 		this.SuspendLayout();
-		Rows = new Import_SLOW_Rodzaje_zobowiazTableRow[14];
+		Rows = new Import_SLOW_Rodzaje_zobowiazTableRow[13];
 		
 		for(int i=0; i<Rows.Length; i++)
 		{
@@ -341,9 +341,9 @@ public class Import_SLOW_Rodzaje_zobowiazTable : System.Windows.Forms.UserContro
 	}
 	
 	/// <summary>
-	/// Keeps a 14-row window over the filtered rows so that DataScroll.Value always falls inside
+	/// Keeps a 13-row window over the filtered rows so that DataScroll.Value always falls inside
 	/// it, then marks the row under Value as selected. Example: window at 0 and Value 14 gives 14
-	/// &gt;= 0 + 14, so the window moves to 14 - 14 + 1 = 1 and screen row 13 is selected. Window
+	/// &gt;= 0 + 13, so the window moves to 14 - 13 + 1 = 2 and screen row 12 is selected. Window
 	/// at 5 and Value 3 moves the window to 3 and selects screen row 0.
 	/// </summary>
 	private bool SetupRowsPosition()
@@ -394,7 +394,7 @@ public class Import_SLOW_Rodzaje_zobowiazTable : System.Windows.Forms.UserContro
 		}
 		
 		// When the window did not move, only the selected row is repainted, and rows past the end
-		// of the filter (index -1) are blanked. A moved window repaints all 14 rows.
+		// of the filter (index -1) are blanked. A moved window repaints all 13 rows.
 		if(ds == dataScrollPosition)
 		{
 			Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
@@ -439,7 +439,7 @@ public class Import_SLOW_Rodzaje_zobowiazTable : System.Windows.Forms.UserContro
 	}
 	
 	/// <summary>
-	/// One page is the 14 visible rows.
+	/// One page is the 13 visible rows.
 	/// </summary>
 	public virtual void NextScreen()
 	{

@@ -86,9 +86,9 @@ namespace ZENRIVAN.iImport_251_286
             }
 
             this.SuspendLayout();
-            // Fourteen rows of 20 pixels each fill the 272-pixel-high data panel; only the first
+            // Thirteen rows of 20 pixels each fit in the 272-pixel-high data panel; only the first
             // is visible until data is loaded.
-            Rows = new Import_SLOW_cel_pozyczkiTableRow[14];
+            Rows = new Import_SLOW_cel_pozyczkiTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_SLOW_cel_pozyczkiTableRow();
@@ -365,8 +365,8 @@ namespace ZENRIVAN.iImport_251_286
             }
 
             // Scrolling below the window moves it so the selected record becomes the last visible
-            // row. Example: 14 rows, window at 0, scroll value 20 gives 20 - 14 + 1 = 7, showing
-            // records 7 to 20.
+            // row. Example: 13 rows, window at 0, scroll value 20 gives 20 - 13 + 1 = 8, showing
+            // records 8 to 20.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;

@@ -45,9 +45,9 @@ namespace ZENRIVAN.iImport_251_286
             }
 
             SuspendLayout();
-            // The 14 row controls are reused for every data window; scrolling rebinds them instead
+            // The 13 row controls are reused for every data window; scrolling rebinds them instead
             // of creating new ones.
-            Rows = new Import_TAB_IloscSwiadczenTableRow[14];
+            Rows = new Import_TAB_IloscSwiadczenTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_TAB_IloscSwiadczenTableRow();
@@ -415,7 +415,7 @@ namespace ZENRIVAN.iImport_251_286
         }
 
         /// <summary>
-        /// Maps the scroll bar value (an index into dataFilter) onto the 14 visible rows and keeps
+        /// Maps the scroll bar value (an index into dataFilter) onto the 13 visible rows and keeps
         /// dataScrollPosition, the data index shown in Rows[0], so that the selected index stays
         /// inside the window. Returns false only when the parent task fails to load the newly
         /// selected record; callers then terminate the parent task.
@@ -438,9 +438,9 @@ namespace ZENRIVAN.iImport_251_286
             // Scroll down past end of window
             if (DataScroll.Value >= (dataScrollPosition + Rows.Length))
             {
-                // Places the selected index on the last visible row. With 14 rows, position 0 and
-                // DataScroll.Value 20, the position becomes 20 - 14 + 1 = 7, so data indexes 7..20
-                // are shown and Rows[13] is selected.
+                // Places the selected index on the last visible row. With 13 rows, position 0 and
+                // DataScroll.Value 20, the position becomes 20 - 13 + 1 = 8, so data indexes 8..20
+                // are shown and Rows[12] is selected.
                 dataScrollPosition = DataScroll.Value - Rows.Length;
                 dataScrollPosition++;
             }
@@ -536,7 +536,7 @@ namespace ZENRIVAN.iImport_251_286
 
         public virtual void NextScreen()
         {
-            // Moves by one full window of 14 rows.
+            // Moves by one full window of 13 rows.
             ChangeRow(this.Rows.Length);
         }
 

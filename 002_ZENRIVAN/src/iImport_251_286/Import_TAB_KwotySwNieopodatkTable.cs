@@ -34,7 +34,7 @@ namespace ZENRIVAN.iImport_251_286
 
 		
 		/// <summary>
-		/// Builds 14 row controls stacked 20 px apart; only the first starts visible.
+		/// Builds 13 row controls stacked 20 px apart; only the first starts visible.
 		/// </summary>
 		public Import_TAB_KwotySwNieopodatkTable()
 		{
@@ -50,7 +50,7 @@ namespace ZENRIVAN.iImport_251_286
 
 			this.SuspendLayout();
 
-			Rows = new Import_TAB_KwotySwNieopodatkTableRow[14];
+			Rows = new Import_TAB_KwotySwNieopodatkTableRow[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Import_TAB_KwotySwNieopodatkTableRow();
@@ -395,7 +395,7 @@ namespace ZENRIVAN.iImport_251_286
 		}
 
 		/// <summary>
-		/// Keeps the 14-slot window around DataScroll.Value, marks the selected slot, and asks the
+		/// Keeps the 13-slot window around DataScroll.Value, marks the selected slot, and asks the
 		/// parent to load that record. False from RowLoadData reaches the callers, which then
 		/// terminate the parent task.
 		/// </summary>
@@ -416,8 +416,8 @@ namespace ZENRIVAN.iImport_251_286
 				dataScrollPosition = DataScroll.Value;
 			}
 
-			// Scrolling below the window makes it the bottom slot. With Value 20 and 14 rows, the
-			// position is 20 - 14 + 1 = 7, so slots show records 7..20.
+			// Scrolling below the window makes it the bottom slot. With Value 20 and 13 rows, the
+			// position is 20 - 13 + 1 = 8, so slots show records 8..20.
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -504,7 +504,7 @@ namespace ZENRIVAN.iImport_251_286
 
 		public virtual void NextScreen()
 		{
-			// Pages move by the slot count, 14.
+			// Pages move by the slot count, 13.
 			ChangeRow(Rows.Length);
 		}
 

@@ -86,7 +86,7 @@ namespace ZENRIVAN.iImport_251_286
 		/// </summary>
 		private System.Windows.Forms.VScrollBar DataScroll;
 		/// <summary>
-		/// Fixed at 14 slots by the constructor; the slot count is also the page size.
+		/// Fixed at 13 slots by the constructor; the slot count is also the page size.
 		/// </summary>
 		private Import_TAB_KwotySwNieopodatkTableRow[] Rows;
 		/// <summary>

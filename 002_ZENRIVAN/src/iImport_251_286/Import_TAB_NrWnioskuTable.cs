@@ -14,7 +14,7 @@ namespace ZENRIVAN.iImport_251_286
 	using System.Windows.Forms;
 
 	/// <summary>
-	/// Scrollable grid over the parent task's TAB_NrWniosku data source. A fixed set of 14 row
+	/// Scrollable grid over the parent task's TAB_NrWniosku data source. A fixed set of 13 row
 	/// controls is reused while scrolling. DataScroll.Value is the absolute index of the selected
 	/// record, and dataScrollPosition is the index shown in the first visible row.
 	/// </summary>
@@ -83,7 +83,7 @@ namespace ZENRIVAN.iImport_251_286
 		private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
 		/// <summary>
-		/// In the designer there are no rows. At run time there are 14 rows, each 20 pixels high
+		/// In the designer there are no rows. At run time there are 13 rows, each 20 pixels high
 		/// and stacked inside the 272-pixel panel. Only the first row starts visible.
 		/// </summary>
 		public Import_TAB_NrWnioskuTable()
@@ -97,7 +97,7 @@ namespace ZENRIVAN.iImport_251_286
 			else
 			{
 				SuspendLayout();
-				Rows = new Import_TAB_NrWnioskuTableRow[14];
+				Rows = new Import_TAB_NrWnioskuTableRow[13];
 				for (int rowCounter = 0; rowCounter < Rows.Length; rowCounter++)
 				{
 					Rows[rowCounter] = new Import_TAB_NrWnioskuTableRow();
@@ -360,9 +360,9 @@ namespace ZENRIVAN.iImport_251_286
 			}
 		}
 		/// <summary>
-		/// Keeps the window of 14 rows around DataScroll.Value. If Value falls above the window,
+		/// Keeps the window of 13 rows around DataScroll.Value. If Value falls above the window,
 		/// the window starts at Value. If it falls below, Value becomes the last visible row.
-		/// Example: with position 0 and Value 20, the position becomes 20-14+1 = 7, so row 13 shows
+		/// Example: with position 0 and Value 20, the position becomes 20-13+1 = 8, so row 12 shows
 		/// record 20.
 		/// </summary>
 		private bool SetupRowsPosition()
@@ -406,11 +406,11 @@ namespace ZENRIVAN.iImport_251_286
 				result = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
 			}
 			// An unchanged window means only the selected row and any rows past the end of the
-			// index (Index returns -1) need redrawing. A shifted window reloads all 14 rows.
+			// index (Index returns -1) need redrawing. A shifted window reloads all 13 rows.
 			if((newScrollPosition==dataScrollPosition))
 			{
 				// This indexes Rows by Value minus position. The adjustment above keeps that
-				// result between 0 and 13.
+				// result between 0 and 12.
 				Rows[DataScroll.Value-dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
 				for (int rowCounter = 0; rowCounter < Rows.Length; rowCounter++)
 				{
@@ -451,7 +451,7 @@ namespace ZENRIVAN.iImport_251_286
 			ChangeRow(-1);
 		}
 		/// <summary>
-		/// A screen move is the row count, 14, and is clamped at the data edges by ChangeRow.
+		/// A screen move is the row count, 13, and is clamped at the data edges by ChangeRow.
 		/// </summary>
 		public virtual void NextScreen()
 		{

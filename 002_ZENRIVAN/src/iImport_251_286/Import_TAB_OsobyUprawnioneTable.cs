@@ -116,7 +116,7 @@ namespace ZENRIVAN.iImport_251_286 {
 		private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 
 		/// <summary>
-		/// Builds a fixed pool of 14 row controls. Records are shown by scrolling data through this
+		/// Builds a fixed pool of 13 row controls. Records are shown by scrolling data through this
 		/// pool rather than by creating a control per record.
 		/// </summary>
 		public Import_TAB_OsobyUprawnioneTable() {
@@ -128,13 +128,13 @@ namespace ZENRIVAN.iImport_251_286 {
 				return;
 			}
 			SuspendLayout();
-			Rows = new Import_TAB_OsobyUprawnioneTableRow[14];
+			Rows = new Import_TAB_OsobyUprawnioneTableRow[13];
 
 			for (int i = 0; i < Rows.Length; i++) {
 				Rows[i] = new Import_TAB_OsobyUprawnioneTableRow();
 				Rows[i].Table = this;
 				Rows[i].RowNumber = i;
-				// Rows are stacked 20 pixels apart, so 14 rows fill the 272-pixel-high DataPanel
+				// Rows are stacked 20 pixels apart, so 13 rows fit in the 272-pixel-high DataPanel
 				// with a little to spare. Only the first row is visible until data is loaded.
 				Rows[i].Location = new Point(0, i*20);
 				Rows[i].Visible = i == 0;
@@ -428,8 +428,8 @@ namespace ZENRIVAN.iImport_251_286 {
 				dataScrollPosition = DataScroll.Value;
 			}
 			// Scrolling below the window moves it down so the selected record becomes the bottom
-			// row. With 14 rows, position 0 and Value 20, the position becomes 20 - 14 + 1 = 7,
-			// and record 20 is shown in Rows[13].
+			// row. With 13 rows, position 0 and Value 20, the position becomes 20 - 13 + 1 = 8,
+			// and record 20 is shown in Rows[12].
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
 				dataScrollPosition = DataScroll.Value - Rows.Length;
 				dataScrollPosition += 1;

@@ -133,10 +133,10 @@ namespace ZENRIVAN.iImport_251_286
 				return;
 			}
 			this.SuspendLayout();
-			// Fourteen row controls are stacked 20 pixels apart inside DataPanel, and only the
+			// Thirteen row controls are stacked 20 pixels apart inside DataPanel, and only the
 			// first starts visible. Rows.Length is the screen size used for paging and for the
 			// scroll window in SetupRowsPosition.
-			Rows = new Import_TAB_PodmiotyTableRow[14];
+			Rows = new Import_TAB_PodmiotyTableRow[13];
 			for (int v = 0; v < Rows.Length; v++)
 			{
 				Rows[v] 			  = new Import_TAB_PodmiotyTableRow();
@@ -404,9 +404,9 @@ namespace ZENRIVAN.iImport_251_286
 			// dataScrollPosition. Moving above the window makes the selected row the top one.
 			if (DataScroll.Value < dataScrollPosition)
 				dataScrollPosition = DataScroll.Value;
-			// Moving below the window makes the selected row the bottom one. For example, with 14
-			// rows, top 0 and Value 20, the top becomes 20 - 14 + 1 = 7, and the selected row is
-			// Rows[13].
+			// Moving below the window makes the selected row the bottom one. For example, with 13
+			// rows, top 0 and Value 20, the top becomes 20 - 13 + 1 = 8, and the selected row is
+			// Rows[12].
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;

@@ -102,9 +102,9 @@ namespace ZENRIVAN.iImport_251_286
             }
 
             SuspendLayout();
-            // Fourteen rows 20 px apart fill the 272 px data panel (14 × 20 = 280, so the last row
-            // is partly cut off). Rows.Length is also the page size used for paging.
-            Rows = new Import_TAB_Powiaz_FS_FKTableRow[14];
+            // Thirteen rows 20 px apart fit in the 272 px data panel (13 × 20 = 260, so the last row
+            // is shown whole). Rows.Length is also the page size used for paging.
+            Rows = new Import_TAB_Powiaz_FS_FKTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_TAB_Powiaz_FS_FKTableRow();
@@ -394,8 +394,8 @@ namespace ZENRIVAN.iImport_251_286
             if (DataScroll.Value < dataScrollPosition)
                 dataScrollPosition = DataScroll.Value;
             // If the current row is past the page, the page is moved so that row becomes the last
-            // one shown. Example with 14 rows: Value 20 from position 0 gives 20 - 14 + 1 = 7, so
-            // rows 7..20 are shown and the current row sits in slot 13.
+            // one shown. Example with 13 rows: Value 20 from position 0 gives 20 - 13 + 1 = 8, so
+            // rows 8..20 are shown and the current row sits in slot 12.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length) // Zapewnienie widzialności wiersza aktualnego
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -431,7 +431,7 @@ namespace ZENRIVAN.iImport_251_286
             }
 
             // When the page did not move, only the current slot and slots past the end of the
-            // filtered data are refreshed, not all 14.
+            // filtered data are refreshed, not all 13.
             if (lastDataScrollPosition == dataScrollPosition)
             {                                                    // Jeżeli pozycja bez zmian
                 // Value - dataScrollPosition is always within 0..Rows.Length-1 here because of the

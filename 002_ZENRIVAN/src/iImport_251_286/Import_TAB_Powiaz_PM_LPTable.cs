@@ -104,7 +104,7 @@ namespace ZENRIVAN.iImport_251_286 {
         public bool dbInit = true;
         private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
         /// <summary>
-        /// Creates 14 row controls, each 20 pixels below the previous one, inside DataPanel. Only
+        /// Creates 13 row controls, each 20 pixels below the previous one, inside DataPanel. Only
         /// the first one starts visible. In the designer the array is left empty, so layout code
         /// that loops over Rows does nothing there.
         /// </summary>
@@ -115,7 +115,7 @@ namespace ZENRIVAN.iImport_251_286 {
                 return;
             }
             this.SuspendLayout();
-            Rows = new Import_TAB_Powiaz_PM_LPTableRow[14];
+            Rows = new Import_TAB_Powiaz_PM_LPTableRow[13];
             for (int inx_REPLACE = 0; inx_REPLACE < Rows.Length; inx_REPLACE++) {
                 Rows[inx_REPLACE] = new Import_TAB_Powiaz_PM_LPTableRow();
                 Rows[inx_REPLACE].Table = this;
@@ -393,7 +393,7 @@ namespace ZENRIVAN.iImport_251_286 {
         }
         private int dataScrollPosition;
         /// <summary>
-        /// Keeps the 14 row controls as a sliding window over the filtered rows. dataScrollPosition
+        /// Keeps the 13 row controls as a sliding window over the filtered rows. dataScrollPosition
         /// is the filter index shown in slot 0, and DataScroll.Value is the selected filter index.
         /// The window moves only when the selection leaves it. It returns false only when the
         /// parent task fails to load the newly selected row, and every caller treats that as fatal
@@ -410,8 +410,8 @@ namespace ZENRIVAN.iImport_251_286 {
                 dataScrollPosition = DataScroll.Value;
             }
             // Scrolling below the window puts the selected row in the bottom slot. For example,
-            // with 14 rows, position 0 and Value 14, the new position is 14 - 14 + 1 = 1, so slot
-            // 13 shows index 14.
+            // with 13 rows, position 0 and Value 14, the new position is 14 - 13 + 1 = 2, so slot
+            // 12 shows index 14.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
                 dataScrollPosition++;
@@ -437,7 +437,7 @@ namespace ZENRIVAN.iImport_251_286 {
             // index is -1, which lie past the end of the data, are still reset so they show empty.
             // If the window moved, every slot is refreshed for its new index.
             if (currentDataScrollPosition == dataScrollPosition) {
-                // Value - dataScrollPosition is always within 0..13 here, because the two checks
+                // Value - dataScrollPosition is always within 0..12 here, because the two checks
                 // above keep the selection inside the window.
                 Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
                 for (int inx_REPLACE = 0; inx_REPLACE < Rows.Length; inx_REPLACE++) {
@@ -472,7 +472,7 @@ namespace ZENRIVAN.iImport_251_286 {
             ChangeRow(-1);
         }
         /// <summary>
-        /// A page step equals the number of visible slots, 14.
+        /// A page step equals the number of visible slots, 13.
         /// </summary>
         public virtual void NextScreen() {
             ChangeRow(Rows.Length);

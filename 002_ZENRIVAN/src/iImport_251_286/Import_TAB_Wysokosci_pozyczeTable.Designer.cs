@@ -73,7 +73,7 @@ namespace ZENRIVAN.iImport_251_286
 
 			SuspendLayout();
 
-			Rows = new Import_TAB_Wysokosci_pozyczeTableRow[14];
+			Rows = new Import_TAB_Wysokosci_pozyczeTableRow[13];
 
 			for (int i = 0; i < Rows.Length; i++)
 			{

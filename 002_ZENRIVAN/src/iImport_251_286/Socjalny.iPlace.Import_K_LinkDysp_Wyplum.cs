@@ -406,7 +406,7 @@ namespace ZENRIVAN.iImport_251_286
       } else
       {
         this.SuspendLayout();
-        this.Rows = new Import_K_LinkDysp_WyplumTableRow[14];
+        this.Rows = new Import_K_LinkDysp_WyplumTableRow[13];
 
         for (int index = 0; index < this.Rows.Length; index++)
         {
