@@ -124,10 +124,10 @@ namespace ZENRIVAN
 
                 // rows initialisation
                 this.SuspendLayout();
-                // Fourteen fixed rows, each 20 pixels high, exactly fill the 272-pixel data panel.
+                // Thirteen fixed rows, each 20 pixels high, fit inside the 272-pixel data panel.
                 // Rows.Length also sets the page size used for paging and for the window
                 // arithmetic. Only the first row is visible until data is loaded.
-                Rows = new Import_TAB_WysokoscSwiadczenTableRow[14];
+                Rows = new Import_TAB_WysokoscSwiadczenTableRow[13];
                 for (int i = 0; i < Rows.Length; i++)
                 {
                     Rows[i] = new Import_TAB_WysokoscSwiadczenTableRow();
@@ -469,8 +469,8 @@ namespace ZENRIVAN
                     dataScrollPosition = DataScroll.Value;
 
                 // Moves the window down so the selected position becomes the last visible row. For
-                // example, with 14 rows and the scroll value at 20, the first visible position
-                // becomes 20 - 14 + 1 = 7, covering positions 7 to 20.
+                // example, with 13 rows and the scroll value at 20, the first visible position
+                // becomes 20 - 13 + 1 = 8, covering positions 8 to 20.
                 if (DataScroll.Value >= dataScrollPosition + Rows.Length)
                 {
                     dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -502,7 +502,7 @@ namespace ZENRIVAN
 
                 // When the window did not move, only the selected row is reloaded, and rows past
                 // the end of the filtered data are blanked with -1. Rows already showing valid
-                // data are left as they are. Any other window position reloads all 14 rows from
+                // data are left as they are. Any other window position reloads all 13 rows from
                 // the new offset.
                 if (positionChange == dataScrollPosition)
                 {
@@ -543,7 +543,7 @@ namespace ZENRIVAN
             }
 
             /// <summary>
-            /// Paging moves by a whole screen of 14 rows, and the result is clamped by ChangeRow.
+            /// Paging moves by a whole screen of 13 rows, and the result is clamped by ChangeRow.
             /// </summary>
             public virtual void NextScreen()
             {

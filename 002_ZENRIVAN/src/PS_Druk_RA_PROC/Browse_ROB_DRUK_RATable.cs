@@ -77,9 +77,9 @@ public Browse_ROB_DRUK_RATable ():  base ()
 		return;
 	}
 	SuspendLayout ();
-	// Fourteen row slots, each 20 pixels tall (14 * 20 = 280). Only the first starts visible; rows
+	// Thirteen row slots, each 20 pixels tall (13 * 20 = 260). Only the first starts visible; rows
 	// are filled later by SetupRowsPosition.
-	Rows = new Browse_ROB_DRUK_RATableRow[14];
+	Rows = new Browse_ROB_DRUK_RATableRow[13];
 	for(int i=0; i<Rows.Length; i++)
 	{
 		Rows[i] = new Browse_ROB_DRUK_RATableRow();
@@ -312,8 +312,8 @@ private bool SetupRowsPosition ()
 		dataScrollPosition =  DataScroll.Value;
 	}
 	// When the scroll value passes the last visible slot, the window is moved so the selected row
-	// lands on the bottom slot. Example: 14 rows, value 20 gives a window start of 20 - 14 + 1 =
-	// 7, and the selection sits in Rows[13].
+	// lands on the bottom slot. Example: 13 rows, value 20 gives a window start of 20 - 13 + 1 =
+	// 8, and the selection sits in Rows[12].
 	if(DataScroll.Value >= dataScrollPosition + Rows.Length)
 	{
 		dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -340,7 +340,7 @@ private bool SetupRowsPosition ()
 	if(oldPosition == dataScrollPosition)
 	{
 		// Only the row under the scroll value is reloaded when the window did not move; the other
-		// rows keep their data, and only slots whose filter index is -1 are blanked. Example: 14
+		// rows keep their data, and only slots whose filter index is -1 are blanked. Example: 13
 		// rows, window start 10, scroll value 15 reloads Rows[5].
 		Rows[DataScroll.Value - dataScrollPosition].InitializeData (dataFilter.Index(DataScroll.Value));
 		for(int i=0; i < Rows.Length; i++)
@@ -383,7 +383,7 @@ public virtual void PreviousRow ()
 	ChangeRow (-1);
 }
 /// <summary>
-/// A page step equals the number of visible row slots (14 at run time).
+/// A page step equals the number of visible row slots (13 at run time).
 /// </summary>
 public virtual void NextScreen ()
 {

@@ -193,7 +193,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
         private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
         /// <summary>
-        /// Builds 14 row controls, spaced 20 pixels apart in DataPanel. Only the first is visible
+        /// Builds 13 row controls, spaced 20 pixels apart in DataPanel. Only the first is visible
         /// at first; the rows are filled in when the table is initialised.
         /// </summary>
         public Browse_ROB_Ogolny_z_TypemTable()
@@ -207,9 +207,9 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
                 return;
             }
             this.SuspendLayout();
-            // The 14 here sets both the visible window size and the paging step. It has to fit the
+            // The 13 here sets both the visible window size and the paging step. It has to fit the
             // data panel's 272-pixel height at 20 pixels per row.
-            Rows = new Browse_ROB_Ogolny_z_TypemTableRow[14];
+            Rows = new Browse_ROB_Ogolny_z_TypemTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Browse_ROB_Ogolny_z_TypemTableRow();
@@ -654,9 +654,9 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
         }
 
         /// <summary>
-        /// Keeps the 14 visible rows aligned with the scroll bar and loads the record under the
-        /// cursor. Example with 14 rows and a window starting at 0: moving the bar to 20 shifts the
-        /// window start to 20 - 14 + 1 = 7, so the cursor sits on the last visible row (index 13).
+        /// Keeps the 13 visible rows aligned with the scroll bar and loads the record under the
+        /// cursor. Example with 13 rows and a window starting at 0: moving the bar to 20 shifts the
+        /// window start to 20 - 13 + 1 = 8, so the cursor sits on the last visible row (index 12).
         /// Moving the bar back to 3 makes 3 the window start, with the cursor on row 0. Returns
         /// false only when the parent's row load fails; callers then terminate the parent task.
         /// </summary>
@@ -766,7 +766,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
         }
 
         /// <summary>
-        /// Paging moves by the visible row count (14). The result is still limited by
+        /// Paging moves by the visible row count (13). The result is still limited by
         /// TableRowChange.
         /// </summary>
         public virtual void NextScreen()
