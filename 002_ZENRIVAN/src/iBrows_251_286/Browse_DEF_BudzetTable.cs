@@ -125,9 +125,9 @@ namespace ZENRIVAN.iBrows_251_286
 				return;
 			}
 			SuspendLayout();
-			// Fourteen rows are placed 20 pixels apart, and only the first is visible at the
+			// Thirteen rows are placed 20 pixels apart, and only the first is visible at the
 			// start. RowNumber gives each row its position within the window.
-			Rows = new Browse_DEF_BudzetTableRow[14];
+			Rows = new Browse_DEF_BudzetTableRow[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Browse_DEF_BudzetTableRow();
@@ -439,7 +439,7 @@ namespace ZENRIVAN.iBrows_251_286
 			}
 		}
 		/// <summary>
-		/// Keeps the visible window of fourteen rows around DataScroll.Value, marks the selected
+		/// Keeps the visible window of thirteen rows around DataScroll.Value, marks the selected
 		/// row, and loads the selected record into the task. It returns false only when that load
 		/// fails.
 		/// </summary>
@@ -458,8 +458,8 @@ namespace ZENRIVAN.iBrows_251_286
 				dataScrollPosition = DataScroll.Value;
 			}
 			// Past the bottom edge, the window shifts so the selection lands on the last visible
-			// row. For example, with Value 20 and a start of 0 the new start is 20 - 14 + 1 = 7,
-			// so the selection sits in row 13.
+			// row. For example, with Value 20 and a start of 0 the new start is 20 - 13 + 1 = 8,
+			// so the selection sits in row 12.
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;

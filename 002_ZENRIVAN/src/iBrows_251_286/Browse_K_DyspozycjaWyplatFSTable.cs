@@ -172,9 +172,9 @@ namespace ZENRIVAN.iBrows_251_286
 			}
 			SuspendLayout ( );
 			// The pool size fixes the number of visible lines, the page step in NextScreen and
-			// PreviousScreen, and the window width in SetupRowsPosition. 14 rows at 20 px fill 280
+			// PreviousScreen, and the window width in SetupRowsPosition. 13 rows at 20 px fill 260
 			// px of the 272 px data panel.
-			Rows = new Browse_K_DyspozycjaWyplatFSTableRow [ 14 ];
+			Rows = new Browse_K_DyspozycjaWyplatFSTableRow [ 13 ];
             for ( int i = 0; i < Rows.Length; i++ )
             {
         		Rows [ i ] = new Browse_K_DyspozycjaWyplatFSTableRow();
@@ -559,9 +559,9 @@ namespace ZENRIVAN.iBrows_251_286
             // Scrolling above the window makes the selected row the top line.
             if ( DataScroll.Value < dataScrollPosition )
                 dataScrollPosition = DataScroll.Value;
-            // Scrolling below the window makes the selected row the bottom line. Example: with 14
-            // rows, position 0 and Value 14, the new position is 14 - 14 + 1 = 1, so data 14 sits
-            // in slot 13.
+            // Scrolling below the window makes the selected row the bottom line. Example: with 13
+            // rows, position 0 and Value 14, the new position is 14 - 13 + 1 = 2, so data 14 sits
+            // in slot 12.
             if ( DataScroll.Value >= dataScrollPosition + Rows.Length )
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;

@@ -171,9 +171,9 @@ namespace ZENRIVAN.iBrows_251_286 {
       }
 
       SuspendLayout();
-      // Fourteen rows on a 20-pixel pitch: row i sits at y = i * 20, so row 13 is at y = 260. Only
+      // Thirteen rows on a 20-pixel pitch: row i sits at y = i * 20, so row 12 is at y = 240. Only
       // the first row starts visible.
-      Rows = new Browse_K_HarmonogramSplatSwiTableRow[14];
+      Rows = new Browse_K_HarmonogramSplatSwiTableRow[13];
       for (int i = 0; i < Rows.Length; i++) {
         Rows[i] = new Browse_K_HarmonogramSplatSwiTableRow();
         Rows[i].Table = this;
@@ -544,9 +544,9 @@ namespace ZENRIVAN.iBrows_251_286 {
       if (DataScroll.Value < dataScrollPosition)
         dataScrollPosition = DataScroll.Value;
 
-      // Selection moved below the window, so the window ends at the selection. Example with 14
-      // rows, window at 0 and selection 20: the new start is 20 - 14 + 1 = 7, and the selection
-      // lands in Rows[13].
+      // Selection moved below the window, so the window ends at the selection. Example with 13
+      // rows, window at 0 and selection 20: the new start is 20 - 13 + 1 = 8, and the selection
+      // lands in Rows[12].
       if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
         dataScrollPosition = DataScroll.Value - Rows.Length;
         dataScrollPosition++;

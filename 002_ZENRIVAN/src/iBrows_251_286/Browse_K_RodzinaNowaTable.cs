@@ -101,7 +101,7 @@ namespace ZENRIVAN.iBrows_251_286
 		int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 		#region Constructor
 		/// <summary>
-		/// Builds 14 row controls, 20 pixels apart, inside DataPanel. Only the first row starts out
+		/// Builds 13 row controls, 20 pixels apart, inside DataPanel. Only the first row starts out
 		/// visible. In the designer no rows are built, so the designer does not need a data source.
 		/// </summary>
 		public Browse_K_RodzinaNowaTable()
@@ -114,7 +114,7 @@ namespace ZENRIVAN.iBrows_251_286
 				return;
 			}
 			this.SuspendLayout();
-			Rows = new Browse_K_RodzinaNowaTableRow[ 14];
+			Rows = new Browse_K_RodzinaNowaTableRow[ 13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[ i] = new Browse_K_RodzinaNowaTableRow();
@@ -390,8 +390,8 @@ namespace ZENRIVAN.iBrows_251_286
 		}
 		/// <summary>
 		/// Keeps the selected scroll value inside the visible window of Rows.Length rows. Example
-		/// with 14 rows: window at 0, value moves to 14, so the window becomes 14 - 14 + 1 = 1 and
-		/// the value shows in the last row (index 13). A value below the window makes it the new
+		/// with 13 rows: window at 0, value moves to 14, so the window becomes 14 - 13 + 1 = 2 and
+		/// the value shows in the last row (index 12). A value below the window makes it the new
 		/// top row.
 		/// </summary>
 		private bool SetupRowsPosition()

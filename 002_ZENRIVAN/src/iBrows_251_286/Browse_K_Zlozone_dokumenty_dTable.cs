@@ -91,7 +91,7 @@ namespace ZENRIVAN.iBrows_251_286 {
       }
 
       SuspendLayout();
-      Rows=new Browse_K_Zlozone_dokumenty_dTableRow[14];
+      Rows=new Browse_K_Zlozone_dokumenty_dTableRow[13];
 
       // The rows sit 20 px apart in the data panel. Only the first is visible until the handler
       // fills the others.
@@ -339,9 +339,9 @@ namespace ZENRIVAN.iBrows_251_286 {
 
       if (DataScroll.Value<dataScrollPosition)
         dataScrollPosition=DataScroll.Value;
-      // Keep the cursor inside the 14-row window. Scrolling above it makes the cursor the top row.
+      // Keep the cursor inside the 13-row window. Scrolling above it makes the cursor the top row.
       // Scrolling past it makes the cursor the bottom row. For example, with position 0 and Value
-      // 20, position becomes 20-14+1 = 7, so the cursor lands on Rows[13].
+      // 20, position becomes 20-13+1 = 8, so the cursor lands on Rows[12].
       if (DataScroll.Value>=dataScrollPosition+Rows.Length) {
         dataScrollPosition=DataScroll.Value-Rows.Length;
         ++dataScrollPosition;
@@ -365,7 +365,7 @@ namespace ZENRIVAN.iBrows_251_286 {
       }
 
       // If the window did not move, only the cursor row is redrawn. Rows whose filter index is -1,
-      // past the end of the data, are also cleared. Any other move redraws all 14 rows from the
+      // past the end of the data, are also cleared. Any other move redraws all 13 rows from the
       // new window start.
       if (dataScrollPositionOld==dataScrollPosition) {
         Rows[DataScroll.Value-dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));

@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 
 namespace ZENRIVAN.iBrows_251_286 {
 	/// <summary>
-	/// Scrollable grid of 14 fixed row controls over the budget data source. The scroll bar value
+	/// Scrollable grid of 13 fixed row controls over the budget data source. The scroll bar value
 	/// is the selected position in the filtered index, and dataScrollPosition is the filtered
 	/// position shown in the top row.
 	/// </summary>
@@ -113,7 +113,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 
 		/// <summary>
 		/// At design time the row array is left empty so the designer does not build data rows. At
-		/// run time 14 rows are stacked 20 pixels apart, and only the first starts visible.
+		/// run time 13 rows are stacked 20 pixels apart, and only the first starts visible.
 		/// </summary>
 		public Browse_SLOW_BudzetTable() {
 			this.InitializeComponent();
@@ -122,7 +122,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				return;
 			}
 			this.SuspendLayout();
-			Rows=new Browse_SLOW_BudzetTableRow[14];
+			Rows=new Browse_SLOW_BudzetTableRow[13];
 			for(int r=0; r<Rows.Length; r++) {
 				Rows[r]=new Browse_SLOW_BudzetTableRow();
 				Rows[r].Table=this;
@@ -400,10 +400,10 @@ namespace ZENRIVAN.iBrows_251_286 {
 		}
 
 		/// <summary>
-		/// Keeps the selected position (DataScroll.Value) inside the 14-row window. If it is above
+		/// Keeps the selected position (DataScroll.Value) inside the 13-row window. If it is above
 		/// the window, the window starts at it. If it is below, the window ends at it. For example,
-		/// with the window at 0 and Value 20, the window moves to 20 - 14 + 1 = 7, and the
-		/// selection lands on screen row 13.
+		/// with the window at 0 and Value 20, the window moves to 20 - 13 + 1 = 8, and the
+		/// selection lands on screen row 12.
 		/// </summary>
 		bool SetupRowsPosition() {
 			if(dataFilter==null)
@@ -435,7 +435,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				ret=parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
 			}
 			// When the window did not move, only the selected row is repainted, plus any rows past
-			// the end of data (index -1), which are blanked. When it did move, all 14 rows are
+			// the end of data (index -1), which are blanked. When it did move, all 13 rows are
 			// repainted.
 			if(baseDataScrollPosition==dataScrollPosition) {
 				Rows[(int) (DataScroll.Value-dataScrollPosition)].InitializeData(dataFilter.Index(DataScroll.Value));
@@ -472,7 +472,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 			ChangeRow(-1);
 		}
 		/// <summary>
-		/// One screen is 14 rows.
+		/// One screen is 13 rows.
 		/// </summary>
 		public virtual void NextScreen() {
 			ChangeRow(Rows.Length);

@@ -153,7 +153,7 @@ namespace ZENRIVAN.iBrows_251_286
       this.SuspendLayout();
 
       //  Create table rows -----------------------------------------------------
-      Rows = new Browse_SPRW_PodatekBEETableRow[14];
+      Rows = new Browse_SPRW_PodatekBEETableRow[13];
       for (km_x_ i = 0; i < Rows.Length; ++i)
       {
         Rows[i] = new Browse_SPRW_PodatekBEETableRow();
@@ -476,8 +476,8 @@ namespace ZENRIVAN.iBrows_251_286
       km_x_ prevPosition = dataScrollPosition;
       // Scrolling above the window makes the selected record the top row.
       if      (DataScroll.Value < dataScrollPosition)                    dataScrollPosition = DataScroll.Value;
-      // Scrolling past the bottom puts the selected record on the last visible row. With 14 rows,
-      // position 0 and Value 20: 20 - 14 + 1 = 7, so rows show records 7..20 and row 13 is
+      // Scrolling past the bottom puts the selected record on the last visible row. With 13 rows,
+      // position 0 and Value 20: 20 - 13 + 1 = 8, so rows show records 8..20 and row 12 is
       // selected.
       if      (DataScroll.Value >= dataScrollPosition + Rows.Length) { dataScrollPosition = DataScroll.Value - Rows.Length; ++dataScrollPosition; }
 
@@ -536,7 +536,7 @@ namespace ZENRIVAN.iBrows_251_286
     }
 
     /// <summary>
-    /// Pages by the number of visible rows (14).
+    /// Pages by the number of visible rows (13).
     /// </summary>
     public virtual void NextScreen()
     {

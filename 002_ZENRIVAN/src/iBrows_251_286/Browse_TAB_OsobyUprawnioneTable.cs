@@ -11,7 +11,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 	using KMPRuntime.Attribute;
 	
 	/// <summary>
-	/// Scrollable grid of 14 fixed row controls over the TAB_OsobyUprawnione data source. Rows are
+	/// Scrollable grid of 13 fixed row controls over the TAB_OsobyUprawnione data source. Rows are
 	/// reused: scrolling changes which data record each row shows, not which controls exist.
 	/// </summary>
 	public class Browse_TAB_OsobyUprawnioneTable:System.Windows.Forms.UserControl {
@@ -117,7 +117,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 		public WideLabel LabelA30_2;
 		public WideLabel LabelA50;
 		/// <summary>
-		/// Builds the 14 reused row controls, stacked 20 pixels apart, so row 13 sits at y=260
+		/// Builds the 13 reused row controls, stacked 20 pixels apart, so row 12 sits at y=240
 		/// inside the 272-pixel data panel.
 		/// </summary>
 		public Browse_TAB_OsobyUprawnioneTable() {
@@ -129,7 +129,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 								return ;
 			}
      SuspendLayout();
-			Rows=new Browse_TAB_OsobyUprawnioneTableRow[14];
+			Rows=new Browse_TAB_OsobyUprawnioneTableRow[13];
 			for (int RowCount=0; RowCount<Rows.Length; RowCount++) {
 				Rows[RowCount]=new Browse_TAB_OsobyUprawnioneTableRow();
 				Rows[RowCount].Table=this;
@@ -404,7 +404,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 			UnregisterUpdateHandlers();
 		}
 		/// <summary>
-		/// Row is the visible slot, from 0 to 13. Data is the data-source index, and -1 appears to
+		/// Row is the visible slot, from 0 to 12. Data is the data-source index, and -1 appears to
 		/// mark an empty slot.
 		/// </summary>
 		public virtual void InitializeRow(int row,int data) {
@@ -438,7 +438,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 		}
 		
 		/// <summary>
-		/// Keeps the 14-row window around DataScroll.Value, marks the selected slot, loads the
+		/// Keeps the 13-row window around DataScroll.Value, marks the selected slot, loads the
 		/// selected record into the task and refreshes the rows. It returns false only when
 		/// RowLoadData fails.
 		/// </summary>
@@ -453,7 +453,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				dataScrollPosition=DataScroll.Value;
 			}
 			// A selection below the window puts it on the last slot. For example, with value 20
-			// and 14 rows, the window top becomes 20-14+1=7, showing records 7 to 20.
+			// and 13 rows, the window top becomes 20-13+1=8, showing records 8 to 20.
 			if (DataScroll.Value>=dataScrollPosition+Rows.Length) {
 				dataScrollPosition=DataScroll.Value-Rows.Length;
 				dataScrollPosition++;

@@ -110,7 +110,7 @@ namespace ZENRIVAN.iBrows_251_286 {
             }
             SuspendLayout();
             // <dynamicComponents>
-            this.Rows = new Browse_TAB_PodmiotyTableRow[14];
+            this.Rows = new Browse_TAB_PodmiotyTableRow[13];
             for (int row = 0; row < this.Rows.Length; row++) {
                 this.Rows[row] = new Browse_TAB_PodmiotyTableRow();
                 this.Rows[row].Table = this;
@@ -1241,8 +1241,8 @@ namespace ZENRIVAN.iBrows_251_286 {
         /// <summary>
         /// Keeps a window of Rows.Length visible rows around DataScroll.Value and returns false
         /// only when the parent task fails to load the selected record. With no filter yet there is
-        /// nothing to position, so it reports success. Example with 14 rows: moving the scroll
-        /// value to 20 from a window starting at 0 sets the window start to 20 - 14 + 1 = 7, so the
+        /// nothing to position, so it reports success. Example with 13 rows: moving the scroll
+        /// value to 20 from a window starting at 0 sets the window start to 20 - 13 + 1 = 8, so the
         /// selected record lands in the last visible row.
         /// </summary>
         private bool SetupRowsPosition() {

@@ -101,7 +101,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 
         /// <summary>
         /// At design time the control gets no rows, so the designer never touches the data source.
-        /// At run time it builds 14 rows placed 20 pixels apart, and only the first is visible
+        /// At run time it builds 13 rows placed 20 pixels apart, and only the first is visible
         /// until the table handler fills data.
         /// </summary>
         public Browse_TAB_PowiazFSLpTable() {
@@ -111,7 +111,7 @@ namespace ZENRIVAN.iBrows_251_286 {
                 return;
             }
             SuspendLayout();
-            this.Rows=new Browse_TAB_PowiazFSLpTableRow[14];
+            this.Rows=new Browse_TAB_PowiazFSLpTableRow[13];
             for (int i=0;i<Rows.Length;i++) {
                 Rows[i]=new Browse_TAB_PowiazFSLpTableRow();
                 Rows[i].Table= this;
@@ -375,7 +375,7 @@ namespace ZENRIVAN.iBrows_251_286 {
         }
 
         /// <summary>
-        /// Keeps a window of Rows.Length (14) visible rows over the filtered data, with
+        /// Keeps a window of Rows.Length (13) visible rows over the filtered data, with
         /// dataScrollPosition as the data index shown in Rows[0]. The window moves only as far as
         /// needed to keep DataScroll.Value on screen. Returns false only when the parent task fails
         /// to load the newly selected record.
@@ -388,7 +388,7 @@ namespace ZENRIVAN.iBrows_251_286 {
             // Scrolling above the window puts the selected record in the top row.
             if(DataScroll.Value < this.dataScrollPosition) this.dataScrollPosition=DataScroll.Value;
             // Scrolling below the window puts the selected record in the bottom row. For example,
-            // with the window at 0 and Value 14, the window moves to 14 - 14 + 1 = 1 and Rows[13]
+            // with the window at 0 and Value 14, the window moves to 14 - 13 + 1 = 2 and Rows[12]
             // is selected.
             if(DataScroll.Value >= this.dataScrollPosition + this.Rows.Length) {
                this.dataScrollPosition=DataScroll.Value - this.Rows.Length;
@@ -412,7 +412,7 @@ namespace ZENRIVAN.iBrows_251_286 {
                     }
                 }
             // If the window did not move, only the selected row is redrawn and rows past the end
-            // of the data (index -1) are blanked. Any move of the window redraws all 14 rows from
+            // of the data (index -1) are blanked. Any move of the window redraws all 13 rows from
             // the new offset.
             if(scrollPosition == dataScrollPosition) {
                 Rows[DataScroll.Value-dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));

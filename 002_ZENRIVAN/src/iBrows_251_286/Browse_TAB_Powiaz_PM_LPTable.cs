@@ -128,9 +128,9 @@ namespace ZENRIVAN.iBrows_251_286
 			}
 
 			SuspendLayout();
-			// A fixed 14 rows, 20 pixels apart, fill the 272-pixel-high DataPanel. Only the first
+			// A fixed 13 rows, 20 pixels apart, fit in the 272-pixel-high DataPanel. Only the first
 			// row starts visible; the rows change their own visibility as data is loaded.
-			Rows = new Browse_TAB_Powiaz_PM_LPTableRow[ 14];
+			Rows = new Browse_TAB_Powiaz_PM_LPTableRow[ 13];
 			for (int i=0; i<Rows.Length; i++) {
 				Rows[i] = new Browse_TAB_Powiaz_PM_LPTableRow();
 				Rows[i].Table = this;
@@ -406,7 +406,7 @@ namespace ZENRIVAN.iBrows_251_286
 
 
         /// <summary>
-        /// The row argument indexes Rows and must be from 0 to 13. The data argument is a filter
+        /// The row argument indexes Rows and must be from 0 to 12. The data argument is a filter
         /// index, where -1 clears the row.
         /// </summary>
         public virtual void InitializeRow(int row, int data)
@@ -442,10 +442,10 @@ namespace ZENRIVAN.iBrows_251_286
 
 
         /// <summary>
-        /// Maps the scroll-bar value (the selected position in dataFilter) onto the 14 on-screen
+        /// Maps the scroll-bar value (the selected position in dataFilter) onto the 13 on-screen
         /// rows. dataScrollPosition is the filter position shown in Rows[0]. The window only moves
-        /// when the selection leaves it. Example: position 3, value 20 with 14 rows gives 20 - 14 +
-        /// 1 = 7, so the selection lands in the last row, Rows[13].
+        /// when the selection leaves it. Example: position 3, value 20 with 13 rows gives 20 - 13 +
+        /// 1 = 8, so the selection lands in the last row, Rows[12].
         /// </summary>
         bool SetupRowsPosition ()
         {

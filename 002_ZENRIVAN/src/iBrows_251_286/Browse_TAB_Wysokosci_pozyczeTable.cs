@@ -120,7 +120,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 		private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 		
 		/// <summary>
-		/// Builds 14 row controls stacked 20 pixels apart. Only the first is visible at the start.
+		/// Builds 13 row controls stacked 20 pixels apart. Only the first is visible at the start.
 		/// In design mode the array stays empty and no rows are created.
 		/// </summary>
 		public Browse_TAB_Wysokosci_pozyczeTable() {
@@ -131,7 +131,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				return;
 			}
 			this.SuspendLayout();
-			Rows = new Browse_TAB_Wysokosci_pozyczeTableRow[14];
+			Rows = new Browse_TAB_Wysokosci_pozyczeTableRow[13];
 			for(int row = 0; row < Rows.Length; row++) {
 				Rows[row] = new Browse_TAB_Wysokosci_pozyczeTableRow();
 				Rows[row].Table = this;
@@ -343,9 +343,9 @@ namespace ZENRIVAN.iBrows_251_286 {
 		}
 		
 		/// <summary>
-		/// Keeps the 14-row window around DataScroll.Value and marks which row is selected.
-		/// Example: with the window at 0 and the value moved to 14, the window becomes 14 - 14 + 1
-		/// = 1, so the selected row is the last one (index 13). Moving up to a value below the
+		/// Keeps the 13-row window around DataScroll.Value and marks which row is selected.
+		/// Example: with the window at 0 and the value moved to 14, the window becomes 14 - 13 + 1
+		/// = 2, so the selected row is the last one (index 12). Moving up to a value below the
 		/// window start makes that value the first visible row. Returns the result of the parent's
 		/// RowLoadData, or true when no load was needed.
 		/// </summary>
