@@ -249,8 +249,8 @@ namespace ZENRIVAN.iImport_251_286
 			{
 				dataScrollPosition = DataScroll.Value;
 			}
-			// Shifts the window so the selected record becomes the last visible row: with 14 rows
-			// and Value 20, dataScrollPosition becomes 20 - 14 + 1 = 7, showing records 7 to 20.
+			// Shifts the window so the selected record becomes the last visible row: with 13 rows
+			// and Value 20, dataScrollPosition becomes 20 - 13 + 1 = 8, showing records 8 to 20.
 			if (DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -711,9 +711,9 @@ namespace ZENRIVAN.iImport_251_286
 			}else
 			{
 				SuspendLayout();
-				// The table always shows 14 rows, each 20 pixels high; only the first starts
+				// The table always shows 13 rows, each 20 pixels high; only the first starts
 				// visible, and its visibility changes later as data is bound.
-				Rows = new Import_DEF_wykaz_dok_dla_ceTableRow[14];
+				Rows = new Import_DEF_wykaz_dok_dla_ceTableRow[13];
 				for (int i = 0; i < Rows.Length; i++)
 				{
 					Rows[i] = new Import_DEF_wykaz_dok_dla_ceTableRow();

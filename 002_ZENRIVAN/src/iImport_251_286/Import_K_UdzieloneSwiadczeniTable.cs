@@ -202,8 +202,8 @@ namespace ZENRIVAN.iImport_251_286
         private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 
         /// <summary>
-        /// Builds a fixed grid of 14 row controls, each 20 pixels high. Rows sit at y = i * 20, so
-        /// the last one, row 13, starts at 260 and the stack spans 280 pixels.
+        /// Builds a fixed grid of 13 row controls, each 20 pixels high. Rows sit at y = i * 20, so
+        /// the last one, row 12, starts at 240 and the stack spans 260 pixels.
         /// </summary>
         public Import_K_UdzieloneSwiadczeniTable()
         {
@@ -215,15 +215,15 @@ namespace ZENRIVAN.iImport_251_286
                 Rows = new Import_K_UdzieloneSwiadczeniTableRow[0];
                 return;
             }
-            // Layout is suspended while the 14 rows are added, so that the panel is laid out once
+            // Layout is suspended while the 13 rows are added, so that the panel is laid out once
             // instead of once per row.
             this.SuspendLayout();
-            Rows = new Import_K_UdzieloneSwiadczeniTableRow[14];
+            Rows = new Import_K_UdzieloneSwiadczeniTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_K_UdzieloneSwiadczeniTableRow();
                 Rows[i].Table = this;
-                // RowNumber is the row's slot in the pool (0 to 13), not the index of a data
+                // RowNumber is the row's slot in the pool (0 to 12), not the index of a data
                 // record.
                 Rows[i].RowNumber = i;
                 Rows[i].Location = new Point(0, i * 20);

@@ -168,7 +168,7 @@ namespace ZENRIVAN.iImport_251_286 {
 
     /// <summary>
     /// At design time no row controls are created, so the designer does not need a parent task or
-    /// data. At run time 14 rows, each 20 px high, are stacked in DataPanel and know their index
+    /// data. At run time 13 rows, each 20 px high, are stacked in DataPanel and know their index
     /// and owning table.
     /// </summary>
     public Import_K_Udzielone_pozyczkiTable () {
@@ -178,8 +178,8 @@ namespace ZENRIVAN.iImport_251_286 {
       } else {
         this.SuspendLayout();
         // This count fixes the window size used by paging and by SetupRowsPosition. DataPanel's
-        // height of 272 px is sized to it.
-        Rows = new Import_K_Udzielone_pozyczkiTableRow[14];
+        // height of 272 px holds them all.
+        Rows = new Import_K_Udzielone_pozyczkiTableRow[13];
         for (int row = 0; row < Rows.Length; row++) {
           Rows[row] = new Import_K_Udzielone_pozyczkiTableRow();
           Rows[row].Table = this;
@@ -556,7 +556,7 @@ namespace ZENRIVAN.iImport_251_286 {
     }
 
     /// <summary>
-    /// Keeps the window of 14 row controls around the scrollbar position. The scrollbar value is an
+    /// Keeps the window of 13 row controls around the scrollbar position. The scrollbar value is an
     /// index into dataFilter, not a screen row, and dataScrollPosition is the filter index shown in
     /// Rows[0]. After the two adjustments the selected value always falls in [dataScrollPosition,
     /// dataScrollPosition + Rows.Length - 1]. Returns the result of the parent's row load, or true
@@ -573,8 +573,8 @@ namespace ZENRIVAN.iImport_251_286 {
       if (DataScroll.Value < dataScrollPosition) {
         dataScrollPosition = DataScroll.Value;
       }
-      // Scrolling past the bottom makes the selected index the new bottom row. With 14 rows and
-      // Value 20, the top becomes 20 - 14 + 1 = 7, so rows 7..20 are shown and the selection sits
+      // Scrolling past the bottom makes the selected index the new bottom row. With 13 rows and
+      // Value 20, the top becomes 20 - 13 + 1 = 8, so rows 8..20 are shown and the selection sits
       // in the last control.
       if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
         // Subtracting first and then adding 1 gives Value - Rows.Length + 1. Dropping the
@@ -649,7 +649,7 @@ namespace ZENRIVAN.iImport_251_286 {
     }
 
     /// <summary>
-    /// Paging moves by the number of row controls (14), one full screen.
+    /// Paging moves by the number of row controls (13), one full screen.
     /// </summary>
     public virtual void NextScreen () {
       ChangeRow(Rows.Length);

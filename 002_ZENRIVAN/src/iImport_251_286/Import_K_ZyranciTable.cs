@@ -29,9 +29,9 @@ namespace ZENRIVAN.iImport_251_286
 			}
 			SuspendLayout();
 
-			// Fourteen rows of 20 pixels fill the 272-pixel data panel (14 × 20 = 280, so the last
-			// row is clipped). This count also sets the page size used for navigation.
-			Rows = new Import_K_ZyranciTableRow[14];
+			// Thirteen rows of 20 pixels fit in the 272-pixel data panel (13 × 20 = 260, so the last
+			// row is shown whole). This count also sets the page size used for navigation.
+			Rows = new Import_K_ZyranciTableRow[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Import_K_ZyranciTableRow();

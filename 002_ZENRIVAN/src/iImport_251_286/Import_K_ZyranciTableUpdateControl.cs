@@ -745,8 +745,8 @@ namespace ZENRIVAN.iImport_251_286
 			if(DataScroll.Value < dataScrollPosition)
 				dataScrollPosition = DataScroll.Value;
 			// When the selection falls below the window, the window slides so the selection sits
-			// on the last row. With 14 rows and Value 20, the top becomes 20 - 14 + 1 = 7, and
-			// rows 7..20 are shown.
+			// on the last row. With 13 rows and Value 20, the top becomes 20 - 13 + 1 = 8, and
+			// rows 8..20 are shown.
 			if(DataScroll.Value >= dataScrollPosition + Rows.Length)
 			{
 				dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -844,7 +844,7 @@ namespace ZENRIVAN.iImport_251_286
 		/// </summary>
 		public virtual void NextScreen()
 		{
-			// A page is the 14 visible rows.
+			// A page is the 13 visible rows.
 			ChangeRow(Rows.Length);
 		}
 

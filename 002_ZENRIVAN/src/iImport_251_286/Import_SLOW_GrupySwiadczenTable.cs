@@ -125,9 +125,9 @@ namespace ZENRIVAN.iImport_251_286
             else
             {
                 SuspendLayout();
-                // Rows are stacked 20 pixels apart, so row i sits at y = i * 20; row 13 is at y =
-                // 260.
-                Rows = new Import_SLOW_GrupySwiadczenTableRow[14];
+                // Rows are stacked 20 pixels apart, so row i sits at y = i * 20; row 12 is at y =
+                // 240.
+                Rows = new Import_SLOW_GrupySwiadczenTableRow[13];
                 for (int i = 0; i < Rows.Length; i++)
                 {
                     Rows[i] = new Import_SLOW_GrupySwiadczenTableRow();
@@ -428,7 +428,7 @@ namespace ZENRIVAN.iImport_251_286
         }
 
         /// <summary>
-        /// Callback for TableHandler. row is an index into the pool (0 to 13); data is a filter
+        /// Callback for TableHandler. row is an index into the pool (0 to 12); data is a filter
         /// index, where -1 marks an empty row.
         /// </summary>
         public virtual void InitializeRow(int row, int data)
@@ -494,7 +494,7 @@ namespace ZENRIVAN.iImport_251_286
                 dataScrollPosition = DataScroll.Value;
             }
             // When the selection is below the window, it becomes the bottom row. Example: Value 20
-            // with 14 rows gives 20 - 14 + 1 = 7, so Rows[13] shows position 20.
+            // with 13 rows gives 20 - 13 + 1 = 8, so Rows[12] shows position 20.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -534,7 +534,7 @@ namespace ZENRIVAN.iImport_251_286
             }
 
             // When the window did not move, only the selected row and rows past the end of the
-            // filter (index -1) are repainted. A moved window repaints all 14 rows.
+            // filter (index -1) are repainted. A moved window repaints all 13 rows.
             if (ScreenScrollPosition == dataScrollPosition)
             {
                 Rows[DataScroll.Value - dataScrollPosition].InitializeData(

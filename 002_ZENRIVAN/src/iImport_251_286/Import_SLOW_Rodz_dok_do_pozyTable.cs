@@ -63,9 +63,9 @@ namespace ZENRIVAN.iImport_251_286
                 return;
             }
             SuspendLayout();
-            // Fourteen rows of 20 pixels fill the 272-pixel DataPanel; only the first starts
+            // Thirteen rows of 20 pixels fit in the 272-pixel DataPanel; only the first starts
             // visible, and the row count also sets the page size used for paging.
-            Rows = new Import_SLOW_Rodz_dok_do_pozyTableRow[14];
+            Rows = new Import_SLOW_Rodz_dok_do_pozyTableRow[13];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_SLOW_Rodz_dok_do_pozyTableRow();
@@ -266,8 +266,8 @@ namespace ZENRIVAN.iImport_251_286
             {
                 dataScrollPosition = DataScroll.Value;
             }
-            // Keeps the selected value inside the 14-row window by making it the bottom row: with
-            // Value 20, the first visible value becomes 20 - 14 + 1 = 7, so rows show 7..20.
+            // Keeps the selected value inside the 13-row window by making it the bottom row: with
+            // Value 20, the first visible value becomes 20 - 13 + 1 = 8, so rows show 8..20.
             if (DataScroll.Value >= dataScrollPosition + Rows.Length)
             {
                 dataScrollPosition = DataScroll.Value - Rows.Length;
@@ -299,7 +299,7 @@ namespace ZENRIVAN.iImport_251_286
             {
                 // When the window did not move, only the selected row is redrawn and rows past the
                 // end of the filter index (Index returns -1) are blanked; a moved window redraws
-                // all 14 rows.
+                // all 13 rows.
                 Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
                 for (int i = 0; i < Rows.Length; i ++)
                 {
@@ -341,7 +341,7 @@ namespace ZENRIVAN.iImport_251_286
         }
 
         /// <summary>
-        /// Moves by a full page of 14 rows.
+        /// Moves by a full page of 13 rows.
         /// </summary>
         public virtual void NextScreen()
         {

@@ -13,7 +13,7 @@ namespace ZENRIVAN.iImport_251_286
 	using ZENRIVAN.Model;
 
 	/// <summary>
-	/// The grid of Import_SLOW_Rodzaje_swiadcze: fourteen Import_SLOW_Rodzaje_swiadczeTableRow rows over
+	/// The grid of Import_SLOW_Rodzaje_swiadcze: thirteen Import_SLOW_Rodzaje_swiadczeTableRow rows over
 	/// the task's data source and a scroll bar, written after Import_DEF_wykaz_dok_dla_ceTable. Each row
 	/// loads its record through DataInitialize into this grid's own tableSLOW_Rodzaje_swiadczen_socj.
 	/// </summary>
@@ -46,7 +46,7 @@ namespace ZENRIVAN.iImport_251_286
 				return;
 			}
 			SuspendLayout();
-			Rows = new Import_SLOW_Rodzaje_swiadczeTableRow[14];
+			Rows = new Import_SLOW_Rodzaje_swiadczeTableRow[13];
 			for (int i = 0; i < Rows.Length; i++)
 			{
 				Rows[i] = new Import_SLOW_Rodzaje_swiadczeTableRow();

@@ -121,9 +121,9 @@ public class Import_SPRW_PodatekBEETable : System.Windows.Forms.UserControl
             return;
         }
         SuspendLayout();
-        // Fourteen rows of 20 pixels each make 280 pixels. Every navigation step uses Rows.Length
+        // Thirteen rows of 20 pixels each make 260 pixels. Every navigation step uses Rows.Length
         // as the page size.
-        Rows = new Import_SPRW_PodatekBEETableRow [14];       // Panel contents 
+        Rows = new Import_SPRW_PodatekBEETableRow [13];       // Panel contents 
         for(int i=0; i < Rows.Length; ++i) 
         {
             Rows[i] = new Import_SPRW_PodatekBEETableRow();
@@ -401,7 +401,7 @@ public class Import_SPRW_PodatekBEETable : System.Windows.Forms.UserControl
     }
 
     /// <summary>
-    /// `row` is the screen slot from 0 to 13, and `data` is the data index, or -1 to blank the
+    /// `row` is the screen slot from 0 to 12, and `data` is the data index, or -1 to blank the
     /// slot.
     /// </summary>
     public virtual void InitializeRow(int row, int data)
@@ -437,9 +437,9 @@ public class Import_SPRW_PodatekBEETable : System.Windows.Forms.UserControl
     }
 
     /// <summary>
-    /// Keeps the selected row inside the fourteen-row window and redraws only what changed. If the
+    /// Keeps the selected row inside the thirteen-row window and redraws only what changed. If the
     /// window did not move, it refreshes the selected row and blanks the rows past the end of the
-    /// filter. If the window moved, it reloads all fourteen rows. It returns false only when the
+    /// filter. If the window moved, it reloads all thirteen rows. It returns false only when the
     /// parent task fails to load the newly selected record.
     /// </summary>
     private bool SetupRowsPosition()
@@ -449,8 +449,8 @@ public class Import_SPRW_PodatekBEETable : System.Windows.Forms.UserControl
         int oldPosition = dataScrollPosition;
         if( DataScroll.Value < dataScrollPosition ) dataScrollPosition = DataScroll.Value;
         // When the selection falls below the window, the window is moved so the selection becomes
-        // its last row. For example, with value 20 and 14 rows the window starts at 20 - 14 + 1 =
-        // 7, which shows records 7 to 20.
+        // its last row. For example, with value 20 and 13 rows the window starts at 20 - 13 + 1 =
+        // 8, which shows records 8 to 20.
         if( DataScroll.Value >= dataScrollPosition + Rows.Length ) 
         {
             dataScrollPosition = DataScroll.Value - Rows.Length;

@@ -161,7 +161,7 @@ namespace ZENRIVAN.iImport_251_286
 
             this.SuspendLayout();
 
-            this.Rows = new Import_TAB_Kategorie_dochodoTableRow[ 14 ];
+            this.Rows = new Import_TAB_Kategorie_dochodoTableRow[ 13 ];
             for (int i = 0; i < Rows.Length; i++)
             {
                 Rows[i] = new Import_TAB_Kategorie_dochodoTableRow();

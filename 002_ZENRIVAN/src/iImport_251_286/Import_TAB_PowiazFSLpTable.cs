@@ -104,9 +104,9 @@ namespace ZENRIVAN.iImport_251_286 {
       }
       else {
         this.SuspendLayout();
-        // The row count (14) is also the page size passed to the handler and used by NextScreen
+        // The row count (13) is also the page size passed to the handler and used by NextScreen
         // and PreviousScreen.
-        Rows = new Import_TAB_PowiazFSLpTableRow[14];
+        Rows = new Import_TAB_PowiazFSLpTableRow[13];
         for (int i = 0; i < Rows.Length; i++) {
           Rows[i] = new Import_TAB_PowiazFSLpTableRow();
           Rows[i].Table = this;
@@ -345,7 +345,7 @@ namespace ZENRIVAN.iImport_251_286 {
       UnregisterUpdateHandlers();
     }
     /// <summary>
-    /// row is a screen slot from 0 to 13. data is a filter index, where -1 means an empty slot.
+    /// row is a screen slot from 0 to 12. data is a filter index, where -1 means an empty slot.
     /// </summary>
     public virtual void InitializeRow(int row, int data) {  
       Rows[row].InitializeData(data);
@@ -374,8 +374,8 @@ namespace ZENRIVAN.iImport_251_286 {
       if (DataScroll.Value < dataScrollPosition)
         dataScrollPosition = DataScroll.Value;
       // The selection moved below the visible window, so the window is shifted just far enough for
-      // it to become the last slot. With 14 rows and Value 20 this gives 20 - 14 + 1 = 7, so slots
-      // show positions 7 to 20 and slot 13 is selected.
+      // it to become the last slot. With 13 rows and Value 20 this gives 20 - 13 + 1 = 8, so slots
+      // show positions 8 to 20 and slot 12 is selected.
       if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
         dataScrollPosition = DataScroll.Value - Rows.Length;
         dataScrollPosition++;
@@ -398,7 +398,7 @@ namespace ZENRIVAN.iImport_251_286 {
         Initialized = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
       }
       // When the window did not move, only the selected slot is refilled, and slots past the end
-      // of the filter (index -1) are blanked. Any shift of the window refills all 14 slots.
+      // of the filter (index -1) are blanked. Any shift of the window refills all 13 slots.
       if (oldScrollPos == dataScrollPosition) {
         Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
         for (int i = 0; i < Rows.Length; i++)
@@ -428,7 +428,7 @@ namespace ZENRIVAN.iImport_251_286 {
       ChangeRow(-1);
     }
     public virtual void NextScreen() {
-      // A screen is one window of 14 rows.
+      // A screen is one window of 13 rows.
       ChangeRow(Rows.Length);
     }
     public virtual void PreviousScreen() {
