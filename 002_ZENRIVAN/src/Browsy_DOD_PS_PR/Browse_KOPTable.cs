@@ -42,7 +42,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 				// loops over it simply do nothing at design time.
 				Rows = new Browse_KOPTableRow[ 0];
 			} else {
-                    // Layout is suspended while fourteen rows are added to the panel, so the panel
+                    // Layout is suspended while thirteen rows are added to the panel, so the panel
                     // does not lay itself out again after each Add.
                     SuspendLayout();
 
@@ -50,7 +50,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
                     // Create table-rows dynamically.
                     //
 
-                    Rows = new Browse_KOPTableRow[ 14];
+                    Rows = new Browse_KOPTableRow[ 13];
                     // Each row gets its back reference, index and position before it is added to
                     // the panel, so it already knows its table and slot when it joins the control
                     // tree.
@@ -61,15 +61,15 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
                         // no owning table.
                         Rows[ i].Table = this;
 
-                        // RowNumber equals the row's array index, from 0 to 13, so code can move
+                        // RowNumber equals the row's array index, from 0 to 12, so code can move
                         // from a row back to its slot in Rows.
                         Rows[i].RowNumber = i;
 
                         // Rows are stacked 20 pixels apart from the top of the panel: row 0 at y =
-                        // 0, row 1 at y = 20, row 13 at y = 260, so fourteen rows span 280 pixels.
+                        // 0, row 1 at y = 20, row 12 at y = 240, so thirteen rows span 260 pixels.
                         Rows[ i].Location = new Point(0, i*20);
 
-                        // Only the first row starts visible; the other thirteen exist but stay
+                        // Only the first row starts visible; the other twelve exist but stay
                         // hidden until something in the code turns them visible.
                         Rows[ i].Visible = (i == 0);
 
@@ -462,7 +462,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
         #region "DataList Definitions"
 
         /// <summary>
-        /// Filled once in the constructor, with 14 rows at run time and 0 in the designer; nothing
+        /// Filled once in the constructor, with 13 rows at run time and 0 in the designer; nothing
         /// in this file resizes it later.
         /// </summary>
         private Browse_KOPTableRow[] Rows;

@@ -37,7 +37,7 @@ namespace ZENRIVAN.iBrows_170_226
         private VScrollBar DataScroll;
 
         /// <summary>
-        /// Holds exactly the row controls built in the constructor: fourteen at run time, none in
+        /// Holds exactly the row controls built in the constructor: thirteen at run time, none in
         /// the designer.
         /// </summary>
         private ZENRIVAN.iBrows_170_226.Browse_HIST_UdzieloneSwiadczTable_1Row[] Rows;
@@ -444,13 +444,13 @@ namespace ZENRIVAN.iBrows_170_226
                 Rows = new ZENRIVAN.iBrows_170_226.Browse_HIST_UdzieloneSwiadczTable_1Row[0];
                 return;
             }
-            // Layout is suspended while the fourteen rows are added, so the panel lays out once
+            // Layout is suspended while the thirteen rows are added, so the panel lays out once
             // when ResumeLayout and PerformLayout run, not once per added row.
             SuspendLayout();
-            // Fourteen row controls are created once and reused while scrolling, so the row count
+            // Thirteen row controls are created once and reused while scrolling, so the row count
             // is fixed here and no rows are added or removed as data changes. Any code that
-            // indexes Rows assumes RowNumber runs 0 to 13 in this array order.
-            Rows = new ZENRIVAN.iBrows_170_226.Browse_HIST_UdzieloneSwiadczTable_1Row[14];
+            // indexes Rows assumes RowNumber runs 0 to 12 in this array order.
+            Rows = new ZENRIVAN.iBrows_170_226.Browse_HIST_UdzieloneSwiadczTable_1Row[13];
             for (int index = 0; index < Rows.Length; index++)
             {
                 Rows[index] = new ZENRIVAN.iBrows_170_226.Browse_HIST_UdzieloneSwiadczTable_1Row();
@@ -459,11 +459,11 @@ namespace ZENRIVAN.iBrows_170_226
                 Rows[index].Table = this;
                 Rows[index].RowNumber = index;
                 // Rows are stacked at a fixed 20-pixel pitch inside DataPanel, so row 5 sits at y
-                // = 100 and the last row, index 13, at y = 260. Changing the row height in the row
+                // = 100 and the last row, index 12, at y = 240. Changing the row height in the row
                 // control means changing this step too.
                 Rows[index].Location = new Point(0, index * 20);
                 // Only the first row starts visible. The others stay hidden until data is loaded,
-                // so an empty history shows a single blank row instead of fourteen.
+                // so an empty history shows a single blank row instead of thirteen.
                 Rows[index].Visible = index == 0;
                 DataPanel.Controls.Add((Control)(Rows[index]));
             }
