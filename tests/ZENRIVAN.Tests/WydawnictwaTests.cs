@@ -253,7 +253,7 @@ namespace ZENRIVAN.Tests
 					return;
 				printed |= window.Text == KMPRuntime.Report.GUIOutputEngine.ViewerTitle;
 				Control code = Data.Find(window, "Editv_Kod_swiadczenia_K_Kod_ze_slownika");
-				if (stage == 0 && code != null && RuntimeFlowTests.Focused() != null)
+				if (stage == 0 && code != null && window.Contains(RuntimeFlowTests.Focused()))
 				{
 					stage = 1;
 					Data.Find(window, "RadioPanelv_Wg_GrupyKodu").Controls.OfType<RadioButton>().First(radio => radio.Text.StartsWith("Kod")).PerformClick();
