@@ -55,10 +55,12 @@ namespace ZENRIVAN.Tests
 				Form window = engine.ActiveWindow;
 				if (window == null)
 					return;
-				if (stage == 0 && window.Text == "Wykaz osób uprawnionych")
+				// The window takes keys and clicks once its flow has put the focus on the year, at the start and after each printout.
+				Control year = Data.Find(window, "Editv_Rok");
+				if (stage == 0 && window.Text == "Wykaz osób uprawnionych" && RuntimeFlowTests.Focused() == year)
 				{
 					stage = 1;
-					Data.Find(window, "Editv_Rok").Focus();
+					year.Focus();
 					new TestKeyDown("2026{TAB}").Execute(engine);
 					new TestButtonPress("&OK").Execute(engine);
 				}
@@ -67,7 +69,7 @@ namespace ZENRIVAN.Tests
 					stage = 2;
 					printout = Printout(window);
 				}
-				else if (stage == 2 && window.Text == "Wykaz osób uprawnionych")
+				else if (stage == 2 && window.Text == "Wykaz osób uprawnionych" && RuntimeFlowTests.Focused() == year)
 				{
 					stage = 3;
 					Data.Find(window, "Editv_Status").Controls.OfType<RadioButton>().First(radio => radio.Text.StartsWith("E")).PerformClick();
