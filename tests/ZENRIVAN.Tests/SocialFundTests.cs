@@ -271,6 +271,8 @@ namespace ZENRIVAN.Tests
 					int step = ticks - 6;
 					if (step < 6 && step % 2 == 0)
 						Enter(window, fields[step / 2]);
+					else if (step < 6 && RuntimeFlowTests.Focused() != window.Controls.Find(fields[step / 2], true).First())
+						ticks -= 2; // the window's own start took the focus back: the field is entered again
 					else if (step < 6)
 						new TestKeyDown(amounts[step / 2]).Execute(engine);
 					else
