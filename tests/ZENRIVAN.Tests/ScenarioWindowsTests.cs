@@ -5,7 +5,7 @@ using Xunit;
 namespace ZENRIVAN.Tests
 {
 	/// <summary>
-	/// Windows written for the project, as the first commit's 003 scenarios show them (issue 28): Administrator >
+	/// Windows written for the project, as the first commit's 003 scenarios show them: Administrator >
 	/// Browse-pakiet socjalny, and Parametry ogólne with the FK group that Tablica powiązań z kartoteką księgową names.
 	/// </summary>
 	public class ScenarioWindowsTests
