@@ -1,619 +1,498 @@
-using KMPRuntime.Attribute;
-using KMPRuntime.Database;
-using KMPRuntime.Flow;
-using KMPRuntime.Lang;
-using ZENRIVAN.Model;
-
-namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
-{
-    /// <summary>
-    /// Writes one family member of the parent program into the family registration table,
-    /// overwriting every copied field of the record found, or filling a blank one if none exists.
-    /// </summary>
-    public class Dopisz
-    {
-        public ExecutionControl executionControl;
-
-        public FieldStack reflect;
-
-        [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Sprw_i_przepisz_rodzine_PROC parent;
-
-        DataEngine DataSource0tableK_RodzinaNowa;
-
-        public TableK_RodzinaNowa tableK_RodzinaNowaLink0 = new TableK_RodzinaNowa();
-
-        public Dopisz()
-        {
-            RegisterFields();
-        }
-
-        public Dopisz(Sprw_i_przepisz_rodzine_PROC parentControl)
-        {
-            this.parent = parentControl;
-            RegisterFields();
-        }
-
-        void RegisterFields()
-        {
-            reflect = new FieldStack(this, false);
-
-            tableK_RodzinaNowaLink0.RegisterSySlow(reflect);
-            tableK_RodzinaNowaLink0.RegisterNrEwid(reflect);
-            tableK_RodzinaNowaLink0.RegisterLpCzR(reflect);
-            tableK_RodzinaNowaLink0.RegisterKodPokrew(reflect);
-            tableK_RodzinaNowaLink0.RegisterNazwisko(reflect);
-            tableK_RodzinaNowaLink0.RegisterImie1(reflect);
-            tableK_RodzinaNowaLink0.RegisterPESEL(reflect);
-            tableK_RodzinaNowaLink0.RegisterNIP(reflect);
-            tableK_RodzinaNowaLink0.RegisterData_urodzenia(reflect);
-            tableK_RodzinaNowaLink0.RegisterTypDokum(reflect);
-            tableK_RodzinaNowaLink0.RegisterNrDokum(reflect);
-            tableK_RodzinaNowaLink0.RegisterCzyUtrzymOsUbezp(reflect);
-            tableK_RodzinaNowaLink0.RegisterCzyWspGospDom(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataOdDRAMERO(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDoDramero(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDokZglosz(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDokWyrej(reflect);
-        }
-
-        void ResetDirty()
-        {
-
-            tableK_RodzinaNowaLink0.ResetDirty();
-        }
-
-        public static Dopisz Provide(Sprw_i_przepisz_rodzine_PROC parentControl)
-        {
-            return new Dopisz(parentControl);
-        }
-
-        void RowFinalize()
-        {
-            tableK_RodzinaNowaLink0.KodPokrew = this.parent.tableRodzina.Pokrewienstwo;
-            tableK_RodzinaNowaLink0.Nazwisko = this.parent.tableRodzina.Nazwisko;
-            tableK_RodzinaNowaLink0.Imie1 = this.parent.tableRodzina.Imie;
-            tableK_RodzinaNowaLink0.PESEL = this.parent.v_Pesel;
-            tableK_RodzinaNowaLink0.NIP = this.parent.v_Nip;
-            // Dates are copied through their string form, so an empty source date gives an empty
-            // date here.
-            tableK_RodzinaNowaLink0.Data_urodzenia.Data_STRING = this.parent.v_DataUrodzenia.Data_STRING;
-            // The identity document type is always stored as "DO", whatever document number is
-            // copied.
-            tableK_RodzinaNowaLink0.TypDokum = "DO";
-            tableK_RodzinaNowaLink0.NrDokum = this.parent.tableRodzina.Nr_dowodu_osob;
-            // The dependant-support flag is set only when the relationship code equals "D"; any
-            // other code, including an empty one, stores false.
-            tableK_RodzinaNowaLink0.CzyUtrzymOsUbezp.Tak_Nie = Strings.StrEquals(this.parent.tableRodzina.Pokrewienstwo, "D");
-            // Shared household is always set to true for a copied family member.
-            tableK_RodzinaNowaLink0.CzyWspGospDom.Tak_Nie = true;
-            tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
-            tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
-            // The document registration date takes the same value as the registration date, and
-            // the deregistration pair below does the same.
-            tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
-            tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
-        }
-
-        void InitDatabase()
-        {
-            // The field list must match the Register and Read calls; a column missing here is not
-            // loaded or saved.
-            tableK_RodzinaNowaLink0.SetFields("SySlow,NrEwid,LpCzR,KodPokrew,Nazwisko,Imie1,PESEL,NIP,DataUrodz,TypDokum,NrDokum,CzyUtrzymOsUbezp,CzyWspGospDom,DataOdDRAMERO,DataDoDramero,DataDokZglosz,DataDokWyrej");
-            tableK_RodzinaNowaLink0.CreateTable();
-            // Looks up a single record by the three-part key of dictionary, registration number
-            // and family member number.
-            tableK_RodzinaNowaLink0.SetWhereFilter("(SySlow = @SySlowMin) AND (NrEwid = @NrEwidMin) AND (LpCzR = @LpCzRMin)");
-            // Orders by the first key ascending, so row 0 is the first match when more than one
-            // exists.
-            tableK_RodzinaNowaLink0.SetOrder(tableK_RodzinaNowaLink0.GetKey(1, true));
-            this.DataSource0tableK_RodzinaNowa = tableK_RodzinaNowaLink0.GetSource();
-        }
-
-        public virtual void Run()
-        {
-            // The framework control runs in mode 'M'; each mode branch below saves the same
-            // record.
-            executionControl = new ExecutionControl('M', true, true, true, true);
-            // The control is pushed before loading and popped after Terminate, so the two calls
-            // must stay paired.
-            FormStack.Stack.Add(executionControl);
-            InitDatabase();
-            for (int label1 = 0; RowLoadData(label1); label1++)
-            {
-                RowFinalize();
-                if (executionControl.IsCreateMode)
-                {
-                    tableK_RodzinaNowaLink0.Update();
-                }
-
-                if (executionControl.IsUpdateMode)
-                {
-                    tableK_RodzinaNowaLink0.Update();
-                }
-
-                if (executionControl.IsDeleteMode)
-                {
-                    tableK_RodzinaNowaLink0.Update();
-                }
-
-                // Lets the framework handle pending events between rows.
-                executionControl.ApplicationEvents();
-            }
-
-            Terminate();
-            FormStack.Stack.Remove(executionControl);
-        }
-
-        public virtual void Terminate()
-        {
-            CloseForm();
-            // Drops the data source and row identity so a reused instance does not carry over the
-            // previous record.
-            DataSource0tableK_RodzinaNowa = null;
-            tableK_RodzinaNowaLink0.ResetIdentity();
-        }
-
-        public virtual void CloseForm()
-        {
-        }
-
-        public virtual bool RowLoadData(int RowNumber)
-        {
-            // Keys are disabled while a row loads, and every return path below turns them back on.
-            executionControl.DisableKeys = true;
-            bool returnValue;
-            bool label0 = true;
-            label0 = label0 || Keyboard.PoolEscKey();
-            // Once a row has been loaded the loop stops here before another row is read.
-            if (executionControl.CurrentDataRow != -1)
-            {
-                if (label0)
-                {
-                    executionControl.DisableKeys = false;
-                    return false;
-                }
-            }
-
-            returnValue = this.DataInitialize(RowNumber);
-            // The row number is recorded before the result is checked, so the guard above sees it
-            // on the next call.
-            executionControl.CurrentDataRow = RowNumber;
-            if (returnValue)
-            {
-                // Dirty markers are cleared after loading so only changes made by RowFinalize
-                // count as edits.
-                ResetDirty();
-                executionControl.DisableKeys = false;
-                return true;
-            }
-
-            ResetDirty();
-            executionControl.DisableKeys = false;
-            return false;
-        }
-
-        bool DataInitialize(int RowNumber)
-        {
-            tableK_RodzinaNowaLink0.ResetIdentity();
-            if (DataSource0tableK_RodzinaNowa != null)
-            {
-                // The Min and Max parameters receive the same value, making each key an exact
-                // match; the filter reads only the Min names.
-                DataSource0tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink0.PrepareSySlow("XKP"));
-                DataSource0tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink0.PrepareSySlow("XKP"));
-                // The family member's registration number is cast to decimal before being prepared
-                // as a query parameter.
-                DataSource0tableK_RodzinaNowa.AddQuery("NrEwidMin", tableK_RodzinaNowaLink0.PrepareNrEwid((decimal)this.parent.tableRodzina.Nr_ewidencyjny));
-                DataSource0tableK_RodzinaNowa.AddQuery("NrEwidMax", tableK_RodzinaNowaLink0.PrepareNrEwid((decimal)this.parent.tableRodzina.Nr_ewidencyjny));
-                DataSource0tableK_RodzinaNowa.AddQuery("LpCzRMin", tableK_RodzinaNowaLink0.PrepareLpCzR(this.parent.tableRodzina.LpCzR));
-                DataSource0tableK_RodzinaNowa.AddQuery("LpCzRMax", tableK_RodzinaNowaLink0.PrepareLpCzR(this.parent.tableRodzina.LpCzR));
-                // The source is rebuilt after the parameters are set so the query runs with the
-                // current family member's key.
-                DataSource0tableK_RodzinaNowa.ReinitSource();
-            }
-
-            if (DataSource0tableK_RodzinaNowa != null)
-            {
-                // When a matching row exists its values are loaded, so the following step edits an
-                // existing record.
-                if (DataSource0tableK_RodzinaNowa.HasRow(0))
-                {
-                    System.Data.DataRowView sourceRow = DataSource0tableK_RodzinaNowa.ReadRow(0);
-                    tableK_RodzinaNowaLink0.ReadIdentity(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadSySlow(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNrEwid(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadLpCzR(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadKodPokrew(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNazwisko(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadImie1(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadPESEL(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNIP(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadData_urodzenia(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadTypDokum(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNrDokum(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadCzyUtrzymOsUbezp(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadCzyWspGospDom(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataOdDRAMERO(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDoDramero(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDokZglosz(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDokWyrej(sourceRow);
-                }
-                else
-                {
-                    // With no match every field is set to an empty string, zero or false, so
-                    // values left from an earlier row cannot leak into a new record.
-                    tableK_RodzinaNowaLink0.ResetIdentity();
-                    // The key fields are also left empty here; RowFinalize does not set SySlow,
-                    // NrEwid or LpCzR.
-                    tableK_RodzinaNowaLink0.SySlow = "";
-                    tableK_RodzinaNowaLink0.NrEwid = 0L;
-                    tableK_RodzinaNowaLink0.LpCzR = 0L;
-                    tableK_RodzinaNowaLink0.KodPokrew = "";
-                    tableK_RodzinaNowaLink0.Nazwisko = "";
-                    tableK_RodzinaNowaLink0.Imie1 = "";
-                    tableK_RodzinaNowaLink0.PESEL = "";
-                    tableK_RodzinaNowaLink0.NIP = "";
-                    tableK_RodzinaNowaLink0.Data_urodzenia.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.TypDokum = "";
-                    tableK_RodzinaNowaLink0.NrDokum = "";
-                    tableK_RodzinaNowaLink0.CzyUtrzymOsUbezp.Tak_Nie = false;
-                    tableK_RodzinaNowaLink0.CzyWspGospDom.Tak_Nie = false;
-                    tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = "";
-                }
-            }
-
-
-            // Always reports success whether or not a row was found; a missing row is handled by
-            // the blank defaults above.
-            return true;
-        }
-
-        public virtual bool ProcessKeys(bool sendKeyBack)
-        {
-            return false;
-        }
-    }
-
-    /// <summary>
-    /// Brings an existing family registration record in line with the parent program, copying only
-    /// fields whose values differ and raising v_Byla_aktualizacja when any were copied.
-    /// </summary>
-    public class Uzupelnij
-    {
-        /// <summary>
-        /// Format string used to convert the update flag to and from text.
-        /// </summary>
-        private const string format_v_Byla_aktualizacja = "X";
-
-        public ExecutionControl executionControl;
-
-        public FieldStack reflect;
-
-        public bool field_v_Byla_aktualizacja = false;
-        public bool isDirty_v_Byla_aktualizacja = false;
-
-        [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Sprw_i_przepisz_rodzine_PROC parent;
-
-        DataEngine DataSource0tableK_RodzinaNowa;
-
-        public TableK_RodzinaNowa tableK_RodzinaNowaLink0 = new TableK_RodzinaNowa();
-
-        public Uzupelnij()
-        {
-            RegisterFields();
-        }
-
-        public Uzupelnij(Sprw_i_przepisz_rodzine_PROC parentControl)
-        {
-            this.parent = parentControl;
-            RegisterFields();
-        }
-
-        public virtual string Formatv_Byla_aktualizacja
-        {
-            get
-            {
-                return format_v_Byla_aktualizacja;
-            }
-        }
-
-        public virtual bool v_Byla_aktualizacja
-        {
-            get
-            {
-                return field_v_Byla_aktualizacja;
-            }
-
-            set
-            {
-                // Assigning the value it already holds does nothing, so the dirty marker and the
-                // update event fire only on a real change.
-                if (field_v_Byla_aktualizacja != value)
-                {
-                    field_v_Byla_aktualizacja = value;
-                    isDirty_v_Byla_aktualizacja = true;
-                    if (eventUpdate_v_Byla_aktualizacja != null)
-                    {
-                        eventUpdate_v_Byla_aktualizacja(this, null);
-                    }
-                }
-            }
-        }
-
-        public virtual string v_Byla_aktualizacja_String
-        {
-            get
-            {
-                // Converts the flag to text with the format above; the setter parses text back
-                // with the same format and no default.
-                return Language.Str(v_Byla_aktualizacja, format_v_Byla_aktualizacja);
-            }
-
-            set
-            {
-                v_Byla_aktualizacja = Language.ValBool(value, format_v_Byla_aktualizacja, null, false);
-            }
-        }
-
-        void RegisterFields()
-        {
-            reflect = new FieldStack(this, false);
-
-            tableK_RodzinaNowaLink0.RegisterSySlow(reflect);
-            tableK_RodzinaNowaLink0.RegisterNrEwid(reflect);
-            tableK_RodzinaNowaLink0.RegisterLpCzR(reflect);
-            tableK_RodzinaNowaLink0.RegisterNazwisko(reflect);
-            tableK_RodzinaNowaLink0.RegisterImie1(reflect);
-            tableK_RodzinaNowaLink0.RegisterPESEL(reflect);
-            tableK_RodzinaNowaLink0.RegisterNIP(reflect);
-            tableK_RodzinaNowaLink0.RegisterData_urodzenia(reflect);
-            tableK_RodzinaNowaLink0.RegisterNrDokum(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataOdDRAMERO(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDoDramero(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDokZglosz(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDokWyrej(reflect);
-            // Exposes the update flag to the field stack under this name, with a getter, a
-            // change-tracking setter, a raw setter and a dirty check.
-            reflect.Register("v-Byla aktualizacja", null, typeof(bool), delegate ()
-            {
-                return v_Byla_aktualizacja;
-            }
-            , delegate (object val)
-            {
-                v_Byla_aktualizacja = (bool)val;
-            }
-            , delegate (object val)
-            {
-                // This setter writes the backing field directly, so unlike the one above it
-                // neither marks the field dirty nor raises the update event.
-                field_v_Byla_aktualizacja = (bool)val;
-            }
-            , delegate ()
-            {
-                return isDirty_v_Byla_aktualizacja;
-            }
-            );
-        }
-
-        void ResetDirty()
-        {
-            isDirty_v_Byla_aktualizacja = false;
-            tableK_RodzinaNowaLink0.ResetDirty();
-        }
-        public event System.EventHandler eventUpdate_v_Byla_aktualizacja;
-
-        public static Uzupelnij Provide(Sprw_i_przepisz_rodzine_PROC parentControl)
-        {
-            return new Uzupelnij(parentControl);
-        }
-
-        void RowFinalize()
-        {
-            // Text fields are compared after trimming both sides, so a value that differs only in
-            // leading or trailing spaces is not copied and does not raise the update flag.
-            if (!Strings.StrEquals(Strings.STrim(this.parent.tableRodzina.Nazwisko), Strings.STrim(tableK_RodzinaNowaLink0.Nazwisko)))
-            {
-                tableK_RodzinaNowaLink0.Nazwisko = this.parent.tableRodzina.Nazwisko;
-                // The flag is only ever set to true inside this method, never cleared here;
-                // ResetDirty clears only its dirty marker, so the flag keeps its value across
-                // rows.
-                this.v_Byla_aktualizacja = true;
-            }
-            if (!Strings.StrEquals(Strings.STrim(this.parent.tableRodzina.Imie), Strings.STrim(tableK_RodzinaNowaLink0.Imie1)))
-            {
-                tableK_RodzinaNowaLink0.Imie1 = this.parent.tableRodzina.Imie;
-                this.v_Byla_aktualizacja = true;
-            }
-            if (!Strings.StrEquals(Strings.STrim(tableK_RodzinaNowaLink0.PESEL), Strings.STrim(this.parent.v_Pesel)))
-            {
-                tableK_RodzinaNowaLink0.PESEL = this.parent.v_Pesel;
-                this.v_Byla_aktualizacja = true;
-            }
-            if (!Strings.StrEquals(Strings.STrim(tableK_RodzinaNowaLink0.NIP), Strings.STrim(this.parent.v_Nip)))
-            {
-                tableK_RodzinaNowaLink0.NIP = this.parent.v_Nip;
-                this.v_Byla_aktualizacja = true;
-            }
-            // Dates are compared as their raw strings without trimming, unlike the text fields
-            // above, so two dates that differ only in padding count as a change.
-            if (!Strings.StrEquals(tableK_RodzinaNowaLink0.Data_urodzenia.Data_STRING, this.parent.v_DataUrodzenia.Data_STRING))
-            {
-                tableK_RodzinaNowaLink0.Data_urodzenia.Data_STRING = this.parent.v_DataUrodzenia.Data_STRING;
-                this.v_Byla_aktualizacja = true;
-            }
-            if (!Strings.StrEquals(Strings.STrim(tableK_RodzinaNowaLink0.NrDokum), Strings.STrim(this.parent.tableRodzina.Nr_dowodu_osob)))
-            {
-                tableK_RodzinaNowaLink0.NrDokum = this.parent.tableRodzina.Nr_dowodu_osob;
-                this.v_Byla_aktualizacja = true;
-            }
-            // The registration date and the document registration date are written together from
-            // the same source, so a change in one always rewrites both and the two stay equal.
-            if (!Strings.StrEquals(this.parent.v_DataZgloszenia.Data_STRING, tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING))
-            {
-                tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
-                tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
-                this.v_Byla_aktualizacja = true;
-            }
-            // The deregistration date and the document deregistration date are kept together in
-            // the same way as the registration pair above.
-            if (!Strings.StrEquals(this.parent.v_DataWyrejstrowania.Data_STRING, tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING))
-            {
-                tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
-                tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
-                this.v_Byla_aktualizacja = true;
-            }
-        }
-
-        void InitDatabase()
-        {
-            // Unlike Dopisz, this list leaves out the relationship, document type and the two
-            // yes/no columns, so those stay as stored.
-            tableK_RodzinaNowaLink0.SetFields("SySlow,NrEwid,LpCzR,Nazwisko,Imie1,PESEL,NIP,DataUrodz,NrDokum,DataOdDRAMERO,DataDoDramero,DataDokZglosz,DataDokWyrej");
-            tableK_RodzinaNowaLink0.CreateTable();
-            tableK_RodzinaNowaLink0.SetWhereFilter("(SySlow = @SySlowMin) AND (NrEwid = @NrEwidMin) AND (LpCzR = @LpCzRMin)");
-            tableK_RodzinaNowaLink0.SetOrder(tableK_RodzinaNowaLink0.GetKey(1, true));
-            this.DataSource0tableK_RodzinaNowa = tableK_RodzinaNowaLink0.GetSource();
-        }
-
-        public virtual void Run()
-        {
-            executionControl = new ExecutionControl('M', true, true, true, true);
-            FormStack.Stack.Add(executionControl);
-            InitDatabase();
-            for (int label1 = 0; RowLoadData(label1); label1++)
-            {
-                RowFinalize();
-                if (executionControl.IsCreateMode)
-                {
-                    tableK_RodzinaNowaLink0.Update();
-                }
-
-                if (executionControl.IsUpdateMode)
-                {
-                    tableK_RodzinaNowaLink0.Update();
-                }
-
-                if (executionControl.IsDeleteMode)
-                {
-                    tableK_RodzinaNowaLink0.Update();
-                }
-
-                executionControl.ApplicationEvents();
-            }
-
-            Terminate();
-            FormStack.Stack.Remove(executionControl);
-        }
-
-        public virtual void Terminate()
-        {
-            CloseForm();
-            DataSource0tableK_RodzinaNowa = null;
-            tableK_RodzinaNowaLink0.ResetIdentity();
-        }
-
-        public virtual void CloseForm()
-        {
-        }
-
-        public virtual bool RowLoadData(int RowNumber)
-        {
-            executionControl.DisableKeys = true;
-            bool returnValue;
-            bool label0 = true;
-            label0 = label0 || Keyboard.PoolEscKey();
-            if (executionControl.CurrentDataRow != -1)
-            {
-                if (label0)
-                {
-                    executionControl.DisableKeys = false;
-                    return false;
-                }
-            }
-
-            returnValue = this.DataInitialize(RowNumber);
-            executionControl.CurrentDataRow = RowNumber;
-            if (returnValue)
-            {
-                ResetDirty();
-                executionControl.DisableKeys = false;
-                return true;
-            }
-
-            ResetDirty();
-            executionControl.DisableKeys = false;
-            return false;
-        }
-
-        bool DataInitialize(int RowNumber)
-        {
-            tableK_RodzinaNowaLink0.ResetIdentity();
-            if (DataSource0tableK_RodzinaNowa != null)
-            {
-                // Same exact-match lookup on the three-part key as in Dopisz.
-                DataSource0tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink0.PrepareSySlow("XKP"));
-                DataSource0tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink0.PrepareSySlow("XKP"));
-                DataSource0tableK_RodzinaNowa.AddQuery("NrEwidMin", tableK_RodzinaNowaLink0.PrepareNrEwid((decimal)this.parent.tableRodzina.Nr_ewidencyjny));
-                DataSource0tableK_RodzinaNowa.AddQuery("NrEwidMax", tableK_RodzinaNowaLink0.PrepareNrEwid((decimal)this.parent.tableRodzina.Nr_ewidencyjny));
-                DataSource0tableK_RodzinaNowa.AddQuery("LpCzRMin", tableK_RodzinaNowaLink0.PrepareLpCzR(this.parent.tableRodzina.LpCzR));
-                DataSource0tableK_RodzinaNowa.AddQuery("LpCzRMax", tableK_RodzinaNowaLink0.PrepareLpCzR(this.parent.tableRodzina.LpCzR));
-                DataSource0tableK_RodzinaNowa.ReinitSource();
-            }
-
-            if (DataSource0tableK_RodzinaNowa != null)
-            {
-                if (DataSource0tableK_RodzinaNowa.HasRow(0))
-                {
-                    System.Data.DataRowView sourceRow = DataSource0tableK_RodzinaNowa.ReadRow(0);
-                    tableK_RodzinaNowaLink0.ReadIdentity(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadSySlow(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNrEwid(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadLpCzR(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNazwisko(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadImie1(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadPESEL(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNIP(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadData_urodzenia(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadNrDokum(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataOdDRAMERO(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDoDramero(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDokZglosz(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDokWyrej(sourceRow);
-                }
-                else
-                {
-                    // With no match the fields are blanked, so every compared value counts as
-                    // changed and the flag is raised whenever the parent values are not empty.
-                    tableK_RodzinaNowaLink0.ResetIdentity();
-                    tableK_RodzinaNowaLink0.SySlow = "";
-                    tableK_RodzinaNowaLink0.NrEwid = 0L;
-                    tableK_RodzinaNowaLink0.LpCzR = 0L;
-                    tableK_RodzinaNowaLink0.Nazwisko = "";
-                    tableK_RodzinaNowaLink0.Imie1 = "";
-                    tableK_RodzinaNowaLink0.PESEL = "";
-                    tableK_RodzinaNowaLink0.NIP = "";
-                    tableK_RodzinaNowaLink0.Data_urodzenia.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.NrDokum = "";
-                    tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = "";
-                }
-            }
-
-
-            // Always reports success; a missing row only leads to blank defaults.
-            return true;
-        }
-
-        public virtual bool ProcessKeys(bool sendKeyBack)
-        {
-            return false;
-        }
-    }
+namespace ZENRIVAN {
+	using System;
+	using System.Data;
+	using KMPRuntime.Lang;
+	using KMPRuntime;
+	using System.Collections.Generic;
+	using KMPRuntime.Attribute;
+	using System.Windows.Forms;
+	using KMPRuntime.Report;
+	
+	namespace Sprw_i_przepisz_rodzine_PROC {
+		public class Sprw_i_przepisz_rodzine_PROC {
+			#region templateFields
+			private const string format_P_LpCzRodz = "##########";
+			private const string format_v_Pesel = "XXXXXXXXXXXXXXXXXXXX";
+			private const string format_v_Nip = "XXXXXXXXXXXXXXXXXXXX";
+			private const string format_v_Jest = "X";
+			public KMPRuntime.Flow.ExecutionControl executionControl;
+			public KMPRuntime.Lang.FieldStack reflect;
+			private Model.DataKonto_anal_ data_P_NrEwidencyjny_z_KOP_a = new Model.DataKonto_anal_();
+			public long field_P_LpCzRodz;
+			public bool isDirty_P_LpCzRodz;
+			public string field_v_Pesel = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
+			public bool isDirty_v_Pesel;
+			public string field_v_Nip = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
+			public bool isDirty_v_Nip;
+			private Model.DataData_STRING data_v_DataUrodzenia = new Model.DataData_STRING();
+			private Model.DataData_STRING data_v_DataZgloszenia = new Model.DataData_STRING();
+			private Model.DataData_STRING data_v_DataWyrejstrowania = new Model.DataData_STRING();
+			public bool field_v_Jest;
+			public bool isDirty_v_Jest;
+			[ParentProgram(true, true)]
+			public object parent;
+			#endregion templateFields
+		
+			#region databaseFields
+			public ZENRIVAN.Model.TableRodzina tableRodzina = new ZENRIVAN.Model.TableRodzina();
+			public KMPRuntime.Database.DataEngine DataSourcetableRodzina;
+			#endregion databaseFields
+		
+			#region tasksSymbol
+			public Dopisz TaskDopisz;
+			public Uzupelnij TaskUzupelnij;
+			public Czy_jest_ TaskCzy_jest_;
+			#endregion tasksSymbol
+		
+			#region continueSymbols
+			public ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC ProgData_DataSTR_PROC;
+			public ZENRIVAN.LC_K_RodzinaNowa.LC_K_RodzinaNowa ProgLC_K_RodzinaNowa;
+			#endregion continueSymbols
+		
+			private event EventHandler handlerUpdate_P_LpCzRodz;
+			private event EventHandler handlerUpdate_v_Pesel;
+			private event EventHandler handlerUpdate_v_Nip;
+			private event EventHandler handlerUpdate_v_Jest;
+		
+			public Sprw_i_przepisz_rodzine_PROC() {
+				RegisterFields();
+			}
+		
+			public Sprw_i_przepisz_rodzine_PROC(object parentControl) {
+				parent = parentControl;
+				RegisterFields();
+			}
+		
+			#region templateAccessProperties
+			public virtual ZENRIVAN.Model.DataKonto_anal_ P_NrEwidencyjny_z_KOP_a {
+				get {
+					return data_P_NrEwidencyjny_z_KOP_a;
+				}
+			}
+		
+			public virtual string FormatP_LpCzRodz {
+				get { return format_P_LpCzRodz; }
+			}
+		
+			public virtual long P_LpCzRodz {
+				get {
+					return field_P_LpCzRodz;
+				}
+				set {
+					// The dirty flag and event fire only on an actual change; assigning the same
+					// number is a no-op.
+					if(field_P_LpCzRodz != value) {
+						field_P_LpCzRodz = value;
+						isDirty_P_LpCzRodz = true;
+						if(handlerUpdate_P_LpCzRodz != null) handlerUpdate_P_LpCzRodz(this, null);
+					}
+				}
+			}
+		
+			public virtual string P_LpCzRodz_String {
+				get { return Language.Str(P_LpCzRodz, format_P_LpCzRodz); }
+				set { P_LpCzRodz = Language.ValLong(value, format_P_LpCzRodz); }
+			}
+		
+			public virtual string Formatv_Pesel {
+				get { return format_v_Pesel; }
+			}
+		
+			public virtual string v_Pesel {
+				get {
+					return field_v_Pesel;
+				}
+				set {
+					// Values are normalised with ZeroStr before comparing, so assigning a
+					// differently padded but equal value neither marks the field dirty nor raises
+					// the update event.
+					if(field_v_Pesel != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+						field_v_Pesel = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+						isDirty_v_Pesel = true;
+						if(handlerUpdate_v_Pesel != null) handlerUpdate_v_Pesel(this, null);
+					}
+				}
+			}
+		
+			public virtual string Formatv_Nip {
+				get { return format_v_Nip; }
+			}
+		
+			public virtual string v_Nip {
+				get {
+					return field_v_Nip;
+				}
+				set {
+					// Same normalisation as v_Pesel: only a real change sets the dirty flag and
+					// fires the event.
+					if(field_v_Nip != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+						field_v_Nip = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+						isDirty_v_Nip = true;
+						if(handlerUpdate_v_Nip != null) handlerUpdate_v_Nip(this, null);
+					}
+				}
+			}
+		
+			public virtual ZENRIVAN.Model.DataData_STRING v_DataUrodzenia {
+				get {
+					return data_v_DataUrodzenia;
+				}
+			}
+		
+			public virtual ZENRIVAN.Model.DataData_STRING v_DataZgloszenia {
+				get {
+					return data_v_DataZgloszenia;
+				}
+			}
+		
+			public virtual ZENRIVAN.Model.DataData_STRING v_DataWyrejstrowania {
+				get {
+					return data_v_DataWyrejstrowania;
+				}
+			}
+		
+			public virtual string Formatv_Jest {
+				get { return format_v_Jest; }
+			}
+		
+			public virtual bool v_Jest {
+				get {
+					return field_v_Jest;
+				}
+				set {
+					if(field_v_Jest != value) {
+						field_v_Jest = value;
+						isDirty_v_Jest = true;
+						if(handlerUpdate_v_Jest != null) handlerUpdate_v_Jest(this, null);
+					}
+				}
+			}
+		
+			public virtual string v_Jest_String {
+				get { return Language.Str(v_Jest, format_v_Jest); }
+				set { v_Jest = Language.ValBool(value, format_v_Jest); }
+			}
+			#endregion templateAccessProperties
+		
+			#region eventsUpdate
+			public event EventHandler eventUpdate_P_LpCzRodz {
+				add { handlerUpdate_P_LpCzRodz += value; }
+				remove { handlerUpdate_P_LpCzRodz -= value; }
+			}
+		
+			public event EventHandler eventUpdate_v_Pesel {
+				add { handlerUpdate_v_Pesel += value; }
+				remove { handlerUpdate_v_Pesel -= value; }
+			}
+		
+			public event EventHandler eventUpdate_v_Nip {
+				add { handlerUpdate_v_Nip += value; }
+				remove { handlerUpdate_v_Nip -= value; }
+			}
+		
+			public event EventHandler eventUpdate_v_Jest {
+				add { handlerUpdate_v_Jest += value; }
+				remove { handlerUpdate_v_Jest -= value; }
+			}
+			#endregion eventsUpdate
+		
+			#region registerFields
+			/// <summary>
+			/// Registration names are the keys other tasks use to read and write these fields
+			/// through reflect; renaming one breaks those lookups.
+			/// </summary>
+			private void RegisterFields() {
+				reflect = new FieldStack(this, true);
+				data_P_NrEwidencyjny_z_KOP_a.Register(reflect, "P NrEwidencyjny z KOP-a");
+				// The delegates are getter, setter with dirty flag and event, raw setter without
+				// side effects, and dirty query, in that order.
+				reflect.Register("[P LpCzRodz]", null, typeof(long), delegate () {
+					return P_LpCzRodz;
+				}, delegate(object val) {
+					P_LpCzRodz = (long) val;
+				}, delegate(object val) {
+					field_P_LpCzRodz = (long) val;
+				}, delegate() {
+					return isDirty_P_LpCzRodz;
+				});
+				tableRodzina.RegisterNr_ewidencyjny(reflect);
+				tableRodzina.RegisterLpCzR(reflect);
+				tableRodzina.RegisterPokrewienstwo(reflect);
+				tableRodzina.RegisterNazwisko(reflect);
+				tableRodzina.RegisterImie(reflect);
+				tableRodzina.RegisterPESEL(reflect);
+				tableRodzina.RegisterNIP(reflect);
+				tableRodzina.RegisterData_urodzenia(reflect);
+				tableRodzina.RegisterNr_dowodu_osob(reflect);
+				tableRodzina.RegisterData_zgloszenia_DRAMERO(reflect);
+				tableRodzina.RegisterData_wyrejestr_DRAMERO(reflect);
+				reflect.Register("v-Pesel", null, typeof(string), delegate () {
+					return v_Pesel;
+				}, delegate(object val) {
+					v_Pesel = (string) val;
+				}, delegate(object val) {
+					field_v_Pesel = (string) val;
+				}, delegate() {
+					return isDirty_v_Pesel;
+				});
+				reflect.Register("v-Nip", null, typeof(string), delegate () {
+					return v_Nip;
+				}, delegate(object val) {
+					v_Nip = (string) val;
+				}, delegate(object val) {
+					field_v_Nip = (string) val;
+				}, delegate() {
+					return isDirty_v_Nip;
+				});
+				data_v_DataUrodzenia.Register(reflect, "v-DataUrodzenia");
+				data_v_DataZgloszenia.Register(reflect, "v-DataZgloszenia");
+				data_v_DataWyrejstrowania.Register(reflect, "v-DataWyrejstrowania");
+				reflect.Register("v-Jest", null, typeof(bool), delegate () {
+					return v_Jest;
+				}, delegate(object val) {
+					v_Jest = (bool) val;
+				}, delegate(object val) {
+					field_v_Jest = (bool) val;
+				}, delegate() {
+					return isDirty_v_Jest;
+				});
+				tableRodzina.RegisterNr_archiwalny(reflect);
+			}
+			#endregion registerFields
+		
+			#region resetDirty_unloaded
+			private void ResetDirty() {
+				P_NrEwidencyjny_z_KOP_a.isDirty_Konto_anal_ = false;
+				isDirty_P_LpCzRodz = false;
+				isDirty_v_Pesel = false;
+				isDirty_v_Nip = false;
+				v_DataUrodzenia.isDirty_Data_STRING = false;
+				v_DataZgloszenia.isDirty_Data_STRING = false;
+				v_DataWyrejstrowania.isDirty_Data_STRING = false;
+				isDirty_v_Jest = false;
+				tableRodzina.ResetDirty();
+			}
+			#endregion resetDirty_unloaded
+		
+			#region Provide
+			public static Sprw_i_przepisz_rodzine_PROC Provide(object parentControl) {
+				return new Sprw_i_przepisz_rodzine_PROC(parentControl);
+			}
+			#endregion Provide
+		
+			#region RowFinalize
+			private void RowFinalize() {
+				// PESEL is stored as a number; the format string turns it into the text form that
+				// the existence check and the tasks read through v-Pesel.
+				v_Pesel = Language.Str(tableRodzina.PESEL, "11P0Z0");
+				v_Nip = tableRodzina.NIP;
+					// Each date gets a fresh converter instance; the row's date is written back
+					// from P_Data, so a converter that normalises the date also changes the table
+					// row.
+					ProgData_DataSTR_PROC = ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC.Provide(this);
+					ProgData_DataSTR_PROC.Run(tableRodzina.Data_urodzenia, v_DataUrodzenia.Data_STRING);
+					tableRodzina.Data_urodzenia = ProgData_DataSTR_PROC.P_Data.Data;
+					v_DataUrodzenia.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
+					ProgData_DataSTR_PROC = ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC.Provide(this);
+					ProgData_DataSTR_PROC.Run(tableRodzina.Data_zgloszenia_DRAMERO, v_DataZgloszenia.Data_STRING);
+					tableRodzina.Data_zgloszenia_DRAMERO = ProgData_DataSTR_PROC.P_Data.Data;
+					v_DataZgloszenia.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
+					ProgData_DataSTR_PROC = ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC.Provide(this);
+					ProgData_DataSTR_PROC.Run(tableRodzina.Data_wyrejestr_DRAMERO, v_DataWyrejstrowania.Data_STRING);
+					tableRodzina.Data_wyrejestr_DRAMERO = ProgData_DataSTR_PROC.P_Data.Data;
+					v_DataWyrejstrowania.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
+				// Czy_jest_ is expected to set v_Jest through the registered field stack; the
+				// branches below depend on that value being fresh for this row.
+				TaskCzy_jest_ = Czy_jest_.Provide(this);
+				TaskCzy_jest_.Run();
+				// The two branches test v_Jest separately, and Czy_jest_ runs before them, so
+				// exactly one of Uzupelnij or Dopisz runs for each row, provided neither v_Jest
+				// test sees a value changed in between.
+				if(v_Jest) {
+					TaskUzupelnij = Uzupelnij.Provide(this);
+					TaskUzupelnij.Run();
+				}
+				if(!v_Jest) {
+					ProgLC_K_RodzinaNowa = ZENRIVAN.LC_K_RodzinaNowa.LC_K_RodzinaNowa.Provide(this);
+					// The new family entry is prepared from the current row's registration number
+					// and member number before Dopisz runs, so Dopisz sees it.
+					ProgLC_K_RodzinaNowa.Run("XKP", tableRodzina.Nr_ewidencyjny, (long) tableRodzina.LpCzR);
+					TaskDopisz = Dopisz.Provide(this);
+					TaskDopisz.Run();
+				}
+			}
+			#endregion RowFinalize
+		
+			#region DatabaseInitialize
+			private void InitDatabase() {
+				executionControl.RestoreCurrentMode();
+				tableRodzina.SetFields("Nr_ewidencyjny,LpCzR,Pokrewienstwo,Nazwisko,Imie,PESEL,NIP,Data_urodzenia,Nr_dowodu_osob,Data_zgloszenia_DRAMERO,Data_wyrejestr_DRAMERO,Nr_archiwalny");
+				tableRodzina.CreateTable();
+				// When P_LpCzRodz is 0 the LpCzR option is unset, so every family row of the
+				// employee matches; a non-zero value restricts the read to that one member.
+				tableRodzina.SetWhereFilter("(Nr_ewidencyjny = @Nr_ewidencyjnyMin) AND ((@LpCzRMinOption = 1) OR ((LpCzR = @LpCzRMin)))");
+				tableRodzina.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableRodzina.GetKey(1, true)));
+				DataSourcetableRodzina = tableRodzina.GetSource();
+				if(DataSourcetableRodzina != null) {
+					// Min and Max get the same registration number, so the query is an exact match
+					// on one employee, never a range.
+					DataSourcetableRodzina.AddQuery("Nr_ewidencyjnyMin", tableRodzina.PrepareNr_ewidencyjny((decimal) (P_NrEwidencyjny_z_KOP_a.Konto_anal_)));
+					DataSourcetableRodzina.AddQuery("Nr_ewidencyjnyMax", tableRodzina.PrepareNr_ewidencyjny((decimal) (P_NrEwidencyjny_z_KOP_a.Konto_anal_)));
+					// CondValue passes the number only when it is non-zero; a zero number
+					// therefore means "all members", not "member number 0".
+					DataSourcetableRodzina.AddOption("LpCzRMin", tableRodzina.PrepareLpCzR((object) (Language.CondValue((P_LpCzRodz != 0), P_LpCzRodz))));
+					DataSourcetableRodzina.AddOption("LpCzRMax", tableRodzina.PrepareLpCzR((object) (Language.CondValue((P_LpCzRodz != 0), P_LpCzRodz))));
+					DataSourcetableRodzina.InitSource();
+				}
+			}
+			#endregion DatabaseInitialize
+		
+			#region MainRoutine
+			/// <summary>
+			/// Each call pushes its own ExecutionControl on the form stack and removes it after
+			/// Terminate; InitDatabase must run after the push because it restores the current mode
+			/// on that control.
+			/// </summary>
+			public virtual void Run() {
+				executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+				KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
+				InitDatabase();
+				// The loop ends at the first missing row or when Esc is pressed; rows are
+				// finalised in the order of the key or custom sort set in InitDatabase.
+				for(int rowNumber = 0; (RowLoadData(rowNumber)); rowNumber ++) {
+					RowFinalize();
+					// The mode decides whether the processed row is inserted, updated or deleted;
+					// more than one flag set would apply each in turn.
+					if(executionControl.IsCreateMode) tableRodzina.Insert();
+					if(executionControl.IsUpdateMode) tableRodzina.Update();
+					if(executionControl.IsDeleteMode) tableRodzina.Delete();
+					executionControl.ApplicationEvents();
+				}
+				Terminate();
+				KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
+			}
+			#endregion MainRoutine
+		
+			#region runOverload
+			public virtual void Run(long? ParamP_NrEwidencyjny_z_KOP_a) {
+				// A null argument keeps the current registration number instead of clearing it.
+				if(ParamP_NrEwidencyjny_z_KOP_a.HasValue) P_NrEwidencyjny_z_KOP_a.field_Konto_anal_ = ParamP_NrEwidencyjny_z_KOP_a.Value;
+				Run();
+			}
+		
+			public virtual void Run(long? ParamP_NrEwidencyjny_z_KOP_a, long? ParamP_LpCzRodz) {
+				if(ParamP_NrEwidencyjny_z_KOP_a.HasValue) P_NrEwidencyjny_z_KOP_a.field_Konto_anal_ = ParamP_NrEwidencyjny_z_KOP_a.Value;
+				// Writing the field directly bypasses the setter, so no dirty flag or update event
+				// is raised for parameters passed in.
+				if(ParamP_LpCzRodz.HasValue) field_P_LpCzRodz = ParamP_LpCzRodz.Value;
+				Run();
+			}
+		
+			#endregion runOverload
+		
+			#region terminate
+			/// <summary>
+			/// Child tasks are terminated before the data source is dropped; each is null-checked
+			/// because a row may never have created it.
+			/// </summary>
+			public virtual void Terminate() {
+				if(TaskDopisz != null) TaskDopisz.Terminate();
+				if(TaskUzupelnij != null) TaskUzupelnij.Terminate();
+				if(TaskCzy_jest_ != null) TaskCzy_jest_.Terminate();
+				if(ProgData_DataSTR_PROC != null) ProgData_DataSTR_PROC.Terminate();
+				if(ProgLC_K_RodzinaNowa != null) ProgLC_K_RodzinaNowa.Terminate();
+				CloseForm();
+				DataSourcetableRodzina = null;
+				// Identity is cleared so a later run starts without a stale row.
+				tableRodzina.ResetIdentity();
+			}
+			#endregion terminate
+		
+			#region CloseForm
+			public virtual void CloseForm() {
+				if(TaskDopisz != null) TaskDopisz.CloseForm();
+				if(TaskUzupelnij != null) TaskUzupelnij.CloseForm();
+				if(TaskCzy_jest_ != null) TaskCzy_jest_.CloseForm();
+				if(ProgData_DataSTR_PROC != null) ProgData_DataSTR_PROC.CloseForm();
+				if(ProgLC_K_RodzinaNowa != null) ProgLC_K_RodzinaNowa.CloseForm();
+			}
+			#endregion CloseForm
+		
+			#region DataInitialize
+			/// <summary>
+			/// Keys are disabled while the row loads and re-enabled on both exits; dirty flags are
+			/// cleared so only changes made during finalisation count as dirty.
+			/// </summary>
+			public virtual bool RowLoadData(int RowNumber) {
+				executionControl.DisableKeys = true;
+				bool hasRow = DataInitialize(RowNumber);
+				executionControl.CurrentDataRow = RowNumber;
+				bool condition = false;
+				condition = condition || Keyboard.PoolEscKey();
+				if(hasRow && !condition) {
+					ResetDirty();
+					executionControl.DisableKeys = false;
+					return true;
+				}
+				ResetDirty();
+				executionControl.DisableKeys = false;
+				return false;
+			}
+		
+			/// <summary>
+			/// In create mode no row is read: the table is reset to empty defaults and true is
+			/// always returned, so the caller's loop ends only through Esc.
+			/// </summary>
+			private bool DataInitialize(int RowNumber) {
+				if(!executionControl.IsCreateMode) {
+					tableRodzina.ResetIdentity();
+					if(DataSourcetableRodzina == null) return false;
+					if(!DataSourcetableRodzina.HasRow(RowNumber)) return false;
+					// Identity is read first so later Update or Delete target this row.
+					DataRowView currentRow = DataSourcetableRodzina.ReadRow(RowNumber);
+					tableRodzina.ReadIdentity(currentRow);
+					tableRodzina.ReadNr_ewidencyjny(currentRow);
+					tableRodzina.ReadLpCzR(currentRow);
+					tableRodzina.ReadPokrewienstwo(currentRow);
+					tableRodzina.ReadNazwisko(currentRow);
+					tableRodzina.ReadImie(currentRow);
+					tableRodzina.ReadPESEL(currentRow);
+					tableRodzina.ReadNIP(currentRow);
+					tableRodzina.ReadData_urodzenia(currentRow);
+					tableRodzina.ReadNr_dowodu_osob(currentRow);
+					tableRodzina.ReadData_zgloszenia_DRAMERO(currentRow);
+					tableRodzina.ReadData_wyrejestr_DRAMERO(currentRow);
+					tableRodzina.ReadNr_archiwalny(currentRow);
+				} else {
+					tableRodzina.ResetIdentity();
+					tableRodzina.Nr_ewidencyjny = 0;
+					tableRodzina.LpCzR = 0;
+					tableRodzina.Pokrewienstwo = "";
+					tableRodzina.Nazwisko = "";
+					tableRodzina.Imie = "";
+					tableRodzina.PESEL = 0;
+					tableRodzina.NIP = "";
+					tableRodzina.Data_urodzenia = Dates.InitialDate;
+					tableRodzina.Nr_dowodu_osob = "";
+					tableRodzina.Data_zgloszenia_DRAMERO = Dates.InitialDate;
+					tableRodzina.Data_wyrejestr_DRAMERO = Dates.InitialDate;
+					tableRodzina.Nr_archiwalny = 0;
+				}
+				return true;
+			}
+			#endregion DataInitialize
+		
+			#region ProcessKeys
+			public virtual bool ProcessKeys(bool sendKeyBack) {
+				if(TaskDopisz != null) TaskDopisz.ProcessKeys(sendKeyBack);
+				if(TaskUzupelnij != null) TaskUzupelnij.ProcessKeys(sendKeyBack);
+				if(TaskCzy_jest_ != null) TaskCzy_jest_.ProcessKeys(sendKeyBack);
+				if(ProgData_DataSTR_PROC != null) ProgData_DataSTR_PROC.ProcessKeys(sendKeyBack);
+				if(ProgLC_K_RodzinaNowa != null) ProgLC_K_RodzinaNowa.ProcessKeys(sendKeyBack);
+				// Keys are forwarded to every started child but never reported as handled here.
+				return false;
+			}
+			#endregion ProcessKeys
+		}
+	}
 }
