@@ -264,7 +264,7 @@ namespace ZENRIVAN.Tests
 				}
 			});
 			Assert.Equal(4, stage);
-			// The second account is kept in the spare column A50 (TableK_Udzielone_pozyczki.5.cs).
+			// The second account is kept in the spare column A50 (TableK_Udzielone_pozyczki.Dirty.cs).
 			Assert.Equal("PL222", ((string)Query("SELECT A50 FROM SQLkudzpm")[0]).Trim());
 		}
 
