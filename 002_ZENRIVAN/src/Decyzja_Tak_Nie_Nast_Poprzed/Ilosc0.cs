@@ -579,8 +579,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
 
 
 
-    string text109 = parent.parent.P1;
-    Editparent_parent_P1.SetTextIfDifferent( text109 );
+    Editparent_parent_P1.SetTextIfDifferent( parent.parent.P1 );
         
 
     Runtime.UpdateActiveControl( this );

@@ -762,24 +762,21 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
 
 
 
-    string text109 = parent.parent.P1;
-    Editparent_parent_P1.SetTextIfDifferent( text109 );
+    Editparent_parent_P1.SetTextIfDifferent( parent.parent.P1 );
         
     Editparent_parent_P2.ReadOnly = executionControl.IsSelectMode;
 
 
 
 
-    string text159 = parent.parent.P2;
-    Editparent_parent_P2.SetTextIfDifferent( text159 );
+    Editparent_parent_P2.SetTextIfDifferent( parent.parent.P2 );
         
     Editparent_parent_P3.ReadOnly = executionControl.IsSelectMode;
 
 
 
 
-    string text209 = parent.parent.P3;
-    Editparent_parent_P3.SetTextIfDifferent( text209 );
+    Editparent_parent_P3.SetTextIfDifferent( parent.parent.P3 );
         
 
     Runtime.UpdateActiveControl( this );
