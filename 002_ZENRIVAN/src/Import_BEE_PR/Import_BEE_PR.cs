@@ -1268,8 +1268,7 @@ public class Import_BEE_PR : Form
 		string text = v_Sciezka_sama.Pelny_plik;
 		Editv_Sciezka_sama_Pelny_plik.SetTextIfDifferent(text);
 		Editv_Plik.ReadOnly = executionControl.IsSelectMode;
-		string text2 = v_Plik;
-		Editv_Plik.SetTextIfDifferent(text2);
+		Editv_Plik.SetTextIfDifferent(v_Plik);
 		// The button caption comes from v_kl_ok, with "&OK" as the format.
 		ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
 		Runtime.UpdateActiveControl(this);
@@ -1500,12 +1499,8 @@ public class Import_BEE_PR : Form
 		Editv_Mc_Miesiac.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
 		Editv_Mc_Miesiac.ForeColor = SystemColors.WindowText;
 		Editv_Mc_Miesiac.Location = new Point(118, 26);
-		NumberEditor editv_Mc_Miesiac = Editv_Mc_Miesiac;
-		int[] bits = new int[4] { 99, 0, 0, 0 };
-		editv_Mc_Miesiac.Maximum = new decimal(bits);
-		NumberEditor editv_Mc_Miesiac2 = Editv_Mc_Miesiac;
-		int[] bits2 = new int[4];
-		editv_Mc_Miesiac2.Minimum = new decimal(bits2);
+		Editv_Mc_Miesiac.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
+		Editv_Mc_Miesiac.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 		Editv_Mc_Miesiac.Name = "Editv_Mc_Miesiac";
 		Editv_Mc_Miesiac.Size = new Size(21, 18);
 		Editv_Mc_Miesiac.TabIndex = 1;
@@ -1518,12 +1513,8 @@ public class Import_BEE_PR : Form
 		Editv_Rok_Rok.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
 		Editv_Rok_Rok.ForeColor = SystemColors.WindowText;
 		Editv_Rok_Rok.Location = new Point(155, 26);
-		NumberEditor editv_Rok_Rok = Editv_Rok_Rok;
-		int[] bits3 = new int[4] { 9999, 0, 0, 0 };
-		editv_Rok_Rok.Maximum = new decimal(bits3);
-		NumberEditor editv_Rok_Rok2 = Editv_Rok_Rok;
-		int[] bits4 = new int[4];
-		editv_Rok_Rok2.Minimum = new decimal(bits4);
+		Editv_Rok_Rok.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
+		Editv_Rok_Rok.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 		Editv_Rok_Rok.Name = "Editv_Rok_Rok";
 		Editv_Rok_Rok.Size = new Size(35, 18);
 		Editv_Rok_Rok.TabIndex = 2;
