@@ -1181,19 +1181,8 @@ executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
 			this.Editv_Symbol_anal_Konto_anal_.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.Editv_Symbol_anal_Konto_anal_.HasPadding = true;
 			this.Editv_Symbol_anal_Konto_anal_.Location = new System.Drawing.Point(82, 20);
-			
-System.Decimal maximum;
-int[] maximumBits = new int[4];
-maximumBits[0] = 1410065407;
-maximumBits[1] = 2;
-maximum = new System.Decimal(maximumBits);
-this.Editv_Symbol_anal_Konto_anal_.Maximum = maximum;
-			
-System.Decimal minimum;
-int[] minimumBits = new int[4];
-minimum = new System.Decimal(minimumBits);
-this.Editv_Symbol_anal_Konto_anal_.Minimum = minimum;
-			
+			this.Editv_Symbol_anal_Konto_anal_.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+			this.Editv_Symbol_anal_Konto_anal_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 this.Editv_Symbol_anal_Konto_anal_.Name = "Editv_Symbol_anal_Konto_anal_";
 			this.Editv_Symbol_anal_Konto_anal_.Size = new System.Drawing.Size(62, 18);
 			this.Editv_Symbol_anal_Konto_anal_.TabIndex = 1;

@@ -155,13 +155,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
       this.Edittable_5_SL_anal_Anal.ForeColor = System.Drawing.SystemColors.WindowText;
       this.Edittable_5_SL_anal_Anal.HasPadding = true;
       this.Edittable_5_SL_anal_Anal.Location = new System.Drawing.Point(9, 3);
-      NumberEditor _2 = Edittable_5_SL_anal_Anal;
-      int[] __2 = new int[4];
-      __2[0] = 1410065407;__2[1] = 2;
-      _2.Maximum = new decimal(__2);
-      NumberEditor _3 = Edittable_5_SL_anal_Anal;
-      int[] __3 = new int[4];
-      _3.Minimum = new decimal(__3);
+      this.Edittable_5_SL_anal_Anal.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+      this.Edittable_5_SL_anal_Anal.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
       this.Edittable_5_SL_anal_Anal.Name = "Edittable_5_SL_anal_Anal";
       this.Edittable_5_SL_anal_Anal.ReadOnly = true;
       this.Edittable_5_SL_anal_Anal.Size = new System.Drawing.Size(68, 18);
