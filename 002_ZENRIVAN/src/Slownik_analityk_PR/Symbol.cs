@@ -306,12 +306,11 @@ public class Symbol : System.Windows.Forms.Form
     this.executionControl.DisableKeys = true;
     if (this.executionControl.IsEditing && this.IsDirty() && this.executionControl.CurrentDataRow != -1)
       this.RowFinalize();
-    bool flag1;
-    bool flag2 = true;
+    bool loaded;
     // Only the first load goes through. Once CurrentDataRow holds a row, every later call returns
     // false, and callers treat that as the end of data and terminate. Tabbing onto
     // recordFinalizeControl therefore closes the window.
-    if (this.executionControl.CurrentDataRow != -1 && flag2)
+    if (this.executionControl.CurrentDataRow != -1)
     {
       this.executionControl.DisableKeys = false;
       return false;
@@ -319,10 +318,10 @@ public class Symbol : System.Windows.Forms.Form
     // With BindControls false, BindControls() returns at once. The controls are refreshed only
     // after CurrentDataRow is set.
     this.executionControl.BindControls = false;
-    flag1 = this.DataInitialize(RowNumber);
+    loaded = this.DataInitialize(RowNumber);
     this.executionControl.CurrentDataRow = RowNumber;
     this.executionControl.BindControls = true;
-    if (flag1)
+    if (loaded)
     {
       this.BindControls();
       this.ResetDirty();
@@ -581,16 +580,8 @@ public class Symbol : System.Windows.Forms.Form
     this.Editv_Symbol_anal_Konto_anal_.ForeColor = SystemColors.WindowText;
     this.Editv_Symbol_anal_Konto_anal_.HasPadding = true;
     this.Editv_Symbol_anal_Konto_anal_.Location = new Point(82, 20);
-    NumberEditor analKontoAnal = this.Editv_Symbol_anal_Konto_anal_;
-    int[] bits1 = new int[4];
-    bits1[0] = 1410065407;
-    bits1[1] = 2;
-    Decimal num1 = new Decimal(bits1);
-    analKontoAnal.Maximum = num1;
-    NumberEditor numberEditor = this.Editv_Symbol_anal_Konto_anal_;
-    int[] bits2 = new int[4];
-    Decimal num2 = new Decimal(bits2);
-    numberEditor.Minimum = num2;
+    this.Editv_Symbol_anal_Konto_anal_.Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+    this.Editv_Symbol_anal_Konto_anal_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
     this.Editv_Symbol_anal_Konto_anal_.Name = "Editv_Symbol_anal_Konto_anal_";
     this.Editv_Symbol_anal_Konto_anal_.Size = new Size(62, 18);
     this.Editv_Symbol_anal_Konto_anal_.TabIndex = 1;
