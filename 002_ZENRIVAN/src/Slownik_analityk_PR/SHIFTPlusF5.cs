@@ -327,10 +327,9 @@ namespace ZENRIVAN.Slownik_analityk_PR
       this.executionControl.DisableKeys = true;
       if (this.executionControl.IsEditing && this.IsDirty() && this.executionControl.CurrentDataRow != -1)
         this.RowFinalize();
-      bool flag2 = true;
       // Once a row is loaded (CurrentDataRow is not -1), no further row is loaded and false comes
       // back. Cancel, view refresh and PerformGUI respond to that false by terminating the dialog.
-      if (this.executionControl.CurrentDataRow != -1 && flag2)
+      if (this.executionControl.CurrentDataRow != -1)
       {
         this.executionControl.DisableKeys = false;
         return false;
@@ -338,10 +337,10 @@ namespace ZENRIVAN.Slownik_analityk_PR
       // While binding is off, setters fired during loading do not repaint the controls. Binding is
       // done explicitly once loading ends.
       this.executionControl.BindControls = false;
-      bool flag3 = this.DataInitialize(RowNumber);
+      bool loaded = this.DataInitialize(RowNumber);
       this.executionControl.CurrentDataRow = RowNumber;
       this.executionControl.BindControls = true;
-      if (flag3)
+      if (loaded)
       {
         this.BindControls();
         // Dirty flags are cleared before RowInitialize. The lock value copied from the parent
@@ -452,10 +451,10 @@ namespace ZENRIVAN.Slownik_analityk_PR
     private void InitializeForm()
     {
       // If the first row does not load, the dialog terminates right after the flow starts.
-      bool flag1 = this.RowLoadData(0);
+      bool loaded = this.RowLoadData(0);
       this.executionControl.ExecuteFlow((Control) this, (Control) null, this.ActiveControl);
       this.BindControls();
-      if (flag1)
+      if (loaded)
         return;
       this.Terminate();
     }
