@@ -823,8 +823,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			string text = this.v_SL_Pary.Symb_pary;
 			this.Editv_SL_Pary_Symb_pary.SetTextIfDifferent(text);
 			this.Editv_Nr_pary_Nr_pary.ReadOnly = this.executionControl.IsSelectMode;
-			string text2 = this.v_Nr_pary.Nr_pary;
-			this.Editv_Nr_pary_Nr_pary.SetTextIfDifferent(text2);
+			this.Editv_Nr_pary_Nr_pary.SetTextIfDifferent(this.v_Nr_pary.Nr_pary);
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -1002,18 +1002,15 @@ namespace ZENRIVAN.Slownik_analityk_PR
         // The account number is passed to the editor as a decimal.
         decimal nmval = table_5_SL_anal.Anal;
         TableTypu_K.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(nmval);
-        string text1 = Strings.SSubstring(Linia, parent.v_OD_kolumny, 68);
-        TableTypu_K.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(text1);
+        TableTypu_K.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(Strings.SSubstring(Linia, parent.v_OD_kolumny, 68));
       }
       Edittable_5_SL_anal_NZ_Skr_.ReadOnly = executionControl.IsSelectMode;
       string val_tableTypu_K_edittable_5_SL_anal_NZ_Skr_ = table_5_SL_anal.NZ_Skr_;
       Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(val_tableTypu_K_edittable_5_SL_anal_NZ_Skr_);
       Edittable_5_SL_anal_Miasto.ReadOnly = executionControl.IsSelectMode;
-      string text3 = table_5_SL_anal.Miasto;
-      Edittable_5_SL_anal_Miasto.SetTextIfDifferent(text3);
+      Edittable_5_SL_anal_Miasto.SetTextIfDifferent(table_5_SL_anal.Miasto);
       Edittable_5_SL_anal_Ulica.ReadOnly = executionControl.IsSelectMode;
-      string text5 = table_5_SL_anal.Ulica;
-      Edittable_5_SL_anal_Ulica.SetTextIfDifferent(text5);
+      Edittable_5_SL_anal_Ulica.SetTextIfDifferent(table_5_SL_anal.Ulica);
       Runtime.UpdateActiveControl(this);
     }
 
