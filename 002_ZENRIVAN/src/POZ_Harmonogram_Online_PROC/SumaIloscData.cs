@@ -169,9 +169,9 @@ namespace ZENRIVAN.POZ_Harmonogram_Online_PROC
 			executionControl.DisableKeys = true;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
-			flag2 = flag2 || Keyboard.PoolEscKey();
-			if (flag && !flag2)
+			bool escPressed = false;
+			escPressed = escPressed || Keyboard.PoolEscKey();
+			if (flag && !escPressed)
 			{
 				ResetDirty();
 				executionControl.DisableKeys = false;

@@ -741,11 +741,11 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC
 			executionControl.DisableKeys = true;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
+			bool escPressed = false;
 			// An Esc press stops the print even when a row was read successfully. That row is not
 			// printed.
-			flag2 = (flag2 || Lang.Keyboard.PoolEscKey());
-			if (flag && !flag2)
+			escPressed = (escPressed || Lang.Keyboard.PoolEscKey());
+			if (flag && !escPressed)
 			{
 				ResetDirty();
 				executionControl.DisableKeys = false;

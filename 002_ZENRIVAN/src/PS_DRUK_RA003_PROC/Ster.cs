@@ -173,11 +173,11 @@ namespace ZENRIVAN.PS_DRUK_RA003_PROC
 			this.executionControl.DisableKeys = true;
 			bool flag = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
+			bool escPressed = false;
 			// Escape is polled once per row, so a press stops the loop before the next row is
 			// processed. The row already in progress still finishes.
-			flag2 |= Keyboard.PoolEscKey();
-			if (flag && !flag2)
+			escPressed |= Keyboard.PoolEscKey();
+			if (flag && !escPressed)
 			{
 				this.ResetDirty();
 				this.executionControl.DisableKeys = false;

@@ -221,9 +221,9 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 			// Keys are disabled while a row loads and re-enabled on every return path.
 			executionControl.DisableKeys = true;
 			bool flag;
-			bool flag2 = false;
-			flag2 = (flag2 || Keyboard.PoolEscKey());
-			if (((executionControl.CurrentDataRow != - 1) && flag2))
+			bool escPressed = false;
+			escPressed = (escPressed || Keyboard.PoolEscKey());
+			if (((executionControl.CurrentDataRow != - 1) && escPressed))
 			{
 				executionControl.DisableKeys = false;
 				return false;

@@ -224,9 +224,9 @@ namespace ZENRIVAN.Suma_poz_GL_budzetu_PROC
 			executionControl.DisableKeys = true;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
-			flag2 |= Keyboard.PoolEscKey();
-			if (flag && !flag2)
+			bool escPressed = false;
+			escPressed |= Keyboard.PoolEscKey();
+			if (flag && !escPressed)
 			{
 				resetDirty();
 				executionControl.DisableKeys = false;
