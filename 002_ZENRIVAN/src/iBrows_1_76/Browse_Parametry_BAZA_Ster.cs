@@ -317,9 +317,8 @@ namespace ZENRIVAN.iBrows_1_76
             this.executionControl.BindControls = false;
             bool flag = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool flag2 = false;
             this.executionControl.BindControls = true;
-            if (flag && !flag2)
+            if (flag)
             {
                 this.BindControls();
                 // Reset after binding, so values just loaded don't count as user edits.
@@ -672,14 +671,11 @@ namespace ZENRIVAN.iBrows_1_76
                 string text = this.tableParametry_BAZA_Ster.Program;
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(text);
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.ReadOnly = this.executionControl.IsSelectMode;
-                string text2 = this.tableParametry_BAZA_Ster.Symbol;
-                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(text2);
+                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(this.tableParametry_BAZA_Ster.Symbol);
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.ReadOnly = this.executionControl.IsSelectMode;
-                string text3 = this.tableParametry_BAZA_Ster.Opis;
-                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.SetTextIfDifferent(text3);
+                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.SetTextIfDifferent(this.tableParametry_BAZA_Ster.Opis);
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Uprawnienie.ReadOnly = this.executionControl.IsSelectMode;
-                string text4 = this.tableParametry_BAZA_Ster.Uprawnienie;
-                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Uprawnienie.SetTextIfDifferent(text4);
+                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Uprawnienie.SetTextIfDifferent(this.tableParametry_BAZA_Ster.Uprawnienie);
             }
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
             return;

@@ -320,9 +320,8 @@ namespace ZENRIVAN.iBrows_1_76
 			executionControl.BindControls = false;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
 			executionControl.BindControls = true;
-			if (flag && !flag2)
+			if (flag)
 			{
 				// Controls are bound before RowInitialize and again after it, because
 				// RowInitialize processes pending keys that may change field values.
@@ -709,56 +708,39 @@ namespace ZENRIVAN.iBrows_1_76
 					string text = tableSLOW_urzedy_skarbowe.Kod.K_Kod_ze_slownika;
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.SetTextIfDifferent(text);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-					string text2 = tableSLOW_urzedy_skarbowe.Nazwa.Nazwa;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(text2);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Nazwa.Nazwa);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Miasto_Miasto.ReadOnly = executionControl.IsSelectMode;
-					string text3 = tableSLOW_urzedy_skarbowe.Miasto.Miasto;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Miasto_Miasto.SetTextIfDifferent(text3);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Miasto_Miasto.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Miasto.Miasto);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_pocztowy_Kod_pocztow.ReadOnly = executionControl.IsSelectMode;
-					string text4 = tableSLOW_urzedy_skarbowe.Kod_pocztowy.Kod_pocztowy;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_pocztowy_Kod_pocztow.SetTextIfDifferent(text4);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_pocztowy_Kod_pocztow.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Kod_pocztowy.Kod_pocztowy);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Ulica_Ulica.ReadOnly = executionControl.IsSelectMode;
-					string text5 = tableSLOW_urzedy_skarbowe.Ulica.Ulica;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Ulica_Ulica.SetTextIfDifferent(text5);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Ulica_Ulica.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Ulica.Ulica);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nr_domu_K_nr_domumieszka.ReadOnly = executionControl.IsSelectMode;
-					string text6 = tableSLOW_urzedy_skarbowe.Nr_domu.K_nr_domumieszkania;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nr_domu_K_nr_domumieszka.SetTextIfDifferent(text6);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nr_domu_K_nr_domumieszka.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Nr_domu.K_nr_domumieszkania);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Bank.ReadOnly = executionControl.IsSelectMode;
-					string text7 = tableSLOW_urzedy_skarbowe.Bank;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Bank.SetTextIfDifferent(text7);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Bank.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Bank);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PDOF.ReadOnly = executionControl.IsSelectMode;
-					string text8 = tableSLOW_urzedy_skarbowe.Konto_PDOF;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PDOF.SetTextIfDifferent(text8);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PDOF.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Konto_PDOF);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PDOP.ReadOnly = executionControl.IsSelectMode;
-					string text9 = tableSLOW_urzedy_skarbowe.Konto_PDOP;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PDOP.SetTextIfDifferent(text9);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PDOP.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Konto_PDOP);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PVAT.ReadOnly = executionControl.IsSelectMode;
-					string text10 = tableSLOW_urzedy_skarbowe.Konto_PVAT;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PVAT.SetTextIfDifferent(text10);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Konto_PVAT.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Konto_PVAT);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_11.ReadOnly = executionControl.IsSelectMode;
-					string text11 = tableSLOW_urzedy_skarbowe.Alpha_11;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_11.SetTextIfDifferent(text11);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_11.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_11);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_12.ReadOnly = executionControl.IsSelectMode;
-					string text12 = tableSLOW_urzedy_skarbowe.Alpha_12;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_12.SetTextIfDifferent(text12);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_12.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_12);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_13.ReadOnly = executionControl.IsSelectMode;
-					string text13 = tableSLOW_urzedy_skarbowe.Alpha_13;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_13.SetTextIfDifferent(text13);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_13.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_13);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_14.ReadOnly = executionControl.IsSelectMode;
-					string text14 = tableSLOW_urzedy_skarbowe.Alpha_14;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_14.SetTextIfDifferent(text14);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_14.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_14);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_15.ReadOnly = executionControl.IsSelectMode;
-					string text15 = tableSLOW_urzedy_skarbowe.Alpha_15;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_15.SetTextIfDifferent(text15);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_15.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_15);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_16.ReadOnly = executionControl.IsSelectMode;
-					string text16 = tableSLOW_urzedy_skarbowe.Alpha_16;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_16.SetTextIfDifferent(text16);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_16.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_16);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_17.ReadOnly = executionControl.IsSelectMode;
-					string text17 = tableSLOW_urzedy_skarbowe.Alpha_17;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_17.SetTextIfDifferent(text17);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_17.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_17);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_18.ReadOnly = executionControl.IsSelectMode;
-					string text18 = tableSLOW_urzedy_skarbowe.Alpha_18;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_18.SetTextIfDifferent(text18);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Alpha_18.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Alpha_18);
 				}
 				Runtime.UpdateActiveControl(this);
 			}
