@@ -433,8 +433,7 @@ namespace ZENRIVAN.iBrows_1_76
                 this.executionControl.DisableKeys = true;
                 string key = Keyboard.PeekKeyBuffer();
                 // An empty buffer ends the draining recursion.
-                bool flag3 = string.IsNullOrEmpty(key);
-                if (flag3)
+                if (string.IsNullOrEmpty(key))
                 {
                     return false;
                 }

@@ -870,15 +870,13 @@ namespace ZENRIVAN.iBrows_1_76
             if (TableBrowse_IniOper.SelectedRow != null) {
     // Cells are read-only in select mode and editable in update and create modes.
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_Operator_Operator.ReadOnly = executionControl.IsSelectMode;
-    string str1 = tableIniOper.Operator.Operator;
-    TableBrowse_IniOper.SelectedRow.EdittableIniOper_Operator_Operator.SetTextIfDifferent(str1);
+    TableBrowse_IniOper.SelectedRow.EdittableIniOper_Operator_Operator.SetTextIfDifferent(tableIniOper.Operator.Operator);
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_NrLinii_Nr_kolejny.ReadOnly = executionControl.IsSelectMode;
     // The numeric cell takes a decimal, so the line number is converted before comparing.
     decimal ecar1 = (decimal)tableIniOper.NrLinii.Nr_kolejny;
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_NrLinii_Nr_kolejny.SetValueIfDifferent(ecar1);
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_Linia.ReadOnly = executionControl.IsSelectMode;
-    string str2 = tableIniOper.Linia;
-    TableBrowse_IniOper.SelectedRow.EdittableIniOper_Linia.SetTextIfDifferent(str2);
+    TableBrowse_IniOper.SelectedRow.EdittableIniOper_Linia.SetTextIfDifferent(tableIniOper.Linia);
             }
 
 
