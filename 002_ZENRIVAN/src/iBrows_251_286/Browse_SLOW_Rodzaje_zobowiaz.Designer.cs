@@ -818,76 +818,58 @@ namespace ZENRIVAN.iBrows_251_286
             if (this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow != null)
             {
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.ReadOnly = this.executionControl.IsSelectMode;
-                string local1 = this.tableSLOW_Rodzaje_zobowiazan.RodzajZobowiazania;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(local1);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.RodzajZobowiazania);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.ReadOnly = this.executionControl.IsSelectMode;
-                string local2 = this.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(local2);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Instalacja.ReadOnly = this.executionControl.IsSelectMode;
-                string local3 = this.tableSLOW_Rodzaje_zobowiazan.Instalacja_String;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(local3);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.Instalacja_String);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A1.ReadOnly = this.executionControl.IsSelectMode;
-                string local4 = this.tableSLOW_Rodzaje_zobowiazan.A1;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(local4);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A1);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A2.ReadOnly = this.executionControl.IsSelectMode;
-                string local5 = this.tableSLOW_Rodzaje_zobowiazan.A2;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(local5);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A2);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A3.ReadOnly = this.executionControl.IsSelectMode;
-                string local6 = this.tableSLOW_Rodzaje_zobowiazan.A3;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(local6);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A3);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A4.ReadOnly = this.executionControl.IsSelectMode;
-                string local7 = this.tableSLOW_Rodzaje_zobowiazan.A4;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(local7);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A4);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5.ReadOnly = this.executionControl.IsSelectMode;
-                string local8 = this.tableSLOW_Rodzaje_zobowiazan.A5;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(local8);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A5);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_1.ReadOnly = this.executionControl.IsSelectMode;
-                string local9 = this.tableSLOW_Rodzaje_zobowiazan.A5_1;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(local9);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A5_1);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_2.ReadOnly = this.executionControl.IsSelectMode;
-                string local10 = this.tableSLOW_Rodzaje_zobowiazan.A5_2;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(local10);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A5_2);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_3.ReadOnly = this.executionControl.IsSelectMode;
-                string local11 = this.tableSLOW_Rodzaje_zobowiazan.A5_3;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(local11);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A5_3);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A20_1.ReadOnly = this.executionControl.IsSelectMode;
-                string local12 = this.tableSLOW_Rodzaje_zobowiazan.A20_1;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(local12);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A20_1);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A20_2.ReadOnly = this.executionControl.IsSelectMode;
-                string local13 = this.tableSLOW_Rodzaje_zobowiazan.A20_2;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(local13);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.A20_2);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.ReadOnly = this.executionControl.IsSelectMode;
-                string local14 = this.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(local14);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.ReadOnly = this.executionControl.IsSelectMode;
-                string local15 = this.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(local15);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.ReadOnly = this.executionControl.IsSelectMode;
-                string local16 = this.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(local16);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Oper.ReadOnly = this.executionControl.IsSelectMode;
-                string local17 = this.tableSLOW_Rodzaje_zobowiazan.Oper;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(local17);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.Oper);
 
                 this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_DataCzas.ReadOnly = this.executionControl.IsSelectMode;
-                System.DateTime local18 = this.tableSLOW_Rodzaje_zobowiazan.DataCzas;
-                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(local18);
+                this.TableBrowse_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(this.tableSLOW_Rodzaje_zobowiazan.DataCzas);
             }
 
             Runtime.UpdateActiveControl(this);
