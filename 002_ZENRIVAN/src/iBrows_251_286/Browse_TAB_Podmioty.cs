@@ -1049,217 +1049,183 @@ namespace ZENRIVAN.iBrows_251_286
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_NrKth.
                 ReadOnly = this.executionControl.IsSelectMode;
-              // NrKth is a long and the editor takes a decimal. The cast is exact, because decimal
-              // covers the whole long range.
-              long num1 = this.tableTAB_Podmioty.NrKth;
+              // NrKth is a long and the editor takes a decimal. The conversion is exact, because
+              // decimal covers the whole long range.
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                 EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(
-                        (decimal)num1);
+                        this.tableTAB_Podmioty.NrKth);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text1 = this.tableTAB_Podmioty.NazwaPodmiotuSkrocona;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(text1);
+                EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(this.tableTAB_Podmioty.NazwaPodmiotuSkrocona);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_Miejscowosc.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text2 = this.tableTAB_Podmioty.Miejscowosc;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(text2);
+                EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(this.tableTAB_Podmioty.Miejscowosc);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A1.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text3 = this.tableTAB_Podmioty.A1;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A1.SetTextIfDifferent(text3);
+                EdittableTAB_Podmioty_A1.SetTextIfDifferent(this.tableTAB_Podmioty.A1);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A2.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text4 = this.tableTAB_Podmioty.A2;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A2.SetTextIfDifferent(text4);
+                EdittableTAB_Podmioty_A2.SetTextIfDifferent(this.tableTAB_Podmioty.A2);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A3.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text5 = this.tableTAB_Podmioty.A3;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A3.SetTextIfDifferent(text5);
+                EdittableTAB_Podmioty_A3.SetTextIfDifferent(this.tableTAB_Podmioty.A3);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A4.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text6 = this.tableTAB_Podmioty.A4;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A4.SetTextIfDifferent(text6);
+                EdittableTAB_Podmioty_A4.SetTextIfDifferent(this.tableTAB_Podmioty.A4);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A5.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text7 = this.tableTAB_Podmioty.A5;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A5.SetTextIfDifferent(text7);
+                EdittableTAB_Podmioty_A5.SetTextIfDifferent(this.tableTAB_Podmioty.A5);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A5_1.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text8 = this.tableTAB_Podmioty.A5_1;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A5_1.SetTextIfDifferent(text8);
+                EdittableTAB_Podmioty_A5_1.SetTextIfDifferent(this.tableTAB_Podmioty.A5_1);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A5_2.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text9 = this.tableTAB_Podmioty.A5_2;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A5_2.SetTextIfDifferent(text9);
+                EdittableTAB_Podmioty_A5_2.SetTextIfDifferent(this.tableTAB_Podmioty.A5_2);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A5_3.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text10 = this.tableTAB_Podmioty.A5_3;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A5_3.SetTextIfDifferent(text10);
+                EdittableTAB_Podmioty_A5_3.SetTextIfDifferent(this.tableTAB_Podmioty.A5_3);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A5_4.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text11 = this.tableTAB_Podmioty.A5_4;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A5_4.SetTextIfDifferent(text11);
+                EdittableTAB_Podmioty_A5_4.SetTextIfDifferent(this.tableTAB_Podmioty.A5_4);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A5_5.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text12 = this.tableTAB_Podmioty.A5_5;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A5_5.SetTextIfDifferent(text12);
+                EdittableTAB_Podmioty_A5_5.SetTextIfDifferent(this.tableTAB_Podmioty.A5_5);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_K1.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text13 = this.tableTAB_Podmioty.K1;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_K1.SetTextIfDifferent(text13);
+                EdittableTAB_Podmioty_K1.SetTextIfDifferent(this.tableTAB_Podmioty.K1);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_K2.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text14 = this.tableTAB_Podmioty.K2;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_K2.SetTextIfDifferent(text14);
+                EdittableTAB_Podmioty_K2.SetTextIfDifferent(this.tableTAB_Podmioty.K2);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_K3.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text15 = this.tableTAB_Podmioty.K3;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_K3.SetTextIfDifferent(text15);
+                EdittableTAB_Podmioty_K3.SetTextIfDifferent(this.tableTAB_Podmioty.K3);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_L1.
                 ReadOnly = this.executionControl.IsSelectMode;
               // The L flags are booleans in the model but are shown as text through their *_String
               // forms.
-              string text16 = this.tableTAB_Podmioty.L1_String;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_L1.SetTextIfDifferent(text16);
+                EdittableTAB_Podmioty_L1.SetTextIfDifferent(this.tableTAB_Podmioty.L1_String);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_L2.
                   ReadOnly = this.executionControl.IsSelectMode;
-              string text17 = this.tableTAB_Podmioty.L2_String;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                  EdittableTAB_Podmioty_L2.SetTextIfDifferent(text17);
+                  EdittableTAB_Podmioty_L2.SetTextIfDifferent(this.tableTAB_Podmioty.L2_String);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_L3.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text18 = this.tableTAB_Podmioty.L3_String;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_L3.SetTextIfDifferent(text18);
+                EdittableTAB_Podmioty_L3.SetTextIfDifferent(this.tableTAB_Podmioty.L3_String);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_L4.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text19 = this.tableTAB_Podmioty.L4_String;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_L4.SetTextIfDifferent(text19);
+                EdittableTAB_Podmioty_L4.SetTextIfDifferent(this.tableTAB_Podmioty.L4_String);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_L5.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text20 = this.tableTAB_Podmioty.L5_String;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_L5.SetTextIfDifferent(text20);
+                EdittableTAB_Podmioty_L5.SetTextIfDifferent(this.tableTAB_Podmioty.L5_String);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_D1.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text21 = this.tableTAB_Podmioty.D1;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_D1.SetTextIfDifferent(text21);
+                EdittableTAB_Podmioty_D1.SetTextIfDifferent(this.tableTAB_Podmioty.D1);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_D2.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text22 = this.tableTAB_Podmioty.D2;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_D2.SetTextIfDifferent(text22);
+                EdittableTAB_Podmioty_D2.SetTextIfDifferent(this.tableTAB_Podmioty.D2);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_D3.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text23 = this.tableTAB_Podmioty.D3;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_D3.SetTextIfDifferent(text23);
+                EdittableTAB_Podmioty_D3.SetTextIfDifferent(this.tableTAB_Podmioty.D3);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_D4.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text24 = this.tableTAB_Podmioty.D4;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_D4.SetTextIfDifferent(text24);
+                EdittableTAB_Podmioty_D4.SetTextIfDifferent(this.tableTAB_Podmioty.D4);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_D5.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text25 = this.tableTAB_Podmioty.D5;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_D5.SetTextIfDifferent(text25);
+                EdittableTAB_Podmioty_D5.SetTextIfDifferent(this.tableTAB_Podmioty.D5);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_N1.
                 ReadOnly = this.executionControl.IsSelectMode;
-              decimal num2 = this.tableTAB_Podmioty.N1;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                 EdittableTAB_Podmioty_N1.SetValueIfDifferent(
-                        (decimal)num2);
+                        this.tableTAB_Podmioty.N1);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_N2.
                 ReadOnly = this.executionControl.IsSelectMode;
-              decimal num3 = this.tableTAB_Podmioty.N2;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                 EdittableTAB_Podmioty_N2.SetValueIfDifferent(
-                        (decimal)num3);
+                        this.tableTAB_Podmioty.N2);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_N3.
                 ReadOnly = this.executionControl.IsSelectMode;
-              decimal num4 = this.tableTAB_Podmioty.N3;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                 EdittableTAB_Podmioty_N3.SetValueIfDifferent(
-                        (decimal)num4);
+                        this.tableTAB_Podmioty.N3);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_N4.
                 ReadOnly = this.executionControl.IsSelectMode;
-              decimal num5 = this.tableTAB_Podmioty.N4;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                 EdittableTAB_Podmioty_N4.SetValueIfDifferent(
-                        (decimal)num5);
+                        this.tableTAB_Podmioty.N4);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_N5.
                 ReadOnly = this.executionControl.IsSelectMode;
-              decimal num6 = this.tableTAB_Podmioty.N5;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                 EdittableTAB_Podmioty_N5.SetValueIfDifferent(
-                        (decimal)num6);
+                        this.tableTAB_Podmioty.N5);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A30_1.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text26 = this.tableTAB_Podmioty.A30_1;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A30_1.SetTextIfDifferent(text26);
+                EdittableTAB_Podmioty_A30_1.SetTextIfDifferent(this.tableTAB_Podmioty.A30_1);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A30_2.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text27 = this.tableTAB_Podmioty.A30_2;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A30_2.SetTextIfDifferent(text27);
+                EdittableTAB_Podmioty_A30_2.SetTextIfDifferent(this.tableTAB_Podmioty.A30_2);
               this.TableBrowse_TAB_Podmioty.SelectedRow.
                   EdittableTAB_Podmioty_A50.
                 ReadOnly = this.executionControl.IsSelectMode;
-              string text28 = this.tableTAB_Podmioty.A50;
               this.TableBrowse_TAB_Podmioty.SelectedRow.
-                EdittableTAB_Podmioty_A50.SetTextIfDifferent(text28);
+                EdittableTAB_Podmioty_A50.SetTextIfDifferent(this.tableTAB_Podmioty.A50);
             }
 #endregion
             // Runs even when no row is selected, so the active control is refreshed after every
