@@ -324,9 +324,8 @@ namespace ZENRIVAN.iBrows_251_286
 			this.executionControl.BindControls = false;
 			bool flag = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
 			this.executionControl.BindControls = true;
-			if (flag && !flag2)
+			if (flag)
 			{
 				// Binding runs before RowInitialize so the controls show the loaded values. It
 				// runs again after, because RowInitialize processes queued keys that may change

@@ -241,9 +241,8 @@ namespace ZENRIVAN.iExport_1_76
 			executionControl.BindControls = false;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
 			executionControl.BindControls = true;
-			if (flag && !flag2)
+			if (flag)
 			{
 				BindControls();
 				ResetDirty();

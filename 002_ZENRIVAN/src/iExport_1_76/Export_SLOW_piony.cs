@@ -219,9 +219,8 @@ namespace ZENRIVAN.iExport_1_76
 			this.executionControl.BindControls = false;
 			bool flag = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
 			this.executionControl.BindControls = true;
-			if (flag && !flag2)
+			if (flag)
 			{
 				this.BindControls();
 				this.ResetDirty();

@@ -300,11 +300,10 @@ namespace ZENRIVAN.iExport_1_76
 			// Binding stays off while the row loads. The counter is refreshed only after a
 			// successful read, with keys still disabled and again once they are enabled.
 			this.executionControl.BindControls = false;
-			bool flag2 = this.DataInitialize(RowNumber);
+			bool loaded = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool flag = false;
 			this.executionControl.BindControls = true;
-			if (flag2 && !flag)
+			if (loaded)
 			{
 				this.BindControls();
 				this.ResetDirty();

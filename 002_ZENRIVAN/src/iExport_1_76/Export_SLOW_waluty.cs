@@ -209,9 +209,8 @@ namespace ZENRIVAN.iExport_1_76
 			bool flag = this.DataInitialize(RowNumber);
 			// The current row is recorded even when the read fails.
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = false;
 			this.executionControl.BindControls = true;
-			if (flag && !flag2)
+			if (flag)
 			{
 				this.BindControls();
 				this.ResetDirty();
