@@ -125,8 +125,8 @@ namespace ZENRIVAN.iBrows_170_226
             {
                 this.SuspendLayout();
                 this.Rows = new Browse_DEF_BudzetTable_1Row[0x1a];
-                int num2 = this.Rows.Length - 1;
-                for (int i = 0; i <= num2; i++)
+                int lastRow = this.Rows.Length - 1;
+                for (int i = 0; i <= lastRow; i++)
                 {
                     this.Rows[i] = new Browse_DEF_BudzetTable_1Row();
                     this.Rows[i].Table = this;
@@ -449,7 +449,7 @@ namespace ZENRIVAN.iBrows_170_226
             bool useData = true;
             // Keeps the old window start so the refill below can be skipped when the window did
             // not move.
-            int num3 = this.dataScrollPosition;
+            int oldDataScrollPosition = this.dataScrollPosition;
             // Scrolling above the window makes the selection the top row.
             if (this.DataScroll.Value < this.dataScrollPosition)
             {
@@ -463,9 +463,9 @@ namespace ZENRIVAN.iBrows_170_226
                 this.dataScrollPosition = this.DataScroll.Value - this.Rows.Length;
                 this.dataScrollPosition++;
             }
-            int num2 = this.Rows.Length - 1;
+            int lastRow = this.Rows.Length - 1;
             int i = 0;
-            while (i <= num2)
+            while (i <= lastRow)
             {
                 if ((i + this.dataScrollPosition) == this.DataScroll.Value)
                 {
@@ -493,11 +493,11 @@ namespace ZENRIVAN.iBrows_170_226
             // Window unchanged: only the selected row is reloaded, plus any row whose filter index
             // is -1, which is blanked. Other rows keep their contents, so changes to those records
             // show only after the window moves or ViewRefresh runs.
-            if (num3 == this.dataScrollPosition)
+            if (oldDataScrollPosition == this.dataScrollPosition)
             {
                 this.Rows[this.DataScroll.Value - this.dataScrollPosition].InitializeData(this.dataFilter.Index(this.DataScroll.Value));
-                num2 = this.Rows.Length - 1;
-                for (i = 0; i <= num2; i++)
+                lastRow = this.Rows.Length - 1;
+                for (i = 0; i <= lastRow; i++)
                 {
                     if (this.dataFilter.Index(i + this.dataScrollPosition) == -1)
                     {
@@ -508,8 +508,8 @@ namespace ZENRIVAN.iBrows_170_226
             }
             // Window moved: every row is reloaded from the filter, and positions past the end get
             // the index -1 that the filter returns there.
-            num2 = this.Rows.Length - 1;
-            for (i = 0; i <= num2; i++)
+            lastRow = this.Rows.Length - 1;
+            for (i = 0; i <= lastRow; i++)
             {
                 this.Rows[i].InitializeData(this.dataFilter.Index(i + this.dataScrollPosition));
             }

@@ -603,8 +603,8 @@ namespace ZENRIVAN.iBrows_170_226
         {
             if (this.dataFilter == null)
                 return true;
-            bool flag1 = true;
-            int num1 = this.dataScrollPosition;
+            bool result = true;
+            int oldDataScrollPosition = this.dataScrollPosition;
             // Selection moved above the window, so the window starts at the selection. Example:
             // position 5 and Value 3 give position 3, and row 0 becomes the selected row.
             if (this.DataScroll.Value < this.dataScrollPosition)
@@ -635,12 +635,12 @@ namespace ZENRIVAN.iBrows_170_226
             {
                 if (this.tableHandler != null)
                     this.tableHandler.CancelRowFind();
-                flag1 = this.parentTask.RowLoadData(this.dataFilter.Index(this.DataScroll.Value));
+                result = this.parentTask.RowLoadData(this.dataFilter.Index(this.DataScroll.Value));
             }
             // If the window did not move, only the selected row is redrawn, and any row whose
             // index lies past the end of the filter is blanked with -1. If the window moved, every
             // row is reloaded from its new index.
-            if (num1 == this.dataScrollPosition)
+            if (oldDataScrollPosition == this.dataScrollPosition)
             {
                 this.Rows[this.DataScroll.Value - this.dataScrollPosition].InitializeData(this.dataFilter.Index(this.DataScroll.Value));
                 for (int index = 0; index < this.Rows.Length; ++index)
@@ -654,7 +654,7 @@ namespace ZENRIVAN.iBrows_170_226
                 for (int index = 0; index < this.Rows.Length; ++index)
                     this.Rows[index].InitializeData(this.dataFilter.Index(index + this.dataScrollPosition));
             }
-            return flag1;
+            return result;
         }
 
         /// <summary>
