@@ -215,9 +215,9 @@ namespace ZENRIVAN.iBrows_170_226
         /// </summary>
         private bool IsDirty()
         {
-            var flag1 = false;
-            flag1 = flag1 || (this.tableSLOW_Rodzaje_swiadczen_socj.IsDirty() || false);
-            return flag1;
+            var dirty = false;
+            dirty = dirty || (this.tableSLOW_Rodzaje_swiadczen_socj.IsDirty() || false);
+            return dirty;
         }
 
         public static Browse_SLOW_Rodzaje_swiadcze Provide(iBrows_170_226 parentControl)
@@ -454,11 +454,11 @@ namespace ZENRIVAN.iBrows_170_226
             // Binding is switched off while fields are loaded, so controls are updated once from
             // the full record rather than once per field.
             this.executionControl.BindControls = false;
-            var flag1 = DataInitialize(RowNumber);
+            var loaded = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
             var error = false;
             this.executionControl.BindControls = true;
-            if (flag1 && !error)
+            if (loaded && !error)
             {
                 // Controls are bound before ResetDirty so the loaded values count as clean. They
                 // are bound again after RowInitialize because the keys it processes can change
@@ -1124,8 +1124,7 @@ namespace ZENRIVAN.iBrows_170_226
                 return true;
             }
 
-            var flag1 = base.ProcessCmdKey(ref msg, keyData);
-            return flag1;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         protected override void Dispose(bool disposing)
