@@ -349,8 +349,7 @@ namespace ZENRIVAN.iImport_1_76
             if(executionControl == null || !executionControl.BindControls)
                 return;
             // The displayed record counter is the iteration count, not a field of the row.
-            decimal local1 = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent( local1);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         private void EditEmpty_Name_Enter(object sender, EventArgs e)
