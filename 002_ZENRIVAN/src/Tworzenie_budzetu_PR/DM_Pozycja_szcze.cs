@@ -1698,8 +1698,7 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 			decimal value2 = v_Nr_PozSzcz;
 			Editv_Nr_PozSzcz.SetValueIfDifferent(value2);
 			Editv_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string text2 = v_Nazwa;
-			Editv_Nazwa.SetTextIfDifferent(text2);
+			Editv_Nazwa.SetTextIfDifferent(v_Nazwa);
 			Editv_Kwota_budzetu_wartosc.ReadOnly = executionControl.IsSelectMode;
 			decimal wartosc2 = v_Kwota_budzetu.wartosc;
 			Editv_Kwota_budzetu_wartosc.SetValueIfDifferent(wartosc2);

@@ -531,9 +531,8 @@ namespace ZENRIVAN.iED_AK_PROC
             executionControl.CurrentDataRow = RowNumber;
             // v_Mam still holds the previous row's result here, because DataInitialize does not
             // touch it. A true value makes this call return false, which ends the row loop.
-            bool flag2 = v_Mam;
             executionControl.BindControls = true;
-            if (flag && !flag2)
+            if (flag && !v_Mam)
             {
                 BindControls();
                 ResetDirty();

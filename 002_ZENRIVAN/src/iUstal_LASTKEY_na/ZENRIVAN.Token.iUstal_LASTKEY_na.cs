@@ -298,11 +298,11 @@ namespace ZENRIVAN.iUstal_LASTKEY_na
             // Binding stays off while DataInitialize re-attaches the update handlers, so nothing
             // is pushed into the editor mid-load.
             this.executionControl.BindControls = false;
-            bool flag2 = this.DataInitialize(RowNumber);
+            bool loaded = this.DataInitialize(RowNumber);
             // Set even when DataInitialize returns false, so the row counts as current either way.
             this.executionControl.CurrentDataRow = RowNumber;
             this.executionControl.BindControls = true;
-            if (flag2)
+            if (loaded)
             {
                 this.BindControls();
                 // Clears dirty flags after binding so the loaded values do not count as edits.
