@@ -311,7 +311,7 @@ namespace ZENRIVAN.App
 			//  $INFORM_NAME$[] = "SLOW_Zawody"
 			Repository.Register(typeof(ZENRIVAN.SLOW_Zawody.SLOW_Zawody));
 			//  $INFORM_NAME$[] = "SLOW_Grupy_ubezp_w_DRAMERO"
-			Repository.Register(typeof(ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO.SLOW_Grupy_ubezp_w_DRAMERO));
+			Repository.Register(typeof(ZENRIVAN.SLOW_Grupy_ubezp_w_ZUS.SLOW_Grupy_ubezp_w_ZUS));
 			//  $INFORM_NAME$[] = "SLOW_Rozne_dane_nazwy"
 			Repository.Register(typeof(ZENRIVAN.SLOW_Rozne_dane_nazwy.SLOW_Rozne_dane_nazwy));
 			//  $INFORM_NAME$[] = "SLOW_Rozne_dane_miasta"

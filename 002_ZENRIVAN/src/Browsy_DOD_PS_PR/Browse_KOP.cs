@@ -140,7 +140,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			tableKOP.eventUpdate_Konto_osob_BANK += BindControls;
 			tableKOP.eventUpdate_Konto_osob_RACH += BindControls;
 			tableKOP.eventUpdate_Grupa_inwalidzka += BindControls;
-			tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO += BindControls;
+			tableKOP.eventUpdate_Grupa_ubezp_w_ZUS += BindControls;
 			tableKOP.eventUpdate_Czlonek_spoldzielni += BindControls;
 			tableKOP.eventUpdate_Numer_akt += BindControls;
 			tableKOP.eventUpdate_Numer_archiwalny += BindControls;
@@ -258,7 +258,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			tableKOP.eventUpdate_Konto_osob_BANK -= BindControls;
 			tableKOP.eventUpdate_Konto_osob_RACH -= BindControls;
 			tableKOP.eventUpdate_Grupa_inwalidzka -= BindControls;
-			tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO -= BindControls;
+			tableKOP.eventUpdate_Grupa_ubezp_w_ZUS -= BindControls;
 			tableKOP.eventUpdate_Czlonek_spoldzielni -= BindControls;
 			tableKOP.eventUpdate_Numer_akt -= BindControls;
 			tableKOP.eventUpdate_Numer_archiwalny -= BindControls;
@@ -376,7 +376,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			tableKOP.RegisterKonto_osob_BANK(reflect);
 			tableKOP.RegisterKonto_osob_RACH(reflect);
 			tableKOP.RegisterGrupa_inwalidzka(reflect);
-			tableKOP.RegisterGrupa_ubezp_w_DRAMERO(reflect);
+			tableKOP.RegisterGrupa_ubezp_w_ZUS(reflect);
 			tableKOP.RegisterCzlonek_spoldzielni(reflect);
 			tableKOP.RegisterNumer_akt(reflect);
 			tableKOP.RegisterNumer_archiwalny(reflect);
@@ -755,7 +755,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				tableKOP.ReadKonto_osob_BANK(row);
 				tableKOP.ReadKonto_osob_RACH(row);
 				tableKOP.ReadGrupa_inwalidzka(row);
-				tableKOP.ReadGrupa_ubezp_w_DRAMERO(row);
+				tableKOP.ReadGrupa_ubezp_w_ZUS(row);
 				tableKOP.ReadCzlonek_spoldzielni(row);
 				tableKOP.ReadNumer_akt(row);
 				tableKOP.ReadNumer_archiwalny(row);
@@ -869,7 +869,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				tableKOP.Konto_osob_BANK = @"";
 				tableKOP.Konto_osob_RACH = @"";
 				tableKOP.Grupa_inwalidzka = @"";
-				tableKOP.Grupa_ubezp_w_DRAMERO = @"";
+				tableKOP.Grupa_ubezp_w_ZUS = @"";
 				tableKOP.Czlonek_spoldzielni = false;
 				tableKOP.Numer_akt = @"";
 				tableKOP.Numer_archiwalny = 0;
@@ -1573,10 +1573,10 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				string EdittableKOP_Grupa_inwalidzkaText = tableKOP.Grupa_inwalidzka;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_inwalidzka.SetTextIfDifferent(
 					EdittableKOP_Grupa_inwalidzkaText);
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_DRAMERO.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Grupa_ubezp_w_DRAMEROText = tableKOP.Grupa_ubezp_w_DRAMERO;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_DRAMERO.SetTextIfDifferent(
-					EdittableKOP_Grupa_ubezp_w_DRAMEROText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_ZUS.ReadOnly = executionControl.IsSelectMode;
+				string EdittableKOP_Grupa_ubezp_w_ZUSText = tableKOP.Grupa_ubezp_w_ZUS;
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_ZUS.SetTextIfDifferent(
+					EdittableKOP_Grupa_ubezp_w_ZUSText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Czlonek_spoldzielni.ReadOnly = executionControl.IsSelectMode;
 				// Logical fields are shown through the model's _String form, not the bool.
 				string EdittableKOP_Czlonek_spoldzielniText = tableKOP.Czlonek_spoldzielni_String;

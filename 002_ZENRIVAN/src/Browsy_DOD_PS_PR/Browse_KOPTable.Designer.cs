@@ -86,7 +86,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 tableKOP.Konto_osob_BANK = "";
                 tableKOP.Konto_osob_RACH = "";
                 tableKOP.Grupa_inwalidzka = "";
-                tableKOP.Grupa_ubezp_w_DRAMERO = "";
+                tableKOP.Grupa_ubezp_w_ZUS = "";
                 tableKOP.Czlonek_spoldzielni = false;
                 tableKOP.Numer_akt = "";
                 tableKOP.Numer_archiwalny = 0;
@@ -209,7 +209,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.tableKOP.ReadKonto_osob_BANK(dataRowView);
                 this.tableKOP.ReadKonto_osob_RACH(dataRowView);
                 this.tableKOP.ReadGrupa_inwalidzka(dataRowView);
-                this.tableKOP.ReadGrupa_ubezp_w_DRAMERO(dataRowView);
+                this.tableKOP.ReadGrupa_ubezp_w_ZUS(dataRowView);
                 this.tableKOP.ReadCzlonek_spoldzielni(dataRowView);
                 this.tableKOP.ReadNumer_akt(dataRowView);
                 this.tableKOP.ReadNumer_archiwalny(dataRowView);

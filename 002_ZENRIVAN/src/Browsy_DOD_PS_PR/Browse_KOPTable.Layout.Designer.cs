@@ -50,7 +50,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			this.LabelNumer_archiwalny = new KMPRuntime.UI.WideLabel();
 			this.LabelNumer_akt = new KMPRuntime.UI.WideLabel();
 			this.LabelCzlonek_spoldzielni = new KMPRuntime.UI.WideLabel();
-			this.LabelGrupa_ubezp_w_DRAMERO = new KMPRuntime.UI.WideLabel();
+			this.LabelGrupa_ubezp_w_ZUS = new KMPRuntime.UI.WideLabel();
 			this.LabelGrupa_inwalidzka = new KMPRuntime.UI.WideLabel();
 			this.LabelKonto_osob_RACH = new KMPRuntime.UI.WideLabel();
 			this.LabelKonto_osob_BANK = new KMPRuntime.UI.WideLabel();
@@ -1470,18 +1470,18 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			this.LabelCzlonek_spoldzielni.TabStop = false;
 			this.LabelCzlonek_spoldzielni.Text = "Czlonek spoldzielni";
 			// 
-			// LabelGrupa_ubezp_w_DRAMERO
+			// LabelGrupa_ubezp_w_ZUS
 			// 
-			this.LabelGrupa_ubezp_w_DRAMERO.AllowBreak = true;
-			this.LabelGrupa_ubezp_w_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelGrupa_ubezp_w_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.LabelGrupa_ubezp_w_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelGrupa_ubezp_w_DRAMERO.Location = new System.Drawing.Point(8322, 3);
-			this.LabelGrupa_ubezp_w_DRAMERO.Name = "LabelGrupa_ubezp_w_DRAMERO";
-			this.LabelGrupa_ubezp_w_DRAMERO.Size = new System.Drawing.Size(102, 13);
-			this.LabelGrupa_ubezp_w_DRAMERO.TabIndex = 0;
-			this.LabelGrupa_ubezp_w_DRAMERO.TabStop = false;
-			this.LabelGrupa_ubezp_w_DRAMERO.Text = "Grupa ubezp.w DRAMERO";
+			this.LabelGrupa_ubezp_w_ZUS.AllowBreak = true;
+			this.LabelGrupa_ubezp_w_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelGrupa_ubezp_w_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.LabelGrupa_ubezp_w_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelGrupa_ubezp_w_ZUS.Location = new System.Drawing.Point(8322, 3);
+			this.LabelGrupa_ubezp_w_ZUS.Name = "LabelGrupa_ubezp_w_DRAMERO";
+			this.LabelGrupa_ubezp_w_ZUS.Size = new System.Drawing.Size(102, 13);
+			this.LabelGrupa_ubezp_w_ZUS.TabIndex = 0;
+			this.LabelGrupa_ubezp_w_ZUS.TabStop = false;
+			this.LabelGrupa_ubezp_w_ZUS.Text = "Grupa ubezp.w DRAMERO";
 			// 
 			// LabelGrupa_inwalidzka
 			// 
@@ -2281,7 +2281,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			this.Controls.Add(this.LabelKonto_osob_BANK);
 			this.Controls.Add(this.LabelKonto_osob_RACH);
 			this.Controls.Add(this.LabelGrupa_inwalidzka);
-			this.Controls.Add(this.LabelGrupa_ubezp_w_DRAMERO);
+			this.Controls.Add(this.LabelGrupa_ubezp_w_ZUS);
 			this.Controls.Add(this.LabelCzlonek_spoldzielni);
 			this.Controls.Add(this.LabelNumer_akt);
 			this.Controls.Add(this.LabelNumer_archiwalny);

@@ -92,7 +92,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Konto_osob_BANK; }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Konto_osob_RACH; }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Grupa_inwalidzka; }));
-            parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Grupa_ubezp_w_DRAMERO; }));
+            parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Grupa_ubezp_w_ZUS; }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Czlonek_spoldzielni_String; }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Numer_akt; }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableKOP.Numer_archiwalny_String; }));

@@ -178,7 +178,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 			tableKOP.RegisterKonto_osob_BANK(reflect);
 			tableKOP.RegisterKonto_osob_RACH(reflect);
 			tableKOP.RegisterGrupa_inwalidzka(reflect);
-			tableKOP.RegisterGrupa_ubezp_w_DRAMERO(reflect);
+			tableKOP.RegisterGrupa_ubezp_w_ZUS(reflect);
 			tableKOP.RegisterCzlonek_spoldzielni(reflect);
 			tableKOP.RegisterNumer_akt(reflect);
 			tableKOP.RegisterNumer_archiwalny(reflect);
@@ -413,7 +413,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
         public WideLabel LabelKonto_osob_BANK;
         public WideLabel LabelKonto_osob_RACH;
         public WideLabel LabelGrupa_inwalidzka;
-        public WideLabel LabelGrupa_ubezp_w_DRAMERO;
+        public WideLabel LabelGrupa_ubezp_w_ZUS;
         public WideLabel LabelCzlonek_spoldzielni;
         public WideLabel LabelNumer_akt;
         public WideLabel LabelNumer_archiwalny;

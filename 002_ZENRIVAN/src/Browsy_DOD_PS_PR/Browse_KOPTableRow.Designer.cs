@@ -61,7 +61,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			this.EdittableKOP_Konto_osob_BANK = new KMPRuntime.UI.TextEditor();
 			this.EdittableKOP_Konto_osob_RACH = new KMPRuntime.UI.TextEditor();
 			this.EdittableKOP_Grupa_inwalidzka = new KMPRuntime.UI.TextEditor();
-			this.EdittableKOP_Grupa_ubezp_w_DRAMERO = new KMPRuntime.UI.TextEditor();
+			this.EdittableKOP_Grupa_ubezp_w_ZUS = new KMPRuntime.UI.TextEditor();
 			this.EdittableKOP_Czlonek_spoldzielni = new KMPRuntime.UI.TextEditor();
 			this.EdittableKOP_Numer_akt = new KMPRuntime.UI.TextEditor();
 			this.EdittableKOP_Numer_archiwalny = new KMPRuntime.UI.NumberEditor();

@@ -352,17 +352,17 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
 		}
 
-		void EdittableKOP_Grupa_ubezp_w_DRAMERO_Enter(object sender, EventArgs e)
+		void EdittableKOP_Grupa_ubezp_w_ZUS_Enter(object sender, EventArgs e)
 		{
 			parentTask.executionControl.CurrentControl = (Control)sender;
 			if(parentTask.executionControl.HasControlChanged())
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
-		void EdittableKOP_Grupa_ubezp_w_DRAMERO_Validated(object sender, EventArgs e)
+		void EdittableKOP_Grupa_ubezp_w_ZUS_Validated(object sender, EventArgs e)
 		{
-			if (parentTask.executionControl.BindControls && EdittableKOP_Grupa_ubezp_w_DRAMERO.Enabled && !EdittableKOP_Grupa_ubezp_w_DRAMERO.ReadOnly && EdittableKOP_Grupa_ubezp_w_DRAMERO.IsUserModified)
-				parentTask.tableKOP.Grupa_ubezp_w_DRAMERO = EdittableKOP_Grupa_ubezp_w_DRAMERO.Text;
-			parentTask.executionControl.PreviousControl = EdittableKOP_Grupa_ubezp_w_DRAMERO;
+			if (parentTask.executionControl.BindControls && EdittableKOP_Grupa_ubezp_w_ZUS.Enabled && !EdittableKOP_Grupa_ubezp_w_ZUS.ReadOnly && EdittableKOP_Grupa_ubezp_w_ZUS.IsUserModified)
+				parentTask.tableKOP.Grupa_ubezp_w_ZUS = EdittableKOP_Grupa_ubezp_w_ZUS.Text;
+			parentTask.executionControl.PreviousControl = EdittableKOP_Grupa_ubezp_w_ZUS;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
 		}

@@ -219,9 +219,9 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableKOP_Grupa_inwalidzka.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string edittableKOP_Grupa_inwalidzkaValue = this.Table.tableKOP.Grupa_inwalidzka;
                 this.EdittableKOP_Grupa_inwalidzka.SetTextIfDifferent(edittableKOP_Grupa_inwalidzkaValue);
-                this.EdittableKOP_Grupa_ubezp_w_DRAMERO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string edittableKOP_Grupa_ubezp_w_DRAMEROValue = this.Table.tableKOP.Grupa_ubezp_w_DRAMERO;
-                this.EdittableKOP_Grupa_ubezp_w_DRAMERO.SetTextIfDifferent(edittableKOP_Grupa_ubezp_w_DRAMEROValue);
+                this.EdittableKOP_Grupa_ubezp_w_ZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                string edittableKOP_Grupa_ubezp_w_ZUSValue = this.Table.tableKOP.Grupa_ubezp_w_ZUS;
+                this.EdittableKOP_Grupa_ubezp_w_ZUS.SetTextIfDifferent(edittableKOP_Grupa_ubezp_w_ZUSValue);
                 this.EdittableKOP_Czlonek_spoldzielni.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // This field reads the _String form of Czlonek_spoldzielni, not the raw property,
                 // because its field takes text through SetTextIfDifferent. Karta_pobytu and the

@@ -345,21 +345,21 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
       this.EdittableKOP_Grupa_inwalidzka.Enter += new System.EventHandler(this.EdittableKOP_Grupa_inwalidzka_Enter);
       this.EdittableKOP_Grupa_inwalidzka.Validated += new System.EventHandler(this.EdittableKOP_Grupa_inwalidzka_Validated);
       // 
-      // EdittableKOP_Grupa_ubezp_w_DRAMERO
+      // EdittableKOP_Grupa_ubezp_w_ZUS
       // 
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Location = new System.Drawing.Point(8322, 3);
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Mask = "UUUUUUU";
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Name = "EdittableKOP_Grupa_ubezp_w_DRAMERO";
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.ReadOnly = true;
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Size = new System.Drawing.Size(61, 13);
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.TabIndex = 57;
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.TabStop = true;
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Enter += new System.EventHandler(this.EdittableKOP_Grupa_ubezp_w_DRAMERO_Enter);
-      this.EdittableKOP_Grupa_ubezp_w_DRAMERO.Validated += new System.EventHandler(this.EdittableKOP_Grupa_ubezp_w_DRAMERO_Validated);
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Location = new System.Drawing.Point(8322, 3);
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Mask = "UUUUUUU";
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Name = "EdittableKOP_Grupa_ubezp_w_DRAMERO";
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.ReadOnly = true;
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Size = new System.Drawing.Size(61, 13);
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.TabIndex = 57;
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.TabStop = true;
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Enter += new System.EventHandler(this.EdittableKOP_Grupa_ubezp_w_ZUS_Enter);
+      this.EdittableKOP_Grupa_ubezp_w_ZUS.Validated += new System.EventHandler(this.EdittableKOP_Grupa_ubezp_w_ZUS_Validated);
       // 
       // EdittableKOP_Czlonek_spoldzielni
       // 

@@ -80,7 +80,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 		public KMPRuntime.UI.TextEditor EdittableKOP_Konto_osob_BANK;
 		public KMPRuntime.UI.TextEditor EdittableKOP_Konto_osob_RACH;
 		public KMPRuntime.UI.TextEditor EdittableKOP_Grupa_inwalidzka;
-		public KMPRuntime.UI.TextEditor EdittableKOP_Grupa_ubezp_w_DRAMERO;
+		public KMPRuntime.UI.TextEditor EdittableKOP_Grupa_ubezp_w_ZUS;
 		public KMPRuntime.UI.TextEditor EdittableKOP_Czlonek_spoldzielni;
 		public KMPRuntime.UI.TextEditor EdittableKOP_Numer_akt;
 		public KMPRuntime.UI.NumberEditor EdittableKOP_Numer_archiwalny;

@@ -608,7 +608,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			this.Controls.Add(EdittableKOP_Konto_osob_BANK);
 			this.Controls.Add(EdittableKOP_Konto_osob_RACH);
 			this.Controls.Add(EdittableKOP_Grupa_inwalidzka);
-			this.Controls.Add(EdittableKOP_Grupa_ubezp_w_DRAMERO);
+			this.Controls.Add(EdittableKOP_Grupa_ubezp_w_ZUS);
 			this.Controls.Add(EdittableKOP_Czlonek_spoldzielni);
 			this.Controls.Add(EdittableKOP_Numer_akt);
 			this.Controls.Add(EdittableKOP_Numer_archiwalny);

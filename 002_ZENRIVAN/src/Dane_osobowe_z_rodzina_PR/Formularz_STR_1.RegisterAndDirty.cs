@@ -156,7 +156,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
                 delegate() { return isDirty_v_emerytrencista; }
             );
             data_v_data_emerytrenty.Register(reflect, "v data emeryt/renty");
-            data_v_gr_u_DRAMERO_KOD.Register(reflect, "v gr.u.DRAMERO KOD");
+            data_v_gr_u_ZUS_KOD.Register(reflect, "v gr.u.DRAMERO KOD");
             data_v_kasa_chorych.Register(reflect, "v kasa chorych");
             data_v_data_um_z_kasa_ch.Register(reflect, "v data um z kasa ch");
             data_v_konto_osob_BANK.Register(reflect, "v konto osob. BANK");
@@ -240,15 +240,15 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             tableSLOW_zawodyLink156.RegisterKOD(reflect);
             tableSLOW_zawodyLink156.RegisterNAZWA(reflect);
             reflect.Register("v znal gr ub dramero", null, typeof(bool),
-                delegate() { return v_znal_gr_ub_dramero; },
-                delegate(object val) { v_znal_gr_ub_dramero = (bool)val; },
-                delegate(object val) { field_v_znal_gr_ub_dramero = (bool)val; },
-                delegate() { return isDirty_v_znal_gr_ub_dramero; }
+                delegate() { return v_znal_gr_ub_zus; },
+                delegate(object val) { v_znal_gr_ub_zus = (bool)val; },
+                delegate(object val) { field_v_znal_gr_ub_zus = (bool)val; },
+                delegate() { return isDirty_v_znal_gr_ub_zus; }
             );
-            // The insurance-group table exposes its code as Kod_tytulu_ubezp_DRAMERO and its second
+            // The insurance-group table exposes its code as Kod_tytulu_ubezp_ZUS and its second
             // column as Alpha_2, not the KOD and NAZWA names the other tables use.
-            tableSLOW_grupy_ub_DRAMEROLink161.RegisterKod_tytulu_ubezp_DRAMERO(reflect);
-            tableSLOW_grupy_ub_DRAMEROLink161.RegisterAlpha_2(reflect);
+            tableSLOW_grupy_ub_ZUSLink161.RegisterKod_tytulu_ubezp_ZUS(reflect);
+            tableSLOW_grupy_ub_ZUSLink161.RegisterAlpha_2(reflect);
             reflect.Register("v znal kasa ch", null, typeof(bool),
                 delegate() { return v_znal_kasa_ch; },
                 delegate(object val) { v_znal_kasa_ch = (bool)val; },
@@ -349,7 +349,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             v_czlonek_spoldziel_.isDirty_Tak_Nie = false;
             isDirty_v_emerytrencista = false;
             v_data_emerytrenty.isDirty_Data = false;
-            v_gr_u_DRAMERO_KOD.isDirty_K_Kod_ze_slownika = false;
+            v_gr_u_ZUS_KOD.isDirty_K_Kod_ze_slownika = false;
             v_kasa_chorych.isDirty_K_Kod_ze_slownika = false;
             v_data_um_z_kasa_ch.isDirty_Data = false;
             v_konto_osob_BANK.isDirty_Bank = false;
@@ -368,7 +368,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             isDirty_v_znal_wykszt = false;
             isDirty_v_znal_zawod_wyucz = false;
             isDirty_v_znal_zawod_wykon = false;
-            isDirty_v_znal_gr_ub_dramero = false;
+            isDirty_v_znal_gr_ub_zus = false;
             isDirty_v_znal_kasa_ch = false;
             isDirty_v_KL_Ok = false;
             // The table links are reset last, after all form-level flags, and each link clears the
@@ -377,7 +377,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
             tableSLOW_wyksztalcenieLink146.ResetDirty();
             tableSLOW_zawodyLink151.ResetDirty();
             tableSLOW_zawodyLink156.ResetDirty();
-            tableSLOW_grupy_ub_DRAMEROLink161.ResetDirty();
+            tableSLOW_grupy_ub_ZUSLink161.ResetDirty();
             tableSLOW_kasy_chorychLink166.ResetDirty();
             tableGrupy_inwalidzkieLink170.ResetDirty();
         }

@@ -27,7 +27,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       tableSLOW_wyksztalcenieLink146 = new TableSLOW_wyksztalcenie();
       tableSLOW_zawodyLink151 = new TableSLOW_zawody();
       tableSLOW_zawodyLink156 = new TableSLOW_zawody();
-      tableSLOW_grupy_ub_DRAMEROLink161 = new TableSLOW_grupy_ub_DRAMERO();
+      tableSLOW_grupy_ub_ZUSLink161 = new TableSLOW_grupy_ub_ZUS();
       tableSLOW_kasy_chorychLink166 = new TableSLOW_kasy_chorych();
       tableGrupy_inwalidzkieLink170 = new TableGrupy_inwalidzkie();
       v_Nr_Ewid_PAR.Reset();
@@ -94,7 +94,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       v_czlonek_spoldziel_.Reset();
       field_v_emerytrencista = KMPRuntime.Lang.Language.ZeroStr("", "U");
       v_data_emerytrenty.Reset();
-      v_gr_u_DRAMERO_KOD.Reset();
+      v_gr_u_ZUS_KOD.Reset();
       v_kasa_chorych.Reset();
       v_data_um_z_kasa_ch.Reset();
       v_konto_osob_BANK.Reset();
@@ -111,14 +111,14 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       field_v_znal_wykszt = false;
       field_v_znal_zawod_wyucz = false;
       field_v_znal_zawod_wykon = false;
-      field_v_znal_gr_ub_dramero = false;
+      field_v_znal_gr_ub_zus = false;
       field_v_znal_kasa_ch = false;
       field_v_KL_Ok = KMPRuntime.Lang.Language.ZeroStr("", format_v_KL_Ok);
       DataSource141tableSLOW_urzedy_skarbowe = null;
       DataSource146tableSLOW_wyksztalcenie = null;
       DataSource151tableSLOW_zawody = null;
       DataSource156tableSLOW_zawody = null;
-      DataSource161tableSLOW_grupy_ub_DRAMERO = null;
+      DataSource161tableSLOW_grupy_ub_ZUS = null;
       DataSource166tableSLOW_kasy_chorych = null;
       DataSource170tableGrupy_inwalidzkie = null;
       ResetDirty();
@@ -266,7 +266,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         tableSLOW_wyksztalcenieLink146.Update(); //{226} INFILE tableSLOW_wyksztalcenieLink146
         tableSLOW_zawodyLink151.Update(); //{212} INFILE tableSLOW_zawodyLink151
         tableSLOW_zawodyLink156.Update(); //{202} INFILE tableSLOW_zawodyLink156
-        tableSLOW_grupy_ub_DRAMEROLink161.Update(); //{66} INFILE tableSLOW_grupy_ub_DRAMEROLink161
+        tableSLOW_grupy_ub_ZUSLink161.Update(); //{66} INFILE tableSLOW_grupy_ub_ZUSLink161
         tableSLOW_kasy_chorychLink166.Update(); //{50} INFILE tableSLOW_kasy_chorychLink166
         tableGrupy_inwalidzkieLink170.Update(); //{6} INFILE tableGrupy_inwalidzkieLink170
       } //{100}
@@ -276,7 +276,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         tableSLOW_wyksztalcenieLink146.Update(); //{217} INFILE tableSLOW_wyksztalcenieLink146
         tableSLOW_zawodyLink151.Update(); //{203} INFILE tableSLOW_zawodyLink151
         tableSLOW_zawodyLink156.Update(); //{193} INFILE tableSLOW_zawodyLink156
-        tableSLOW_grupy_ub_DRAMEROLink161.Update(); //{57} INFILE tableSLOW_grupy_ub_DRAMEROLink161
+        tableSLOW_grupy_ub_ZUSLink161.Update(); //{57} INFILE tableSLOW_grupy_ub_ZUSLink161
         tableSLOW_kasy_chorychLink166.Update(); //{41} INFILE tableSLOW_kasy_chorychLink166
         tableGrupy_inwalidzkieLink170.Update(); //{1} INFILE tableGrupy_inwalidzkieLink170
       } //{101}
@@ -425,11 +425,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       tableSLOW_zawodyLink156.SetWhereFilter("(KOD = @KODMin)");
       tableSLOW_zawodyLink156.SetOrder(tableSLOW_zawodyLink156.GetKey(1, true));
       DataSource156tableSLOW_zawody = tableSLOW_zawodyLink156.GetSource();
-      tableSLOW_grupy_ub_DRAMEROLink161.SetFields("Kod_tytulu_ubezp_DRAMERO,Alpha_2");
-      tableSLOW_grupy_ub_DRAMEROLink161.CreateTable();
-      tableSLOW_grupy_ub_DRAMEROLink161.SetWhereFilter("(Kod_tytulu_ubezp_DRAMERO = @Kod_tytulu_ubezp_DRAMEROMin)");
-      tableSLOW_grupy_ub_DRAMEROLink161.SetOrder(tableSLOW_grupy_ub_DRAMEROLink161.GetKey(1, true));
-      DataSource161tableSLOW_grupy_ub_DRAMERO = tableSLOW_grupy_ub_DRAMEROLink161.GetSource();
+      tableSLOW_grupy_ub_ZUSLink161.SetFields("Kod_tytulu_ubezp_DRAMERO,Alpha_2");
+      tableSLOW_grupy_ub_ZUSLink161.CreateTable();
+      tableSLOW_grupy_ub_ZUSLink161.SetWhereFilter("(Kod_tytulu_ubezp_DRAMERO = @Kod_tytulu_ubezp_DRAMEROMin)");
+      tableSLOW_grupy_ub_ZUSLink161.SetOrder(tableSLOW_grupy_ub_ZUSLink161.GetKey(1, true));
+      DataSource161tableSLOW_grupy_ub_ZUS = tableSLOW_grupy_ub_ZUSLink161.GetSource();
       tableSLOW_kasy_chorychLink166.SetFields("KOD,NAZWA");
       tableSLOW_kasy_chorychLink166.CreateTable();
       tableSLOW_kasy_chorychLink166.SetWhereFilter("(KOD = @KODMin)");
@@ -477,7 +477,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       if (ProgSLOW_Urzedy_Skarbowe != null) ProgSLOW_Urzedy_Skarbowe.Terminate();
       if (ProgSLOW_Poziomy_wyksztalcenia != null) ProgSLOW_Poziomy_wyksztalcenia.Terminate();
       if (ProgSLOW_Zawody != null) ProgSLOW_Zawody.Terminate();
-      if (ProgSLOW_Grupy_ubezp_w_DRAMERO != null) ProgSLOW_Grupy_ubezp_w_DRAMERO.Terminate();
+      if (ProgSLOW_Grupy_ubezp_w_ZUS != null) ProgSLOW_Grupy_ubezp_w_ZUS.Terminate();
       if (ProgSLOW_Kasy_chorych != null) ProgSLOW_Kasy_chorych.Terminate();
       if (ProgSLOW_Banki_i_konta != null) ProgSLOW_Banki_i_konta.Terminate();
       if (ProgStan_rodzinny_NOWY_PROC != null) ProgStan_rodzinny_NOWY_PROC.Terminate();
@@ -498,8 +498,8 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         tableSLOW_zawodyLink151.ResetIdentity();
         DataSource156tableSLOW_zawody = null;
         tableSLOW_zawodyLink156.ResetIdentity();
-        DataSource161tableSLOW_grupy_ub_DRAMERO = null;
-        tableSLOW_grupy_ub_DRAMEROLink161.ResetIdentity();
+        DataSource161tableSLOW_grupy_ub_ZUS = null;
+        tableSLOW_grupy_ub_ZUSLink161.ResetIdentity();
         DataSource166tableSLOW_kasy_chorych = null;
         tableSLOW_kasy_chorychLink166.ResetIdentity();
         DataSource170tableGrupy_inwalidzkie = null;
@@ -535,7 +535,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       if (ProgSLOW_Urzedy_Skarbowe != null) ProgSLOW_Urzedy_Skarbowe.CloseForm();
       if (ProgSLOW_Poziomy_wyksztalcenia != null) ProgSLOW_Poziomy_wyksztalcenia.CloseForm();
       if (ProgSLOW_Zawody != null) ProgSLOW_Zawody.CloseForm();
-      if (ProgSLOW_Grupy_ubezp_w_DRAMERO != null) ProgSLOW_Grupy_ubezp_w_DRAMERO.CloseForm();
+      if (ProgSLOW_Grupy_ubezp_w_ZUS != null) ProgSLOW_Grupy_ubezp_w_ZUS.CloseForm();
       if (ProgSLOW_Kasy_chorych != null) ProgSLOW_Kasy_chorych.CloseForm();
       if (ProgSLOW_Banki_i_konta != null) ProgSLOW_Banki_i_konta.CloseForm();
       if (ProgStan_rodzinny_NOWY_PROC != null) ProgStan_rodzinny_NOWY_PROC.CloseForm();

@@ -256,9 +256,9 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
             LoadTableRow156tableSLOW_zawody();
             BindControls();
         }
-        private void Update_v_gr_u_DRAMERO_KOD(object sender, System.EventArgs e)
+        private void Update_v_gr_u_ZUS_KOD(object sender, System.EventArgs e)
         {
-            LoadTableRow161tableSLOW_grupy_ub_DRAMERO();
+            LoadTableRow161tableSLOW_grupy_ub_ZUS();
             BindControls();
         }
         private void Update_v_kasa_chorych(object sender, System.EventArgs e)
@@ -319,15 +319,15 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
             }
 
         }
-        public event System.EventHandler eventUpdate_v_znal_gr_ub_dramero
+        public event System.EventHandler eventUpdate_v_znal_gr_ub_zus
         {
             add
             {
-                 onUpdate_v_znal_gr_ub_dramero += value;
+                 onUpdate_v_znal_gr_ub_zus += value;
             }
             remove
             {
-                onUpdate_v_znal_gr_ub_dramero -= value;
+                onUpdate_v_znal_gr_ub_zus -= value;
             }
 
         }
@@ -534,34 +534,34 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
     
         /// <summary>
         /// Looks up the insurance group by its insurance-title code, filtering on
-        /// Kod_tytulu_ubezp_DRAMERO rather than a generic code column. Alpha_2 is read alongside it and
+        /// Kod_tytulu_ubezp_ZUS rather than a generic code column. Alpha_2 is read alongside it and
         /// cleared to an empty string when nothing is found.
         /// </summary>
-        private void LoadTableRow161tableSLOW_grupy_ub_DRAMERO()
+        private void LoadTableRow161tableSLOW_grupy_ub_ZUS()
         {
-            if (DataSource161tableSLOW_grupy_ub_DRAMERO != null)
+            if (DataSource161tableSLOW_grupy_ub_ZUS != null)
             {
-                DataSource161tableSLOW_grupy_ub_DRAMERO.AddQuery("Kod_tytulu_ubezp_DRAMEROMin", tableSLOW_grupy_ub_DRAMEROLink161.PrepareKod_tytulu_ubezp_DRAMERO(v_gr_u_DRAMERO_KOD.K_Kod_ze_slownika));
-                DataSource161tableSLOW_grupy_ub_DRAMERO.AddQuery("Kod_tytulu_ubezp_DRAMEROMax", tableSLOW_grupy_ub_DRAMEROLink161.PrepareKod_tytulu_ubezp_DRAMERO(v_gr_u_DRAMERO_KOD.K_Kod_ze_slownika));
-                DataSource161tableSLOW_grupy_ub_DRAMERO.ReinitSource();
+                DataSource161tableSLOW_grupy_ub_ZUS.AddQuery("Kod_tytulu_ubezp_DRAMEROMin", tableSLOW_grupy_ub_ZUSLink161.PrepareKod_tytulu_ubezp_ZUS(v_gr_u_ZUS_KOD.K_Kod_ze_slownika));
+                DataSource161tableSLOW_grupy_ub_ZUS.AddQuery("Kod_tytulu_ubezp_DRAMEROMax", tableSLOW_grupy_ub_ZUSLink161.PrepareKod_tytulu_ubezp_ZUS(v_gr_u_ZUS_KOD.K_Kod_ze_slownika));
+                DataSource161tableSLOW_grupy_ub_ZUS.ReinitSource();
             }
-            if (DataSource161tableSLOW_grupy_ub_DRAMERO != null)
-                if (DataSource161tableSLOW_grupy_ub_DRAMERO.HasRow(0))
+            if (DataSource161tableSLOW_grupy_ub_ZUS != null)
+                if (DataSource161tableSLOW_grupy_ub_ZUS.HasRow(0))
                 {
-                    DataRowView row_already_readFromDatabase = DataSource161tableSLOW_grupy_ub_DRAMERO.ReadRow(0);
-                    tableSLOW_grupy_ub_DRAMEROLink161.ReadIdentity(row_already_readFromDatabase);
-                    tableSLOW_grupy_ub_DRAMEROLink161.ReadKod_tytulu_ubezp_DRAMERO(row_already_readFromDatabase);
-                    tableSLOW_grupy_ub_DRAMEROLink161.ReadAlpha_2(row_already_readFromDatabase);
-                    v_znal_gr_ub_dramero = true;
+                    DataRowView row_already_readFromDatabase = DataSource161tableSLOW_grupy_ub_ZUS.ReadRow(0);
+                    tableSLOW_grupy_ub_ZUSLink161.ReadIdentity(row_already_readFromDatabase);
+                    tableSLOW_grupy_ub_ZUSLink161.ReadKod_tytulu_ubezp_ZUS(row_already_readFromDatabase);
+                    tableSLOW_grupy_ub_ZUSLink161.ReadAlpha_2(row_already_readFromDatabase);
+                    v_znal_gr_ub_zus = true;
                 }
                 else
                 {
-                    tableSLOW_grupy_ub_DRAMEROLink161.ResetIdentity();
+                    tableSLOW_grupy_ub_ZUSLink161.ResetIdentity();
                     // Here the code and Alpha_2 are plain strings on the link, not nested members,
                     // so they are cleared directly.
-                    tableSLOW_grupy_ub_DRAMEROLink161.Kod_tytulu_ubezp_DRAMERO = "";
-                    tableSLOW_grupy_ub_DRAMEROLink161.Alpha_2 = "";
-                    v_znal_gr_ub_dramero = false;
+                    tableSLOW_grupy_ub_ZUSLink161.Kod_tytulu_ubezp_ZUS = "";
+                    tableSLOW_grupy_ub_ZUSLink161.Alpha_2 = "";
+                    v_znal_gr_ub_zus = false;
                 }
         }
     

@@ -74,7 +74,7 @@ using ZENRIVAN.Model;
 			v_ty_powiat.eventUpdate_Miasto += BindControls;
 			v_ty_wojewodztwo.eventUpdate_Miasto += BindControls;
 			v_ty_kraj.eventUpdate_K_Kraj += BindControls;
-			// Education level, both occupations, the DRAMERO group and the health fund follow the same
+			// Education level, both occupations, the ZUS group and the health fund follow the same
 			// pattern as the tax office. A code change goes to a field-specific handler, while the
 			// linked dictionary rows further down refresh through BindControls.
 			v_poziom_wykszt_.eventUpdate_K_Kod_ze_slownika += Update_v_poziom_wykszt_;
@@ -88,7 +88,7 @@ using ZENRIVAN.Model;
 			v_czlonek_spoldziel_.eventUpdate_Tak_Nie += BindControls;
 			this.onUpdate_v_emerytrencista += BindControls;
 			v_data_emerytrenty.eventUpdate_Data += BindControls;
-			v_gr_u_DRAMERO_KOD.eventUpdate_K_Kod_ze_slownika += Update_v_gr_u_DRAMERO_KOD;
+			v_gr_u_ZUS_KOD.eventUpdate_K_Kod_ze_slownika += Update_v_gr_u_ZUS_KOD;
 			v_kasa_chorych.eventUpdate_K_Kod_ze_slownika += Update_v_kasa_chorych;
 			v_data_um_z_kasa_ch.eventUpdate_Data += BindControls;
 			v_konto_osob_BANK.eventUpdate_Bank += BindControls;
@@ -117,11 +117,11 @@ using ZENRIVAN.Model;
 			// field has its own linked row to watch.
 			this.tableSLOW_zawodyLink156.KOD.eventUpdate_K_Kod_ze_slownika += BindControls;
 			this.tableSLOW_zawodyLink156.NAZWA.eventUpdate_Nazwa += BindControls;
-			this.onUpdate_v_znal_gr_ub_dramero += BindControls;
+			this.onUpdate_v_znal_gr_ub_zus += BindControls;
 			// Unlike the other dictionary links, this one raises its events directly on the link
 			// object rather than on KOD/NAZWA members.
-			this.tableSLOW_grupy_ub_DRAMEROLink161.eventUpdate_Kod_tytulu_ubezp_DRAMERO += BindControls;
-			this.tableSLOW_grupy_ub_DRAMEROLink161.eventUpdate_Alpha_2 += BindControls;
+			this.tableSLOW_grupy_ub_ZUSLink161.eventUpdate_Kod_tytulu_ubezp_ZUS += BindControls;
+			this.tableSLOW_grupy_ub_ZUSLink161.eventUpdate_Alpha_2 += BindControls;
 			this.onUpdate_v_znal_kasa_ch += BindControls;
 			this.tableSLOW_kasy_chorychLink166.KOD.eventUpdate_K_Kod_ze_slownika += BindControls;
 			this.tableSLOW_kasy_chorychLink166.NAZWA.eventUpdate_Nazwa += BindControls;
@@ -212,7 +212,7 @@ using ZENRIVAN.Model;
 			v_czlonek_spoldziel_.eventUpdate_Tak_Nie -= BindControls;
 			this.onUpdate_v_emerytrencista -= BindControls;
 			v_data_emerytrenty.eventUpdate_Data -= BindControls;
-			v_gr_u_DRAMERO_KOD.eventUpdate_K_Kod_ze_slownika -= Update_v_gr_u_DRAMERO_KOD;
+			v_gr_u_ZUS_KOD.eventUpdate_K_Kod_ze_slownika -= Update_v_gr_u_ZUS_KOD;
 			v_kasa_chorych.eventUpdate_K_Kod_ze_slownika -= Update_v_kasa_chorych;
 			v_data_um_z_kasa_ch.eventUpdate_Data -= BindControls;
 			v_konto_osob_BANK.eventUpdate_Bank -= BindControls;
@@ -237,9 +237,9 @@ using ZENRIVAN.Model;
 			this.onUpdate_v_znal_zawod_wykon -= BindControls;
 			this.tableSLOW_zawodyLink156.KOD.eventUpdate_K_Kod_ze_slownika -= BindControls;
 			this.tableSLOW_zawodyLink156.NAZWA.eventUpdate_Nazwa -= BindControls;
-			this.onUpdate_v_znal_gr_ub_dramero -= BindControls;
-			this.tableSLOW_grupy_ub_DRAMEROLink161.eventUpdate_Kod_tytulu_ubezp_DRAMERO -= BindControls;
-			this.tableSLOW_grupy_ub_DRAMEROLink161.eventUpdate_Alpha_2 -= BindControls;
+			this.onUpdate_v_znal_gr_ub_zus -= BindControls;
+			this.tableSLOW_grupy_ub_ZUSLink161.eventUpdate_Kod_tytulu_ubezp_ZUS -= BindControls;
+			this.tableSLOW_grupy_ub_ZUSLink161.eventUpdate_Alpha_2 -= BindControls;
 			this.onUpdate_v_znal_kasa_ch -= BindControls;
 			this.tableSLOW_kasy_chorychLink166.KOD.eventUpdate_K_Kod_ze_slownika -= BindControls;
 			this.tableSLOW_kasy_chorychLink166.NAZWA.eventUpdate_Nazwa -= BindControls;

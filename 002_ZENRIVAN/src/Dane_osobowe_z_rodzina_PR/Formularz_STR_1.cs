@@ -581,11 +581,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataK_Kod_ze_slownika v_gr_u_DRAMERO_KOD
+		public virtual DataK_Kod_ze_slownika v_gr_u_ZUS_KOD
 		{
 			get
 			{
-				return data_v_gr_u_DRAMERO_KOD;
+				return data_v_gr_u_ZUS_KOD;
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -961,7 +961,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 				v_znal_zawod_wykon= Language.ValBool(value, "X", null, false);
 			}
 		}
-		public virtual string Formatv_znal_gr_ub_dramero
+		public virtual string Formatv_znal_gr_ub_zus
 		{
 			get
 			{
@@ -969,33 +969,33 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool v_znal_gr_ub_dramero
+		public virtual bool v_znal_gr_ub_zus
 		{
 			get
 			{
-				return field_v_znal_gr_ub_dramero;
+				return field_v_znal_gr_ub_zus;
 			}
 			set
 			{
-				if (field_v_znal_gr_ub_dramero != value)
+				if (field_v_znal_gr_ub_zus != value)
 				{
-					field_v_znal_gr_ub_dramero = value;
-					isDirty_v_znal_gr_ub_dramero = true;
-					if (onUpdate_v_znal_gr_ub_dramero!=null)
-						onUpdate_v_znal_gr_ub_dramero(this, null);
+					field_v_znal_gr_ub_zus = value;
+					isDirty_v_znal_gr_ub_zus = true;
+					if (onUpdate_v_znal_gr_ub_zus!=null)
+						onUpdate_v_znal_gr_ub_zus(this, null);
 				}
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_znal_gr_ub_dramero_String
+		public virtual string v_znal_gr_ub_zus_String
 		{
 			get
 			{
-				return Language.Str(v_znal_gr_ub_dramero, "X");
+				return Language.Str(v_znal_gr_ub_zus, "X");
 			}
 			set
 			{
-				v_znal_gr_ub_dramero= Language.ValBool(value, "X", null, false);
+				v_znal_gr_ub_zus= Language.ValBool(value, "X", null, false);
 			}
 		}
 		public virtual string Formatv_znal_kasa_ch

@@ -48,7 +48,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		private const string format_v_znal_wykszt = "X";
 		private const string format_v_znal_zawod_wyucz = "X";
 		private const string format_v_znal_zawod_wykon = "X";
-		private const string format_v_znal_gr_ub_dramero = "X";
+		private const string format_v_znal_gr_ub_zus = "X";
 		private const string format_v_znal_kasa_ch = "X";
 		private const string format_v_KL_Ok = "XXX";
 		
@@ -141,8 +141,8 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		public bool isDirty_v_znal_zawod_wykon = false;
 		
 		// Pola typu logicznego
-		public bool field_v_znal_gr_ub_dramero = false;
-		public bool isDirty_v_znal_gr_ub_dramero = false;
+		public bool field_v_znal_gr_ub_zus = false;
+		public bool isDirty_v_znal_gr_ub_zus = false;
 		
 		// Pola typu logicznego
 		public bool field_v_znal_kasa_ch = false;
@@ -168,7 +168,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		/// practised profession each get their own link rather than sharing one.
 		/// </summary>
 		DataEngine DataSource156tableSLOW_zawody;
-		DataEngine DataSource161tableSLOW_grupy_ub_DRAMERO;
+		DataEngine DataSource161tableSLOW_grupy_ub_ZUS;
 		DataEngine DataSource166tableSLOW_kasy_chorych;
 		DataEngine DataSource170tableGrupy_inwalidzkie;
 		public ZENRIVAN.Dane_osobowe_z_rodzina_PR.Zapis_w_KOP TaskZapis_w_KOP;
@@ -185,7 +185,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		public ZENRIVAN.SLOW_Urzedy_Skarbowe.SLOW_Urzedy_Skarbowe ProgSLOW_Urzedy_Skarbowe;
 		public ZENRIVAN.SLOW_Poziomy_wyksztalcenia.SLOW_Poziomy_wyksztalcenia ProgSLOW_Poziomy_wyksztalcenia;
 		public ZENRIVAN.SLOW_Zawody.SLOW_Zawody ProgSLOW_Zawody;
-		public ZENRIVAN.SLOW_Grupy_ubezp_w_DRAMERO.SLOW_Grupy_ubezp_w_DRAMERO ProgSLOW_Grupy_ubezp_w_DRAMERO;
+		public ZENRIVAN.SLOW_Grupy_ubezp_w_ZUS.SLOW_Grupy_ubezp_w_ZUS ProgSLOW_Grupy_ubezp_w_ZUS;
 		public ZENRIVAN.SLOW_Kasy_chorych.SLOW_Kasy_chorych ProgSLOW_Kasy_chorych;
 		public ZENRIVAN.SLOW_Banki_i_konta.SLOW_Banki_i_konta ProgSLOW_Banki_i_konta;
 		public ZENRIVAN.Stan_rodzinny_NOWY_PROC.Stan_rodzinny_NOWY_PROC ProgStan_rodzinny_NOWY_PROC;
@@ -292,7 +292,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		public string[] range_v_emerytrencista = new string[] {"E", "R"};
 		
 		Model.DataData data_v_data_emerytrenty = new Model.DataData();
-		Model.DataK_Kod_ze_slownika data_v_gr_u_DRAMERO_KOD = new Model.DataK_Kod_ze_slownika();
+		Model.DataK_Kod_ze_slownika data_v_gr_u_ZUS_KOD = new Model.DataK_Kod_ze_slownika();
 		Model.DataK_Kod_ze_slownika data_v_kasa_chorych = new Model.DataK_Kod_ze_slownika();
 		Model.DataData data_v_data_um_z_kasa_ch = new Model.DataData();
 		Model.DataBank data_v_konto_osob_BANK = new Model.DataBank();
@@ -406,7 +406,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		EventHandler onUpdate_v_znal_wykszt;
 		EventHandler onUpdate_v_znal_zawod_wyucz;
 		EventHandler onUpdate_v_znal_zawod_wykon;
-		EventHandler onUpdate_v_znal_gr_ub_dramero;
+		EventHandler onUpdate_v_znal_gr_ub_zus;
 		EventHandler onUpdate_v_znal_kasa_ch;
 		EventHandler onUpdate_v_KL_Ok;
 		
@@ -423,7 +423,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
 		/// type.
 		/// </summary>
 		public ZENRIVAN.Model.TableSLOW_zawody tableSLOW_zawodyLink156 = new ZENRIVAN.Model.TableSLOW_zawody();
-		public ZENRIVAN.Model.TableSLOW_grupy_ub_DRAMERO tableSLOW_grupy_ub_DRAMEROLink161 = new ZENRIVAN.Model.TableSLOW_grupy_ub_DRAMERO();
+		public ZENRIVAN.Model.TableSLOW_grupy_ub_ZUS tableSLOW_grupy_ub_ZUSLink161 = new ZENRIVAN.Model.TableSLOW_grupy_ub_ZUS();
 		public ZENRIVAN.Model.TableSLOW_kasy_chorych tableSLOW_kasy_chorychLink166 = new ZENRIVAN.Model.TableSLOW_kasy_chorych();
 		public ZENRIVAN.Model.TableGrupy_inwalidzkie tableGrupy_inwalidzkieLink170 = new ZENRIVAN.Model.TableGrupy_inwalidzkie();
 		public CursorParkControl recordInitControl;

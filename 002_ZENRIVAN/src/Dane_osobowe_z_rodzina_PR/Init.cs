@@ -80,7 +80,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 			tableKOPLink0.RegisterKonto_osob_BANK(reflect);
 			tableKOPLink0.RegisterKonto_osob_RACH(reflect);
 			tableKOPLink0.RegisterGrupa_inwalidzka(reflect);
-			tableKOPLink0.RegisterGrupa_ubezp_w_DRAMERO(reflect);
+			tableKOPLink0.RegisterGrupa_ubezp_w_ZUS(reflect);
 			tableKOPLink0.RegisterCzlonek_spoldzielni(reflect);
 			tableKOPLink0.RegisterNumer_akt(reflect);
 			tableKOPLink0.RegisterSTATUS_kartoteki(reflect);
@@ -159,7 +159,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 				parent.v_telefonfax.K_TelefonFax = tableKOPLink0.Telefon;
 				parent.v_czlonek_spoldziel_.Tak_Nie = tableKOPLink0.Czlonek_spoldzielni;
 				parent.v_emerytrencista = tableKOPLink0.Emeryt_Rencista;
-				parent.v_gr_u_DRAMERO_KOD.K_Kod_ze_slownika = tableKOPLink0.Grupa_ubezp_w_DRAMERO;
+				parent.v_gr_u_ZUS_KOD.K_Kod_ze_slownika = tableKOPLink0.Grupa_ubezp_w_ZUS;
 				parent.v_kasa_chorych.K_Kod_ze_slownika = tableKOPLink0.Kasa_chorych;
 				parent.v_data_um_z_kasa_ch.Data = tableKOPLink0.Data_um_z_kasa_chor;
 				parent.v_konto_osob_BANK.Bank = tableKOPLink0.Konto_osob_BANK;
@@ -295,7 +295,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 					tableKOPLink0.ReadKonto_osob_BANK(row0);
 					tableKOPLink0.ReadKonto_osob_RACH(row0);
 					tableKOPLink0.ReadGrupa_inwalidzka(row0);
-					tableKOPLink0.ReadGrupa_ubezp_w_DRAMERO(row0);
+					tableKOPLink0.ReadGrupa_ubezp_w_ZUS(row0);
 					tableKOPLink0.ReadCzlonek_spoldzielni(row0);
 					tableKOPLink0.ReadNumer_akt(row0);
 					tableKOPLink0.ReadSTATUS_kartoteki(row0);
@@ -368,7 +368,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 					tableKOPLink0.Konto_osob_BANK = "";
 					tableKOPLink0.Konto_osob_RACH = "";
 					tableKOPLink0.Grupa_inwalidzka = "";
-					tableKOPLink0.Grupa_ubezp_w_DRAMERO = "";
+					tableKOPLink0.Grupa_ubezp_w_ZUS = "";
 					tableKOPLink0.Czlonek_spoldzielni = false;
 					tableKOPLink0.Numer_akt = "";
 					tableKOPLink0.STATUS_kartoteki = "";

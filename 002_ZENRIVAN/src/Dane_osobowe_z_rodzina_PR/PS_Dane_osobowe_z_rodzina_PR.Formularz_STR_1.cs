@@ -18,7 +18,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 			tableSLOW_wyksztalcenieLink146.ResetIdentity();
 			tableSLOW_zawodyLink151.ResetIdentity();
 			tableSLOW_zawodyLink156.ResetIdentity();
-			tableSLOW_grupy_ub_DRAMEROLink161.ResetIdentity();
+			tableSLOW_grupy_ub_ZUSLink161.ResetIdentity();
 			tableSLOW_kasy_chorychLink166.ResetIdentity();
 			tableGrupy_inwalidzkieLink170.ResetIdentity();
 			if (DataSource141tableSLOW_urzedy_skarbowe != null) {
@@ -102,25 +102,25 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 					v_znal_zawod_wykon = false;
 				}
 			}
-			if (DataSource161tableSLOW_grupy_ub_DRAMERO != null) {
-				DataSource161tableSLOW_grupy_ub_DRAMERO.AddQuery("Kod_tytulu_ubezp_DRAMEROMin", tableSLOW_grupy_ub_DRAMEROLink161.PrepareKod_tytulu_ubezp_DRAMERO((string)v_gr_u_DRAMERO_KOD.K_Kod_ze_slownika)); //$NON-NLS-1$
-				DataSource161tableSLOW_grupy_ub_DRAMERO.AddQuery("Kod_tytulu_ubezp_DRAMEROMax", tableSLOW_grupy_ub_DRAMEROLink161.PrepareKod_tytulu_ubezp_DRAMERO((string)v_gr_u_DRAMERO_KOD.K_Kod_ze_slownika)); //$NON-NLS-1$
-				DataSource161tableSLOW_grupy_ub_DRAMERO.ReinitSource();
+			if (DataSource161tableSLOW_grupy_ub_ZUS != null) {
+				DataSource161tableSLOW_grupy_ub_ZUS.AddQuery("Kod_tytulu_ubezp_DRAMEROMin", tableSLOW_grupy_ub_ZUSLink161.PrepareKod_tytulu_ubezp_ZUS((string)v_gr_u_ZUS_KOD.K_Kod_ze_slownika)); //$NON-NLS-1$
+				DataSource161tableSLOW_grupy_ub_ZUS.AddQuery("Kod_tytulu_ubezp_DRAMEROMax", tableSLOW_grupy_ub_ZUSLink161.PrepareKod_tytulu_ubezp_ZUS((string)v_gr_u_ZUS_KOD.K_Kod_ze_slownika)); //$NON-NLS-1$
+				DataSource161tableSLOW_grupy_ub_ZUS.ReinitSource();
 			}
-			if (DataSource161tableSLOW_grupy_ub_DRAMERO != null) {
-				if (DataSource161tableSLOW_grupy_ub_DRAMERO.HasRow(0)) {
-					DataRowView ds161tableSLOW_grupy_ub_DRAMERORowView = DataSource161tableSLOW_grupy_ub_DRAMERO.ReadRow(0);
-					tableSLOW_grupy_ub_DRAMEROLink161.ReadIdentity(ds161tableSLOW_grupy_ub_DRAMERORowView);
-					tableSLOW_grupy_ub_DRAMEROLink161.ReadKod_tytulu_ubezp_DRAMERO(ds161tableSLOW_grupy_ub_DRAMERORowView);
-					tableSLOW_grupy_ub_DRAMEROLink161.ReadAlpha_2(ds161tableSLOW_grupy_ub_DRAMERORowView);
-					v_znal_gr_ub_dramero = true;
+			if (DataSource161tableSLOW_grupy_ub_ZUS != null) {
+				if (DataSource161tableSLOW_grupy_ub_ZUS.HasRow(0)) {
+					DataRowView ds161tableSLOW_grupy_ub_ZUSRowView = DataSource161tableSLOW_grupy_ub_ZUS.ReadRow(0);
+					tableSLOW_grupy_ub_ZUSLink161.ReadIdentity(ds161tableSLOW_grupy_ub_ZUSRowView);
+					tableSLOW_grupy_ub_ZUSLink161.ReadKod_tytulu_ubezp_ZUS(ds161tableSLOW_grupy_ub_ZUSRowView);
+					tableSLOW_grupy_ub_ZUSLink161.ReadAlpha_2(ds161tableSLOW_grupy_ub_ZUSRowView);
+					v_znal_gr_ub_zus = true;
 				} else {
-					tableSLOW_grupy_ub_DRAMEROLink161.ResetIdentity();
+					tableSLOW_grupy_ub_ZUSLink161.ResetIdentity();
 					// Unlike the other dictionaries, this link's code and name are assigned
 					// directly rather than through a nested field.
-					tableSLOW_grupy_ub_DRAMEROLink161.Kod_tytulu_ubezp_DRAMERO = ""; //$NON-NLS-1$
-					tableSLOW_grupy_ub_DRAMEROLink161.Alpha_2 = ""; //$NON-NLS-1$
-					v_znal_gr_ub_dramero = false;
+					tableSLOW_grupy_ub_ZUSLink161.Kod_tytulu_ubezp_ZUS = ""; //$NON-NLS-1$
+					tableSLOW_grupy_ub_ZUSLink161.Alpha_2 = ""; //$NON-NLS-1$
+					v_znal_gr_ub_zus = false;
 				}
 			}
 			if (DataSource166tableSLOW_kasy_chorych != null) {
@@ -218,8 +218,8 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
 				if (ProgSLOW_Zawody != null) {
 					ProgSLOW_Zawody.ProcessKeys(sendKeyBack);
 				}
-				if (ProgSLOW_Grupy_ubezp_w_DRAMERO != null) {
-					ProgSLOW_Grupy_ubezp_w_DRAMERO.ProcessKeys(sendKeyBack);
+				if (ProgSLOW_Grupy_ubezp_w_ZUS != null) {
+					ProgSLOW_Grupy_ubezp_w_ZUS.ProcessKeys(sendKeyBack);
 				}
 				if (ProgSLOW_Kasy_chorych != null) {
 					ProgSLOW_Kasy_chorych.ProcessKeys(sendKeyBack);

@@ -121,7 +121,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
     private ZENRIVAN.Model.DataData data_v_Z_data_um_z_kas_ch = new ZENRIVAN.Model.DataData();
     private ZENRIVAN.Model.DataBank data_v_Z_konto_osob_BANK = new ZENRIVAN.Model.DataBank();
     private ZENRIVAN.Model.DataK_Konto_rachunek data_v_Z_konto_osob_RACH = new ZENRIVAN.Model.DataK_Konto_rachunek();
-    private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Z_gr_ubezp_w_DRAMERO = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
+    private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Z_gr_ubezp_w_ZUS = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
     private ZENRIVAN.Model.DataTak_Nie data_v_Z_czlonek_spoldz_ = new ZENRIVAN.Model.DataTak_Nie();
     public string field_v_Z_nr_akt = KMPRuntime.Lang.Language.ZeroStr( "", format_v_Z_nr_akt );
     private ZENRIVAN.Model.DataOperator data_v_Z_kadrowiec = new ZENRIVAN.Model.DataOperator();
@@ -539,11 +539,11 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
         return data_v_Z_konto_osob_RACH;
       }
     }
-    public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Z_gr_ubezp_w_DRAMERO
+    public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Z_gr_ubezp_w_ZUS
     {
       get
       {
-        return data_v_Z_gr_ubezp_w_DRAMERO;
+        return data_v_Z_gr_ubezp_w_ZUS;
       }
     }
     public virtual ZENRIVAN.Model.DataTak_Nie v_Z_czlonek_spoldz_
@@ -778,7 +778,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       data_v_Z_data_um_z_kas_ch.Register( reflect, "v Z data um z kas ch");
       data_v_Z_konto_osob_BANK.Register( reflect, "v Z konto osob. BANK");
       data_v_Z_konto_osob_RACH.Register( reflect, "v Z konto osob. RACH");
-      data_v_Z_gr_ubezp_w_DRAMERO.Register( reflect, "v Z gr.ubezp.w DRAMERO");
+      data_v_Z_gr_ubezp_w_ZUS.Register( reflect, "v Z gr.ubezp.w DRAMERO");
       data_v_Z_czlonek_spoldz_.Register( reflect, "v Z czlonek spoldz.");
       reflect.Register( "v Z nr akt", null, typeof(string), 
         new KMPRuntime.Lang.FieldStack.GetValue( () => { return v_Z_nr_akt; } ),
@@ -849,7 +849,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       tableKOPLink64.RegisterKonto_osob_BANK(reflect);
       tableKOPLink64.RegisterKonto_osob_RACH(reflect);
       tableKOPLink64.RegisterGrupa_inwalidzka(reflect);
-      tableKOPLink64.RegisterGrupa_ubezp_w_DRAMERO(reflect);
+      tableKOPLink64.RegisterGrupa_ubezp_w_ZUS(reflect);
       tableKOPLink64.RegisterCzlonek_spoldzielni(reflect);
       tableKOPLink64.RegisterNumer_akt(reflect);
       tableKOPLink64.RegisterKadrowiec(reflect);
@@ -920,7 +920,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       v_Z_data_um_z_kas_ch.isDirty_Data = false;
       v_Z_konto_osob_BANK.isDirty_Bank = false;
       v_Z_konto_osob_RACH.isDirty_K_Konto_rachunek = false;
-      v_Z_gr_ubezp_w_DRAMERO.isDirty_K_Kod_ze_slownika = false;
+      v_Z_gr_ubezp_w_ZUS.isDirty_K_Kod_ze_slownika = false;
       v_Z_czlonek_spoldz_.isDirty_Tak_Nie = false;
       isDirty_v_Z_nr_akt = false;
       v_Z_kadrowiec.isDirty_Operator = false;
@@ -1009,9 +1009,9 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       v_Z_data_um_z_kas_ch.Data = parent.v_data_um_z_kasa_ch.Data;
       v_Z_konto_osob_BANK.Bank = parent.v_konto_osob_BANK.Bank;
       v_Z_konto_osob_RACH.K_Konto_rachunek = parent.v_konto_osob_RACH.K_Konto_rachunek;
-      // The insurance group code comes from the parent's v_gr_u_DRAMERO_KOD, not from a member named
+      // The insurance group code comes from the parent's v_gr_u_ZUS_KOD, not from a member named
       // after the group.
-      v_Z_gr_ubezp_w_DRAMERO.K_Kod_ze_slownika = parent.v_gr_u_DRAMERO_KOD.K_Kod_ze_slownika;
+      v_Z_gr_ubezp_w_ZUS.K_Kod_ze_slownika = parent.v_gr_u_ZUS_KOD.K_Kod_ze_slownika;
       v_Z_czlonek_spoldz_.Tak_Nie = parent.v_czlonek_spoldziel_.Tak_Nie;
       // This passes through the normalizing setter and may raise eventUpdate_v_Z_nr_akt.
       v_Z_nr_akt = parent.v_nr_akt;
@@ -1084,7 +1084,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
       tableKOPLink64.Data_um_z_kasa_chor = v_Z_data_um_z_kas_ch.Data;
       tableKOPLink64.Konto_osob_BANK = v_Z_konto_osob_BANK.Bank;
       tableKOPLink64.Konto_osob_RACH = v_Z_konto_osob_RACH.K_Konto_rachunek;
-      tableKOPLink64.Grupa_ubezp_w_DRAMERO = v_Z_gr_ubezp_w_DRAMERO.K_Kod_ze_slownika;
+      tableKOPLink64.Grupa_ubezp_w_ZUS = v_Z_gr_ubezp_w_ZUS.K_Kod_ze_slownika;
       tableKOPLink64.Czlonek_spoldzielni = v_Z_czlonek_spoldz_.Tak_Nie;
       // The file number is written in its normalized form, as produced by the v_Z_nr_akt setter.
       tableKOPLink64.Numer_akt = v_Z_nr_akt;
@@ -1318,7 +1318,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
           tableKOPLink64.ReadKonto_osob_BANK( row );
           tableKOPLink64.ReadKonto_osob_RACH( row );
           tableKOPLink64.ReadGrupa_inwalidzka( row );
-          tableKOPLink64.ReadGrupa_ubezp_w_DRAMERO( row );
+          tableKOPLink64.ReadGrupa_ubezp_w_ZUS( row );
           tableKOPLink64.ReadCzlonek_spoldzielni( row );
           tableKOPLink64.ReadNumer_akt( row );
           tableKOPLink64.ReadKadrowiec( row );
@@ -1388,7 +1388,7 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
           tableKOPLink64.Konto_osob_BANK = "";
           tableKOPLink64.Konto_osob_RACH = "";
           tableKOPLink64.Grupa_inwalidzka = "";
-          tableKOPLink64.Grupa_ubezp_w_DRAMERO = "";
+          tableKOPLink64.Grupa_ubezp_w_ZUS = "";
           tableKOPLink64.Czlonek_spoldzielni = false;
           tableKOPLink64.Numer_akt = "";
           tableKOPLink64.Kadrowiec = "";

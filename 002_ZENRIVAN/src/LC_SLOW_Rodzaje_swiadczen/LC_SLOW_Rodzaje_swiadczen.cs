@@ -87,7 +87,7 @@ namespace ZENRIVAN.LC_SLOW_Rodzaje_swiadczen
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadKodSwiadczenia(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadNazwaSwiadczenia(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyPodatekDoch(drv);
-					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyDRAMERO(drv);
+					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyZUS(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyIKS(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyLimitWgKategoriiZasz(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyKwotaWolna(drv);
@@ -129,7 +129,7 @@ namespace ZENRIVAN.LC_SLOW_Rodzaje_swiadczen
 					tableSLOW_Rodzaje_swiadczen_socjLink2.KodSwiadczenia = P_Kod_Swiadczenia;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.NazwaSwiadczenia = "";
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyPodatekDoch = false;
-					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyDRAMERO = false;
+					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyZUS = false;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyIKS = false;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyLimitWgKategoriiZasz = false;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyKwotaWolna = false;
@@ -196,7 +196,7 @@ namespace ZENRIVAN.LC_SLOW_Rodzaje_swiadczen
 			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterKodSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterNazwaSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterCzyPodatekDoch(reflect);
-			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterCzyDRAMERO(reflect);
+			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterCzyZUS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterCzyIKS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterCzyLimitWgKategoriiZasz(reflect);
 			tableSLOW_Rodzaje_swiadczen_socjLink2.RegisterCzyKwotaWolna(reflect);
@@ -387,7 +387,7 @@ namespace ZENRIVAN.LC_SLOW_Rodzaje_swiadczen
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadKodSwiadczenia(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadNazwaSwiadczenia(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyPodatekDoch(drv);
-					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyDRAMERO(drv);
+					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyZUS(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyIKS(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyLimitWgKategoriiZasz(drv);
 					tableSLOW_Rodzaje_swiadczen_socjLink2.ReadCzyKwotaWolna(drv);
@@ -429,7 +429,7 @@ namespace ZENRIVAN.LC_SLOW_Rodzaje_swiadczen
 					tableSLOW_Rodzaje_swiadczen_socjLink2.KodSwiadczenia = P_Kod_Swiadczenia;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.NazwaSwiadczenia = "";
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyPodatekDoch = false;
-					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyDRAMERO = false;
+					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyZUS = false;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyIKS = false;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyLimitWgKategoriiZasz = false;
 					tableSLOW_Rodzaje_swiadczen_socjLink2.CzyKwotaWolna = false;

@@ -46,7 +46,7 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	private const string format_Zaliczac_swieta = @"X";
 	private const string format_Moze_zawieszac_umowe = @"X";
 	private const string format_Bilans_czasu_pracy = @"X";
-	private const string format_Symbol_DRAMERO = @"UUUUUUU";
+	private const string format_Symbol_ZUS = @"UUUUUUU";
 	private const string format_Korekta_o_term_umowy = @"XX";
 	private const string format_KOD_2 = @"UUUUUUU";
 	private const string format_Kwartalny = @"X";
@@ -58,8 +58,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	private const string format_Alpha_30 = @"XX";
 	private const string format_Alpha_31 = @"XX";
 	private const string format_Alpha_32 = @"XX";
-	private const string format_Symbol_DRAMERO_korekta = @"UUUUUUU";
-	private const string format_Symbol_DRAMERO_nieplat = @"UUUUUUU";
+	private const string format_Symbol_ZUS_korekta = @"UUUUUUU";
+	private const string format_Symbol_ZUS_nieplat = @"UUUUUUU";
 	private const string format_Alpha_35 = @"UUUUUUU";
 	private const string format_Alpha_36 = @"UUUUUUU";
 	private const string format_Alpha_37 = @"UUUUUUU";
@@ -249,11 +249,11 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	public virtual string Bilans_czasu_pracy_String { get { return KMPRuntime.Lang.Language.Str(Bilans_czasu_pracy, format_Bilans_czasu_pracy); } set { Bilans_czasu_pracy = KMPRuntime.Lang.Language.ValBool(value, format_Bilans_czasu_pracy); } }
 	public event EventHandler eventUpdate_Bilans_czasu_pracy;
 
-	public virtual string FormatSymbol_DRAMERO { get { return format_Symbol_DRAMERO; } }
-	public bool isDirty_Symbol_DRAMERO;
-	public string field_Symbol_DRAMERO = KMPRuntime.Lang.Language.ZeroStr(@"", format_Symbol_DRAMERO);
-	public virtual string Symbol_DRAMERO { get { return field_Symbol_DRAMERO; } set { if (field_Symbol_DRAMERO != KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_DRAMERO)) { field_Symbol_DRAMERO = KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_DRAMERO); isDirty_Symbol_DRAMERO = true; if (eventUpdate_Symbol_DRAMERO != null) { eventUpdate_Symbol_DRAMERO(this, null); }}} }
-	public event EventHandler eventUpdate_Symbol_DRAMERO;
+	public virtual string FormatSymbol_ZUS { get { return format_Symbol_ZUS; } }
+	public bool isDirty_Symbol_ZUS;
+	public string field_Symbol_ZUS = KMPRuntime.Lang.Language.ZeroStr(@"", format_Symbol_ZUS);
+	public virtual string Symbol_ZUS { get { return field_Symbol_ZUS; } set { if (field_Symbol_ZUS != KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_ZUS)) { field_Symbol_ZUS = KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_ZUS); isDirty_Symbol_ZUS = true; if (eventUpdate_Symbol_ZUS != null) { eventUpdate_Symbol_ZUS(this, null); }}} }
+	public event EventHandler eventUpdate_Symbol_ZUS;
 
 	public virtual string FormatKorekta_o_term_umowy { get { return format_Korekta_o_term_umowy; } }
 	public bool isDirty_Korekta_o_term_umowy;
@@ -325,17 +325,17 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	public virtual string Alpha_32 { get { return field_Alpha_32; } set { if (field_Alpha_32 != KMPRuntime.Lang.Language.ZeroStr(value, format_Alpha_32)) { field_Alpha_32 = KMPRuntime.Lang.Language.ZeroStr(value, format_Alpha_32); isDirty_Alpha_32 = true; if (eventUpdate_Alpha_32 != null) { eventUpdate_Alpha_32(this, null); }}} }
 	public event EventHandler eventUpdate_Alpha_32;
 
-	public virtual string FormatSymbol_DRAMERO_korekta { get { return format_Symbol_DRAMERO_korekta; } }
-	public bool isDirty_Symbol_DRAMERO_korekta;
-	public string field_Symbol_DRAMERO_korekta = KMPRuntime.Lang.Language.ZeroStr(@"", format_Symbol_DRAMERO_korekta);
-	public virtual string Symbol_DRAMERO_korekta { get { return field_Symbol_DRAMERO_korekta; } set { if (field_Symbol_DRAMERO_korekta != KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_DRAMERO_korekta)) { field_Symbol_DRAMERO_korekta = KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_DRAMERO_korekta); isDirty_Symbol_DRAMERO_korekta = true; if (eventUpdate_Symbol_DRAMERO_korekta != null) { eventUpdate_Symbol_DRAMERO_korekta(this, null); }}} }
-	public event EventHandler eventUpdate_Symbol_DRAMERO_korekta;
+	public virtual string FormatSymbol_ZUS_korekta { get { return format_Symbol_ZUS_korekta; } }
+	public bool isDirty_Symbol_ZUS_korekta;
+	public string field_Symbol_ZUS_korekta = KMPRuntime.Lang.Language.ZeroStr(@"", format_Symbol_ZUS_korekta);
+	public virtual string Symbol_ZUS_korekta { get { return field_Symbol_ZUS_korekta; } set { if (field_Symbol_ZUS_korekta != KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_ZUS_korekta)) { field_Symbol_ZUS_korekta = KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_ZUS_korekta); isDirty_Symbol_ZUS_korekta = true; if (eventUpdate_Symbol_ZUS_korekta != null) { eventUpdate_Symbol_ZUS_korekta(this, null); }}} }
+	public event EventHandler eventUpdate_Symbol_ZUS_korekta;
 
-	public virtual string FormatSymbol_DRAMERO_nieplat { get { return format_Symbol_DRAMERO_nieplat; } }
-	public bool isDirty_Symbol_DRAMERO_nieplat;
-	public string field_Symbol_DRAMERO_nieplat = KMPRuntime.Lang.Language.ZeroStr(@"", format_Symbol_DRAMERO_nieplat);
-	public virtual string Symbol_DRAMERO_nieplat { get { return field_Symbol_DRAMERO_nieplat; } set { if (field_Symbol_DRAMERO_nieplat != KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_DRAMERO_nieplat)) { field_Symbol_DRAMERO_nieplat = KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_DRAMERO_nieplat); isDirty_Symbol_DRAMERO_nieplat = true; if (eventUpdate_Symbol_DRAMERO_nieplat != null) { eventUpdate_Symbol_DRAMERO_nieplat(this, null); }}} }
-	public event EventHandler eventUpdate_Symbol_DRAMERO_nieplat;
+	public virtual string FormatSymbol_ZUS_nieplat { get { return format_Symbol_ZUS_nieplat; } }
+	public bool isDirty_Symbol_ZUS_nieplat;
+	public string field_Symbol_ZUS_nieplat = KMPRuntime.Lang.Language.ZeroStr(@"", format_Symbol_ZUS_nieplat);
+	public virtual string Symbol_ZUS_nieplat { get { return field_Symbol_ZUS_nieplat; } set { if (field_Symbol_ZUS_nieplat != KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_ZUS_nieplat)) { field_Symbol_ZUS_nieplat = KMPRuntime.Lang.Language.ZeroStr(value, format_Symbol_ZUS_nieplat); isDirty_Symbol_ZUS_nieplat = true; if (eventUpdate_Symbol_ZUS_nieplat != null) { eventUpdate_Symbol_ZUS_nieplat(this, null); }}} }
+	public event EventHandler eventUpdate_Symbol_ZUS_nieplat;
 
 	public virtual string FormatAlpha_35 { get { return format_Alpha_35; } }
 	public bool isDirty_Alpha_35;
@@ -565,8 +565,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		this.Bilans_czasu_pracy = Storage.DbBoolToBoolean(dataRowView[@"Bilans_czasu_pracy"]);
 	}
 
-	public virtual void ReadSymbol_DRAMERO(DataRowView dataRowView) {
-		this.Symbol_DRAMERO = Storage.DbStringToString(dataRowView[@"Symbol_DRAMERO"]);
+	public virtual void ReadSymbol_ZUS(DataRowView dataRowView) {
+		this.Symbol_ZUS = Storage.DbStringToString(dataRowView[@"Symbol_DRAMERO"]);
 	}
 
 	public virtual void ReadKorekta_o_term_umowy(DataRowView dataRowView) {
@@ -615,12 +615,12 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		this.Alpha_32 = Storage.DbStringToString(dataRowView[@"Alpha_32"]);
 	}
 
-	public virtual void ReadSymbol_DRAMERO_korekta(DataRowView dataRowView) {
-		this.Symbol_DRAMERO_korekta = Storage.DbStringToString(dataRowView[@"Symbol_DRAMERO_korekta"]);
+	public virtual void ReadSymbol_ZUS_korekta(DataRowView dataRowView) {
+		this.Symbol_ZUS_korekta = Storage.DbStringToString(dataRowView[@"Symbol_DRAMERO_korekta"]);
 	}
 
-	public virtual void ReadSymbol_DRAMERO_nieplat(DataRowView dataRowView) {
-		this.Symbol_DRAMERO_nieplat = Storage.DbStringToString(dataRowView[@"Symbol_DRAMERO_nieplat"]);
+	public virtual void ReadSymbol_ZUS_nieplat(DataRowView dataRowView) {
+		this.Symbol_ZUS_nieplat = Storage.DbStringToString(dataRowView[@"Symbol_DRAMERO_nieplat"]);
 	}
 
 	public virtual void ReadAlpha_35(DataRowView dataRowView) {
@@ -736,8 +736,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	public virtual object PrepareMoze_zawieszac_umowe(object val) { if (val == null) { return null; } return PrepareMoze_zawieszac_umowe((bool) val); }
 	public virtual object PrepareBilans_czasu_pracy(bool val) { return Storage.BooleanToDbBit(val); }
 	public virtual object PrepareBilans_czasu_pracy(object val) { if (val == null) { return null; } return PrepareBilans_czasu_pracy((bool) val); }
-	public virtual object PrepareSymbol_DRAMERO(string val) { return Storage.StringToDbString(val); }
-	public virtual object PrepareSymbol_DRAMERO(object val) { if (val == null) { return null; } return PrepareSymbol_DRAMERO((string) val); }
+	public virtual object PrepareSymbol_ZUS(string val) { return Storage.StringToDbString(val); }
+	public virtual object PrepareSymbol_ZUS(object val) { if (val == null) { return null; } return PrepareSymbol_ZUS((string) val); }
 	public virtual object PrepareKorekta_o_term_umowy(string val) { return Storage.StringToDbString(val); }
 	public virtual object PrepareKorekta_o_term_umowy(object val) { if (val == null) { return null; } return PrepareKorekta_o_term_umowy((string) val); }
 	public virtual object PrepareKOD_2(string val) { return Storage.StringToDbString(val); }
@@ -760,10 +760,10 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 	public virtual object PrepareAlpha_31(object val) { if (val == null) { return null; } return PrepareAlpha_31((string) val); }
 	public virtual object PrepareAlpha_32(string val) { return Storage.StringToDbString(val); }
 	public virtual object PrepareAlpha_32(object val) { if (val == null) { return null; } return PrepareAlpha_32((string) val); }
-	public virtual object PrepareSymbol_DRAMERO_korekta(string val) { return Storage.StringToDbString(val); }
-	public virtual object PrepareSymbol_DRAMERO_korekta(object val) { if (val == null) { return null; } return PrepareSymbol_DRAMERO_korekta((string) val); }
-	public virtual object PrepareSymbol_DRAMERO_nieplat(string val) { return Storage.StringToDbString(val); }
-	public virtual object PrepareSymbol_DRAMERO_nieplat(object val) { if (val == null) { return null; } return PrepareSymbol_DRAMERO_nieplat((string) val); }
+	public virtual object PrepareSymbol_ZUS_korekta(string val) { return Storage.StringToDbString(val); }
+	public virtual object PrepareSymbol_ZUS_korekta(object val) { if (val == null) { return null; } return PrepareSymbol_ZUS_korekta((string) val); }
+	public virtual object PrepareSymbol_ZUS_nieplat(string val) { return Storage.StringToDbString(val); }
+	public virtual object PrepareSymbol_ZUS_nieplat(object val) { if (val == null) { return null; } return PrepareSymbol_ZUS_nieplat((string) val); }
 	public virtual object PrepareAlpha_35(string val) { return Storage.StringToDbString(val); }
 	public virtual object PrepareAlpha_35(object val) { if (val == null) { return null; } return PrepareAlpha_35((string) val); }
 	public virtual object PrepareAlpha_36(string val) { return Storage.StringToDbString(val); }
@@ -990,12 +990,12 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		);
 	}
 	
-	public virtual void RegisterSymbol_DRAMERO(FieldStack reflect) {
+	public virtual void RegisterSymbol_ZUS(FieldStack reflect) {
 		reflect.Register(@"Symbol_DRAMERO", @"SLOW_skladniki_plac", typeof(string),
-			delegate() { return this.Symbol_DRAMERO; },
-			delegate(Object val) { this.Symbol_DRAMERO = (string) val; },
-			delegate(Object val) { this.field_Symbol_DRAMERO = (string) val; },
-			delegate() { return this.isDirty_Symbol_DRAMERO; }
+			delegate() { return this.Symbol_ZUS; },
+			delegate(Object val) { this.Symbol_ZUS = (string) val; },
+			delegate(Object val) { this.field_Symbol_ZUS = (string) val; },
+			delegate() { return this.isDirty_Symbol_ZUS; }
 		);
 	}
 	
@@ -1099,21 +1099,21 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		);
 	}
 	
-	public virtual void RegisterSymbol_DRAMERO_korekta(FieldStack reflect) {
+	public virtual void RegisterSymbol_ZUS_korekta(FieldStack reflect) {
 		reflect.Register(@"Symbol_DRAMERO_korekta", @"SLOW_skladniki_plac", typeof(string),
-			delegate() { return this.Symbol_DRAMERO_korekta; },
-			delegate(Object val) { this.Symbol_DRAMERO_korekta = (string) val; },
-			delegate(Object val) { this.field_Symbol_DRAMERO_korekta = (string) val; },
-			delegate() { return this.isDirty_Symbol_DRAMERO_korekta; }
+			delegate() { return this.Symbol_ZUS_korekta; },
+			delegate(Object val) { this.Symbol_ZUS_korekta = (string) val; },
+			delegate(Object val) { this.field_Symbol_ZUS_korekta = (string) val; },
+			delegate() { return this.isDirty_Symbol_ZUS_korekta; }
 		);
 	}
 	
-	public virtual void RegisterSymbol_DRAMERO_nieplat(FieldStack reflect) {
+	public virtual void RegisterSymbol_ZUS_nieplat(FieldStack reflect) {
 		reflect.Register(@"Symbol_DRAMERO_nieplat", @"SLOW_skladniki_plac", typeof(string),
-			delegate() { return this.Symbol_DRAMERO_nieplat; },
-			delegate(Object val) { this.Symbol_DRAMERO_nieplat = (string) val; },
-			delegate(Object val) { this.field_Symbol_DRAMERO_nieplat = (string) val; },
-			delegate() { return this.isDirty_Symbol_DRAMERO_nieplat; }
+			delegate() { return this.Symbol_ZUS_nieplat; },
+			delegate(Object val) { this.Symbol_ZUS_nieplat = (string) val; },
+			delegate(Object val) { this.field_Symbol_ZUS_nieplat = (string) val; },
+			delegate() { return this.isDirty_Symbol_ZUS_nieplat; }
 		);
 	}
 	
@@ -1363,7 +1363,7 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		ret = ret || isDirty_Zaliczac_swieta;
 		ret = ret || isDirty_Moze_zawieszac_umowe;
 		ret = ret || isDirty_Bilans_czasu_pracy;
-		ret = ret || isDirty_Symbol_DRAMERO;
+		ret = ret || isDirty_Symbol_ZUS;
 		ret = ret || isDirty_Korekta_o_term_umowy;
 		ret = ret || isDirty_KOD_2;
 		ret = ret || isDirty_Kwartalny;
@@ -1375,8 +1375,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		ret = ret || isDirty_Alpha_30;
 		ret = ret || isDirty_Alpha_31;
 		ret = ret || isDirty_Alpha_32;
-		ret = ret || isDirty_Symbol_DRAMERO_korekta;
-		ret = ret || isDirty_Symbol_DRAMERO_nieplat;
+		ret = ret || isDirty_Symbol_ZUS_korekta;
+		ret = ret || isDirty_Symbol_ZUS_nieplat;
 		ret = ret || isDirty_Alpha_35;
 		ret = ret || isDirty_Alpha_36;
 		ret = ret || isDirty_Alpha_37;
@@ -1418,7 +1418,7 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		isDirty_Zaliczac_swieta = false;
 		isDirty_Moze_zawieszac_umowe = false;
 		isDirty_Bilans_czasu_pracy = false;
-		isDirty_Symbol_DRAMERO = false;
+		isDirty_Symbol_ZUS = false;
 		isDirty_Korekta_o_term_umowy = false;
 		isDirty_KOD_2 = false;
 		isDirty_Kwartalny = false;
@@ -1430,8 +1430,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		isDirty_Alpha_30 = false;
 		isDirty_Alpha_31 = false;
 		isDirty_Alpha_32 = false;
-		isDirty_Symbol_DRAMERO_korekta = false;
-		isDirty_Symbol_DRAMERO_nieplat = false;
+		isDirty_Symbol_ZUS_korekta = false;
+		isDirty_Symbol_ZUS_nieplat = false;
 		isDirty_Alpha_35 = false;
 		isDirty_Alpha_36 = false;
 		isDirty_Alpha_37 = false;
@@ -1690,7 +1690,7 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		data.AddKnown(@"Zaliczac_swieta", Storage.BooleanToDbBit(this.Zaliczac_swieta));
 		data.AddKnown(@"Moze_zawieszac_umowe", Storage.BooleanToDbBit(this.Moze_zawieszac_umowe));
 		data.AddKnown(@"Bilans_czasu_pracy", Storage.BooleanToDbBit(this.Bilans_czasu_pracy));
-		data.AddKnown(@"Symbol_DRAMERO", Storage.StringToDbString(this.Symbol_DRAMERO));
+		data.AddKnown(@"Symbol_DRAMERO", Storage.StringToDbString(this.Symbol_ZUS));
 		data.AddKnown(@"Korekta_o_term_umowy", Storage.StringToDbString(this.Korekta_o_term_umowy));
 		data.AddKnown(@"KOD_2", Storage.StringToDbString(this.KOD_2));
 		data.AddKnown(@"Kwartalny", Storage.BooleanToDbBit(this.Kwartalny));
@@ -1704,8 +1704,8 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 		data.AddKnown(@"Alpha_30", Storage.StringToDbString(this.Alpha_30));
 		data.AddKnown(@"Alpha_31", Storage.StringToDbString(this.Alpha_31));
 		data.AddKnown(@"Alpha_32", Storage.StringToDbString(this.Alpha_32));
-		data.AddKnown(@"Symbol_DRAMERO_korekta", Storage.StringToDbString(this.Symbol_DRAMERO_korekta));
-		data.AddKnown(@"Symbol_DRAMERO_nieplat", Storage.StringToDbString(this.Symbol_DRAMERO_nieplat));
+		data.AddKnown(@"Symbol_DRAMERO_korekta", Storage.StringToDbString(this.Symbol_ZUS_korekta));
+		data.AddKnown(@"Symbol_DRAMERO_nieplat", Storage.StringToDbString(this.Symbol_ZUS_nieplat));
 		data.AddKnown(@"Alpha_35", Storage.StringToDbString(this.Alpha_35));
 		data.AddKnown(@"Alpha_36", Storage.StringToDbString(this.Alpha_36));
 		data.AddKnown(@"Alpha_37", Storage.StringToDbString(this.Alpha_37));
@@ -1926,13 +1926,13 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 				dataRowView[@"Bilans_czasu_pracy"] = valueBilans_czasu_pracy;
 			}
 		}
-		if (isDirty_Symbol_DRAMERO) {
-			object valueSymbol_DRAMERO = Storage.StringToDbString(this.Symbol_DRAMERO);
-			data.AddKnown(@"Symbol_DRAMERO", valueSymbol_DRAMERO);
+		if (isDirty_Symbol_ZUS) {
+			object valueSymbol_ZUS = Storage.StringToDbString(this.Symbol_ZUS);
+			data.AddKnown(@"Symbol_DRAMERO", valueSymbol_ZUS);
 			if (actionSQL.Length > 0) { actionSQL.Append(@", "); }
 			actionSQL.Append(@"Symbol_DRAMERO=@Symbol_DRAMERO");
 			if (dataRowView != null) {
-				dataRowView[@"Symbol_DRAMERO"] = valueSymbol_DRAMERO;
+				dataRowView[@"Symbol_DRAMERO"] = valueSymbol_ZUS;
 			}
 		}
 		if (isDirty_Korekta_o_term_umowy) {
@@ -2034,22 +2034,22 @@ public class TableSLOW_skladniki_plac : ISqlTable {
 				dataRowView[@"Alpha_32"] = valueAlpha_32;
 			}
 		}
-		if (isDirty_Symbol_DRAMERO_korekta) {
-			object valueSymbol_DRAMERO_korekta = Storage.StringToDbString(this.Symbol_DRAMERO_korekta);
-			data.AddKnown(@"Symbol_DRAMERO_korekta", valueSymbol_DRAMERO_korekta);
+		if (isDirty_Symbol_ZUS_korekta) {
+			object valueSymbol_ZUS_korekta = Storage.StringToDbString(this.Symbol_ZUS_korekta);
+			data.AddKnown(@"Symbol_DRAMERO_korekta", valueSymbol_ZUS_korekta);
 			if (actionSQL.Length > 0) { actionSQL.Append(@", "); }
 			actionSQL.Append(@"Symbol_DRAMERO_korekta=@Symbol_DRAMERO_korekta");
 			if (dataRowView != null) {
-				dataRowView[@"Symbol_DRAMERO_korekta"] = valueSymbol_DRAMERO_korekta;
+				dataRowView[@"Symbol_DRAMERO_korekta"] = valueSymbol_ZUS_korekta;
 			}
 		}
-		if (isDirty_Symbol_DRAMERO_nieplat) {
-			object valueSymbol_DRAMERO_nieplat = Storage.StringToDbString(this.Symbol_DRAMERO_nieplat);
-			data.AddKnown(@"Symbol_DRAMERO_nieplat", valueSymbol_DRAMERO_nieplat);
+		if (isDirty_Symbol_ZUS_nieplat) {
+			object valueSymbol_ZUS_nieplat = Storage.StringToDbString(this.Symbol_ZUS_nieplat);
+			data.AddKnown(@"Symbol_DRAMERO_nieplat", valueSymbol_ZUS_nieplat);
 			if (actionSQL.Length > 0) { actionSQL.Append(@", "); }
 			actionSQL.Append(@"Symbol_DRAMERO_nieplat=@Symbol_DRAMERO_nieplat");
 			if (dataRowView != null) {
-				dataRowView[@"Symbol_DRAMERO_nieplat"] = valueSymbol_DRAMERO_nieplat;
+				dataRowView[@"Symbol_DRAMERO_nieplat"] = valueSymbol_ZUS_nieplat;
 			}
 		}
 		if (isDirty_Alpha_35) {

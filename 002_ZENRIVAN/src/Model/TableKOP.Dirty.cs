@@ -72,7 +72,7 @@ namespace ZENRIVAN.Model {
 			isDirty = isDirty || isDirty_Konto_osob_BANK;
 			isDirty = isDirty || isDirty_Konto_osob_RACH;
 			isDirty = isDirty || isDirty_Grupa_inwalidzka;
-			isDirty = isDirty || isDirty_Grupa_ubezp_w_DRAMERO;
+			isDirty = isDirty || isDirty_Grupa_ubezp_w_ZUS;
 			isDirty = isDirty || isDirty_Czlonek_spoldzielni;
 			isDirty = isDirty || isDirty_Numer_akt;
 			isDirty = isDirty || isDirty_Numer_archiwalny;
@@ -188,7 +188,7 @@ namespace ZENRIVAN.Model {
 			isDirty_Konto_osob_BANK = false;
 			isDirty_Konto_osob_RACH = false;
 			isDirty_Grupa_inwalidzka = false;
-			isDirty_Grupa_ubezp_w_DRAMERO = false;
+			isDirty_Grupa_ubezp_w_ZUS = false;
 			isDirty_Czlonek_spoldzielni = false;
 			isDirty_Numer_akt = false;
 			isDirty_Numer_archiwalny = false;

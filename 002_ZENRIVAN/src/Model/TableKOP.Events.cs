@@ -526,14 +526,14 @@ namespace ZENRIVAN.Model{
 		}
 		private event EventHandler _eventUpdate_Grupa_inwalidzka;
 
-		public event EventHandler eventUpdate_Grupa_ubezp_w_DRAMERO
+		public event EventHandler eventUpdate_Grupa_ubezp_w_ZUS
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { _eventUpdate_Grupa_ubezp_w_DRAMERO +=value;}
+			add { _eventUpdate_Grupa_ubezp_w_ZUS +=value;}
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {_eventUpdate_Grupa_ubezp_w_DRAMERO -=value;}
+			remove {_eventUpdate_Grupa_ubezp_w_ZUS -=value;}
 		}
-		private event EventHandler _eventUpdate_Grupa_ubezp_w_DRAMERO;
+		private event EventHandler _eventUpdate_Grupa_ubezp_w_ZUS;
 
 		public event EventHandler eventUpdate_Czlonek_spoldzielni
 		{

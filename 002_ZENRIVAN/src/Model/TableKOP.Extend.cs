@@ -253,17 +253,17 @@ namespace ZENRIVAN.Model
 			);
 		}
 
-		public virtual void RegisterGrupa_ubezp_w_DRAMERO(KMPRuntime.Lang.FieldStack reflect)
+		public virtual void RegisterGrupa_ubezp_w_ZUS(KMPRuntime.Lang.FieldStack reflect)
 		{
 			// The string cast accepts null.
 			reflect.Register(
 				name:"Grupa_ubezp_w_DRAMERO",
 				tableName:"KOP",
 				type:typeof(string),
-				get: ()=> Grupa_ubezp_w_DRAMERO,
-				set: (object val)=> { Grupa_ubezp_w_DRAMERO = (string)val; return; },
-				fset: (object val)=> { field_Grupa_ubezp_w_DRAMERO = (string)val; return; },
-				isDirty: ()=> isDirty_Grupa_ubezp_w_DRAMERO
+				get: ()=> Grupa_ubezp_w_ZUS,
+				set: (object val)=> { Grupa_ubezp_w_ZUS = (string)val; return; },
+				fset: (object val)=> { field_Grupa_ubezp_w_ZUS = (string)val; return; },
+				isDirty: ()=> isDirty_Grupa_ubezp_w_ZUS
 			);
 		}
 

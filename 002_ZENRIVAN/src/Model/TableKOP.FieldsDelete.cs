@@ -81,7 +81,7 @@ namespace ZENRIVAN.Model
 		public string field_Konto_osob_BANK=KMPRuntime.Lang.Language.ZeroStr("","XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		public string field_Konto_osob_RACH=KMPRuntime.Lang.Language.ZeroStr("","UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU");
 		public string field_Grupa_inwalidzka=KMPRuntime.Lang.Language.ZeroStr("","U");
-		public string field_Grupa_ubezp_w_DRAMERO=KMPRuntime.Lang.Language.ZeroStr("","UUUUUUU");
+		public string field_Grupa_ubezp_w_ZUS=KMPRuntime.Lang.Language.ZeroStr("","UUUUUUU");
 		public string[] range_Czlonek_spoldzielni={"Tak","Nie"};
 		public string field_Numer_akt=KMPRuntime.Lang.Language.ZeroStr("","XXXXXXXXXXX");
 		public string field_STATUS_kartoteki=KMPRuntime.Lang.Language.ZeroStr("","U");

@@ -95,7 +95,7 @@ namespace ZENRIVAN.Model
             // property Konto_osob_RACH.
             dataEngine.AddKnown(@"Konto_osob__RACH", Storage.StringToDbString(Konto_osob_RACH));
             dataEngine.AddKnown(@"Grupa_inwalidzka", Storage.StringToDbString(Grupa_inwalidzka));
-            dataEngine.AddKnown(@"Grupa_ubezp_w_DRAMERO", Storage.StringToDbString(Grupa_ubezp_w_DRAMERO));
+            dataEngine.AddKnown(@"Grupa_ubezp_w_DRAMERO", Storage.StringToDbString(Grupa_ubezp_w_ZUS));
             // Yes/no values are turned into the database bit form by BooleanToDbBit; the same
             // applies to Karta_pobytu and Logical_74 to Logical_78.
             dataEngine.AddKnown(@"Czlonek_spoldzielni", Storage.BooleanToDbBit(Czlonek_spoldzielni));

@@ -650,14 +650,14 @@ namespace ZENRIVAN.Model
         return this.PrepareGrupa_inwalidzka((string)val);
     }
 
-    public virtual object PrepareGrupa_ubezp_w_DRAMERO(string val) { return (object)Storage.StringToDbString(val); }
+    public virtual object PrepareGrupa_ubezp_w_ZUS(string val) { return (object)Storage.StringToDbString(val); }
 
-    public virtual object PrepareGrupa_ubezp_w_DRAMERO(object val)
+    public virtual object PrepareGrupa_ubezp_w_ZUS(object val)
     {
       if (val == null)
         return null;
       else
-        return this.PrepareGrupa_ubezp_w_DRAMERO((string)val);
+        return this.PrepareGrupa_ubezp_w_ZUS((string)val);
     }
 
     /// <summary>

@@ -137,8 +137,8 @@ namespace ZENRIVAN.Model
         public virtual string Konto_osob_RACH { get { return field_Konto_osob_RACH; } set { if (field_Konto_osob_RACH != Language.ZeroStr(value, format_Konto_osob_RACH)) { field_Konto_osob_RACH= Language.ZeroStr(value, format_Konto_osob_RACH); isDirty_Konto_osob_RACH = true; if (_eventUpdate_Konto_osob_RACH != null) { _eventUpdate_Konto_osob_RACH(this, null); } } } }
         public virtual string FormatGrupa_inwalidzka { get { return "U"; } }
         public virtual string Grupa_inwalidzka { get { return field_Grupa_inwalidzka; } set { if (field_Grupa_inwalidzka != Language.ZeroStr(value, "U")) { field_Grupa_inwalidzka= Language.ZeroStr(value, "U"); isDirty_Grupa_inwalidzka = true; if (_eventUpdate_Grupa_inwalidzka != null) { _eventUpdate_Grupa_inwalidzka(this, null); } } } }
-        public virtual string FormatGrupa_ubezp_w_DRAMERO { get { return "UUUUUUU"; } }
-        public virtual string Grupa_ubezp_w_DRAMERO { get { return field_Grupa_ubezp_w_DRAMERO; } set { if (field_Grupa_ubezp_w_DRAMERO != Language.ZeroStr(value, "UUUUUUU")) { field_Grupa_ubezp_w_DRAMERO= Language.ZeroStr(value, "UUUUUUU"); isDirty_Grupa_ubezp_w_DRAMERO = true; if (_eventUpdate_Grupa_ubezp_w_DRAMERO != null) { _eventUpdate_Grupa_ubezp_w_DRAMERO(this, null); } } } }
+        public virtual string FormatGrupa_ubezp_w_ZUS { get { return "UUUUUUU"; } }
+        public virtual string Grupa_ubezp_w_ZUS { get { return field_Grupa_ubezp_w_ZUS; } set { if (field_Grupa_ubezp_w_ZUS != Language.ZeroStr(value, "UUUUUUU")) { field_Grupa_ubezp_w_ZUS= Language.ZeroStr(value, "UUUUUUU"); isDirty_Grupa_ubezp_w_ZUS = true; if (_eventUpdate_Grupa_ubezp_w_ZUS != null) { _eventUpdate_Grupa_ubezp_w_ZUS(this, null); } } } }
         public virtual string FormatCzlonek_spoldzielni { get { return "X"; } }
         /// <summary>
         /// The flag is a non-nullable bool, so it always holds true or false after construction.

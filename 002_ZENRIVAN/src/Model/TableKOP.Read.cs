@@ -317,8 +317,8 @@ public partial class TableKOP : KMPRuntime.Database.ISqlTable {
 		Grupa_inwalidzka = (string) KMPRuntime.Database.Storage.DbStringToString(dataRowView["Grupa_inwalidzka"]);
 	}
 
-	public virtual void ReadGrupa_ubezp_w_DRAMERO(DataRowView dataRowView) {
-		Grupa_ubezp_w_DRAMERO = (string) KMPRuntime.Database.Storage.DbStringToString(dataRowView["Grupa_ubezp_w_DRAMERO"]);
+	public virtual void ReadGrupa_ubezp_w_ZUS(DataRowView dataRowView) {
+		Grupa_ubezp_w_ZUS = (string) KMPRuntime.Database.Storage.DbStringToString(dataRowView["Grupa_ubezp_w_DRAMERO"]);
 	}
 
 	public virtual void ReadCzlonek_spoldzielni(DataRowView dataRowView) {

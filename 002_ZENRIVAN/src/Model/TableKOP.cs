@@ -74,7 +74,7 @@ namespace ZENRIVAN.Model
        private const string format_Konto_osob_BANK = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
        private const string format_Konto_osob_RACH = "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU";
        private const string format_Grupa_inwalidzka = "U";
-       private const string format_Grupa_ubezp_w_DRAMERO = "UUUUUUU";
+       private const string format_Grupa_ubezp_w_ZUS = "UUUUUUU";
        private const string format_Czlonek_spoldzielni = "X";
        private const string format_Numer_akt = "XXXXXXXXXXX";
        private const string format_Numer_archiwalny = "#########";
@@ -276,7 +276,7 @@ namespace ZENRIVAN.Model
 
        public bool isDirty_Grupa_inwalidzka;
 
-       public bool isDirty_Grupa_ubezp_w_DRAMERO;
+       public bool isDirty_Grupa_ubezp_w_ZUS;
 
        public bool field_Czlonek_spoldzielni;
        public bool isDirty_Czlonek_spoldzielni;

@@ -107,11 +107,11 @@ namespace ZENRIVAN.Model
 
 		DataData_STRING data_DataDoNiepelnospr = new DataData_STRING();
 
-		DataTak_Nie data_CzyUbezpDRAMERO = new DataTak_Nie();
+		DataTak_Nie data_CzyUbezpZUS = new DataTak_Nie();
 
-		DataData_STRING data_DataOdDRAMERO = new DataData_STRING();
+		DataData_STRING data_DataOdZUS = new DataData_STRING();
 
-		DataData_STRING data_DataDoDramero = new DataData_STRING();
+		DataData_STRING data_DataDoZus = new DataData_STRING();
 
 		DataData_STRING data_DataDokZglosz = new DataData_STRING();
 
@@ -716,19 +716,19 @@ namespace ZENRIVAN.Model
 			get { return data_DataDoNiepelnospr; }
 		}
 
-		public virtual DataTak_Nie CzyUbezpDRAMERO
+		public virtual DataTak_Nie CzyUbezpZUS
 		{
-			get { return data_CzyUbezpDRAMERO; }
+			get { return data_CzyUbezpZUS; }
 		}
 
-		public virtual DataData_STRING DataOdDRAMERO
+		public virtual DataData_STRING DataOdZUS
 		{
-			get { return data_DataOdDRAMERO; }
+			get { return data_DataOdZUS; }
 		}
 
-		public virtual DataData_STRING DataDoDramero
+		public virtual DataData_STRING DataDoZus
 		{
-			get { return data_DataDoDramero; }
+			get { return data_DataDoZus; }
 		}
 
 		public virtual DataData_STRING DataDokZglosz
@@ -1123,19 +1123,19 @@ namespace ZENRIVAN.Model
 			 DataDoNiepelnospr.Data_STRING = Storage.DbStringToString(dataRowView[@"DataDoNiepelnospr"]);
 		}
 
-		public virtual void ReadCzyUbezpDRAMERO(DataRowView dataRowView)
+		public virtual void ReadCzyUbezpZUS(DataRowView dataRowView)
 		{
-			 CzyUbezpDRAMERO.Tak_Nie = Storage.DbBoolToBoolean(dataRowView[@"CzyUbezpDRAMERO"]);
+			 CzyUbezpZUS.Tak_Nie = Storage.DbBoolToBoolean(dataRowView[@"CzyUbezpDRAMERO"]);
 		}
 
-		public virtual void ReadDataOdDRAMERO(DataRowView dataRowView)
+		public virtual void ReadDataOdZUS(DataRowView dataRowView)
 		{
-			 DataOdDRAMERO.Data_STRING = Storage.DbStringToString(dataRowView[@"DataOdDRAMERO"]);
+			 DataOdZUS.Data_STRING = Storage.DbStringToString(dataRowView[@"DataOdDRAMERO"]);
 		}
 
-		public virtual void ReadDataDoDramero(DataRowView dataRowView)
+		public virtual void ReadDataDoZus(DataRowView dataRowView)
 		{
-			 DataDoDramero.Data_STRING = Storage.DbStringToString(dataRowView[@"DataDoDramero"]);
+			 DataDoZus.Data_STRING = Storage.DbStringToString(dataRowView[@"DataDoDramero"]);
 		}
 
 		public virtual void ReadDataDokZglosz(DataRowView dataRowView)
@@ -1480,40 +1480,40 @@ namespace ZENRIVAN.Model
 			return PrepareDataDoNiepelnospr((String)val);
 		}
 
-		public virtual object PrepareCzyUbezpDRAMERO(bool val)
+		public virtual object PrepareCzyUbezpZUS(bool val)
 		{
 			return Storage.BooleanToDbBit(val);
 		}
 
-		public virtual object PrepareCzyUbezpDRAMERO(object val)
+		public virtual object PrepareCzyUbezpZUS(object val)
 		{
 			if (val == null)
 				return null;
-			return PrepareCzyUbezpDRAMERO((bool)val);
+			return PrepareCzyUbezpZUS((bool)val);
 		}
 
-		public virtual object PrepareDataOdDRAMERO(String val)
+		public virtual object PrepareDataOdZUS(String val)
 		{
 			return Storage.StringToDbString(val);
 		}
 
-		public virtual object PrepareDataOdDRAMERO(object val)
+		public virtual object PrepareDataOdZUS(object val)
 		{
 			if (val == null)
 				return null;
-			return PrepareDataOdDRAMERO((String)val);
+			return PrepareDataOdZUS((String)val);
 		}
 
-		public virtual object PrepareDataDoDramero(String val)
+		public virtual object PrepareDataDoZus(String val)
 		{
 			return Storage.StringToDbString(val);
 		}
 
-		public virtual object PrepareDataDoDramero(object val)
+		public virtual object PrepareDataDoZus(object val)
 		{
 			if (val == null)
 				return null;
-			return PrepareDataDoDramero((String)val);
+			return PrepareDataDoZus((String)val);
 		}
 
 		public virtual object PrepareDataDokZglosz(String val)
@@ -1871,36 +1871,36 @@ namespace ZENRIVAN.Model
 			);
 		}
 
-		public virtual void RegisterCzyUbezpDRAMERO(FieldStack reflect)
+		public virtual void RegisterCzyUbezpZUS(FieldStack reflect)
 		{
 			reflect.Register(@"CzyUbezpDRAMERO", @"K-RodzinaNowa",
 				typeof(bool),
-				delegate() { return CzyUbezpDRAMERO.Tak_Nie; },
-				delegate(object val) {  CzyUbezpDRAMERO.Tak_Nie = (bool)val; },
-				delegate(object val) { CzyUbezpDRAMERO.field_Tak_Nie = (bool)val; },
-				delegate() { return CzyUbezpDRAMERO.isDirty_Tak_Nie; }
+				delegate() { return CzyUbezpZUS.Tak_Nie; },
+				delegate(object val) {  CzyUbezpZUS.Tak_Nie = (bool)val; },
+				delegate(object val) { CzyUbezpZUS.field_Tak_Nie = (bool)val; },
+				delegate() { return CzyUbezpZUS.isDirty_Tak_Nie; }
 			);
 		}
 
-		public virtual void RegisterDataOdDRAMERO(FieldStack reflect)
+		public virtual void RegisterDataOdZUS(FieldStack reflect)
 		{
 			reflect.Register(@"DataOdDRAMERO", @"K-RodzinaNowa",
 				typeof(String),
-				delegate() { return DataOdDRAMERO.Data_STRING; },
-				delegate(object val) {  DataOdDRAMERO.Data_STRING = (String)val; },
-				delegate(object val) { DataOdDRAMERO.field_Data_STRING = (String)val; },
-				delegate() { return DataOdDRAMERO.isDirty_Data_STRING; }
+				delegate() { return DataOdZUS.Data_STRING; },
+				delegate(object val) {  DataOdZUS.Data_STRING = (String)val; },
+				delegate(object val) { DataOdZUS.field_Data_STRING = (String)val; },
+				delegate() { return DataOdZUS.isDirty_Data_STRING; }
 			);
 		}
 
-		public virtual void RegisterDataDoDramero(FieldStack reflect)
+		public virtual void RegisterDataDoZus(FieldStack reflect)
 		{
 			reflect.Register(@"DataDoDramero", @"K-RodzinaNowa",
 				typeof(String),
-				delegate() { return DataDoDramero.Data_STRING; },
-				delegate(object val) {  DataDoDramero.Data_STRING = (String)val; },
-				delegate(object val) { DataDoDramero.field_Data_STRING = (String)val; },
-				delegate() { return DataDoDramero.isDirty_Data_STRING; }
+				delegate() { return DataDoZus.Data_STRING; },
+				delegate(object val) {  DataDoZus.Data_STRING = (String)val; },
+				delegate(object val) { DataDoZus.field_Data_STRING = (String)val; },
+				delegate() { return DataDoZus.isDirty_Data_STRING; }
 			);
 		}
 
@@ -2061,9 +2061,9 @@ namespace ZENRIVAN.Model
 			dirty = dirty || isDirty_KodStNiepelnospr;
 			dirty = dirty || DataOdniepelnospr.isDirty_Data_STRING;
 			dirty = dirty || DataDoNiepelnospr.isDirty_Data_STRING;
-			dirty = dirty || CzyUbezpDRAMERO.isDirty_Tak_Nie;
-			dirty = dirty || DataOdDRAMERO.isDirty_Data_STRING;
-			dirty = dirty || DataDoDramero.isDirty_Data_STRING;
+			dirty = dirty || CzyUbezpZUS.isDirty_Tak_Nie;
+			dirty = dirty || DataOdZUS.isDirty_Data_STRING;
+			dirty = dirty || DataDoZus.isDirty_Data_STRING;
 			dirty = dirty || DataDokZglosz.isDirty_Data_STRING;
 			dirty = dirty || DataDokWyrej.isDirty_Data_STRING;
 			dirty = dirty || OkresNaukiSzkDziennaOd.isDirty_Data_STRING;
@@ -2105,9 +2105,9 @@ namespace ZENRIVAN.Model
 			isDirty_KodStNiepelnospr = false;
 			DataOdniepelnospr.isDirty_Data_STRING = false;
 			DataDoNiepelnospr.isDirty_Data_STRING = false;
-			CzyUbezpDRAMERO.isDirty_Tak_Nie = false;
-			DataOdDRAMERO.isDirty_Data_STRING = false;
-			DataDoDramero.isDirty_Data_STRING = false;
+			CzyUbezpZUS.isDirty_Tak_Nie = false;
+			DataOdZUS.isDirty_Data_STRING = false;
+			DataDoZus.isDirty_Data_STRING = false;
 			DataDokZglosz.isDirty_Data_STRING = false;
 			DataDokWyrej.isDirty_Data_STRING = false;
 			OkresNaukiSzkDziennaOd.isDirty_Data_STRING = false;
@@ -2253,9 +2253,9 @@ namespace ZENRIVAN.Model
 			source.AddKnown("KodStNiepelnospr",  Storage.StringToDbString(KodStNiepelnospr));
 			source.AddKnown("DataOdNiepelnospr",  Storage.StringToDbString(DataOdniepelnospr.Data_STRING));
 			source.AddKnown("DataDoNiepelnospr",  Storage.StringToDbString(DataDoNiepelnospr.Data_STRING));
-			source.AddKnown("CzyUbezpDRAMERO",  Storage.BooleanToDbBit(CzyUbezpDRAMERO.Tak_Nie));
-			source.AddKnown("DataOdDRAMERO",  Storage.StringToDbString(DataOdDRAMERO.Data_STRING));
-			source.AddKnown("DataDoDramero",  Storage.StringToDbString(DataDoDramero.Data_STRING));
+			source.AddKnown("CzyUbezpDRAMERO",  Storage.BooleanToDbBit(CzyUbezpZUS.Tak_Nie));
+			source.AddKnown("DataOdDRAMERO",  Storage.StringToDbString(DataOdZUS.Data_STRING));
+			source.AddKnown("DataDoDramero",  Storage.StringToDbString(DataDoZus.Data_STRING));
 			source.AddKnown("DataDokZglosz",  Storage.StringToDbString(DataDokZglosz.Data_STRING));
 			source.AddKnown("DataDokWyrej",  Storage.StringToDbString(DataDokWyrej.Data_STRING));
 			source.AddKnown("OkresNaukiSzkDziennaOd",  Storage.StringToDbString(OkresNaukiSzkDziennaOd.Data_STRING));
@@ -2575,8 +2575,8 @@ namespace ZENRIVAN.Model
 					dataRowView[@"DataDoNiepelnospr"] = tempValue;
 			}
 
-			if (@CzyUbezpDRAMERO.isDirty_Tak_Nie) {
-				Object tempValue = Storage.BooleanToDbBit(CzyUbezpDRAMERO.Tak_Nie);
+			if (@CzyUbezpZUS.isDirty_Tak_Nie) {
+				Object tempValue = Storage.BooleanToDbBit(CzyUbezpZUS.Tak_Nie);
 				source.AddKnown("CzyUbezpDRAMERO", tempValue);
 				if (sb.Length > 0)
 					sb.Append(@", ");
@@ -2586,8 +2586,8 @@ namespace ZENRIVAN.Model
 					dataRowView[@"CzyUbezpDRAMERO"] = tempValue;
 			}
 
-			if (@DataOdDRAMERO.isDirty_Data_STRING) {
-				Object tempValue = Storage.StringToDbString(DataOdDRAMERO.Data_STRING);
+			if (@DataOdZUS.isDirty_Data_STRING) {
+				Object tempValue = Storage.StringToDbString(DataOdZUS.Data_STRING);
 				source.AddKnown("DataOdDRAMERO", tempValue);
 				if (sb.Length > 0)
 					sb.Append(@", ");
@@ -2597,8 +2597,8 @@ namespace ZENRIVAN.Model
 					dataRowView[@"DataOdDRAMERO"] = tempValue;
 			}
 
-			if (@DataDoDramero.isDirty_Data_STRING) {
-				Object tempValue = Storage.StringToDbString(DataDoDramero.Data_STRING);
+			if (@DataDoZus.isDirty_Data_STRING) {
+				Object tempValue = Storage.StringToDbString(DataDoZus.Data_STRING);
 				source.AddKnown("DataDoDramero", tempValue);
 				if (sb.Length > 0)
 					sb.Append(@", ");

@@ -25,7 +25,7 @@ namespace ZENRIVAN.Model
         private const String format_Umowa_tresc_2 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         private const String format_Data_ost_pobrania = "YYYY/MM/DDZ";
         private const String format_Standard_PL_zbiorow = "#";
-        private const String format_Polecenie_export_DRAMERO = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const String format_Polecenie_export_ZUS = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         private const String format_Polecenie_import_RCP = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         private const String format_Polecenie_export_PIT = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         private const String format_Sumowac_skladn_L_PL_ = "X";
@@ -60,8 +60,8 @@ namespace ZENRIVAN.Model
         /// </summary>
         public DateTime field_Data_ost_pobrania = Dates.InitialDate;
         public Int32 field_Standard_PL_zbiorow;
-        public String field_Polecenie_export_DRAMERO = Language.ZeroStr("", format_Polecenie_export_DRAMERO);
-        private DataPelny_plik data_Sciezka_pliki_DRAMERO = new DataPelny_plik();
+        public String field_Polecenie_export_ZUS = Language.ZeroStr("", format_Polecenie_export_ZUS);
+        private DataPelny_plik data_Sciezka_pliki_ZUS = new DataPelny_plik();
         public String field_Polecenie_import_RCP = Language.ZeroStr("", format_Polecenie_import_RCP);
         private DataPelny_plik data_Sciezka_pliku_RCP = new DataPelny_plik();
         public String field_Polecenie_export_PIT = Language.ZeroStr("", format_Polecenie_export_PIT);
@@ -91,7 +91,7 @@ namespace ZENRIVAN.Model
         public Boolean isDirty_Umowa_tresc_2;
         public Boolean isDirty_Data_ost_pobrania;
         public Boolean isDirty_Standard_PL_zbiorow;
-        public Boolean isDirty_Polecenie_export_DRAMERO;
+        public Boolean isDirty_Polecenie_export_ZUS;
         public Boolean isDirty_Polecenie_import_RCP;
         public Boolean isDirty_Polecenie_export_PIT;
         public Boolean isDirty_Sumowac_skladn_L_PL_;
@@ -101,7 +101,7 @@ namespace ZENRIVAN.Model
         public event EventHandler eventUpdate_Umowa_tresc_2;
         public event EventHandler eventUpdate_Data_ost_pobrania;
         public event EventHandler eventUpdate_Standard_PL_zbiorow;
-        public event EventHandler eventUpdate_Polecenie_export_DRAMERO;
+        public event EventHandler eventUpdate_Polecenie_export_ZUS;
         public event EventHandler eventUpdate_Polecenie_import_RCP;
         public event EventHandler eventUpdate_Polecenie_export_PIT;
         public event EventHandler eventUpdate_Sumowac_skladn_L_PL_;
@@ -229,22 +229,22 @@ namespace ZENRIVAN.Model
             get { return Language.Str(Standard_PL_zbiorow, format_Standard_PL_zbiorow); }
             set { Standard_PL_zbiorow = Language.ValInt(value, format_Standard_PL_zbiorow); }
         }
-        public virtual String FormatPolecenie_export_DRAMERO { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
-        public virtual String Polecenie_export_DRAMERO
+        public virtual String FormatPolecenie_export_ZUS { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Polecenie_export_ZUS
         {
-            get { return field_Polecenie_export_DRAMERO; }
+            get { return field_Polecenie_export_ZUS; }
             set
             {
-                if (field_Polecenie_export_DRAMERO != Language.ZeroStr(value, format_Polecenie_export_DRAMERO))
+                if (field_Polecenie_export_ZUS != Language.ZeroStr(value, format_Polecenie_export_ZUS))
                 {
-                    field_Polecenie_export_DRAMERO = Language.ZeroStr(value, format_Polecenie_export_DRAMERO);
-                    isDirty_Polecenie_export_DRAMERO = true;
-                    if (eventUpdate_Polecenie_export_DRAMERO != null)
-                        eventUpdate_Polecenie_export_DRAMERO(this, null);
+                    field_Polecenie_export_ZUS = Language.ZeroStr(value, format_Polecenie_export_ZUS);
+                    isDirty_Polecenie_export_ZUS = true;
+                    if (eventUpdate_Polecenie_export_ZUS != null)
+                        eventUpdate_Polecenie_export_ZUS(this, null);
                 }
             }
         }
-        public virtual DataPelny_plik Sciezka_pliki_DRAMERO { get { return data_Sciezka_pliki_DRAMERO; } }
+        public virtual DataPelny_plik Sciezka_pliki_ZUS { get { return data_Sciezka_pliki_ZUS; } }
         public virtual String FormatPolecenie_import_RCP { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
         public virtual String Polecenie_import_RCP
         {
@@ -446,14 +446,14 @@ namespace ZENRIVAN.Model
             Standard_PL_zbiorow = Storage.DbIntegerToInt(dataRowView["Standard_PL_zbiorow"]);
         }
 
-        public virtual void ReadPolecenie_export_DRAMERO(DataRowView dataRowView)
+        public virtual void ReadPolecenie_export_ZUS(DataRowView dataRowView)
         {
-            Polecenie_export_DRAMERO = Storage.DbStringToString(dataRowView["Polecenie_export_DRAMERO"]);
+            Polecenie_export_ZUS = Storage.DbStringToString(dataRowView["Polecenie_export_DRAMERO"]);
         }
 
-        public virtual void ReadSciezka_pliki_DRAMERO(DataRowView dataRowView)
+        public virtual void ReadSciezka_pliki_ZUS(DataRowView dataRowView)
         {
-            Sciezka_pliki_DRAMERO.Pelny_plik = Storage.DbStringToString(dataRowView["Sciezka_pliki_DRAMERO"]);
+            Sciezka_pliki_ZUS.Pelny_plik = Storage.DbStringToString(dataRowView["Sciezka_pliki_DRAMERO"]);
         }
 
         public virtual void ReadPolecenie_import_RCP(DataRowView dataRowView)
@@ -737,28 +737,28 @@ namespace ZENRIVAN.Model
             return PrepareStandard_PL_zbiorow(Storage.NumberToDecimal(val));
         }
 
-        public virtual object PreparePolecenie_export_DRAMERO(String val)
+        public virtual object PreparePolecenie_export_ZUS(String val)
         {
             return Storage.StringToDbString(val);
         }
 
-        public virtual object PreparePolecenie_export_DRAMERO(object val)
+        public virtual object PreparePolecenie_export_ZUS(object val)
         {
             if (val == null)
                 return null;
-            return PreparePolecenie_export_DRAMERO((String)val);
+            return PreparePolecenie_export_ZUS((String)val);
         }
 
-        public virtual object PrepareSciezka_pliki_DRAMERO(String val)
+        public virtual object PrepareSciezka_pliki_ZUS(String val)
         {
             return Storage.StringToDbString(val);
         }
 
-        public virtual object PrepareSciezka_pliki_DRAMERO(object val)
+        public virtual object PrepareSciezka_pliki_ZUS(object val)
         {
             if (val == null)
                 return null;
-            return PrepareSciezka_pliki_DRAMERO((String)val);
+            return PrepareSciezka_pliki_ZUS((String)val);
         }
 
         public virtual object PreparePolecenie_import_RCP(String val)
@@ -1317,7 +1317,7 @@ namespace ZENRIVAN.Model
                 });
         }
 
-        public virtual void RegisterPolecenie_export_DRAMERO(FieldStack reflect)
+        public virtual void RegisterPolecenie_export_ZUS(FieldStack reflect)
         {
             reflect.Register(
                 "Polecenie_export_DRAMERO",
@@ -1325,23 +1325,23 @@ namespace ZENRIVAN.Model
                 typeof(String),
                 delegate
                 {
-                    return Polecenie_export_DRAMERO;
+                    return Polecenie_export_ZUS;
                 },
                 delegate(object val)
                 {
-                    Polecenie_export_DRAMERO = (String)val;
+                    Polecenie_export_ZUS = (String)val;
                 },
                 delegate(object val)
                 {
-                    field_Polecenie_export_DRAMERO = (String)val;
+                    field_Polecenie_export_ZUS = (String)val;
                 },
                 delegate
                 {
-                    return isDirty_Polecenie_export_DRAMERO;
+                    return isDirty_Polecenie_export_ZUS;
                 });
         }
 
-        public virtual void RegisterSciezka_pliki_DRAMERO(FieldStack reflect)
+        public virtual void RegisterSciezka_pliki_ZUS(FieldStack reflect)
         {
             reflect.Register(
                 "Sciezka_pliki_DRAMERO",
@@ -1349,19 +1349,19 @@ namespace ZENRIVAN.Model
                 typeof(String),
                 delegate
                 {
-                    return Sciezka_pliki_DRAMERO.Pelny_plik;
+                    return Sciezka_pliki_ZUS.Pelny_plik;
                 },
                 delegate(object val)
                 {
-                    Sciezka_pliki_DRAMERO.Pelny_plik = (String)val;
+                    Sciezka_pliki_ZUS.Pelny_plik = (String)val;
                 },
                 delegate(object val)
                 {
-                    Sciezka_pliki_DRAMERO.field_Pelny_plik = (String)val;
+                    Sciezka_pliki_ZUS.field_Pelny_plik = (String)val;
                 },
                 delegate
                 {
-                    return Sciezka_pliki_DRAMERO.isDirty_Pelny_plik;
+                    return Sciezka_pliki_ZUS.isDirty_Pelny_plik;
                 });
         }
 
@@ -1853,8 +1853,8 @@ namespace ZENRIVAN.Model
             value = value || Jednostka_waluty.isDirty_Waluta;
             value = value || isDirty_Data_ost_pobrania;
             value = value || isDirty_Standard_PL_zbiorow;
-            value = value || isDirty_Polecenie_export_DRAMERO;
-            value = value || Sciezka_pliki_DRAMERO.isDirty_Pelny_plik;
+            value = value || isDirty_Polecenie_export_ZUS;
+            value = value || Sciezka_pliki_ZUS.isDirty_Pelny_plik;
             value = value || isDirty_Polecenie_import_RCP;
             value = value || Sciezka_pliku_RCP.isDirty_Pelny_plik;
             value = value || isDirty_Polecenie_export_PIT;
@@ -1895,8 +1895,8 @@ namespace ZENRIVAN.Model
             Jednostka_waluty.isDirty_Waluta = false;
             isDirty_Data_ost_pobrania = false;
             isDirty_Standard_PL_zbiorow = false;
-            isDirty_Polecenie_export_DRAMERO = false;
-            Sciezka_pliki_DRAMERO.isDirty_Pelny_plik = false;
+            isDirty_Polecenie_export_ZUS = false;
+            Sciezka_pliki_ZUS.isDirty_Pelny_plik = false;
             isDirty_Polecenie_import_RCP = false;
             Sciezka_pliku_RCP.isDirty_Pelny_plik = false;
             isDirty_Polecenie_export_PIT = false;
@@ -2095,8 +2095,8 @@ namespace ZENRIVAN.Model
 			dataEngine.AddKnown("Jednostka_waluty", Storage.StringToDbString(Jednostka_waluty.Waluta));
 			dataEngine.AddKnown("Data_ost__pobrania", Storage.DateToDbInt(Data_ost_pobrania));
 			dataEngine.AddKnown("Standard_PL_zbiorow", Standard_PL_zbiorow);
-			dataEngine.AddKnown("Polecenie_export_DRAMERO", Storage.StringToDbString(Polecenie_export_DRAMERO));
-			dataEngine.AddKnown("Sciezka_pliki_DRAMERO", Storage.StringToDbString(Sciezka_pliki_DRAMERO.Pelny_plik));
+			dataEngine.AddKnown("Polecenie_export_DRAMERO", Storage.StringToDbString(Polecenie_export_ZUS));
+			dataEngine.AddKnown("Sciezka_pliki_DRAMERO", Storage.StringToDbString(Sciezka_pliki_ZUS.Pelny_plik));
 			dataEngine.AddKnown("Polecenie_import_RCP", Storage.StringToDbString(Polecenie_import_RCP));
 			dataEngine.AddKnown("Sciezka_pliku_RCP", Storage.StringToDbString(Sciezka_pliku_RCP.Pelny_plik));
 			dataEngine.AddKnown("Polecenie_export_PIT", Storage.StringToDbString(Polecenie_export_PIT));
@@ -2283,9 +2283,9 @@ namespace ZENRIVAN.Model
                 if (dataRowView != null)
                     dataRowView["Standard_PL_zbiorow"] = newvalue;
             }
-            if (isDirty_Polecenie_export_DRAMERO)
+            if (isDirty_Polecenie_export_ZUS)
             {
-                Object newvalue = Storage.StringToDbString(Polecenie_export_DRAMERO);
+                Object newvalue = Storage.StringToDbString(Polecenie_export_ZUS);
                 dataEngine.AddKnown("Polecenie_export_DRAMERO", newvalue);
                 if (updateSQL.Length > 0)
                     updateSQL.Append(", ");
@@ -2293,9 +2293,9 @@ namespace ZENRIVAN.Model
                 if (dataRowView != null)
                     dataRowView["Polecenie_export_DRAMERO"] = newvalue;
             }
-            if (Sciezka_pliki_DRAMERO.isDirty_Pelny_plik)
+            if (Sciezka_pliki_ZUS.isDirty_Pelny_plik)
             {
-                Object newvalue = Storage.StringToDbString(Sciezka_pliki_DRAMERO.Pelny_plik);
+                Object newvalue = Storage.StringToDbString(Sciezka_pliki_ZUS.Pelny_plik);
                 dataEngine.AddKnown("Sciezka_pliki_DRAMERO", newvalue);
                 if (updateSQL.Length > 0)
                     updateSQL.Append(", ");

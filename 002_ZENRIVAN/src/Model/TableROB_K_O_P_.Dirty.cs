@@ -281,7 +281,7 @@ namespace ZENRIVAN.Model
 			rez=rez||Konto_osob_BANK.isDirty_Bank;
 			rez=rez||Konto_osob_RACH.isDirty_K_Konto_rachunek;
 			rez=rez||Grupa_inwalidzka.isDirty_K_Grupa_inwalidzka;
-			rez=rez||Grupa_ubezp_w_DRAMERO.isDirty_K_Kod_ze_slownika;
+			rez=rez||Grupa_ubezp_w_ZUS.isDirty_K_Kod_ze_slownika;
 			rez=rez||Czlonek_spoldzielni.isDirty_Tak_Nie;
 			rez=rez||isDirty_Numer_akt;
 			rez=rez||Numer_archiwalny.isDirty_K_Nr_archiwalny;
@@ -386,7 +386,7 @@ namespace ZENRIVAN.Model
 			Konto_osob_BANK.isDirty_Bank=false;
 			Konto_osob_RACH.isDirty_K_Konto_rachunek=false;
 			Grupa_inwalidzka.isDirty_K_Grupa_inwalidzka=false;
-			Grupa_ubezp_w_DRAMERO.isDirty_K_Kod_ze_slownika=false;
+			Grupa_ubezp_w_ZUS.isDirty_K_Kod_ze_slownika=false;
 			Czlonek_spoldzielni.isDirty_Tak_Nie=false;
 			isDirty_Numer_akt=false;
 			Numer_archiwalny.isDirty_K_Nr_archiwalny=false;

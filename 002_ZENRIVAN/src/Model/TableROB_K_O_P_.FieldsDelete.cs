@@ -204,8 +204,8 @@ namespace ZENRIVAN.Model
 	    // 84. ROB/K0P%8 Grupa inwalidzka [8] '99/99/9999' (Nr ewidencyjny prac., PESEL, archiwum...)
 	    private DataK_Grupa_inwalidzka data_Grupa_inwalidzka = new DataK_Grupa_inwalidzka();
 	    // ############## column 58:
-	    // 85. ROB/K0P%8 Grupa ubezp w DRAMERO [2] '99' (Nr ewidencyjny prac., PESEL, archiwum...)
-	    private DataK_Kod_ze_slownika data_Grupa_ubezp_w_DRAMERO = new DataK_Kod_ze_slownika();
+	    // 85. ROB/K0P%8 Grupa ubezp w ZUS [2] '99' (Nr ewidencyjny prac., PESEL, archiwum...)
+	    private DataK_Kod_ze_slownika data_Grupa_ubezp_w_ZUS = new DataK_Kod_ze_slownika();
 	    // ############## column 59:
 	    // 86. ROB/K0P%8 Czlonek spoldzielni [1] 'YN' "T" " NT"  (Nr ewidencyjny prac., PESEL, archiwum...)
 	    private DataTak_Nie data_Czlonek_spoldzielni = new DataTak_Nie();

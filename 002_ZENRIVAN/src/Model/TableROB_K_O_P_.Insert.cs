@@ -88,7 +88,7 @@ namespace ZENRIVAN.Model
 			dataEngine.AddKnown("KontoosobBANK", KMPRuntime.Database.Storage.StringToDbString(this.Konto_osob_BANK.Bank));
 			dataEngine.AddKnown("KontoosobRACH", KMPRuntime.Database.Storage.StringToDbString(this.Konto_osob_RACH.K_Konto_rachunek));
 			dataEngine.AddKnown("Grupainwalidzka", KMPRuntime.Database.Storage.StringToDbString(this.Grupa_inwalidzka.K_Grupa_inwalidzka));
-			dataEngine.AddKnown("GrupaubezpwDRAMERO", KMPRuntime.Database.Storage.StringToDbString(this.Grupa_ubezp_w_DRAMERO.K_Kod_ze_slownika));
+			dataEngine.AddKnown("GrupaubezpwDRAMERO", KMPRuntime.Database.Storage.StringToDbString(this.Grupa_ubezp_w_ZUS.K_Kod_ze_slownika));
 			// Yes/no fields are stored only through BooleanToDbBit, one shared conversion for
 			// every bit column; here the value is the Tak_Nie member of the wrapper.
 			dataEngine.AddKnown("Czlonekspoldzielni", KMPRuntime.Database.Storage.BooleanToDbBit(this.Czlonek_spoldzielni.Tak_Nie));

@@ -276,13 +276,13 @@ namespace ZENRIVAN.Model {
             return this.PrepareGrupa_inwalidzka((string)val);
         }
         
-        public virtual Object PrepareGrupa_ubezp_w_DRAMERO(string val) {
+        public virtual Object PrepareGrupa_ubezp_w_ZUS(string val) {
             return Storage.StringToDbString(val);
         }
         
-        public virtual Object PrepareGrupa_ubezp_w_DRAMERO(Object val) {
+        public virtual Object PrepareGrupa_ubezp_w_ZUS(Object val) {
             if (val == null) return null;
-            return this.PrepareGrupa_ubezp_w_DRAMERO((string)val);
+            return this.PrepareGrupa_ubezp_w_ZUS((string)val);
         }
         
         /// <summary>

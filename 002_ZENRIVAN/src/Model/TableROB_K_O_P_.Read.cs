@@ -253,9 +253,9 @@ namespace ZENRIVAN.Model
 	{
 	Grupa_inwalidzka.K_Grupa_inwalidzka = KMPRuntime.Database.Storage.DbStringToString(dataRowView["Grupainwalidzka"]);
 	}
-	public virtual void ReadGrupa_ubezp_w_DRAMERO(System.Data.DataRowView dataRowView)
+	public virtual void ReadGrupa_ubezp_w_ZUS(System.Data.DataRowView dataRowView)
 	{
-	Grupa_ubezp_w_DRAMERO.K_Kod_ze_slownika = KMPRuntime.Database.Storage.DbStringToString(dataRowView["GrupaubezpwDRAMERO"]);
+	Grupa_ubezp_w_ZUS.K_Kod_ze_slownika = KMPRuntime.Database.Storage.DbStringToString(dataRowView["GrupaubezpwDRAMERO"]);
 	}
 	public virtual void ReadCzlonek_spoldzielni(System.Data.DataRowView dataRowView)
 	{

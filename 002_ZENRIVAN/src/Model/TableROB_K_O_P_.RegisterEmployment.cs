@@ -12,17 +12,17 @@ namespace ZENRIVAN.Model
 		/// a property writer, a raw writer that bypasses the property, and a dirty-flag reader. The
 		/// method is virtual, so a derived model can replace or skip the registration.
 		/// </summary>
-		public virtual void RegisterGrupa_ubezp_w_DRAMERO(FieldStack reflect)
+		public virtual void RegisterGrupa_ubezp_w_ZUS(FieldStack reflect)
 		{
 			// The first argument is the display label, the second is the source table name shared
 			// by every field in this class, and the third must match the cast used in the writers.
 			// If the type here and the cast disagree, registration succeeds, but the first generic
 			// write fails.
 			reflect.Register("Grupa ubezp.w DRAMERO", "ROB K.O.P.", typeof(string), 
-				() => { return Grupa_ubezp_w_DRAMERO.K_Kod_ze_slownika; },
-				(object val) => { Grupa_ubezp_w_DRAMERO.K_Kod_ze_slownika = (string)val; },
-				(object val) => { Grupa_ubezp_w_DRAMERO.field_K_Kod_ze_slownika = (string)val; },
-				() => { return Grupa_ubezp_w_DRAMERO.isDirty_K_Kod_ze_slownika;			});
+				() => { return Grupa_ubezp_w_ZUS.K_Kod_ze_slownika; },
+				(object val) => { Grupa_ubezp_w_ZUS.K_Kod_ze_slownika = (string)val; },
+				(object val) => { Grupa_ubezp_w_ZUS.field_K_Kod_ze_slownika = (string)val; },
+				() => { return Grupa_ubezp_w_ZUS.isDirty_K_Kod_ze_slownika;			});
 		}
 		public virtual void RegisterCzlonek_spoldzielni(FieldStack reflect)
 		{

@@ -837,10 +837,10 @@ namespace ZENRIVAN.Model
                     dataRowView["Grupainwalidzka"] = dbGrupa_inwalidzka;
                 }
             }
-            if (Grupa_ubezp_w_DRAMERO.isDirty_K_Kod_ze_slownika)
+            if (Grupa_ubezp_w_ZUS.isDirty_K_Kod_ze_slownika)
             {
-                object dbGrupa_ubezp_w_DRAMERO = Storage.StringToDbString(Grupa_ubezp_w_DRAMERO.K_Kod_ze_slownika);
-                dbe.AddKnown("GrupaubezpwDRAMERO", dbGrupa_ubezp_w_DRAMERO);
+                object dbGrupa_ubezp_w_ZUS = Storage.StringToDbString(Grupa_ubezp_w_ZUS.K_Kod_ze_slownika);
+                dbe.AddKnown("GrupaubezpwDRAMERO", dbGrupa_ubezp_w_ZUS);
                 if (setCmd.Length > 0)
                 {
                     setCmd.Append(", ");
@@ -848,7 +848,7 @@ namespace ZENRIVAN.Model
                 setCmd.Append("GrupaubezpwDRAMERO=@GrupaubezpwDRAMERO");
                 if (dataRowView != null)
                 {
-                    dataRowView["GrupaubezpwDRAMERO"] = dbGrupa_ubezp_w_DRAMERO;
+                    dataRowView["GrupaubezpwDRAMERO"] = dbGrupa_ubezp_w_ZUS;
                 }
             }
             // Yes/no fields are converted through Storage.BooleanToDbBit before they are stored.

@@ -461,9 +461,9 @@ namespace ZENRIVAN.Model {
             }
         }
         
-        public virtual DataK_Kod_ze_slownika Grupa_ubezp_w_DRAMERO {
+        public virtual DataK_Kod_ze_slownika Grupa_ubezp_w_ZUS {
             get {
-                return data_Grupa_ubezp_w_DRAMERO;
+                return data_Grupa_ubezp_w_ZUS;
             }
         }
         

@@ -36,12 +36,12 @@ public class TableRodzina : ISqlTable {
   private const string format_Okres_uprawn_od_B = "YYYY/MM/DDZ";
   private const string format_Okres_uprawn_od_C = "YYYY/MM/DDZ";
   private const string format_Okres_uprawn_od_D = "YYYY/MM/DDZ";
-  private const string format_Data_zgloszenia_DRAMERO = "YYYY/MM/DDZ";
+  private const string format_Data_zgloszenia_ZUS = "YYYY/MM/DDZ";
   private const string format_Okres_uprawn_do_A = "YYYY/MM/DDZ";
   private const string format_Okres_uprawn_do_B = "YYYY/MM/DDZ";
   private const string format_Okres_uprawn_do_C = "YYYY/MM/DDZ";
   private const string format_Okres_uprawn_do_D = "YYYY/MM/DDZ";
-  private const string format_Data_wyrejestr_DRAMERO = "YYYY/MM/DDZ";
+  private const string format_Data_wyrejestr_ZUS = "YYYY/MM/DDZ";
   private const string format_Kwota_A = "N############.##C";
   private const string format_Kwota_B = "N############.##C";
   private const string format_Kwota_C = "N############.##C";
@@ -120,8 +120,8 @@ public class TableRodzina : ISqlTable {
   public bool        isDirty_Okres_uprawn_od_C;
   public  DateTime field_Okres_uprawn_od_D = Dates.InitialDate;
   public bool        isDirty_Okres_uprawn_od_D;
-  public  DateTime field_Data_zgloszenia_DRAMERO = Dates.InitialDate;
-  public bool        isDirty_Data_zgloszenia_DRAMERO;
+  public  DateTime field_Data_zgloszenia_ZUS = Dates.InitialDate;
+  public bool        isDirty_Data_zgloszenia_ZUS;
   public  DateTime field_Okres_uprawn_do_A = Dates.InitialDate;
   public bool        isDirty_Okres_uprawn_do_A;
   public  DateTime field_Okres_uprawn_do_B = Dates.InitialDate;
@@ -130,8 +130,8 @@ public class TableRodzina : ISqlTable {
   public bool        isDirty_Okres_uprawn_do_C;
   public  DateTime field_Okres_uprawn_do_D = Dates.InitialDate;
   public bool        isDirty_Okres_uprawn_do_D;
-  public  DateTime field_Data_wyrejestr_DRAMERO = Dates.InitialDate;
-  public bool        isDirty_Data_wyrejestr_DRAMERO;
+  public  DateTime field_Data_wyrejestr_ZUS = Dates.InitialDate;
+  public bool        isDirty_Data_wyrejestr_ZUS;
   public decimal     field_Kwota_A;
   public bool        isDirty_Kwota_A;
   public decimal     field_Kwota_B;
@@ -696,33 +696,33 @@ public class TableRodzina : ISqlTable {
 
   #region Data_zgloszenia_DRAMERO
 
-  public virtual string FormatData_zgloszenia_DRAMERO {
+  public virtual string FormatData_zgloszenia_ZUS {
     get {
-    return format_Data_zgloszenia_DRAMERO;
+    return format_Data_zgloszenia_ZUS;
     }
   }
 
-  public virtual DateTime Data_zgloszenia_DRAMERO {
+  public virtual DateTime Data_zgloszenia_ZUS {
     get {
-      return field_Data_zgloszenia_DRAMERO;
+      return field_Data_zgloszenia_ZUS;
     }
     set {
-      if (field_Data_zgloszenia_DRAMERO != value) {
-        field_Data_zgloszenia_DRAMERO = value;
-        isDirty_Data_zgloszenia_DRAMERO = true;
-        if (eventUpdate_Data_zgloszenia_DRAMERO != null) {
-          eventUpdate_Data_zgloszenia_DRAMERO(this, null);
+      if (field_Data_zgloszenia_ZUS != value) {
+        field_Data_zgloszenia_ZUS = value;
+        isDirty_Data_zgloszenia_ZUS = true;
+        if (eventUpdate_Data_zgloszenia_ZUS != null) {
+          eventUpdate_Data_zgloszenia_ZUS(this, null);
         }
       }
     }
   }
 
-  public virtual string Data_zgloszenia_DRAMERO_String {
+  public virtual string Data_zgloszenia_ZUS_String {
     get {
-      return Language.Str(Data_zgloszenia_DRAMERO, format_Data_zgloszenia_DRAMERO);
+      return Language.Str(Data_zgloszenia_ZUS, format_Data_zgloszenia_ZUS);
     }
     set {
-    Data_zgloszenia_DRAMERO = Language.DVal(value, format_Data_zgloszenia_DRAMERO);
+    Data_zgloszenia_ZUS = Language.DVal(value, format_Data_zgloszenia_ZUS);
     }
   }
   #endregion
@@ -861,33 +861,33 @@ public class TableRodzina : ISqlTable {
 
   #region Data_wyrejestr_DRAMERO
 
-  public virtual string FormatData_wyrejestr_DRAMERO {
+  public virtual string FormatData_wyrejestr_ZUS {
     get {
-    return format_Data_wyrejestr_DRAMERO;
+    return format_Data_wyrejestr_ZUS;
     }
   }
 
-  public virtual DateTime Data_wyrejestr_DRAMERO {
+  public virtual DateTime Data_wyrejestr_ZUS {
     get {
-      return field_Data_wyrejestr_DRAMERO;
+      return field_Data_wyrejestr_ZUS;
     }
     set {
-      if (field_Data_wyrejestr_DRAMERO != value) {
-        field_Data_wyrejestr_DRAMERO = value;
-        isDirty_Data_wyrejestr_DRAMERO = true;
-        if (eventUpdate_Data_wyrejestr_DRAMERO != null) {
-          eventUpdate_Data_wyrejestr_DRAMERO(this, null);
+      if (field_Data_wyrejestr_ZUS != value) {
+        field_Data_wyrejestr_ZUS = value;
+        isDirty_Data_wyrejestr_ZUS = true;
+        if (eventUpdate_Data_wyrejestr_ZUS != null) {
+          eventUpdate_Data_wyrejestr_ZUS(this, null);
         }
       }
     }
   }
 
-  public virtual string Data_wyrejestr_DRAMERO_String {
+  public virtual string Data_wyrejestr_ZUS_String {
     get {
-      return Language.Str(Data_wyrejestr_DRAMERO, format_Data_wyrejestr_DRAMERO);
+      return Language.Str(Data_wyrejestr_ZUS, format_Data_wyrejestr_ZUS);
     }
     set {
-    Data_wyrejestr_DRAMERO = Language.DVal(value, format_Data_wyrejestr_DRAMERO);
+    Data_wyrejestr_ZUS = Language.DVal(value, format_Data_wyrejestr_ZUS);
     }
   }
   #endregion
@@ -1084,12 +1084,12 @@ public class TableRodzina : ISqlTable {
   public event EventHandler eventUpdate_Okres_uprawn_od_B;
   public event EventHandler eventUpdate_Okres_uprawn_od_C;
   public event EventHandler eventUpdate_Okres_uprawn_od_D;
-  public event EventHandler eventUpdate_Data_zgloszenia_DRAMERO;
+  public event EventHandler eventUpdate_Data_zgloszenia_ZUS;
   public event EventHandler eventUpdate_Okres_uprawn_do_A;
   public event EventHandler eventUpdate_Okres_uprawn_do_B;
   public event EventHandler eventUpdate_Okres_uprawn_do_C;
   public event EventHandler eventUpdate_Okres_uprawn_do_D;
-  public event EventHandler eventUpdate_Data_wyrejestr_DRAMERO;
+  public event EventHandler eventUpdate_Data_wyrejestr_ZUS;
   public event EventHandler eventUpdate_Kwota_A;
   public event EventHandler eventUpdate_Kwota_B;
   public event EventHandler eventUpdate_Kwota_C;
@@ -1226,8 +1226,8 @@ public class TableRodzina : ISqlTable {
     this.Okres_uprawn_od_D = Storage.DbIntToDate((int) dataRowView["Okres_uprawn_od_D"]);
   }
 
-  public virtual void ReadData_zgloszenia_DRAMERO(DataRowView dataRowView) {
-    this.Data_zgloszenia_DRAMERO = Storage.DbIntToDate((int) dataRowView["Data_zgloszenia_DRAMERO"]);
+  public virtual void ReadData_zgloszenia_ZUS(DataRowView dataRowView) {
+    this.Data_zgloszenia_ZUS = Storage.DbIntToDate((int) dataRowView["Data_zgloszenia_DRAMERO"]);
   }
 
   public virtual void ReadOkres_uprawn_do_A(DataRowView dataRowView) {
@@ -1246,8 +1246,8 @@ public class TableRodzina : ISqlTable {
     this.Okres_uprawn_do_D = Storage.DbIntToDate((int) dataRowView["Okres_uprawn_do_D"]);
   }
 
-  public virtual void ReadData_wyrejestr_DRAMERO(DataRowView dataRowView) {
-    this.Data_wyrejestr_DRAMERO = Storage.DbIntToDate((int) dataRowView["Data_wyrejestr_DRAMERO"]);
+  public virtual void ReadData_wyrejestr_ZUS(DataRowView dataRowView) {
+    this.Data_wyrejestr_ZUS = Storage.DbIntToDate((int) dataRowView["Data_wyrejestr_DRAMERO"]);
   }
 
   public virtual void ReadKwota_A(DataRowView dataRowView) {
@@ -1505,15 +1505,15 @@ public class TableRodzina : ISqlTable {
     }
   }
 
-  public virtual object PrepareData_zgloszenia_DRAMERO(DateTime val) {
+  public virtual object PrepareData_zgloszenia_ZUS(DateTime val) {
     return Storage.DateToDbInt(val);
   }
 
-  public virtual object PrepareData_zgloszenia_DRAMERO(object val) {
+  public virtual object PrepareData_zgloszenia_ZUS(object val) {
     if (val == null) {
       return null;
     } else {
-      return PrepareData_zgloszenia_DRAMERO((DateTime) val);
+      return PrepareData_zgloszenia_ZUS((DateTime) val);
     }
   }
 
@@ -1565,15 +1565,15 @@ public class TableRodzina : ISqlTable {
     }
   }
 
-  public virtual object PrepareData_wyrejestr_DRAMERO(DateTime val) {
+  public virtual object PrepareData_wyrejestr_ZUS(DateTime val) {
     return Storage.DateToDbInt(val);
   }
 
-  public virtual object PrepareData_wyrejestr_DRAMERO(object val) {
+  public virtual object PrepareData_wyrejestr_ZUS(object val) {
     if (val == null) {
       return null;
     } else {
-      return PrepareData_wyrejestr_DRAMERO((DateTime) val);
+      return PrepareData_wyrejestr_ZUS((DateTime) val);
     }
   }
 
@@ -1861,15 +1861,15 @@ public class TableRodzina : ISqlTable {
         );
   }
 
-  public virtual void RegisterData_zgloszenia_DRAMERO(FieldStack reflect) {
+  public virtual void RegisterData_zgloszenia_ZUS(FieldStack reflect) {
     reflect.Register(
         "Data_zgloszenia_DRAMERO",
         "Rodzina",
         typeof(DateTime),
-        new FieldStack.GetValue(delegate() { return this.Data_zgloszenia_DRAMERO; }),
-        new FieldStack.SetValue(delegate (object val) { this.Data_zgloszenia_DRAMERO = (DateTime)val; }),
-        new FieldStack.SetValue(delegate (object val) { this.field_Data_zgloszenia_DRAMERO = (DateTime)val; }),
-        new FieldStack.IsDirty(delegate() { return isDirty_Data_zgloszenia_DRAMERO; })
+        new FieldStack.GetValue(delegate() { return this.Data_zgloszenia_ZUS; }),
+        new FieldStack.SetValue(delegate (object val) { this.Data_zgloszenia_ZUS = (DateTime)val; }),
+        new FieldStack.SetValue(delegate (object val) { this.field_Data_zgloszenia_ZUS = (DateTime)val; }),
+        new FieldStack.IsDirty(delegate() { return isDirty_Data_zgloszenia_ZUS; })
         );
   }
 
@@ -1921,15 +1921,15 @@ public class TableRodzina : ISqlTable {
         );
   }
 
-  public virtual void RegisterData_wyrejestr_DRAMERO(FieldStack reflect) {
+  public virtual void RegisterData_wyrejestr_ZUS(FieldStack reflect) {
     reflect.Register(
         "Data_wyrejestr_DRAMERO",
         "Rodzina",
         typeof(DateTime),
-        new FieldStack.GetValue(delegate() { return this.Data_wyrejestr_DRAMERO; }),
-        new FieldStack.SetValue(delegate (object val) { this.Data_wyrejestr_DRAMERO = (DateTime)val; }),
-        new FieldStack.SetValue(delegate (object val) { this.field_Data_wyrejestr_DRAMERO = (DateTime)val; }),
-        new FieldStack.IsDirty(delegate() { return isDirty_Data_wyrejestr_DRAMERO; })
+        new FieldStack.GetValue(delegate() { return this.Data_wyrejestr_ZUS; }),
+        new FieldStack.SetValue(delegate (object val) { this.Data_wyrejestr_ZUS = (DateTime)val; }),
+        new FieldStack.SetValue(delegate (object val) { this.field_Data_wyrejestr_ZUS = (DateTime)val; }),
+        new FieldStack.IsDirty(delegate() { return isDirty_Data_wyrejestr_ZUS; })
         );
   }
 
@@ -2071,12 +2071,12 @@ public class TableRodzina : ISqlTable {
     dirty = dirty || isDirty_Okres_uprawn_od_B;
     dirty = dirty || isDirty_Okres_uprawn_od_C;
     dirty = dirty || isDirty_Okres_uprawn_od_D;
-    dirty = dirty || isDirty_Data_zgloszenia_DRAMERO;
+    dirty = dirty || isDirty_Data_zgloszenia_ZUS;
     dirty = dirty || isDirty_Okres_uprawn_do_A;
     dirty = dirty || isDirty_Okres_uprawn_do_B;
     dirty = dirty || isDirty_Okres_uprawn_do_C;
     dirty = dirty || isDirty_Okres_uprawn_do_D;
-    dirty = dirty || isDirty_Data_wyrejestr_DRAMERO;
+    dirty = dirty || isDirty_Data_wyrejestr_ZUS;
     dirty = dirty || isDirty_Kwota_A;
     dirty = dirty || isDirty_Kwota_B;
     dirty = dirty || isDirty_Kwota_C;
@@ -2108,12 +2108,12 @@ public class TableRodzina : ISqlTable {
     this.isDirty_Okres_uprawn_od_B = false;
     this.isDirty_Okres_uprawn_od_C = false;
     this.isDirty_Okres_uprawn_od_D = false;
-    this.isDirty_Data_zgloszenia_DRAMERO = false;
+    this.isDirty_Data_zgloszenia_ZUS = false;
     this.isDirty_Okres_uprawn_do_A = false;
     this.isDirty_Okres_uprawn_do_B = false;
     this.isDirty_Okres_uprawn_do_C = false;
     this.isDirty_Okres_uprawn_do_D = false;
-    this.isDirty_Data_wyrejestr_DRAMERO = false;
+    this.isDirty_Data_wyrejestr_ZUS = false;
     this.isDirty_Kwota_A = false;
     this.isDirty_Kwota_B = false;
     this.isDirty_Kwota_C = false;
@@ -2261,12 +2261,12 @@ public class TableRodzina : ISqlTable {
     engine.AddKnown("Okres_uprawn_od_B", Storage.DateToDbInt(this.Okres_uprawn_od_B));
     engine.AddKnown("Okres_uprawn_od_C", Storage.DateToDbInt(this.Okres_uprawn_od_C));
     engine.AddKnown("Okres_uprawn_od_D", Storage.DateToDbInt(this.Okres_uprawn_od_D));
-    engine.AddKnown("Data_zgloszenia_DRAMERO", Storage.DateToDbInt(this.Data_zgloszenia_DRAMERO));
+    engine.AddKnown("Data_zgloszenia_DRAMERO", Storage.DateToDbInt(this.Data_zgloszenia_ZUS));
     engine.AddKnown("Okres_uprawn_do_A", Storage.DateToDbInt(this.Okres_uprawn_do_A));
     engine.AddKnown("Okres_uprawn_do_B", Storage.DateToDbInt(this.Okres_uprawn_do_B));
     engine.AddKnown("Okres_uprawn_do_C", Storage.DateToDbInt(this.Okres_uprawn_do_C));
     engine.AddKnown("Okres_uprawn_do_D", Storage.DateToDbInt(this.Okres_uprawn_do_D));
-    engine.AddKnown("Data_wyrejestr_DRAMERO", Storage.DateToDbInt(this.Data_wyrejestr_DRAMERO));
+    engine.AddKnown("Data_wyrejestr_DRAMERO", Storage.DateToDbInt(this.Data_wyrejestr_ZUS));
     engine.AddKnown("Kwota_A", this.Kwota_A);
     engine.AddKnown("Kwota_B", this.Kwota_B);
     engine.AddKnown("Kwota_C", this.Kwota_C);
@@ -2432,8 +2432,8 @@ public class TableRodzina : ISqlTable {
       cols.Append("Okres_uprawn_od_D=@Okres_uprawn_od_D");
       if (dataRowView != null) { dataRowView["Okres_uprawn_od_D"] = keyval; }
     }
-    if (isDirty_Data_zgloszenia_DRAMERO) {
-      object keyval = Storage.DateToDbInt(field_Data_zgloszenia_DRAMERO);
+    if (isDirty_Data_zgloszenia_ZUS) {
+      object keyval = Storage.DateToDbInt(field_Data_zgloszenia_ZUS);
       engine.AddKnown("Data_zgloszenia_DRAMERO",keyval);
       if (cols.Length > 0) { cols.Append(", "); }
       cols.Append("Data_zgloszenia_DRAMERO=@Data_zgloszenia_DRAMERO");
@@ -2467,8 +2467,8 @@ public class TableRodzina : ISqlTable {
       cols.Append("Okres_uprawn_do_D=@Okres_uprawn_do_D");
       if (dataRowView != null) { dataRowView["Okres_uprawn_do_D"] = keyval; }
     }
-    if (isDirty_Data_wyrejestr_DRAMERO) {
-      object keyval = Storage.DateToDbInt(field_Data_wyrejestr_DRAMERO);
+    if (isDirty_Data_wyrejestr_ZUS) {
+      object keyval = Storage.DateToDbInt(field_Data_wyrejestr_ZUS);
       engine.AddKnown("Data_wyrejestr_DRAMERO",keyval);
       if (cols.Length > 0) { cols.Append(", "); }
       cols.Append("Data_wyrejestr_DRAMERO=@Data_wyrejestr_DRAMERO");

@@ -9,7 +9,7 @@ namespace ZENRIVAN.Model
 {
 	/// <summary>
 	/// Dictionary of the kinds of social benefits (SLOW-Rodzaje swiadczen socj), keyed by the benefit code:
-	/// the name, the tax, DRAMERO, IKS, category-limit and tax-free flags, and the spare columns that the
+	/// the name, the tax, ZUS, IKS, category-limit and tax-free flags, and the spare columns that the
 	/// benefit programs use under their own names (A5_1 is W1_StatusUprawnionego, L1 is Czy_podstawowe,
 	/// A30_1 is NazwaSkrocona20zn, ...). The columns and their formats are those that the dictionary's
 	/// programs, browse, export and import read and write.
@@ -42,7 +42,7 @@ namespace ZENRIVAN.Model
 		private const string format_KodSwiadczenia = "UUUUUUU";
 		private const string format_NazwaSwiadczenia = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_CzyPodatekDoch = "XXXXX";
-		private const string format_CzyDRAMERO = "XXXXX";
+		private const string format_CzyZUS = "XXXXX";
 		private const string format_CzyIKS = "XXXXX";
 		private const string format_CzyLimitWgKategoriiZasz = "XXXXX";
 		private const string format_CzyKwotaWolna = "XXXXX";
@@ -92,8 +92,8 @@ namespace ZENRIVAN.Model
 		public bool isDirty_NazwaSwiadczenia;
 		public bool field_CzyPodatekDoch;
 		public bool isDirty_CzyPodatekDoch;
-		public bool field_CzyDRAMERO;
-		public bool isDirty_CzyDRAMERO;
+		public bool field_CzyZUS;
+		public bool isDirty_CzyZUS;
 		public bool field_CzyIKS;
 		public bool isDirty_CzyIKS;
 		public bool field_CzyLimitWgKategoriiZasz;
@@ -168,16 +168,16 @@ namespace ZENRIVAN.Model
 			set { CzyPodatekDoch = value.ValBool(format_CzyPodatekDoch); }
 		}
 
-		public virtual bool CzyDRAMERO
+		public virtual bool CzyZUS
 		{
-			get { return field_CzyDRAMERO; }
-			set { if (field_CzyDRAMERO != value) { field_CzyDRAMERO = value; isDirty_CzyDRAMERO = true; if (eventUpdate_CzyDRAMERO != null) eventUpdate_CzyDRAMERO(this, null); } }
+			get { return field_CzyZUS; }
+			set { if (field_CzyZUS != value) { field_CzyZUS = value; isDirty_CzyZUS = true; if (eventUpdate_CzyZUS != null) eventUpdate_CzyZUS(this, null); } }
 		}
 
-		public virtual string CzyDRAMERO_String
+		public virtual string CzyZUS_String
 		{
-			get { return CzyDRAMERO.Str(format_CzyDRAMERO); }
-			set { CzyDRAMERO = value.ValBool(format_CzyDRAMERO); }
+			get { return CzyZUS.Str(format_CzyZUS); }
+			set { CzyZUS = value.ValBool(format_CzyZUS); }
 		}
 
 		public virtual bool CzyIKS
@@ -522,7 +522,7 @@ namespace ZENRIVAN.Model
 		public event EventHandler eventUpdate_KodSwiadczenia;
 		public event EventHandler eventUpdate_NazwaSwiadczenia;
 		public event EventHandler eventUpdate_CzyPodatekDoch;
-		public event EventHandler eventUpdate_CzyDRAMERO;
+		public event EventHandler eventUpdate_CzyZUS;
 		public event EventHandler eventUpdate_CzyIKS;
 		public event EventHandler eventUpdate_CzyLimitWgKategoriiZasz;
 		public event EventHandler eventUpdate_CzyKwotaWolna;
@@ -585,9 +585,9 @@ namespace ZENRIVAN.Model
 			CzyPodatekDoch = Storage.DbBoolToBoolean(dataRowView["CzyPodatekDoch"]);
 		}
 
-		public virtual void ReadCzyDRAMERO(System.Data.DataRowView dataRowView)
+		public virtual void ReadCzyZUS(System.Data.DataRowView dataRowView)
 		{
-			CzyDRAMERO = Storage.DbBoolToBoolean(dataRowView["CzyDRAMERO"]);
+			CzyZUS = Storage.DbBoolToBoolean(dataRowView["CzyDRAMERO"]);
 		}
 
 		public virtual void ReadCzyIKS(System.Data.DataRowView dataRowView)
@@ -797,9 +797,9 @@ namespace ZENRIVAN.Model
 			reflect.Register("CzyPodatekDoch", "SLOW-Rodzaje swiadczen socj", typeof(bool), delegate() { return this.CzyPodatekDoch; }, delegate(object val) { this.CzyPodatekDoch = (bool) val; }, delegate(object val) { field_CzyPodatekDoch = (bool) val; }, delegate() { return this.isDirty_CzyPodatekDoch; });
 		}
 
-		public virtual void RegisterCzyDRAMERO(KMPRuntime.Lang.FieldStack reflect)
+		public virtual void RegisterCzyZUS(KMPRuntime.Lang.FieldStack reflect)
 		{
-			reflect.Register("CzyDRAMERO", "SLOW-Rodzaje swiadczen socj", typeof(bool), delegate() { return this.CzyDRAMERO; }, delegate(object val) { this.CzyDRAMERO = (bool) val; }, delegate(object val) { field_CzyDRAMERO = (bool) val; }, delegate() { return this.isDirty_CzyDRAMERO; });
+			reflect.Register("CzyDRAMERO", "SLOW-Rodzaje swiadczen socj", typeof(bool), delegate() { return this.CzyZUS; }, delegate(object val) { this.CzyZUS = (bool) val; }, delegate(object val) { field_CzyZUS = (bool) val; }, delegate() { return this.isDirty_CzyZUS; });
 		}
 
 		public virtual void RegisterCzyIKS(KMPRuntime.Lang.FieldStack reflect)
@@ -1023,7 +1023,7 @@ namespace ZENRIVAN.Model
 			ret = ret || isDirty_KodSwiadczenia;
 			ret = ret || isDirty_NazwaSwiadczenia;
 			ret = ret || isDirty_CzyPodatekDoch;
-			ret = ret || isDirty_CzyDRAMERO;
+			ret = ret || isDirty_CzyZUS;
 			ret = ret || isDirty_CzyIKS;
 			ret = ret || isDirty_CzyLimitWgKategoriiZasz;
 			ret = ret || isDirty_CzyKwotaWolna;
@@ -1066,7 +1066,7 @@ namespace ZENRIVAN.Model
 			isDirty_KodSwiadczenia = false;
 			isDirty_NazwaSwiadczenia = false;
 			isDirty_CzyPodatekDoch = false;
-			isDirty_CzyDRAMERO = false;
+			isDirty_CzyZUS = false;
 			isDirty_CzyIKS = false;
 			isDirty_CzyLimitWgKategoriiZasz = false;
 			isDirty_CzyKwotaWolna = false;
@@ -1179,7 +1179,7 @@ namespace ZENRIVAN.Model
 			DB.AddKnown("KodSwiadczenia", Storage.StringToDbString(KodSwiadczenia));
 			DB.AddKnown("NazwaSwiadczenia", Storage.StringToDbString(NazwaSwiadczenia));
 			DB.AddKnown("CzyPodatekDoch", Storage.BooleanToDbBit(CzyPodatekDoch));
-			DB.AddKnown("CzyDRAMERO", Storage.BooleanToDbBit(CzyDRAMERO));
+			DB.AddKnown("CzyDRAMERO", Storage.BooleanToDbBit(CzyZUS));
 			DB.AddKnown("CzyIKS", Storage.BooleanToDbBit(CzyIKS));
 			DB.AddKnown("CzyLimitWgKategoriiZasz", Storage.BooleanToDbBit(CzyLimitWgKategoriiZasz));
 			DB.AddKnown("CzyKwotaWolna", Storage.BooleanToDbBit(CzyKwotaWolna));
@@ -1247,9 +1247,9 @@ namespace ZENRIVAN.Model
 				setSql.Append("CzyPodatekDoch=@CzyPodatekDoch");
 				if (dataRowView != null) dataRowView["CzyPodatekDoch"] = updateWith;
 			}
-			if (isDirty_CzyDRAMERO)
+			if (isDirty_CzyZUS)
 			{
-				var updateWith = Storage.BooleanToDbBit(CzyDRAMERO);
+				var updateWith = Storage.BooleanToDbBit(CzyZUS);
 				DB.AddKnown("CzyDRAMERO", updateWith);
 				if (setSql.Length > 0) setSql.Append(", ");
 				setSql.Append("CzyDRAMERO=@CzyDRAMERO");

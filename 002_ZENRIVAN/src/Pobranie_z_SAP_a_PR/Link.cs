@@ -216,7 +216,7 @@ private void RegisterFields() {
   tableKOPLink0.RegisterRok_ukonczenia(reflect);
   tableKOPLink0.RegisterNr_swiadectwa(reflect);
   tableKOPLink0.RegisterGrupa_inwalidzka(reflect);
-  tableKOPLink0.RegisterGrupa_ubezp_w_DRAMERO(reflect);
+  tableKOPLink0.RegisterGrupa_ubezp_w_ZUS(reflect);
   tableKOPLink0.RegisterCzlonek_spoldzielni(reflect);
   tableKOPLink0.RegisterNumer_akt(reflect);
   tableKOPLink0.RegisterNumer_archiwalny(reflect);
@@ -622,7 +622,7 @@ private bool DataInitialize(int RowNumber) {
       tableKOPLink0.ReadRok_ukonczenia(row);
       tableKOPLink0.ReadNr_swiadectwa(row);
       tableKOPLink0.ReadGrupa_inwalidzka(row);
-      tableKOPLink0.ReadGrupa_ubezp_w_DRAMERO(row);
+      tableKOPLink0.ReadGrupa_ubezp_w_ZUS(row);
       tableKOPLink0.ReadCzlonek_spoldzielni(row);
       tableKOPLink0.ReadNumer_akt(row);
       tableKOPLink0.ReadNumer_archiwalny(row);
@@ -733,7 +733,7 @@ private bool DataInitialize(int RowNumber) {
       tableKOPLink0.Rok_ukonczenia = 0;
       tableKOPLink0.Nr_swiadectwa = ("");
       tableKOPLink0.Grupa_inwalidzka = ("");
-      tableKOPLink0.Grupa_ubezp_w_DRAMERO = ("");
+      tableKOPLink0.Grupa_ubezp_w_ZUS = ("");
       tableKOPLink0.Czlonek_spoldzielni = false;
       tableKOPLink0.Numer_akt = ("");
       tableKOPLink0.Numer_archiwalny = 0L;

@@ -61,9 +61,9 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 			tableK_RodzinaNowaLink0.RegisterKodStNiepelnospr(reflect);
 			tableK_RodzinaNowaLink0.RegisterDataOdniepelnospr(reflect);
 			tableK_RodzinaNowaLink0.RegisterDataDoNiepelnospr(reflect);
-			tableK_RodzinaNowaLink0.RegisterCzyUbezpDRAMERO(reflect);
-			tableK_RodzinaNowaLink0.RegisterDataOdDRAMERO(reflect);
-			tableK_RodzinaNowaLink0.RegisterDataDoDramero(reflect);
+			tableK_RodzinaNowaLink0.RegisterCzyUbezpZUS(reflect);
+			tableK_RodzinaNowaLink0.RegisterDataOdZUS(reflect);
+			tableK_RodzinaNowaLink0.RegisterDataDoZus(reflect);
 			tableK_RodzinaNowaLink0.RegisterDataDokZglosz(reflect);
 			tableK_RodzinaNowaLink0.RegisterDataDokWyrej(reflect);
 			tableK_RodzinaNowaLink0.RegisterOkresNaukiSzkDziennaOd(reflect);
@@ -231,9 +231,9 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 						tableK_RodzinaNowaLink0.ReadKodStNiepelnospr(rowSelect);
 						tableK_RodzinaNowaLink0.ReadDataOdniepelnospr(rowSelect);
 						tableK_RodzinaNowaLink0.ReadDataDoNiepelnospr(rowSelect);
-						tableK_RodzinaNowaLink0.ReadCzyUbezpDRAMERO(rowSelect);
-						tableK_RodzinaNowaLink0.ReadDataOdDRAMERO(rowSelect);
-						tableK_RodzinaNowaLink0.ReadDataDoDramero(rowSelect);
+						tableK_RodzinaNowaLink0.ReadCzyUbezpZUS(rowSelect);
+						tableK_RodzinaNowaLink0.ReadDataOdZUS(rowSelect);
+						tableK_RodzinaNowaLink0.ReadDataDoZus(rowSelect);
 						tableK_RodzinaNowaLink0.ReadDataDokZglosz(rowSelect);
 						tableK_RodzinaNowaLink0.ReadDataDokWyrej(rowSelect);
 						tableK_RodzinaNowaLink0.ReadOkresNaukiSzkDziennaOd(rowSelect);
@@ -272,9 +272,9 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 						tableK_RodzinaNowaLink0.KodStNiepelnospr = "";
 						tableK_RodzinaNowaLink0.DataOdniepelnospr.Data_STRING = "";
 						tableK_RodzinaNowaLink0.DataDoNiepelnospr.Data_STRING = "";
-						tableK_RodzinaNowaLink0.CzyUbezpDRAMERO.Tak_Nie = false;
-						tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = "";
-						tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = "";
+						tableK_RodzinaNowaLink0.CzyUbezpZUS.Tak_Nie = false;
+						tableK_RodzinaNowaLink0.DataOdZUS.Data_STRING = "";
+						tableK_RodzinaNowaLink0.DataDoZus.Data_STRING = "";
 						tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = "";
 						tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = "";
 						tableK_RodzinaNowaLink0.OkresNaukiSzkDziennaOd.Data_STRING = "";

@@ -72,24 +72,24 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                Editv_Rodz_przychodu_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
                string vEditv_Rodz_przychodu_K_Kod_ze_slownika        = v_Rodz_przychodu.K_Kod_ze_slownika;
                Editv_Rodz_przychodu_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Rodz_przychodu_K_Kod_ze_slownika);
-               EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               EditV_Symbol_DRAMERO_K_Kod_ze_slownika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               EditV_Symbol_DRAMERO_K_Kod_ze_slownika.EnabledLook    =  !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               EditV_Symbol_DRAMERO_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
-               string vEditV_Symbol_DRAMERO_K_Kod_ze_slownika        = V_Symbol_DRAMERO.K_Kod_ze_slownika;
-               EditV_Symbol_DRAMERO_K_Kod_ze_slownika.SetTextIfDifferent(vEditV_Symbol_DRAMERO_K_Kod_ze_slownika);
+               EditV_Symbol_ZUS_K_Kod_ze_slownika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               EditV_Symbol_ZUS_K_Kod_ze_slownika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               EditV_Symbol_ZUS_K_Kod_ze_slownika.EnabledLook    =  !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               EditV_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
+               string vEditV_Symbol_ZUS_K_Kod_ze_slownika        = V_Symbol_ZUS.K_Kod_ze_slownika;
+               EditV_Symbol_ZUS_K_Kod_ze_slownika.SetTextIfDifferent(vEditV_Symbol_ZUS_K_Kod_ze_slownika);
                // The two social insurance correction and unpaid codes are locked only by the "S "
                // prefix. They set no EnabledLook, so their look stays whatever it was before.
-               Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
-               string vEditv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika        = v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika;
-               Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika);
-               Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
-               Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
-               string vEditv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika        = v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika;
-               Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika);
+               Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
+               string vEditv_Symbol_ZUS_korekta_K_Kod_ze_slownika        = v_Symbol_ZUS_korekta.K_Kod_ze_slownika;
+               Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_ZUS_korekta_K_Kod_ze_slownika);
+               Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
+               Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ReadOnly       = executionControl.IsSelectMode;
+               string vEditv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika        = v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika;
+               Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika);
                ComboBoxv_Rodzaj_skladnika_K_Rodzaj_skladnika.Enabled        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
                ComboBoxv_Rodzaj_skladnika_K_Rodzaj_skladnika.TabStop        = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ");
                // Selects the combo item whose text starts with the stored kind. There is no break,
@@ -249,7 +249,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
                executionControl.CurrentControl  = ActiveControl;
                executionControl.ExecuteFlow(this,(Control) sender,ActiveControl);
           }
-          private void EditV_Symbol_DRAMERO_K_Kod_ze_slownika_Enter(object sender, System.EventArgs e) {
+          private void EditV_Symbol_ZUS_K_Kod_ze_slownika_Enter(object sender, System.EventArgs e) {
                executionControl.CurrentControl = (Control) sender;
                if(executionControl.HasControlChanged())
                     FormStack.Stack.MainHandlers.SetStatusMessage("");

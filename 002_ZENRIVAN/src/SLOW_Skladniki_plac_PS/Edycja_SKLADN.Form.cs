@@ -16,15 +16,15 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
         /// writable field. Text set by code, or a read-only or disabled field, never overwrites the
         /// model.
         /// </summary>
-        private void EditV_Symbol_DRAMERO_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
+        private void EditV_Symbol_ZUS_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
         {
-            if (executionControl.BindControls && EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Enabled && !EditV_Symbol_DRAMERO_K_Kod_ze_slownika.ReadOnly && EditV_Symbol_DRAMERO_K_Kod_ze_slownika.IsUserModified)
+            if (executionControl.BindControls && EditV_Symbol_ZUS_K_Kod_ze_slownika.Enabled && !EditV_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly && EditV_Symbol_ZUS_K_Kod_ze_slownika.IsUserModified)
             {
-                V_Symbol_DRAMERO.K_Kod_ze_slownika = EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Text;
+                V_Symbol_ZUS.K_Kod_ze_slownika = EditV_Symbol_ZUS_K_Kod_ze_slownika.Text;
             }
             // PreviousControl must be set before CurrentControl is replaced by the control now
             // gaining focus. The flow then runs from the field just left to that control.
-            executionControl.PreviousControl = EditV_Symbol_DRAMERO_K_Kod_ze_slownika;
+            executionControl.PreviousControl = EditV_Symbol_ZUS_K_Kod_ze_slownika;
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }
@@ -34,7 +34,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
         /// control keeps the current status text. An empty message clears the previous field's
         /// hint.
         /// </summary>
-        private void Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Enter(object sender, EventArgs e)
+        private void Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Enter(object sender, EventArgs e)
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
@@ -43,18 +43,18 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             }
         }
 
-        private void Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
+        private void Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
         {
-            if (executionControl.BindControls && Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enabled && !Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ReadOnly && Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.IsUserModified)
+            if (executionControl.BindControls && Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enabled && !Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ReadOnly && Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.IsUserModified)
             {
-                v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Text;
+                v_Symbol_ZUS_korekta.K_Kod_ze_slownika = Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Text;
             }
-            executionControl.PreviousControl = Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika;
+            executionControl.PreviousControl = Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika;
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }
 
-        private void Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Enter(object sender, EventArgs e)
+        private void Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Enter(object sender, EventArgs e)
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
@@ -63,13 +63,13 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             }
         }
 
-        private void Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
+        private void Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
         {
-            if (executionControl.BindControls && Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enabled && !Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ReadOnly && Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.IsUserModified)
+            if (executionControl.BindControls && Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enabled && !Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ReadOnly && Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.IsUserModified)
             {
-                v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Text;
+                v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika = Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Text;
             }
-            executionControl.PreviousControl = Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika;
+            executionControl.PreviousControl = Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika;
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }

@@ -35,12 +35,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             this.LabelRodzaj_przychodu = new KMPRuntime.UI.WideLabel();
             this.Editv_Rodz_przychodu_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
             this.LabelEmpty_Name_1 = new KMPRuntime.UI.WideLabel();
-            this.LabelSymbol_DRAMERO = new KMPRuntime.UI.WideLabel();
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO_korekta = new KMPRuntime.UI.WideLabel();
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO_nieplatne = new KMPRuntime.UI.WideLabel();
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS = new KMPRuntime.UI.WideLabel();
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS_korekta = new KMPRuntime.UI.WideLabel();
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS_nieplatne = new KMPRuntime.UI.WideLabel();
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika = new KMPRuntime.UI.TextEditor();
             this.LabelSkladnik_kwartalny = new KMPRuntime.UI.WideLabel();
             this.LabelSkladnik_roczny = new KMPRuntime.UI.WideLabel();
             this.LabelDotyczy_potracen_sadowych_i_komorniczych = new KMPRuntime.UI.WideLabel();
@@ -358,89 +358,89 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             this.LabelEmpty_Name_1.TabStop = false;
             this.LabelEmpty_Name_1.Text = "*";
             // 
-            // LabelSymbol_DRAMERO
+            // LabelSymbol_ZUS
             // 
-            this.LabelSymbol_DRAMERO.AllowBreak = true;
-            this.LabelSymbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO.Location = new System.Drawing.Point(35, 302);
-            this.LabelSymbol_DRAMERO.Name = "LabelSymbol_DRAMERO";
-            this.LabelSymbol_DRAMERO.Size = new System.Drawing.Size(62, 18);
-            this.LabelSymbol_DRAMERO.TabIndex = 0;
-            this.LabelSymbol_DRAMERO.TabStop = false;
-            this.LabelSymbol_DRAMERO.Text = "Symbol DRAMERO";
+            this.LabelSymbol_ZUS.AllowBreak = true;
+            this.LabelSymbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS.Location = new System.Drawing.Point(35, 302);
+            this.LabelSymbol_ZUS.Name = "LabelSymbol_DRAMERO";
+            this.LabelSymbol_ZUS.Size = new System.Drawing.Size(62, 18);
+            this.LabelSymbol_ZUS.TabIndex = 0;
+            this.LabelSymbol_ZUS.TabStop = false;
+            this.LabelSymbol_ZUS.Text = "Symbol DRAMERO";
             // 
-            // EditV_Symbol_DRAMERO_K_Kod_ze_slownika
+            // EditV_Symbol_ZUS_K_Kod_ze_slownika
             // 
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Location = new System.Drawing.Point(161, 302);
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Mask = "UUU";
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Name = "EditV_Symbol_DRAMERO_K_Kod_ze_slownika";
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Size = new System.Drawing.Size(40, 18);
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.TabIndex = 31;
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.TabStop = true;
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Enter += new System.EventHandler(this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika_Enter);
-            this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Validated += new System.EventHandler(this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika_Validated);
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Location = new System.Drawing.Point(161, 302);
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Mask = "UUU";
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Name = "EditV_Symbol_DRAMERO_K_Kod_ze_slownika";
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Size = new System.Drawing.Size(40, 18);
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.TabIndex = 31;
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.TabStop = true;
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Enter += new System.EventHandler(this.EditV_Symbol_ZUS_K_Kod_ze_slownika_Enter);
+            this.EditV_Symbol_ZUS_K_Kod_ze_slownika.Validated += new System.EventHandler(this.EditV_Symbol_ZUS_K_Kod_ze_slownika_Validated);
             // 
-            // LabelSymbol_DRAMERO_korekta
+            // LabelSymbol_ZUS_korekta
             // 
-            this.LabelSymbol_DRAMERO_korekta.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_korekta.Location = new System.Drawing.Point(35, 325);
-            this.LabelSymbol_DRAMERO_korekta.Name = "LabelSymbol_DRAMERO_korekta";
-            this.LabelSymbol_DRAMERO_korekta.Size = new System.Drawing.Size(108, 18);
-            this.LabelSymbol_DRAMERO_korekta.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_korekta.TabStop = false;
-            this.LabelSymbol_DRAMERO_korekta.Text = "Symbol DRAMERO korekta";
+            this.LabelSymbol_ZUS_korekta.AllowBreak = true;
+            this.LabelSymbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_korekta.Location = new System.Drawing.Point(35, 325);
+            this.LabelSymbol_ZUS_korekta.Name = "LabelSymbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.Size = new System.Drawing.Size(108, 18);
+            this.LabelSymbol_ZUS_korekta.TabIndex = 0;
+            this.LabelSymbol_ZUS_korekta.TabStop = false;
+            this.LabelSymbol_ZUS_korekta.Text = "Symbol DRAMERO korekta";
             // 
-            // Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika
+            // Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika
             // 
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Location = new System.Drawing.Point(161, 325);
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Mask = "UUU";
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika";
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Size = new System.Drawing.Size(40, 18);
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.TabIndex = 32;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.TabStop = true;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Enter);
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Validated);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Location = new System.Drawing.Point(161, 325);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Mask = "UUU";
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika";
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Size = new System.Drawing.Size(40, 18);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.TabIndex = 32;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.TabStop = true;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Enter);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Validated);
             // 
-            // LabelSymbol_DRAMERO_nieplatne
+            // LabelSymbol_ZUS_nieplatne
             // 
-            this.LabelSymbol_DRAMERO_nieplatne.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_nieplatne.Location = new System.Drawing.Point(35, 349);
-            this.LabelSymbol_DRAMERO_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
-            this.LabelSymbol_DRAMERO_nieplatne.Size = new System.Drawing.Size(120, 18);
-            this.LabelSymbol_DRAMERO_nieplatne.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_nieplatne.TabStop = false;
-            this.LabelSymbol_DRAMERO_nieplatne.Text = "Symbol DRAMERO niepłatne";
+            this.LabelSymbol_ZUS_nieplatne.AllowBreak = true;
+            this.LabelSymbol_ZUS_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_nieplatne.Location = new System.Drawing.Point(35, 349);
+            this.LabelSymbol_ZUS_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
+            this.LabelSymbol_ZUS_nieplatne.Size = new System.Drawing.Size(120, 18);
+            this.LabelSymbol_ZUS_nieplatne.TabIndex = 0;
+            this.LabelSymbol_ZUS_nieplatne.TabStop = false;
+            this.LabelSymbol_ZUS_nieplatne.Text = "Symbol DRAMERO niepłatne";
             // 
-            // Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika
+            // Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika
             // 
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Location = new System.Drawing.Point(161, 349);
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Mask = "UUU";
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika";
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Size = new System.Drawing.Size(40, 18);
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.TabIndex = 33;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.TabStop = true;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Enter);
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Validated);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Location = new System.Drawing.Point(161, 349);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Mask = "UUU";
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika";
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Size = new System.Drawing.Size(40, 18);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.TabIndex = 33;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.TabStop = true;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Enter);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Validated);
             // 
             // LabelSkladnik_kwartalny
             // 
@@ -654,12 +654,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             this.Controls.Add(this.LabelDotyczy_potracen_sadowych_i_komorniczych);
             this.Controls.Add(this.LabelSkladnik_roczny);
             this.Controls.Add(this.LabelSkladnik_kwartalny);
-            this.Controls.Add(this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_nieplatne);
-            this.Controls.Add(this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_korekta);
-            this.Controls.Add(this.EditV_Symbol_DRAMERO_K_Kod_ze_slownika);
-            this.Controls.Add(this.LabelSymbol_DRAMERO);
+            this.Controls.Add(this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika);
+            this.Controls.Add(this.LabelSymbol_ZUS_nieplatne);
+            this.Controls.Add(this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika);
+            this.Controls.Add(this.LabelSymbol_ZUS_korekta);
+            this.Controls.Add(this.EditV_Symbol_ZUS_K_Kod_ze_slownika);
+            this.Controls.Add(this.LabelSymbol_ZUS);
             this.Controls.Add(this.LabelEmpty_Name_1);
             this.Controls.Add(this.Editv_Rodz_przychodu_K_Kod_ze_slownika);
             this.Controls.Add(this.LabelRodzaj_przychodu);

@@ -26,9 +26,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
       V_Czy_wylacznosc_KAD.eventUpdate_Tak_Nie += new System.EventHandler(BindControls);
       eventUpdate_v_Kolejnosc_oblicz += new System.EventHandler(BindControls);
       v_Rodz_przychodu.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(Update_v_Rodz_przychodu);
-      V_Symbol_DRAMERO.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(BindControls);
-      v_Symbol_DRAMERO_korekta.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(BindControls);
-      v_Symbol_DRAMERO_nieplatne.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(BindControls);
+      V_Symbol_ZUS.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(BindControls);
+      v_Symbol_ZUS_korekta.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(BindControls);
+      v_Symbol_ZUS_nieplatne.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(BindControls);
       V_Czy_kwartalny.eventUpdate_Tak_Nie += new System.EventHandler(BindControls);
       V_Czy_roczny.eventUpdate_Tak_Nie += new System.EventHandler(BindControls);
       V_Czy_potr_sadowe.eventUpdate_Tak_Nie += new System.EventHandler(BindControls);
@@ -66,9 +66,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
       V_Czy_wylacznosc_KAD.eventUpdate_Tak_Nie -= new System.EventHandler(BindControls);
       eventUpdate_v_Kolejnosc_oblicz -= new System.EventHandler(BindControls);
       v_Rodz_przychodu.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(Update_v_Rodz_przychodu);
-      V_Symbol_DRAMERO.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(BindControls);
-      v_Symbol_DRAMERO_korekta.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(BindControls);
-      v_Symbol_DRAMERO_nieplatne.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(BindControls);
+      V_Symbol_ZUS.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(BindControls);
+      v_Symbol_ZUS_korekta.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(BindControls);
+      v_Symbol_ZUS_nieplatne.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(BindControls);
       V_Czy_kwartalny.eventUpdate_Tak_Nie -= new System.EventHandler(BindControls);
       V_Czy_roczny.eventUpdate_Tak_Nie -= new System.EventHandler(BindControls);
       V_Czy_potr_sadowe.eventUpdate_Tak_Nie -= new System.EventHandler(BindControls);
@@ -153,9 +153,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
       }
       );
       data_v_Rodz_przychodu.Register(reflect, "v Rodz przychodu");
-      data_V_Symbol_DRAMERO.Register(reflect, "V Symbol DRAMERO");
-      data_v_Symbol_DRAMERO_korekta.Register(reflect, "v Symbol DRAMERO korekta");
-      data_v_Symbol_DRAMERO_nieplatne.Register(reflect, "v Symbol DRAMERO nieplatne");
+      data_V_Symbol_ZUS.Register(reflect, "V Symbol DRAMERO");
+      data_v_Symbol_ZUS_korekta.Register(reflect, "v Symbol DRAMERO korekta");
+      data_v_Symbol_ZUS_nieplatne.Register(reflect, "v Symbol DRAMERO nieplatne");
       data_V_Czy_kwartalny.Register(reflect, "V Czy kwartalny");
       data_V_Czy_roczny.Register(reflect, "V Czy roczny");
       data_V_Czy_potr_sadowe.Register(reflect, "V Czy potr sadowe");
@@ -284,9 +284,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
       V_Czy_wylacznosc_KAD.isDirty_Tak_Nie = false;
       isDirty_v_Kolejnosc_oblicz = false;
       v_Rodz_przychodu.isDirty_K_Kod_ze_slownika = false;
-      V_Symbol_DRAMERO.isDirty_K_Kod_ze_slownika = false;
-      v_Symbol_DRAMERO_korekta.isDirty_K_Kod_ze_slownika = false;
-      v_Symbol_DRAMERO_nieplatne.isDirty_K_Kod_ze_slownika = false;
+      V_Symbol_ZUS.isDirty_K_Kod_ze_slownika = false;
+      v_Symbol_ZUS_korekta.isDirty_K_Kod_ze_slownika = false;
+      v_Symbol_ZUS_nieplatne.isDirty_K_Kod_ze_slownika = false;
       V_Czy_kwartalny.isDirty_Tak_Nie = false;
       V_Czy_roczny.isDirty_Tak_Nie = false;
       V_Czy_potr_sadowe.isDirty_Tak_Nie = false;
@@ -337,9 +337,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
         V_Czy_wylacznosc_KAD.Tak_Nie = parent.parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR;
         v_Kolejnosc_oblicz = parent.parent.tableSLOW_skladniki_plac.Kolejnosc_obliczania;
         v_Rodz_przychodu.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Rodzaj_przychodu;
-        V_Symbol_DRAMERO.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-        v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-        v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
+        V_Symbol_ZUS.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Symbol_ZUS;
+        v_Symbol_ZUS_korekta.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+        v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika = parent.parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
         V_Czy_kwartalny.Tak_Nie = parent.parent.tableSLOW_skladniki_plac.Kwartalny;
         V_Czy_roczny.Tak_Nie = parent.parent.tableSLOW_skladniki_plac.Roczny;
         V_Czy_potr_sadowe.Tak_Nie = parent.parent.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_;

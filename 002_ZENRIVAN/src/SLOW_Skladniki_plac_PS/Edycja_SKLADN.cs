@@ -123,12 +123,12 @@ public partial class Edycja_SKLADN : System.Windows.Forms.Form
 	public KMPRuntime.UI.WideLabel LabelRodzaj_przychodu;
 	public KMPRuntime.UI.TextEditor Editv_Rodz_przychodu_K_Kod_ze_slownika;
 	public KMPRuntime.UI.WideLabel LabelEmpty_Name_1;
-	public KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO;
-	public KMPRuntime.UI.TextEditor EditV_Symbol_DRAMERO_K_Kod_ze_slownika;
-	public KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO_korekta;
-	public KMPRuntime.UI.TextEditor Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika;
-	public KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO_nieplatne;
-	public KMPRuntime.UI.TextEditor Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika;
+	public KMPRuntime.UI.WideLabel LabelSymbol_ZUS;
+	public KMPRuntime.UI.TextEditor EditV_Symbol_ZUS_K_Kod_ze_slownika;
+	public KMPRuntime.UI.WideLabel LabelSymbol_ZUS_korekta;
+	public KMPRuntime.UI.TextEditor Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika;
+	public KMPRuntime.UI.WideLabel LabelSymbol_ZUS_nieplatne;
+	public KMPRuntime.UI.TextEditor Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika;
 	public KMPRuntime.UI.WideLabel LabelSkladnik_kwartalny;
 	public KMPRuntime.UI.WideLabel LabelSkladnik_roczny;
 	public KMPRuntime.UI.WideLabel LabelDotyczy_potracen_sadowych_i_komorniczych;
@@ -171,9 +171,9 @@ public partial class Edycja_SKLADN : System.Windows.Forms.Form
 	private ZENRIVAN.Model.DataTak_Nie data_V_Czy_skladn_brutto = new ZENRIVAN.Model.DataTak_Nie();
 	private ZENRIVAN.Model.DataTak_Nie data_V_Czy_wylacznosc_KAD = new ZENRIVAN.Model.DataTak_Nie();
 	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Rodz_przychodu = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
-	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_V_Symbol_DRAMERO = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
-	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Symbol_DRAMERO_korekta = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
-	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Symbol_DRAMERO_nieplatne = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
+	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_V_Symbol_ZUS = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
+	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Symbol_ZUS_korekta = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
+	private ZENRIVAN.Model.DataK_Kod_ze_slownika data_v_Symbol_ZUS_nieplatne = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
 	private ZENRIVAN.Model.DataTak_Nie data_V_Czy_kwartalny = new ZENRIVAN.Model.DataTak_Nie();
 	private ZENRIVAN.Model.DataTak_Nie data_V_Czy_roczny = new ZENRIVAN.Model.DataTak_Nie();
 	private ZENRIVAN.Model.DataTak_Nie data_V_Czy_potr_sadowe = new ZENRIVAN.Model.DataTak_Nie();
@@ -440,29 +440,29 @@ public partial class Edycja_SKLADN : System.Windows.Forms.Form
 		}
 
 	[ System.ComponentModel.DesignerSerializationVisibilityAttribute ( System.ComponentModel.DesignerSerializationVisibility.Hidden ) ]
-	public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika V_Symbol_DRAMERO
+	public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika V_Symbol_ZUS
 		{
 		get
 			{
-			return data_V_Symbol_DRAMERO;
+			return data_V_Symbol_ZUS;
 			}
 		}
 
 	[ System.ComponentModel.DesignerSerializationVisibilityAttribute ( System.ComponentModel.DesignerSerializationVisibility.Hidden ) ]
-	public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Symbol_DRAMERO_korekta
+	public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Symbol_ZUS_korekta
 		{
 		get
 			{
-			return data_v_Symbol_DRAMERO_korekta;
+			return data_v_Symbol_ZUS_korekta;
 			}
 		}
 
 	[ System.ComponentModel.DesignerSerializationVisibilityAttribute ( System.ComponentModel.DesignerSerializationVisibility.Hidden ) ]
-	public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Symbol_DRAMERO_nieplatne
+	public virtual ZENRIVAN.Model.DataK_Kod_ze_slownika v_Symbol_ZUS_nieplatne
 		{
 		get
 			{
-			return data_v_Symbol_DRAMERO_nieplatne;
+			return data_v_Symbol_ZUS_nieplatne;
 			}
 		}
 

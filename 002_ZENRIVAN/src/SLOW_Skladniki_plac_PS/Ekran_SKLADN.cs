@@ -64,12 +64,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
         public NumberEditor Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan;
         public WideLabel LabelRodzaj_przychodu;
         public TextEditor Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu;
-        public WideLabel LabelSymbol_DRAMERO;
-        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO;
-        public WideLabel LabelSymbol_DRAMERO_korekta;
-        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
-        public WideLabel LabelSymbol_DRAMERO_nieplatne;
-        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+        public WideLabel LabelSymbol_ZUS;
+        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS;
+        public WideLabel LabelSymbol_ZUS_korekta;
+        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta;
+        public WideLabel LabelSymbol_ZUS_nieplatne;
+        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
         public WideLabel LabelSkladnik_kwartalny;
         public TextEditor Editparent_tableSLOW_skladniki_plac_Kwartalny;
         public WideLabel LabelSkladnik_roczny;
@@ -600,23 +600,23 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
                 String Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_source = parent.tableSLOW_skladniki_plac.Rodzaj_przychodu;
                 Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_source);
 
-            // Bind Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.
+            // Bind Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.
 
-                Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_source = parent.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-                Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_source);
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = executionControl.IsSelectMode;
+                String Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_source = parent.tableSLOW_skladniki_plac.Symbol_ZUS;
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_source);
 
-            // Bind Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.
+            // Bind Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.
 
-                Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_source = parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-                Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_source);
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = executionControl.IsSelectMode;
+                String Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_source = parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_source);
 
-            // Bind Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.
+            // Bind Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.
 
-                Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_source = parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
-                Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_source);
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = executionControl.IsSelectMode;
+                String Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_source = parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_source);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Kwartalny.
 
@@ -830,56 +830,56 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }
 
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Enter(object sender, System.EventArgs e)
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Enter(object sender, System.EventArgs e)
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
 
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Validated(object sender, System.EventArgs e)
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls)
-                if ((Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled) &&
-                    (!Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly) && Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.IsUserModified)
-                    parent.tableSLOW_skladniki_plac.Symbol_DRAMERO = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Text;
-            executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO;
+                if ((Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enabled) &&
+                    (!Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly) && Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.IsUserModified)
+                    parent.tableSLOW_skladniki_plac.Symbol_ZUS = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Text;
+            executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }
 
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter(object sender, System.EventArgs e)
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter(object sender, System.EventArgs e)
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
 
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated(object sender, System.EventArgs e)
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls)
-                if ((Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled) &&
-                    (!Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly) && Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.IsUserModified)
-                    parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Text;
-            executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
+                if ((Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled) &&
+                    (!Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly) && Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.IsUserModified)
+                    parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Text;
+            executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }
 
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter(object sender, System.EventArgs e)
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter(object sender, System.EventArgs e)
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
 
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated(object sender, System.EventArgs e)
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls)
-                if ((Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled) &&
-                    (!Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly) && Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.IsUserModified)
-                    parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Text;
-            executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+                if ((Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled) &&
+                    (!Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly) && Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.IsUserModified)
+                    parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Text;
+            executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
         }
@@ -994,12 +994,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             this.Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan = new KMPRuntime.UI.NumberEditor();
             this.LabelRodzaj_przychodu = new KMPRuntime.UI.WideLabel();
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO = new KMPRuntime.UI.WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO_korekta = new KMPRuntime.UI.WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO_nieplatne = new KMPRuntime.UI.WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS = new KMPRuntime.UI.WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS_korekta = new KMPRuntime.UI.WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS_nieplatne = new KMPRuntime.UI.WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat = new KMPRuntime.UI.TextEditor();
             this.LabelSkladnik_kwartalny = new KMPRuntime.UI.WideLabel();
             this.Editparent_tableSLOW_skladniki_plac_Kwartalny = new KMPRuntime.UI.TextEditor();
             this.LabelSkladnik_roczny = new KMPRuntime.UI.WideLabel();
@@ -1310,94 +1310,94 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_Enter);
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_Validated);
             // 
-            // LabelSymbol_DRAMERO
+            // LabelSymbol_ZUS
             // 
-            this.LabelSymbol_DRAMERO.AllowBreak = true;
-            this.LabelSymbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            this.LabelSymbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO.Location = new System.Drawing.Point(15, 232);
-            this.LabelSymbol_DRAMERO.Name = "LabelSymbol_DRAMERO";
-            this.LabelSymbol_DRAMERO.Size = new System.Drawing.Size(62, 18);
-            this.LabelSymbol_DRAMERO.TabIndex = 0;
-            this.LabelSymbol_DRAMERO.TabStop = false;
-            this.LabelSymbol_DRAMERO.Text = "Symbol DRAMERO";
+            this.LabelSymbol_ZUS.AllowBreak = true;
+            this.LabelSymbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.LabelSymbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS.Location = new System.Drawing.Point(15, 232);
+            this.LabelSymbol_ZUS.Name = "LabelSymbol_DRAMERO";
+            this.LabelSymbol_ZUS.Size = new System.Drawing.Size(62, 18);
+            this.LabelSymbol_ZUS.TabIndex = 0;
+            this.LabelSymbol_ZUS.TabStop = false;
+            this.LabelSymbol_ZUS.Text = "Symbol DRAMERO";
             // 
-            // Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO
+            // Editparent_tableSLOW_skladniki_plac_Symbol_ZUS
             // 
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Location = new System.Drawing.Point(85, 232);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Enter);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Validated);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Location = new System.Drawing.Point(85, 232);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Enter);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Validated);
             // 
-            // LabelSymbol_DRAMERO_korekta
+            // LabelSymbol_ZUS_korekta
             // 
-            this.LabelSymbol_DRAMERO_korekta.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            this.LabelSymbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_korekta.Location = new System.Drawing.Point(152, 232);
-            this.LabelSymbol_DRAMERO_korekta.Name = "LabelSymbol_DRAMERO_korekta";
-            this.LabelSymbol_DRAMERO_korekta.Size = new System.Drawing.Size(102, 18);
-            this.LabelSymbol_DRAMERO_korekta.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_korekta.TabStop = false;
-            this.LabelSymbol_DRAMERO_korekta.Text = "Symbol DRAMERO korekta";
-            this.LabelSymbol_DRAMERO_korekta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LabelSymbol_ZUS_korekta.AllowBreak = true;
+            this.LabelSymbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.LabelSymbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_korekta.Location = new System.Drawing.Point(152, 232);
+            this.LabelSymbol_ZUS_korekta.Name = "LabelSymbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.Size = new System.Drawing.Size(102, 18);
+            this.LabelSymbol_ZUS_korekta.TabIndex = 0;
+            this.LabelSymbol_ZUS_korekta.TabStop = false;
+            this.LabelSymbol_ZUS_korekta.Text = "Symbol DRAMERO korekta";
+            this.LabelSymbol_ZUS_korekta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta
+            // Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta
             // 
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Location = new System.Drawing.Point(260, 232);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Location = new System.Drawing.Point(260, 232);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated);
             // 
-            // LabelSymbol_DRAMERO_nieplatne
+            // LabelSymbol_ZUS_nieplatne
             // 
-            this.LabelSymbol_DRAMERO_nieplatne.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            this.LabelSymbol_DRAMERO_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_nieplatne.Location = new System.Drawing.Point(142, 255);
-            this.LabelSymbol_DRAMERO_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
-            this.LabelSymbol_DRAMERO_nieplatne.Size = new System.Drawing.Size(112, 18);
-            this.LabelSymbol_DRAMERO_nieplatne.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_nieplatne.TabStop = false;
-            this.LabelSymbol_DRAMERO_nieplatne.Text = "Symbol DRAMERO niepłatne";
-            this.LabelSymbol_DRAMERO_nieplatne.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LabelSymbol_ZUS_nieplatne.AllowBreak = true;
+            this.LabelSymbol_ZUS_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.LabelSymbol_ZUS_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_nieplatne.Location = new System.Drawing.Point(142, 255);
+            this.LabelSymbol_ZUS_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
+            this.LabelSymbol_ZUS_nieplatne.Size = new System.Drawing.Size(112, 18);
+            this.LabelSymbol_ZUS_nieplatne.TabIndex = 0;
+            this.LabelSymbol_ZUS_nieplatne.TabStop = false;
+            this.LabelSymbol_ZUS_nieplatne.Text = "Symbol DRAMERO niepłatne";
+            this.LabelSymbol_ZUS_nieplatne.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat
+            // Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat
             // 
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Location = new System.Drawing.Point(260, 255);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Location = new System.Drawing.Point(260, 255);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated);
             // 
             // LabelSkladnik_kwartalny
             // 
@@ -1513,12 +1513,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             this.Controls.Add(this.LabelSkladnik_roczny);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Kwartalny);
             this.Controls.Add(this.LabelSkladnik_kwartalny);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_nieplatne);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_korekta);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO);
-            this.Controls.Add(this.LabelSymbol_DRAMERO);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat);
+            this.Controls.Add(this.LabelSymbol_ZUS_nieplatne);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta);
+            this.Controls.Add(this.LabelSymbol_ZUS_korekta);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS);
+            this.Controls.Add(this.LabelSymbol_ZUS);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu);
             this.Controls.Add(this.LabelRodzaj_przychodu);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan);

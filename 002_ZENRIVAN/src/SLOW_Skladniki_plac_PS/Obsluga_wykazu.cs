@@ -419,11 +419,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 			tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta += new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe += new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy += new EventHandler(BindControls);
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO += new EventHandler(BindControls);
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS += new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Kwartalny += new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Roczny += new EventHandler(BindControls);
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta += new EventHandler(BindControls);
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat += new EventHandler(BindControls);
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta += new EventHandler(BindControls);
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat += new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Czy_potr_sadowe_TN_3_ += new EventHandler(BindControls);
 			v_Skladnik_BRUTTO.eventUpdate_Tak_Nie += new EventHandler(BindControls);
 			tableOpis_kluczyLink26.Klucz.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
@@ -469,11 +469,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 			tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta -= new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe -= new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy -= new EventHandler(BindControls);
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO -= new EventHandler(BindControls);
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS -= new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Kwartalny -= new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Roczny -= new EventHandler(BindControls);
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta -= new EventHandler(BindControls);
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat -= new EventHandler(BindControls);
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta -= new EventHandler(BindControls);
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat -= new EventHandler(BindControls);
 			tableSLOW_skladniki_plac.eventUpdate_Czy_potr_sadowe_TN_3_ -= new EventHandler(BindControls);
 			v_Skladnik_BRUTTO.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
 			tableOpis_kluczyLink26.Klucz.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
@@ -517,11 +517,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 			tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
 			tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
 			tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
 			tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
 			tableSLOW_skladniki_plac.RegisterRoczny(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
 			tableSLOW_skladniki_plac.RegisterCzy_potr_sadowe_TN_3_(reflect);
 			// Display names with spaces and Polish letters are the lookup keys in reflect.
 			// Renaming them breaks name-based access.
@@ -1328,11 +1328,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 				tableSLOW_skladniki_plac.ReadZaliczac_swieta(dataSourcetableSLOW_skladniki_plac);
 				tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(dataSourcetableSLOW_skladniki_plac);
 				tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(dataSourcetableSLOW_skladniki_plac);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(dataSourcetableSLOW_skladniki_plac);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS(dataSourcetableSLOW_skladniki_plac);
 				tableSLOW_skladniki_plac.ReadKwartalny(dataSourcetableSLOW_skladniki_plac);
 				tableSLOW_skladniki_plac.ReadRoczny(dataSourcetableSLOW_skladniki_plac);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(dataSourcetableSLOW_skladniki_plac);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(dataSourcetableSLOW_skladniki_plac);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(dataSourcetableSLOW_skladniki_plac);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(dataSourcetableSLOW_skladniki_plac);
 				tableSLOW_skladniki_plac.ReadCzy_potr_sadowe_TN_3_(dataSourcetableSLOW_skladniki_plac);
 
 				// Filtrowanie pola Klucz
@@ -1400,11 +1400,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 				tableSLOW_skladniki_plac.Zaliczac_swieta = false;
 				tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false;
 				tableSLOW_skladniki_plac.Bilans_czasu_pracy = false;
-				tableSLOW_skladniki_plac.Symbol_DRAMERO = "";
+				tableSLOW_skladniki_plac.Symbol_ZUS = "";
 				tableSLOW_skladniki_plac.Kwartalny = false;
 				tableSLOW_skladniki_plac.Roczny = false;
-				tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = "";
-				tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = "";
+				tableSLOW_skladniki_plac.Symbol_ZUS_korekta = "";
+				tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = "";
 				tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_ = false;
 				// Filtrowanie pola Klucz
 				if(DataSource26tableOpis_kluczy != null)

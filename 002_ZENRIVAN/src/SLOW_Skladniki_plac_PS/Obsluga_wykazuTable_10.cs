@@ -250,11 +250,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
 			tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
 			tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
 			tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
 			tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
 			tableSLOW_skladniki_plac.RegisterRoczny(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
 			tableSLOW_skladniki_plac.RegisterCzy_potr_sadowe_TN_3_(reflect);
 			data_v_Skladnik_BRUTTO.Register(reflect,"v Skladnik BRUTTO");
 			tableOpis_kluczyLink26.RegisterKlucz(reflect);
@@ -321,11 +321,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
 				tableSLOW_skladniki_plac.ReadZaliczac_swieta(currentRow);
 				tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(currentRow);
 				tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(currentRow);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(currentRow);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS(currentRow);
 				tableSLOW_skladniki_plac.ReadKwartalny(currentRow);
 				tableSLOW_skladniki_plac.ReadRoczny(currentRow);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(currentRow);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(currentRow);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(currentRow);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(currentRow);
 				tableSLOW_skladniki_plac.ReadCzy_potr_sadowe_TN_3_(currentRow);
 				if ((DataSource26tableOpis_kluczy!=null))
 				{
@@ -393,11 +393,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
 				tableSLOW_skladniki_plac.Zaliczac_swieta=false;
 				tableSLOW_skladniki_plac.Moze_zawieszac_umowe=false;
 				tableSLOW_skladniki_plac.Bilans_czasu_pracy=false;
-				tableSLOW_skladniki_plac.Symbol_DRAMERO="";
+				tableSLOW_skladniki_plac.Symbol_ZUS="";
 				tableSLOW_skladniki_plac.Kwartalny=false;
 				tableSLOW_skladniki_plac.Roczny=false;
-				tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta="";
-				tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat="";
+				tableSLOW_skladniki_plac.Symbol_ZUS_korekta="";
+				tableSLOW_skladniki_plac.Symbol_ZUS_nieplat="";
 				tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_=false;
 				if ((DataSource26tableOpis_kluczy!=null))
 				{

@@ -265,14 +265,14 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 		public override void Read()
 		{
 			// Field widths here match Generate: Typ 2, KOD 7, NAZWA 30, NAZWA_SKROCONA 12,
-			// Rodzaj_skladnika 11, Rodzaj_przychodu 7, Symbol_DRAMERO 7.
+			// Rodzaj_skladnika 11, Rodzaj_przychodu 7, Symbol_ZUS 7.
 			parent.tableSLOW_skladniki_plac.Typ_skladnika = Language.ValStr( TextRead( 1, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatTyp_skladnika );
 			parent.tableSLOW_skladniki_plac.KOD = Language.ValStr( TextRead( 5, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatKOD );
 			parent.tableSLOW_skladniki_plac.NAZWA = Language.ValStr( TextRead( 14, 0, 30, 1), parent.tableSLOW_skladniki_plac.FormatNAZWA );
 			parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA = Language.ValStr( TextRead( 45, 0, 12, 1), parent.tableSLOW_skladniki_plac.FormatNAZWA_SKROCONA );
 			parent.tableSLOW_skladniki_plac.Rodzaj_skladnika = Language.ValStr( TextRead( 58, 0, 11, 1), parent.tableSLOW_skladniki_plac.FormatRodzaj_skladnika );
 			parent.tableSLOW_skladniki_plac.Rodzaj_przychodu = Language.ValStr( TextRead( 72, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatRodzaj_przychodu );
-			parent.tableSLOW_skladniki_plac.Symbol_DRAMERO = Language.ValStr( TextRead( 92, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO );
+			parent.tableSLOW_skladniki_plac.Symbol_ZUS = Language.ValStr( TextRead( 92, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS );
 		}
 	}
 

@@ -243,7 +243,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 			tableSLOW_skladniki_plac.RegisterRodzaj_skladnika(reflect);
 			tableSLOW_skladniki_plac.RegisterTyp_skladnika(reflect);
 			tableSLOW_skladniki_plac.RegisterRodzaj_przychodu(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
 			tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
 			tableSLOW_skladniki_plac.RegisterRoczny(reflect);
 			data_V_Nagl_1.Register(reflect,"V Nagl 1");
@@ -381,7 +381,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 			} /* if */
 			// The kind column is "kwartalny" when Kwartalny is set; otherwise it is "  roczny"
 			// when Roczny is set, and empty when neither is set. Kwartalny wins when both are set.
-			IOWydruk.Append(typeof(Report_Wydruk_Linia_10),new object[] {Language.Str(tableSLOW_skladniki_plac.Typ_skladnika,"UX"),Language.Str(tableSLOW_skladniki_plac.KOD,"UXXXXXX"),Language.Str(tableSLOW_skladniki_plac.NAZWA,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(tableSLOW_skladniki_plac.NAZWA_SKROCONA,"UXXXXXXXXXXX"),Language.Str(tableSLOW_skladniki_plac.Rodzaj_skladnika,"XXXXXXXXXXX",tableSLOW_skladniki_plac.range_Rodzaj_skladnika),Language.Str(tableSLOW_skladniki_plac.Rodzaj_przychodu,"UUUUUUU"),Language.Str(tableSLOW_skladniki_plac.Kwartalny?"kwartalny":tableSLOW_skladniki_plac.Roczny?"  roczny":"","XXXXXXXXX"),Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO,"UUUUUUU")},new object[0],new object[0]);
+			IOWydruk.Append(typeof(Report_Wydruk_Linia_10),new object[] {Language.Str(tableSLOW_skladniki_plac.Typ_skladnika,"UX"),Language.Str(tableSLOW_skladniki_plac.KOD,"UXXXXXX"),Language.Str(tableSLOW_skladniki_plac.NAZWA,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(tableSLOW_skladniki_plac.NAZWA_SKROCONA,"UXXXXXXXXXXX"),Language.Str(tableSLOW_skladniki_plac.Rodzaj_skladnika,"XXXXXXXXXXX",tableSLOW_skladniki_plac.range_Rodzaj_skladnika),Language.Str(tableSLOW_skladniki_plac.Rodzaj_przychodu,"UUUUUUU"),Language.Str(tableSLOW_skladniki_plac.Kwartalny?"kwartalny":tableSLOW_skladniki_plac.Roczny?"  roczny":"","XXXXXXXXX"),Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS,"UUUUUUU")},new object[0],new object[0]);
 			V_Nr_linii = V_Nr_linii + 1;
 		}
 		
@@ -554,7 +554,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 				tableSLOW_skladniki_plac.ReadRodzaj_skladnika(row);
 				tableSLOW_skladniki_plac.ReadTyp_skladnika(row);
 				tableSLOW_skladniki_plac.ReadRodzaj_przychodu(row);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(row);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS(row);
 				tableSLOW_skladniki_plac.ReadKwartalny(row);
 				tableSLOW_skladniki_plac.ReadRoczny(row);
 			} else {
@@ -565,7 +565,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
 				tableSLOW_skladniki_plac.Rodzaj_skladnika = "";
 				tableSLOW_skladniki_plac.Typ_skladnika = "";
 				tableSLOW_skladniki_plac.Rodzaj_przychodu = "";
-				tableSLOW_skladniki_plac.Symbol_DRAMERO = "";
+				tableSLOW_skladniki_plac.Symbol_ZUS = "";
 				tableSLOW_skladniki_plac.Kwartalny = false;
 				tableSLOW_skladniki_plac.Roczny = false;
 			} /* if */

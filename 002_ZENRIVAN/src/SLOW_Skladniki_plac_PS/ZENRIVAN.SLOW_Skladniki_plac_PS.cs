@@ -67,9 +67,9 @@ public class Zapisz_1 {
         tableSLOW_skladniki_placLink0.RegisterZaliczac_swieta(reflect);
         tableSLOW_skladniki_placLink0.RegisterMoze_zawieszac_umowe(reflect);
         tableSLOW_skladniki_placLink0.RegisterBilans_czasu_pracy(reflect);
-        tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO(reflect);
-        tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO_korekta(reflect);
-        tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO_nieplat(reflect);
+        tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS(reflect);
+        tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS_korekta(reflect);
+        tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS_nieplat(reflect);
         tableSLOW_skladniki_placLink0.RegisterJednostka_monetarna(reflect);
         tableSLOW_skladniki_placLink0.RegisterKolumna_paska(reflect);
         tableSLOW_skladniki_placLink0.RegisterRodzaj_przychodu(reflect);
@@ -144,9 +144,9 @@ public class Zapisz_1 {
         /*L1*/tableSLOW_skladniki_placLink0.Zaliczac_swieta = parent.v_Zaliczac_swieta.Tak_Nie;
         /*L1*/tableSLOW_skladniki_placLink0.Moze_zawieszac_umowe = parent.v_Moze_zawieszac.Tak_Nie;
         /*L1*/tableSLOW_skladniki_placLink0.Bilans_czasu_pracy = parent.v_Bilans.Tak_Nie;
-        /*L1*/tableSLOW_skladniki_placLink0.Symbol_DRAMERO = parent.v_Symbol_DRAMERO.K_Kod_ze_slownika;
-        /*L1*/tableSLOW_skladniki_placLink0.Symbol_DRAMERO_korekta = parent.v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika;
-        /*L1*/tableSLOW_skladniki_placLink0.Symbol_DRAMERO_nieplat = parent.v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika;
+        /*L1*/tableSLOW_skladniki_placLink0.Symbol_ZUS = parent.v_Symbol_ZUS.K_Kod_ze_slownika;
+        /*L1*/tableSLOW_skladniki_placLink0.Symbol_ZUS_korekta = parent.v_Symbol_ZUS_korekta.K_Kod_ze_slownika;
+        /*L1*/tableSLOW_skladniki_placLink0.Symbol_ZUS_nieplat = parent.v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika;
 
         /*L1*/parent.parent.parent.parent.v_Modyfikacja = true;
 
@@ -293,9 +293,9 @@ public class Zapisz_1 {
                 /*L3*/tableSLOW_skladniki_placLink0.ReadZaliczac_swieta(R); // move fields to destination
                 /*L3*/tableSLOW_skladniki_placLink0.ReadMoze_zawieszac_umowe(R); // move fields to destination
                 /*L3*/tableSLOW_skladniki_placLink0.ReadBilans_czasu_pracy(R); // move fields to destination
-                /*L3*/tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO(R); // move fields to destination
-                /*L3*/tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO_korekta(R); // move fields to destination
-                /*L3*/tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO_nieplat(R); // move fields to destination
+                /*L3*/tableSLOW_skladniki_placLink0.ReadSymbol_ZUS(R); // move fields to destination
+                /*L3*/tableSLOW_skladniki_placLink0.ReadSymbol_ZUS_korekta(R); // move fields to destination
+                /*L3*/tableSLOW_skladniki_placLink0.ReadSymbol_ZUS_nieplat(R); // move fields to destination
                 /*L3*/tableSLOW_skladniki_placLink0.ReadJednostka_monetarna(R); // move fields to destination
                 /*L3*/tableSLOW_skladniki_placLink0.ReadKolumna_paska(R); // move fields to destination
                 /*L3*/tableSLOW_skladniki_placLink0.ReadRodzaj_przychodu(R); // move fields to destination
@@ -343,9 +343,9 @@ public class Zapisz_1 {
                 /*L3*/tableSLOW_skladniki_placLink0.Zaliczac_swieta = false;
                 /*L3*/tableSLOW_skladniki_placLink0.Moze_zawieszac_umowe = false;
                 /*L3*/tableSLOW_skladniki_placLink0.Bilans_czasu_pracy = false;
-                /*L3*/tableSLOW_skladniki_placLink0.Symbol_DRAMERO = "";
-                /*L3*/tableSLOW_skladniki_placLink0.Symbol_DRAMERO_korekta = "";
-                /*L3*/tableSLOW_skladniki_placLink0.Symbol_DRAMERO_nieplat = "";
+                /*L3*/tableSLOW_skladniki_placLink0.Symbol_ZUS = "";
+                /*L3*/tableSLOW_skladniki_placLink0.Symbol_ZUS_korekta = "";
+                /*L3*/tableSLOW_skladniki_placLink0.Symbol_ZUS_nieplat = "";
                 /*L3*/tableSLOW_skladniki_placLink0.Jednostka_monetarna = "";
                 /*L3*/tableSLOW_skladniki_placLink0.Kolumna_paska = "";
                 /*L3*/tableSLOW_skladniki_placLink0.Rodzaj_przychodu = "";

@@ -96,12 +96,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
         public WideLabel LabelMoze_zawieszac_umowe;
         public WideLabel LabelBilans_czasu_pracy;
         public WideLabel LabelWylacznosc_KADR;
-        public WideLabel LabelSymbol_DRAMERO;
-        public TextEditor Editv_Symbol_DRAMERO_K_Kod_ze_slownika;
-        public WideLabel LabelSymbol_DRAMERO_korekta;
-        public TextEditor Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika;
-        public WideLabel LabelSymbol_DRAMERO_nieplatne;
-        public TextEditor Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika;
+        public WideLabel LabelSymbol_ZUS;
+        public TextEditor Editv_Symbol_ZUS_K_Kod_ze_slownika;
+        public WideLabel LabelSymbol_ZUS_korekta;
+        public TextEditor Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika;
+        public WideLabel LabelSymbol_ZUS_nieplatne;
+        public TextEditor Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika;
         public ExtendedCheckBox CheckBoxv_Zaliczac_swieta_Tak_Nie;
         public ExtendedCheckBox CheckBoxv_Moze_zawieszac_Tak_Nie;
         public ExtendedCheckBox CheckBoxv_Bilans_Tak_Nie;
@@ -127,9 +127,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
         private DataTak_Nie data_v_Moze_zawieszac = new DataTak_Nie();
         private DataTak_Nie data_v_Bilans = new DataTak_Nie();
         private DataTak_Nie data_v_Wylacznosc = new DataTak_Nie();
-        private DataK_Kod_ze_slownika data_v_Symbol_DRAMERO = new DataK_Kod_ze_slownika();
-        private DataK_Kod_ze_slownika data_v_Symbol_DRAMERO_korekta = new DataK_Kod_ze_slownika();
-        private DataK_Kod_ze_slownika data_v_Symbol_DRAMERO_nieplatne = new DataK_Kod_ze_slownika();
+        private DataK_Kod_ze_slownika data_v_Symbol_ZUS = new DataK_Kod_ze_slownika();
+        private DataK_Kod_ze_slownika data_v_Symbol_ZUS_korekta = new DataK_Kod_ze_slownika();
+        private DataK_Kod_ze_slownika data_v_Symbol_ZUS_nieplatne = new DataK_Kod_ze_slownika();
         private DataTak_Nie data_V_Koniec = new DataTak_Nie();
         public string field_v_OK = Language.ZeroStr("", format_v_OK);
 
@@ -360,23 +360,23 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataK_Kod_ze_slownika v_Symbol_DRAMERO {
+        public virtual DataK_Kod_ze_slownika v_Symbol_ZUS {
             get {
-                return data_v_Symbol_DRAMERO;
+                return data_v_Symbol_ZUS;
             }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataK_Kod_ze_slownika v_Symbol_DRAMERO_korekta {
+        public virtual DataK_Kod_ze_slownika v_Symbol_ZUS_korekta {
             get {
-                return data_v_Symbol_DRAMERO_korekta;
+                return data_v_Symbol_ZUS_korekta;
             }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataK_Kod_ze_slownika v_Symbol_DRAMERO_nieplatne {
+        public virtual DataK_Kod_ze_slownika v_Symbol_ZUS_nieplatne {
             get {
-                return data_v_Symbol_DRAMERO_nieplatne;
+                return data_v_Symbol_ZUS_nieplatne;
             }
         }
 
@@ -680,9 +680,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             v_Moze_zawieszac.eventUpdate_Tak_Nie += new System.EventHandler(this.BindControls);
             v_Bilans.eventUpdate_Tak_Nie += new System.EventHandler(this.BindControls);
             v_Wylacznosc.eventUpdate_Tak_Nie += new System.EventHandler(this.BindControls);
-            v_Symbol_DRAMERO.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
-            v_Symbol_DRAMERO_korekta.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
-            v_Symbol_DRAMERO_nieplatne.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
+            v_Symbol_ZUS.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
+            v_Symbol_ZUS_korekta.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
+            v_Symbol_ZUS_nieplatne.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
             handlerUpdate_V_Juz_istnieje += new EventHandler(this.BindControls);
             V_Koniec.eventUpdate_Tak_Nie += new System.EventHandler(this.BindControls);
             tableSLOW_skladniki_placLink42.eventUpdate_KOD += new System.EventHandler(this.BindControls);
@@ -720,9 +720,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             v_Moze_zawieszac.eventUpdate_Tak_Nie -= new System.EventHandler(this.BindControls);
             v_Bilans.eventUpdate_Tak_Nie -= new System.EventHandler(this.BindControls);
             v_Wylacznosc.eventUpdate_Tak_Nie -= new System.EventHandler(this.BindControls);
-            v_Symbol_DRAMERO.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
-            v_Symbol_DRAMERO_korekta.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
-            v_Symbol_DRAMERO_nieplatne.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
+            v_Symbol_ZUS.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
+            v_Symbol_ZUS_korekta.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
+            v_Symbol_ZUS_nieplatne.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
             handlerUpdate_V_Juz_istnieje -= new EventHandler(this.BindControls);
             V_Koniec.eventUpdate_Tak_Nie -= new System.EventHandler(this.BindControls);
             tableSLOW_skladniki_placLink42.eventUpdate_KOD -= new System.EventHandler(this.BindControls);
@@ -805,9 +805,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.data_v_Moze_zawieszac.Register(this.reflect, "v Moze zawieszac");
             this.data_v_Bilans.Register(this.reflect, "v Bilans");
             this.data_v_Wylacznosc.Register(this.reflect, "v Wylacznosc");
-            this.data_v_Symbol_DRAMERO.Register(this.reflect, "v Symbol DRAMERO");
-            this.data_v_Symbol_DRAMERO_korekta.Register(this.reflect, "v Symbol DRAMERO korekta");
-            this.data_v_Symbol_DRAMERO_nieplatne.Register(this.reflect, "v Symbol DRAMERO nieplatne");
+            this.data_v_Symbol_ZUS.Register(this.reflect, "v Symbol DRAMERO");
+            this.data_v_Symbol_ZUS_korekta.Register(this.reflect, "v Symbol DRAMERO korekta");
+            this.data_v_Symbol_ZUS_nieplatne.Register(this.reflect, "v Symbol DRAMERO nieplatne");
             this.reflect.Register("V Już istnieje", null, typeof(bool), delegate () {
                 return V_Juz_istnieje;
             }, delegate (object val) {
@@ -859,9 +859,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.v_Moze_zawieszac.isDirty_Tak_Nie = false;
             this.v_Bilans.isDirty_Tak_Nie = false;
             this.v_Wylacznosc.isDirty_Tak_Nie = false;
-            this.v_Symbol_DRAMERO.isDirty_K_Kod_ze_slownika = false;
-            this.v_Symbol_DRAMERO_korekta.isDirty_K_Kod_ze_slownika = false;
-            this.v_Symbol_DRAMERO_nieplatne.isDirty_K_Kod_ze_slownika = false;
+            this.v_Symbol_ZUS.isDirty_K_Kod_ze_slownika = false;
+            this.v_Symbol_ZUS_korekta.isDirty_K_Kod_ze_slownika = false;
+            this.v_Symbol_ZUS_nieplatne.isDirty_K_Kod_ze_slownika = false;
             this.isDirty_V_Juz_istnieje = false;
             this.V_Koniec.isDirty_Tak_Nie = false;
             this.isDirty_v_OK = false;
@@ -900,9 +900,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
                 this.v_Moze_zawieszac.Tak_Nie = this.parent.parent.tableSLOW_skladniki_plac.Moze_zawieszac_umowe;
                 this.v_Bilans.Tak_Nie = this.parent.parent.tableSLOW_skladniki_plac.Bilans_czasu_pracy;
                 this.v_Wylacznosc.Tak_Nie = this.parent.parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR;
-                this.v_Symbol_DRAMERO.K_Kod_ze_slownika = this.parent.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-                this.v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika = this.parent.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-                this.v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika = this.parent.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
+                this.v_Symbol_ZUS.K_Kod_ze_slownika = this.parent.parent.tableSLOW_skladniki_plac.Symbol_ZUS;
+                this.v_Symbol_ZUS_korekta.K_Kod_ze_slownika = this.parent.parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+                this.v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika = this.parent.parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
             }
             executionControl.BindControls = true;
         }
@@ -1550,15 +1550,15 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             Editv_Limit_na_rok.ReadOnly = (executionControl.IsSelectMode == true);
             decimal tmp8Bind = this.v_Limit_na_rok;
             this.Editv_Limit_na_rok.SetValueIfDifferent(tmp8Bind);
-            Editv_Symbol_DRAMERO_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
-            String tmp9Bind = this.v_Symbol_DRAMERO.K_Kod_ze_slownika;
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.SetTextIfDifferent(tmp9Bind);
-            Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
-            String tmp10Bind = this.v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.SetTextIfDifferent(tmp10Bind);
-            Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
-            String tmp11Bind = this.v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.SetTextIfDifferent(tmp11Bind);
+            Editv_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
+            String tmp9Bind = this.v_Symbol_ZUS.K_Kod_ze_slownika;
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.SetTextIfDifferent(tmp9Bind);
+            Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
+            String tmp10Bind = this.v_Symbol_ZUS_korekta.K_Kod_ze_slownika;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.SetTextIfDifferent(tmp10Bind);
+            Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
+            String tmp11Bind = this.v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.SetTextIfDifferent(tmp11Bind);
             CheckBoxv_Zaliczac_swieta_Tak_Nie.Checked = this.v_Zaliczac_swieta.Tak_Nie;
             // The contract-suspension flag is likewise fixed once the record exists.
             CheckBoxv_Moze_zawieszac_Tak_Nie.Enabled = (this.v_Modyfikacja_PAR == false) && (this.v_Modyfikacja_PAR == false);
@@ -1715,50 +1715,50 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             executionControl.ExecuteFlow(this, (Control) sender, ActiveControl);
         }
 
-        private void Editv_Symbol_DRAMERO_K_Kod_ze_slownika_Enter(object sender, EventArgs e) {
+        private void Editv_Symbol_ZUS_K_Kod_ze_slownika_Enter(object sender, EventArgs e) {
             executionControl.CurrentControl = (Control) sender;
             if (executionControl.HasControlChanged()) {
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
-        private void Editv_Symbol_DRAMERO_K_Kod_ze_slownika_Validated(object sender, EventArgs e) {
-            if ((this.executionControl.BindControls && Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Enabled && (Editv_Symbol_DRAMERO_K_Kod_ze_slownika.ReadOnly == false) && Editv_Symbol_DRAMERO_K_Kod_ze_slownika.IsUserModified)) {
-                this.v_Symbol_DRAMERO.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Text;
+        private void Editv_Symbol_ZUS_K_Kod_ze_slownika_Validated(object sender, EventArgs e) {
+            if ((this.executionControl.BindControls && Editv_Symbol_ZUS_K_Kod_ze_slownika.Enabled && (Editv_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly == false) && Editv_Symbol_ZUS_K_Kod_ze_slownika.IsUserModified)) {
+                this.v_Symbol_ZUS.K_Kod_ze_slownika = Editv_Symbol_ZUS_K_Kod_ze_slownika.Text;
             }
-            executionControl.PreviousControl = Editv_Symbol_DRAMERO_K_Kod_ze_slownika;
+            executionControl.PreviousControl = Editv_Symbol_ZUS_K_Kod_ze_slownika;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control) sender, ActiveControl);
         }
 
-        private void Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Enter(object sender, EventArgs e) {
+        private void Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Enter(object sender, EventArgs e) {
             executionControl.CurrentControl = (Control) sender;
             if (executionControl.HasControlChanged()) {
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
-        private void Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Validated(object sender, EventArgs e) {
-            if ((this.executionControl.BindControls && Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enabled && (Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ReadOnly == false) && Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.IsUserModified)) {
-                this.v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Text;
+        private void Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Validated(object sender, EventArgs e) {
+            if ((this.executionControl.BindControls && Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enabled && (Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ReadOnly == false) && Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.IsUserModified)) {
+                this.v_Symbol_ZUS_korekta.K_Kod_ze_slownika = Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Text;
             }
-            executionControl.PreviousControl = Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika;
+            executionControl.PreviousControl = Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control) sender, ActiveControl);
         }
 
-        private void Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Enter(object sender, EventArgs e) {
+        private void Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Enter(object sender, EventArgs e) {
             executionControl.CurrentControl = (Control) sender;
             if (executionControl.HasControlChanged()) {
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
-        private void Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Validated(object sender, EventArgs e) {
-            if ((this.executionControl.BindControls && Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enabled && (Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ReadOnly == false) && Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.IsUserModified)) {
-                this.v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Text;
+        private void Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Validated(object sender, EventArgs e) {
+            if ((this.executionControl.BindControls && Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enabled && (Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ReadOnly == false) && Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.IsUserModified)) {
+                this.v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika = Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Text;
             }
-            executionControl.PreviousControl = Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika;
+            executionControl.PreviousControl = Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control) sender, ActiveControl);
         }
@@ -1943,12 +1943,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.LabelMoze_zawieszac_umowe = new WideLabel();
             this.LabelBilans_czasu_pracy = new WideLabel();
             this.LabelWylacznosc_KADR = new WideLabel();
-            this.LabelSymbol_DRAMERO = new WideLabel();
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika = new TextEditor();
-            this.LabelSymbol_DRAMERO_korekta = new WideLabel();
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika = new TextEditor();
-            this.LabelSymbol_DRAMERO_nieplatne = new WideLabel();
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika = new TextEditor();
+            this.LabelSymbol_ZUS = new WideLabel();
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika = new TextEditor();
+            this.LabelSymbol_ZUS_korekta = new WideLabel();
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika = new TextEditor();
+            this.LabelSymbol_ZUS_nieplatne = new WideLabel();
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika = new TextEditor();
             this.CheckBoxv_Zaliczac_swieta_Tak_Nie = new ExtendedCheckBox();
             this.CheckBoxv_Moze_zawieszac_Tak_Nie = new ExtendedCheckBox();
             this.CheckBoxv_Bilans_Tak_Nie = new ExtendedCheckBox();
@@ -2204,72 +2204,72 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.LabelWylacznosc_KADR.TabIndex = 0;
             this.LabelWylacznosc_KADR.TabStop = false;
             this.LabelWylacznosc_KADR.Text = "Wyłączność KADR";
-            this.LabelSymbol_DRAMERO.AllowBreak = true;
-            this.LabelSymbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-            this.LabelSymbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO.Location = new System.Drawing.Point(30, 284);
-            this.LabelSymbol_DRAMERO.Name = "LabelSymbol_DRAMERO";
-            this.LabelSymbol_DRAMERO.Size = new System.Drawing.Size(62, 18);
-            this.LabelSymbol_DRAMERO.TabIndex = 0;
-            this.LabelSymbol_DRAMERO.TabStop = false;
-            this.LabelSymbol_DRAMERO.Text = "Symbol DRAMERO";
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Location = new System.Drawing.Point(151, 284);
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Mask = ("UUU");
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_K_Kod_ze_slownika";
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Size = new System.Drawing.Size(42, 18);
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.TabIndex = 36;
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.TabStop = true;
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika_Enter);
-            this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika_Validated);
-            this.LabelSymbol_DRAMERO_korekta.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-            this.LabelSymbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_korekta.Location = new System.Drawing.Point(30, 310);
-            this.LabelSymbol_DRAMERO_korekta.Name = "LabelSymbol_DRAMERO_korekta";
-            this.LabelSymbol_DRAMERO_korekta.Size = new System.Drawing.Size(108, 18);
-            this.LabelSymbol_DRAMERO_korekta.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_korekta.TabStop = false;
-            this.LabelSymbol_DRAMERO_korekta.Text = "Symbol DRAMERO korekta";
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Location = new System.Drawing.Point(151, 310);
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Mask = ("UUU");
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika";
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Size = new System.Drawing.Size(42, 18);
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.TabIndex = 37;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.TabStop = true;
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Enter);
-            this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Validated);
-            this.LabelSymbol_DRAMERO_nieplatne.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-            this.LabelSymbol_DRAMERO_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_nieplatne.Location = new System.Drawing.Point(30, 335);
-            this.LabelSymbol_DRAMERO_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
-            this.LabelSymbol_DRAMERO_nieplatne.Size = new System.Drawing.Size(120, 18);
-            this.LabelSymbol_DRAMERO_nieplatne.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_nieplatne.TabStop = false;
-            this.LabelSymbol_DRAMERO_nieplatne.Text = "Symbol DRAMERO niepłatne";
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Location = new System.Drawing.Point(151, 335);
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Mask = ("UUU");
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika";
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Size = new System.Drawing.Size(42, 18);
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.TabIndex = 38;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.TabStop = true;
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Enter);
-            this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Validated);
+            this.LabelSymbol_ZUS.AllowBreak = true;
+            this.LabelSymbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
+            this.LabelSymbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS.Location = new System.Drawing.Point(30, 284);
+            this.LabelSymbol_ZUS.Name = "LabelSymbol_DRAMERO";
+            this.LabelSymbol_ZUS.Size = new System.Drawing.Size(62, 18);
+            this.LabelSymbol_ZUS.TabIndex = 0;
+            this.LabelSymbol_ZUS.TabStop = false;
+            this.LabelSymbol_ZUS.Text = "Symbol DRAMERO";
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Location = new System.Drawing.Point(151, 284);
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Mask = ("UUU");
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_K_Kod_ze_slownika";
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Size = new System.Drawing.Size(42, 18);
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.TabIndex = 36;
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.TabStop = true;
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_ZUS_K_Kod_ze_slownika_Enter);
+            this.Editv_Symbol_ZUS_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_ZUS_K_Kod_ze_slownika_Validated);
+            this.LabelSymbol_ZUS_korekta.AllowBreak = true;
+            this.LabelSymbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
+            this.LabelSymbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_korekta.Location = new System.Drawing.Point(30, 310);
+            this.LabelSymbol_ZUS_korekta.Name = "LabelSymbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.Size = new System.Drawing.Size(108, 18);
+            this.LabelSymbol_ZUS_korekta.TabIndex = 0;
+            this.LabelSymbol_ZUS_korekta.TabStop = false;
+            this.LabelSymbol_ZUS_korekta.Text = "Symbol DRAMERO korekta";
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Location = new System.Drawing.Point(151, 310);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Mask = ("UUU");
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika";
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Size = new System.Drawing.Size(42, 18);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.TabIndex = 37;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.TabStop = true;
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Enter);
+            this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Validated);
+            this.LabelSymbol_ZUS_nieplatne.AllowBreak = true;
+            this.LabelSymbol_ZUS_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
+            this.LabelSymbol_ZUS_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_nieplatne.Location = new System.Drawing.Point(30, 335);
+            this.LabelSymbol_ZUS_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
+            this.LabelSymbol_ZUS_nieplatne.Size = new System.Drawing.Size(120, 18);
+            this.LabelSymbol_ZUS_nieplatne.TabIndex = 0;
+            this.LabelSymbol_ZUS_nieplatne.TabStop = false;
+            this.LabelSymbol_ZUS_nieplatne.Text = "Symbol DRAMERO niepłatne";
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Location = new System.Drawing.Point(151, 335);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Mask = ("UUU");
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Name = "Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika";
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Size = new System.Drawing.Size(42, 18);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.TabIndex = 38;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.TabStop = true;
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enter += new System.EventHandler(this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Enter);
+            this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Validated += new System.EventHandler(this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Validated);
             this.CheckBoxv_Zaliczac_swieta_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.CheckBoxv_Zaliczac_swieta_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
             this.CheckBoxv_Zaliczac_swieta_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -2353,12 +2353,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.Controls.Add(this.CheckBoxv_Bilans_Tak_Nie);
             this.Controls.Add(this.CheckBoxv_Moze_zawieszac_Tak_Nie);
             this.Controls.Add(this.CheckBoxv_Zaliczac_swieta_Tak_Nie);
-            this.Controls.Add(this.Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_nieplatne);
-            this.Controls.Add(this.Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_korekta);
-            this.Controls.Add(this.Editv_Symbol_DRAMERO_K_Kod_ze_slownika);
-            this.Controls.Add(this.LabelSymbol_DRAMERO);
+            this.Controls.Add(this.Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika);
+            this.Controls.Add(this.LabelSymbol_ZUS_nieplatne);
+            this.Controls.Add(this.Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika);
+            this.Controls.Add(this.LabelSymbol_ZUS_korekta);
+            this.Controls.Add(this.Editv_Symbol_ZUS_K_Kod_ze_slownika);
+            this.Controls.Add(this.LabelSymbol_ZUS);
             this.Controls.Add(this.LabelWylacznosc_KADR);
             this.Controls.Add(this.LabelBilans_czasu_pracy);
             this.Controls.Add(this.LabelMoze_zawieszac_umowe);

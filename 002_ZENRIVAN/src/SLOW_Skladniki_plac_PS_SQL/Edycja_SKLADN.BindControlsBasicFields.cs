@@ -81,24 +81,24 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 			Editv_Rodz_przychodu_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 			var vEditv_Rodz_przychodu_K_Kod_ze_slownikavalue = v_Rodz_przychodu.K_Kod_ze_slownika;
 			Editv_Rodz_przychodu_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Rodz_przychodu_K_Kod_ze_slownikavalue);
-			EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false&&
+			EditV_Symbol_ZUS_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false&&
 				KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			EditV_Symbol_DRAMERO_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false&&
+			EditV_Symbol_ZUS_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false&&
 				KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			EditV_Symbol_DRAMERO_K_Kod_ze_slownika.EnabledLook = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			EditV_Symbol_DRAMERO_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			var vEditV_Symbol_DRAMERO_K_Kod_ze_slownikavalue = V_Symbol_DRAMERO.K_Kod_ze_slownika;
-			EditV_Symbol_DRAMERO_K_Kod_ze_slownika.SetTextIfDifferent(vEditV_Symbol_DRAMERO_K_Kod_ze_slownikavalue);
-			Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			var vEditv_Symbol_DRAMERO_korekta_K_Kod_ze_slownikavalue = v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika;
-			Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_DRAMERO_korekta_K_Kod_ze_slownikavalue);
-			Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
-			Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			var vEditv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownikavalue = v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika;
-			Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownikavalue);
+			EditV_Symbol_ZUS_K_Kod_ze_slownika.EnabledLook = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
+			EditV_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
+			var vEditV_Symbol_ZUS_K_Kod_ze_slownikavalue = V_Symbol_ZUS.K_Kod_ze_slownika;
+			EditV_Symbol_ZUS_K_Kod_ze_slownika.SetTextIfDifferent(vEditV_Symbol_ZUS_K_Kod_ze_slownikavalue);
+			Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
+			Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
+			Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
+			var vEditv_Symbol_ZUS_korekta_K_Kod_ze_slownikavalue = v_Symbol_ZUS_korekta.K_Kod_ze_slownika;
+			Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_ZUS_korekta_K_Kod_ze_slownikavalue);
+			Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
+			Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
+			Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
+			var vEditv_Symbol_ZUS_nieplatne_K_Kod_ze_slownikavalue = v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika;
+			Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.SetTextIfDifferent(vEditv_Symbol_ZUS_nieplatne_K_Kod_ze_slownikavalue);
 			ComboBoxv_Rodzaj_skladnika_K_Rodzaj_skladnika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false&&
 				KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false;
 			ComboBoxv_Rodzaj_skladnika_K_Rodzaj_skladnika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.LeftSubstring(KMPRuntime.Lang.Strings.STrim(V_Symbol.K_Kod_ze_slownika),2),"S ")==false&&
@@ -297,7 +297,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this,(System.Windows.Forms.Control)sender,ActiveControl);
 		}
-		private void EditV_Symbol_DRAMERO_K_Kod_ze_slownika_Enter(object sender,System.EventArgs e) {
+		private void EditV_Symbol_ZUS_K_Kod_ze_slownika_Enter(object sender,System.EventArgs e) {
 			executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if(executionControl.HasControlChanged()) {
 				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");

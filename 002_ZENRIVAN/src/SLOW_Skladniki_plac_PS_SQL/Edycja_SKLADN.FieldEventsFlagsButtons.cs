@@ -10,22 +10,22 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 {
 	public partial class Edycja_SKLADN : System.Windows.Forms.Form
 	{
-		private void EditV_Symbol_DRAMERO_K_Kod_ze_slownika_Validated(object sender, System.EventArgs e)
+		private void EditV_Symbol_ZUS_K_Kod_ze_slownika_Validated(object sender, System.EventArgs e)
 		{
 			// The entry is copied into the model only when binding is on and the user really
 			// edited an enabled, editable field. In every other case the model keeps its current
 			// value.
-			if (executionControl.BindControls && EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Enabled && (!EditV_Symbol_DRAMERO_K_Kod_ze_slownika.ReadOnly) && EditV_Symbol_DRAMERO_K_Kod_ze_slownika.IsUserModified)
+			if (executionControl.BindControls && EditV_Symbol_ZUS_K_Kod_ze_slownika.Enabled && (!EditV_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly) && EditV_Symbol_ZUS_K_Kod_ze_slownika.IsUserModified)
 			{
-				V_Symbol_DRAMERO.K_Kod_ze_slownika = EditV_Symbol_DRAMERO_K_Kod_ze_slownika.Text;
+				V_Symbol_ZUS.K_Kod_ze_slownika = EditV_Symbol_ZUS_K_Kod_ze_slownika.Text;
 			}
 			// PreviousControl must be set before CurrentControl and ExecuteFlow. The flow is run
 			// from this field (sender) to the control that now has focus.
-			executionControl.PreviousControl = EditV_Symbol_DRAMERO_K_Kod_ze_slownika;
+			executionControl.PreviousControl = EditV_Symbol_ZUS_K_Kod_ze_slownika;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
 		}
-		private void Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Enter(object sender, System.EventArgs e)
+		private void Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Enter(object sender, System.EventArgs e)
 		{
 			// Entering a control only records it as current. The status line is rewritten only
 			// when HasControlChanged reports a real change, so refocusing the same control keeps
@@ -38,17 +38,17 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
-		private void Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika_Validated(object sender, System.EventArgs e)
+		private void Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika_Validated(object sender, System.EventArgs e)
 		{
-			if (executionControl.BindControls && Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Enabled && (!Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.ReadOnly) && Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.IsUserModified)
+			if (executionControl.BindControls && Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Enabled && (!Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.ReadOnly) && Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.IsUserModified)
 			{
-				v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika.Text;
+				v_Symbol_ZUS_korekta.K_Kod_ze_slownika = Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika.Text;
 			}
-			executionControl.PreviousControl = Editv_Symbol_DRAMERO_korekta_K_Kod_ze_slownika;
+			executionControl.PreviousControl = Editv_Symbol_ZUS_korekta_K_Kod_ze_slownika;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
 		}
-		private void Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Enter(object sender, System.EventArgs e)
+		private void Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Enter(object sender, System.EventArgs e)
 		{
 			executionControl.CurrentControl = (Control)sender;
 
@@ -57,13 +57,13 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
-		private void Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika_Validated(object sender, System.EventArgs e)
+		private void Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika_Validated(object sender, System.EventArgs e)
 		{
-			if (executionControl.BindControls && Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Enabled && (!Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.ReadOnly) && Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.IsUserModified)
+			if (executionControl.BindControls && Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Enabled && (!Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.ReadOnly) && Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.IsUserModified)
 			{
-				v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika = Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika.Text;
+				v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika = Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika.Text;
 			}
-			executionControl.PreviousControl = Editv_Symbol_DRAMERO_nieplatne_K_Kod_ze_slownika;
+			executionControl.PreviousControl = Editv_Symbol_ZUS_nieplatne_K_Kod_ze_slownika;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
 		}

@@ -65,17 +65,17 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 
         public TextEditor Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD;
 
-        public WideLabel LabelSymbol_DRAMERO;
+        public WideLabel LabelSymbol_ZUS;
 
-        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO;
+        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS;
 
-        public WideLabel LabelSymbol_DRAMERO_korekta;
+        public WideLabel LabelSymbol_ZUS_korekta;
 
-        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
+        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta;
 
-        public WideLabel LabelSymbol_DRAMERO_nieplatne;
+        public WideLabel LabelSymbol_ZUS_nieplatne;
 
-        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+        public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
 
         /// <summary>
         /// Kept off screen at tab index 0. Focus landing here marks the start of a record, and its
@@ -504,15 +504,15 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.ReadOnly = this.executionControl.IsSelectMode;
             string v8 = this.parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String;
             this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(v8);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = this.executionControl.IsSelectMode;
-            string v9 = this.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.SetTextIfDifferent(v9);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = this.executionControl.IsSelectMode;
-            string v10 = this.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.SetTextIfDifferent(v10);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = this.executionControl.IsSelectMode;
-            string v11 = this.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.SetTextIfDifferent(v11);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = this.executionControl.IsSelectMode;
+            string v9 = this.parent.tableSLOW_skladniki_plac.Symbol_ZUS;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(v9);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = this.executionControl.IsSelectMode;
+            string v10 = this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(v10);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = this.executionControl.IsSelectMode;
+            string v11 = this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(v11);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
         
@@ -701,59 +701,59 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Enter(object sender, System.EventArgs e) {
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Enter(object sender, System.EventArgs e) {
             this.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (this.executionControl.HasControlChanged()) {
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
         
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Validated(object sender, System.EventArgs e) {
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Validated(object sender, System.EventArgs e) {
             if (((this.executionControl.BindControls 
-                        && (this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled 
-                        && (!this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly 
-                        && this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.IsUserModified))))) {
-                this.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO = this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Text;
+                        && (this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enabled 
+                        && (!this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly 
+                        && this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.IsUserModified))))) {
+                this.parent.tableSLOW_skladniki_plac.Symbol_ZUS = this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Text;
             }
-            this.executionControl.PreviousControl = this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO;
+            this.executionControl.PreviousControl = this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS;
             this.executionControl.CurrentControl = this.ActiveControl;
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter(object sender, System.EventArgs e) {
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter(object sender, System.EventArgs e) {
             this.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (this.executionControl.HasControlChanged()) {
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
         
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated(object sender, System.EventArgs e) {
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated(object sender, System.EventArgs e) {
             if (((this.executionControl.BindControls 
-                        && (this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled 
-                        && (!this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly 
-                        && this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.IsUserModified))))) {
-                this.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Text;
+                        && (this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled 
+                        && (!this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly 
+                        && this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.IsUserModified))))) {
+                this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta = this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Text;
             }
-            this.executionControl.PreviousControl = this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
+            this.executionControl.PreviousControl = this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta;
             this.executionControl.CurrentControl = this.ActiveControl;
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter(object sender, System.EventArgs e) {
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter(object sender, System.EventArgs e) {
             this.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (this.executionControl.HasControlChanged()) {
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
         
-        private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated(object sender, System.EventArgs e) {
+        private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated(object sender, System.EventArgs e) {
             if (((this.executionControl.BindControls 
-                        && (this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled 
-                        && (!this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly 
-                        && this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.IsUserModified))))) {
-                this.parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Text;
+                        && (this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled 
+                        && (!this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly 
+                        && this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.IsUserModified))))) {
+                this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Text;
             }
-            this.executionControl.PreviousControl = this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+            this.executionControl.PreviousControl = this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
             this.executionControl.CurrentControl = this.ActiveControl;
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
@@ -802,12 +802,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.Editparent_tableSLOW_skladniki_plac_Bilans_czasu_pracy = new KMPRuntime.UI.TextEditor();
             this.Label_Wylacznosc_KADR = new KMPRuntime.UI.WideLabel();
             this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO = new KMPRuntime.UI.WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO_korekta = new KMPRuntime.UI.WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta = new KMPRuntime.UI.TextEditor();
-            this.LabelSymbol_DRAMERO_nieplatne = new KMPRuntime.UI.WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS = new KMPRuntime.UI.WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS_korekta = new KMPRuntime.UI.WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta = new KMPRuntime.UI.TextEditor();
+            this.LabelSymbol_ZUS_nieplatne = new KMPRuntime.UI.WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat = new KMPRuntime.UI.TextEditor();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();
@@ -1083,92 +1083,92 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD_Enter);
             this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD_Validated);
             // 
-            // LabelSymbol_DRAMERO
+            // LabelSymbol_ZUS
             // 
-            this.LabelSymbol_DRAMERO.AllowBreak = true;
-            this.LabelSymbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO.Location = new System.Drawing.Point(10, 242);
-            this.LabelSymbol_DRAMERO.Name = "LabelSymbol_DRAMERO";
-            this.LabelSymbol_DRAMERO.Size = new System.Drawing.Size(62, 18);
-            this.LabelSymbol_DRAMERO.TabIndex = 0;
-            this.LabelSymbol_DRAMERO.TabStop = false;
-            this.LabelSymbol_DRAMERO.Text = "Symbol DRAMERO";
+            this.LabelSymbol_ZUS.AllowBreak = true;
+            this.LabelSymbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS.Location = new System.Drawing.Point(10, 242);
+            this.LabelSymbol_ZUS.Name = "LabelSymbol_DRAMERO";
+            this.LabelSymbol_ZUS.Size = new System.Drawing.Size(62, 18);
+            this.LabelSymbol_ZUS.TabIndex = 0;
+            this.LabelSymbol_ZUS.TabStop = false;
+            this.LabelSymbol_ZUS.Text = "Symbol DRAMERO";
             // 
-            // Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO
+            // Editparent_tableSLOW_skladniki_plac_Symbol_ZUS
             // 
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Location = new System.Drawing.Point(130, 242);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Enter);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Validated);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Location = new System.Drawing.Point(130, 242);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Enter);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Validated);
             // 
-            // LabelSymbol_DRAMERO_korekta
+            // LabelSymbol_ZUS_korekta
             // 
-            this.LabelSymbol_DRAMERO_korekta.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_korekta.Location = new System.Drawing.Point(10, 265);
-            this.LabelSymbol_DRAMERO_korekta.Name = "LabelSymbol_DRAMERO_korekta";
-            this.LabelSymbol_DRAMERO_korekta.Size = new System.Drawing.Size(102, 18);
-            this.LabelSymbol_DRAMERO_korekta.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_korekta.TabStop = false;
-            this.LabelSymbol_DRAMERO_korekta.Text = "Symbol DRAMERO korekta";
+            this.LabelSymbol_ZUS_korekta.AllowBreak = true;
+            this.LabelSymbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_korekta.Location = new System.Drawing.Point(10, 265);
+            this.LabelSymbol_ZUS_korekta.Name = "LabelSymbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.Size = new System.Drawing.Size(102, 18);
+            this.LabelSymbol_ZUS_korekta.TabIndex = 0;
+            this.LabelSymbol_ZUS_korekta.TabStop = false;
+            this.LabelSymbol_ZUS_korekta.Text = "Symbol DRAMERO korekta";
             // 
-            // Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta
+            // Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta
             // 
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Location = new System.Drawing.Point(130, 265);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Location = new System.Drawing.Point(130, 265);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated);
             // 
-            // LabelSymbol_DRAMERO_nieplatne
+            // LabelSymbol_ZUS_nieplatne
             // 
-            this.LabelSymbol_DRAMERO_nieplatne.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_nieplatne.Location = new System.Drawing.Point(10, 288);
-            this.LabelSymbol_DRAMERO_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
-            this.LabelSymbol_DRAMERO_nieplatne.Size = new System.Drawing.Size(112, 18);
-            this.LabelSymbol_DRAMERO_nieplatne.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_nieplatne.TabStop = false;
-            this.LabelSymbol_DRAMERO_nieplatne.Text = "Symbol DRAMERO niepłatne";
+            this.LabelSymbol_ZUS_nieplatne.AllowBreak = true;
+            this.LabelSymbol_ZUS_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_nieplatne.Location = new System.Drawing.Point(10, 288);
+            this.LabelSymbol_ZUS_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
+            this.LabelSymbol_ZUS_nieplatne.Size = new System.Drawing.Size(112, 18);
+            this.LabelSymbol_ZUS_nieplatne.TabIndex = 0;
+            this.LabelSymbol_ZUS_nieplatne.TabStop = false;
+            this.LabelSymbol_ZUS_nieplatne.Text = "Symbol DRAMERO niepłatne";
             // 
-            // Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat
+            // Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat
             // 
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Location = new System.Drawing.Point(130, 288);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Location = new System.Drawing.Point(130, 288);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enter += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Validated += new System.EventHandler(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated);
             // 
             // recordFinalizeControl
             // 
@@ -1190,12 +1190,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.ClientSize = new System.Drawing.Size(321, 323);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_nieplatne);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_korekta);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO);
-            this.Controls.Add(this.LabelSymbol_DRAMERO);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat);
+            this.Controls.Add(this.LabelSymbol_ZUS_nieplatne);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta);
+            this.Controls.Add(this.LabelSymbol_ZUS_korekta);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS);
+            this.Controls.Add(this.LabelSymbol_ZUS);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD);
             this.Controls.Add(this.Label_Wylacznosc_KADR);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Bilans_czasu_pracy);

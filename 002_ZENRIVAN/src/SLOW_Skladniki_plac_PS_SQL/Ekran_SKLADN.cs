@@ -48,12 +48,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 		public NumberEditor Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan;
 		public WideLabel LabelRodzaj_przychodu;
 		public TextEditor Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu;
-		public WideLabel LabelSymbol_DRAMERO;
-		public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO;
-		public WideLabel LabelSymbol_DRAMERO_korekta;
-		public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
-		public WideLabel LabelSymbol_DRAMERO_nieplatne;
-		public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+		public WideLabel LabelSymbol_ZUS;
+		public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS;
+		public WideLabel LabelSymbol_ZUS_korekta;
+		public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta;
+		public WideLabel LabelSymbol_ZUS_nieplatne;
+		public TextEditor Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
 		public WideLabel LabelSkladnik_kwartalny;
 		public TextEditor Editparent_tableSLOW_skladniki_plac_Kwartalny;
 		public WideLabel LabelSkladnik_roczny;
@@ -564,15 +564,15 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 			Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.ReadOnly = executionControl.IsSelectMode;
 			string text_Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu = parent.tableSLOW_skladniki_plac.Rodzaj_przychodu;
 			Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu);
-			Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO = parent.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-			Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO);
-			Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta = parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-			Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta);
-			Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat = parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
-			Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat);
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = executionControl.IsSelectMode;
+			string text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS = parent.tableSLOW_skladniki_plac.Symbol_ZUS;
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS);
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = executionControl.IsSelectMode;
+			string text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta = parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta);
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = executionControl.IsSelectMode;
+			string text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat = parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat);
 			Editparent_tableSLOW_skladniki_plac_Kwartalny.ReadOnly = executionControl.IsSelectMode;
 			string text_Editparent_tableSLOW_skladniki_plac_Kwartalny = parent.tableSLOW_skladniki_plac.Kwartalny_String;
 			Editparent_tableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Kwartalny);
@@ -762,54 +762,54 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		}
-		private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Enter(object sender, System.EventArgs e)
+		private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Enter(object sender, System.EventArgs e)
 		{
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
-		private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Validated(object sender, System.EventArgs e)
+		private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Validated(object sender, System.EventArgs e)
 		{
 			if(executionControl.BindControls)
-				if(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled)
-					if(!Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly)
-						if(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.IsUserModified)
-							parent.tableSLOW_skladniki_plac.Symbol_DRAMERO = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Text;
-			executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO;
+				if(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enabled)
+					if(!Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly)
+						if(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.IsUserModified)
+							parent.tableSLOW_skladniki_plac.Symbol_ZUS = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Text;
+			executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		}
-		private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter(object sender, System.EventArgs e)
+		private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter(object sender, System.EventArgs e)
 		{
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
-		private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated(object sender, System.EventArgs e)
+		private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated(object sender, System.EventArgs e)
 		{
 			if(executionControl.BindControls)
-				if(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled)
-					if(!Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly)
-						if(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.IsUserModified)
-							parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Text;
-			executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
+				if(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled)
+					if(!Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly)
+						if(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.IsUserModified)
+							parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Text;
+			executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		}
-		private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter(object sender, System.EventArgs e)
+		private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter(object sender, System.EventArgs e)
 		{
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
-		private void Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated(object sender, System.EventArgs e)
+		private void Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated(object sender, System.EventArgs e)
 		{
 			if(executionControl.BindControls)
-				if(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled)
-					if(!Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly)
-						if(Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.IsUserModified)
-							parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Text;
-			executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+				if(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled)
+					if(!Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly)
+						if(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.IsUserModified)
+							parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Text;
+			executionControl.PreviousControl = Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		}
@@ -921,12 +921,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             this.Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan = new NumberEditor();
             this.LabelRodzaj_przychodu = new WideLabel();
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu = new TextEditor();
-            this.LabelSymbol_DRAMERO = new WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO = new TextEditor();
-            this.LabelSymbol_DRAMERO_korekta = new WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta = new TextEditor();
-            this.LabelSymbol_DRAMERO_nieplatne = new WideLabel();
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat = new TextEditor();
+            this.LabelSymbol_ZUS = new WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS = new TextEditor();
+            this.LabelSymbol_ZUS_korekta = new WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta = new TextEditor();
+            this.LabelSymbol_ZUS_nieplatne = new WideLabel();
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat = new TextEditor();
             this.LabelSkladnik_kwartalny = new WideLabel();
             this.Editparent_tableSLOW_skladniki_plac_Kwartalny = new TextEditor();
             this.LabelSkladnik_roczny = new WideLabel();
@@ -1176,77 +1176,77 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.TabStop = false;
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.Enter += Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_Enter;
             this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.Validated += Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_Validated;
-            LabelSymbol_DRAMERO.AllowBreak = true;
-            this.LabelSymbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO.Location = new System.Drawing.Point(15, 232);
-            this.LabelSymbol_DRAMERO.Name = "LabelSymbol_DRAMERO";
-            this.LabelSymbol_DRAMERO.Size = new System.Drawing.Size(62, 18);
-            this.LabelSymbol_DRAMERO.TabIndex = 0;
-            this.LabelSymbol_DRAMERO.TabStop = false;
-            this.LabelSymbol_DRAMERO.Text = "Symbol DRAMERO";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Location = new System.Drawing.Point(85, 232);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Enter += Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Enter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO.Validated += Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_Validated;
-            LabelSymbol_DRAMERO_korekta.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_korekta.Location = new System.Drawing.Point(152, 232);
-            this.LabelSymbol_DRAMERO_korekta.Name = "LabelSymbol_DRAMERO_korekta";
-            this.LabelSymbol_DRAMERO_korekta.Size = new System.Drawing.Size(102, 18);
-            this.LabelSymbol_DRAMERO_korekta.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_korekta.TabStop = false;
-            this.LabelSymbol_DRAMERO_korekta.Text = "Symbol DRAMERO korekta";
-            this.LabelSymbol_DRAMERO_korekta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Location = new System.Drawing.Point(260, 232);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enter += Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Validated += Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated;
-            LabelSymbol_DRAMERO_nieplatne.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.LabelSymbol_DRAMERO_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_nieplatne.Location = new System.Drawing.Point(142, 255);
-            this.LabelSymbol_DRAMERO_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
-            this.LabelSymbol_DRAMERO_nieplatne.Size = new System.Drawing.Size(112, 18);
-            this.LabelSymbol_DRAMERO_nieplatne.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_nieplatne.TabStop = false;
-            this.LabelSymbol_DRAMERO_nieplatne.Text = "Symbol DRAMERO niepłatne";
-            this.LabelSymbol_DRAMERO_nieplatne.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Location = new System.Drawing.Point(260, 255);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Mask = "UUU";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = true;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Size = new System.Drawing.Size(40, 18);
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.TabStop = false;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enter += Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Validated += Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated;
+            LabelSymbol_ZUS.AllowBreak = true;
+            this.LabelSymbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS.Location = new System.Drawing.Point(15, 232);
+            this.LabelSymbol_ZUS.Name = "LabelSymbol_DRAMERO";
+            this.LabelSymbol_ZUS.Size = new System.Drawing.Size(62, 18);
+            this.LabelSymbol_ZUS.TabIndex = 0;
+            this.LabelSymbol_ZUS.TabStop = false;
+            this.LabelSymbol_ZUS.Text = "Symbol DRAMERO";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Location = new System.Drawing.Point(85, 232);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Enter += Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Enter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.Validated += Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_Validated;
+            LabelSymbol_ZUS_korekta.AllowBreak = true;
+            this.LabelSymbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_korekta.Location = new System.Drawing.Point(152, 232);
+            this.LabelSymbol_ZUS_korekta.Name = "LabelSymbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.Size = new System.Drawing.Size(102, 18);
+            this.LabelSymbol_ZUS_korekta.TabIndex = 0;
+            this.LabelSymbol_ZUS_korekta.TabStop = false;
+            this.LabelSymbol_ZUS_korekta.Text = "Symbol DRAMERO korekta";
+            this.LabelSymbol_ZUS_korekta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Location = new System.Drawing.Point(260, 232);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enter += Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.Validated += Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated;
+            LabelSymbol_ZUS_nieplatne.AllowBreak = true;
+            this.LabelSymbol_ZUS_nieplatne.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_nieplatne.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.LabelSymbol_ZUS_nieplatne.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_nieplatne.Location = new System.Drawing.Point(142, 255);
+            this.LabelSymbol_ZUS_nieplatne.Name = "LabelSymbol_DRAMERO_nieplatne";
+            this.LabelSymbol_ZUS_nieplatne.Size = new System.Drawing.Size(112, 18);
+            this.LabelSymbol_ZUS_nieplatne.TabIndex = 0;
+            this.LabelSymbol_ZUS_nieplatne.TabStop = false;
+            this.LabelSymbol_ZUS_nieplatne.Text = "Symbol DRAMERO niepłatne";
+            this.LabelSymbol_ZUS_nieplatne.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Location = new System.Drawing.Point(260, 255);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Mask = "UUU";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Name = "Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = true;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Size = new System.Drawing.Size(40, 18);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.TabStop = false;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enter += Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter;
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Validated += Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated;
             LabelSkladnik_kwartalny.AllowBreak = true;
             this.LabelSkladnik_kwartalny.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.LabelSkladnik_kwartalny.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
@@ -1335,12 +1335,12 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             this.Controls.Add(this.LabelSkladnik_roczny);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Kwartalny);
             this.Controls.Add(this.LabelSkladnik_kwartalny);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_nieplatne);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO_korekta);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_korekta);
-            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_DRAMERO);
-            this.Controls.Add(this.LabelSymbol_DRAMERO);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat);
+            this.Controls.Add(this.LabelSymbol_ZUS_nieplatne);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta);
+            this.Controls.Add(this.LabelSymbol_ZUS_korekta);
+            this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS);
+            this.Controls.Add(this.LabelSymbol_ZUS);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu);
             this.Controls.Add(this.LabelRodzaj_przychodu);
             this.Controls.Add(this.Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan);

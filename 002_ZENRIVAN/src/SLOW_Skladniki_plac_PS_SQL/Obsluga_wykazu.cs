@@ -299,11 +299,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 			tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta += BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe += BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy += BindControls;
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO += BindControls;
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS += BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Kwartalny += BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Roczny += BindControls;
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta += BindControls;
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat += BindControls;
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta += BindControls;
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat += BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Czy_potr_sadowe_TN_3_ += BindControls;
 			v_Skladnik_BRUTTO.eventUpdate_Tak_Nie += BindControls;
 			tableOpis_kluczyLink26.Klucz.eventUpdate_K_Kod_ze_slownika += BindControls;
@@ -335,11 +335,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 			tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta -= BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe -= BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy -= BindControls;
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO -= BindControls;
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS -= BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Kwartalny -= BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Roczny -= BindControls;
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta -= BindControls;
-			tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat -= BindControls;
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta -= BindControls;
+			tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat -= BindControls;
 			tableSLOW_skladniki_plac.eventUpdate_Czy_potr_sadowe_TN_3_ -= BindControls;
 			v_Skladnik_BRUTTO.eventUpdate_Tak_Nie -= BindControls;
 			tableOpis_kluczyLink26.Klucz.eventUpdate_K_Kod_ze_slownika -= BindControls;
@@ -373,11 +373,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 			tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
 			tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
 			tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
 			tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
 			tableSLOW_skladniki_plac.RegisterRoczny(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-			tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+			tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
 			tableSLOW_skladniki_plac.RegisterCzy_potr_sadowe_TN_3_(reflect);
 			data_v_Skladnik_BRUTTO.Register(reflect, "v Skladnik BRUTTO");
 			tableOpis_kluczyLink26.RegisterKlucz(reflect);
@@ -764,11 +764,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 				tableSLOW_skladniki_plac.ReadZaliczac_swieta(Data);
 				tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(Data);
 				tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(Data);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(Data);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS(Data);
 				tableSLOW_skladniki_plac.ReadKwartalny(Data);
 				tableSLOW_skladniki_plac.ReadRoczny(Data);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(Data);
-				tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(Data);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(Data);
+				tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(Data);
 				tableSLOW_skladniki_plac.ReadCzy_potr_sadowe_TN_3_(Data);
 				if (DataSource26tableOpis_kluczy != null) {
 					DataSource26tableOpis_kluczy.AddQuery(@"KluczMin", tableOpis_kluczyLink26.PrepareKlucz(@"0000002"));
@@ -799,7 +799,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
 			} else {
 				tableSLOW_skladniki_plac.ResetIdentity();
 				tableOpis_kluczyLink26.ResetIdentity();
-				tableSLOW_skladniki_plac.KOD = ""; tableSLOW_skladniki_plac.NAZWA = ""; tableSLOW_skladniki_plac.NAZWA_SKROCONA = ""; tableSLOW_skladniki_plac.Rodzaj_skladnika = ""; tableSLOW_skladniki_plac.Typ_skladnika = ""; tableSLOW_skladniki_plac.Jednostka_monetarna = ""; tableSLOW_skladniki_plac.Czy_druk_na_angazu = false; tableSLOW_skladniki_plac.Czy_pisac_slownie = false; tableSLOW_skladniki_plac.Czy_wylacznosc_KADR = false; tableSLOW_skladniki_plac.Kolejnosc_obliczania = 0; tableSLOW_skladniki_plac.Rodzaj_przychodu = ""; tableSLOW_skladniki_plac.Kod_skrocony = ""; tableSLOW_skladniki_plac.Typ_absencji = ""; tableSLOW_skladniki_plac.Limit_na_rok = 0; tableSLOW_skladniki_plac.Wzorzec_ciaglosci = ""; tableSLOW_skladniki_plac.Zaliczac_swieta = false; tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false; tableSLOW_skladniki_plac.Bilans_czasu_pracy = false; tableSLOW_skladniki_plac.Symbol_DRAMERO = ""; tableSLOW_skladniki_plac.Kwartalny = false; tableSLOW_skladniki_plac.Roczny = false; tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = ""; tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = ""; tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_ = false; ;
+				tableSLOW_skladniki_plac.KOD = ""; tableSLOW_skladniki_plac.NAZWA = ""; tableSLOW_skladniki_plac.NAZWA_SKROCONA = ""; tableSLOW_skladniki_plac.Rodzaj_skladnika = ""; tableSLOW_skladniki_plac.Typ_skladnika = ""; tableSLOW_skladniki_plac.Jednostka_monetarna = ""; tableSLOW_skladniki_plac.Czy_druk_na_angazu = false; tableSLOW_skladniki_plac.Czy_pisac_slownie = false; tableSLOW_skladniki_plac.Czy_wylacznosc_KADR = false; tableSLOW_skladniki_plac.Kolejnosc_obliczania = 0; tableSLOW_skladniki_plac.Rodzaj_przychodu = ""; tableSLOW_skladniki_plac.Kod_skrocony = ""; tableSLOW_skladniki_plac.Typ_absencji = ""; tableSLOW_skladniki_plac.Limit_na_rok = 0; tableSLOW_skladniki_plac.Wzorzec_ciaglosci = ""; tableSLOW_skladniki_plac.Zaliczac_swieta = false; tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false; tableSLOW_skladniki_plac.Bilans_czasu_pracy = false; tableSLOW_skladniki_plac.Symbol_ZUS = ""; tableSLOW_skladniki_plac.Kwartalny = false; tableSLOW_skladniki_plac.Roczny = false; tableSLOW_skladniki_plac.Symbol_ZUS_korekta = ""; tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = ""; tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_ = false; ;
 				if (DataSource26tableOpis_kluczy != null) {
 					DataSource26tableOpis_kluczy.AddQuery(@"KluczMin", tableOpis_kluczyLink26.PrepareKlucz(@"0000002"));
 					DataSource26tableOpis_kluczy.AddQuery(@"KluczMax", tableOpis_kluczyLink26.PrepareKlucz(@"0000002"));

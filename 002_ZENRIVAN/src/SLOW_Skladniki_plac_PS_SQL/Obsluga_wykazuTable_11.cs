@@ -299,11 +299,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
             tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
             tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-            tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+            tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
             tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
             tableSLOW_skladniki_plac.RegisterRoczny(reflect);
-            tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-            tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+            tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+            tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
             tableSLOW_skladniki_plac.RegisterCzy_potr_sadowe_TN_3_(reflect);
             data_v_Skladnik_BRUTTO.Register(reflect, "v Skladnik BRUTTO");
             tableOpis_kluczyLink26.RegisterKlucz(reflect);
@@ -373,11 +373,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
                 tableSLOW_skladniki_plac.ReadZaliczac_swieta(dr);
                 tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(dr);
                 tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(dr);
-                tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(dr);
+                tableSLOW_skladniki_plac.ReadSymbol_ZUS(dr);
                 tableSLOW_skladniki_plac.ReadKwartalny(dr);
                 tableSLOW_skladniki_plac.ReadRoczny(dr);
-                tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(dr);
-                tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(dr);
+                tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(dr);
+                tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(dr);
                 tableSLOW_skladniki_plac.ReadCzy_potr_sadowe_TN_3_(dr);
 				// The lookup key is built from KOD, so it must run after ReadKOD. The filter pins
 				// Klucz to the fixed dictionary key and Kod_skladnika to this KOD, so at most the
@@ -439,11 +439,11 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
                 tableSLOW_skladniki_plac.Zaliczac_swieta = false;
                 tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false;
                 tableSLOW_skladniki_plac.Bilans_czasu_pracy = false;
-                tableSLOW_skladniki_plac.Symbol_DRAMERO = "";
+                tableSLOW_skladniki_plac.Symbol_ZUS = "";
                 tableSLOW_skladniki_plac.Kwartalny = false;
                 tableSLOW_skladniki_plac.Roczny = false;
-                tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = "";
-                tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = "";
+                tableSLOW_skladniki_plac.Symbol_ZUS_korekta = "";
+                tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = "";
                 tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3_ = false;
 
                 /* Lookup/Quick Load */
@@ -542,8 +542,8 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             // Locate returns false while KOD sorts before the symbol held by the parent task. The
             // located row is therefore the first component whose code is not less than that
             // symbol.
-            string item_SIS_DRAMERO_parent_K_S_tableSLOW_skladniki_plac_KOD = parentTask.parent.v_Symbol_LOC.K_Kod_skladnika_plac_7_8_zn;
-            if (Language.ObjLess(this.tableSLOW_skladniki_plac.KOD, item_SIS_DRAMERO_parent_K_S_tableSLOW_skladniki_plac_KOD))
+            string item_SIS_ZUS_parent_K_S_tableSLOW_skladniki_plac_KOD = parentTask.parent.v_Symbol_LOC.K_Kod_skladnika_plac_7_8_zn;
+            if (Language.ObjLess(this.tableSLOW_skladniki_plac.KOD, item_SIS_ZUS_parent_K_S_tableSLOW_skladniki_plac_KOD))
             {
             	return false;
             }

@@ -50,9 +50,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 			tableSLOW_skladniki_placLink0.RegisterCzy_wylacznosc_KADR(reflect);
 			tableSLOW_skladniki_placLink0.RegisterKolejnosc_obliczania(reflect);
 			tableSLOW_skladniki_placLink0.RegisterRodzaj_przychodu(reflect);
-			tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO(reflect);
-			tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO_korekta(reflect);
-			tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO_nieplat(reflect);
+			tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS(reflect);
+			tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS_korekta(reflect);
+			tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS_nieplat(reflect);
 			tableSLOW_skladniki_placLink0.RegisterKwartalny(reflect);
 			tableSLOW_skladniki_placLink0.RegisterRoczny(reflect);
 			tableSLOW_skladniki_placLink0.RegisterCzy_potr_sadowe_TN_3_(reflect);
@@ -117,9 +117,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 			// Kolejnosc_obliczania is likewise copied straight from the parent value.
 			tableSLOW_skladniki_placLink0.Kolejnosc_obliczania=parent.v_Kolejnosc_oblicz;
 			tableSLOW_skladniki_placLink0.Rodzaj_przychodu=parent.v_Rodz_przychodu.K_Kod_ze_slownika;
-			tableSLOW_skladniki_placLink0.Symbol_DRAMERO=parent.V_Symbol_DRAMERO.K_Kod_ze_slownika;
-			tableSLOW_skladniki_placLink0.Symbol_DRAMERO_korekta=parent.v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika;
-			tableSLOW_skladniki_placLink0.Symbol_DRAMERO_nieplat=parent.v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika;
+			tableSLOW_skladniki_placLink0.Symbol_ZUS=parent.V_Symbol_ZUS.K_Kod_ze_slownika;
+			tableSLOW_skladniki_placLink0.Symbol_ZUS_korekta=parent.v_Symbol_ZUS_korekta.K_Kod_ze_slownika;
+			tableSLOW_skladniki_placLink0.Symbol_ZUS_nieplat=parent.v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika;
 			tableSLOW_skladniki_placLink0.Kwartalny=parent.V_Czy_kwartalny.Tak_Nie;
 			tableSLOW_skladniki_placLink0.Roczny=parent.V_Czy_roczny.Tak_Nie;
 			tableSLOW_skladniki_placLink0.Czy_potr_sadowe_TN_3_=parent.V_Czy_potr_sadowe.Tak_Nie;
@@ -274,9 +274,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 						tableSLOW_skladniki_placLink0.ReadCzy_wylacznosc_KADR(row);
 						tableSLOW_skladniki_placLink0.ReadKolejnosc_obliczania(row);
 						tableSLOW_skladniki_placLink0.ReadRodzaj_przychodu(row);
-						tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO(row);
-						tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO_korekta(row);
-						tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO_nieplat(row);
+						tableSLOW_skladniki_placLink0.ReadSymbol_ZUS(row);
+						tableSLOW_skladniki_placLink0.ReadSymbol_ZUS_korekta(row);
+						tableSLOW_skladniki_placLink0.ReadSymbol_ZUS_nieplat(row);
 						tableSLOW_skladniki_placLink0.ReadKwartalny(row);
 						tableSLOW_skladniki_placLink0.ReadRoczny(row);
 						tableSLOW_skladniki_placLink0.ReadCzy_potr_sadowe_TN_3_(row);
@@ -328,9 +328,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 						tableSLOW_skladniki_placLink0.Czy_wylacznosc_KADR = false;
 						tableSLOW_skladniki_placLink0.Kolejnosc_obliczania = 0;
 						tableSLOW_skladniki_placLink0.Rodzaj_przychodu = "";
-						tableSLOW_skladniki_placLink0.Symbol_DRAMERO = "";
-						tableSLOW_skladniki_placLink0.Symbol_DRAMERO_korekta = "";
-						tableSLOW_skladniki_placLink0.Symbol_DRAMERO_nieplat = "";
+						tableSLOW_skladniki_placLink0.Symbol_ZUS = "";
+						tableSLOW_skladniki_placLink0.Symbol_ZUS_korekta = "";
+						tableSLOW_skladniki_placLink0.Symbol_ZUS_nieplat = "";
 						tableSLOW_skladniki_placLink0.Kwartalny = false;
 						tableSLOW_skladniki_placLink0.Roczny = false;
 						tableSLOW_skladniki_placLink0.Czy_potr_sadowe_TN_3_ = false;

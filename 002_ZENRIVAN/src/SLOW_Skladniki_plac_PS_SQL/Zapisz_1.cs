@@ -67,9 +67,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             this.tableSLOW_skladniki_placLink0.RegisterZaliczac_swieta(this.reflect);
             this.tableSLOW_skladniki_placLink0.RegisterMoze_zawieszac_umowe(this.reflect);
             this.tableSLOW_skladniki_placLink0.RegisterBilans_czasu_pracy(this.reflect);
-            this.tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO(this.reflect);
-            this.tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO_korekta(this.reflect);
-            this.tableSLOW_skladniki_placLink0.RegisterSymbol_DRAMERO_nieplat(this.reflect);
+            this.tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS(this.reflect);
+            this.tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS_korekta(this.reflect);
+            this.tableSLOW_skladniki_placLink0.RegisterSymbol_ZUS_nieplat(this.reflect);
             this.tableSLOW_skladniki_placLink0.RegisterJednostka_monetarna(this.reflect);
             this.tableSLOW_skladniki_placLink0.RegisterKolumna_paska(this.reflect);
             this.tableSLOW_skladniki_placLink0.RegisterRodzaj_przychodu(this.reflect);
@@ -137,9 +137,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             this.tableSLOW_skladniki_placLink0.Zaliczac_swieta = this.parent.v_Zaliczac_swieta.Tak_Nie;
             this.tableSLOW_skladniki_placLink0.Moze_zawieszac_umowe = this.parent.v_Moze_zawieszac.Tak_Nie;
             this.tableSLOW_skladniki_placLink0.Bilans_czasu_pracy = this.parent.v_Bilans.Tak_Nie;
-            this.tableSLOW_skladniki_placLink0.Symbol_DRAMERO = this.parent.v_Symbol_DRAMERO.K_Kod_ze_slownika;
-            this.tableSLOW_skladniki_placLink0.Symbol_DRAMERO_korekta = this.parent.v_Symbol_DRAMERO_korekta.K_Kod_ze_slownika;
-            this.tableSLOW_skladniki_placLink0.Symbol_DRAMERO_nieplat = this.parent.v_Symbol_DRAMERO_nieplatne.K_Kod_ze_slownika;
+            this.tableSLOW_skladniki_placLink0.Symbol_ZUS = this.parent.v_Symbol_ZUS.K_Kod_ze_slownika;
+            this.tableSLOW_skladniki_placLink0.Symbol_ZUS_korekta = this.parent.v_Symbol_ZUS_korekta.K_Kod_ze_slownika;
+            this.tableSLOW_skladniki_placLink0.Symbol_ZUS_nieplat = this.parent.v_Symbol_ZUS_nieplatne.K_Kod_ze_slownika;
             // Sets the change flag four program levels up, so the outer program knows the
             // dictionary was modified. This assumes that parent chain exists. A null link at any
             // level throws here, after the fields are filled but before the write.
@@ -296,9 +296,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
                     this.tableSLOW_skladniki_placLink0.ReadZaliczac_swieta(Row0);
                     this.tableSLOW_skladniki_placLink0.ReadMoze_zawieszac_umowe(Row0);
                     this.tableSLOW_skladniki_placLink0.ReadBilans_czasu_pracy(Row0);
-                    this.tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO(Row0);
-                    this.tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO_korekta(Row0);
-                    this.tableSLOW_skladniki_placLink0.ReadSymbol_DRAMERO_nieplat(Row0);
+                    this.tableSLOW_skladniki_placLink0.ReadSymbol_ZUS(Row0);
+                    this.tableSLOW_skladniki_placLink0.ReadSymbol_ZUS_korekta(Row0);
+                    this.tableSLOW_skladniki_placLink0.ReadSymbol_ZUS_nieplat(Row0);
                     this.tableSLOW_skladniki_placLink0.ReadJednostka_monetarna(Row0);
                     this.tableSLOW_skladniki_placLink0.ReadKolumna_paska(Row0);
                     this.tableSLOW_skladniki_placLink0.ReadRodzaj_przychodu(Row0);
@@ -350,9 +350,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
                     this.tableSLOW_skladniki_placLink0.Zaliczac_swieta = false;
                     this.tableSLOW_skladniki_placLink0.Moze_zawieszac_umowe = false;
                     this.tableSLOW_skladniki_placLink0.Bilans_czasu_pracy = false;
-                    this.tableSLOW_skladniki_placLink0.Symbol_DRAMERO = "";
-                    this.tableSLOW_skladniki_placLink0.Symbol_DRAMERO_korekta = "";
-                    this.tableSLOW_skladniki_placLink0.Symbol_DRAMERO_nieplat = "";
+                    this.tableSLOW_skladniki_placLink0.Symbol_ZUS = "";
+                    this.tableSLOW_skladniki_placLink0.Symbol_ZUS_korekta = "";
+                    this.tableSLOW_skladniki_placLink0.Symbol_ZUS_nieplat = "";
                     this.tableSLOW_skladniki_placLink0.Jednostka_monetarna = "";
                     this.tableSLOW_skladniki_placLink0.Kolumna_paska = "";
                     this.tableSLOW_skladniki_placLink0.Rodzaj_przychodu = "";

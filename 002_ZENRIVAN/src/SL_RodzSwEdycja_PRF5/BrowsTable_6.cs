@@ -115,7 +115,7 @@ public partial class BrowsTable_6 : UserControl
     tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
     tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
     tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-    tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+    tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
     tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
     tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
     tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -151,7 +151,7 @@ public partial class BrowsTable_6 : UserControl
       tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
       tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
       tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-      tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+      tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
       tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
       tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
       tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;
@@ -179,7 +179,7 @@ public partial class BrowsTable_6 : UserControl
       tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(data);
       tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(data);
       tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(data);
-      tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(data);
+      tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(data);
       tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(data);
       tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(data);
       tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(data);

@@ -48,7 +48,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
             tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterW2_KodPokrewienstwa(reflect);
             tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterNazwaSwiadczenia(reflect);
             tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterCzyPodatekDoch(reflect);
-            tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterCzyDRAMERO(reflect);
+            tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterCzyZUS(reflect);
             tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterCzyIKS(reflect);
             tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterCzyLimitWgKategoriiZasz(reflect);
             tableSLOW_Rodzaje_swiadczen_socjLink0.RegisterCzyKwotaWolna(reflect);
@@ -305,7 +305,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
                     tableSLOW_Rodzaje_swiadczen_socjLink0.ReadW2_KodPokrewienstwa (dataRow);
                     tableSLOW_Rodzaje_swiadczen_socjLink0.ReadNazwaSwiadczenia (dataRow);
                     tableSLOW_Rodzaje_swiadczen_socjLink0.ReadCzyPodatekDoch (dataRow);
-                    tableSLOW_Rodzaje_swiadczen_socjLink0.ReadCzyDRAMERO (dataRow);
+                    tableSLOW_Rodzaje_swiadczen_socjLink0.ReadCzyZUS (dataRow);
                     tableSLOW_Rodzaje_swiadczen_socjLink0.ReadCzyIKS (dataRow);
                     tableSLOW_Rodzaje_swiadczen_socjLink0.ReadCzyLimitWgKategoriiZasz (dataRow);
                     tableSLOW_Rodzaje_swiadczen_socjLink0.ReadCzyKwotaWolna (dataRow);
@@ -350,7 +350,7 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
                     tableSLOW_Rodzaje_swiadczen_socjLink0.W2_KodPokrewienstwa="";
                     tableSLOW_Rodzaje_swiadczen_socjLink0.NazwaSwiadczenia="";
                     tableSLOW_Rodzaje_swiadczen_socjLink0.CzyPodatekDoch=false;
-                    tableSLOW_Rodzaje_swiadczen_socjLink0.CzyDRAMERO=false;
+                    tableSLOW_Rodzaje_swiadczen_socjLink0.CzyZUS=false;
                     tableSLOW_Rodzaje_swiadczen_socjLink0.CzyIKS=false;
                     tableSLOW_Rodzaje_swiadczen_socjLink0.CzyLimitWgKategoriiZasz=false;
                     tableSLOW_Rodzaje_swiadczen_socjLink0.CzyKwotaWolna=false;

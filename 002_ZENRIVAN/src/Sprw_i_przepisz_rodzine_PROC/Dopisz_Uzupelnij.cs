@@ -51,8 +51,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
             tableK_RodzinaNowaLink0.RegisterNrDokum(reflect);
             tableK_RodzinaNowaLink0.RegisterCzyUtrzymOsUbezp(reflect);
             tableK_RodzinaNowaLink0.RegisterCzyWspGospDom(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataOdDRAMERO(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDoDramero(reflect);
+            tableK_RodzinaNowaLink0.RegisterDataOdZUS(reflect);
+            tableK_RodzinaNowaLink0.RegisterDataDoZus(reflect);
             tableK_RodzinaNowaLink0.RegisterDataDokZglosz(reflect);
             tableK_RodzinaNowaLink0.RegisterDataDokWyrej(reflect);
         }
@@ -87,8 +87,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
             tableK_RodzinaNowaLink0.CzyUtrzymOsUbezp.Tak_Nie = Strings.StrEquals(this.parent.tableRodzina.Pokrewienstwo, "D");
             // Shared household is always set to true for a copied family member.
             tableK_RodzinaNowaLink0.CzyWspGospDom.Tak_Nie = true;
-            tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
-            tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
+            tableK_RodzinaNowaLink0.DataOdZUS.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
+            tableK_RodzinaNowaLink0.DataDoZus.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
             // The document registration date takes the same value as the registration date, and
             // the deregistration pair below does the same.
             tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
@@ -234,8 +234,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
                     tableK_RodzinaNowaLink0.ReadNrDokum(sourceRow);
                     tableK_RodzinaNowaLink0.ReadCzyUtrzymOsUbezp(sourceRow);
                     tableK_RodzinaNowaLink0.ReadCzyWspGospDom(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataOdDRAMERO(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDoDramero(sourceRow);
+                    tableK_RodzinaNowaLink0.ReadDataOdZUS(sourceRow);
+                    tableK_RodzinaNowaLink0.ReadDataDoZus(sourceRow);
                     tableK_RodzinaNowaLink0.ReadDataDokZglosz(sourceRow);
                     tableK_RodzinaNowaLink0.ReadDataDokWyrej(sourceRow);
                 }
@@ -259,8 +259,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
                     tableK_RodzinaNowaLink0.NrDokum = "";
                     tableK_RodzinaNowaLink0.CzyUtrzymOsUbezp.Tak_Nie = false;
                     tableK_RodzinaNowaLink0.CzyWspGospDom.Tak_Nie = false;
-                    tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = "";
+                    tableK_RodzinaNowaLink0.DataOdZUS.Data_STRING = "";
+                    tableK_RodzinaNowaLink0.DataDoZus.Data_STRING = "";
                     tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = "";
                     tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = "";
                 }
@@ -373,8 +373,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
             tableK_RodzinaNowaLink0.RegisterNIP(reflect);
             tableK_RodzinaNowaLink0.RegisterData_urodzenia(reflect);
             tableK_RodzinaNowaLink0.RegisterNrDokum(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataOdDRAMERO(reflect);
-            tableK_RodzinaNowaLink0.RegisterDataDoDramero(reflect);
+            tableK_RodzinaNowaLink0.RegisterDataOdZUS(reflect);
+            tableK_RodzinaNowaLink0.RegisterDataDoZus(reflect);
             tableK_RodzinaNowaLink0.RegisterDataDokZglosz(reflect);
             tableK_RodzinaNowaLink0.RegisterDataDokWyrej(reflect);
             // Exposes the update flag to the field stack under this name, with a getter, a
@@ -453,17 +453,17 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
             }
             // The registration date and the document registration date are written together from
             // the same source, so a change in one always rewrites both and the two stay equal.
-            if (!Strings.StrEquals(this.parent.v_DataZgloszenia.Data_STRING, tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING))
+            if (!Strings.StrEquals(this.parent.v_DataZgloszenia.Data_STRING, tableK_RodzinaNowaLink0.DataOdZUS.Data_STRING))
             {
-                tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
+                tableK_RodzinaNowaLink0.DataOdZUS.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
                 tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = this.parent.v_DataZgloszenia.Data_STRING;
                 this.v_Byla_aktualizacja = true;
             }
             // The deregistration date and the document deregistration date are kept together in
             // the same way as the registration pair above.
-            if (!Strings.StrEquals(this.parent.v_DataWyrejstrowania.Data_STRING, tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING))
+            if (!Strings.StrEquals(this.parent.v_DataWyrejstrowania.Data_STRING, tableK_RodzinaNowaLink0.DataDoZus.Data_STRING))
             {
-                tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
+                tableK_RodzinaNowaLink0.DataDoZus.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
                 tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = this.parent.v_DataWyrejstrowania.Data_STRING;
                 this.v_Byla_aktualizacja = true;
             }
@@ -580,8 +580,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
                     tableK_RodzinaNowaLink0.ReadNIP(sourceRow);
                     tableK_RodzinaNowaLink0.ReadData_urodzenia(sourceRow);
                     tableK_RodzinaNowaLink0.ReadNrDokum(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataOdDRAMERO(sourceRow);
-                    tableK_RodzinaNowaLink0.ReadDataDoDramero(sourceRow);
+                    tableK_RodzinaNowaLink0.ReadDataOdZUS(sourceRow);
+                    tableK_RodzinaNowaLink0.ReadDataDoZus(sourceRow);
                     tableK_RodzinaNowaLink0.ReadDataDokZglosz(sourceRow);
                     tableK_RodzinaNowaLink0.ReadDataDokWyrej(sourceRow);
                 }
@@ -599,8 +599,8 @@ namespace ZENRIVAN.Sprw_i_przepisz_rodzine_PROC
                     tableK_RodzinaNowaLink0.NIP = "";
                     tableK_RodzinaNowaLink0.Data_urodzenia.Data_STRING = "";
                     tableK_RodzinaNowaLink0.NrDokum = "";
-                    tableK_RodzinaNowaLink0.DataOdDRAMERO.Data_STRING = "";
-                    tableK_RodzinaNowaLink0.DataDoDramero.Data_STRING = "";
+                    tableK_RodzinaNowaLink0.DataOdZUS.Data_STRING = "";
+                    tableK_RodzinaNowaLink0.DataDoZus.Data_STRING = "";
                     tableK_RodzinaNowaLink0.DataDokZglosz.Data_STRING = "";
                     tableK_RodzinaNowaLink0.DataDokWyrej.Data_STRING = "";
                 }

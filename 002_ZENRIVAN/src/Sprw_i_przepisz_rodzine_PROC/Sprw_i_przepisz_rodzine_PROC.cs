@@ -224,8 +224,8 @@ namespace ZENRIVAN {
 				tableRodzina.RegisterNIP(reflect);
 				tableRodzina.RegisterData_urodzenia(reflect);
 				tableRodzina.RegisterNr_dowodu_osob(reflect);
-				tableRodzina.RegisterData_zgloszenia_DRAMERO(reflect);
-				tableRodzina.RegisterData_wyrejestr_DRAMERO(reflect);
+				tableRodzina.RegisterData_zgloszenia_ZUS(reflect);
+				tableRodzina.RegisterData_wyrejestr_ZUS(reflect);
 				reflect.Register("v-Pesel", null, typeof(string), delegate () {
 					return v_Pesel;
 				}, delegate(object val) {
@@ -294,12 +294,12 @@ namespace ZENRIVAN {
 					tableRodzina.Data_urodzenia = ProgData_DataSTR_PROC.P_Data.Data;
 					v_DataUrodzenia.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
 					ProgData_DataSTR_PROC = ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC.Provide(this);
-					ProgData_DataSTR_PROC.Run(tableRodzina.Data_zgloszenia_DRAMERO, v_DataZgloszenia.Data_STRING);
-					tableRodzina.Data_zgloszenia_DRAMERO = ProgData_DataSTR_PROC.P_Data.Data;
+					ProgData_DataSTR_PROC.Run(tableRodzina.Data_zgloszenia_ZUS, v_DataZgloszenia.Data_STRING);
+					tableRodzina.Data_zgloszenia_ZUS = ProgData_DataSTR_PROC.P_Data.Data;
 					v_DataZgloszenia.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
 					ProgData_DataSTR_PROC = ZENRIVAN.Data_DataSTR_PROC.Data_DataSTR_PROC.Provide(this);
-					ProgData_DataSTR_PROC.Run(tableRodzina.Data_wyrejestr_DRAMERO, v_DataWyrejstrowania.Data_STRING);
-					tableRodzina.Data_wyrejestr_DRAMERO = ProgData_DataSTR_PROC.P_Data.Data;
+					ProgData_DataSTR_PROC.Run(tableRodzina.Data_wyrejestr_ZUS, v_DataWyrejstrowania.Data_STRING);
+					tableRodzina.Data_wyrejestr_ZUS = ProgData_DataSTR_PROC.P_Data.Data;
 					v_DataWyrejstrowania.Data_STRING = ProgData_DataSTR_PROC.RET_Data_String.Data_STRING;
 				// Czy_jest_ is expected to set v_Jest through the registered field stack; the
 				// branches below depend on that value being fresh for this row.
@@ -460,8 +460,8 @@ namespace ZENRIVAN {
 					tableRodzina.ReadNIP(currentRow);
 					tableRodzina.ReadData_urodzenia(currentRow);
 					tableRodzina.ReadNr_dowodu_osob(currentRow);
-					tableRodzina.ReadData_zgloszenia_DRAMERO(currentRow);
-					tableRodzina.ReadData_wyrejestr_DRAMERO(currentRow);
+					tableRodzina.ReadData_zgloszenia_ZUS(currentRow);
+					tableRodzina.ReadData_wyrejestr_ZUS(currentRow);
 					tableRodzina.ReadNr_archiwalny(currentRow);
 				} else {
 					tableRodzina.ResetIdentity();
@@ -474,8 +474,8 @@ namespace ZENRIVAN {
 					tableRodzina.NIP = "";
 					tableRodzina.Data_urodzenia = Dates.InitialDate;
 					tableRodzina.Nr_dowodu_osob = "";
-					tableRodzina.Data_zgloszenia_DRAMERO = Dates.InitialDate;
-					tableRodzina.Data_wyrejestr_DRAMERO = Dates.InitialDate;
+					tableRodzina.Data_zgloszenia_ZUS = Dates.InitialDate;
+					tableRodzina.Data_wyrejestr_ZUS = Dates.InitialDate;
 					tableRodzina.Nr_archiwalny = 0;
 				}
 				return true;

@@ -167,10 +167,10 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 		public TextEditor EditEmpty_Name;
 		public WideLabel LabelOkres_nauki_w_szkole_dziennej;
 		public TextEditor EditEmpty_Name_1;
-		public WideLabel LabelData_zgloszenia_do_DRAMERO;
-		public DateEditor EdittableRodzina_Data_zgloszenia_DRAMERO;
+		public WideLabel LabelData_zgloszenia_do_ZUS;
+		public DateEditor EdittableRodzina_Data_zgloszenia_ZUS;
 		public WideLabel LabelData_wyrejestrowania;
-		public DateEditor EdittableRodzina_Data_wyrejestr_DRAMERO;
+		public DateEditor EdittableRodzina_Data_wyrejestr_ZUS;
 		public ExtendedCheckBox CheckBoxtableK_RodzinaNowaLink21_CzyUtrzymOsUbezp_Tak_Nie;
 		public ExtendedCheckBox CheckBoxtableK_RodzinaNowaLink21_CzyWspGospDom_Tak_Nie;
 		public WideButton ButtonPgUp_Poprzedni;
@@ -596,8 +596,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 					tableK_RodzinaNowaLink21.ReadKodPokrew(row);
 					tableK_RodzinaNowaLink21.ReadCzyUtrzymOsUbezp(row);
 					tableK_RodzinaNowaLink21.ReadCzyWspGospDom(row);
-					tableK_RodzinaNowaLink21.ReadDataOdDRAMERO(row);
-					tableK_RodzinaNowaLink21.ReadDataDoDramero(row);
+					tableK_RodzinaNowaLink21.ReadDataOdZUS(row);
+					tableK_RodzinaNowaLink21.ReadDataDoZus(row);
 					tableK_RodzinaNowaLink21.ReadDataDokZglosz(row);
 					tableK_RodzinaNowaLink21.ReadDataDokWyrej(row);
 					tableK_RodzinaNowaLink21.ReadOkresNaukiSzkDziennaOd(row);
@@ -613,8 +613,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 					tableK_RodzinaNowaLink21.KodPokrew = "";
 					tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.Tak_Nie = false;
 					tableK_RodzinaNowaLink21.CzyWspGospDom.Tak_Nie = false;
-					tableK_RodzinaNowaLink21.DataOdDRAMERO.Data_STRING = "";
-					tableK_RodzinaNowaLink21.DataDoDramero.Data_STRING = "";
+					tableK_RodzinaNowaLink21.DataOdZUS.Data_STRING = "";
+					tableK_RodzinaNowaLink21.DataDoZus.Data_STRING = "";
 					tableK_RodzinaNowaLink21.DataDokZglosz.Data_STRING = "";
 					tableK_RodzinaNowaLink21.DataDokWyrej.Data_STRING = "";
 					tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.Data_STRING = "";
@@ -646,8 +646,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			tableRodzina.eventUpdate_Nr_dowodu_osob += new EventHandler(BindControls);
 			tableRodzina.eventUpdate_Data_urodzenia += new EventHandler(BindControls);
 			tableRodzina.eventUpdate_Pokrewienstwo += new EventHandler(BindControls);
-			tableRodzina.eventUpdate_Data_zgloszenia_DRAMERO += new EventHandler(BindControls);
-			tableRodzina.eventUpdate_Data_wyrejestr_DRAMERO += new EventHandler(BindControls);
+			tableRodzina.eventUpdate_Data_zgloszenia_ZUS += new EventHandler(BindControls);
+			tableRodzina.eventUpdate_Data_wyrejestr_ZUS += new EventHandler(BindControls);
 			tableRodzina.eventUpdate_LpCzR += new EventHandler(Update_LpCzRTableRodzina);
 			eventUpdate_v_jest_RodzinaNowa += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.eventUpdate_SySlow += new EventHandler(BindControls);
@@ -656,8 +656,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			tableK_RodzinaNowaLink21.eventUpdate_KodPokrew += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.eventUpdate_Tak_Nie += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.CzyWspGospDom.eventUpdate_Tak_Nie += new EventHandler(BindControls);
-			tableK_RodzinaNowaLink21.DataOdDRAMERO.eventUpdate_Data_STRING += new EventHandler(BindControls);
-			tableK_RodzinaNowaLink21.DataDoDramero.eventUpdate_Data_STRING += new EventHandler(BindControls);
+			tableK_RodzinaNowaLink21.DataOdZUS.eventUpdate_Data_STRING += new EventHandler(BindControls);
+			tableK_RodzinaNowaLink21.DataDoZus.eventUpdate_Data_STRING += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.DataDokZglosz.eventUpdate_Data_STRING += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.DataDokWyrej.eventUpdate_Data_STRING += new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.eventUpdate_Data_STRING += new EventHandler(BindControls);
@@ -688,8 +688,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			tableRodzina.eventUpdate_Nr_dowodu_osob -= new EventHandler(BindControls);
 			tableRodzina.eventUpdate_Data_urodzenia -= new EventHandler(BindControls);
 			tableRodzina.eventUpdate_Pokrewienstwo -= new EventHandler(BindControls);
-			tableRodzina.eventUpdate_Data_zgloszenia_DRAMERO -= new EventHandler(BindControls);
-			tableRodzina.eventUpdate_Data_wyrejestr_DRAMERO -= new EventHandler(BindControls);
+			tableRodzina.eventUpdate_Data_zgloszenia_ZUS -= new EventHandler(BindControls);
+			tableRodzina.eventUpdate_Data_wyrejestr_ZUS -= new EventHandler(BindControls);
 			tableRodzina.eventUpdate_LpCzR -= new EventHandler(Update_LpCzRTableRodzina);
 			eventUpdate_v_jest_RodzinaNowa -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.eventUpdate_SySlow -= new EventHandler(BindControls);
@@ -698,8 +698,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			tableK_RodzinaNowaLink21.eventUpdate_KodPokrew -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.CzyWspGospDom.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
-			tableK_RodzinaNowaLink21.DataOdDRAMERO.eventUpdate_Data_STRING -= new EventHandler(BindControls);
-			tableK_RodzinaNowaLink21.DataDoDramero.eventUpdate_Data_STRING -= new EventHandler(BindControls);
+			tableK_RodzinaNowaLink21.DataOdZUS.eventUpdate_Data_STRING -= new EventHandler(BindControls);
+			tableK_RodzinaNowaLink21.DataDoZus.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.DataDokZglosz.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.DataDokWyrej.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 			tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.eventUpdate_Data_STRING -= new EventHandler(BindControls);
@@ -830,8 +830,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			tableRodzina.RegisterNr_dowodu_osob(reflect);
 			tableRodzina.RegisterData_urodzenia(reflect);
 			tableRodzina.RegisterPokrewienstwo(reflect);
-			tableRodzina.RegisterData_zgloszenia_DRAMERO(reflect);
-			tableRodzina.RegisterData_wyrejestr_DRAMERO(reflect);
+			tableRodzina.RegisterData_zgloszenia_ZUS(reflect);
+			tableRodzina.RegisterData_wyrejestr_ZUS(reflect);
 			tableRodzina.RegisterLpCzR(reflect);
 			reflect.Register("v jest RodzinaNowa", null, typeof(System.Boolean), () => 
 			{
@@ -856,8 +856,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			tableK_RodzinaNowaLink21.RegisterKodPokrew(reflect);
 			tableK_RodzinaNowaLink21.RegisterCzyUtrzymOsUbezp(reflect);
 			tableK_RodzinaNowaLink21.RegisterCzyWspGospDom(reflect);
-			tableK_RodzinaNowaLink21.RegisterDataOdDRAMERO(reflect);
-			tableK_RodzinaNowaLink21.RegisterDataDoDramero(reflect);
+			tableK_RodzinaNowaLink21.RegisterDataOdZUS(reflect);
+			tableK_RodzinaNowaLink21.RegisterDataDoZus(reflect);
 			tableK_RodzinaNowaLink21.RegisterDataDokZglosz(reflect);
 			tableK_RodzinaNowaLink21.RegisterDataDokWyrej(reflect);
 			tableK_RodzinaNowaLink21.RegisterOkresNaukiSzkDziennaOd(reflect);
@@ -1510,8 +1510,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 				tableRodzina.ReadNr_dowodu_osob(row);
 				tableRodzina.ReadData_urodzenia(row);
 				tableRodzina.ReadPokrewienstwo(row);
-				tableRodzina.ReadData_zgloszenia_DRAMERO(row);
-				tableRodzina.ReadData_wyrejestr_DRAMERO(row);
+				tableRodzina.ReadData_zgloszenia_ZUS(row);
+				tableRodzina.ReadData_wyrejestr_ZUS(row);
 				tableRodzina.ReadLpCzR(row);
 				if (DataSource21tableK_RodzinaNowa != null)
 				{
@@ -1535,8 +1535,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 						tableK_RodzinaNowaLink21.ReadKodPokrew(row21);
 						tableK_RodzinaNowaLink21.ReadCzyUtrzymOsUbezp(row21);
 						tableK_RodzinaNowaLink21.ReadCzyWspGospDom(row21);
-						tableK_RodzinaNowaLink21.ReadDataOdDRAMERO(row21);
-						tableK_RodzinaNowaLink21.ReadDataDoDramero(row21);
+						tableK_RodzinaNowaLink21.ReadDataOdZUS(row21);
+						tableK_RodzinaNowaLink21.ReadDataDoZus(row21);
 						tableK_RodzinaNowaLink21.ReadDataDokZglosz(row21);
 						tableK_RodzinaNowaLink21.ReadDataDokWyrej(row21);
 						tableK_RodzinaNowaLink21.ReadOkresNaukiSzkDziennaOd(row21);
@@ -1554,8 +1554,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 						tableK_RodzinaNowaLink21.KodPokrew = "";
 						tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.Tak_Nie = false;
 						tableK_RodzinaNowaLink21.CzyWspGospDom.Tak_Nie = false;
-						tableK_RodzinaNowaLink21.DataOdDRAMERO.Data_STRING = "";
-						tableK_RodzinaNowaLink21.DataDoDramero.Data_STRING = "";
+						tableK_RodzinaNowaLink21.DataOdZUS.Data_STRING = "";
+						tableK_RodzinaNowaLink21.DataDoZus.Data_STRING = "";
 						tableK_RodzinaNowaLink21.DataDokZglosz.Data_STRING = "";
 						tableK_RodzinaNowaLink21.DataDokWyrej.Data_STRING = "";
 						tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.Data_STRING = "";
@@ -1577,8 +1577,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 				tableRodzina.Nr_dowodu_osob = "";
 				tableRodzina.Data_urodzenia = Dates.InitialDate;
 				tableRodzina.Pokrewienstwo = "";
-				tableRodzina.Data_zgloszenia_DRAMERO = Dates.InitialDate;
-				tableRodzina.Data_wyrejestr_DRAMERO = Dates.InitialDate;
+				tableRodzina.Data_zgloszenia_ZUS = Dates.InitialDate;
+				tableRodzina.Data_wyrejestr_ZUS = Dates.InitialDate;
 				// With LpCzR at zero, the linked lookup below asks for LpCzR 0 under the current
 				// employee number. Any row found there is shown for the new record.
 				tableRodzina.LpCzR = new decimal(0);
@@ -1604,8 +1604,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 						tableK_RodzinaNowaLink21.ReadKodPokrew(row21);
 						tableK_RodzinaNowaLink21.ReadCzyUtrzymOsUbezp(row21);
 						tableK_RodzinaNowaLink21.ReadCzyWspGospDom(row21);
-						tableK_RodzinaNowaLink21.ReadDataOdDRAMERO(row21);
-						tableK_RodzinaNowaLink21.ReadDataDoDramero(row21);
+						tableK_RodzinaNowaLink21.ReadDataOdZUS(row21);
+						tableK_RodzinaNowaLink21.ReadDataDoZus(row21);
 						tableK_RodzinaNowaLink21.ReadDataDokZglosz(row21);
 						tableK_RodzinaNowaLink21.ReadDataDokWyrej(row21);
 						tableK_RodzinaNowaLink21.ReadOkresNaukiSzkDziennaOd(row21);
@@ -1621,8 +1621,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 						tableK_RodzinaNowaLink21.KodPokrew = "";
 						tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.Tak_Nie = false;
 						tableK_RodzinaNowaLink21.CzyWspGospDom.Tak_Nie = false;
-						tableK_RodzinaNowaLink21.DataOdDRAMERO.Data_STRING = "";
-						tableK_RodzinaNowaLink21.DataDoDramero.Data_STRING = "";
+						tableK_RodzinaNowaLink21.DataOdZUS.Data_STRING = "";
+						tableK_RodzinaNowaLink21.DataDoZus.Data_STRING = "";
 						tableK_RodzinaNowaLink21.DataDokZglosz.Data_STRING = "";
 						tableK_RodzinaNowaLink21.DataDokWyrej.Data_STRING = "";
 						tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.Data_STRING = "";
@@ -2015,13 +2015,13 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			EditEmpty_Name_1Entry = Strings.RightSubstring(tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.Data_STRING, 2) + "/" + Strings.SSubstring(tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.Data_STRING, 5, 2) + "/" + Strings.LeftSubstring(tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaOd.Data_STRING, 4) + " - " + Strings.RightSubstring(tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaDo.Data_STRING, 2) + "/" + Strings.SSubstring(tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaDo.Data_STRING, 5, 2) + "/" + Strings.LeftSubstring(tableK_RodzinaNowaLink21.OkresNaukiSzkDziennaDo.Data_STRING, 4);
 			EditEmpty_Name_1.SetTextIfDifferent(EditEmpty_Name_1Entry);
 
-			EdittableRodzina_Data_zgloszenia_DRAMERO.ReadOnly = executionControl.IsSelectMode;
-			DateTime EdittableRodzina_Data_zgloszenia_DRAMEROEntry = tableRodzina.Data_zgloszenia_DRAMERO;
-			EdittableRodzina_Data_zgloszenia_DRAMERO.SetValueIfDifferent(EdittableRodzina_Data_zgloszenia_DRAMEROEntry);
+			EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly = executionControl.IsSelectMode;
+			DateTime EdittableRodzina_Data_zgloszenia_ZUSEntry = tableRodzina.Data_zgloszenia_ZUS;
+			EdittableRodzina_Data_zgloszenia_ZUS.SetValueIfDifferent(EdittableRodzina_Data_zgloszenia_ZUSEntry);
 
-			EdittableRodzina_Data_wyrejestr_DRAMERO.ReadOnly = executionControl.IsSelectMode;
-			DateTime EdittableRodzina_Data_wyrejestr_DRAMEROEntry = tableRodzina.Data_wyrejestr_DRAMERO;
-			EdittableRodzina_Data_wyrejestr_DRAMERO.SetValueIfDifferent(EdittableRodzina_Data_wyrejestr_DRAMEROEntry);
+			EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly = executionControl.IsSelectMode;
+			DateTime EdittableRodzina_Data_wyrejestr_ZUSEntry = tableRodzina.Data_wyrejestr_ZUS;
+			EdittableRodzina_Data_wyrejestr_ZUS.SetValueIfDifferent(EdittableRodzina_Data_wyrejestr_ZUSEntry);
 
 			CheckBoxtableK_RodzinaNowaLink21_CzyUtrzymOsUbezp_Tak_Nie.Checked = tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.Tak_Nie;
 			CheckBoxtableK_RodzinaNowaLink21_CzyWspGospDom_Tak_Nie.Checked = tableK_RodzinaNowaLink21.CzyWspGospDom.Tak_Nie;
@@ -2136,34 +2136,34 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			executionControl.ExecuteFlow(this, sender as Control, this.ActiveControl);
 		}
 
-		private void EdittableRodzina_Data_zgloszenia_DRAMERO_Enter(object sender, EventArgs e)
+		private void EdittableRodzina_Data_zgloszenia_ZUS_Enter(object sender, EventArgs e)
 		{
 			executionControl.CurrentControl = sender as Control;
 			if (executionControl.HasControlChanged())
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
-		private void EdittableRodzina_Data_zgloszenia_DRAMERO_Validated(object sender, EventArgs e)
+		private void EdittableRodzina_Data_zgloszenia_ZUS_Validated(object sender, EventArgs e)
 		{
-			if ((executionControl.BindControls) && (EdittableRodzina_Data_zgloszenia_DRAMERO.Enabled) && (!(EdittableRodzina_Data_zgloszenia_DRAMERO.ReadOnly)) && (EdittableRodzina_Data_zgloszenia_DRAMERO.IsUserModified))
-				tableRodzina.Data_zgloszenia_DRAMERO = EdittableRodzina_Data_zgloszenia_DRAMERO.Value;
-			executionControl.PreviousControl = EdittableRodzina_Data_zgloszenia_DRAMERO;
+			if ((executionControl.BindControls) && (EdittableRodzina_Data_zgloszenia_ZUS.Enabled) && (!(EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly)) && (EdittableRodzina_Data_zgloszenia_ZUS.IsUserModified))
+				tableRodzina.Data_zgloszenia_ZUS = EdittableRodzina_Data_zgloszenia_ZUS.Value;
+			executionControl.PreviousControl = EdittableRodzina_Data_zgloszenia_ZUS;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, sender as Control, this.ActiveControl);
 		}
 
-		private void EdittableRodzina_Data_wyrejestr_DRAMERO_Enter(object sender, EventArgs e)
+		private void EdittableRodzina_Data_wyrejestr_ZUS_Enter(object sender, EventArgs e)
 		{
 			executionControl.CurrentControl = sender as Control;
 			if (executionControl.HasControlChanged())
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
-		private void EdittableRodzina_Data_wyrejestr_DRAMERO_Validated(object sender, EventArgs e)
+		private void EdittableRodzina_Data_wyrejestr_ZUS_Validated(object sender, EventArgs e)
 		{
-			if ((executionControl.BindControls) && (EdittableRodzina_Data_wyrejestr_DRAMERO.Enabled) && (!(EdittableRodzina_Data_wyrejestr_DRAMERO.ReadOnly)) && (EdittableRodzina_Data_wyrejestr_DRAMERO.IsUserModified))
-				tableRodzina.Data_wyrejestr_DRAMERO = EdittableRodzina_Data_wyrejestr_DRAMERO.Value;
-			executionControl.PreviousControl = EdittableRodzina_Data_wyrejestr_DRAMERO;
+			if ((executionControl.BindControls) && (EdittableRodzina_Data_wyrejestr_ZUS.Enabled) && (!(EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly)) && (EdittableRodzina_Data_wyrejestr_ZUS.IsUserModified))
+				tableRodzina.Data_wyrejestr_ZUS = EdittableRodzina_Data_wyrejestr_ZUS.Value;
+			executionControl.PreviousControl = EdittableRodzina_Data_wyrejestr_ZUS;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, sender as Control, this.ActiveControl);
 		}
@@ -2401,10 +2401,10 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			this.EditEmpty_Name = new TextEditor();
 			this.LabelOkres_nauki_w_szkole_dziennej = new WideLabel();
 			this.EditEmpty_Name_1 = new TextEditor();
-			this.LabelData_zgloszenia_do_DRAMERO = new WideLabel();
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO = new DateEditor();
+			this.LabelData_zgloszenia_do_ZUS = new WideLabel();
+			this.EdittableRodzina_Data_zgloszenia_ZUS = new DateEditor();
 			this.LabelData_wyrejestrowania = new WideLabel();
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO = new DateEditor();
+			this.EdittableRodzina_Data_wyrejestr_ZUS = new DateEditor();
 			this.CheckBoxtableK_RodzinaNowaLink21_CzyUtrzymOsUbezp_Tak_Nie = new ExtendedCheckBox();
 			this.CheckBoxtableK_RodzinaNowaLink21_CzyWspGospDom_Tak_Nie = new ExtendedCheckBox();
 			this.ButtonPgUp_Poprzedni = new WideButton();
@@ -2617,33 +2617,33 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			this.EditEmpty_Name_1.Enter += new System.EventHandler(this.EditEmpty_Name_1_Enter);
 			this.EditEmpty_Name_1.Validated += new System.EventHandler(this.EditEmpty_Name_1_Validated);
 			// 
-			// LabelData_zgloszenia_do_DRAMERO
+			// LabelData_zgloszenia_do_ZUS
 			// 
-			this.LabelData_zgloszenia_do_DRAMERO.AllowBreak = true;
-			this.LabelData_zgloszenia_do_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelData_zgloszenia_do_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.LabelData_zgloszenia_do_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelData_zgloszenia_do_DRAMERO.Location = new System.Drawing.Point(368, 268);
-			this.LabelData_zgloszenia_do_DRAMERO.Name = "LabelData_zgloszenia_do_DRAMERO";
-			this.LabelData_zgloszenia_do_DRAMERO.Size = new System.Drawing.Size(124, 18);
-			this.LabelData_zgloszenia_do_DRAMERO.TabIndex = 0;
-			this.LabelData_zgloszenia_do_DRAMERO.TabStop = false;
-			this.LabelData_zgloszenia_do_DRAMERO.Text = "Data zgłoszenia do DRAMERO";
+			this.LabelData_zgloszenia_do_ZUS.AllowBreak = true;
+			this.LabelData_zgloszenia_do_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelData_zgloszenia_do_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.LabelData_zgloszenia_do_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelData_zgloszenia_do_ZUS.Location = new System.Drawing.Point(368, 268);
+			this.LabelData_zgloszenia_do_ZUS.Name = "LabelData_zgloszenia_do_DRAMERO";
+			this.LabelData_zgloszenia_do_ZUS.Size = new System.Drawing.Size(124, 18);
+			this.LabelData_zgloszenia_do_ZUS.TabIndex = 0;
+			this.LabelData_zgloszenia_do_ZUS.TabStop = false;
+			this.LabelData_zgloszenia_do_ZUS.Text = "Data zgłoszenia do DRAMERO";
 			// 
-			// EdittableRodzina_Data_zgloszenia_DRAMERO
+			// EdittableRodzina_Data_zgloszenia_ZUS
 			// 
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Location = new System.Drawing.Point(499, 268);
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Name = "EdittableRodzina_Data_zgloszenia_DRAMERO";
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.ReadOnly = true;
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Size = new System.Drawing.Size(94, 18);
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.TabIndex = 17;
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.TabStop = true;
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Enter += new System.EventHandler(this.EdittableRodzina_Data_zgloszenia_DRAMERO_Enter);
-			this.EdittableRodzina_Data_zgloszenia_DRAMERO.Validated += new System.EventHandler(this.EdittableRodzina_Data_zgloszenia_DRAMERO_Validated);
+			this.EdittableRodzina_Data_zgloszenia_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.EdittableRodzina_Data_zgloszenia_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Location = new System.Drawing.Point(499, 268);
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Name = "EdittableRodzina_Data_zgloszenia_DRAMERO";
+			this.EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly = true;
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Size = new System.Drawing.Size(94, 18);
+			this.EdittableRodzina_Data_zgloszenia_ZUS.TabIndex = 17;
+			this.EdittableRodzina_Data_zgloszenia_ZUS.TabStop = true;
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Enter += new System.EventHandler(this.EdittableRodzina_Data_zgloszenia_ZUS_Enter);
+			this.EdittableRodzina_Data_zgloszenia_ZUS.Validated += new System.EventHandler(this.EdittableRodzina_Data_zgloszenia_ZUS_Validated);
 			// 
 			// LabelData_wyrejestrowania
 			// 
@@ -2658,20 +2658,20 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			this.LabelData_wyrejestrowania.TabStop = false;
 			this.LabelData_wyrejestrowania.Text = "Data wyrejestrowania";
 			// 
-			// EdittableRodzina_Data_wyrejestr_DRAMERO
+			// EdittableRodzina_Data_wyrejestr_ZUS
 			// 
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Location = new System.Drawing.Point(499, 288);
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Name = "EdittableRodzina_Data_wyrejestr_DRAMERO";
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.ReadOnly = true;
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Size = new System.Drawing.Size(94, 18);
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.TabIndex = 18;
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.TabStop = true;
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Enter += new System.EventHandler(this.EdittableRodzina_Data_wyrejestr_DRAMERO_Enter);
-			this.EdittableRodzina_Data_wyrejestr_DRAMERO.Validated += new System.EventHandler(this.EdittableRodzina_Data_wyrejestr_DRAMERO_Validated);
+			this.EdittableRodzina_Data_wyrejestr_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.EdittableRodzina_Data_wyrejestr_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Location = new System.Drawing.Point(499, 288);
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Name = "EdittableRodzina_Data_wyrejestr_DRAMERO";
+			this.EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly = true;
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Size = new System.Drawing.Size(94, 18);
+			this.EdittableRodzina_Data_wyrejestr_ZUS.TabIndex = 18;
+			this.EdittableRodzina_Data_wyrejestr_ZUS.TabStop = true;
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Enter += new System.EventHandler(this.EdittableRodzina_Data_wyrejestr_ZUS_Enter);
+			this.EdittableRodzina_Data_wyrejestr_ZUS.Validated += new System.EventHandler(this.EdittableRodzina_Data_wyrejestr_ZUS_Validated);
 			// 
 			// CheckBoxtableK_RodzinaNowaLink21_CzyUtrzymOsUbezp_Tak_Nie
 			// 
@@ -2814,10 +2814,10 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			this.Controls.Add(this.ButtonPgUp_Poprzedni);
 			this.Controls.Add(this.CheckBoxtableK_RodzinaNowaLink21_CzyWspGospDom_Tak_Nie);
 			this.Controls.Add(this.CheckBoxtableK_RodzinaNowaLink21_CzyUtrzymOsUbezp_Tak_Nie);
-			this.Controls.Add(this.EdittableRodzina_Data_wyrejestr_DRAMERO);
+			this.Controls.Add(this.EdittableRodzina_Data_wyrejestr_ZUS);
 			this.Controls.Add(this.LabelData_wyrejestrowania);
-			this.Controls.Add(this.EdittableRodzina_Data_zgloszenia_DRAMERO);
-			this.Controls.Add(this.LabelData_zgloszenia_do_DRAMERO);
+			this.Controls.Add(this.EdittableRodzina_Data_zgloszenia_ZUS);
+			this.Controls.Add(this.LabelData_zgloszenia_do_ZUS);
 			this.Controls.Add(this.EditEmpty_Name_1);
 			this.Controls.Add(this.LabelOkres_nauki_w_szkole_dziennej);
 			this.Controls.Add(this.EditEmpty_Name);

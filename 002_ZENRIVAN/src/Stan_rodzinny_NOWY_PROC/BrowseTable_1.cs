@@ -78,8 +78,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 				tableRodzina.ReadData_urodzenia(dataRowView);
 				tableRodzina.ReadPokrewienstwo(dataRowView);
 				tableRodzina.ReadNr_archiwalny(dataRowView);
-				tableRodzina.ReadData_zgloszenia_DRAMERO(dataRowView);
-				tableRodzina.ReadData_wyrejestr_DRAMERO(dataRowView);
+				tableRodzina.ReadData_zgloszenia_ZUS(dataRowView);
+				tableRodzina.ReadData_wyrejestr_ZUS(dataRowView);
 				tableRodzina.ReadLpCzR(dataRowView);
 			TableDataRow = RowNumber;
 			return true;

@@ -267,18 +267,18 @@ public class Modyfikacja : Form {
   get { return data_v_czyUtrzymPracownika; }
  }
 
- private DataData data_v_data_rejestr_DRAMERO = new DataData();
+ private DataData data_v_data_rejestr_ZUS = new DataData();
 
  [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
- virtual public DataData v_data_rejestr_DRAMERO {
-  get { return data_v_data_rejestr_DRAMERO; }
+ virtual public DataData v_data_rejestr_ZUS {
+  get { return data_v_data_rejestr_ZUS; }
  }
 
- private DataData data_v_data_wyrejstr_DRAMERO = new DataData();
+ private DataData data_v_data_wyrejstr_ZUS = new DataData();
 
  [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
- virtual public DataData v_data_wyrejstr_DRAMERO {
-  get { return data_v_data_wyrejstr_DRAMERO; }
+ virtual public DataData v_data_wyrejstr_ZUS {
+  get { return data_v_data_wyrejstr_ZUS; }
  }
 
  public long field_v_LPCZR = 0L;
@@ -483,8 +483,8 @@ public class Modyfikacja : Form {
   handlerUpdate_v_pokrewienstwo_NEW += new EventHandler(BindControls);
   v_SzkolaOd.eventUpdate_Data += new EventHandler(BindControls);
   v_SzkolaDo.eventUpdate_Data += new EventHandler(BindControls);
-  v_data_rejestr_DRAMERO.eventUpdate_Data += new EventHandler(BindControls);
-  v_data_wyrejstr_DRAMERO.eventUpdate_Data += new EventHandler(BindControls);
+  v_data_rejestr_ZUS.eventUpdate_Data += new EventHandler(BindControls);
+  v_data_wyrejstr_ZUS.eventUpdate_Data += new EventHandler(BindControls);
   v_CzyWspGosp.eventUpdate_Tak_Nie += new EventHandler(BindControls);
   v_czyUtrzymPracownika.eventUpdate_Tak_Nie += new EventHandler(BindControls);
   handlerUpdate_v_LPCZR += new EventHandler(BindControls);
@@ -513,8 +513,8 @@ public class Modyfikacja : Form {
   handlerUpdate_v_pokrewienstwo_NEW -= new EventHandler(BindControls);
   v_SzkolaOd.eventUpdate_Data -= new EventHandler(BindControls);
   v_SzkolaDo.eventUpdate_Data -= new EventHandler(BindControls);
-  v_data_rejestr_DRAMERO.eventUpdate_Data -= new EventHandler(BindControls);
-  v_data_wyrejstr_DRAMERO.eventUpdate_Data -= new EventHandler(BindControls);
+  v_data_rejestr_ZUS.eventUpdate_Data -= new EventHandler(BindControls);
+  v_data_wyrejstr_ZUS.eventUpdate_Data -= new EventHandler(BindControls);
   v_CzyWspGosp.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
   v_czyUtrzymPracownika.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
   handlerUpdate_v_LPCZR -= new EventHandler(BindControls);
@@ -572,8 +572,8 @@ public class Modyfikacja : Form {
   data_v_SzkolaDo.Register(reflect, "v SzkolaDo");
   data_v_CzyWspGosp.Register(reflect, "v CzyWspGosp");
   data_v_czyUtrzymPracownika.Register(reflect, "v czyUtrzymPracownika");
-  data_v_data_rejestr_DRAMERO.Register(reflect, "v data rejestr DRAMERO");
-  data_v_data_wyrejstr_DRAMERO.Register(reflect, "v data wyrejstr DRAMERO");
+  data_v_data_rejestr_ZUS.Register(reflect, "v data rejestr DRAMERO");
+  data_v_data_wyrejstr_ZUS.Register(reflect, "v data wyrejstr DRAMERO");
   reflect.Register("v LPCZR", null, typeof(long),
    delegate { return v_LPCZR; },
    delegate(object val) { v_LPCZR = (long)val; },
@@ -630,8 +630,8 @@ public class Modyfikacja : Form {
   isDirty_v_pokrewienstwo_NEW = false;
   v_SzkolaOd.isDirty_Data = false;
   v_SzkolaDo.isDirty_Data = false;
-  v_data_rejestr_DRAMERO.isDirty_Data = false;
-  v_data_wyrejstr_DRAMERO.isDirty_Data = false;
+  v_data_rejestr_ZUS.isDirty_Data = false;
+  v_data_wyrejstr_ZUS.isDirty_Data = false;
   v_CzyWspGosp.isDirty_Tak_Nie = false;
   v_czyUtrzymPracownika.isDirty_Tak_Nie = false;
   isDirty_v_LPCZR = false;
@@ -664,8 +664,8 @@ public class Modyfikacja : Form {
   result = result || isDirty_v_pokrewienstwo_NEW;
   result = result || v_SzkolaOd.isDirty_Data;
   result = result || v_SzkolaDo.isDirty_Data;
-  result = result || v_data_rejestr_DRAMERO.isDirty_Data;
-  result = result || v_data_wyrejstr_DRAMERO.isDirty_Data;
+  result = result || v_data_rejestr_ZUS.isDirty_Data;
+  result = result || v_data_wyrejstr_ZUS.isDirty_Data;
   result = result || v_CzyWspGosp.isDirty_Tak_Nie;
   result = result || v_czyUtrzymPracownika.isDirty_Tak_Nie;
   result = result || isDirty_v_LPCZR;
@@ -778,9 +778,9 @@ public class Modyfikacja : Form {
    // Each table-sourced value is taken only when the passed surname plus first name is non-empty,
    // that is, for an existing member. For a new member these fields keep their defaults.
    if (!Strings.StrEquals((v_nazwisko_PAR.Nazwa+v_imie_PAR.K_Imie),""))
-	v_data_rejestr_DRAMERO.Data=parent.tableRodzina.Data_zgloszenia_DRAMERO;
+	v_data_rejestr_ZUS.Data=parent.tableRodzina.Data_zgloszenia_ZUS;
    if (!Strings.StrEquals((v_nazwisko_PAR.Nazwa+v_imie_PAR.K_Imie),""))
-	v_data_wyrejstr_DRAMERO.Data=parent.tableRodzina.Data_wyrejestr_DRAMERO;
+	v_data_wyrejstr_ZUS.Data=parent.tableRodzina.Data_wyrejestr_ZUS;
    // The linked row stores school dates as text in YYYYMMDD order, so "20150901" parses to 1
    // September 2015.
    if (!Strings.StrEquals((v_nazwisko_PAR.Nazwa+v_imie_PAR.K_Imie),""))
@@ -1177,10 +1177,10 @@ public class Modyfikacja : Form {
   Editv_SzkolaOd_Data.SetValueIfDifferent(v_SzkolaOd.Data);
   Editv_SzkolaDo_Data.ReadOnly = executionControl.IsSelectMode;
   Editv_SzkolaDo_Data.SetValueIfDifferent(v_SzkolaDo.Data);
-  Editv_data_rejestr_DRAMERO_Data.ReadOnly = executionControl.IsSelectMode;
-  Editv_data_rejestr_DRAMERO_Data.SetValueIfDifferent(v_data_rejestr_DRAMERO.Data);
-  Editv_data_wyrejstr_DRAMERO_Data.ReadOnly = executionControl.IsSelectMode;
-  Editv_data_wyrejstr_DRAMERO_Data.SetValueIfDifferent(v_data_wyrejstr_DRAMERO.Data);
+  Editv_data_rejestr_ZUS_Data.ReadOnly = executionControl.IsSelectMode;
+  Editv_data_rejestr_ZUS_Data.SetValueIfDifferent(v_data_rejestr_ZUS.Data);
+  Editv_data_wyrejstr_ZUS_Data.ReadOnly = executionControl.IsSelectMode;
+  Editv_data_wyrejstr_ZUS_Data.SetValueIfDifferent(v_data_wyrejstr_ZUS.Data);
   // Each item whose text starts with the stored code is selected in turn, so the last match wins.
   // With no match, the current selection stays.
   for (int i = 0; i < ComboBoxv_pokrewienstwo_NEW.Items.Count; i++)
@@ -1309,30 +1309,30 @@ public class Modyfikacja : Form {
   executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
  }
 
- private void Editv_data_rejestr_DRAMERO_Data_Enter (object sender, EventArgs e) {
+ private void Editv_data_rejestr_ZUS_Data_Enter (object sender, EventArgs e) {
   executionControl.CurrentControl = (Control)sender;
   if (executionControl.HasControlChanged())
    FormStack.Stack.MainHandlers.SetStatusMessage("");
  }
 
- private void Editv_data_rejestr_DRAMERO_Data_Validated (object sender, EventArgs e) {
-  if (executionControl.BindControls && Editv_data_rejestr_DRAMERO_Data.Enabled && !Editv_data_rejestr_DRAMERO_Data.ReadOnly && Editv_data_rejestr_DRAMERO_Data.IsUserModified)
-   v_data_rejestr_DRAMERO.Data = Editv_data_rejestr_DRAMERO_Data.Value;
-  executionControl.PreviousControl = Editv_data_rejestr_DRAMERO_Data;
+ private void Editv_data_rejestr_ZUS_Data_Validated (object sender, EventArgs e) {
+  if (executionControl.BindControls && Editv_data_rejestr_ZUS_Data.Enabled && !Editv_data_rejestr_ZUS_Data.ReadOnly && Editv_data_rejestr_ZUS_Data.IsUserModified)
+   v_data_rejestr_ZUS.Data = Editv_data_rejestr_ZUS_Data.Value;
+  executionControl.PreviousControl = Editv_data_rejestr_ZUS_Data;
   executionControl.CurrentControl = ActiveControl;
   executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
  }
 
- private void Editv_data_wyrejstr_DRAMERO_Data_Enter (object sender, EventArgs e) {
+ private void Editv_data_wyrejstr_ZUS_Data_Enter (object sender, EventArgs e) {
   executionControl.CurrentControl = (Control)sender;
   if (executionControl.HasControlChanged())
    FormStack.Stack.MainHandlers.SetStatusMessage("");
  }
 
- private void Editv_data_wyrejstr_DRAMERO_Data_Validated (object sender, EventArgs e) {
-  if (executionControl.BindControls && Editv_data_wyrejstr_DRAMERO_Data.Enabled && !Editv_data_wyrejstr_DRAMERO_Data.ReadOnly && Editv_data_wyrejstr_DRAMERO_Data.IsUserModified)
-   v_data_wyrejstr_DRAMERO.Data = Editv_data_wyrejstr_DRAMERO_Data.Value;
-  executionControl.PreviousControl = Editv_data_wyrejstr_DRAMERO_Data;
+ private void Editv_data_wyrejstr_ZUS_Data_Validated (object sender, EventArgs e) {
+  if (executionControl.BindControls && Editv_data_wyrejstr_ZUS_Data.Enabled && !Editv_data_wyrejstr_ZUS_Data.ReadOnly && Editv_data_wyrejstr_ZUS_Data.IsUserModified)
+   v_data_wyrejstr_ZUS.Data = Editv_data_wyrejstr_ZUS_Data.Value;
+  executionControl.PreviousControl = Editv_data_wyrejstr_ZUS_Data;
   executionControl.CurrentControl = ActiveControl;
   executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
  }
@@ -1506,13 +1506,13 @@ public class Modyfikacja : Form {
 
  public DateEditor Editv_SzkolaDo_Data;
 
- public WideLabel LabelData_rejestracji_w_DRAMERO;
+ public WideLabel LabelData_rejestracji_w_ZUS;
 
- public DateEditor Editv_data_rejestr_DRAMERO_Data;
+ public DateEditor Editv_data_rejestr_ZUS_Data;
 
- public WideLabel LabelData_wyrejestrowania_DRAMERO;
+ public WideLabel LabelData_wyrejestrowania_ZUS;
 
- public DateEditor Editv_data_wyrejstr_DRAMERO_Data;
+ public DateEditor Editv_data_wyrejstr_ZUS_Data;
 
  public System.Windows.Forms.ComboBox ComboBoxv_pokrewienstwo_NEW;
 
@@ -1545,10 +1545,10 @@ public class Modyfikacja : Form {
   this.Editv_SzkolaOd_Data = new global::KMPRuntime.UI.DateEditor();
   this.Label_ = new global::KMPRuntime.UI.WideLabel();
   this.Editv_SzkolaDo_Data = new global::KMPRuntime.UI.DateEditor();
-  this.LabelData_rejestracji_w_DRAMERO = new global::KMPRuntime.UI.WideLabel();
-  this.Editv_data_rejestr_DRAMERO_Data = new global::KMPRuntime.UI.DateEditor();
-  this.LabelData_wyrejestrowania_DRAMERO = new global::KMPRuntime.UI.WideLabel();
-  this.Editv_data_wyrejstr_DRAMERO_Data = new global::KMPRuntime.UI.DateEditor();
+  this.LabelData_rejestracji_w_ZUS = new global::KMPRuntime.UI.WideLabel();
+  this.Editv_data_rejestr_ZUS_Data = new global::KMPRuntime.UI.DateEditor();
+  this.LabelData_wyrejestrowania_ZUS = new global::KMPRuntime.UI.WideLabel();
+  this.Editv_data_wyrejstr_ZUS_Data = new global::KMPRuntime.UI.DateEditor();
   this.ComboBoxv_pokrewienstwo_NEW = new System.Windows.Forms.ComboBox();
   this.CheckBoxv_czyUtrzymPracownika_Tak_Nie = new global::KMPRuntime.UI.ExtendedCheckBox();
   this.CheckBoxv_CzyWspGosp_Tak_Nie = new global::KMPRuntime.UI.ExtendedCheckBox();
@@ -1790,59 +1790,59 @@ public class Modyfikacja : Form {
   this.Editv_SzkolaDo_Data.Enter += new System.EventHandler(this.Editv_SzkolaDo_Data_Enter);
   this.Editv_SzkolaDo_Data.Validated += new System.EventHandler(this.Editv_SzkolaDo_Data_Validated);
   // 
-  // LabelData_rejestracji_w_DRAMERO
+  // LabelData_rejestracji_w_ZUS
   // 
-  this.LabelData_rejestracji_w_DRAMERO.AllowBreak = true;
-  this.LabelData_rejestracji_w_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-  this.LabelData_rejestracji_w_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-  this.LabelData_rejestracji_w_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-  this.LabelData_rejestracji_w_DRAMERO.Location = new System.Drawing.Point(15, 335);
-  this.LabelData_rejestracji_w_DRAMERO.Name = "LabelData_rejestracji_w_DRAMERO";
-  this.LabelData_rejestracji_w_DRAMERO.Size = new System.Drawing.Size(111, 18);
-  this.LabelData_rejestracji_w_DRAMERO.TabIndex = 0;
-  this.LabelData_rejestracji_w_DRAMERO.TabStop = false;
-  this.LabelData_rejestracji_w_DRAMERO.Text = "Data rejestracji w DRAMERO";
+  this.LabelData_rejestracji_w_ZUS.AllowBreak = true;
+  this.LabelData_rejestracji_w_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+  this.LabelData_rejestracji_w_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+  this.LabelData_rejestracji_w_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+  this.LabelData_rejestracji_w_ZUS.Location = new System.Drawing.Point(15, 335);
+  this.LabelData_rejestracji_w_ZUS.Name = "LabelData_rejestracji_w_DRAMERO";
+  this.LabelData_rejestracji_w_ZUS.Size = new System.Drawing.Size(111, 18);
+  this.LabelData_rejestracji_w_ZUS.TabIndex = 0;
+  this.LabelData_rejestracji_w_ZUS.TabStop = false;
+  this.LabelData_rejestracji_w_ZUS.Text = "Data rejestracji w DRAMERO";
   // 
-  // Editv_data_rejestr_DRAMERO_Data
+  // Editv_data_rejestr_ZUS_Data
   // 
-  this.Editv_data_rejestr_DRAMERO_Data.BackColor = System.Drawing.SystemColors.ButtonFace;
-  this.Editv_data_rejestr_DRAMERO_Data.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-  this.Editv_data_rejestr_DRAMERO_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-  this.Editv_data_rejestr_DRAMERO_Data.ForeColor = System.Drawing.SystemColors.WindowText;
-  this.Editv_data_rejestr_DRAMERO_Data.Location = new System.Drawing.Point(164, 335);
-  this.Editv_data_rejestr_DRAMERO_Data.Name = "Editv_data_rejestr_DRAMERO_Data";
-  this.Editv_data_rejestr_DRAMERO_Data.Size = new System.Drawing.Size(85, 18);
-  this.Editv_data_rejestr_DRAMERO_Data.TabIndex = 24;
-  this.Editv_data_rejestr_DRAMERO_Data.TabStop = true;
-  this.Editv_data_rejestr_DRAMERO_Data.Enter += new System.EventHandler(this.Editv_data_rejestr_DRAMERO_Data_Enter);
-  this.Editv_data_rejestr_DRAMERO_Data.Validated += new System.EventHandler(this.Editv_data_rejestr_DRAMERO_Data_Validated);
+  this.Editv_data_rejestr_ZUS_Data.BackColor = System.Drawing.SystemColors.ButtonFace;
+  this.Editv_data_rejestr_ZUS_Data.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+  this.Editv_data_rejestr_ZUS_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+  this.Editv_data_rejestr_ZUS_Data.ForeColor = System.Drawing.SystemColors.WindowText;
+  this.Editv_data_rejestr_ZUS_Data.Location = new System.Drawing.Point(164, 335);
+  this.Editv_data_rejestr_ZUS_Data.Name = "Editv_data_rejestr_DRAMERO_Data";
+  this.Editv_data_rejestr_ZUS_Data.Size = new System.Drawing.Size(85, 18);
+  this.Editv_data_rejestr_ZUS_Data.TabIndex = 24;
+  this.Editv_data_rejestr_ZUS_Data.TabStop = true;
+  this.Editv_data_rejestr_ZUS_Data.Enter += new System.EventHandler(this.Editv_data_rejestr_ZUS_Data_Enter);
+  this.Editv_data_rejestr_ZUS_Data.Validated += new System.EventHandler(this.Editv_data_rejestr_ZUS_Data_Validated);
   // 
-  // LabelData_wyrejestrowania_DRAMERO
+  // LabelData_wyrejestrowania_ZUS
   // 
-  this.LabelData_wyrejestrowania_DRAMERO.AllowBreak = true;
-  this.LabelData_wyrejestrowania_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-  this.LabelData_wyrejestrowania_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-  this.LabelData_wyrejestrowania_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-  this.LabelData_wyrejestrowania_DRAMERO.Location = new System.Drawing.Point(15, 354);
-  this.LabelData_wyrejestrowania_DRAMERO.Name = "LabelData_wyrejestrowania_DRAMERO";
-  this.LabelData_wyrejestrowania_DRAMERO.Size = new System.Drawing.Size(131, 18);
-  this.LabelData_wyrejestrowania_DRAMERO.TabIndex = 0;
-  this.LabelData_wyrejestrowania_DRAMERO.TabStop = false;
-  this.LabelData_wyrejestrowania_DRAMERO.Text = "Data wyrejestrowania DRAMERO";
+  this.LabelData_wyrejestrowania_ZUS.AllowBreak = true;
+  this.LabelData_wyrejestrowania_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+  this.LabelData_wyrejestrowania_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+  this.LabelData_wyrejestrowania_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+  this.LabelData_wyrejestrowania_ZUS.Location = new System.Drawing.Point(15, 354);
+  this.LabelData_wyrejestrowania_ZUS.Name = "LabelData_wyrejestrowania_DRAMERO";
+  this.LabelData_wyrejestrowania_ZUS.Size = new System.Drawing.Size(131, 18);
+  this.LabelData_wyrejestrowania_ZUS.TabIndex = 0;
+  this.LabelData_wyrejestrowania_ZUS.TabStop = false;
+  this.LabelData_wyrejestrowania_ZUS.Text = "Data wyrejestrowania DRAMERO";
   // 
-  // Editv_data_wyrejstr_DRAMERO_Data
+  // Editv_data_wyrejstr_ZUS_Data
   // 
-  this.Editv_data_wyrejstr_DRAMERO_Data.BackColor = System.Drawing.SystemColors.ButtonFace;
-  this.Editv_data_wyrejstr_DRAMERO_Data.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
-  this.Editv_data_wyrejstr_DRAMERO_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-  this.Editv_data_wyrejstr_DRAMERO_Data.ForeColor = System.Drawing.SystemColors.WindowText;
-  this.Editv_data_wyrejstr_DRAMERO_Data.Location = new System.Drawing.Point(164, 354);
-  this.Editv_data_wyrejstr_DRAMERO_Data.Name = "Editv_data_wyrejstr_DRAMERO_Data";
-  this.Editv_data_wyrejstr_DRAMERO_Data.Size = new System.Drawing.Size(85, 18);
-  this.Editv_data_wyrejstr_DRAMERO_Data.TabIndex = 25;
-  this.Editv_data_wyrejstr_DRAMERO_Data.TabStop = true;
-  this.Editv_data_wyrejstr_DRAMERO_Data.Enter += new System.EventHandler(this.Editv_data_wyrejstr_DRAMERO_Data_Enter);
-  this.Editv_data_wyrejstr_DRAMERO_Data.Validated += new System.EventHandler(this.Editv_data_wyrejstr_DRAMERO_Data_Validated);
+  this.Editv_data_wyrejstr_ZUS_Data.BackColor = System.Drawing.SystemColors.ButtonFace;
+  this.Editv_data_wyrejstr_ZUS_Data.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+  this.Editv_data_wyrejstr_ZUS_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+  this.Editv_data_wyrejstr_ZUS_Data.ForeColor = System.Drawing.SystemColors.WindowText;
+  this.Editv_data_wyrejstr_ZUS_Data.Location = new System.Drawing.Point(164, 354);
+  this.Editv_data_wyrejstr_ZUS_Data.Name = "Editv_data_wyrejstr_DRAMERO_Data";
+  this.Editv_data_wyrejstr_ZUS_Data.Size = new System.Drawing.Size(85, 18);
+  this.Editv_data_wyrejstr_ZUS_Data.TabIndex = 25;
+  this.Editv_data_wyrejstr_ZUS_Data.TabStop = true;
+  this.Editv_data_wyrejstr_ZUS_Data.Enter += new System.EventHandler(this.Editv_data_wyrejstr_ZUS_Data_Enter);
+  this.Editv_data_wyrejstr_ZUS_Data.Validated += new System.EventHandler(this.Editv_data_wyrejstr_ZUS_Data_Validated);
   // 
   // ComboBoxv_pokrewienstwo_NEW
   // 
@@ -1939,10 +1939,10 @@ public class Modyfikacja : Form {
   this.Controls.Add(this.CheckBoxv_CzyWspGosp_Tak_Nie);
   this.Controls.Add(this.CheckBoxv_czyUtrzymPracownika_Tak_Nie);
   this.Controls.Add(this.ComboBoxv_pokrewienstwo_NEW);
-  this.Controls.Add(this.Editv_data_wyrejstr_DRAMERO_Data);
-  this.Controls.Add(this.LabelData_wyrejestrowania_DRAMERO);
-  this.Controls.Add(this.Editv_data_rejestr_DRAMERO_Data);
-  this.Controls.Add(this.LabelData_rejestracji_w_DRAMERO);
+  this.Controls.Add(this.Editv_data_wyrejstr_ZUS_Data);
+  this.Controls.Add(this.LabelData_wyrejestrowania_ZUS);
+  this.Controls.Add(this.Editv_data_rejestr_ZUS_Data);
+  this.Controls.Add(this.LabelData_rejestracji_w_ZUS);
   this.Controls.Add(this.Editv_SzkolaDo_Data);
   this.Controls.Add(this.Label_);
   this.Controls.Add(this.Editv_SzkolaOd_Data);

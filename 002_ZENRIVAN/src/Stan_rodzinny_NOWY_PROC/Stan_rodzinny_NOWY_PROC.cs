@@ -124,11 +124,11 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
       tableRodzinaLink0.RegisterOkres_uprawn_od_A(reflect);
       tableRodzinaLink0.RegisterOkres_uprawn_od_B(reflect);
       tableRodzinaLink0.RegisterOkres_uprawn_od_C(reflect);
-      tableRodzinaLink0.RegisterData_zgloszenia_DRAMERO(reflect);
+      tableRodzinaLink0.RegisterData_zgloszenia_ZUS(reflect);
       tableRodzinaLink0.RegisterOkres_uprawn_do_A(reflect);
       tableRodzinaLink0.RegisterOkres_uprawn_do_B(reflect);
       tableRodzinaLink0.RegisterOkres_uprawn_do_C(reflect);
-      tableRodzinaLink0.RegisterData_wyrejestr_DRAMERO(reflect);
+      tableRodzinaLink0.RegisterData_wyrejestr_ZUS(reflect);
       tableRodzinaLink0.RegisterKwota_A(reflect);
       tableRodzinaLink0.RegisterKwota_B(reflect);
       tableRodzinaLink0.RegisterKwota_C(reflect);
@@ -163,9 +163,9 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
       tableK_RodzinaNowaLink31.RegisterKodStNiepelnospr(reflect);
       tableK_RodzinaNowaLink31.RegisterDataOdniepelnospr(reflect);
       tableK_RodzinaNowaLink31.RegisterDataDoNiepelnospr(reflect);
-      tableK_RodzinaNowaLink31.RegisterCzyUbezpDRAMERO(reflect);
-      tableK_RodzinaNowaLink31.RegisterDataOdDRAMERO(reflect);
-      tableK_RodzinaNowaLink31.RegisterDataDoDramero(reflect);
+      tableK_RodzinaNowaLink31.RegisterCzyUbezpZUS(reflect);
+      tableK_RodzinaNowaLink31.RegisterDataOdZUS(reflect);
+      tableK_RodzinaNowaLink31.RegisterDataDoZus(reflect);
       tableK_RodzinaNowaLink31.RegisterDataDokZglosz(reflect);
       tableK_RodzinaNowaLink31.RegisterDataDokWyrej(reflect);
       tableK_RodzinaNowaLink31.RegisterOkresNaukiSzkDziennaOd(reflect);
@@ -207,8 +207,8 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
       // "D" gives "D", and any other value, empty included, gives "P". The newer table keeps the
       // unmapped code in KodPokrew.
       tableRodzinaLink0.Pokrewienstwo = Strings.StrEquals(parent.v_pokrewienstwo_NEW,"01") || Strings.StrEquals(parent.v_pokrewienstwo_NEW,"W") ? "W" : Strings.StrEquals(parent.v_pokrewienstwo_NEW,"11") || Strings.StrEquals(parent.v_pokrewienstwo_NEW,"D") ? "D" : "P";
-      tableRodzinaLink0.Data_zgloszenia_DRAMERO = parent.v_data_rejestr_DRAMERO.Data;
-      tableRodzinaLink0.Data_wyrejestr_DRAMERO = parent.v_data_wyrejstr_DRAMERO.Data;
+      tableRodzinaLink0.Data_zgloszenia_ZUS = parent.v_data_rejestr_ZUS.Data;
+      tableRodzinaLink0.Data_wyrejestr_ZUS = parent.v_data_wyrejstr_ZUS.Data;
       tableK_RodzinaNowaLink31.KodPokrew = parent.v_pokrewienstwo_NEW;
       tableK_RodzinaNowaLink31.Nazwisko = parent.v_nazwisko_NEW.Nazwa;
       tableK_RodzinaNowaLink31.Imie1 = parent.v_imie_NEW.K_Imie;
@@ -227,15 +227,15 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
       tableK_RodzinaNowaLink31.OkresNaukiSzkDziennaDo.Data_STRING = Dates.DateToString(parent.v_SzkolaDo.Data,"YYYYMMDD");
       tableK_RodzinaNowaLink31.CzyUtrzymOsUbezp.Tak_Nie = parent.v_czyUtrzymPracownika.Tak_Nie;
       tableK_RodzinaNowaLink31.CzyWspGospDom.Tak_Nie = parent.v_CzyWspGosp.Tak_Nie;
-      // The member counts as insured with DRAMERO whenever the registration date is not DateTime(0).
+      // The member counts as insured with ZUS whenever the registration date is not DateTime(0).
       // Any other date, including a far past one, sets the flag to true.
-      tableK_RodzinaNowaLink31.CzyUbezpDRAMERO.Tak_Nie = parent.v_data_rejestr_DRAMERO.Data != new DateTime(0) ? true : false;
-      // The registration and deregistration dates are each written twice. They go to both the DRAMERO
+      tableK_RodzinaNowaLink31.CzyUbezpZUS.Tak_Nie = parent.v_data_rejestr_ZUS.Data != new DateTime(0) ? true : false;
+      // The registration and deregistration dates are each written twice. They go to both the ZUS
       // period fields and the document date fields, so the two pairs always match after a save.
-      tableK_RodzinaNowaLink31.DataOdDRAMERO.Data_STRING = Dates.DateToString(parent.v_data_rejestr_DRAMERO.Data,"YYYYMMDD");
-      tableK_RodzinaNowaLink31.DataDoDramero.Data_STRING = Dates.DateToString(parent.v_data_wyrejstr_DRAMERO.Data,"YYYYMMDD");
-      tableK_RodzinaNowaLink31.DataDokZglosz.Data_STRING = Dates.DateToString(parent.v_data_rejestr_DRAMERO.Data,"YYYYMMDD");
-      tableK_RodzinaNowaLink31.DataDokWyrej.Data_STRING = Dates.DateToString(parent.v_data_wyrejstr_DRAMERO.Data,"YYYYMMDD");
+      tableK_RodzinaNowaLink31.DataOdZUS.Data_STRING = Dates.DateToString(parent.v_data_rejestr_ZUS.Data,"YYYYMMDD");
+      tableK_RodzinaNowaLink31.DataDoZus.Data_STRING = Dates.DateToString(parent.v_data_wyrejstr_ZUS.Data,"YYYYMMDD");
+      tableK_RodzinaNowaLink31.DataDokZglosz.Data_STRING = Dates.DateToString(parent.v_data_rejestr_ZUS.Data,"YYYYMMDD");
+      tableK_RodzinaNowaLink31.DataDokWyrej.Data_STRING = Dates.DateToString(parent.v_data_wyrejstr_ZUS.Data,"YYYYMMDD");
       // The operator name is stored in upper case, so "jkowalski" is written as "JKOWALSKI".
       tableK_RodzinaNowaLink31.Oper.Operator = Users.User(0).ToUpper();
       tableK_RodzinaNowaLink31.DataCzas.Data = Users.LoggedUserDate;
@@ -368,11 +368,11 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
           tableRodzinaLink0.ReadOkres_uprawn_od_A(row);
           tableRodzinaLink0.ReadOkres_uprawn_od_B(row);
           tableRodzinaLink0.ReadOkres_uprawn_od_C(row);
-          tableRodzinaLink0.ReadData_zgloszenia_DRAMERO(row);
+          tableRodzinaLink0.ReadData_zgloszenia_ZUS(row);
           tableRodzinaLink0.ReadOkres_uprawn_do_A(row);
           tableRodzinaLink0.ReadOkres_uprawn_do_B(row);
           tableRodzinaLink0.ReadOkres_uprawn_do_C(row);
-          tableRodzinaLink0.ReadData_wyrejestr_DRAMERO(row);
+          tableRodzinaLink0.ReadData_wyrejestr_ZUS(row);
           tableRodzinaLink0.ReadKwota_A(row);
           tableRodzinaLink0.ReadKwota_B(row);
           tableRodzinaLink0.ReadKwota_C(row);
@@ -402,11 +402,11 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
           tableRodzinaLink0.Okres_uprawn_od_A = Dates.InitialDate;
           tableRodzinaLink0.Okres_uprawn_od_B = Dates.InitialDate;
           tableRodzinaLink0.Okres_uprawn_od_C = Dates.InitialDate;
-          tableRodzinaLink0.Data_zgloszenia_DRAMERO = Dates.InitialDate;
+          tableRodzinaLink0.Data_zgloszenia_ZUS = Dates.InitialDate;
           tableRodzinaLink0.Okres_uprawn_do_A = Dates.InitialDate;
           tableRodzinaLink0.Okres_uprawn_do_B = Dates.InitialDate;
           tableRodzinaLink0.Okres_uprawn_do_C = Dates.InitialDate;
-          tableRodzinaLink0.Data_wyrejestr_DRAMERO = Dates.InitialDate;
+          tableRodzinaLink0.Data_wyrejestr_ZUS = Dates.InitialDate;
           tableRodzinaLink0.Kwota_A = 0;
           tableRodzinaLink0.Kwota_B = 0;
           tableRodzinaLink0.Kwota_C = 0;
@@ -457,9 +457,9 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
           tableK_RodzinaNowaLink31.ReadKodStNiepelnospr(row);
           tableK_RodzinaNowaLink31.ReadDataOdniepelnospr(row);
           tableK_RodzinaNowaLink31.ReadDataDoNiepelnospr(row);
-          tableK_RodzinaNowaLink31.ReadCzyUbezpDRAMERO(row);
-          tableK_RodzinaNowaLink31.ReadDataOdDRAMERO(row);
-          tableK_RodzinaNowaLink31.ReadDataDoDramero(row);
+          tableK_RodzinaNowaLink31.ReadCzyUbezpZUS(row);
+          tableK_RodzinaNowaLink31.ReadDataOdZUS(row);
+          tableK_RodzinaNowaLink31.ReadDataDoZus(row);
           tableK_RodzinaNowaLink31.ReadDataDokZglosz(row);
           tableK_RodzinaNowaLink31.ReadDataDokWyrej(row);
           tableK_RodzinaNowaLink31.ReadOkresNaukiSzkDziennaOd(row);
@@ -495,9 +495,9 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC {
           tableK_RodzinaNowaLink31.KodStNiepelnospr = "";
           tableK_RodzinaNowaLink31.DataOdniepelnospr.Data_STRING = "";
           tableK_RodzinaNowaLink31.DataDoNiepelnospr.Data_STRING = "";
-          tableK_RodzinaNowaLink31.CzyUbezpDRAMERO.Tak_Nie = false;
-          tableK_RodzinaNowaLink31.DataOdDRAMERO.Data_STRING = "";
-          tableK_RodzinaNowaLink31.DataDoDramero.Data_STRING = "";
+          tableK_RodzinaNowaLink31.CzyUbezpZUS.Tak_Nie = false;
+          tableK_RodzinaNowaLink31.DataOdZUS.Data_STRING = "";
+          tableK_RodzinaNowaLink31.DataDoZus.Data_STRING = "";
           tableK_RodzinaNowaLink31.DataDokZglosz.Data_STRING = "";
           tableK_RodzinaNowaLink31.DataDokWyrej.Data_STRING = "";
           tableK_RodzinaNowaLink31.OkresNaukiSzkDziennaOd.Data_STRING = "";

@@ -94,7 +94,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 					tableSLOW_skladniki_placLink2.ReadZaliczac_swieta(dataRow);
 					tableSLOW_skladniki_placLink2.ReadMoze_zawieszac_umowe(dataRow);
 					tableSLOW_skladniki_placLink2.ReadBilans_czasu_pracy(dataRow);
-					tableSLOW_skladniki_placLink2.ReadSymbol_DRAMERO(dataRow);
+					tableSLOW_skladniki_placLink2.ReadSymbol_ZUS(dataRow);
 					tableSLOW_skladniki_placLink2.ReadKOD_2(dataRow);
 					tableSLOW_skladniki_placLink2.ReadKwartalny(dataRow);
 					tableSLOW_skladniki_placLink2.ReadRoczny(dataRow);
@@ -106,8 +106,8 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 					tableSLOW_skladniki_placLink2.ReadAlpha_30(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_31(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_32(dataRow);
-					tableSLOW_skladniki_placLink2.ReadSymbol_DRAMERO_korekta(dataRow);
-					tableSLOW_skladniki_placLink2.ReadSymbol_DRAMERO_nieplat(dataRow);
+					tableSLOW_skladniki_placLink2.ReadSymbol_ZUS_korekta(dataRow);
+					tableSLOW_skladniki_placLink2.ReadSymbol_ZUS_nieplat(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_35(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_36(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_37(dataRow);
@@ -151,7 +151,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 				tableSLOW_skladniki_placLink2.Zaliczac_swieta = false;
 				tableSLOW_skladniki_placLink2.Moze_zawieszac_umowe = false;
 				tableSLOW_skladniki_placLink2.Bilans_czasu_pracy = false;
-				tableSLOW_skladniki_placLink2.Symbol_DRAMERO = "";
+				tableSLOW_skladniki_placLink2.Symbol_ZUS = "";
 				tableSLOW_skladniki_placLink2.KOD_2 = "";
 				tableSLOW_skladniki_placLink2.Kwartalny = false;
 				tableSLOW_skladniki_placLink2.Roczny = false;
@@ -163,8 +163,8 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 				tableSLOW_skladniki_placLink2.Alpha_30 = "";
 				tableSLOW_skladniki_placLink2.Alpha_31 = "";
 				tableSLOW_skladniki_placLink2.Alpha_32 = "";
-				tableSLOW_skladniki_placLink2.Symbol_DRAMERO_korekta = "";
-				tableSLOW_skladniki_placLink2.Symbol_DRAMERO_nieplat = "";
+				tableSLOW_skladniki_placLink2.Symbol_ZUS_korekta = "";
+				tableSLOW_skladniki_placLink2.Symbol_ZUS_nieplat = "";
 				tableSLOW_skladniki_placLink2.Alpha_35 = "";
 				tableSLOW_skladniki_placLink2.Alpha_36 = "";
 				tableSLOW_skladniki_placLink2.Alpha_37 = "";
@@ -247,7 +247,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 			tableSLOW_skladniki_placLink2.RegisterZaliczac_swieta(reflect);
 			tableSLOW_skladniki_placLink2.RegisterMoze_zawieszac_umowe(reflect);
 			tableSLOW_skladniki_placLink2.RegisterBilans_czasu_pracy(reflect);
-			tableSLOW_skladniki_placLink2.RegisterSymbol_DRAMERO(reflect);
+			tableSLOW_skladniki_placLink2.RegisterSymbol_ZUS(reflect);
 			tableSLOW_skladniki_placLink2.RegisterKOD_2(reflect);
 			tableSLOW_skladniki_placLink2.RegisterKwartalny(reflect);
 			tableSLOW_skladniki_placLink2.RegisterRoczny(reflect);
@@ -259,8 +259,8 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 			tableSLOW_skladniki_placLink2.RegisterAlpha_30(reflect);
 			tableSLOW_skladniki_placLink2.RegisterAlpha_31(reflect);
 			tableSLOW_skladniki_placLink2.RegisterAlpha_32(reflect);
-			tableSLOW_skladniki_placLink2.RegisterSymbol_DRAMERO_korekta(reflect);
-			tableSLOW_skladniki_placLink2.RegisterSymbol_DRAMERO_nieplat(reflect);
+			tableSLOW_skladniki_placLink2.RegisterSymbol_ZUS_korekta(reflect);
+			tableSLOW_skladniki_placLink2.RegisterSymbol_ZUS_nieplat(reflect);
 			tableSLOW_skladniki_placLink2.RegisterAlpha_35(reflect);
 			tableSLOW_skladniki_placLink2.RegisterAlpha_36(reflect);
 			tableSLOW_skladniki_placLink2.RegisterAlpha_37(reflect);
@@ -460,7 +460,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 					tableSLOW_skladniki_placLink2.ReadZaliczac_swieta(dataRow);
 					tableSLOW_skladniki_placLink2.ReadMoze_zawieszac_umowe(dataRow);
 					tableSLOW_skladniki_placLink2.ReadBilans_czasu_pracy(dataRow);
-					tableSLOW_skladniki_placLink2.ReadSymbol_DRAMERO(dataRow);
+					tableSLOW_skladniki_placLink2.ReadSymbol_ZUS(dataRow);
 					tableSLOW_skladniki_placLink2.ReadKOD_2(dataRow);
 					tableSLOW_skladniki_placLink2.ReadKwartalny(dataRow);
 					tableSLOW_skladniki_placLink2.ReadRoczny(dataRow);
@@ -472,8 +472,8 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 					tableSLOW_skladniki_placLink2.ReadAlpha_30(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_31(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_32(dataRow);
-					tableSLOW_skladniki_placLink2.ReadSymbol_DRAMERO_korekta(dataRow);
-					tableSLOW_skladniki_placLink2.ReadSymbol_DRAMERO_nieplat(dataRow);
+					tableSLOW_skladniki_placLink2.ReadSymbol_ZUS_korekta(dataRow);
+					tableSLOW_skladniki_placLink2.ReadSymbol_ZUS_nieplat(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_35(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_36(dataRow);
 					tableSLOW_skladniki_placLink2.ReadAlpha_37(dataRow);
@@ -511,7 +511,7 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 					tableSLOW_skladniki_placLink2.Zaliczac_swieta = false;
 					tableSLOW_skladniki_placLink2.Moze_zawieszac_umowe = false;
 					tableSLOW_skladniki_placLink2.Bilans_czasu_pracy = false;
-					tableSLOW_skladniki_placLink2.Symbol_DRAMERO = "";
+					tableSLOW_skladniki_placLink2.Symbol_ZUS = "";
 					tableSLOW_skladniki_placLink2.KOD_2 = "";
 					tableSLOW_skladniki_placLink2.Kwartalny = false;
 					tableSLOW_skladniki_placLink2.Roczny = false;
@@ -523,8 +523,8 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 					tableSLOW_skladniki_placLink2.Alpha_30 = "";
 					tableSLOW_skladniki_placLink2.Alpha_31 = "";
 					tableSLOW_skladniki_placLink2.Alpha_32 = "";
-					tableSLOW_skladniki_placLink2.Symbol_DRAMERO_korekta = "";
-					tableSLOW_skladniki_placLink2.Symbol_DRAMERO_nieplat = "";
+					tableSLOW_skladniki_placLink2.Symbol_ZUS_korekta = "";
+					tableSLOW_skladniki_placLink2.Symbol_ZUS_nieplat = "";
 					tableSLOW_skladniki_placLink2.Alpha_35 = "";
 					tableSLOW_skladniki_placLink2.Alpha_36 = "";
 					tableSLOW_skladniki_placLink2.Alpha_37 = "";

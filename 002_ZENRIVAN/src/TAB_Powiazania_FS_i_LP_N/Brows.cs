@@ -385,7 +385,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 				tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(row);
-				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(row);
+				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(row);

@@ -626,7 +626,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N {
 		    tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -732,7 +732,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N {
         tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
 			  tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
         tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-        tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+        tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
         tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
         tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
         tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;
@@ -1057,7 +1057,7 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N {
         tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(rowData);
         tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(rowData);
         tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(rowData);
-        tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(rowData);
+        tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(rowData);
         tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(rowData);
         tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(rowData);
         tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(rowData);

@@ -100,7 +100,7 @@ namespace ZENRIVAN.Wybor_kodow_swiadczen_PROC
 				tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(dataRowView);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(dataRowView);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(dataRowView);
-				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(dataRowView);
+				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(dataRowView);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(dataRowView);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(dataRowView);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(dataRowView);

@@ -96,7 +96,7 @@ namespace ZENRIVAN.iBrows_170_226
 			tableKOP.eventUpdate_Konto_osob_BANK += BindControls;
 			tableKOP.eventUpdate_Konto_osob_RACH += BindControls;
 			tableKOP.eventUpdate_Grupa_inwalidzka += BindControls;
-			tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO += BindControls;
+			tableKOP.eventUpdate_Grupa_ubezp_w_ZUS += BindControls;
 			tableKOP.eventUpdate_Czlonek_spoldzielni += BindControls;
 			tableKOP.eventUpdate_Numer_akt += BindControls;
 			tableKOP.eventUpdate_Numer_archiwalny += BindControls;
@@ -211,7 +211,7 @@ namespace ZENRIVAN.iBrows_170_226
 			tableKOP.eventUpdate_Konto_osob_BANK -= BindControls;
 			tableKOP.eventUpdate_Konto_osob_RACH -= BindControls;
 			tableKOP.eventUpdate_Grupa_inwalidzka -= BindControls;
-			tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO -= BindControls;
+			tableKOP.eventUpdate_Grupa_ubezp_w_ZUS -= BindControls;
 			tableKOP.eventUpdate_Czlonek_spoldzielni -= BindControls;
 			tableKOP.eventUpdate_Numer_akt -= BindControls;
 			tableKOP.eventUpdate_Numer_archiwalny -= BindControls;
@@ -327,7 +327,7 @@ namespace ZENRIVAN.iBrows_170_226
 			tableKOP.RegisterKonto_osob_BANK(reflect);
 			tableKOP.RegisterKonto_osob_RACH(reflect);
 			tableKOP.RegisterGrupa_inwalidzka(reflect);
-			tableKOP.RegisterGrupa_ubezp_w_DRAMERO(reflect);
+			tableKOP.RegisterGrupa_ubezp_w_ZUS(reflect);
 			tableKOP.RegisterCzlonek_spoldzielni(reflect);
 			tableKOP.RegisterNumer_akt(reflect);
 			tableKOP.RegisterNumer_archiwalny(reflect);
@@ -653,7 +653,7 @@ tableKOP.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort :
 				tableKOP.ReadKonto_osob_BANK(view);
 				tableKOP.ReadKonto_osob_RACH(view);
 				tableKOP.ReadGrupa_inwalidzka(view);
-				tableKOP.ReadGrupa_ubezp_w_DRAMERO(view);
+				tableKOP.ReadGrupa_ubezp_w_ZUS(view);
 				tableKOP.ReadCzlonek_spoldzielni(view);
 				tableKOP.ReadNumer_akt(view);
 				tableKOP.ReadNumer_archiwalny(view);
@@ -767,7 +767,7 @@ tableKOP.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort :
 				tableKOP.Konto_osob_BANK = "";
 				tableKOP.Konto_osob_RACH = "";
 				tableKOP.Grupa_inwalidzka = "";
-				tableKOP.Grupa_ubezp_w_DRAMERO = "";
+				tableKOP.Grupa_ubezp_w_ZUS = "";
 				tableKOP.Czlonek_spoldzielni = false;
 				tableKOP.Numer_akt = "";
 				tableKOP.Numer_archiwalny = 0L;
@@ -1372,9 +1372,9 @@ tableKOP.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort :
 			TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_inwalidzka.ReadOnly = executionControl.IsSelectMode;
 			string aText48 = tableKOP.Grupa_inwalidzka;
 			TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_inwalidzka.SetTextIfDifferent(aText48);
-			TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_DRAMERO.ReadOnly = executionControl.IsSelectMode;
-			string aText49 = tableKOP.Grupa_ubezp_w_DRAMERO;
-			TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_DRAMERO.SetTextIfDifferent(aText49);
+			TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_ZUS.ReadOnly = executionControl.IsSelectMode;
+			string aText49 = tableKOP.Grupa_ubezp_w_ZUS;
+			TableBrowse_KOP.SelectedRow.EdittableKOP_Grupa_ubezp_w_ZUS.SetTextIfDifferent(aText49);
 			TableBrowse_KOP.SelectedRow.EdittableKOP_Czlonek_spoldzielni.ReadOnly = executionControl.IsSelectMode;
 			// Boolean fields are shown through their _String text forms, not the bool values.
 			string aText50 = tableKOP.Czlonek_spoldzielni_String;

@@ -90,7 +90,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.tableKOP.Konto_osob_BANK = "";
             this.tableKOP.Konto_osob_RACH = "";
             this.tableKOP.Grupa_inwalidzka = "";
-            this.tableKOP.Grupa_ubezp_w_DRAMERO = "";
+            this.tableKOP.Grupa_ubezp_w_ZUS = "";
             this.tableKOP.Czlonek_spoldzielni = false;
             this.tableKOP.Numer_akt = "";
             this.tableKOP.Numer_archiwalny = 0;
@@ -210,7 +210,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.tableKOP.ReadKonto_osob_BANK(tableKOPRow);
             this.tableKOP.ReadKonto_osob_RACH(tableKOPRow);
             this.tableKOP.ReadGrupa_inwalidzka(tableKOPRow);
-            this.tableKOP.ReadGrupa_ubezp_w_DRAMERO(tableKOPRow);
+            this.tableKOP.ReadGrupa_ubezp_w_ZUS(tableKOPRow);
             this.tableKOP.ReadCzlonek_spoldzielni(tableKOPRow);
             this.tableKOP.ReadNumer_akt(tableKOPRow);
             this.tableKOP.ReadNumer_archiwalny(tableKOPRow);

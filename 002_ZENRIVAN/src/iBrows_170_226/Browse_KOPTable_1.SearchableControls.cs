@@ -330,7 +330,7 @@ namespace ZENRIVAN.iBrows_170_226
 			));
 			parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(
 				() => {
-					return tableKOP.Grupa_ubezp_w_DRAMERO;
+					return tableKOP.Grupa_ubezp_w_ZUS;
 				}
 			));
 			parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(

@@ -64,7 +64,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.EdittableKOP_Konto_osob_BANK = new TextEditor();
             this.EdittableKOP_Konto_osob_RACH = new TextEditor();
             this.EdittableKOP_Grupa_inwalidzka = new TextEditor();
-            this.EdittableKOP_Grupa_ubezp_w_DRAMERO = new TextEditor();
+            this.EdittableKOP_Grupa_ubezp_w_ZUS = new TextEditor();
             this.EdittableKOP_Czlonek_spoldzielni = new TextEditor();
             this.EdittableKOP_Numer_akt = new TextEditor();
             this.EdittableKOP_Numer_archiwalny = new NumberEditor();

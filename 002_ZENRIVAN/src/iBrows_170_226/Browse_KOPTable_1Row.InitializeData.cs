@@ -212,9 +212,9 @@ namespace ZENRIVAN.iBrows_170_226
         EdittableKOP_Grupa_inwalidzka.ReadOnly=parentTask.executionControl.IsSelectMode;
         string v_sval_GrupaInwalidzka = Table.tableKOP.Grupa_inwalidzka;
         EdittableKOP_Grupa_inwalidzka.SetTextIfDifferent(v_sval_GrupaInwalidzka);
-        EdittableKOP_Grupa_ubezp_w_DRAMERO.ReadOnly=parentTask.executionControl.IsSelectMode;
-        string v_sval_GrupaUbezpWZUS = Table.tableKOP.Grupa_ubezp_w_DRAMERO;
-        EdittableKOP_Grupa_ubezp_w_DRAMERO.SetTextIfDifferent(v_sval_GrupaUbezpWZUS);
+        EdittableKOP_Grupa_ubezp_w_ZUS.ReadOnly=parentTask.executionControl.IsSelectMode;
+        string v_sval_GrupaUbezpWZUS = Table.tableKOP.Grupa_ubezp_w_ZUS;
+        EdittableKOP_Grupa_ubezp_w_ZUS.SetTextIfDifferent(v_sval_GrupaUbezpWZUS);
         EdittableKOP_Czlonek_spoldzielni.ReadOnly=parentTask.executionControl.IsSelectMode;
         // This member reads Czlonek_spoldzielni_String instead of Czlonek_spoldzielni, so the
         // editor gets a text form of the value, not the raw value. Karta_pobytu and the Logical_

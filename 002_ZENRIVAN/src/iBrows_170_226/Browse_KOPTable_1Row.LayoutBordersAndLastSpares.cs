@@ -489,7 +489,7 @@ Controls . Add ( EdittableKOP_Emeryt_Rencista ) ;
 Controls . Add ( EdittableKOP_Konto_osob_BANK ) ;
 Controls . Add ( EdittableKOP_Konto_osob_RACH ) ;
 Controls . Add ( EdittableKOP_Grupa_inwalidzka ) ;
-Controls . Add ( EdittableKOP_Grupa_ubezp_w_DRAMERO ) ;
+Controls . Add ( EdittableKOP_Grupa_ubezp_w_ZUS ) ;
 Controls . Add ( EdittableKOP_Czlonek_spoldzielni ) ;
 Controls . Add ( EdittableKOP_Numer_akt ) ;
 Controls . Add ( EdittableKOP_Numer_archiwalny ) ;

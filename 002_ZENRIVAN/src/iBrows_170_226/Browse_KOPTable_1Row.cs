@@ -148,7 +148,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 		
 		public TextEditor EdittableKOP_Grupa_inwalidzka;
 		
-		public TextEditor EdittableKOP_Grupa_ubezp_w_DRAMERO;
+		public TextEditor EdittableKOP_Grupa_ubezp_w_ZUS;
 		
 		public TextEditor EdittableKOP_Czlonek_spoldzielni;
 		

@@ -21,9 +21,9 @@ namespace ZENRIVAN.iBrows_170_226
 			LabelOkresNaukiSzkDziennaOd = new KMPRuntime.UI.WideLabel();
 			LabelDataDokWyrej = new KMPRuntime.UI.WideLabel();
 			LabelDataDokZglosz = new KMPRuntime.UI.WideLabel();
-			LabelDataDoDramero = new KMPRuntime.UI.WideLabel();
-			LabelDataOdDRAMERO = new KMPRuntime.UI.WideLabel();
-			LabelCzyUbezpDRAMERO = new KMPRuntime.UI.WideLabel();
+			LabelDataDoZus = new KMPRuntime.UI.WideLabel();
+			LabelDataOdZUS = new KMPRuntime.UI.WideLabel();
+			LabelCzyUbezpZUS = new KMPRuntime.UI.WideLabel();
 			LabelDataDoNiepelnospr = new KMPRuntime.UI.WideLabel();
 			LabelDataOdniepelnospr = new KMPRuntime.UI.WideLabel();
 			LabelKodStNiepelnospr = new KMPRuntime.UI.WideLabel();
@@ -505,44 +505,44 @@ namespace ZENRIVAN.iBrows_170_226
 			this.LabelDataDokZglosz.TabStop = false;
 			this.LabelDataDokZglosz.Text = "DataDokZglosz";
 			//
-			//LabelDataDoDramero
+			//LabelDataDoZus
 			//
-			this.LabelDataDoDramero.AllowBreak = true;
-			this.LabelDataDoDramero.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelDataDoDramero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,(System.Byte) (0));
-			this.LabelDataDoDramero.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelDataDoDramero.Location = new System.Drawing.Point(3251, 3);
-			this.LabelDataDoDramero.Name = "LabelDataDoDramero";
-			this.LabelDataDoDramero.Size = new System.Drawing.Size(60, 13);
-			this.LabelDataDoDramero.TabIndex = 0;
-			this.LabelDataDoDramero.TabStop = false;
-			this.LabelDataDoDramero.Text = "DataDoDramero";
+			this.LabelDataDoZus.AllowBreak = true;
+			this.LabelDataDoZus.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDataDoZus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,(System.Byte) (0));
+			this.LabelDataDoZus.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDataDoZus.Location = new System.Drawing.Point(3251, 3);
+			this.LabelDataDoZus.Name = "LabelDataDoDramero";
+			this.LabelDataDoZus.Size = new System.Drawing.Size(60, 13);
+			this.LabelDataDoZus.TabIndex = 0;
+			this.LabelDataDoZus.TabStop = false;
+			this.LabelDataDoZus.Text = "DataDoDramero";
 			//
-			//LabelDataOdDRAMERO
+			//LabelDataOdZUS
 			//
-			this.LabelDataOdDRAMERO.AllowBreak = true;
-			this.LabelDataOdDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelDataOdDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,(System.Byte) (0));
-			this.LabelDataOdDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelDataOdDRAMERO.Location = new System.Drawing.Point(3170, 3);
-			this.LabelDataOdDRAMERO.Name = "LabelDataOdDRAMERO";
-			this.LabelDataOdDRAMERO.Size = new System.Drawing.Size(64, 13);
-			this.LabelDataOdDRAMERO.TabIndex = 0;
-			this.LabelDataOdDRAMERO.TabStop = false;
-			this.LabelDataOdDRAMERO.Text = "DataOdDRAMERO";
+			this.LabelDataOdZUS.AllowBreak = true;
+			this.LabelDataOdZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDataOdZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,(System.Byte) (0));
+			this.LabelDataOdZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDataOdZUS.Location = new System.Drawing.Point(3170, 3);
+			this.LabelDataOdZUS.Name = "LabelDataOdDRAMERO";
+			this.LabelDataOdZUS.Size = new System.Drawing.Size(64, 13);
+			this.LabelDataOdZUS.TabIndex = 0;
+			this.LabelDataOdZUS.TabStop = false;
+			this.LabelDataOdZUS.Text = "DataOdDRAMERO";
 			//
-			//LabelCzyUbezpDRAMERO
+			//LabelCzyUbezpZUS
 			//
-			this.LabelCzyUbezpDRAMERO.AllowBreak = true;
-			this.LabelCzyUbezpDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelCzyUbezpDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,(System.Byte) (0));
-			this.LabelCzyUbezpDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelCzyUbezpDRAMERO.Location = new System.Drawing.Point(3085, 3);
-			this.LabelCzyUbezpDRAMERO.Name = "LabelCzyUbezpDRAMERO";
-			this.LabelCzyUbezpDRAMERO.Size = new System.Drawing.Size(75, 13);
-			this.LabelCzyUbezpDRAMERO.TabIndex = 0;
-			this.LabelCzyUbezpDRAMERO.TabStop = false;
-			this.LabelCzyUbezpDRAMERO.Text = "CzyUbezpDRAMERO";
+			this.LabelCzyUbezpZUS.AllowBreak = true;
+			this.LabelCzyUbezpZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelCzyUbezpZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,(System.Byte) (0));
+			this.LabelCzyUbezpZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelCzyUbezpZUS.Location = new System.Drawing.Point(3085, 3);
+			this.LabelCzyUbezpZUS.Name = "LabelCzyUbezpDRAMERO";
+			this.LabelCzyUbezpZUS.Size = new System.Drawing.Size(75, 13);
+			this.LabelCzyUbezpZUS.TabIndex = 0;
+			this.LabelCzyUbezpZUS.TabStop = false;
+			this.LabelCzyUbezpZUS.Text = "CzyUbezpDRAMERO";
 			//
 			//LabelDataDoNiepelnospr
 			//
@@ -908,9 +908,9 @@ namespace ZENRIVAN.iBrows_170_226
 			this.Controls.Add(this.LabelKodStNiepelnospr);
 			this.Controls.Add(this.LabelDataOdniepelnospr);
 			this.Controls.Add(this.LabelDataDoNiepelnospr);
-			this.Controls.Add(this.LabelCzyUbezpDRAMERO);
-			this.Controls.Add(this.LabelDataOdDRAMERO);
-			this.Controls.Add(this.LabelDataDoDramero);
+			this.Controls.Add(this.LabelCzyUbezpZUS);
+			this.Controls.Add(this.LabelDataOdZUS);
+			this.Controls.Add(this.LabelDataDoZus);
 			this.Controls.Add(this.LabelDataDokZglosz);
 			this.Controls.Add(this.LabelDataDokWyrej);
 			this.Controls.Add(this.LabelOkresNaukiSzkDziennaOd);

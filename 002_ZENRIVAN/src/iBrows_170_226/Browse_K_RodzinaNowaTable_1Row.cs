@@ -44,9 +44,9 @@ namespace ZENRIVAN.iBrows_170_226
         public TextEditor EdittableK_RodzinaNowa_KodStNiepelnospr;
         public TextEditor EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING;
         public TextEditor EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING;
-        public TextEditor EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
-        public TextEditor EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING;
-        public TextEditor EdittableK_RodzinaNowa_DataDoDramero_Data_STRING;
+        public TextEditor EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
+        public TextEditor EdittableK_RodzinaNowa_DataOdZUS_Data_STRING;
+        public TextEditor EdittableK_RodzinaNowa_DataDoZus_Data_STRING;
         public TextEditor EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING;
         public TextEditor EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING;
         public TextEditor EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR;
@@ -236,15 +236,15 @@ namespace ZENRIVAN.iBrows_170_226
                 this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string DataDoNiepelnospr_Data_STRING = this.Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
                 this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(DataDoNiepelnospr_Data_STRING);
-                this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string CzyUbezpDRAMERO_Tak_Nie = this.Table.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String;
-                this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.SetTextIfDifferent(CzyUbezpDRAMERO_Tak_Nie);
-                this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataOdDRAMERO_Data_STRING = this.Table.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.SetTextIfDifferent(DataOdDRAMERO_Data_STRING);
-                this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataDoDramero_Data_STRING = this.Table.tableK_RodzinaNowa.DataDoDramero.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.SetTextIfDifferent(DataDoDramero_Data_STRING);
+                this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                string CzyUbezpZUS_Tak_Nie = this.Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
+                this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(CzyUbezpZUS_Tak_Nie);
+                this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                string DataOdZUS_Data_STRING = this.Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING;
+                this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(DataOdZUS_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                string DataDoZus_Data_STRING = this.Table.tableK_RodzinaNowa.DataDoZus.Data_STRING;
+                this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(DataDoZus_Data_STRING);
                 this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string DataDokZglosz_Data_STRING = this.Table.tableK_RodzinaNowa.DataDokZglosz.Data_STRING;
                 this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.SetTextIfDifferent(DataDokZglosz_Data_STRING);
@@ -931,7 +931,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.parentTask.executionControl.ExecuteFlow(this.parentTask, sender as System.Windows.Forms.Control, this.ActiveControl);
         }
 
-        private void EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Enter(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Enter(object sender, System.EventArgs e)
         {
             this.parentTask.executionControl.CurrentControl = sender as System.Windows.Forms.Control;
             if (this.parentTask.executionControl.HasControlChanged())
@@ -940,23 +940,23 @@ namespace ZENRIVAN.iBrows_170_226
             }
         }
 
-        private void EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Validated(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Validated(object sender, System.EventArgs e)
         {
-            if (this.parentTask.executionControl.BindControls && this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Enabled && !this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly && this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.IsUserModified)
+            if (this.parentTask.executionControl.BindControls && this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Enabled && !this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly && this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.IsUserModified)
             {
                 // Same range normalisation as InnyAdresZamieszkania. The stored value and the
                 // displayed text are kept identical.
-                string newText = KMPRuntime.Lang.Common.FindRangedText(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Text, this.parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String, this.parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.range_Tak_Nie);
-                this.parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String = newText;
-                this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Text = newText;
+                string newText = KMPRuntime.Lang.Common.FindRangedText(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Text, this.parentTask.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String, this.parentTask.tableK_RodzinaNowa.CzyUbezpZUS.range_Tak_Nie);
+                this.parentTask.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String = newText;
+                this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Text = newText;
             }
 
-            this.parentTask.executionControl.PreviousControl = this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
+            this.parentTask.executionControl.PreviousControl = this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
             this.parentTask.executionControl.CurrentControl = this.ActiveControl;
             this.parentTask.executionControl.ExecuteFlow(this.parentTask, sender as System.Windows.Forms.Control, this.ActiveControl);
         }
 
-        private void EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Enter(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Enter(object sender, System.EventArgs e)
         {
             this.parentTask.executionControl.CurrentControl = sender as System.Windows.Forms.Control;
             if (this.parentTask.executionControl.HasControlChanged())
@@ -965,19 +965,19 @@ namespace ZENRIVAN.iBrows_170_226
             }
         }
 
-        private void EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Validated(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Validated(object sender, System.EventArgs e)
         {
-            if (this.parentTask.executionControl.BindControls && this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Enabled && !this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly && this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.IsUserModified)
+            if (this.parentTask.executionControl.BindControls && this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Enabled && !this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly && this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.IsUserModified)
             {
-                this.parentTask.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Text;
+                this.parentTask.tableK_RodzinaNowa.DataOdZUS.Data_STRING = this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Text;
             }
 
-            this.parentTask.executionControl.PreviousControl = this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING;
+            this.parentTask.executionControl.PreviousControl = this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING;
             this.parentTask.executionControl.CurrentControl = this.ActiveControl;
             this.parentTask.executionControl.ExecuteFlow(this.parentTask, sender as System.Windows.Forms.Control, this.ActiveControl);
         }
 
-        private void EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Enter(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Enter(object sender, System.EventArgs e)
         {
             this.parentTask.executionControl.CurrentControl = sender as System.Windows.Forms.Control;
             if (this.parentTask.executionControl.HasControlChanged())
@@ -986,14 +986,14 @@ namespace ZENRIVAN.iBrows_170_226
             }
         }
 
-        private void EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Validated(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Validated(object sender, System.EventArgs e)
         {
-            if (this.parentTask.executionControl.BindControls && this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Enabled && !this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly && this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.IsUserModified)
+            if (this.parentTask.executionControl.BindControls && this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Enabled && !this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly && this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.IsUserModified)
             {
-                this.parentTask.tableK_RodzinaNowa.DataDoDramero.Data_STRING = this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Text;
+                this.parentTask.tableK_RodzinaNowa.DataDoZus.Data_STRING = this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Text;
             }
 
-            this.parentTask.executionControl.PreviousControl = this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING;
+            this.parentTask.executionControl.PreviousControl = this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING;
             this.parentTask.executionControl.CurrentControl = this.ActiveControl;
             this.parentTask.executionControl.ExecuteFlow(this.parentTask, sender as System.Windows.Forms.Control, this.ActiveControl);
         }
@@ -1158,9 +1158,9 @@ namespace ZENRIVAN.iBrows_170_226
             this.EdittableK_RodzinaNowa_KodStNiepelnospr = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING = new KMPRuntime.UI.TextEditor();
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie = new KMPRuntime.UI.TextEditor();
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING = new KMPRuntime.UI.TextEditor();
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR = new KMPRuntime.UI.TextEditor();
@@ -1610,53 +1610,53 @@ namespace ZENRIVAN.iBrows_170_226
             this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING_Enter);
             this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING_Validated);
             // 
-            // EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie
+            // EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie
             // 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Location = new System.Drawing.Point(3085, 3);
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Mask = "X";
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Name = "EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie";
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = true;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Size = new System.Drawing.Size(12, 13);
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.TabIndex = 26;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.TabStop = true;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Enter);
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Validated);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Location = new System.Drawing.Point(3085, 3);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Mask = "X";
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Name = "EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie";
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = true;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Size = new System.Drawing.Size(12, 13);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.TabIndex = 26;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.TabStop = true;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Enter);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Validated);
             // 
-            // EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING
+            // EdittableK_RodzinaNowa_DataOdZUS_Data_STRING
             // 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Location = new System.Drawing.Point(3170, 3);
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Mask = "####/##/##";
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Name = "EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING";
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = true;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Size = new System.Drawing.Size(71, 13);
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.TabIndex = 27;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.TabStop = true;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Enter);
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Validated);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Location = new System.Drawing.Point(3170, 3);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Mask = "####/##/##";
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Name = "EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING";
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = true;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.TabIndex = 27;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.TabStop = true;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Enter);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Validated);
             // 
-            // EdittableK_RodzinaNowa_DataDoDramero_Data_STRING
+            // EdittableK_RodzinaNowa_DataDoZus_Data_STRING
             // 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Location = new System.Drawing.Point(3251, 3);
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Mask = "####/##/##";
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Name = "EdittableK_RodzinaNowa_DataDoDramero_Data_STRING";
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = true;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Size = new System.Drawing.Size(71, 13);
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.TabIndex = 28;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.TabStop = true;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Enter);
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Validated);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Location = new System.Drawing.Point(3251, 3);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Mask = "####/##/##";
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Name = "EdittableK_RodzinaNowa_DataDoDramero_Data_STRING";
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = true;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.TabIndex = 28;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.TabStop = true;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Enter);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Validated);
             // 
             // EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING
             // 
@@ -2174,9 +2174,9 @@ namespace ZENRIVAN.iBrows_170_226
             this.Controls.Add(this.EdittableK_RodzinaNowa_KodStNiepelnospr);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING);
-            this.Controls.Add(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie);
-            this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING);
-            this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING);
+            this.Controls.Add(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie);
+            this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING);
+            this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR);

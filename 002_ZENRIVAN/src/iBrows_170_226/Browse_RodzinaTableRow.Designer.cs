@@ -33,12 +33,12 @@ namespace ZENRIVAN.iBrows_170_226
         public DateEditor EdittableRodzina_Okres_uprawn_od_B;
         public DateEditor EdittableRodzina_Okres_uprawn_od_C;
         public DateEditor EdittableRodzina_Okres_uprawn_od_D;
-        public DateEditor EdittableRodzina_Data_zgloszenia_DRAMERO;
+        public DateEditor EdittableRodzina_Data_zgloszenia_ZUS;
         public DateEditor EdittableRodzina_Okres_uprawn_do_A;
         public DateEditor EdittableRodzina_Okres_uprawn_do_B;
         public DateEditor EdittableRodzina_Okres_uprawn_do_C;
         public DateEditor EdittableRodzina_Okres_uprawn_do_D;
-        public DateEditor EdittableRodzina_Data_wyrejestr_DRAMERO;
+        public DateEditor EdittableRodzina_Data_wyrejestr_ZUS;
         public NumberEditor EdittableRodzina_Kwota_A;
         public NumberEditor EdittableRodzina_Kwota_B;
         public NumberEditor EdittableRodzina_Kwota_C;
@@ -173,9 +173,9 @@ namespace ZENRIVAN.iBrows_170_226
                 this.EdittableRodzina_Okres_uprawn_od_D.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 System.DateTime EdittableRodzina_Okres_uprawn_od_DValue = (System.DateTime)this.Table.tableRodzina.Okres_uprawn_od_D;
                 this.EdittableRodzina_Okres_uprawn_od_D.SetValueIfDifferent(EdittableRodzina_Okres_uprawn_od_DValue);
-                this.EdittableRodzina_Data_zgloszenia_DRAMERO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime EdittableRodzina_Data_zgloszenia_DRAMEROValue = (System.DateTime)this.Table.tableRodzina.Data_zgloszenia_DRAMERO;
-                this.EdittableRodzina_Data_zgloszenia_DRAMERO.SetValueIfDifferent(EdittableRodzina_Data_zgloszenia_DRAMEROValue);
+                this.EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                System.DateTime EdittableRodzina_Data_zgloszenia_ZUSValue = (System.DateTime)this.Table.tableRodzina.Data_zgloszenia_ZUS;
+                this.EdittableRodzina_Data_zgloszenia_ZUS.SetValueIfDifferent(EdittableRodzina_Data_zgloszenia_ZUSValue);
                 this.EdittableRodzina_Okres_uprawn_do_A.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 System.DateTime EdittableRodzina_Okres_uprawn_do_AValue = (System.DateTime)this.Table.tableRodzina.Okres_uprawn_do_A;
                 this.EdittableRodzina_Okres_uprawn_do_A.SetValueIfDifferent(EdittableRodzina_Okres_uprawn_do_AValue);
@@ -188,9 +188,9 @@ namespace ZENRIVAN.iBrows_170_226
                 this.EdittableRodzina_Okres_uprawn_do_D.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 System.DateTime EdittableRodzina_Okres_uprawn_do_DValue = (System.DateTime)this.Table.tableRodzina.Okres_uprawn_do_D;
                 this.EdittableRodzina_Okres_uprawn_do_D.SetValueIfDifferent(EdittableRodzina_Okres_uprawn_do_DValue);
-                this.EdittableRodzina_Data_wyrejestr_DRAMERO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime EdittableRodzina_Data_wyrejestr_DRAMEROValue = (System.DateTime)this.Table.tableRodzina.Data_wyrejestr_DRAMERO;
-                this.EdittableRodzina_Data_wyrejestr_DRAMERO.SetValueIfDifferent(EdittableRodzina_Data_wyrejestr_DRAMEROValue);
+                this.EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                System.DateTime EdittableRodzina_Data_wyrejestr_ZUSValue = (System.DateTime)this.Table.tableRodzina.Data_wyrejestr_ZUS;
+                this.EdittableRodzina_Data_wyrejestr_ZUS.SetValueIfDifferent(EdittableRodzina_Data_wyrejestr_ZUSValue);
                 this.EdittableRodzina_Kwota_A.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 decimal EdittableRodzina_Kwota_AValue = (decimal)this.Table.tableRodzina.Kwota_A;
                 this.EdittableRodzina_Kwota_A.SetValueIfDifferent(EdittableRodzina_Kwota_AValue);
@@ -653,7 +653,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.parentTask.executionControl.ExecuteFlow((Control)this.parentTask, (Control)sender, this.ActiveControl);
         }
 
-        private void EdittableRodzina_Data_zgloszenia_DRAMERO_Enter(object sender, EventArgs e)
+        private void EdittableRodzina_Data_zgloszenia_ZUS_Enter(object sender, EventArgs e)
         {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
             if (this.parentTask.executionControl.HasControlChanged())
@@ -662,13 +662,13 @@ namespace ZENRIVAN.iBrows_170_226
             }
         }
 
-        private void EdittableRodzina_Data_zgloszenia_DRAMERO_Validated(object sender, EventArgs e)
+        private void EdittableRodzina_Data_zgloszenia_ZUS_Validated(object sender, EventArgs e)
         {
-            if (this.parentTask.executionControl.BindControls && this.EdittableRodzina_Data_zgloszenia_DRAMERO.Enabled && !this.EdittableRodzina_Data_zgloszenia_DRAMERO.ReadOnly && this.EdittableRodzina_Data_zgloszenia_DRAMERO.IsUserModified)
+            if (this.parentTask.executionControl.BindControls && this.EdittableRodzina_Data_zgloszenia_ZUS.Enabled && !this.EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly && this.EdittableRodzina_Data_zgloszenia_ZUS.IsUserModified)
             {
-                this.parentTask.tableRodzina.Data_zgloszenia_DRAMERO = this.EdittableRodzina_Data_zgloszenia_DRAMERO.Value;
+                this.parentTask.tableRodzina.Data_zgloszenia_ZUS = this.EdittableRodzina_Data_zgloszenia_ZUS.Value;
             }
-            this.parentTask.executionControl.PreviousControl = this.EdittableRodzina_Data_zgloszenia_DRAMERO;
+            this.parentTask.executionControl.PreviousControl = this.EdittableRodzina_Data_zgloszenia_ZUS;
             this.parentTask.executionControl.CurrentControl = this.ActiveControl;
             this.parentTask.executionControl.ExecuteFlow((Control)this.parentTask, (Control)sender, this.ActiveControl);
         }
@@ -753,7 +753,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.parentTask.executionControl.ExecuteFlow((Control)this.parentTask, (Control)sender, this.ActiveControl);
         }
 
-        private void EdittableRodzina_Data_wyrejestr_DRAMERO_Enter(object sender, EventArgs e)
+        private void EdittableRodzina_Data_wyrejestr_ZUS_Enter(object sender, EventArgs e)
         {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
             if (this.parentTask.executionControl.HasControlChanged())
@@ -762,13 +762,13 @@ namespace ZENRIVAN.iBrows_170_226
             }
         }
 
-        private void EdittableRodzina_Data_wyrejestr_DRAMERO_Validated(object sender, EventArgs e)
+        private void EdittableRodzina_Data_wyrejestr_ZUS_Validated(object sender, EventArgs e)
         {
-            if (this.parentTask.executionControl.BindControls && this.EdittableRodzina_Data_wyrejestr_DRAMERO.Enabled && !this.EdittableRodzina_Data_wyrejestr_DRAMERO.ReadOnly && this.EdittableRodzina_Data_wyrejestr_DRAMERO.IsUserModified)
+            if (this.parentTask.executionControl.BindControls && this.EdittableRodzina_Data_wyrejestr_ZUS.Enabled && !this.EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly && this.EdittableRodzina_Data_wyrejestr_ZUS.IsUserModified)
             {
-                this.parentTask.tableRodzina.Data_wyrejestr_DRAMERO = this.EdittableRodzina_Data_wyrejestr_DRAMERO.Value;
+                this.parentTask.tableRodzina.Data_wyrejestr_ZUS = this.EdittableRodzina_Data_wyrejestr_ZUS.Value;
             }
-            this.parentTask.executionControl.PreviousControl = this.EdittableRodzina_Data_wyrejestr_DRAMERO;
+            this.parentTask.executionControl.PreviousControl = this.EdittableRodzina_Data_wyrejestr_ZUS;
             this.parentTask.executionControl.CurrentControl = this.ActiveControl;
             this.parentTask.executionControl.ExecuteFlow((Control)this.parentTask, (Control)sender, this.ActiveControl);
         }
@@ -893,12 +893,12 @@ namespace ZENRIVAN.iBrows_170_226
             this.EdittableRodzina_Okres_uprawn_od_B = new DateEditor();
             this.EdittableRodzina_Okres_uprawn_od_C = new DateEditor();
             this.EdittableRodzina_Okres_uprawn_od_D = new DateEditor();
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO = new DateEditor();
+            this.EdittableRodzina_Data_zgloszenia_ZUS = new DateEditor();
             this.EdittableRodzina_Okres_uprawn_do_A = new DateEditor();
             this.EdittableRodzina_Okres_uprawn_do_B = new DateEditor();
             this.EdittableRodzina_Okres_uprawn_do_C = new DateEditor();
             this.EdittableRodzina_Okres_uprawn_do_D = new DateEditor();
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO = new DateEditor();
+            this.EdittableRodzina_Data_wyrejestr_ZUS = new DateEditor();
             this.EdittableRodzina_Kwota_A = new NumberEditor();
             this.EdittableRodzina_Kwota_B = new NumberEditor();
             this.EdittableRodzina_Kwota_C = new NumberEditor();
@@ -1197,20 +1197,20 @@ namespace ZENRIVAN.iBrows_170_226
             this.EdittableRodzina_Okres_uprawn_od_D.Enter += new EventHandler(this.EdittableRodzina_Okres_uprawn_od_D_Enter);
             this.EdittableRodzina_Okres_uprawn_od_D.Validated += new EventHandler(this.EdittableRodzina_Okres_uprawn_od_D_Validated);
             // 
-            // EdittableRodzina_Data_zgloszenia_DRAMERO
+            // EdittableRodzina_Data_zgloszenia_ZUS
             // 
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.BackColor = SystemColors.ButtonFace;
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Border3DStyle = Border3DStyle.Flat;
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.ForeColor = SystemColors.WindowText;
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Location = new Point(1906, 3);
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Name = "EdittableRodzina_Data_zgloszenia_DRAMERO";
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.ReadOnly = true;
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Size = new Size(78, 13);
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.TabIndex = 19;
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.TabStop = true;
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Enter += new EventHandler(this.EdittableRodzina_Data_zgloszenia_DRAMERO_Enter);
-            this.EdittableRodzina_Data_zgloszenia_DRAMERO.Validated += new EventHandler(this.EdittableRodzina_Data_zgloszenia_DRAMERO_Validated);
+            this.EdittableRodzina_Data_zgloszenia_ZUS.BackColor = SystemColors.ButtonFace;
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableRodzina_Data_zgloszenia_ZUS.ForeColor = SystemColors.WindowText;
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Location = new Point(1906, 3);
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Name = "EdittableRodzina_Data_zgloszenia_DRAMERO";
+            this.EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly = true;
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Size = new Size(78, 13);
+            this.EdittableRodzina_Data_zgloszenia_ZUS.TabIndex = 19;
+            this.EdittableRodzina_Data_zgloszenia_ZUS.TabStop = true;
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Enter += new EventHandler(this.EdittableRodzina_Data_zgloszenia_ZUS_Enter);
+            this.EdittableRodzina_Data_zgloszenia_ZUS.Validated += new EventHandler(this.EdittableRodzina_Data_zgloszenia_ZUS_Validated);
             // 
             // EdittableRodzina_Okres_uprawn_do_A
             // 
@@ -1272,20 +1272,20 @@ namespace ZENRIVAN.iBrows_170_226
             this.EdittableRodzina_Okres_uprawn_do_D.Enter += new EventHandler(this.EdittableRodzina_Okres_uprawn_do_D_Enter);
             this.EdittableRodzina_Okres_uprawn_do_D.Validated += new EventHandler(this.EdittableRodzina_Okres_uprawn_do_D_Validated);
             // 
-            // EdittableRodzina_Data_wyrejestr_DRAMERO
+            // EdittableRodzina_Data_wyrejestr_ZUS
             // 
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.BackColor = SystemColors.ButtonFace;
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Border3DStyle = Border3DStyle.Flat;
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.ForeColor = SystemColors.WindowText;
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Location = new Point(2489, 3);
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Name = "EdittableRodzina_Data_wyrejestr_DRAMERO";
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.ReadOnly = true;
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Size = new Size(78, 13);
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.TabIndex = 24;
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.TabStop = true;
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Enter += new EventHandler(this.EdittableRodzina_Data_wyrejestr_DRAMERO_Enter);
-            this.EdittableRodzina_Data_wyrejestr_DRAMERO.Validated += new EventHandler(this.EdittableRodzina_Data_wyrejestr_DRAMERO_Validated);
+            this.EdittableRodzina_Data_wyrejestr_ZUS.BackColor = SystemColors.ButtonFace;
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Border3DStyle = Border3DStyle.Flat;
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableRodzina_Data_wyrejestr_ZUS.ForeColor = SystemColors.WindowText;
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Location = new Point(2489, 3);
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Name = "EdittableRodzina_Data_wyrejestr_DRAMERO";
+            this.EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly = true;
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Size = new Size(78, 13);
+            this.EdittableRodzina_Data_wyrejestr_ZUS.TabIndex = 24;
+            this.EdittableRodzina_Data_wyrejestr_ZUS.TabStop = true;
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Enter += new EventHandler(this.EdittableRodzina_Data_wyrejestr_ZUS_Enter);
+            this.EdittableRodzina_Data_wyrejestr_ZUS.Validated += new EventHandler(this.EdittableRodzina_Data_wyrejestr_ZUS_Validated);
             // 
             // EdittableRodzina_Kwota_A
             // 
@@ -1746,12 +1746,12 @@ namespace ZENRIVAN.iBrows_170_226
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_od_B);
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_od_C);
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_od_D);
-            this.Controls.Add(this.EdittableRodzina_Data_zgloszenia_DRAMERO);
+            this.Controls.Add(this.EdittableRodzina_Data_zgloszenia_ZUS);
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_do_A);
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_do_B);
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_do_C);
             this.Controls.Add(this.EdittableRodzina_Okres_uprawn_do_D);
-            this.Controls.Add(this.EdittableRodzina_Data_wyrejestr_DRAMERO);
+            this.Controls.Add(this.EdittableRodzina_Data_wyrejestr_ZUS);
             this.Controls.Add(this.EdittableRodzina_Kwota_A);
             this.Controls.Add(this.EdittableRodzina_Kwota_B);
             this.Controls.Add(this.EdittableRodzina_Kwota_C);

@@ -71,7 +71,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia += BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia += BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch += BindControls;
-            this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO += BindControls;
+            this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS += BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS += BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz += BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna += BindControls;
@@ -118,7 +118,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia -= BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia -= BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch -= BindControls;
-            this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO -= BindControls;
+            this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS -= BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS -= BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz -= BindControls;
             this.tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna -= BindControls;
@@ -166,7 +166,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(this.reflect);
             this.tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(this.reflect);
             this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(this.reflect);
-            this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(this.reflect);
+            this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(this.reflect);
             this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(this.reflect);
             this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(this.reflect);
             this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(this.reflect);
@@ -502,7 +502,7 @@ namespace ZENRIVAN.iBrows_170_226
                 this.tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(dataRowView);
                 this.tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(dataRowView);
                 this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(dataRowView);
-                this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(dataRowView);
+                this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(dataRowView);
                 this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(dataRowView);
                 this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(dataRowView);
                 this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(dataRowView);
@@ -544,7 +544,7 @@ namespace ZENRIVAN.iBrows_170_226
                 this.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
                 this.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
                 this.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-                this.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+                this.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
                 this.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
                 this.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
                 this.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;
@@ -974,9 +974,9 @@ namespace ZENRIVAN.iBrows_170_226
                 // below are set as values and cast to TextEditor only to reach ReadOnly.
                 var textValue2 = tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
                 this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(textValue2);
-                this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly = executionControl.IsSelectMode;
-                var textValue3 = tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String;
-                this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.SetTextIfDifferent(textValue3);
+                this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = executionControl.IsSelectMode;
+                var textValue3 = tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
+                this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(textValue3);
                 this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = executionControl.IsSelectMode;
                 var textValue4 = tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;
                 this.TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(textValue4);

@@ -73,23 +73,23 @@ namespace ZENRIVAN.iBrows_170_226 {
             parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, ActiveControl);
         }
 
-        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Enter(object sender, System.EventArgs e) {
+        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Enter(object sender, System.EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
-        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Validated(object sender, System.EventArgs e) {
+        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Validated(object sender, System.EventArgs e) {
             if (parentTask.executionControl.BindControls)
-                if (EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Enabled)
-                    if (!EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly)
-                        if (EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.IsUserModified) {
+                if (EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Enabled)
+                    if (!EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly)
+                        if (EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.IsUserModified) {
                             // Same as the other _String setters: the raw text is handed over, and
                             // conversion happens inside the record.
-                            parentTask.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = ((System.Windows.Forms.Control)EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO).Text;
+                            parentTask.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = ((System.Windows.Forms.Control)EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS).Text;
                         }
-            parentTask.executionControl.PreviousControl = EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO;
+            parentTask.executionControl.PreviousControl = EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS;
             parentTask.executionControl.CurrentControl = ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, (System.Windows.Forms.Control)sender, ActiveControl);
         }

@@ -19,7 +19,7 @@ namespace ZENRIVAN.iBrows_170_226
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia = new KMPRuntime.UI.TextEditor();
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia = new KMPRuntime.UI.TextEditor();
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch = new KMPRuntime.UI.TextEditor();
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO = new KMPRuntime.UI.TextEditor();
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS = new KMPRuntime.UI.TextEditor();
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS = new KMPRuntime.UI.TextEditor();
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor = new KMPRuntime.UI.TextEditor();
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna = new KMPRuntime.UI.TextEditor();
@@ -104,21 +104,21 @@ namespace ZENRIVAN.iBrows_170_226
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.Enter += new System.EventHandler(this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch_Enter);
 			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.Validated += new System.EventHandler(this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch_Validated);
 			// 
-			// EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO
+			// EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS
 			// 
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Location = new System.Drawing.Point(631, 3);
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Mask = "XXXXX";
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Name = "EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO";
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly = true;
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Size = new System.Drawing.Size(40, 13);
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.TabIndex = 4;
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.TabStop = true;
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Enter += new System.EventHandler(this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Enter);
-			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Validated += new System.EventHandler(this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Validated);
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Location = new System.Drawing.Point(631, 3);
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Mask = "XXXXX";
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Name = "EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO";
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = true;
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Size = new System.Drawing.Size(40, 13);
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.TabIndex = 4;
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.TabStop = true;
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Enter += new System.EventHandler(this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Enter);
+			this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Validated += new System.EventHandler(this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Validated);
 			// 
 			// EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS
 			// 
@@ -1159,7 +1159,7 @@ namespace ZENRIVAN.iBrows_170_226
 			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia);
 			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia);
 			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch);
-			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO);
+			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS);
 			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS);
 			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor);
 			this.Controls.Add((System.Windows.Forms.Control)this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna);

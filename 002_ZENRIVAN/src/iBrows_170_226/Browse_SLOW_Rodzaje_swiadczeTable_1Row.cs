@@ -25,7 +25,7 @@ namespace ZENRIVAN.iBrows_170_226
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch;
-    public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO;
+    public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna;
@@ -190,9 +190,9 @@ namespace ZENRIVAN.iBrows_170_226
         string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch);
 
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO);
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = parentTask.executionControl.IsSelectMode;
+        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = parentTask.executionControl.IsSelectMode;
         string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;

@@ -62,7 +62,7 @@ namespace ZENRIVAN.iBrows_170_226
         public KMPRuntime.UI.WideLabel LabelKodSwiadczenia;
         public KMPRuntime.UI.WideLabel LabelNazwaSwiadczenia;
         public KMPRuntime.UI.WideLabel LabelCzyPodatekDoch;
-        public KMPRuntime.UI.WideLabel LabelCzyDRAMERO;
+        public KMPRuntime.UI.WideLabel LabelCzyZUS;
         public KMPRuntime.UI.WideLabel LabelCzyIKS;
         public KMPRuntime.UI.WideLabel LabelCzyLimitWgKategoriiZasz;
         public KMPRuntime.UI.WideLabel LabelCzyKwotaWolna;
@@ -150,7 +150,7 @@ namespace ZENRIVAN.iBrows_170_226
             tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
             tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
             tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-            tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+            tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
             tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
             tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
             tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -212,7 +212,7 @@ namespace ZENRIVAN.iBrows_170_226
                 tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(row);
                 tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(row);
                 tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(row);
-                tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(row);
+                tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(row);
                 tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(row);
                 tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(row);
                 tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(row);
@@ -254,7 +254,7 @@ namespace ZENRIVAN.iBrows_170_226
                 tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
                 tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
                 tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-                tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+                tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
                 tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
                 tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
                 tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;
@@ -558,7 +558,7 @@ namespace ZENRIVAN.iBrows_170_226
             parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia; });
             parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia; });
             parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String; });
-            parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String; });
+            parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String; });
             parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String; });
             parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String; });
             parentTask.executionControl.AddSearchableValue(delegate { return tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String; });
@@ -1389,18 +1389,18 @@ namespace ZENRIVAN.iBrows_170_226
             this.LabelCzyIKS.Text = "CzyIKS";
 
 
-            this.LabelCzyDRAMERO = new KMPRuntime.UI.WideLabel();
+            this.LabelCzyZUS = new KMPRuntime.UI.WideLabel();
 
-            this.LabelCzyDRAMERO.AllowBreak = true;
-            this.LabelCzyDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelCzyDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
-            this.LabelCzyDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelCzyDRAMERO.Location = new System.Drawing.Point(631, 3);
-            this.LabelCzyDRAMERO.Name = "LabelCzyDRAMERO";
-            this.LabelCzyDRAMERO.Size = new System.Drawing.Size(44, 13);
-            this.LabelCzyDRAMERO.TabIndex = 0;
-            this.LabelCzyDRAMERO.TabStop = false;
-            this.LabelCzyDRAMERO.Text = "CzyDRAMERO";
+            this.LabelCzyZUS.AllowBreak = true;
+            this.LabelCzyZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelCzyZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
+            this.LabelCzyZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelCzyZUS.Location = new System.Drawing.Point(631, 3);
+            this.LabelCzyZUS.Name = "LabelCzyDRAMERO";
+            this.LabelCzyZUS.Size = new System.Drawing.Size(44, 13);
+            this.LabelCzyZUS.TabIndex = 0;
+            this.LabelCzyZUS.TabStop = false;
+            this.LabelCzyZUS.Text = "CzyDRAMERO";
 
 
             this.LabelCzyPodatekDoch = new KMPRuntime.UI.WideLabel();
@@ -1465,7 +1465,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.Controls.Add(LabelKodSwiadczenia);
             this.Controls.Add(LabelNazwaSwiadczenia);
             this.Controls.Add(LabelCzyPodatekDoch);
-            this.Controls.Add(LabelCzyDRAMERO);
+            this.Controls.Add(LabelCzyZUS);
             this.Controls.Add(LabelCzyIKS);
             this.Controls.Add(LabelCzyLimitWgKategoriiZasz);
             this.Controls.Add(LabelCzyKwotaWolna);

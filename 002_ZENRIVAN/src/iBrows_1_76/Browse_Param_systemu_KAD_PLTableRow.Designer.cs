@@ -18,8 +18,8 @@ namespace ZENRIVAN.iBrows_1_76
         public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Jednostka_waluty_Waluta;
         public KMPRuntime.UI.DateEditor EdittableParam_systemu_KAD_PL_Data_ost_pobrania;
         public KMPRuntime.UI.NumberEditor EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow;
-        public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO;
-        public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_;
+        public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS;
+        public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_;
         public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Polecenie_import_RCP;
         public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Sciezka_pliku_RCP_Pelny_;
         public KMPRuntime.UI.TextEditor EdittableParam_systemu_KAD_PL_Polecenie_export_PIT;
@@ -166,12 +166,12 @@ namespace ZENRIVAN.iBrows_1_76
             EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.ReadOnly = parentTask.executionControl.IsSelectMode;
             decimal Param_systemu_KAD_PL_Standard_PL_zbiorow_Temp = (decimal)Table.tableParam_systemu_KAD_PL.Standard_PL_zbiorow;
             EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.SetValueIfDifferent(Param_systemu_KAD_PL_Standard_PL_zbiorow_Temp);
-            EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string Param_systemu_KAD_PL_Polecenie_export_DRAMERO_Temp = Table.tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO;
-            EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.SetTextIfDifferent(Param_systemu_KAD_PL_Polecenie_export_DRAMERO_Temp);
-            EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string Param_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny__Temp = Table.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik;
-            EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.SetTextIfDifferent(Param_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny__Temp);
+            EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.ReadOnly = parentTask.executionControl.IsSelectMode;
+            string Param_systemu_KAD_PL_Polecenie_export_ZUS_Temp = Table.tableParam_systemu_KAD_PL.Polecenie_export_ZUS;
+            EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.SetTextIfDifferent(Param_systemu_KAD_PL_Polecenie_export_ZUS_Temp);
+            EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.ReadOnly = parentTask.executionControl.IsSelectMode;
+            string Param_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny__Temp = Table.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik;
+            EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.SetTextIfDifferent(Param_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny__Temp);
             EdittableParam_systemu_KAD_PL_Polecenie_import_RCP.ReadOnly = parentTask.executionControl.IsSelectMode;
             string Param_systemu_KAD_PL_Polecenie_import_RCP_Temp = Table.tableParam_systemu_KAD_PL.Polecenie_import_RCP;
             EdittableParam_systemu_KAD_PL_Polecenie_import_RCP.SetTextIfDifferent(Param_systemu_KAD_PL_Polecenie_import_RCP_Temp);
@@ -723,7 +723,7 @@ namespace ZENRIVAN.iBrows_1_76
     }
 
     
-    private void EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO_Enter(object sender, 
+    private void EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS_Enter(object sender, 
                                         System.EventArgs e)
     { // Ustalenie nazwy kontrolki o aktywnym w tej chwili Focus
       parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender; 
@@ -734,24 +734,24 @@ namespace ZENRIVAN.iBrows_1_76
         
     }
     
-    private void EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO_Validated(object sender, 
+    private void EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS_Validated(object sender, 
                                         System.EventArgs e)
     { // Aktualizacja wartości dla zmienionej danej
         if (parentTask.executionControl.BindControls && 
-            EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Enabled && 
-            !EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.ReadOnly && 
-            EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.IsUserModified)
+            EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Enabled && 
+            !EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.ReadOnly && 
+            EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.IsUserModified)
         { 
-          parentTask.tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO = this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Text;
+          parentTask.tableParam_systemu_KAD_PL.Polecenie_export_ZUS = this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Text;
         }
 
-        parentTask.executionControl.PreviousControl = EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO;
+        parentTask.executionControl.PreviousControl = EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS;
         parentTask.executionControl.CurrentControl = ActiveControl;
         parentTask.executionControl.ExecuteFlow(parentTask, sender, ActiveControl);
     }
 
     
-    private void EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny__Enter(object sender, 
+    private void EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny__Enter(object sender, 
                                         System.EventArgs e)
     { // Ustalenie nazwy kontrolki o aktywnym w tej chwili Focus
       parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender; 
@@ -762,18 +762,18 @@ namespace ZENRIVAN.iBrows_1_76
         
     }
     
-    private void EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny__Validated(object sender, 
+    private void EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny__Validated(object sender, 
                                         System.EventArgs e)
     { // Aktualizacja wartości dla zmienionej danej
         if (parentTask.executionControl.BindControls && 
-            EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Enabled && 
-            !EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.ReadOnly && 
-            EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.IsUserModified)
+            EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Enabled && 
+            !EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.ReadOnly && 
+            EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.IsUserModified)
         { 
-          parentTask.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik = this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Text;
+          parentTask.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik = this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Text;
         }
 
-        parentTask.executionControl.PreviousControl = EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_;
+        parentTask.executionControl.PreviousControl = EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_;
         parentTask.executionControl.CurrentControl = ActiveControl;
         parentTask.executionControl.ExecuteFlow(parentTask, sender, ActiveControl);
     }
@@ -1277,8 +1277,8 @@ namespace ZENRIVAN.iBrows_1_76
           this.EdittableParam_systemu_KAD_PL_Jednostka_waluty_Waluta = new KMPRuntime.UI.TextEditor();
           this.EdittableParam_systemu_KAD_PL_Data_ost_pobrania = new KMPRuntime.UI.DateEditor();
           this.EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow = new KMPRuntime.UI.NumberEditor();
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO = new KMPRuntime.UI.TextEditor();
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_ = new KMPRuntime.UI.TextEditor();
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS = new KMPRuntime.UI.TextEditor();
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_ = new KMPRuntime.UI.TextEditor();
           this.EdittableParam_systemu_KAD_PL_Polecenie_import_RCP = new KMPRuntime.UI.TextEditor();
           this.EdittableParam_systemu_KAD_PL_Sciezka_pliku_RCP_Pelny_ = new KMPRuntime.UI.TextEditor();
           this.EdittableParam_systemu_KAD_PL_Polecenie_export_PIT = new KMPRuntime.UI.TextEditor();
@@ -1532,35 +1532,35 @@ namespace ZENRIVAN.iBrows_1_76
           this.EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
           this.EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.Enter += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow_Enter);
           this.EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.Validated += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow_Validated);
-          // EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Location = new System.Drawing.Point(2111, 3);
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Name = "EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO";
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.ReadOnly = true;
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Size = new System.Drawing.Size(495, 13);
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.TabIndex = 15;
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.TabStop = true;
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Enter += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO_Enter);
-          this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO.Validated += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO_Validated);
-          // EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.BackColor = System.Drawing.SystemColors.ButtonFace;
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.ForeColor = System.Drawing.SystemColors.WindowText;
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Location = new System.Drawing.Point(2616, 3);
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" +
+          // EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Location = new System.Drawing.Point(2111, 3);
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Name = "EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO";
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.ReadOnly = true;
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Size = new System.Drawing.Size(495, 13);
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.TabIndex = 15;
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.TabStop = true;
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Enter += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS_Enter);
+          this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.Validated += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS_Validated);
+          // EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.BackColor = System.Drawing.SystemColors.ButtonFace;
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.ForeColor = System.Drawing.SystemColors.WindowText;
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Location = new System.Drawing.Point(2616, 3);
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" +
                 "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Name = "EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_";
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.ReadOnly = true;
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Size = new System.Drawing.Size(705, 13);
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.TabIndex = 16;
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.TabStop = true;
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Enter += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny__Enter);
-          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_.Validated += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny__Validated);
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Name = "EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_";
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.ReadOnly = true;
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Size = new System.Drawing.Size(705, 13);
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.TabIndex = 16;
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.TabStop = true;
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Enter += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny__Enter);
+          this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_.Validated += new System.EventHandler(this.EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny__Validated);
           // EdittableParam_systemu_KAD_PL_Polecenie_import_RCP
           this.EdittableParam_systemu_KAD_PL_Polecenie_import_RCP.BackColor = System.Drawing.SystemColors.ButtonFace;
           this.EdittableParam_systemu_KAD_PL_Polecenie_import_RCP.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
@@ -2127,8 +2127,8 @@ namespace ZENRIVAN.iBrows_1_76
           this.Controls.Add(EdittableParam_systemu_KAD_PL_Jednostka_waluty_Waluta);
           this.Controls.Add(EdittableParam_systemu_KAD_PL_Data_ost_pobrania);
           this.Controls.Add(EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow);
-          this.Controls.Add(EdittableParam_systemu_KAD_PL_Polecenie_export_DRAMERO);
-          this.Controls.Add(EdittableParam_systemu_KAD_PL_Sciezka_pliki_DRAMERO_Pelny_);
+          this.Controls.Add(EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS);
+          this.Controls.Add(EdittableParam_systemu_KAD_PL_Sciezka_pliki_ZUS_Pelny_);
           this.Controls.Add(EdittableParam_systemu_KAD_PL_Polecenie_import_RCP);
           this.Controls.Add(EdittableParam_systemu_KAD_PL_Sciezka_pliku_RCP_Pelny_);
           this.Controls.Add(EdittableParam_systemu_KAD_PL_Polecenie_export_PIT);

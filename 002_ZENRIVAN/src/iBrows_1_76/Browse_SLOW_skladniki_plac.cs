@@ -76,7 +76,7 @@ namespace ZENRIVAN.iBrows_1_76
              tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy+=new System.EventHandler(this.BindControls);
-             tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO+=new System.EventHandler(this.BindControls);
+             tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Korekta_o_term_umowy+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_KOD_2+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Kwartalny+=new System.EventHandler(this.BindControls);
@@ -88,8 +88,8 @@ namespace ZENRIVAN.iBrows_1_76
              tableSLOW_skladniki_plac.eventUpdate_Alpha_30+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_31+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_32+=new System.EventHandler(this.BindControls);
-             tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta+=new System.EventHandler(this.BindControls);
-             tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat+=new System.EventHandler(this.BindControls);
+             tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta+=new System.EventHandler(this.BindControls);
+             tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_35+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_36+=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_37+=new System.EventHandler(this.BindControls);
@@ -131,7 +131,7 @@ namespace ZENRIVAN.iBrows_1_76
              tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy-=new System.EventHandler(this.BindControls);
-             tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO-=new System.EventHandler(this.BindControls);
+             tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Korekta_o_term_umowy-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_KOD_2-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Kwartalny-=new System.EventHandler(this.BindControls);
@@ -143,8 +143,8 @@ namespace ZENRIVAN.iBrows_1_76
              tableSLOW_skladniki_plac.eventUpdate_Alpha_30-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_31-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_32-=new System.EventHandler(this.BindControls);
-             tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta-=new System.EventHandler(this.BindControls);
-             tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat-=new System.EventHandler(this.BindControls);
+             tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta-=new System.EventHandler(this.BindControls);
+             tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_35-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_36-=new System.EventHandler(this.BindControls);
              tableSLOW_skladniki_plac.eventUpdate_Alpha_37-=new System.EventHandler(this.BindControls);
@@ -187,7 +187,7 @@ namespace ZENRIVAN.iBrows_1_76
              tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
              tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
              tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-             tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+             tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
              tableSLOW_skladniki_plac.RegisterKorekta_o_term_umowy(reflect);
              tableSLOW_skladniki_plac.RegisterKOD_2(reflect);
              tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
@@ -199,8 +199,8 @@ namespace ZENRIVAN.iBrows_1_76
              tableSLOW_skladniki_plac.RegisterAlpha_30(reflect);
              tableSLOW_skladniki_plac.RegisterAlpha_31(reflect);
              tableSLOW_skladniki_plac.RegisterAlpha_32(reflect);
-             tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-             tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+             tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+             tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
              tableSLOW_skladniki_plac.RegisterAlpha_35(reflect);
              tableSLOW_skladniki_plac.RegisterAlpha_36(reflect);
              tableSLOW_skladniki_plac.RegisterAlpha_37(reflect);
@@ -510,7 +510,7 @@ namespace ZENRIVAN.iBrows_1_76
             tableSLOW_skladniki_plac.Zaliczac_swieta             = (bool)false;
             tableSLOW_skladniki_plac.Moze_zawieszac_umowe        = (bool)false;
             tableSLOW_skladniki_plac.Bilans_czasu_pracy          = (bool)false;
-            tableSLOW_skladniki_plac.Symbol_DRAMERO                  = @"";
+            tableSLOW_skladniki_plac.Symbol_ZUS                  = @"";
             tableSLOW_skladniki_plac.Korekta_o_term_umowy        = @"";
             tableSLOW_skladniki_plac.KOD_2                       = @"";
             tableSLOW_skladniki_plac.Kwartalny                   = (bool)false;
@@ -522,8 +522,8 @@ namespace ZENRIVAN.iBrows_1_76
             tableSLOW_skladniki_plac.Alpha_30                    = @"";
             tableSLOW_skladniki_plac.Alpha_31                    = @"";
             tableSLOW_skladniki_plac.Alpha_32                    = @"";
-            tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta          = @"";
-            tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat          = @"";
+            tableSLOW_skladniki_plac.Symbol_ZUS_korekta          = @"";
+            tableSLOW_skladniki_plac.Symbol_ZUS_nieplat          = @"";
             tableSLOW_skladniki_plac.Alpha_35                    = @"";
             tableSLOW_skladniki_plac.Alpha_36                    = @"";
             tableSLOW_skladniki_plac.Alpha_37                    = @"";
@@ -568,7 +568,7 @@ namespace ZENRIVAN.iBrows_1_76
             tableSLOW_skladniki_plac.ReadZaliczac_swieta(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(DataRowtableSLOW_skladniki_plac);
-            tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(DataRowtableSLOW_skladniki_plac);
+            tableSLOW_skladniki_plac.ReadSymbol_ZUS(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadKorekta_o_term_umowy(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadKOD_2(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadKwartalny(DataRowtableSLOW_skladniki_plac);
@@ -580,8 +580,8 @@ namespace ZENRIVAN.iBrows_1_76
             tableSLOW_skladniki_plac.ReadAlpha_30(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadAlpha_31(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadAlpha_32(DataRowtableSLOW_skladniki_plac);
-            tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(DataRowtableSLOW_skladniki_plac);
-            tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(DataRowtableSLOW_skladniki_plac);
+            tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(DataRowtableSLOW_skladniki_plac);
+            tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadAlpha_35(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadAlpha_36(DataRowtableSLOW_skladniki_plac);
             tableSLOW_skladniki_plac.ReadAlpha_37(DataRowtableSLOW_skladniki_plac);
@@ -1067,9 +1067,9 @@ namespace ZENRIVAN.iBrows_1_76
         this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Bilans_czasu_pracy);
 
 
-        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = this.executionControl.IsSelectMode;
-        string DynamicStringSLOW_skladniki_plac_Symbol_DRAMERO  = this.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Symbol_DRAMERO);
+        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = this.executionControl.IsSelectMode;
+        string DynamicStringSLOW_skladniki_plac_Symbol_ZUS  = this.tableSLOW_skladniki_plac.Symbol_ZUS;
+        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Symbol_ZUS);
 
 
         this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Korekta_o_term_umowy.ReadOnly = this.executionControl.IsSelectMode;
@@ -1126,14 +1126,14 @@ namespace ZENRIVAN.iBrows_1_76
         this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Alpha_32.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Alpha_32);
 
 
-        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = this.executionControl.IsSelectMode;
-        string DynamicStringSLOW_skladniki_plac_Symbol_DRAMERO_korekta  = this.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Symbol_DRAMERO_korekta);
+        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = this.executionControl.IsSelectMode;
+        string DynamicStringSLOW_skladniki_plac_Symbol_ZUS_korekta  = this.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Symbol_ZUS_korekta);
 
 
-        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = this.executionControl.IsSelectMode;
-        string DynamicStringSLOW_skladniki_plac_Symbol_DRAMERO_nieplat  = this.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
-        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Symbol_DRAMERO_nieplat);
+        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = this.executionControl.IsSelectMode;
+        string DynamicStringSLOW_skladniki_plac_Symbol_ZUS_nieplat  = this.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
+        this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(DynamicStringSLOW_skladniki_plac_Symbol_ZUS_nieplat);
 
 
         this.TableBrowse_SLOW_skladniki_plac.SelectedRow.EdittableSLOW_skladniki_plac_Alpha_35.ReadOnly = this.executionControl.IsSelectMode;

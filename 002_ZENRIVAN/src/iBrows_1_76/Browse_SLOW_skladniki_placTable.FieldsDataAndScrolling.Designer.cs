@@ -110,7 +110,7 @@ namespace ZENRIVAN.iBrows_1_76 {
             tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect); 
             tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect); 
             tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect); 
-            tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect); 
+            tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect); 
             tableSLOW_skladniki_plac.RegisterKorekta_o_term_umowy(reflect); 
             tableSLOW_skladniki_plac.RegisterKOD_2(reflect); 
             tableSLOW_skladniki_plac.RegisterKwartalny(reflect); 
@@ -122,8 +122,8 @@ namespace ZENRIVAN.iBrows_1_76 {
             tableSLOW_skladniki_plac.RegisterAlpha_30(reflect); 
             tableSLOW_skladniki_plac.RegisterAlpha_31(reflect); 
             tableSLOW_skladniki_plac.RegisterAlpha_32(reflect); 
-            tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect); 
-            tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect); 
+            tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect); 
+            tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect); 
             tableSLOW_skladniki_plac.RegisterAlpha_35(reflect); 
             tableSLOW_skladniki_plac.RegisterAlpha_36(reflect); 
             tableSLOW_skladniki_plac.RegisterAlpha_37(reflect); 
@@ -178,7 +178,7 @@ namespace ZENRIVAN.iBrows_1_76 {
                 tableSLOW_skladniki_plac.ReadZaliczac_swieta(row); 
                 tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(row); 
                 tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(row); 
-                tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(row); 
+                tableSLOW_skladniki_plac.ReadSymbol_ZUS(row); 
                 tableSLOW_skladniki_plac.ReadKorekta_o_term_umowy(row); 
                 tableSLOW_skladniki_plac.ReadKOD_2(row); 
                 tableSLOW_skladniki_plac.ReadKwartalny(row); 
@@ -190,8 +190,8 @@ namespace ZENRIVAN.iBrows_1_76 {
                 tableSLOW_skladniki_plac.ReadAlpha_30(row); 
                 tableSLOW_skladniki_plac.ReadAlpha_31(row); 
                 tableSLOW_skladniki_plac.ReadAlpha_32(row); 
-                tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(row); 
-                tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(row); 
+                tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(row); 
+                tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(row); 
                 tableSLOW_skladniki_plac.ReadAlpha_35(row); 
                 tableSLOW_skladniki_plac.ReadAlpha_36(row); 
                 tableSLOW_skladniki_plac.ReadAlpha_37(row); 
@@ -230,7 +230,7 @@ namespace ZENRIVAN.iBrows_1_76 {
                 tableSLOW_skladniki_plac.Zaliczac_swieta = false;
                 tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false;
                 tableSLOW_skladniki_plac.Bilans_czasu_pracy = false;
-                tableSLOW_skladniki_plac.Symbol_DRAMERO = "";
+                tableSLOW_skladniki_plac.Symbol_ZUS = "";
                 tableSLOW_skladniki_plac.Korekta_o_term_umowy = "";
                 tableSLOW_skladniki_plac.KOD_2 = "";
                 tableSLOW_skladniki_plac.Kwartalny = false;
@@ -242,8 +242,8 @@ namespace ZENRIVAN.iBrows_1_76 {
                 tableSLOW_skladniki_plac.Alpha_30 = "";
                 tableSLOW_skladniki_plac.Alpha_31 = "";
                 tableSLOW_skladniki_plac.Alpha_32 = "";
-                tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = "";
-                tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = "";
+                tableSLOW_skladniki_plac.Symbol_ZUS_korekta = "";
+                tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = "";
                 tableSLOW_skladniki_plac.Alpha_35 = "";
                 tableSLOW_skladniki_plac.Alpha_36 = "";
                 tableSLOW_skladniki_plac.Alpha_37 = "";
@@ -541,7 +541,7 @@ namespace ZENRIVAN.iBrows_1_76 {
             }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => {
                 return 
-                    tableSLOW_skladniki_plac.Symbol_DRAMERO
+                    tableSLOW_skladniki_plac.Symbol_ZUS
                 ;
             }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => {
@@ -601,12 +601,12 @@ namespace ZENRIVAN.iBrows_1_76 {
             }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => {
                 return 
-                    tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta
+                    tableSLOW_skladniki_plac.Symbol_ZUS_korekta
                 ;
             }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => {
                 return 
-                    tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat
+                    tableSLOW_skladniki_plac.Symbol_ZUS_nieplat
                 ;
             }));
             parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => {

@@ -17,8 +17,8 @@ namespace ZENRIVAN.iBrows_1_76
             this.LabelAlpha_37 = new KMPRuntime.UI.WideLabel();
             this.LabelAlpha_36 = new KMPRuntime.UI.WideLabel();
             this.LabelAlpha_35 = new KMPRuntime.UI.WideLabel();
-            this.LabelSymbol_DRAMERO_nieplat = new KMPRuntime.UI.WideLabel();
-            this.LabelSymbol_DRAMERO_korekta = new KMPRuntime.UI.WideLabel();
+            this.LabelSymbol_ZUS_nieplat = new KMPRuntime.UI.WideLabel();
+            this.LabelSymbol_ZUS_korekta = new KMPRuntime.UI.WideLabel();
             this.LabelAlpha_32 = new KMPRuntime.UI.WideLabel();
             this.LabelAlpha_31 = new KMPRuntime.UI.WideLabel();
             this.LabelAlpha_30 = new KMPRuntime.UI.WideLabel();
@@ -30,7 +30,7 @@ namespace ZENRIVAN.iBrows_1_76
             this.LabelKwartalny = new KMPRuntime.UI.WideLabel();
             this.LabelKOD_2 = new KMPRuntime.UI.WideLabel();
             this.LabelKorekta_o_term_umowy = new KMPRuntime.UI.WideLabel();
-            this.LabelSymbol_DRAMERO = new KMPRuntime.UI.WideLabel();
+            this.LabelSymbol_ZUS = new KMPRuntime.UI.WideLabel();
             this.LabelBilans_czasu_pracy = new KMPRuntime.UI.WideLabel();
             this.LabelMoze_zawieszac_umowe = new KMPRuntime.UI.WideLabel();
             this.LabelZaliczac_swieta = new KMPRuntime.UI.WideLabel();
@@ -741,31 +741,31 @@ namespace ZENRIVAN.iBrows_1_76
             this.LabelAlpha_35.TabStop = false;
             this.LabelAlpha_35.Text = "Alpha_35";
             //
-            // LabelSymbol_DRAMERO_nieplat
+            // LabelSymbol_ZUS_nieplat
             //
-            this.LabelSymbol_DRAMERO_nieplat.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSymbol_DRAMERO_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_nieplat.Location = new System.Drawing.Point(3326, 3);
-            this.LabelSymbol_DRAMERO_nieplat.Name = "LabelSymbol_DRAMERO_nieplat";
-            this.LabelSymbol_DRAMERO_nieplat.Size = new System.Drawing.Size(104, 13);
-            this.LabelSymbol_DRAMERO_nieplat.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_nieplat.TabStop = false;
-            this.LabelSymbol_DRAMERO_nieplat.Text = "Symbol_DRAMERO_nieplat";
+            this.LabelSymbol_ZUS_nieplat.AllowBreak = true;
+            this.LabelSymbol_ZUS_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelSymbol_ZUS_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_nieplat.Location = new System.Drawing.Point(3326, 3);
+            this.LabelSymbol_ZUS_nieplat.Name = "LabelSymbol_DRAMERO_nieplat";
+            this.LabelSymbol_ZUS_nieplat.Size = new System.Drawing.Size(104, 13);
+            this.LabelSymbol_ZUS_nieplat.TabIndex = 0;
+            this.LabelSymbol_ZUS_nieplat.TabStop = false;
+            this.LabelSymbol_ZUS_nieplat.Text = "Symbol_DRAMERO_nieplat";
             //
-            // LabelSymbol_DRAMERO_korekta
+            // LabelSymbol_ZUS_korekta
             //
-            this.LabelSymbol_DRAMERO_korekta.AllowBreak = true;
-            this.LabelSymbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSymbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO_korekta.Location = new System.Drawing.Point(3208, 3);
-            this.LabelSymbol_DRAMERO_korekta.Name = "LabelSymbol_DRAMERO_korekta";
-            this.LabelSymbol_DRAMERO_korekta.Size = new System.Drawing.Size(109, 13);
-            this.LabelSymbol_DRAMERO_korekta.TabIndex = 0;
-            this.LabelSymbol_DRAMERO_korekta.TabStop = false;
-            this.LabelSymbol_DRAMERO_korekta.Text = "Symbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.AllowBreak = true;
+            this.LabelSymbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelSymbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS_korekta.Location = new System.Drawing.Point(3208, 3);
+            this.LabelSymbol_ZUS_korekta.Name = "LabelSymbol_DRAMERO_korekta";
+            this.LabelSymbol_ZUS_korekta.Size = new System.Drawing.Size(109, 13);
+            this.LabelSymbol_ZUS_korekta.TabIndex = 0;
+            this.LabelSymbol_ZUS_korekta.TabStop = false;
+            this.LabelSymbol_ZUS_korekta.Text = "Symbol_DRAMERO_korekta";
             //
             // LabelAlpha_32
             //
@@ -910,18 +910,18 @@ namespace ZENRIVAN.iBrows_1_76
             this.LabelKorekta_o_term_umowy.TabStop = false;
             this.LabelKorekta_o_term_umowy.Text = "Korekta_o_term_umowy";
             //
-            // LabelSymbol_DRAMERO
+            // LabelSymbol_ZUS
             //
-            this.LabelSymbol_DRAMERO.AllowBreak = true;
-            this.LabelSymbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.LabelSymbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSymbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.LabelSymbol_DRAMERO.Location = new System.Drawing.Point(2258, 3);
-            this.LabelSymbol_DRAMERO.Name = "LabelSymbol_DRAMERO";
-            this.LabelSymbol_DRAMERO.Size = new System.Drawing.Size(68, 13);
-            this.LabelSymbol_DRAMERO.TabIndex = 0;
-            this.LabelSymbol_DRAMERO.TabStop = false;
-            this.LabelSymbol_DRAMERO.Text = "Symbol_DRAMERO";
+            this.LabelSymbol_ZUS.AllowBreak = true;
+            this.LabelSymbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelSymbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelSymbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelSymbol_ZUS.Location = new System.Drawing.Point(2258, 3);
+            this.LabelSymbol_ZUS.Name = "LabelSymbol_DRAMERO";
+            this.LabelSymbol_ZUS.Size = new System.Drawing.Size(68, 13);
+            this.LabelSymbol_ZUS.TabIndex = 0;
+            this.LabelSymbol_ZUS.TabStop = false;
+            this.LabelSymbol_ZUS.Text = "Symbol_DRAMERO";
             //
             // LabelBilans_czasu_pracy
             //
@@ -1220,7 +1220,7 @@ namespace ZENRIVAN.iBrows_1_76
             this.Controls.Add(this.LabelZaliczac_swieta);
             this.Controls.Add(this.LabelMoze_zawieszac_umowe);
             this.Controls.Add(this.LabelBilans_czasu_pracy);
-            this.Controls.Add(this.LabelSymbol_DRAMERO);
+            this.Controls.Add(this.LabelSymbol_ZUS);
             this.Controls.Add(this.LabelKorekta_o_term_umowy);
             this.Controls.Add(this.LabelKOD_2);
             this.Controls.Add(this.LabelKwartalny);
@@ -1232,8 +1232,8 @@ namespace ZENRIVAN.iBrows_1_76
             this.Controls.Add(this.LabelAlpha_30);
             this.Controls.Add(this.LabelAlpha_31);
             this.Controls.Add(this.LabelAlpha_32);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_korekta);
-            this.Controls.Add(this.LabelSymbol_DRAMERO_nieplat);
+            this.Controls.Add(this.LabelSymbol_ZUS_korekta);
+            this.Controls.Add(this.LabelSymbol_ZUS_nieplat);
             this.Controls.Add(this.LabelAlpha_35);
             this.Controls.Add(this.LabelAlpha_36);
             this.Controls.Add(this.LabelAlpha_37);
@@ -1278,7 +1278,7 @@ namespace ZENRIVAN.iBrows_1_76
         public KMPRuntime.UI.WideLabel LabelZaliczac_swieta;
         public KMPRuntime.UI.WideLabel LabelMoze_zawieszac_umowe;
         public KMPRuntime.UI.WideLabel LabelBilans_czasu_pracy;
-        public KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO;
+        public KMPRuntime.UI.WideLabel LabelSymbol_ZUS;
         public KMPRuntime.UI.WideLabel LabelKorekta_o_term_umowy;
         public KMPRuntime.UI.WideLabel LabelKOD_2;
         public KMPRuntime.UI.WideLabel LabelKwartalny;
@@ -1290,8 +1290,8 @@ namespace ZENRIVAN.iBrows_1_76
         public KMPRuntime.UI.WideLabel LabelAlpha_30;
         public KMPRuntime.UI.WideLabel LabelAlpha_31;
         public KMPRuntime.UI.WideLabel LabelAlpha_32;
-        public KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO_korekta;
-        public KMPRuntime.UI.WideLabel LabelSymbol_DRAMERO_nieplat;
+        public KMPRuntime.UI.WideLabel LabelSymbol_ZUS_korekta;
+        public KMPRuntime.UI.WideLabel LabelSymbol_ZUS_nieplat;
         public KMPRuntime.UI.WideLabel LabelAlpha_35;
         public KMPRuntime.UI.WideLabel LabelAlpha_36;
         public KMPRuntime.UI.WideLabel LabelAlpha_37;

@@ -130,7 +130,7 @@ namespace ZENRIVAN.iBrows_1_76 {
     /// Text field with no hint; entering it clears the status bar only when focus came from another
     /// control.
     /// </summary>
-    private void EdittableSLOW_skladniki_plac_Symbol_DRAMERO_Enter(object sender, EventArgs e) {
+    private void EdittableSLOW_skladniki_plac_Symbol_ZUS_Enter(object sender, EventArgs e) {
       parentTask.executionControl.CurrentControl=(Control)sender;
       if (parentTask.executionControl.HasControlChanged()) {
         FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -141,11 +141,11 @@ namespace ZENRIVAN.iBrows_1_76 {
     /// Plain text field; the guard and the ordering of PreviousControl, CurrentControl and
     /// ExecuteFlow match every other editor on the row.
     /// </summary>
-    private void EdittableSLOW_skladniki_plac_Symbol_DRAMERO_Validated(object sender, EventArgs e) {
-      if (parentTask.executionControl.BindControls && EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Enabled && !EdittableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly && EdittableSLOW_skladniki_plac_Symbol_DRAMERO.IsUserModified) {
-        parentTask.tableSLOW_skladniki_plac.Symbol_DRAMERO=EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Text;
+    private void EdittableSLOW_skladniki_plac_Symbol_ZUS_Validated(object sender, EventArgs e) {
+      if (parentTask.executionControl.BindControls && EdittableSLOW_skladniki_plac_Symbol_ZUS.Enabled && !EdittableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly && EdittableSLOW_skladniki_plac_Symbol_ZUS.IsUserModified) {
+        parentTask.tableSLOW_skladniki_plac.Symbol_ZUS=EdittableSLOW_skladniki_plac_Symbol_ZUS.Text;
       }
-      parentTask.executionControl.PreviousControl=EdittableSLOW_skladniki_plac_Symbol_DRAMERO;
+      parentTask.executionControl.PreviousControl=EdittableSLOW_skladniki_plac_Symbol_ZUS;
       parentTask.executionControl.CurrentControl=this.ActiveControl;
       parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
     }
@@ -348,34 +348,34 @@ namespace ZENRIVAN.iBrows_1_76 {
       parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
     }
 
-    private void EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter(object sender, EventArgs e) {
+    private void EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter(object sender, EventArgs e) {
       parentTask.executionControl.CurrentControl=(Control)sender;
       if (parentTask.executionControl.HasControlChanged()) {
         FormStack.Stack.MainHandlers.SetStatusMessage("");
       }
     }
 
-    private void EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated(object sender, EventArgs e) {
-      if (parentTask.executionControl.BindControls && EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enabled && !EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly && EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.IsUserModified) {
-        parentTask.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta=EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Text;
+    private void EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated(object sender, EventArgs e) {
+      if (parentTask.executionControl.BindControls && EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enabled && !EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly && EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.IsUserModified) {
+        parentTask.tableSLOW_skladniki_plac.Symbol_ZUS_korekta=EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Text;
       }
-      parentTask.executionControl.PreviousControl=EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
+      parentTask.executionControl.PreviousControl=EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta;
       parentTask.executionControl.CurrentControl=this.ActiveControl;
       parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
     }
 
-    private void EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter(object sender, EventArgs e) {
+    private void EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter(object sender, EventArgs e) {
       parentTask.executionControl.CurrentControl=(Control)sender;
       if (parentTask.executionControl.HasControlChanged()) {
         FormStack.Stack.MainHandlers.SetStatusMessage("");
       }
     }
 
-    private void EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated(object sender, EventArgs e) {
-      if (parentTask.executionControl.BindControls && EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enabled && !EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly && EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.IsUserModified) {
-        parentTask.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat=EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Text;
+    private void EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated(object sender, EventArgs e) {
+      if (parentTask.executionControl.BindControls && EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enabled && !EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly && EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.IsUserModified) {
+        parentTask.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat=EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Text;
       }
-      parentTask.executionControl.PreviousControl=EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+      parentTask.executionControl.PreviousControl=EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
       parentTask.executionControl.CurrentControl=this.ActiveControl;
       parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
     }

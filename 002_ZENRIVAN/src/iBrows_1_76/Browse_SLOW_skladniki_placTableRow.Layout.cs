@@ -31,7 +31,7 @@ namespace ZENRIVAN.iBrows_1_76 {
       this.EdittableSLOW_skladniki_plac_Zaliczac_swieta = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Moze_zawieszac_umowe = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy = new TextEditor();
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO = new TextEditor();
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Korekta_o_term_umowy = new TextEditor();
       this.EdittableSLOW_skladniki_plac_KOD_2 = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Kwartalny = new TextEditor();
@@ -43,8 +43,8 @@ namespace ZENRIVAN.iBrows_1_76 {
       this.EdittableSLOW_skladniki_plac_Alpha_30 = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Alpha_31 = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Alpha_32 = new TextEditor();
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta = new TextEditor();
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat = new TextEditor();
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta = new TextEditor();
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Alpha_35 = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Alpha_36 = new TextEditor();
       this.EdittableSLOW_skladniki_plac_Alpha_37 = new TextEditor();
@@ -384,21 +384,21 @@ namespace ZENRIVAN.iBrows_1_76 {
       this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy_Enter);
       this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy_Validated);
       // 
-      // EdittableSLOW_skladniki_plac_Symbol_DRAMERO
+      // EdittableSLOW_skladniki_plac_Symbol_ZUS
       // 
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Location = new System.Drawing.Point(2258, 3);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Mask = "UUUUUUU";
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Name = "EdittableSLOW_skladniki_plac_Symbol_DRAMERO";
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = true;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Size = new System.Drawing.Size(61, 13);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.TabIndex = 21;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.TabStop = true;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_Enter);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_Validated);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Location = new System.Drawing.Point(2258, 3);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Mask = "UUUUUUU";
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Name = "EdittableSLOW_skladniki_plac_Symbol_DRAMERO";
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = true;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Size = new System.Drawing.Size(61, 13);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.TabIndex = 21;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.TabStop = true;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_Enter);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_Validated);
       // 
       // EdittableSLOW_skladniki_plac_Korekta_o_term_umowy
       // 
@@ -578,37 +578,37 @@ namespace ZENRIVAN.iBrows_1_76 {
       this.EdittableSLOW_skladniki_plac_Alpha_32.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Alpha_32_Enter);
       this.EdittableSLOW_skladniki_plac_Alpha_32.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Alpha_32_Validated);
       // 
-      // EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta
+      // EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta
       // 
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Location = new System.Drawing.Point(3208, 3);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Mask = "UUUUUUU";
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Name = "EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = true;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Size = new System.Drawing.Size(61, 13);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.TabIndex = 33;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.TabStop = true;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Enter);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta_Validated);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.BackColor = System.Drawing.SystemColors.ButtonFace;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.ForeColor = System.Drawing.SystemColors.WindowText;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Location = new System.Drawing.Point(3208, 3);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Mask = "UUUUUUU";
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Name = "EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta";
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = true;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Size = new System.Drawing.Size(61, 13);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.TabIndex = 33;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.TabStop = true;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta_Enter);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta_Validated);
       // 
-      // EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat
+      // EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat
       // 
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Location = new System.Drawing.Point(3326, 3);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Mask = "UUUUUUU";
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Name = "EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = true;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Size = new System.Drawing.Size(61, 13);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.TabIndex = 34;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.TabStop = true;
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Enter);
-      this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat_Validated);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.BackColor = System.Drawing.SystemColors.ButtonFace;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ForeColor = System.Drawing.SystemColors.WindowText;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Location = new System.Drawing.Point(3326, 3);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Mask = "UUUUUUU";
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Name = "EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat";
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = true;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Size = new System.Drawing.Size(61, 13);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.TabIndex = 34;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.TabStop = true;
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Enter += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Enter);
+      this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.Validated += new System.EventHandler(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat_Validated);
       // 
       // EdittableSLOW_skladniki_plac_Alpha_35
       // 
@@ -1397,7 +1397,7 @@ namespace ZENRIVAN.iBrows_1_76 {
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Zaliczac_swieta);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Moze_zawieszac_umowe);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy);
-      this.Controls.Add(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO);
+      this.Controls.Add(this.EdittableSLOW_skladniki_plac_Symbol_ZUS);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Korekta_o_term_umowy);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_KOD_2);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Kwartalny);
@@ -1409,8 +1409,8 @@ namespace ZENRIVAN.iBrows_1_76 {
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Alpha_30);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Alpha_31);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Alpha_32);
-      this.Controls.Add(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta);
-      this.Controls.Add(this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat);
+      this.Controls.Add(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta);
+      this.Controls.Add(this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Alpha_35);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Alpha_36);
       this.Controls.Add(this.EdittableSLOW_skladniki_plac_Alpha_37);

@@ -180,7 +180,7 @@ namespace ZENRIVAN.iBrows_1_76
         
         
 
-        public KMPRuntime.UI.TextEditor EdittableSLOW_skladniki_plac_Symbol_DRAMERO;
+        public KMPRuntime.UI.TextEditor EdittableSLOW_skladniki_plac_Symbol_ZUS;
 
         
         
@@ -262,14 +262,14 @@ namespace ZENRIVAN.iBrows_1_76
         
         
 
-        public KMPRuntime.UI.TextEditor EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta;
+        public KMPRuntime.UI.TextEditor EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta;
 
         
         
         
         
 
-        public KMPRuntime.UI.TextEditor EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat;
+        public KMPRuntime.UI.TextEditor EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat;
 
         
         
@@ -640,10 +640,10 @@ namespace ZENRIVAN.iBrows_1_76
                 
 
                                 
-                this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                this.EdittableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_DRAMERO;
-                    EdittableSLOW_skladniki_plac_Symbol_DRAMERO.SetTextIfDifferent(temp);
+                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_ZUS;
+                    EdittableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(temp);
                 }
                 
                 
@@ -748,19 +748,19 @@ namespace ZENRIVAN.iBrows_1_76
                 
 
                                 
-                this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta;
-                    EdittableSLOW_skladniki_plac_Symbol_DRAMERO_korekta.SetTextIfDifferent(temp);
+                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
+                    EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(temp);
                 }
                 
                 
 
                                 
-                this.EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat;
-                    EdittableSLOW_skladniki_plac_Symbol_DRAMERO_nieplat.SetTextIfDifferent(temp);
+                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
+                    EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(temp);
                 }
                 
                 

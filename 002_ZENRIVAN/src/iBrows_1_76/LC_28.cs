@@ -12,10 +12,10 @@ namespace ZENRIVAN.iBrows_1_76
         public FieldStack reflect;
 
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Browse_SLOW_grupy_ub_DRAMERO parent;
+        public Browse_SLOW_grupy_ub_ZUS parent;
 
-        private DataEngine DataSource0tableSLOW_grupy_ub_DRAMERO;
-        public TableSLOW_grupy_ub_DRAMERO tableSLOW_grupy_ub_DRAMEROLink0 = new TableSLOW_grupy_ub_DRAMERO();
+        private DataEngine DataSource0tableSLOW_grupy_ub_ZUS;
+        public TableSLOW_grupy_ub_ZUS tableSLOW_grupy_ub_ZUSLink0 = new TableSLOW_grupy_ub_ZUS();
 
 
         public LC_28()
@@ -24,7 +24,7 @@ namespace ZENRIVAN.iBrows_1_76
         }
 
 
-        public  LC_28(Browse_SLOW_grupy_ub_DRAMERO parentControl)
+        public  LC_28(Browse_SLOW_grupy_ub_ZUS parentControl)
         {
             this.parent = parentControl;
             this.RegisterFields();
@@ -33,15 +33,15 @@ namespace ZENRIVAN.iBrows_1_76
         private  void RegisterFields()
         {
             this.reflect = new FieldStack(this, false);
-            this.tableSLOW_grupy_ub_DRAMEROLink0.RegisterKod_tytulu_ubezp_DRAMERO(this.reflect);
+            this.tableSLOW_grupy_ub_ZUSLink0.RegisterKod_tytulu_ubezp_ZUS(this.reflect);
         }
 
         private  void ResetDirty()
         {
-            this.tableSLOW_grupy_ub_DRAMEROLink0.ResetDirty();
+            this.tableSLOW_grupy_ub_ZUSLink0.ResetDirty();
         }
 
-        public  static LC_28 Provide(Browse_SLOW_grupy_ub_DRAMERO parentControl)
+        public  static LC_28 Provide(Browse_SLOW_grupy_ub_ZUS parentControl)
         {
             return new LC_28(parentControl);
         }
@@ -55,12 +55,12 @@ namespace ZENRIVAN.iBrows_1_76
 
         private  void InitDatabase()
         {
-            this.tableSLOW_grupy_ub_DRAMEROLink0.SetFields("Kod_tytulu_ubezp_DRAMERO,Alpha_2");
-            this.tableSLOW_grupy_ub_DRAMEROLink0.CreateTable();
-            this.tableSLOW_grupy_ub_DRAMEROLink0.SetWhereFilter("");
+            this.tableSLOW_grupy_ub_ZUSLink0.SetFields("Kod_tytulu_ubezp_DRAMERO,Alpha_2");
+            this.tableSLOW_grupy_ub_ZUSLink0.CreateTable();
+            this.tableSLOW_grupy_ub_ZUSLink0.SetWhereFilter("");
             // Orders by key 1, ascending per the true flag.
-            this.tableSLOW_grupy_ub_DRAMEROLink0.SetOrder(this.tableSLOW_grupy_ub_DRAMEROLink0.GetKey(1, true));
-            this.DataSource0tableSLOW_grupy_ub_DRAMERO = this.tableSLOW_grupy_ub_DRAMEROLink0.GetSource();
+            this.tableSLOW_grupy_ub_ZUSLink0.SetOrder(this.tableSLOW_grupy_ub_ZUSLink0.GetKey(1, true));
+            this.DataSource0tableSLOW_grupy_ub_ZUS = this.tableSLOW_grupy_ub_ZUSLink0.GetSource();
         }
 
         public virtual void Run()
@@ -75,22 +75,22 @@ namespace ZENRIVAN.iBrows_1_76
             {
                 if (this.executionControl.IsCreateMode)
                 {
-                    this.tableSLOW_grupy_ub_DRAMEROLink0.Write();
+                    this.tableSLOW_grupy_ub_ZUSLink0.Write();
                 }
 
                 if (this.executionControl.IsUpdateMode)
                 {
-                    this.tableSLOW_grupy_ub_DRAMEROLink0.Write();
+                    this.tableSLOW_grupy_ub_ZUSLink0.Write();
                 }
 
                 if (this.executionControl.IsSelectMode)
                 {
-                    this.tableSLOW_grupy_ub_DRAMEROLink0.Write();
+                    this.tableSLOW_grupy_ub_ZUSLink0.Write();
                 }
 
                 if (this.executionControl.IsDeleteMode)
                 {
-                    this.tableSLOW_grupy_ub_DRAMEROLink0.Write();
+                    this.tableSLOW_grupy_ub_ZUSLink0.Write();
                 }
 
                 this.executionControl.ApplicationEvents();
@@ -107,8 +107,8 @@ namespace ZENRIVAN.iBrows_1_76
         public virtual void Terminate()
         {
             this.CloseForm();
-            this.DataSource0tableSLOW_grupy_ub_DRAMERO = null;
-            this.tableSLOW_grupy_ub_DRAMEROLink0.ResetIdentity();
+            this.DataSource0tableSLOW_grupy_ub_ZUS = null;
+            this.tableSLOW_grupy_ub_ZUSLink0.ResetIdentity();
         }
 
         public virtual void CloseForm()
@@ -155,13 +155,13 @@ namespace ZENRIVAN.iBrows_1_76
         {
             // Identity and source are reset before the key is blanked, so the record being written
             // is a fresh empty one rather than a previously read row.
-            this.tableSLOW_grupy_ub_DRAMEROLink0.ResetIdentity();
-            if (this.DataSource0tableSLOW_grupy_ub_DRAMERO != null)
+            this.tableSLOW_grupy_ub_ZUSLink0.ResetIdentity();
+            if (this.DataSource0tableSLOW_grupy_ub_ZUS != null)
             {
-                this.DataSource0tableSLOW_grupy_ub_DRAMERO.ReinitSource();
+                this.DataSource0tableSLOW_grupy_ub_ZUS.ReinitSource();
             }
 
-            this.tableSLOW_grupy_ub_DRAMEROLink0.Kod_tytulu_ubezp_DRAMERO = "";
+            this.tableSLOW_grupy_ub_ZUSLink0.Kod_tytulu_ubezp_ZUS = "";
             return true;
         }
 

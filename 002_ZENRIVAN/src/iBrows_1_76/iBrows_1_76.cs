@@ -66,7 +66,7 @@ namespace ZENRIVAN
 			public Browse_SLOW_skladniki_plac TaskBrowse_SLOW_skladniki_plac; // Task Reference
 			public Browse_SLOW_grupy_zatrudn_ TaskBrowse_SLOW_grupy_zatrudn_; // Task Reference
 			public Browse_SLOW_zawody TaskBrowse_SLOW_zawody; // Task Reference
-			public Browse_SLOW_grupy_ub_DRAMERO TaskBrowse_SLOW_grupy_ub_DRAMERO; // Task Reference
+			public Browse_SLOW_grupy_ub_ZUS TaskBrowse_SLOW_grupy_ub_ZUS; // Task Reference
 			public Browse_SLOW_system_wynagr_ TaskBrowse_SLOW_system_wynagr_; // Task Reference
 			public Browse_SLOW_komorek_organiz TaskBrowse_SLOW_komorek_organiz; // Task Reference
 			public Browse_SLOW_piony TaskBrowse_SLOW_piony; // Task Reference
@@ -782,12 +782,12 @@ namespace ZENRIVAN
 					}
 				if (P_Nr_Bazy == 48)
 					{
-					if(TaskBrowse_SLOW_grupy_ub_DRAMERO != null)
+					if(TaskBrowse_SLOW_grupy_ub_ZUS != null)
 						{
-						TaskBrowse_SLOW_grupy_ub_DRAMERO.Terminate();
+						TaskBrowse_SLOW_grupy_ub_ZUS.Terminate();
 						}
-					TaskBrowse_SLOW_grupy_ub_DRAMERO = Browse_SLOW_grupy_ub_DRAMERO.Provide(this);
-					TaskBrowse_SLOW_grupy_ub_DRAMERO.Run();
+					TaskBrowse_SLOW_grupy_ub_ZUS = Browse_SLOW_grupy_ub_ZUS.Provide(this);
+					TaskBrowse_SLOW_grupy_ub_ZUS.Run();
 					}
 				if (P_Nr_Bazy == 49)
 					{
@@ -1217,9 +1217,9 @@ namespace ZENRIVAN
 					{
 					TaskBrowse_SLOW_zawody.Terminate();
 					}
-				if(TaskBrowse_SLOW_grupy_ub_DRAMERO != null)
+				if(TaskBrowse_SLOW_grupy_ub_ZUS != null)
 					{
-					TaskBrowse_SLOW_grupy_ub_DRAMERO.Terminate();
+					TaskBrowse_SLOW_grupy_ub_ZUS.Terminate();
 					}
 				if(TaskBrowse_SLOW_system_wynagr_ != null)
 					{
@@ -1534,9 +1534,9 @@ namespace ZENRIVAN
 					{
 					TaskBrowse_SLOW_zawody.CloseForm();
 					}
-				if(TaskBrowse_SLOW_grupy_ub_DRAMERO != null)
+				if(TaskBrowse_SLOW_grupy_ub_ZUS != null)
 					{
-					TaskBrowse_SLOW_grupy_ub_DRAMERO.CloseForm();
+					TaskBrowse_SLOW_grupy_ub_ZUS.CloseForm();
 					}
 				if(TaskBrowse_SLOW_system_wynagr_ != null)
 					{

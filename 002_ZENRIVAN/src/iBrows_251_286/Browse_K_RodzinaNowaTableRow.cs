@@ -50,9 +50,9 @@ namespace ZENRIVAN.iBrows_251_286 {
 		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_KodStNiepelnospr;
 		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING;
 		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING;
-		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
-		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING;
-		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDoDramero_Data_STRING;
+		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
+		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataOdZUS_Data_STRING;
+		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDoZus_Data_STRING;
 		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING;
 		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING;
 		public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR;
@@ -229,15 +229,15 @@ namespace ZENRIVAN.iBrows_251_286 {
  				EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				string _EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING = (string)Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
 				EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(_EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING);
- 				EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string _EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie = (string)Table.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String;
-				EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.SetTextIfDifferent(_EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie);
- 				EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string _EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING = (string)Table.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING;
-				EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.SetTextIfDifferent(_EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING);
- 				EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string _EdittableK_RodzinaNowa_DataDoDramero_Data_STRING = (string)Table.tableK_RodzinaNowa.DataDoDramero.Data_STRING;
-				EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.SetTextIfDifferent(_EdittableK_RodzinaNowa_DataDoDramero_Data_STRING);
+ 				EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
+				string _EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie = (string)Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
+				EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(_EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie);
+ 				EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
+				string _EdittableK_RodzinaNowa_DataOdZUS_Data_STRING = (string)Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING;
+				EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(_EdittableK_RodzinaNowa_DataOdZUS_Data_STRING);
+ 				EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
+				string _EdittableK_RodzinaNowa_DataDoZus_Data_STRING = (string)Table.tableK_RodzinaNowa.DataDoZus.Data_STRING;
+				EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(_EdittableK_RodzinaNowa_DataDoZus_Data_STRING);
  				EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				string _EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING = (string)Table.tableK_RodzinaNowa.DataDokZglosz.Data_STRING;
 				EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.SetTextIfDifferent(_EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING);
@@ -949,73 +949,73 @@ namespace ZENRIVAN.iBrows_251_286 {
 			parentTask.executionControl.ExecuteFlow((Control) parentTask, (Control) sender, this.ActiveControl);
 		}
 
-		private void EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Enter(object sender, System.EventArgs e)
+		private void EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Enter(object sender, System.EventArgs e)
 		{
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		}
 
-		private void EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Validated(object sender, System.EventArgs e)
+		private void EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Validated(object sender, System.EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls)
 			{
-				if (this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Enabled == true
-					 && this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly == false
-					 && this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.IsUserModified)
+				if (this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Enabled == true
+					 && this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly == false
+					 && this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.IsUserModified)
 				{
-					string _EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
+					string _EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
 					// Same range lookup as the other yes/no fields; the record and the editor text
 					// are both set from its result.
-					_EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie = Common.FindRangedText(((Control) this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie).Text, parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String, parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.range_Tak_Nie);
-					parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String = _EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
-					((Control) this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie).Text = _EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
+					_EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie = Common.FindRangedText(((Control) this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie).Text, parentTask.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String, parentTask.tableK_RodzinaNowa.CzyUbezpZUS.range_Tak_Nie);
+					parentTask.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String = _EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
+					((Control) this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie).Text = _EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
 				}
 			}
-			parentTask.executionControl.PreviousControl = (Control) this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
+			parentTask.executionControl.PreviousControl = (Control) this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
 			parentTask.executionControl.CurrentControl = this.ActiveControl;
 			parentTask.executionControl.ExecuteFlow((Control) parentTask, (Control) sender, this.ActiveControl);
 		}
 
-		private void EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Enter(object sender, System.EventArgs e)
+		private void EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Enter(object sender, System.EventArgs e)
 		{
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
-		private void EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Validated(object sender, System.EventArgs e)
+		private void EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Validated(object sender, System.EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls)
 			{
-				if (this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Enabled == true
-					 && this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly == false
-					 && this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.IsUserModified)
+				if (this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Enabled == true
+					 && this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly == false
+					 && this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.IsUserModified)
 				{
-					parentTask.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = (string) ((Control) this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING).Text;
+					parentTask.tableK_RodzinaNowa.DataOdZUS.Data_STRING = (string) ((Control) this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING).Text;
 				}
 			}
-			parentTask.executionControl.PreviousControl = (Control) this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING;
+			parentTask.executionControl.PreviousControl = (Control) this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING;
 			parentTask.executionControl.CurrentControl = this.ActiveControl;
 			parentTask.executionControl.ExecuteFlow((Control) parentTask, (Control) sender, this.ActiveControl);
 		}
 
-		private void EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Enter(object sender, System.EventArgs e)
+		private void EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Enter(object sender, System.EventArgs e)
 		{
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged()) FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
-		private void EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Validated(object sender, System.EventArgs e)
+		private void EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Validated(object sender, System.EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls)
 			{
-				if (this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Enabled == true
-					 && this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly == false
-					 && this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.IsUserModified)
+				if (this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Enabled == true
+					 && this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly == false
+					 && this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.IsUserModified)
 				{
-					parentTask.tableK_RodzinaNowa.DataDoDramero.Data_STRING = (string) ((Control) this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING).Text;
+					parentTask.tableK_RodzinaNowa.DataDoZus.Data_STRING = (string) ((Control) this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING).Text;
 				}
 			}
-			parentTask.executionControl.PreviousControl = (Control) this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING;
+			parentTask.executionControl.PreviousControl = (Control) this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING;
 			parentTask.executionControl.CurrentControl = this.ActiveControl;
 			parentTask.executionControl.ExecuteFlow((Control) parentTask, (Control) sender, this.ActiveControl);
 		}
@@ -1185,9 +1185,9 @@ namespace ZENRIVAN.iBrows_251_286 {
 			this.EdittableK_RodzinaNowa_KodStNiepelnospr = new KMPRuntime.UI.TextEditor();
 			this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING = new KMPRuntime.UI.TextEditor();
 			this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING = new KMPRuntime.UI.TextEditor();
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie = new KMPRuntime.UI.TextEditor();
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING = new KMPRuntime.UI.TextEditor();
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING = new KMPRuntime.UI.TextEditor();
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie = new KMPRuntime.UI.TextEditor();
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING = new KMPRuntime.UI.TextEditor();
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING = new KMPRuntime.UI.TextEditor();
 			this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING = new KMPRuntime.UI.TextEditor();
 			this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING = new KMPRuntime.UI.TextEditor();
 			this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR = new KMPRuntime.UI.TextEditor();
@@ -1637,53 +1637,53 @@ namespace ZENRIVAN.iBrows_251_286 {
 			this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING_Enter);
 			this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING_Validated);
 			// 
-			// EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie
+			// EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie
 			// 
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Location = new System.Drawing.Point(3064, 3);
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Mask = "X";
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Name = "EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie";
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = true;
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Size = new System.Drawing.Size(12, 13);
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.TabIndex = 26;
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.TabStop = true;
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Enter);
-			this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Validated);
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Location = new System.Drawing.Point(3064, 3);
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Mask = "X";
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Name = "EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie";
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = true;
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Size = new System.Drawing.Size(12, 13);
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.TabIndex = 26;
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.TabStop = true;
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Enter);
+			this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Validated);
 			// 
-			// EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING
+			// EdittableK_RodzinaNowa_DataOdZUS_Data_STRING
 			// 
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Location = new System.Drawing.Point(3149, 3);
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Mask = "####/##/##";
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Name = "EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING";
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = true;
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Size = new System.Drawing.Size(71, 13);
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.TabIndex = 27;
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.TabStop = true;
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Enter);
-			this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Validated);
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Location = new System.Drawing.Point(3149, 3);
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Mask = "####/##/##";
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Name = "EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING";
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = true;
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Size = new System.Drawing.Size(71, 13);
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.TabIndex = 27;
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.TabStop = true;
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Enter);
+			this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Validated);
 			// 
-			// EdittableK_RodzinaNowa_DataDoDramero_Data_STRING
+			// EdittableK_RodzinaNowa_DataDoZus_Data_STRING
 			// 
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Location = new System.Drawing.Point(3230, 3);
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Mask = "####/##/##";
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Name = "EdittableK_RodzinaNowa_DataDoDramero_Data_STRING";
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = true;
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Size = new System.Drawing.Size(71, 13);
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.TabIndex = 28;
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.TabStop = true;
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Enter);
-			this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Validated);
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Location = new System.Drawing.Point(3230, 3);
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Mask = "####/##/##";
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Name = "EdittableK_RodzinaNowa_DataDoDramero_Data_STRING";
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = true;
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Size = new System.Drawing.Size(71, 13);
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.TabIndex = 28;
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.TabStop = true;
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Enter);
+			this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Validated);
 			// 
 			// EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING
 			// 
@@ -2090,9 +2090,9 @@ namespace ZENRIVAN.iBrows_251_286 {
 			this.Controls.Add(this.EdittableK_RodzinaNowa_KodStNiepelnospr);
 			this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING);
 			this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING);
-			this.Controls.Add(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie);
-			this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING);
-			this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING);
+			this.Controls.Add(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie);
+			this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING);
+			this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING);
 			this.Controls.Add(this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING);
 			this.Controls.Add(this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING);
 			this.Controls.Add(this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR);

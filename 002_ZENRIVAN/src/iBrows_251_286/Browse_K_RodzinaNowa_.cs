@@ -83,9 +83,9 @@ namespace ZENRIVAN.iBrows_251_286
 			tableK_RodzinaNowa.eventUpdate_KodStNiepelnospr += new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataOdniepelnospr.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataDoNiepelnospr.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
-			tableK_RodzinaNowa.CzyUbezpDRAMERO.eventUpdate_Tak_Nie += new System.EventHandler(BindControls);
-			tableK_RodzinaNowa.DataOdDRAMERO.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
-			tableK_RodzinaNowa.DataDoDramero.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
+			tableK_RodzinaNowa.CzyUbezpZUS.eventUpdate_Tak_Nie += new System.EventHandler(BindControls);
+			tableK_RodzinaNowa.DataOdZUS.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
+			tableK_RodzinaNowa.DataDoZus.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataDokZglosz.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataDokWyrej.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.eventUpdate_Data_STRING += new System.EventHandler(BindControls);
@@ -124,9 +124,9 @@ namespace ZENRIVAN.iBrows_251_286
 			tableK_RodzinaNowa.eventUpdate_KodStNiepelnospr -= new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataOdniepelnospr.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataDoNiepelnospr.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
-			tableK_RodzinaNowa.CzyUbezpDRAMERO.eventUpdate_Tak_Nie -= new System.EventHandler(BindControls);
-			tableK_RodzinaNowa.DataOdDRAMERO.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
-			tableK_RodzinaNowa.DataDoDramero.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
+			tableK_RodzinaNowa.CzyUbezpZUS.eventUpdate_Tak_Nie -= new System.EventHandler(BindControls);
+			tableK_RodzinaNowa.DataOdZUS.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
+			tableK_RodzinaNowa.DataDoZus.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataDokZglosz.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.DataDokWyrej.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
 			tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.eventUpdate_Data_STRING -= new System.EventHandler(BindControls);
@@ -164,9 +164,9 @@ namespace ZENRIVAN.iBrows_251_286
 			tableK_RodzinaNowa.RegisterKodStNiepelnospr(reflect);
 			tableK_RodzinaNowa.RegisterDataOdniepelnospr(reflect);
 			tableK_RodzinaNowa.RegisterDataDoNiepelnospr(reflect);
-			tableK_RodzinaNowa.RegisterCzyUbezpDRAMERO(reflect);
-			tableK_RodzinaNowa.RegisterDataOdDRAMERO(reflect);
-			tableK_RodzinaNowa.RegisterDataDoDramero(reflect);
+			tableK_RodzinaNowa.RegisterCzyUbezpZUS(reflect);
+			tableK_RodzinaNowa.RegisterDataOdZUS(reflect);
+			tableK_RodzinaNowa.RegisterDataDoZus(reflect);
 			tableK_RodzinaNowa.RegisterDataDokZglosz(reflect);
 			tableK_RodzinaNowa.RegisterDataDokWyrej(reflect);
 			tableK_RodzinaNowa.RegisterOkresNaukiSzkDziennaOd(reflect);
@@ -489,9 +489,9 @@ namespace ZENRIVAN.iBrows_251_286
 				tableK_RodzinaNowa.ReadKodStNiepelnospr(sqlrow);
 				tableK_RodzinaNowa.ReadDataOdniepelnospr(sqlrow);
 				tableK_RodzinaNowa.ReadDataDoNiepelnospr(sqlrow);
-				tableK_RodzinaNowa.ReadCzyUbezpDRAMERO(sqlrow);
-				tableK_RodzinaNowa.ReadDataOdDRAMERO(sqlrow);
-				tableK_RodzinaNowa.ReadDataDoDramero(sqlrow);
+				tableK_RodzinaNowa.ReadCzyUbezpZUS(sqlrow);
+				tableK_RodzinaNowa.ReadDataOdZUS(sqlrow);
+				tableK_RodzinaNowa.ReadDataDoZus(sqlrow);
 				tableK_RodzinaNowa.ReadDataDokZglosz(sqlrow);
 				tableK_RodzinaNowa.ReadDataDokWyrej(sqlrow);
 				tableK_RodzinaNowa.ReadOkresNaukiSzkDziennaOd(sqlrow);
@@ -554,11 +554,11 @@ namespace ZENRIVAN.iBrows_251_286
 
 				tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING =  ""; 
 
-				tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie =  false; 
+				tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie =  false; 
 
-				tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING =  ""; 
+				tableK_RodzinaNowa.DataOdZUS.Data_STRING =  ""; 
 
-				tableK_RodzinaNowa.DataDoDramero.Data_STRING =  ""; 
+				tableK_RodzinaNowa.DataDoZus.Data_STRING =  ""; 
 
 				tableK_RodzinaNowa.DataDokZglosz.Data_STRING =  ""; 
 
@@ -1121,17 +1121,17 @@ namespace ZENRIVAN.iBrows_251_286
 				var DataDoNiepelnospr_Data_STRINGText = tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
 				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(DataDoNiepelnospr_Data_STRINGText);
 
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-				var CzyUbezpDRAMERO_Tak_NieText = tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String;
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.SetTextIfDifferent(CzyUbezpDRAMERO_Tak_NieText);
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
+				var CzyUbezpZUS_Tak_NieText = tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(CzyUbezpZUS_Tak_NieText);
 
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				var DataOdDRAMERO_Data_STRINGText = tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING;
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.SetTextIfDifferent(DataOdDRAMERO_Data_STRINGText);
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = executionControl.IsSelectMode;
+				var DataOdZUS_Data_STRINGText = tableK_RodzinaNowa.DataOdZUS.Data_STRING;
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(DataOdZUS_Data_STRINGText);
 
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				var DataDoDramero_Data_STRINGText = tableK_RodzinaNowa.DataDoDramero.Data_STRING;
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.SetTextIfDifferent(DataDoDramero_Data_STRINGText);
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = executionControl.IsSelectMode;
+				var DataDoZus_Data_STRINGText = tableK_RodzinaNowa.DataDoZus.Data_STRING;
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(DataDoZus_Data_STRINGText);
 
 				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = executionControl.IsSelectMode;
 				var DataDokZglosz_Data_STRINGText = tableK_RodzinaNowa.DataDokZglosz.Data_STRING;

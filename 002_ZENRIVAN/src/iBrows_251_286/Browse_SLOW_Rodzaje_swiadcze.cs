@@ -48,7 +48,7 @@ namespace ZENRIVAN.iBrows_251_286
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia += BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia += BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch += BindControls;
-			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO += BindControls;
+			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS += BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS += BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz += BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna += BindControls;
@@ -90,7 +90,7 @@ namespace ZENRIVAN.iBrows_251_286
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia -= BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia -= BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch -= BindControls;
-			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO -= BindControls;
+			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS -= BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS -= BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz -= BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna -= BindControls;
@@ -133,7 +133,7 @@ namespace ZENRIVAN.iBrows_251_286
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -379,7 +379,7 @@ namespace ZENRIVAN.iBrows_251_286
 				tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(dataRow);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(dataRow);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(dataRow);
-				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(dataRow);
+				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(dataRow);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(dataRow);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(dataRow);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(dataRow);
@@ -419,7 +419,7 @@ namespace ZENRIVAN.iBrows_251_286
 				tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
 				tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
 				tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-				tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+				tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;
@@ -751,9 +751,9 @@ namespace ZENRIVAN.iBrows_251_286
 				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.ReadOnly = executionControl.IsSelectMode;
 				string fldSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch = tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
 				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(fldSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch);
-				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly = executionControl.IsSelectMode;
-				string fldSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO = tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String;
-				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.SetTextIfDifferent(fldSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO);
+				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = executionControl.IsSelectMode;
+				string fldSLOW_Rodzaje_swiadczen_socj_CzyZUS = tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
+				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(fldSLOW_Rodzaje_swiadczen_socj_CzyZUS);
 				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = executionControl.IsSelectMode;
 				string fldSLOW_Rodzaje_swiadczen_socj_CzyIKS = tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;
 				TableBrowse_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(fldSLOW_Rodzaje_swiadczen_socj_CzyIKS);

@@ -72,7 +72,7 @@ namespace ZENRIVAN.iBrows_251_286 {
         /// Entry into the social-insurance flag; clears the status message only on a real change of
         /// control.
         /// </summary>
-        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Enter(object sender, System.EventArgs e) {
+        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control) sender;
             if (this.parentTask.executionControl.HasControlChanged()) {
                 FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -83,13 +83,13 @@ namespace ZENRIVAN.iBrows_251_286 {
         /// Stores the social-insurance flag only when the user edited an enabled, writable field
         /// while binding is on.
         /// </summary>
-        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Validated(object sender, System.EventArgs e)  {
+        private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Validated(object sender, System.EventArgs e)  {
             // Before validation of a control associate variables to controls' values:
-            if ( this.parentTask.executionControl.BindControls && this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Enabled && !this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly && this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.IsUserModified ) {
+            if ( this.parentTask.executionControl.BindControls && this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Enabled && !this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly && this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.IsUserModified ) {
                 // Written through the string property, like the other flag fields.
-                this.parentTask.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Text;
+                this.parentTask.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Text;
             }
-            this.parentTask.executionControl.PreviousControl = this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO;
+            this.parentTask.executionControl.PreviousControl = this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS;
             this.parentTask.executionControl.CurrentControl = this.ActiveControl;
             // The flow runs after the previous and current controls are updated, whether or not a
             // value was stored.

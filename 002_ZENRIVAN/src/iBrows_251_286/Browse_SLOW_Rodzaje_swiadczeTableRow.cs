@@ -19,7 +19,7 @@ namespace ZENRIVAN.iBrows_251_286
         public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia;
         public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia;
         public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch;
-        public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO;
+        public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS;
         public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS;
         public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor;
         public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna;
@@ -186,9 +186,9 @@ namespace ZENRIVAN.iBrows_251_286
                 string czyPodatekDoch = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(czyPodatekDoch);
 
-                EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyDRAMERO = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.SetTextIfDifferent(czyDRAMERO);
+                EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+                string czyZUS = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(czyZUS);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string czyIKS = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;

@@ -108,7 +108,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 
     
     
-    public KMPRuntime.UI.WideLabel LabelCzyDRAMERO = null;
+    public KMPRuntime.UI.WideLabel LabelCzyZUS = null;
 
     
     
@@ -306,7 +306,7 @@ namespace ZENRIVAN.iBrows_251_286 {
       tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
       tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
       tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-      tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+      tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
       tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
       tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
       tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -371,7 +371,7 @@ namespace ZENRIVAN.iBrows_251_286 {
           tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(dataRowView);
           tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(dataRowView);
           tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(dataRowView);
-          tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(dataRowView);
+          tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(dataRowView);
           tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(dataRowView);
           tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(dataRowView);
           tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(dataRowView);
@@ -416,7 +416,7 @@ namespace ZENRIVAN.iBrows_251_286 {
           tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
           tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
           tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-          tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+          tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
           tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
           tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
           tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;
@@ -730,7 +730,7 @@ namespace ZENRIVAN.iBrows_251_286 {
       parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia; }));
       parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia; }));
       parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String; }));
-      parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String; }));
+      parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String; }));
       parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String; }));
       parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String; }));
       parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.ExecutionControl.SearchValue(() => { return tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String; }));
@@ -811,7 +811,7 @@ namespace ZENRIVAN.iBrows_251_286 {
       LabelCzyKwotaWolna = new WideLabel();
       LabelCzyLimitWgKategoriiZasz = new WideLabel();
       LabelCzyIKS = new WideLabel();
-      LabelCzyDRAMERO = new WideLabel();
+      LabelCzyZUS = new WideLabel();
       LabelCzyPodatekDoch = new WideLabel();
       LabelNazwaSwiadczenia = new WideLabel();
       LabelKodSwiadczenia = new WideLabel();
@@ -1535,17 +1535,17 @@ namespace ZENRIVAN.iBrows_251_286 {
       LabelCzyIKS.TabStop = false;
       LabelCzyIKS.Text = "CzyIKS";
       
-      // LabelCzyDRAMERO
-      LabelCzyDRAMERO.AllowBreak = true;
-      LabelCzyDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-      LabelCzyDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-      LabelCzyDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelCzyDRAMERO.Location = new System.Drawing.Point(631, 3);
-      LabelCzyDRAMERO.Name = "LabelCzyDRAMERO";
-      LabelCzyDRAMERO.Size = new System.Drawing.Size(44, 13);
-      LabelCzyDRAMERO.TabIndex = 0;
-      LabelCzyDRAMERO.TabStop = false;
-      LabelCzyDRAMERO.Text = "CzyDRAMERO";
+      // LabelCzyZUS
+      LabelCzyZUS.AllowBreak = true;
+      LabelCzyZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+      LabelCzyZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+      LabelCzyZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+      LabelCzyZUS.Location = new System.Drawing.Point(631, 3);
+      LabelCzyZUS.Name = "LabelCzyDRAMERO";
+      LabelCzyZUS.Size = new System.Drawing.Size(44, 13);
+      LabelCzyZUS.TabIndex = 0;
+      LabelCzyZUS.TabStop = false;
+      LabelCzyZUS.Text = "CzyDRAMERO";
       
       // LabelCzyPodatekDoch
       LabelCzyPodatekDoch.AllowBreak = true;
@@ -1600,7 +1600,7 @@ namespace ZENRIVAN.iBrows_251_286 {
       Controls.Add(LabelKodSwiadczenia);
       Controls.Add(LabelNazwaSwiadczenia);
       Controls.Add(LabelCzyPodatekDoch);
-      Controls.Add(LabelCzyDRAMERO);
+      Controls.Add(LabelCzyZUS);
       Controls.Add(LabelCzyIKS);
       Controls.Add(LabelCzyLimitWgKategoriiZasz);
       Controls.Add(LabelCzyKwotaWolna);

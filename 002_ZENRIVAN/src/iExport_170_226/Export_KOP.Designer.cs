@@ -110,7 +110,7 @@ namespace ZENRIVAN.iExport_170_226
             this.tableKOP.eventUpdate_Konto_osob_BANK += this.BindControls;
             this.tableKOP.eventUpdate_Konto_osob_RACH += this.BindControls;
             this.tableKOP.eventUpdate_Grupa_inwalidzka += this.BindControls;
-            this.tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO += this.BindControls;
+            this.tableKOP.eventUpdate_Grupa_ubezp_w_ZUS += this.BindControls;
             this.tableKOP.eventUpdate_Czlonek_spoldzielni += this.BindControls;
             this.tableKOP.eventUpdate_Numer_akt += this.BindControls;
             this.tableKOP.eventUpdate_Numer_archiwalny += this.BindControls;
@@ -222,7 +222,7 @@ namespace ZENRIVAN.iExport_170_226
             this.tableKOP.eventUpdate_Konto_osob_BANK -= this.BindControls;
             this.tableKOP.eventUpdate_Konto_osob_RACH -= this.BindControls;
             this.tableKOP.eventUpdate_Grupa_inwalidzka -= this.BindControls;
-            this.tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO -= this.BindControls;
+            this.tableKOP.eventUpdate_Grupa_ubezp_w_ZUS -= this.BindControls;
             this.tableKOP.eventUpdate_Czlonek_spoldzielni -= this.BindControls;
             this.tableKOP.eventUpdate_Numer_akt -= this.BindControls;
             this.tableKOP.eventUpdate_Numer_archiwalny -= this.BindControls;
@@ -335,7 +335,7 @@ namespace ZENRIVAN.iExport_170_226
             this.tableKOP.RegisterKonto_osob_BANK(this.reflect);
             this.tableKOP.RegisterKonto_osob_RACH(this.reflect);
             this.tableKOP.RegisterGrupa_inwalidzka(this.reflect);
-            this.tableKOP.RegisterGrupa_ubezp_w_DRAMERO(this.reflect);
+            this.tableKOP.RegisterGrupa_ubezp_w_ZUS(this.reflect);
             this.tableKOP.RegisterCzlonek_spoldzielni(this.reflect);
             this.tableKOP.RegisterNumer_akt(this.reflect);
             this.tableKOP.RegisterNumer_archiwalny(this.reflect);
@@ -562,7 +562,7 @@ namespace ZENRIVAN.iExport_170_226
                     Language.Str(
                         this.tableKOP.Grupa_inwalidzka, "U"),
                     Language.Str(
-                        this.tableKOP.Grupa_ubezp_w_DRAMERO, "UUUUUUU"),
+                        this.tableKOP.Grupa_ubezp_w_ZUS, "UUUUUUU"),
                     Language.Str(
                         this.tableKOP.Czlonek_spoldzielni, "X",
                         this.tableKOP.range_Czlonek_spoldzielni),
@@ -856,7 +856,7 @@ namespace ZENRIVAN.iExport_170_226
                 this.tableKOP.ReadKonto_osob_BANK(row);
                 this.tableKOP.ReadKonto_osob_RACH(row);
                 this.tableKOP.ReadGrupa_inwalidzka(row);
-                this.tableKOP.ReadGrupa_ubezp_w_DRAMERO(row);
+                this.tableKOP.ReadGrupa_ubezp_w_ZUS(row);
                 this.tableKOP.ReadCzlonek_spoldzielni(row);
                 this.tableKOP.ReadNumer_akt(row);
                 this.tableKOP.ReadNumer_archiwalny(row);
@@ -969,7 +969,7 @@ namespace ZENRIVAN.iExport_170_226
                 this.tableKOP.Konto_osob_BANK = "";
                 this.tableKOP.Konto_osob_RACH = "";
                 this.tableKOP.Grupa_inwalidzka = "";
-                this.tableKOP.Grupa_ubezp_w_DRAMERO = "";
+                this.tableKOP.Grupa_ubezp_w_ZUS = "";
                 this.tableKOP.Czlonek_spoldzielni = false;
                 this.tableKOP.Numer_akt = "";
                 this.tableKOP.Numer_archiwalny = 0;

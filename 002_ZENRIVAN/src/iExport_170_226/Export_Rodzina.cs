@@ -132,12 +132,12 @@ namespace ZENRIVAN.iExport_170_226
          tableRodzina.ReadOkres_uprawn_od_B(row);
          tableRodzina.ReadOkres_uprawn_od_C(row);
          tableRodzina.ReadOkres_uprawn_od_D(row);
-         tableRodzina.ReadData_zgloszenia_DRAMERO(row);
+         tableRodzina.ReadData_zgloszenia_ZUS(row);
          tableRodzina.ReadOkres_uprawn_do_A(row);
          tableRodzina.ReadOkres_uprawn_do_B(row);
          tableRodzina.ReadOkres_uprawn_do_C(row);
          tableRodzina.ReadOkres_uprawn_do_D(row);
-         tableRodzina.ReadData_wyrejestr_DRAMERO(row);
+         tableRodzina.ReadData_wyrejestr_ZUS(row);
          tableRodzina.ReadKwota_A(row);
          tableRodzina.ReadKwota_B(row);
          tableRodzina.ReadKwota_C(row);
@@ -170,12 +170,12 @@ namespace ZENRIVAN.iExport_170_226
             tableRodzina.Okres_uprawn_od_B_String,
             tableRodzina.Okres_uprawn_od_C_String,
             tableRodzina.Okres_uprawn_od_D_String,
-            tableRodzina.Data_zgloszenia_DRAMERO_String,
+            tableRodzina.Data_zgloszenia_ZUS_String,
             tableRodzina.Okres_uprawn_do_A_String,
             tableRodzina.Okres_uprawn_do_B_String,
             tableRodzina.Okres_uprawn_do_C_String,
             tableRodzina.Okres_uprawn_do_D_String,
-            tableRodzina.Data_wyrejestr_DRAMERO_String,
+            tableRodzina.Data_wyrejestr_ZUS_String,
             tableRodzina.Kwota_A_String,
             tableRodzina.Kwota_B_String,
             tableRodzina.Kwota_C_String,

@@ -393,8 +393,8 @@ namespace ZENRIVAN.iExport_170_226
       (TextRead(900, 0, 50, 1),parent.tableKOP.FormatKonto_osob_RACH);
     parent.tableKOP.Grupa_inwalidzka = Language.ValStr
       (TextRead(951, 0, 1, 1),parent.tableKOP.FormatGrupa_inwalidzka);
-    parent.tableKOP.Grupa_ubezp_w_DRAMERO = Language.ValStr
-      (TextRead(953, 0, 7, 1),parent.tableKOP.FormatGrupa_ubezp_w_DRAMERO);
+    parent.tableKOP.Grupa_ubezp_w_ZUS = Language.ValStr
+      (TextRead(953, 0, 7, 1),parent.tableKOP.FormatGrupa_ubezp_w_ZUS);
     // This is a one-column flag read through its _String setter, like the Logical_* and
     // Karta_pobytu fields further down.
     parent.tableKOP.Czlonek_spoldzielni_String = TextRead(961, 0, 1, 1);

@@ -123,9 +123,9 @@ namespace ZENRIVAN.iExport_170_226
 			parent.tableK_RodzinaNowa.KodStNiepelnospr = Language.ValStr((System.String)(TextRead(306, 0, 1, 1)), parent.tableK_RodzinaNowa.FormatKodStNiepelnospr);
 			parent.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING = Language.ValStr((System.String)(TextRead(308, 0, 10, 1)), parent.tableK_RodzinaNowa.DataOdniepelnospr.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING = Language.ValStr((System.String)(TextRead(319, 0, 10, 1)), parent.tableK_RodzinaNowa.DataDoNiepelnospr.FormatData_STRING);
-			parent.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String = TextRead(330, 0, 1, 1);
-			parent.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = Language.ValStr((System.String)(TextRead(332, 0, 10, 1)), parent.tableK_RodzinaNowa.DataOdDRAMERO.FormatData_STRING);
-			parent.tableK_RodzinaNowa.DataDoDramero.Data_STRING = Language.ValStr((System.String)(TextRead(343, 0, 10, 1)), parent.tableK_RodzinaNowa.DataDoDramero.FormatData_STRING);
+			parent.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String = TextRead(330, 0, 1, 1);
+			parent.tableK_RodzinaNowa.DataOdZUS.Data_STRING = Language.ValStr((System.String)(TextRead(332, 0, 10, 1)), parent.tableK_RodzinaNowa.DataOdZUS.FormatData_STRING);
+			parent.tableK_RodzinaNowa.DataDoZus.Data_STRING = Language.ValStr((System.String)(TextRead(343, 0, 10, 1)), parent.tableK_RodzinaNowa.DataDoZus.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDokZglosz.Data_STRING = Language.ValStr((System.String)(TextRead(354, 0, 10, 1)), parent.tableK_RodzinaNowa.DataDokZglosz.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDokWyrej.Data_STRING = Language.ValStr((System.String)(TextRead(365, 0, 10, 1)), parent.tableK_RodzinaNowa.DataDokWyrej.FormatData_STRING);
 			parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING = Language.ValStr((System.String)(TextRead(376, 0, 10, 1)), parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.FormatData_STRING);

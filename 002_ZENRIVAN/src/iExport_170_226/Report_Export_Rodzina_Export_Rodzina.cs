@@ -149,7 +149,7 @@ namespace ZENRIVAN.iExport_170_226
 			// (187,0,10,1)
 			parent.tableRodzina.Okres_uprawn_od_D_String = base.TextRead(187,0,10,1);
 			// (198,0,10,1)
-			parent.tableRodzina.Data_zgloszenia_DRAMERO_String = base.TextRead(198,0,10,1);
+			parent.tableRodzina.Data_zgloszenia_ZUS_String = base.TextRead(198,0,10,1);
 			// (209,0,10,1)
 			parent.tableRodzina.Okres_uprawn_do_A_String = base.TextRead(209,0,10,1);
 			// (220,0,10,1)
@@ -159,7 +159,7 @@ namespace ZENRIVAN.iExport_170_226
 			// (242,0,10,1)
 			parent.tableRodzina.Okres_uprawn_do_D_String = base.TextRead(242,0,10,1);
 			// (253,0,10,1)
-			parent.tableRodzina.Data_wyrejestr_DRAMERO_String = base.TextRead(253,0,10,1);
+			parent.tableRodzina.Data_wyrejestr_ZUS_String = base.TextRead(253,0,10,1);
 			// (264,0,19,1)
 			parent.tableRodzina.Kwota_A_String = base.TextRead(264,0,19,1);
 			// (284,0,19,1)

@@ -82,7 +82,7 @@ namespace ZENRIVAN.iExport_170_226 {
             // going through Language.ValStr. They are parsed by the same setters that handle other
             // string input for those fields.
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String = TextRead(69, 0, 5, 1);
-            parent.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = TextRead(75, 0, 5, 1);
+            parent.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = TextRead(75, 0, 5, 1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String = TextRead(81, 0, 5, 1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String = TextRead(87, 0, 5, 1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String = TextRead(93, 0, 5, 1);

@@ -90,8 +90,8 @@ namespace ZENRIVAN.iExport_1_76 {
       tableParam_systemu_KAD_PL.Jednostka_waluty.eventUpdate_Waluta += new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Data_ost_pobrania += new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Standard_PL_zbiorow += new System.EventHandler(this.BindControls);
-      tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_DRAMERO += new System.EventHandler(this.BindControls);
-      tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.eventUpdate_Pelny_plik += new System.EventHandler(this.BindControls);
+      tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_ZUS += new System.EventHandler(this.BindControls);
+      tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.eventUpdate_Pelny_plik += new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Polecenie_import_RCP += new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.eventUpdate_Pelny_plik += new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_PIT += new System.EventHandler(this.BindControls);
@@ -130,8 +130,8 @@ namespace ZENRIVAN.iExport_1_76 {
       tableParam_systemu_KAD_PL.Jednostka_waluty.eventUpdate_Waluta -= new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Data_ost_pobrania -= new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Standard_PL_zbiorow -= new System.EventHandler(this.BindControls);
-      tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_DRAMERO -= new System.EventHandler(this.BindControls);
-      tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
+      tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_ZUS -= new System.EventHandler(this.BindControls);
+      tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Polecenie_import_RCP -= new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
       tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_PIT -= new System.EventHandler(this.BindControls);
@@ -168,8 +168,8 @@ namespace ZENRIVAN.iExport_1_76 {
       tableParam_systemu_KAD_PL.RegisterJednostka_waluty(reflect);
       tableParam_systemu_KAD_PL.RegisterData_ost_pobrania(reflect);
       tableParam_systemu_KAD_PL.RegisterStandard_PL_zbiorow(reflect);
-      tableParam_systemu_KAD_PL.RegisterPolecenie_export_DRAMERO(reflect);
-      tableParam_systemu_KAD_PL.RegisterSciezka_pliki_DRAMERO(reflect);
+      tableParam_systemu_KAD_PL.RegisterPolecenie_export_ZUS(reflect);
+      tableParam_systemu_KAD_PL.RegisterSciezka_pliki_ZUS(reflect);
       tableParam_systemu_KAD_PL.RegisterPolecenie_import_RCP(reflect);
       tableParam_systemu_KAD_PL.RegisterSciezka_pliku_RCP(reflect);
       tableParam_systemu_KAD_PL.RegisterPolecenie_export_PIT(reflect);
@@ -253,8 +253,8 @@ namespace ZENRIVAN.iExport_1_76 {
         Language.Str(tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta, "UUU"), 
         Language.Str(tableParam_systemu_KAD_PL.Data_ost_pobrania, "YYYY/MM/DDZ"), 
         Language.Str(tableParam_systemu_KAD_PL.Standard_PL_zbiorow, "#"), 
-        Language.Str(tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
-        Language.Str(tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
+        Language.Str(tableParam_systemu_KAD_PL.Polecenie_export_ZUS, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
+        Language.Str(tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
         Language.Str(tableParam_systemu_KAD_PL.Polecenie_import_RCP, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
         Language.Str(tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
         Language.Str(tableParam_systemu_KAD_PL.Polecenie_export_PIT, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
@@ -286,8 +286,8 @@ namespace ZENRIVAN.iExport_1_76 {
         Language.Str(tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta, "UUU"), 
         Language.Str(tableParam_systemu_KAD_PL.Data_ost_pobrania, "YYYY/MM/DDZ"), 
         Language.Str(tableParam_systemu_KAD_PL.Standard_PL_zbiorow, "#"), 
-        Language.Str(tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
-        Language.Str(tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
+        Language.Str(tableParam_systemu_KAD_PL.Polecenie_export_ZUS, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
+        Language.Str(tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
         Language.Str(tableParam_systemu_KAD_PL.Polecenie_import_RCP, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
         Language.Str(tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
         Language.Str(tableParam_systemu_KAD_PL.Polecenie_export_PIT, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
@@ -485,8 +485,8 @@ namespace ZENRIVAN.iExport_1_76 {
         tableParam_systemu_KAD_PL.ReadJednostka_waluty(SourcetableParam_systemu_KAD_PL);
         tableParam_systemu_KAD_PL.ReadData_ost_pobrania(SourcetableParam_systemu_KAD_PL);
         tableParam_systemu_KAD_PL.ReadStandard_PL_zbiorow(SourcetableParam_systemu_KAD_PL);
-        tableParam_systemu_KAD_PL.ReadPolecenie_export_DRAMERO(SourcetableParam_systemu_KAD_PL);
-        tableParam_systemu_KAD_PL.ReadSciezka_pliki_DRAMERO(SourcetableParam_systemu_KAD_PL);
+        tableParam_systemu_KAD_PL.ReadPolecenie_export_ZUS(SourcetableParam_systemu_KAD_PL);
+        tableParam_systemu_KAD_PL.ReadSciezka_pliki_ZUS(SourcetableParam_systemu_KAD_PL);
         tableParam_systemu_KAD_PL.ReadPolecenie_import_RCP(SourcetableParam_systemu_KAD_PL);
         tableParam_systemu_KAD_PL.ReadSciezka_pliku_RCP(SourcetableParam_systemu_KAD_PL);
         tableParam_systemu_KAD_PL.ReadPolecenie_export_PIT(SourcetableParam_systemu_KAD_PL);
@@ -521,8 +521,8 @@ namespace ZENRIVAN.iExport_1_76 {
         tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta = "";
         tableParam_systemu_KAD_PL.Data_ost_pobrania = Dates.InitialDate;
         tableParam_systemu_KAD_PL.Standard_PL_zbiorow = 0;
-        tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO = "";
-        tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik = "";
+        tableParam_systemu_KAD_PL.Polecenie_export_ZUS = "";
+        tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik = "";
         tableParam_systemu_KAD_PL.Polecenie_import_RCP = "";
         tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik = "";
         tableParam_systemu_KAD_PL.Polecenie_export_PIT = "";

@@ -101,7 +101,7 @@ namespace ZENRIVAN.iExport_1_76
        tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy += new EventHandler(BindControls);
-       tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO += new EventHandler(BindControls);
+       tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Korekta_o_term_umowy += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_KOD_2 += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Kwartalny += new EventHandler(BindControls);
@@ -113,8 +113,8 @@ namespace ZENRIVAN.iExport_1_76
        tableSLOW_skladniki_plac.eventUpdate_Alpha_30 += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Alpha_31 += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Alpha_32 += new EventHandler(BindControls);
-       tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta += new EventHandler(BindControls);
-       tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat += new EventHandler(BindControls);
+       tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta += new EventHandler(BindControls);
+       tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Alpha_35 += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Alpha_36 += new EventHandler(BindControls);
        tableSLOW_skladniki_plac.eventUpdate_Alpha_37 += new EventHandler(BindControls);
@@ -156,7 +156,7 @@ namespace ZENRIVAN.iExport_1_76
             tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy -= new EventHandler(BindControls);
-            tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO -= new EventHandler(BindControls);
+            tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Korekta_o_term_umowy -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_KOD_2 -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Kwartalny -= new EventHandler(BindControls);
@@ -168,8 +168,8 @@ namespace ZENRIVAN.iExport_1_76
             tableSLOW_skladniki_plac.eventUpdate_Alpha_30 -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Alpha_31 -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Alpha_32 -= new EventHandler(BindControls);
-            tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta -= new EventHandler(BindControls);
-            tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat -= new EventHandler(BindControls);
+            tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta -= new EventHandler(BindControls);
+            tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Alpha_35 -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Alpha_36 -= new EventHandler(BindControls);
             tableSLOW_skladniki_plac.eventUpdate_Alpha_37 -= new EventHandler(BindControls);
@@ -215,7 +215,7 @@ namespace ZENRIVAN.iExport_1_76
        tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
        tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
        tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-       tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+       tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
        tableSLOW_skladniki_plac.RegisterKorekta_o_term_umowy(reflect);
        tableSLOW_skladniki_plac.RegisterKOD_2(reflect);
        tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
@@ -227,8 +227,8 @@ namespace ZENRIVAN.iExport_1_76
        tableSLOW_skladniki_plac.RegisterAlpha_30(reflect);
        tableSLOW_skladniki_plac.RegisterAlpha_31(reflect);
        tableSLOW_skladniki_plac.RegisterAlpha_32(reflect);
-       tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-       tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+       tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+       tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
        tableSLOW_skladniki_plac.RegisterAlpha_35(reflect);
        tableSLOW_skladniki_plac.RegisterAlpha_36(reflect);
        tableSLOW_skladniki_plac.RegisterAlpha_37(reflect);
@@ -326,7 +326,7 @@ namespace ZENRIVAN.iExport_1_76
                                     Language.Str(tableSLOW_skladniki_plac.Zaliczac_swieta,"X"), 
                                     Language.Str(tableSLOW_skladniki_plac.Moze_zawieszac_umowe,"X"), 
                                     Language.Str(tableSLOW_skladniki_plac.Bilans_czasu_pracy,"X"), 
-                                    Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO,"UUUUUUU"), 
+                                    Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Korekta_o_term_umowy,"XX"), 
                                     Language.Str(tableSLOW_skladniki_plac.KOD_2,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Kwartalny,"X"), 
@@ -338,8 +338,8 @@ namespace ZENRIVAN.iExport_1_76
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_30,"XX"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_31,"XX"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_32,"XX"), 
-                                    Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta,"UUUUUUU"), 
-                                    Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat,"UUUUUUU"), 
+                                    Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS_korekta,"UUUUUUU"), 
+                                    Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS_nieplat,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_35,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_36,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_37,"UUUUUUU"), 
@@ -373,7 +373,7 @@ namespace ZENRIVAN.iExport_1_76
                                     Language.Str(tableSLOW_skladniki_plac.Zaliczac_swieta,"X"), 
                                     Language.Str(tableSLOW_skladniki_plac.Moze_zawieszac_umowe,"X"), 
                                     Language.Str(tableSLOW_skladniki_plac.Bilans_czasu_pracy,"X"), 
-                                    Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO,"UUUUUUU"), 
+                                    Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Korekta_o_term_umowy,"XX"), 
                                     Language.Str(tableSLOW_skladniki_plac.KOD_2,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Kwartalny,"X"), 
@@ -385,8 +385,8 @@ namespace ZENRIVAN.iExport_1_76
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_30,"XX"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_31,"XX"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_32,"XX"), 
-                                    Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta,"UUUUUUU"), 
-                                    Language.Str(tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat,"UUUUUUU"), 
+                                    Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS_korekta,"UUUUUUU"), 
+                                    Language.Str(tableSLOW_skladniki_plac.Symbol_ZUS_nieplat,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_35,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_36,"UUUUUUU"), 
                                     Language.Str(tableSLOW_skladniki_plac.Alpha_37,"UUUUUUU"), 
@@ -582,7 +582,7 @@ namespace ZENRIVAN.iExport_1_76
          tableSLOW_skladniki_plac.ReadZaliczac_swieta(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(IOsqlDataRowViewSLOW_skladniki_plac);
-         tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(IOsqlDataRowViewSLOW_skladniki_plac);
+         tableSLOW_skladniki_plac.ReadSymbol_ZUS(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadKorekta_o_term_umowy(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadKOD_2(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadKwartalny(IOsqlDataRowViewSLOW_skladniki_plac);
@@ -594,8 +594,8 @@ namespace ZENRIVAN.iExport_1_76
          tableSLOW_skladniki_plac.ReadAlpha_30(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadAlpha_31(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadAlpha_32(IOsqlDataRowViewSLOW_skladniki_plac);
-         tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(IOsqlDataRowViewSLOW_skladniki_plac);
-         tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(IOsqlDataRowViewSLOW_skladniki_plac);
+         tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(IOsqlDataRowViewSLOW_skladniki_plac);
+         tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadAlpha_35(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadAlpha_36(IOsqlDataRowViewSLOW_skladniki_plac);
          tableSLOW_skladniki_plac.ReadAlpha_37(IOsqlDataRowViewSLOW_skladniki_plac);
@@ -634,7 +634,7 @@ namespace ZENRIVAN.iExport_1_76
          tableSLOW_skladniki_plac.Zaliczac_swieta = false;
          tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false;
          tableSLOW_skladniki_plac.Bilans_czasu_pracy = false;
-         tableSLOW_skladniki_plac.Symbol_DRAMERO = "";
+         tableSLOW_skladniki_plac.Symbol_ZUS = "";
          tableSLOW_skladniki_plac.Korekta_o_term_umowy = "";
          tableSLOW_skladniki_plac.KOD_2 = "";
          tableSLOW_skladniki_plac.Kwartalny = false;
@@ -646,8 +646,8 @@ namespace ZENRIVAN.iExport_1_76
          tableSLOW_skladniki_plac.Alpha_30 = "";
          tableSLOW_skladniki_plac.Alpha_31 = "";
          tableSLOW_skladniki_plac.Alpha_32 = "";
-         tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = "";
-         tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = "";
+         tableSLOW_skladniki_plac.Symbol_ZUS_korekta = "";
+         tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = "";
          tableSLOW_skladniki_plac.Alpha_35 = "";
          tableSLOW_skladniki_plac.Alpha_36 = "";
          tableSLOW_skladniki_plac.Alpha_37 = "";

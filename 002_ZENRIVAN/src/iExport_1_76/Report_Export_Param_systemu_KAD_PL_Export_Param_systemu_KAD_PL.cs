@@ -50,8 +50,8 @@ namespace ZENRIVAN.iExport_1_76
 			this.TextField (165, 0, 3, 1, (string)((object[])record.Data)[11]); //Jednostka_waluty
 			this.TextField (169, 0, 10, 1, (string)((object[])record.Data)[12]); //Data_ost_pobrania
 			this.TextField (180, 0, 1, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right); //Standard_PL_zbiorow
-			this.TextField (182, 0, 70, 1, (string)((object[])record.Data)[14]); //Polecenie_export_DRAMERO
-			this.TextField (253, 0, 128, 1, (string)((object[])record.Data)[15]); //Sciezka_pliki_DRAMERO
+			this.TextField (182, 0, 70, 1, (string)((object[])record.Data)[14]); //Polecenie_export_ZUS
+			this.TextField (253, 0, 128, 1, (string)((object[])record.Data)[15]); //Sciezka_pliki_ZUS
 			this.TextField (382, 0, 70, 1, (string)((object[])record.Data)[16]); //Polecenie_import_RCP
 			this.TextField (453, 0, 128, 1, (string)((object[])record.Data)[17]); //Sciezka_pliku_RCP
 			this.TextField (582, 0, 70, 1, (string)((object[])record.Data)[18]); //Polecenie_export_PIT
@@ -101,10 +101,10 @@ namespace ZENRIVAN.iExport_1_76
 			this.parent.tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta = KMPRuntime.Lang.Language.ValStr (this.TextRead (165, 0, 3, 1), this.parent.tableParam_systemu_KAD_PL.Jednostka_waluty.FormatWaluta);
 			this.parent.tableParam_systemu_KAD_PL.Data_ost_pobrania_String = this.TextRead (169, 0, 10, 1);
 			this.parent.tableParam_systemu_KAD_PL.Standard_PL_zbiorow_String = this.TextRead (180, 0, 1, 1);
-			this.parent.tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO = KMPRuntime.Lang.Language.ValStr (this.TextRead (182, 0, 70, 1), this.parent.tableParam_systemu_KAD_PL.FormatPolecenie_export_DRAMERO);
+			this.parent.tableParam_systemu_KAD_PL.Polecenie_export_ZUS = KMPRuntime.Lang.Language.ValStr (this.TextRead (182, 0, 70, 1), this.parent.tableParam_systemu_KAD_PL.FormatPolecenie_export_ZUS);
 			// Path fields are 128 columns wide and command fields 70; a value longer than its
 			// width cannot survive the export and read cycle whole.
-			this.parent.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik = KMPRuntime.Lang.Language.ValStr (this.TextRead (253, 0, 128, 1), this.parent.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.FormatPelny_plik);
+			this.parent.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik = KMPRuntime.Lang.Language.ValStr (this.TextRead (253, 0, 128, 1), this.parent.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.FormatPelny_plik);
 			this.parent.tableParam_systemu_KAD_PL.Polecenie_import_RCP = KMPRuntime.Lang.Language.ValStr (this.TextRead (382, 0, 70, 1), this.parent.tableParam_systemu_KAD_PL.FormatPolecenie_import_RCP);
 			this.parent.tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik = KMPRuntime.Lang.Language.ValStr (this.TextRead (453, 0, 128, 1), this.parent.tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.FormatPelny_plik);
 			this.parent.tableParam_systemu_KAD_PL.Polecenie_export_PIT = KMPRuntime.Lang.Language.ValStr (this.TextRead (582, 0, 70, 1), this.parent.tableParam_systemu_KAD_PL.FormatPolecenie_export_PIT);

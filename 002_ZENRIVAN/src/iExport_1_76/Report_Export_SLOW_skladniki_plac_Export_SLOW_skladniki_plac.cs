@@ -57,7 +57,7 @@ public class Report_Export_SLOW_skladniki_plac_Export_SLOW_skladniki_plac : Text
 		TextField (112, 0, 1, 1, (string)record.Data[17]);	// Zaliczac_swieta
 		TextField (114, 0, 1, 1, (string)record.Data[18]);	// Moze_zawieszac_umowe
 		TextField (116, 0, 1, 1, (string)record.Data[19]);	// Bilans_czasu_pracy
-		TextField (118, 0, 7, 1, (string)record.Data[20]);	// Symbol_DRAMERO
+		TextField (118, 0, 7, 1, (string)record.Data[20]);	// Symbol_ZUS
 		TextField (126, 0, 2, 1, (string)record.Data[21]);	// Korekta_o_term_umowy
 		TextField (129, 0, 7, 1, (string)record.Data[22]);	// KOD_2
 		TextField (137, 0, 1, 1, (string)record.Data[23]);	// Kwartalny
@@ -69,8 +69,8 @@ public class Report_Export_SLOW_skladniki_plac_Export_SLOW_skladniki_plac : Text
 		TextField (152, 0, 2, 1, (string)record.Data[29]);	// Alpha_30
 		TextField (155, 0, 2, 1, (string)record.Data[30]);	// Alpha_31
 		TextField (158, 0, 2, 1, (string)record.Data[31]);	// Alpha_32
-		TextField (161, 0, 7, 1, (string)record.Data[32]);	// Symbol_DRAMERO_korekta
-		TextField (169, 0, 7, 1, (string)record.Data[33]);	// Symbol_DRAMERO_nieplat
+		TextField (161, 0, 7, 1, (string)record.Data[32]);	// Symbol_ZUS_korekta
+		TextField (169, 0, 7, 1, (string)record.Data[33]);	// Symbol_ZUS_nieplat
 		TextField (177, 0, 7, 1, (string)record.Data[34]);	// Alpha_35
 		TextField (185, 0, 7, 1, (string)record.Data[35]);	// Alpha_36
 		TextField (193, 0, 7, 1, (string)record.Data[36]);	// Alpha_37
@@ -119,7 +119,7 @@ public class Report_Export_SLOW_skladniki_plac_Export_SLOW_skladniki_plac : Text
 		parent.tableSLOW_skladniki_plac.Zaliczac_swieta_String=TextRead (112, 0, 1, 1);
 		parent.tableSLOW_skladniki_plac.Moze_zawieszac_umowe_String=TextRead (114, 0, 1, 1);
 		parent.tableSLOW_skladniki_plac.Bilans_czasu_pracy_String=TextRead (116, 0, 1, 1);
-		parent.tableSLOW_skladniki_plac.Symbol_DRAMERO=Language.ValStr(TextRead (118, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO);
+		parent.tableSLOW_skladniki_plac.Symbol_ZUS=Language.ValStr(TextRead (118, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS);
 		parent.tableSLOW_skladniki_plac.Korekta_o_term_umowy=Language.ValStr(TextRead (126, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatKorekta_o_term_umowy);
 		parent.tableSLOW_skladniki_plac.KOD_2=Language.ValStr(TextRead (129, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatKOD_2);
 		parent.tableSLOW_skladniki_plac.Kwartalny_String=TextRead (137, 0, 1, 1);
@@ -131,8 +131,8 @@ public class Report_Export_SLOW_skladniki_plac_Export_SLOW_skladniki_plac : Text
 		parent.tableSLOW_skladniki_plac.Alpha_30=Language.ValStr(TextRead (152, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_30);
 		parent.tableSLOW_skladniki_plac.Alpha_31=Language.ValStr(TextRead (155, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_31);
 		parent.tableSLOW_skladniki_plac.Alpha_32=Language.ValStr(TextRead (158, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_32);
-		parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta=Language.ValStr(TextRead (161, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO_korekta);
-		parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat=Language.ValStr(TextRead (169, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO_nieplat);
+		parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta=Language.ValStr(TextRead (161, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS_korekta);
+		parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat=Language.ValStr(TextRead (169, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS_nieplat);
 		parent.tableSLOW_skladniki_plac.Alpha_35=Language.ValStr(TextRead (177, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_35);
 		parent.tableSLOW_skladniki_plac.Alpha_36=Language.ValStr(TextRead (185, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_36);
 		parent.tableSLOW_skladniki_plac.Alpha_37=Language.ValStr(TextRead (193, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_37);

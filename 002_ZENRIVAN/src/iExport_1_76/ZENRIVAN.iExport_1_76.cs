@@ -131,7 +131,7 @@ namespace ZENRIVAN.iExport_1_76
     public Export_SLOW_skladniki_plac TaskExport_SLOW_skladniki_plac;
     public Export_SLOW_grupy_zatrudn_ TaskExport_SLOW_grupy_zatrudn_;
     public Export_SLOW_zawody TaskExport_SLOW_zawody;
-    public Export_SLOW_grupy_ub_DRAMERO TaskExport_SLOW_grupy_ub_DRAMERO;
+    public Export_SLOW_grupy_ub_ZUS TaskExport_SLOW_grupy_ub_ZUS;
     public Export_SLOW_system_wynagr_ TaskExport_SLOW_system_wynagr_;
     public Export_SLOW_komorek_organiz TaskExport_SLOW_komorek_organiz;
     public Export_SLOW_piony TaskExport_SLOW_piony;
@@ -616,10 +616,10 @@ namespace ZENRIVAN.iExport_1_76
       }
       if (P_Nr_Bazy == 48)
       {
-        if (TaskExport_SLOW_grupy_ub_DRAMERO != null)
-          TaskExport_SLOW_grupy_ub_DRAMERO.Terminate();
-        TaskExport_SLOW_grupy_ub_DRAMERO = Export_SLOW_grupy_ub_DRAMERO.Provide(this);
-        TaskExport_SLOW_grupy_ub_DRAMERO.Run();
+        if (TaskExport_SLOW_grupy_ub_ZUS != null)
+          TaskExport_SLOW_grupy_ub_ZUS.Terminate();
+        TaskExport_SLOW_grupy_ub_ZUS = Export_SLOW_grupy_ub_ZUS.Provide(this);
+        TaskExport_SLOW_grupy_ub_ZUS.Run();
       }
       if (P_Nr_Bazy == 49)
       {
@@ -978,9 +978,9 @@ namespace ZENRIVAN.iExport_1_76
       {
         TaskExport_SLOW_zawody.Terminate();
       }
-      if (TaskExport_SLOW_grupy_ub_DRAMERO != null)
+      if (TaskExport_SLOW_grupy_ub_ZUS != null)
       {
-        TaskExport_SLOW_grupy_ub_DRAMERO.Terminate();
+        TaskExport_SLOW_grupy_ub_ZUS.Terminate();
       }
       if (TaskExport_SLOW_system_wynagr_ != null)
       {
@@ -1290,9 +1290,9 @@ namespace ZENRIVAN.iExport_1_76
       {
         TaskExport_SLOW_zawody.CloseForm();
       }
-      if (TaskExport_SLOW_grupy_ub_DRAMERO != null)
+      if (TaskExport_SLOW_grupy_ub_ZUS != null)
       {
-        TaskExport_SLOW_grupy_ub_DRAMERO.CloseForm();
+        TaskExport_SLOW_grupy_ub_ZUS.CloseForm();
       }
       if (TaskExport_SLOW_system_wynagr_ != null)
       {

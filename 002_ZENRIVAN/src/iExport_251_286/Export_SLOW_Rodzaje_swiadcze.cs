@@ -39,7 +39,7 @@ namespace ZENRIVAN.iExport_251_286 {
       this.tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(this.reflect);
       this.tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(this.reflect);
       this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(this.reflect);
-      this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(this.reflect);
+      this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(this.reflect);
       this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(this.reflect);
       this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(this.reflect);
       this.tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(this.reflect);
@@ -106,7 +106,7 @@ namespace ZENRIVAN.iExport_251_286 {
       return new object[] {Language.Str(this.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia, "UUUUUUU"), Language.Str(this
           .tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
            Language.Str(((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch), "XXXXX"), Language.Str(
-          ((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO), "XXXXX"), Language.Str(((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS
+          ((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS), "XXXXX"), Language.Str(((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS
           ), "XXXXX"), Language.Str(((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz), 
           "XXXXX"), Language.Str(((bool) this.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna), "XXXXX"), Language
           .Str(this.tableSLOW_Rodzaje_swiadczen_socj.A1, "X"), Language.Str(this.tableSLOW_Rodzaje_swiadczen_socj.A2
@@ -267,7 +267,7 @@ namespace ZENRIVAN.iExport_251_286 {
           this.tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(dataRow);
           this.tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(dataRow);
           this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(dataRow);
-          this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(dataRow);
+          this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(dataRow);
           this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(dataRow);
           this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(dataRow);
           this.tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(dataRow);
@@ -311,7 +311,7 @@ namespace ZENRIVAN.iExport_251_286 {
         this.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
         this.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
         this.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-        this.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+        this.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
         this.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
         this.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
         this.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;

@@ -111,9 +111,9 @@ namespace ZENRIVAN.iExport_251_286
 			parent.tableK_RodzinaNowa.KodStNiepelnospr = KMPRuntime.Lang.Language.ValStr(this.TextRead(303, 0, 1, 1),parent.tableK_RodzinaNowa.FormatKodStNiepelnospr);
 			parent.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(305, 0, 10, 1),parent.tableK_RodzinaNowa.DataOdniepelnospr.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(316, 0, 10, 1),parent.tableK_RodzinaNowa.DataDoNiepelnospr.FormatData_STRING);
-			parent.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String = this.TextRead(327, 0, 1, 1);
-			parent.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(329, 0, 10, 1),parent.tableK_RodzinaNowa.DataOdDRAMERO.FormatData_STRING);
-			parent.tableK_RodzinaNowa.DataDoDramero.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(340, 0, 10, 1),parent.tableK_RodzinaNowa.DataDoDramero.FormatData_STRING);
+			parent.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String = this.TextRead(327, 0, 1, 1);
+			parent.tableK_RodzinaNowa.DataOdZUS.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(329, 0, 10, 1),parent.tableK_RodzinaNowa.DataOdZUS.FormatData_STRING);
+			parent.tableK_RodzinaNowa.DataDoZus.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(340, 0, 10, 1),parent.tableK_RodzinaNowa.DataDoZus.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDokZglosz.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(351, 0, 10, 1),parent.tableK_RodzinaNowa.DataDokZglosz.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDokWyrej.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(362, 0, 10, 1),parent.tableK_RodzinaNowa.DataDokWyrej.FormatData_STRING);
 			parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING = KMPRuntime.Lang.Language.ValStr(this.TextRead(373, 0, 10, 1),parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.FormatData_STRING);

@@ -91,7 +91,7 @@ parent.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = Language.ValStr(TextR
 // The five-character flag, numeric and date-like columns go into the *_String setters as raw text.
 // Text fields are passed through Language.ValStr with the field's own format.
 parent.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String = TextRead(69,0,5,1);
-parent.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = TextRead(75,0,5,1);
+parent.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = TextRead(75,0,5,1);
 parent.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String = TextRead(81,0,5,1);
 parent.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String = TextRead(87,0,5,1);
 parent.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String = TextRead(93,0,5,1);

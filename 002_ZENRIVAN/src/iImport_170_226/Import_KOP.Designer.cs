@@ -96,7 +96,7 @@ namespace ZENRIVAN.iImport_170_226 {
       tableKOP.eventUpdate_Konto_osob_BANK += new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Konto_osob_RACH += new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Grupa_inwalidzka += new System.EventHandler (this.BindControls);
-      tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO += new System.EventHandler (this.BindControls);
+      tableKOP.eventUpdate_Grupa_ubezp_w_ZUS += new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Czlonek_spoldzielni += new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Numer_akt += new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Numer_archiwalny += new System.EventHandler (this.BindControls);
@@ -207,7 +207,7 @@ namespace ZENRIVAN.iImport_170_226 {
       tableKOP.eventUpdate_Konto_osob_BANK -= new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Konto_osob_RACH -= new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Grupa_inwalidzka -= new System.EventHandler (this.BindControls);
-      tableKOP.eventUpdate_Grupa_ubezp_w_DRAMERO -= new System.EventHandler (this.BindControls);
+      tableKOP.eventUpdate_Grupa_ubezp_w_ZUS -= new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Czlonek_spoldzielni -= new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Numer_akt -= new System.EventHandler (this.BindControls);
       tableKOP.eventUpdate_Numer_archiwalny -= new System.EventHandler (this.BindControls);
@@ -319,7 +319,7 @@ namespace ZENRIVAN.iImport_170_226 {
       tableKOP.RegisterKonto_osob_BANK (reflect);
       tableKOP.RegisterKonto_osob_RACH (reflect);
       tableKOP.RegisterGrupa_inwalidzka (reflect);
-      tableKOP.RegisterGrupa_ubezp_w_DRAMERO (reflect);
+      tableKOP.RegisterGrupa_ubezp_w_ZUS (reflect);
       tableKOP.RegisterCzlonek_spoldzielni (reflect);
       tableKOP.RegisterNumer_akt (reflect);
       tableKOP.RegisterNumer_archiwalny (reflect);
@@ -545,7 +545,7 @@ namespace ZENRIVAN.iImport_170_226 {
       tableKOP.ReadKonto_osob_BANK (dataRow);
       tableKOP.ReadKonto_osob_RACH (dataRow);
       tableKOP.ReadGrupa_inwalidzka (dataRow);
-      tableKOP.ReadGrupa_ubezp_w_DRAMERO (dataRow);
+      tableKOP.ReadGrupa_ubezp_w_ZUS (dataRow);
       tableKOP.ReadCzlonek_spoldzielni (dataRow);
       tableKOP.ReadNumer_akt (dataRow);
       tableKOP.ReadNumer_archiwalny (dataRow);
@@ -656,7 +656,7 @@ namespace ZENRIVAN.iImport_170_226 {
       tableKOP.Konto_osob_BANK = "";
       tableKOP.Konto_osob_RACH = "";
       tableKOP.Grupa_inwalidzka = "";
-      tableKOP.Grupa_ubezp_w_DRAMERO = "";
+      tableKOP.Grupa_ubezp_w_ZUS = "";
       tableKOP.Czlonek_spoldzielni = false;
       tableKOP.Numer_akt = "";
       tableKOP.Numer_archiwalny = 0;

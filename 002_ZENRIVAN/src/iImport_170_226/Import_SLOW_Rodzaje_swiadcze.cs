@@ -33,7 +33,7 @@ namespace ZENRIVAN.iImport_170_226
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia +=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia +=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch +=BindControls;
-			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO +=BindControls;
+			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS +=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS +=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz +=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna +=BindControls;
@@ -76,7 +76,7 @@ namespace ZENRIVAN.iImport_170_226
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia -=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia -=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch -=BindControls;
-			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO -=BindControls;
+			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS -=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS -=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz -=BindControls;
 			tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna -=BindControls;
@@ -122,7 +122,7 @@ namespace ZENRIVAN.iImport_170_226
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
 			tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -354,7 +354,7 @@ namespace ZENRIVAN.iImport_170_226
 				tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(row);
-				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(row);
+				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(row);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(row);
@@ -400,7 +400,7 @@ namespace ZENRIVAN.iImport_170_226
 				tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia = "";
 				tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia = "";
 				tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch = false;
-				tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO = false;
+				tableSLOW_Rodzaje_swiadczen_socj.CzyZUS = false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyIKS = false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz = false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna = false;

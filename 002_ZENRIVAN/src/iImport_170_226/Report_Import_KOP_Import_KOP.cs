@@ -321,7 +321,7 @@ namespace ZENRIVAN.iImport_170_226
             
             parent.tableKOP.Grupa_inwalidzka = Language.ValStr(base.TextRead(951, 0, 1, 1), this.parent.tableKOP.FormatGrupa_inwalidzka);
             
-            parent.tableKOP.Grupa_ubezp_w_DRAMERO = Language.ValStr(base.TextRead(953, 0, 7, 1), this.parent.tableKOP.FormatGrupa_ubezp_w_DRAMERO);
+            parent.tableKOP.Grupa_ubezp_w_ZUS = Language.ValStr(base.TextRead(953, 0, 7, 1), this.parent.tableKOP.FormatGrupa_ubezp_w_ZUS);
             
             // One column, assigned as a raw string to a _String property rather than through
             // ValStr. Logical_74 to Logical_78 and Karta_pobytu follow the same pattern.

@@ -84,7 +84,7 @@ namespace ZENRIVAN.iImport_170_226 {
             // ValStr, so how that text becomes a flag depends on those setters, not on a format
             // here.
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String = TextRead(69, 0, 5, 1);
-            parent.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = TextRead(75, 0, 5, 1);
+            parent.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = TextRead(75, 0, 5, 1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String = TextRead(81, 0, 5, 1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String = TextRead(87, 0, 5, 1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String = TextRead(93, 0, 5, 1);

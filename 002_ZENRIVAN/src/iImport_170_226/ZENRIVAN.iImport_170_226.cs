@@ -90,14 +90,14 @@ namespace ZENRIVAN.iImport_170_226 {
 			parent.tableRodzina.Okres_uprawn_od_B_String = base.TextRead(165, 0, 10, 1);
 			parent.tableRodzina.Okres_uprawn_od_C_String = base.TextRead(176, 0, 10, 1);
 			parent.tableRodzina.Okres_uprawn_od_D_String = base.TextRead(187, 0, 10, 1);
-			// Order here follows file position, not meaning: the DRAMERO registration date sits after
+			// Order here follows file position, not meaning: the ZUS registration date sits after
 			// the four start dates and the deregistration date after the four end dates.
-			parent.tableRodzina.Data_zgloszenia_DRAMERO_String = base.TextRead(198, 0, 10, 1);
+			parent.tableRodzina.Data_zgloszenia_ZUS_String = base.TextRead(198, 0, 10, 1);
 			parent.tableRodzina.Okres_uprawn_do_A_String = base.TextRead(209, 0, 10, 1);
 			parent.tableRodzina.Okres_uprawn_do_B_String = base.TextRead(220, 0, 10, 1);
 			parent.tableRodzina.Okres_uprawn_do_C_String = base.TextRead(231, 0, 10, 1);
 			parent.tableRodzina.Okres_uprawn_do_D_String = base.TextRead(242, 0, 10, 1);
-			parent.tableRodzina.Data_wyrejestr_DRAMERO_String = base.TextRead(253, 0, 10, 1);
+			parent.tableRodzina.Data_wyrejestr_ZUS_String = base.TextRead(253, 0, 10, 1);
 			parent.tableRodzina.Kwota_A_String = base.TextRead(264, 0, 19, 1);
 			parent.tableRodzina.Kwota_B_String = base.TextRead(284, 0, 19, 1);
 			parent.tableRodzina.Kwota_C_String = base.TextRead(304, 0, 19, 1);

@@ -80,8 +80,8 @@ namespace ZENRIVAN.iImport_1_76
 			tableParam_systemu_KAD_PL.Jednostka_waluty.eventUpdate_Waluta += BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Data_ost_pobrania += BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Standard_PL_zbiorow += BindControls;
-			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_DRAMERO += BindControls;
-			tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.eventUpdate_Pelny_plik += BindControls;
+			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_ZUS += BindControls;
+			tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.eventUpdate_Pelny_plik += BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_import_RCP += BindControls;
 			tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.eventUpdate_Pelny_plik += BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_PIT += BindControls;
@@ -116,8 +116,8 @@ namespace ZENRIVAN.iImport_1_76
 			tableParam_systemu_KAD_PL.Jednostka_waluty.eventUpdate_Waluta -= BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Data_ost_pobrania -= BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Standard_PL_zbiorow -= BindControls;
-			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_DRAMERO -= BindControls;
-			tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.eventUpdate_Pelny_plik -= BindControls;
+			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_ZUS -= BindControls;
+			tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.eventUpdate_Pelny_plik -= BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_import_RCP -= BindControls;
 			tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.eventUpdate_Pelny_plik -= BindControls;
 			tableParam_systemu_KAD_PL.eventUpdate_Polecenie_export_PIT -= BindControls;
@@ -153,8 +153,8 @@ namespace ZENRIVAN.iImport_1_76
 			tableParam_systemu_KAD_PL.RegisterJednostka_waluty(reflect);
 			tableParam_systemu_KAD_PL.RegisterData_ost_pobrania(reflect);
 			tableParam_systemu_KAD_PL.RegisterStandard_PL_zbiorow(reflect);
-			tableParam_systemu_KAD_PL.RegisterPolecenie_export_DRAMERO(reflect);
-			tableParam_systemu_KAD_PL.RegisterSciezka_pliki_DRAMERO(reflect);
+			tableParam_systemu_KAD_PL.RegisterPolecenie_export_ZUS(reflect);
+			tableParam_systemu_KAD_PL.RegisterSciezka_pliki_ZUS(reflect);
 			tableParam_systemu_KAD_PL.RegisterPolecenie_import_RCP(reflect);
 			tableParam_systemu_KAD_PL.RegisterSciezka_pliku_RCP(reflect);
 			tableParam_systemu_KAD_PL.RegisterPolecenie_export_PIT(reflect);
@@ -361,8 +361,8 @@ namespace ZENRIVAN.iImport_1_76
 				tableParam_systemu_KAD_PL.ReadJednostka_waluty(row);
 				tableParam_systemu_KAD_PL.ReadData_ost_pobrania(row);
 				tableParam_systemu_KAD_PL.ReadStandard_PL_zbiorow(row);
-				tableParam_systemu_KAD_PL.ReadPolecenie_export_DRAMERO(row);
-				tableParam_systemu_KAD_PL.ReadSciezka_pliki_DRAMERO(row);
+				tableParam_systemu_KAD_PL.ReadPolecenie_export_ZUS(row);
+				tableParam_systemu_KAD_PL.ReadSciezka_pliki_ZUS(row);
 				tableParam_systemu_KAD_PL.ReadPolecenie_import_RCP(row);
 				tableParam_systemu_KAD_PL.ReadSciezka_pliku_RCP(row);
 				tableParam_systemu_KAD_PL.ReadPolecenie_export_PIT(row);
@@ -396,8 +396,8 @@ namespace ZENRIVAN.iImport_1_76
 				tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta = "";
 				tableParam_systemu_KAD_PL.Data_ost_pobrania = Dates.InitialDate;
 				tableParam_systemu_KAD_PL.Standard_PL_zbiorow = 0;
-				tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO = "";
-				tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik = "";
+				tableParam_systemu_KAD_PL.Polecenie_export_ZUS = "";
+				tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik = "";
 				tableParam_systemu_KAD_PL.Polecenie_import_RCP = "";
 				tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik = "";
 				tableParam_systemu_KAD_PL.Polecenie_export_PIT = "";

@@ -92,7 +92,7 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy += new System.EventHandler(this.BindControls);
-		tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO += new System.EventHandler(this.BindControls);
+		tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Korekta_o_term_umowy += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_KOD_2 += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Kwartalny += new System.EventHandler(this.BindControls);
@@ -104,8 +104,8 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_30 += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_31 += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_32 += new System.EventHandler(this.BindControls);
-		tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta += new System.EventHandler(this.BindControls);
-		tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat += new System.EventHandler(this.BindControls);
+		tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta += new System.EventHandler(this.BindControls);
+		tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_35 += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_36 += new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_37 += new System.EventHandler(this.BindControls);
@@ -147,7 +147,7 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		tableSLOW_skladniki_plac.eventUpdate_Zaliczac_swieta -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Moze_zawieszac_umowe -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Bilans_czasu_pracy -= new System.EventHandler(this.BindControls);
-		tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO -= new System.EventHandler(this.BindControls);
+		tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Korekta_o_term_umowy -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_KOD_2 -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Kwartalny -= new System.EventHandler(this.BindControls);
@@ -159,8 +159,8 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_30 -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_31 -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_32 -= new System.EventHandler(this.BindControls);
-		tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_korekta -= new System.EventHandler(this.BindControls);
-		tableSLOW_skladniki_plac.eventUpdate_Symbol_DRAMERO_nieplat -= new System.EventHandler(this.BindControls);
+		tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_korekta -= new System.EventHandler(this.BindControls);
+		tableSLOW_skladniki_plac.eventUpdate_Symbol_ZUS_nieplat -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_35 -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_36 -= new System.EventHandler(this.BindControls);
 		tableSLOW_skladniki_plac.eventUpdate_Alpha_37 -= new System.EventHandler(this.BindControls);
@@ -203,7 +203,7 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		tableSLOW_skladniki_plac.RegisterZaliczac_swieta(reflect);
 		tableSLOW_skladniki_plac.RegisterMoze_zawieszac_umowe(reflect);
 		tableSLOW_skladniki_plac.RegisterBilans_czasu_pracy(reflect);
-		tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO(reflect);
+		tableSLOW_skladniki_plac.RegisterSymbol_ZUS(reflect);
 		tableSLOW_skladniki_plac.RegisterKorekta_o_term_umowy(reflect);
 		tableSLOW_skladniki_plac.RegisterKOD_2(reflect);
 		tableSLOW_skladniki_plac.RegisterKwartalny(reflect);
@@ -215,8 +215,8 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 		tableSLOW_skladniki_plac.RegisterAlpha_30(reflect);
 		tableSLOW_skladniki_plac.RegisterAlpha_31(reflect);
 		tableSLOW_skladniki_plac.RegisterAlpha_32(reflect);
-		tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_korekta(reflect);
-		tableSLOW_skladniki_plac.RegisterSymbol_DRAMERO_nieplat(reflect);
+		tableSLOW_skladniki_plac.RegisterSymbol_ZUS_korekta(reflect);
+		tableSLOW_skladniki_plac.RegisterSymbol_ZUS_nieplat(reflect);
 		tableSLOW_skladniki_plac.RegisterAlpha_35(reflect);
 		tableSLOW_skladniki_plac.RegisterAlpha_36(reflect);
 		tableSLOW_skladniki_plac.RegisterAlpha_37(reflect);
@@ -450,7 +450,7 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 			tableSLOW_skladniki_plac.ReadZaliczac_swieta(sourceRowView);
 			tableSLOW_skladniki_plac.ReadMoze_zawieszac_umowe(sourceRowView);
 			tableSLOW_skladniki_plac.ReadBilans_czasu_pracy(sourceRowView);
-			tableSLOW_skladniki_plac.ReadSymbol_DRAMERO(sourceRowView);
+			tableSLOW_skladniki_plac.ReadSymbol_ZUS(sourceRowView);
 			tableSLOW_skladniki_plac.ReadKorekta_o_term_umowy(sourceRowView);
 			tableSLOW_skladniki_plac.ReadKOD_2(sourceRowView);
 			tableSLOW_skladniki_plac.ReadKwartalny(sourceRowView);
@@ -462,8 +462,8 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 			tableSLOW_skladniki_plac.ReadAlpha_30(sourceRowView);
 			tableSLOW_skladniki_plac.ReadAlpha_31(sourceRowView);
 			tableSLOW_skladniki_plac.ReadAlpha_32(sourceRowView);
-			tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_korekta(sourceRowView);
-			tableSLOW_skladniki_plac.ReadSymbol_DRAMERO_nieplat(sourceRowView);
+			tableSLOW_skladniki_plac.ReadSymbol_ZUS_korekta(sourceRowView);
+			tableSLOW_skladniki_plac.ReadSymbol_ZUS_nieplat(sourceRowView);
 			tableSLOW_skladniki_plac.ReadAlpha_35(sourceRowView);
 			tableSLOW_skladniki_plac.ReadAlpha_36(sourceRowView);
 			tableSLOW_skladniki_plac.ReadAlpha_37(sourceRowView);
@@ -503,7 +503,7 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 			tableSLOW_skladniki_plac.Zaliczac_swieta = false;
 			tableSLOW_skladniki_plac.Moze_zawieszac_umowe = false;
 			tableSLOW_skladniki_plac.Bilans_czasu_pracy = false;
-			tableSLOW_skladniki_plac.Symbol_DRAMERO = "";
+			tableSLOW_skladniki_plac.Symbol_ZUS = "";
 			tableSLOW_skladniki_plac.Korekta_o_term_umowy = "";
 			tableSLOW_skladniki_plac.KOD_2 = "";
 			tableSLOW_skladniki_plac.Kwartalny = false;
@@ -515,8 +515,8 @@ public class Import_SLOW_skladniki_plac: System.Windows.Forms.Form
 			tableSLOW_skladniki_plac.Alpha_30 = "";
 			tableSLOW_skladniki_plac.Alpha_31 = "";
 			tableSLOW_skladniki_plac.Alpha_32 = "";
-			tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = "";
-			tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = "";
+			tableSLOW_skladniki_plac.Symbol_ZUS_korekta = "";
+			tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = "";
 			tableSLOW_skladniki_plac.Alpha_35 = "";
 			tableSLOW_skladniki_plac.Alpha_36 = "";
 			tableSLOW_skladniki_plac.Alpha_37 = "";

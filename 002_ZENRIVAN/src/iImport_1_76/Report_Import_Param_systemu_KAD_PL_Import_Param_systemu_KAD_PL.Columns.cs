@@ -98,8 +98,8 @@ namespace ZENRIVAN.iImport_1_76 {
             parent.tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta = Language.ValStr(base.TextRead(165, 0, 3, 1), parent.tableParam_systemu_KAD_PL.Jednostka_waluty.FormatWaluta);
             parent.tableParam_systemu_KAD_PL.Data_ost_pobrania_String = base.TextRead(169, 0, 10, 1);
             parent.tableParam_systemu_KAD_PL.Standard_PL_zbiorow_String = base.TextRead(180, 0, 1, 1);
-            parent.tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO = Language.ValStr(base.TextRead(182, 0, 70, 1), parent.tableParam_systemu_KAD_PL.FormatPolecenie_export_DRAMERO);
-            parent.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik = Language.ValStr(base.TextRead(253, 0, 128, 1), parent.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.FormatPelny_plik);
+            parent.tableParam_systemu_KAD_PL.Polecenie_export_ZUS = Language.ValStr(base.TextRead(182, 0, 70, 1), parent.tableParam_systemu_KAD_PL.FormatPolecenie_export_ZUS);
+            parent.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik = Language.ValStr(base.TextRead(253, 0, 128, 1), parent.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.FormatPelny_plik);
             parent.tableParam_systemu_KAD_PL.Polecenie_import_RCP = Language.ValStr(base.TextRead(382, 0, 70, 1), parent.tableParam_systemu_KAD_PL.FormatPolecenie_import_RCP);
             parent.tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik = Language.ValStr(base.TextRead(453, 0, 128, 1), parent.tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.FormatPelny_plik);
             parent.tableParam_systemu_KAD_PL.Polecenie_export_PIT = Language.ValStr(base.TextRead(582, 0, 70, 1), parent.tableParam_systemu_KAD_PL.FormatPolecenie_export_PIT);

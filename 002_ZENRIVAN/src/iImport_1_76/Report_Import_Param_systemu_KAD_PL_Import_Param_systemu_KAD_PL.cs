@@ -45,8 +45,8 @@ namespace ZENRIVAN.iImport_1_76 {
 			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta = Parameter(12).String();
 			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Data_ost_pobrania = Parameter(13).Date();
 			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Standard_PL_zbiorow = Parameter(14).Int();
-			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Polecenie_export_DRAMERO = Parameter(15).String();
-			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Sciezka_pliki_DRAMERO.Pelny_plik = Parameter(16).String();
+			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Polecenie_export_ZUS = Parameter(15).String();
+			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Sciezka_pliki_ZUS.Pelny_plik = Parameter(16).String();
 			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Polecenie_import_RCP = Parameter(17).String();
 			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Sciezka_pliku_RCP.Pelny_plik = Parameter(18).String();
 			Import_Param_systemu_KAD_PLField.tableParam_systemu_KAD_PL.Polecenie_export_PIT = Parameter(19).String();

@@ -92,7 +92,7 @@ namespace ZENRIVAN.iImport_1_76
             parent.tableSLOW_skladniki_plac.Zaliczac_swieta_String = TextRead(112, 0, 1, 1);
             parent.tableSLOW_skladniki_plac.Moze_zawieszac_umowe_String = TextRead(114, 0, 1, 1);
             parent.tableSLOW_skladniki_plac.Bilans_czasu_pracy_String = TextRead(116, 0, 1, 1);
-            parent.tableSLOW_skladniki_plac.Symbol_DRAMERO = KMPRuntime.Lang.Language.ValStr(TextRead(118, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO);
+            parent.tableSLOW_skladniki_plac.Symbol_ZUS = KMPRuntime.Lang.Language.ValStr(TextRead(118, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS);
             parent.tableSLOW_skladniki_plac.Korekta_o_term_umowy = KMPRuntime.Lang.Language.ValStr(TextRead(126, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatKorekta_o_term_umowy);
             parent.tableSLOW_skladniki_plac.KOD_2 = KMPRuntime.Lang.Language.ValStr(TextRead(129, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatKOD_2);
             parent.tableSLOW_skladniki_plac.Kwartalny_String = TextRead(137, 0, 1, 1);
@@ -104,8 +104,8 @@ namespace ZENRIVAN.iImport_1_76
             parent.tableSLOW_skladniki_plac.Alpha_30 = KMPRuntime.Lang.Language.ValStr(TextRead(152, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_30);
             parent.tableSLOW_skladniki_plac.Alpha_31 = KMPRuntime.Lang.Language.ValStr(TextRead(155, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_31);
             parent.tableSLOW_skladniki_plac.Alpha_32 = KMPRuntime.Lang.Language.ValStr(TextRead(158, 0, 2, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_32);
-            parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_korekta = KMPRuntime.Lang.Language.ValStr(TextRead(161, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO_korekta);
-            parent.tableSLOW_skladniki_plac.Symbol_DRAMERO_nieplat = KMPRuntime.Lang.Language.ValStr(TextRead(169, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_DRAMERO_nieplat);
+            parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta = KMPRuntime.Lang.Language.ValStr(TextRead(161, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS_korekta);
+            parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat = KMPRuntime.Lang.Language.ValStr(TextRead(169, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatSymbol_ZUS_nieplat);
             parent.tableSLOW_skladniki_plac.Alpha_35 = KMPRuntime.Lang.Language.ValStr(TextRead(177, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_35);
             parent.tableSLOW_skladniki_plac.Alpha_36 = KMPRuntime.Lang.Language.ValStr(TextRead(185, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_36);
             parent.tableSLOW_skladniki_plac.Alpha_37 = KMPRuntime.Lang.Language.ValStr(TextRead(193, 0, 7, 1), parent.tableSLOW_skladniki_plac.FormatAlpha_37);

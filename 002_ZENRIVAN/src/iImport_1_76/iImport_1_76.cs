@@ -74,7 +74,7 @@ namespace ZENRIVAN.iImport_1_76
         public Import_SLOW_skladniki_plac TaskImport_SLOW_skladniki_plac;
         public Import_SLOW_grupy_zatrudn_ TaskImport_SLOW_grupy_zatrudn_;
         public Import_SLOW_zawody TaskImport_SLOW_zawody;
-        public Import_SLOW_grupy_ub_DRAMERO TaskImport_SLOW_grupy_ub_DRAMERO;
+        public Import_SLOW_grupy_ub_ZUS TaskImport_SLOW_grupy_ub_ZUS;
         public Import_SLOW_system_wynagr_ TaskImport_SLOW_system_wynagr_;
         public Import_SLOW_komorek_organiz TaskImport_SLOW_komorek_organiz;
         public Import_SLOW_piony TaskImport_SLOW_piony;
@@ -756,13 +756,13 @@ namespace ZENRIVAN.iImport_1_76
             }
             if (P_Nr_Bazy == 48)
             {
-                if (TaskImport_SLOW_grupy_ub_DRAMERO != null)
+                if (TaskImport_SLOW_grupy_ub_ZUS != null)
                 {
-                  TaskImport_SLOW_grupy_ub_DRAMERO.Terminate();
+                  TaskImport_SLOW_grupy_ub_ZUS.Terminate();
                 }
 
-                TaskImport_SLOW_grupy_ub_DRAMERO = Import_SLOW_grupy_ub_DRAMERO.Provide(this);
-                TaskImport_SLOW_grupy_ub_DRAMERO.Run();
+                TaskImport_SLOW_grupy_ub_ZUS = Import_SLOW_grupy_ub_ZUS.Provide(this);
+                TaskImport_SLOW_grupy_ub_ZUS.Run();
             }
             if (P_Nr_Bazy == 49)
             {
@@ -1130,7 +1130,7 @@ namespace ZENRIVAN.iImport_1_76
             if (TaskImport_SLOW_skladniki_plac != null) TaskImport_SLOW_skladniki_plac.Terminate();
             if (TaskImport_SLOW_grupy_zatrudn_ != null) TaskImport_SLOW_grupy_zatrudn_.Terminate();
             if (TaskImport_SLOW_zawody != null) TaskImport_SLOW_zawody.Terminate();
-            if (TaskImport_SLOW_grupy_ub_DRAMERO != null) TaskImport_SLOW_grupy_ub_DRAMERO.Terminate();
+            if (TaskImport_SLOW_grupy_ub_ZUS != null) TaskImport_SLOW_grupy_ub_ZUS.Terminate();
             if (TaskImport_SLOW_system_wynagr_ != null) TaskImport_SLOW_system_wynagr_.Terminate();
             if (TaskImport_SLOW_komorek_organiz != null) TaskImport_SLOW_komorek_organiz.Terminate();
             if (TaskImport_SLOW_piony != null) TaskImport_SLOW_piony.Terminate();
@@ -1214,7 +1214,7 @@ namespace ZENRIVAN.iImport_1_76
             if (TaskImport_SLOW_skladniki_plac != null) TaskImport_SLOW_skladniki_plac.CloseForm();
             if (TaskImport_SLOW_grupy_zatrudn_ != null) TaskImport_SLOW_grupy_zatrudn_.CloseForm();
             if (TaskImport_SLOW_zawody != null) TaskImport_SLOW_zawody.CloseForm();
-            if (TaskImport_SLOW_grupy_ub_DRAMERO != null) TaskImport_SLOW_grupy_ub_DRAMERO.CloseForm();
+            if (TaskImport_SLOW_grupy_ub_ZUS != null) TaskImport_SLOW_grupy_ub_ZUS.CloseForm();
             if (TaskImport_SLOW_system_wynagr_ != null) TaskImport_SLOW_system_wynagr_.CloseForm();
             if (TaskImport_SLOW_komorek_organiz != null) TaskImport_SLOW_komorek_organiz.CloseForm();
             if (TaskImport_SLOW_piony != null) TaskImport_SLOW_piony.CloseForm();

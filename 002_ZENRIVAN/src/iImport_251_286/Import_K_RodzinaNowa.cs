@@ -110,9 +110,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.eventUpdate_KodStNiepelnospr += new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataOdniepelnospr.eventUpdate_Data_STRING += new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataDoNiepelnospr.eventUpdate_Data_STRING += new EventHandler(BindControls);
-				tableK_RodzinaNowa.CzyUbezpDRAMERO.eventUpdate_Tak_Nie += new EventHandler(BindControls);
-				tableK_RodzinaNowa.DataOdDRAMERO.eventUpdate_Data_STRING += new EventHandler(BindControls);
-				tableK_RodzinaNowa.DataDoDramero.eventUpdate_Data_STRING += new EventHandler(BindControls);
+				tableK_RodzinaNowa.CzyUbezpZUS.eventUpdate_Tak_Nie += new EventHandler(BindControls);
+				tableK_RodzinaNowa.DataOdZUS.eventUpdate_Data_STRING += new EventHandler(BindControls);
+				tableK_RodzinaNowa.DataDoZus.eventUpdate_Data_STRING += new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataDokZglosz.eventUpdate_Data_STRING += new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataDokWyrej.eventUpdate_Data_STRING += new EventHandler(BindControls);
 				tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.eventUpdate_Data_STRING += new EventHandler(BindControls);
@@ -153,9 +153,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.eventUpdate_KodStNiepelnospr -= new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataOdniepelnospr.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataDoNiepelnospr.eventUpdate_Data_STRING -= new EventHandler(BindControls);
-				tableK_RodzinaNowa.CzyUbezpDRAMERO.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
-				tableK_RodzinaNowa.DataOdDRAMERO.eventUpdate_Data_STRING -= new EventHandler(BindControls);
-				tableK_RodzinaNowa.DataDoDramero.eventUpdate_Data_STRING -= new EventHandler(BindControls);
+				tableK_RodzinaNowa.CzyUbezpZUS.eventUpdate_Tak_Nie -= new EventHandler(BindControls);
+				tableK_RodzinaNowa.DataOdZUS.eventUpdate_Data_STRING -= new EventHandler(BindControls);
+				tableK_RodzinaNowa.DataDoZus.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataDokZglosz.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 				tableK_RodzinaNowa.DataDokWyrej.eventUpdate_Data_STRING -= new EventHandler(BindControls);
 				tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.eventUpdate_Data_STRING -= new EventHandler(BindControls);
@@ -200,9 +200,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.RegisterKodStNiepelnospr(reflect);
 				tableK_RodzinaNowa.RegisterDataOdniepelnospr(reflect);
 				tableK_RodzinaNowa.RegisterDataDoNiepelnospr(reflect);
-				tableK_RodzinaNowa.RegisterCzyUbezpDRAMERO(reflect);
-				tableK_RodzinaNowa.RegisterDataOdDRAMERO(reflect);
-				tableK_RodzinaNowa.RegisterDataDoDramero(reflect);
+				tableK_RodzinaNowa.RegisterCzyUbezpZUS(reflect);
+				tableK_RodzinaNowa.RegisterDataOdZUS(reflect);
+				tableK_RodzinaNowa.RegisterDataDoZus(reflect);
 				tableK_RodzinaNowa.RegisterDataDokZglosz(reflect);
 				tableK_RodzinaNowa.RegisterDataDokWyrej(reflect);
 				tableK_RodzinaNowa.RegisterOkresNaukiSzkDziennaOd(reflect);
@@ -514,9 +514,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.ReadKodStNiepelnospr(dataRow);
 				tableK_RodzinaNowa.ReadDataOdniepelnospr(dataRow);
 				tableK_RodzinaNowa.ReadDataDoNiepelnospr(dataRow);
-				tableK_RodzinaNowa.ReadCzyUbezpDRAMERO(dataRow);
-				tableK_RodzinaNowa.ReadDataOdDRAMERO(dataRow);
-				tableK_RodzinaNowa.ReadDataDoDramero(dataRow);
+				tableK_RodzinaNowa.ReadCzyUbezpZUS(dataRow);
+				tableK_RodzinaNowa.ReadDataOdZUS(dataRow);
+				tableK_RodzinaNowa.ReadDataDoZus(dataRow);
 				tableK_RodzinaNowa.ReadDataDokZglosz(dataRow);
 				tableK_RodzinaNowa.ReadDataDokWyrej(dataRow);
 				tableK_RodzinaNowa.ReadOkresNaukiSzkDziennaOd(dataRow);
@@ -555,9 +555,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.KodStNiepelnospr = "";
 				tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING = "";
 				tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING = "";
-				tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie = false;
-				tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = "";
-				tableK_RodzinaNowa.DataDoDramero.Data_STRING = "";
+				tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie = false;
+				tableK_RodzinaNowa.DataOdZUS.Data_STRING = "";
+				tableK_RodzinaNowa.DataDoZus.Data_STRING = "";
 				tableK_RodzinaNowa.DataDokZglosz.Data_STRING = "";
 				tableK_RodzinaNowa.DataDokWyrej.Data_STRING = "";
 				tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING = "";
@@ -967,20 +967,20 @@ namespace ZENRIVAN.iImport_251_286
 				string DataDoNiepelnospr = tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
 				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent (DataDoNiepelnospr);
 
-				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
+				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
 
-				string CzyUbezpDRAMERO = tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String;
-				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.SetTextIfDifferent (CzyUbezpDRAMERO);
+				string CzyUbezpZUS = tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
+				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent (CzyUbezpZUS);
 
-				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = executionControl.IsSelectMode;
+				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = executionControl.IsSelectMode;
 
-				string DataOdDRAMERO = tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING;
-				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.SetTextIfDifferent (DataOdDRAMERO);
+				string DataOdZUS = tableK_RodzinaNowa.DataOdZUS.Data_STRING;
+				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent (DataOdZUS);
 
-				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = executionControl.IsSelectMode;
+				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = executionControl.IsSelectMode;
 
-				string DataDoDramero = tableK_RodzinaNowa.DataDoDramero.Data_STRING;
-				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.SetTextIfDifferent (DataDoDramero);
+				string DataDoZus = tableK_RodzinaNowa.DataDoZus.Data_STRING;
+				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent (DataDoZus);
 
 				TableImport_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = executionControl.IsSelectMode;
 

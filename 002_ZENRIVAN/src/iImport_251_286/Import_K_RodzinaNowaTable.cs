@@ -71,9 +71,9 @@ namespace ZENRIVAN.iImport_251_286
 		public KMPRuntime.UI.WideLabel LabelKodStNiepelnospr;
 		public KMPRuntime.UI.WideLabel LabelDataOdniepelnospr;
 		public KMPRuntime.UI.WideLabel LabelDataDoNiepelnospr;
-		public KMPRuntime.UI.WideLabel LabelCzyUbezpDRAMERO;
-		public KMPRuntime.UI.WideLabel LabelDataOdDRAMERO;
-		public KMPRuntime.UI.WideLabel LabelDataDoDramero;
+		public KMPRuntime.UI.WideLabel LabelCzyUbezpZUS;
+		public KMPRuntime.UI.WideLabel LabelDataOdZUS;
+		public KMPRuntime.UI.WideLabel LabelDataDoZus;
 		public KMPRuntime.UI.WideLabel LabelDataDokZglosz;
 		public KMPRuntime.UI.WideLabel LabelDataDokWyrej;
 		public KMPRuntime.UI.WideLabel LabelOkresNaukiSzkDziennaOd;
@@ -165,9 +165,9 @@ namespace ZENRIVAN.iImport_251_286
 			tableK_RodzinaNowa.RegisterKodStNiepelnospr( reflect );
 			tableK_RodzinaNowa.RegisterDataOdniepelnospr( reflect );
 			tableK_RodzinaNowa.RegisterDataDoNiepelnospr( reflect );
-			tableK_RodzinaNowa.RegisterCzyUbezpDRAMERO( reflect );
-			tableK_RodzinaNowa.RegisterDataOdDRAMERO( reflect );
-			tableK_RodzinaNowa.RegisterDataDoDramero( reflect );
+			tableK_RodzinaNowa.RegisterCzyUbezpZUS( reflect );
+			tableK_RodzinaNowa.RegisterDataOdZUS( reflect );
+			tableK_RodzinaNowa.RegisterDataDoZus( reflect );
 			tableK_RodzinaNowa.RegisterDataDokZglosz( reflect );
 			tableK_RodzinaNowa.RegisterDataDokWyrej( reflect );
 			tableK_RodzinaNowa.RegisterOkresNaukiSzkDziennaOd( reflect );
@@ -231,9 +231,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.ReadKodStNiepelnospr( rowK_RodzinaNowa );
 				tableK_RodzinaNowa.ReadDataOdniepelnospr( rowK_RodzinaNowa );
 				tableK_RodzinaNowa.ReadDataDoNiepelnospr( rowK_RodzinaNowa );
-				tableK_RodzinaNowa.ReadCzyUbezpDRAMERO( rowK_RodzinaNowa );
-				tableK_RodzinaNowa.ReadDataOdDRAMERO( rowK_RodzinaNowa );
-				tableK_RodzinaNowa.ReadDataDoDramero( rowK_RodzinaNowa );
+				tableK_RodzinaNowa.ReadCzyUbezpZUS( rowK_RodzinaNowa );
+				tableK_RodzinaNowa.ReadDataOdZUS( rowK_RodzinaNowa );
+				tableK_RodzinaNowa.ReadDataDoZus( rowK_RodzinaNowa );
 				tableK_RodzinaNowa.ReadDataDokZglosz( rowK_RodzinaNowa );
 				tableK_RodzinaNowa.ReadDataDokWyrej( rowK_RodzinaNowa );
 				tableK_RodzinaNowa.ReadOkresNaukiSzkDziennaOd( rowK_RodzinaNowa );
@@ -269,9 +269,9 @@ namespace ZENRIVAN.iImport_251_286
 				tableK_RodzinaNowa.KodStNiepelnospr = "";
 				tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING = "";
 				tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING = "";
-				tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie = false;
-				tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = "";
-				tableK_RodzinaNowa.DataDoDramero.Data_STRING = "";
+				tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie = false;
+				tableK_RodzinaNowa.DataOdZUS.Data_STRING = "";
+				tableK_RodzinaNowa.DataDoZus.Data_STRING = "";
 				tableK_RodzinaNowa.DataDokZglosz.Data_STRING = "";
 				tableK_RodzinaNowa.DataDokWyrej.Data_STRING = "";
 				tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING = "";
@@ -690,13 +690,13 @@ namespace ZENRIVAN.iImport_251_286
 					{ return ( this.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING ); } ));
 			parentTask.executionControl.AddSearchableValue(
 					new KMPRuntime.Flow.ExecutionControl.SearchValue( delegate ()
-					{ return ( this.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String ); } ));
+					{ return ( this.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String ); } ));
 			parentTask.executionControl.AddSearchableValue(
 					new KMPRuntime.Flow.ExecutionControl.SearchValue( delegate ()
-					{ return ( this.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING ); } ));
+					{ return ( this.tableK_RodzinaNowa.DataOdZUS.Data_STRING ); } ));
 			parentTask.executionControl.AddSearchableValue(
 					new KMPRuntime.Flow.ExecutionControl.SearchValue( delegate ()
-					{ return ( this.tableK_RodzinaNowa.DataDoDramero.Data_STRING ); } ));
+					{ return ( this.tableK_RodzinaNowa.DataDoZus.Data_STRING ); } ));
 			parentTask.executionControl.AddSearchableValue(
 					new KMPRuntime.Flow.ExecutionControl.SearchValue( delegate ()
 					{ return ( this.tableK_RodzinaNowa.DataDokZglosz.Data_STRING ); } ));
@@ -725,9 +725,9 @@ namespace ZENRIVAN.iImport_251_286
 			this.LabelOkresNaukiSzkDziennaOd = new KMPRuntime.UI.WideLabel();
 			this.LabelDataDokWyrej = new KMPRuntime.UI.WideLabel();
 			this.LabelDataDokZglosz = new KMPRuntime.UI.WideLabel();
-			this.LabelDataDoDramero = new KMPRuntime.UI.WideLabel();
-			this.LabelDataOdDRAMERO = new KMPRuntime.UI.WideLabel();
-			this.LabelCzyUbezpDRAMERO = new KMPRuntime.UI.WideLabel();
+			this.LabelDataDoZus = new KMPRuntime.UI.WideLabel();
+			this.LabelDataOdZUS = new KMPRuntime.UI.WideLabel();
+			this.LabelCzyUbezpZUS = new KMPRuntime.UI.WideLabel();
 			this.LabelDataDoNiepelnospr = new KMPRuntime.UI.WideLabel();
 			this.LabelDataOdniepelnospr = new KMPRuntime.UI.WideLabel();
 			this.LabelKodStNiepelnospr = new KMPRuntime.UI.WideLabel();
@@ -1088,36 +1088,36 @@ namespace ZENRIVAN.iImport_251_286
 			this.LabelDataDokZglosz.TabIndex = 0;
 			this.LabelDataDokZglosz.TabStop = false;
 			this.LabelDataDokZglosz.Text = "DataDokZglosz";
-			this.LabelDataDoDramero.AllowBreak = true;
-			this.LabelDataDoDramero.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelDataDoDramero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.LabelDataDoDramero.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelDataDoDramero.Location = new System.Drawing.Point(3230, 3);
-			this.LabelDataDoDramero.Name = "LabelDataDoDramero";
-			this.LabelDataDoDramero.Size = new System.Drawing.Size(60, 13);
-			this.LabelDataDoDramero.TabIndex = 0;
-			this.LabelDataDoDramero.TabStop = false;
-			this.LabelDataDoDramero.Text = "DataDoDramero";
-			this.LabelDataOdDRAMERO.AllowBreak = true;
-			this.LabelDataOdDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelDataOdDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.LabelDataOdDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelDataOdDRAMERO.Location = new System.Drawing.Point(3149, 3);
-			this.LabelDataOdDRAMERO.Name = "LabelDataOdDRAMERO";
-			this.LabelDataOdDRAMERO.Size = new System.Drawing.Size(64, 13);
-			this.LabelDataOdDRAMERO.TabIndex = 0;
-			this.LabelDataOdDRAMERO.TabStop = false;
-			this.LabelDataOdDRAMERO.Text = "DataOdDRAMERO";
-			this.LabelCzyUbezpDRAMERO.AllowBreak = true;
-			this.LabelCzyUbezpDRAMERO.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelCzyUbezpDRAMERO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.LabelCzyUbezpDRAMERO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelCzyUbezpDRAMERO.Location = new System.Drawing.Point(3064, 3);
-			this.LabelCzyUbezpDRAMERO.Name = "LabelCzyUbezpDRAMERO";
-			this.LabelCzyUbezpDRAMERO.Size = new System.Drawing.Size(75, 13);
-			this.LabelCzyUbezpDRAMERO.TabIndex = 0;
-			this.LabelCzyUbezpDRAMERO.TabStop = false;
-			this.LabelCzyUbezpDRAMERO.Text = "CzyUbezpDRAMERO";
+			this.LabelDataDoZus.AllowBreak = true;
+			this.LabelDataDoZus.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDataDoZus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.LabelDataDoZus.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDataDoZus.Location = new System.Drawing.Point(3230, 3);
+			this.LabelDataDoZus.Name = "LabelDataDoDramero";
+			this.LabelDataDoZus.Size = new System.Drawing.Size(60, 13);
+			this.LabelDataDoZus.TabIndex = 0;
+			this.LabelDataDoZus.TabStop = false;
+			this.LabelDataDoZus.Text = "DataDoDramero";
+			this.LabelDataOdZUS.AllowBreak = true;
+			this.LabelDataOdZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDataOdZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.LabelDataOdZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDataOdZUS.Location = new System.Drawing.Point(3149, 3);
+			this.LabelDataOdZUS.Name = "LabelDataOdDRAMERO";
+			this.LabelDataOdZUS.Size = new System.Drawing.Size(64, 13);
+			this.LabelDataOdZUS.TabIndex = 0;
+			this.LabelDataOdZUS.TabStop = false;
+			this.LabelDataOdZUS.Text = "DataOdDRAMERO";
+			this.LabelCzyUbezpZUS.AllowBreak = true;
+			this.LabelCzyUbezpZUS.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelCzyUbezpZUS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.LabelCzyUbezpZUS.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelCzyUbezpZUS.Location = new System.Drawing.Point(3064, 3);
+			this.LabelCzyUbezpZUS.Name = "LabelCzyUbezpDRAMERO";
+			this.LabelCzyUbezpZUS.Size = new System.Drawing.Size(75, 13);
+			this.LabelCzyUbezpZUS.TabIndex = 0;
+			this.LabelCzyUbezpZUS.TabStop = false;
+			this.LabelCzyUbezpZUS.Text = "CzyUbezpDRAMERO";
 			this.LabelDataDoNiepelnospr.AllowBreak = true;
 			this.LabelDataDoNiepelnospr.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.LabelDataDoNiepelnospr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -1402,9 +1402,9 @@ namespace ZENRIVAN.iImport_251_286
             this.Controls.Add(this.LabelKodStNiepelnospr);
             this.Controls.Add(this.LabelDataOdniepelnospr);
             this.Controls.Add(this.LabelDataDoNiepelnospr);
-            this.Controls.Add(this.LabelCzyUbezpDRAMERO);
-            this.Controls.Add(this.LabelDataOdDRAMERO);
-            this.Controls.Add(this.LabelDataDoDramero);
+            this.Controls.Add(this.LabelCzyUbezpZUS);
+            this.Controls.Add(this.LabelDataOdZUS);
+            this.Controls.Add(this.LabelDataDoZus);
             this.Controls.Add(this.LabelDataDokZglosz);
             this.Controls.Add(this.LabelDataDokWyrej);
             this.Controls.Add(this.LabelOkresNaukiSzkDziennaOd);

@@ -47,9 +47,9 @@ namespace ZENRIVAN.iImport_251_286
         public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_KodStNiepelnospr;
         public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING;
         public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING;
-        public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
-        public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING;
-        public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDoDramero_Data_STRING;
+        public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
+        public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataOdZUS_Data_STRING;
+        public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDoZus_Data_STRING;
         public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING;
         public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING;
         public KMPRuntime.UI.TextEditor EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR;
@@ -287,20 +287,20 @@ namespace ZENRIVAN.iImport_251_286
                 string K_RodzinaNowa_DataDoNiepelnospr_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
                 EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDoNiepelnospr_Data_STRINGTemp);
 
-                EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
+                EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_CzyUbezpDRAMERO_Tak_NieTemp = Table.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String;
-                EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.SetTextIfDifferent(K_RodzinaNowa_CzyUbezpDRAMERO_Tak_NieTemp);
+                string K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp = Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
+                EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp);
 
-                EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
+                EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataOdDRAMERO_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING;
-                EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataOdDRAMERO_Data_STRINGTemp);
+                string K_RodzinaNowa_DataOdZUS_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING;
+                EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataOdZUS_Data_STRINGTemp);
 
-                EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
+                EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataDoDramero_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDoDramero.Data_STRING;
-                EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDoDramero_Data_STRINGTemp);
+                string K_RodzinaNowa_DataDoZus_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDoZus.Data_STRING;
+                EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDoZus_Data_STRINGTemp);
 
                 EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
@@ -1199,7 +1199,7 @@ namespace ZENRIVAN.iImport_251_286
             parentTask.executionControl.ExecuteFlow(parentTask, ((System.Windows.Forms.Control)(sender)), ActiveControl);
         }
 
-        private void EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Enter(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Enter(object sender, System.EventArgs e)
         {
             parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (parentTask.executionControl.HasControlChanged())
@@ -1208,28 +1208,28 @@ namespace ZENRIVAN.iImport_251_286
             }
         }
 
-        private void EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Validated(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Validated(object sender, System.EventArgs e)
         {
-            if ((parentTask.executionControl.BindControls && EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Enabled))
+            if ((parentTask.executionControl.BindControls && EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Enabled))
             {
-                if ((!EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ReadOnly && EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.IsUserModified))
+                if ((!EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly && EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.IsUserModified))
                 {
-                    string K_RodzinaNowa_CzyUbezpDRAMERO_Tak_NieTemp = KMPRuntime.Lang.Common.FindRangedText(((System.Windows.Forms.Control)(EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie)).Text, parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String, parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.range_Tak_Nie);
+                    string K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp = KMPRuntime.Lang.Common.FindRangedText(((System.Windows.Forms.Control)(EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie)).Text, parentTask.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String, parentTask.tableK_RodzinaNowa.CzyUbezpZUS.range_Tak_Nie);
 
-                    parentTask.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String = K_RodzinaNowa_CzyUbezpDRAMERO_Tak_NieTemp;
+                    parentTask.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String = K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp;
 
-                    ((System.Windows.Forms.Control)(EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie)).Text = K_RodzinaNowa_CzyUbezpDRAMERO_Tak_NieTemp;
+                    ((System.Windows.Forms.Control)(EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie)).Text = K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp;
 
                 }
 
             }
 
-            parentTask.executionControl.PreviousControl = EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie;
+            parentTask.executionControl.PreviousControl = EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie;
             parentTask.executionControl.CurrentControl = ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((System.Windows.Forms.Control)(sender)), ActiveControl);
         }
 
-        private void EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Enter(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Enter(object sender, System.EventArgs e)
         {
             parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (parentTask.executionControl.HasControlChanged())
@@ -1238,24 +1238,24 @@ namespace ZENRIVAN.iImport_251_286
             }
         }
 
-        private void EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Validated(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Validated(object sender, System.EventArgs e)
         {
-            if ((parentTask.executionControl.BindControls && EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Enabled))
+            if ((parentTask.executionControl.BindControls && EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Enabled))
             {
-                if ((!EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ReadOnly && EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.IsUserModified))
+                if ((!EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly && EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.IsUserModified))
                 {
-                    parentTask.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = ((System.Windows.Forms.Control)EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING).Text;
+                    parentTask.tableK_RodzinaNowa.DataOdZUS.Data_STRING = ((System.Windows.Forms.Control)EdittableK_RodzinaNowa_DataOdZUS_Data_STRING).Text;
 
                 }
 
             }
 
-            parentTask.executionControl.PreviousControl = EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING;
+            parentTask.executionControl.PreviousControl = EdittableK_RodzinaNowa_DataOdZUS_Data_STRING;
             parentTask.executionControl.CurrentControl = ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((System.Windows.Forms.Control)(sender)), ActiveControl);
         }
 
-        private void EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Enter(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Enter(object sender, System.EventArgs e)
         {
             parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (parentTask.executionControl.HasControlChanged())
@@ -1264,19 +1264,19 @@ namespace ZENRIVAN.iImport_251_286
             }
         }
 
-        private void EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Validated(object sender, System.EventArgs e)
+        private void EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Validated(object sender, System.EventArgs e)
         {
-            if ((parentTask.executionControl.BindControls && EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Enabled))
+            if ((parentTask.executionControl.BindControls && EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Enabled))
             {
-                if ((!EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ReadOnly && EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.IsUserModified))
+                if ((!EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly && EdittableK_RodzinaNowa_DataDoZus_Data_STRING.IsUserModified))
                 {
-                    parentTask.tableK_RodzinaNowa.DataDoDramero.Data_STRING = ((System.Windows.Forms.Control)EdittableK_RodzinaNowa_DataDoDramero_Data_STRING).Text;
+                    parentTask.tableK_RodzinaNowa.DataDoZus.Data_STRING = ((System.Windows.Forms.Control)EdittableK_RodzinaNowa_DataDoZus_Data_STRING).Text;
 
                 }
 
             }
 
-            parentTask.executionControl.PreviousControl = EdittableK_RodzinaNowa_DataDoDramero_Data_STRING;
+            parentTask.executionControl.PreviousControl = EdittableK_RodzinaNowa_DataDoZus_Data_STRING;
             parentTask.executionControl.CurrentControl = ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((System.Windows.Forms.Control)(sender)), ActiveControl);
         }
@@ -1470,9 +1470,9 @@ namespace ZENRIVAN.iImport_251_286
             this.EdittableK_RodzinaNowa_KodStNiepelnospr = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING = new KMPRuntime.UI.TextEditor();
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie = new KMPRuntime.UI.TextEditor();
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING = new KMPRuntime.UI.TextEditor();
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING = new KMPRuntime.UI.TextEditor();
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING = new KMPRuntime.UI.TextEditor();
             this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR = new KMPRuntime.UI.TextEditor();
@@ -2030,68 +2030,68 @@ namespace ZENRIVAN.iImport_251_286
             this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING_Enter);
             this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING_Validated);
             // 
-            // EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie
+            // EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie
             // 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ForeColor = System.Drawing.SystemColors.WindowText;
 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Location = new System.Drawing.Point(3064, 3);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Location = new System.Drawing.Point(3064, 3);
 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Mask = "X";
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Mask = "X";
 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Name = "EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie";
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Name = "EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie";
 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Size = new System.Drawing.Size(12, 13);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Size = new System.Drawing.Size(12, 13);
 
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.TabIndex = 26;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.TabStop = true;
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Enter);
-            this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie_Validated);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.TabIndex = 26;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.TabStop = true;
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Enter);
+            this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie_Validated);
             // 
-            // EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING
+            // EdittableK_RodzinaNowa_DataOdZUS_Data_STRING
             // 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Location = new System.Drawing.Point(3149, 3);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Location = new System.Drawing.Point(3149, 3);
 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Mask = "####/##/##";
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Mask = "####/##/##";
 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Name = "EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING";
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Name = "EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING";
 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Size = new System.Drawing.Size(71, 13);
 
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.TabIndex = 27;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.TabStop = true;
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Enter);
-            this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING_Validated);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.TabIndex = 27;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.TabStop = true;
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Enter);
+            this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING_Validated);
             // 
-            // EdittableK_RodzinaNowa_DataDoDramero_Data_STRING
+            // EdittableK_RodzinaNowa_DataDoZus_Data_STRING
             // 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ForeColor = System.Drawing.SystemColors.WindowText;
 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Location = new System.Drawing.Point(3230, 3);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Location = new System.Drawing.Point(3230, 3);
 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Mask = "####/##/##";
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Mask = "####/##/##";
 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Name = "EdittableK_RodzinaNowa_DataDoDramero_Data_STRING";
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Name = "EdittableK_RodzinaNowa_DataDoDramero_Data_STRING";
 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Size = new System.Drawing.Size(71, 13);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Size = new System.Drawing.Size(71, 13);
 
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.TabIndex = 28;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.TabStop = true;
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Enter);
-            this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING_Validated);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.TabIndex = 28;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.TabStop = true;
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Enter += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Enter);
+            this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.Validated += new System.EventHandler(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING_Validated);
             // 
             // EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING
             // 
@@ -2671,9 +2671,9 @@ namespace ZENRIVAN.iImport_251_286
             this.Controls.Add(this.EdittableK_RodzinaNowa_KodStNiepelnospr);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING);
-            this.Controls.Add(this.EdittableK_RodzinaNowa_CzyUbezpDRAMERO_Tak_Nie);
-            this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdDRAMERO_Data_STRING);
-            this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoDramero_Data_STRING);
+            this.Controls.Add(this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie);
+            this.Controls.Add(this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING);
+            this.Controls.Add(this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING);
             this.Controls.Add(this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR);

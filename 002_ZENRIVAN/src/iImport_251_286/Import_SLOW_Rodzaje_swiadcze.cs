@@ -44,7 +44,7 @@ namespace ZENRIVAN.iImport_251_286 {
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia+=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia+=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch+=BindControls;
-         tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO+=BindControls;
+         tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS+=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS+=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz+=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna+=BindControls;
@@ -91,7 +91,7 @@ namespace ZENRIVAN.iImport_251_286 {
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_KodSwiadczenia-=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_NazwaSwiadczenia-=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyPodatekDoch-=BindControls;
-         tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyDRAMERO-=BindControls;
+         tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyZUS-=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyIKS-=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyLimitWgKategoriiZasz-=BindControls;
          tableSLOW_Rodzaje_swiadczen_socj.eventUpdate_CzyKwotaWolna-=BindControls;
@@ -136,7 +136,7 @@ namespace ZENRIVAN.iImport_251_286 {
          tableSLOW_Rodzaje_swiadczen_socj.RegisterKodSwiadczenia(reflect);
          tableSLOW_Rodzaje_swiadczen_socj.RegisterNazwaSwiadczenia(reflect);
          tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyPodatekDoch(reflect);
-         tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyDRAMERO(reflect);
+         tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyZUS(reflect);
          tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyIKS(reflect);
          tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyLimitWgKategoriiZasz(reflect);
          tableSLOW_Rodzaje_swiadczen_socj.RegisterCzyKwotaWolna(reflect);
@@ -362,7 +362,7 @@ namespace ZENRIVAN.iImport_251_286 {
             tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(view);
             tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(view);
             tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(view);
-            tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(view);
+            tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(view);
             tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(view);
             tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(view);
             tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(view);
@@ -405,7 +405,7 @@ namespace ZENRIVAN.iImport_251_286 {
             tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia="";
             tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia="";
             tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch=false;
-            tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO=false;
+            tableSLOW_Rodzaje_swiadczen_socj.CzyZUS=false;
             tableSLOW_Rodzaje_swiadczen_socj.CzyIKS=false;
             tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz=false;
             tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna=false;
@@ -670,9 +670,9 @@ namespace ZENRIVAN.iImport_251_286 {
             // Flag fields are shown through their string forms.
             string EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch=tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
             TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch);
-           TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly=executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO=tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String;
-            TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO);
+           TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly=executionControl.IsSelectMode;
+            string EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS=tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
+            TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS);
            TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly=executionControl.IsSelectMode;
             string EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS=tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;
             TableImport_SLOW_Rodzaje_swiadcze.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS);

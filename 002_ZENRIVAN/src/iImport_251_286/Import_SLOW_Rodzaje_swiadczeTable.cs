@@ -88,7 +88,7 @@ namespace ZENRIVAN.iImport_251_286
 				tableSLOW_Rodzaje_swiadczen_socj.ReadKodSwiadczenia(dr);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadNazwaSwiadczenia(dr);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyPodatekDoch(dr);
-				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyDRAMERO(dr);
+				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyZUS(dr);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyIKS(dr);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyLimitWgKategoriiZasz(dr);
 				tableSLOW_Rodzaje_swiadczen_socj.ReadCzyKwotaWolna(dr);
@@ -130,7 +130,7 @@ namespace ZENRIVAN.iImport_251_286
 				tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia="";
 				tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia="";
 				tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch=false;
-				tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO=false;
+				tableSLOW_Rodzaje_swiadczen_socj.CzyZUS=false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyIKS=false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz=false;
 				tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna=false;

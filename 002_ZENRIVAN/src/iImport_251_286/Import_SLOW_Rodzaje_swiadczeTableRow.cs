@@ -61,7 +61,7 @@ namespace ZENRIVAN.iImport_251_286 {
       parentTask.executionControl.CurrentControl = this.ActiveControl;
       parentTask.executionControl.ExecuteFlow(parentTask, sender, this.ActiveControl);
     }
-    private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Enter(object sender, EventArgs e) {
+    private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Enter(object sender, EventArgs e) {
       parentTask.executionControl.CurrentControl = (Control)sender;
       if (parentTask.executionControl.HasControlChanged()) {
         FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -71,11 +71,11 @@ namespace ZENRIVAN.iImport_251_286 {
     /// Same pattern as the name field: save the value only when the user edited the field and it is
     /// editable, then always hand control to the flow.
     /// </summary>
-    private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO_Validated( object sender,EventArgs e) {
-      if (parentTask.executionControl.BindControls && EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Enabled && !EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly && EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.IsUserModified) {
-        parentTask.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.Text;
+    private void EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS_Validated( object sender,EventArgs e) {
+      if (parentTask.executionControl.BindControls && EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Enabled && !EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly && EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.IsUserModified) {
+        parentTask.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.Text;
       }
-      parentTask.executionControl.PreviousControl = EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO;
+      parentTask.executionControl.PreviousControl = EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS;
       parentTask.executionControl.CurrentControl = this.ActiveControl;
       parentTask.executionControl.ExecuteFlow(parentTask, sender, this.ActiveControl);
     }

@@ -68,9 +68,9 @@ namespace ZENRIVAN.iImport_251_286
 			TextField(303, 0, 1, 1, (string)f[22]); // KodStNiepelnospr
 			TextField(305, 0, 10, 1, (string)f[23]); // DataOdniepelnospr.Data_STRING
 			TextField(316, 0, 10, 1, (string)f[24]); // DataDoNiepelnospr.Data_STRING
-			TextField(327, 0, 1, 1, (string)f[25]); // CzyUbezpDRAMERO.Tak_Nie_String
-			TextField(329, 0, 10, 1, (string)f[26]); // DataOdDRAMERO.Data_STRING
-			TextField(340, 0, 10, 1, (string)f[27]); // DataDoDramero.Data_STRING
+			TextField(327, 0, 1, 1, (string)f[25]); // CzyUbezpZUS.Tak_Nie_String
+			TextField(329, 0, 10, 1, (string)f[26]); // DataOdZUS.Data_STRING
+			TextField(340, 0, 10, 1, (string)f[27]); // DataDoZus.Data_STRING
 			TextField(351, 0, 10, 1, (string)f[28]); // DataDokZglosz.Data_STRING
 			TextField(362, 0, 10, 1, (string)f[29]); // DataDokWyrej.Data_STRING
 			TextField(373, 0, 10, 1, (string)f[30]); // OkresNaukiSzkDziennaOd.Data_STRING
@@ -113,9 +113,9 @@ namespace ZENRIVAN.iImport_251_286
 			parent.tableK_RodzinaNowa.KodStNiepelnospr = Language.ValStr(TextRead(303, 0, 1, 1), parent.tableK_RodzinaNowa.FormatKodStNiepelnospr);
 			parent.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING = Language.ValStr(TextRead(305, 0, 10, 1), parent.tableK_RodzinaNowa.DataOdniepelnospr.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING = Language.ValStr(TextRead(316, 0, 10, 1), parent.tableK_RodzinaNowa.DataDoNiepelnospr.FormatData_STRING);
-			parent.tableK_RodzinaNowa.CzyUbezpDRAMERO.Tak_Nie_String = TextRead(327, 0, 1, 1);
-			parent.tableK_RodzinaNowa.DataOdDRAMERO.Data_STRING = Language.ValStr(TextRead(329, 0, 10, 1), parent.tableK_RodzinaNowa.DataOdDRAMERO.FormatData_STRING);
-			parent.tableK_RodzinaNowa.DataDoDramero.Data_STRING = Language.ValStr(TextRead(340, 0, 10, 1), parent.tableK_RodzinaNowa.DataDoDramero.FormatData_STRING);
+			parent.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String = TextRead(327, 0, 1, 1);
+			parent.tableK_RodzinaNowa.DataOdZUS.Data_STRING = Language.ValStr(TextRead(329, 0, 10, 1), parent.tableK_RodzinaNowa.DataOdZUS.FormatData_STRING);
+			parent.tableK_RodzinaNowa.DataDoZus.Data_STRING = Language.ValStr(TextRead(340, 0, 10, 1), parent.tableK_RodzinaNowa.DataDoZus.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDokZglosz.Data_STRING = Language.ValStr(TextRead(351, 0, 10, 1), parent.tableK_RodzinaNowa.DataDokZglosz.FormatData_STRING);
 			parent.tableK_RodzinaNowa.DataDokWyrej.Data_STRING = Language.ValStr(TextRead(362, 0, 10, 1), parent.tableK_RodzinaNowa.DataDokWyrej.FormatData_STRING);
 			parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING = Language.ValStr(TextRead(373, 0, 10, 1), parent.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.FormatData_STRING);

@@ -94,7 +94,7 @@ namespace ZENRIVAN.iImport_251_286 {
             // The *_String columns here, and at 163 to 187 and 253 to 321, are assigned raw,
             // without ValStr. Any parsing of them is left to those setters.
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String = TextRead(69,0,5,1);
-            parent.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String = TextRead(75,0,5,1);
+            parent.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String = TextRead(75,0,5,1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String = TextRead(81,0,5,1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String = TextRead(87,0,5,1);
             parent.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String = TextRead(93,0,5,1);

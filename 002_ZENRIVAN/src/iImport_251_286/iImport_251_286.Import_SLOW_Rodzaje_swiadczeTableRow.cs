@@ -19,7 +19,7 @@ public partial class Import_SLOW_Rodzaje_swiadczeTableRow : UserControl
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch;
-    public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO;
+    public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor;
     public KMPRuntime.UI.TextEditor EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna;
@@ -163,9 +163,9 @@ public partial class Import_SLOW_Rodzaje_swiadczeTableRow : UserControl
             // form of the value and not the raw value.
             var __text3 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
             this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(__text3);
-            this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            var __text4 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyDRAMERO_String;
-            this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyDRAMERO.SetTextIfDifferent(__text4);
+            this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
+            var __text4 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
+            this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(__text4);
             this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
             var __text5 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;
             this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(__text5);
