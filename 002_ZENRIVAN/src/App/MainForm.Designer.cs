@@ -43,7 +43,7 @@ using ZENRIVAN.PS_Druk_RA_Wybor_RA006;
 using ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5;
 using ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5;
 using ZENRIVAN.PS_Tab_Wysokosci_pozyczek_PR;
-using ZENRIVAN.Raport_melletec_budzetu_W_MILATRO;
+using ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO;
 using ZENRIVAN.Sciezki_programu_PR;
 using ZENRIVAN.SL_BudzetOkresy_PRF5;
 using ZENRIVAN.SL_GrupySw_PRF5;
@@ -645,7 +645,7 @@ this.handlers.CloseAllWindows();
 		{
 this.handlers.CloseAllWindows();
 this.handlers.SetInvokedMenuItem(sender);
-Raport_melletec_budzetu_W_MILATRO.Raport_melletec_budzetu_W_MILATRO.Provide(null).Run();
+Raport_wykonania_budzetu_W_MILATRO.Raport_wykonania_budzetu_W_MILATRO.Provide(null).Run();
 this.handlers.CloseAllWindows();
 		}
 
@@ -925,7 +925,7 @@ this.handlers.CloseAllWindows();
 		{
 this.handlers.CloseAllWindows();
 this.handlers.SetInvokedMenuItem(sender);
-Raport_melletec_budzetu_W_MILATRO.Raport_melletec_budzetu_W_MILATRO.Provide(null).Run();
+Raport_wykonania_budzetu_W_MILATRO.Raport_wykonania_budzetu_W_MILATRO.Provide(null).Run();
 this.handlers.CloseAllWindows();
 		}
 

@@ -564,7 +564,7 @@ namespace ZENRIVAN.App
 			//  $INFORM_NAME$[] = "Tworzenie_budzetu_PR"
 			Repository.Register(typeof(ZENRIVAN.Tworzenie_budzetu_PR.Tworzenie_budzetu_PR));
 			//  $INFORM_NAME$[] = "Raport_melletec_budzetu_W_MILATRO"
-			Repository.Register(typeof(ZENRIVAN.Raport_melletec_budzetu_W_MILATRO.Raport_melletec_budzetu_W_MILATRO));
+			Repository.Register(typeof(ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO.Raport_wykonania_budzetu_W_MILATRO));
 			//  $INFORM_NAME$[] = "Suma_poz_GL_budzetu_PROC"
 			Repository.Register(typeof(ZENRIVAN.Suma_poz_GL_budzetu_PROC.Suma_poz_GL_budzetu_PROC));
 			//  $INFORM_NAME$[] = "Daj_LpOkresuBudzet_PROC"

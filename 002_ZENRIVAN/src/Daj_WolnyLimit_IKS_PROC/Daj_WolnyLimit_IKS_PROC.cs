@@ -440,10 +440,10 @@ namespace ZENRIVAN.Daj_WolnyLimit_IKS_PROC {
     
     public ZENRIVAN.Model.TableTAB_WysokoscSwiadczen tableTAB_WysokoscSwiadczenLink0 = new ZENRIVAN.Model.TableTAB_WysokoscSwiadczen();
     
-    private ZENRIVAN.Model.DataObroty data_v_MelletecIKS = new ZENRIVAN.Model.DataObroty();
-    public virtual ZENRIVAN.Model.DataObroty v_MelletecIKS {
+    private ZENRIVAN.Model.DataObroty data_v_WykonaniaIKS = new ZENRIVAN.Model.DataObroty();
+    public virtual ZENRIVAN.Model.DataObroty v_WykonaniaIKS {
       get {
-        return data_v_MelletecIKS;
+        return data_v_WykonaniaIKS;
       }
     }
     
@@ -463,11 +463,11 @@ namespace ZENRIVAN.Daj_WolnyLimit_IKS_PROC {
       tableTAB_WysokoscSwiadczenLink0.RegisterKategoria(reflect);
       tableTAB_WysokoscSwiadczenLink0.RegisterDataZmiany(reflect);
       tableTAB_WysokoscSwiadczenLink0.RegisterMaxKwotaDofinansowania(reflect);
-      data_v_MelletecIKS.Register(reflect, "v-MelletecIKS");
+      data_v_WykonaniaIKS.Register(reflect, "v-MelletecIKS");
     }
     
     private void ResetDirty() {
-      v_MelletecIKS.isDirty_Obroty = false;
+      v_WykonaniaIKS.isDirty_Obroty = false;
       tableTAB_WysokoscSwiadczenLink0.ResetDirty();
     }
     
@@ -476,16 +476,16 @@ namespace ZENRIVAN.Daj_WolnyLimit_IKS_PROC {
     }
     
     private void RowInitialize() {
-      // Licz_W_Iks must run before the formula below, because v_MelletecIKS is read there; if it does
-      // not set v_MelletecIKS, the value left from the previous row or the reset in ResetDirty stays in
+      // Licz_W_Iks must run before the formula below, because v_WykonaniaIKS is read there; if it does
+      // not set v_WykonaniaIKS, the value left from the previous row or the reset in ResetDirty stays in
       // use.
       TaskLicz_W_Iks = Licz_W_Iks.Provide(this);
       TaskLicz_W_Iks.Run();
-      // Free amount = max subsidy for the category, minus what was already paid (v_MelletecIKS, left by
+      // Free amount = max subsidy for the category, minus what was already paid (v_WykonaniaIKS, left by
       // Licz_W_Iks), plus the opening balance LimitIKS_BO. Example: 1000 - 300 + 50 = 750. No
       // lower bound is applied, so if more was paid than the maximum plus the opening balance, the
       // result is negative.
-      parent.RET_KwotaWolna_IKS.Obroty = tableTAB_WysokoscSwiadczenLink0.MaxKwotaDofinansowania-v_MelletecIKS.Obroty+parent.tableTAB_OsobyUprawnioneLink4.LimitIKS_BO;
+      parent.RET_KwotaWolna_IKS.Obroty = tableTAB_WysokoscSwiadczenLink0.MaxKwotaDofinansowania-v_WykonaniaIKS.Obroty+parent.tableTAB_OsobyUprawnioneLink4.LimitIKS_BO;
     }
     
     private void InitDatabase() {

@@ -62,7 +62,7 @@ namespace ZENRIVAN.Daj_WolnyLimit_IKS_PROC
       // Both the amount and its tax are added, so a record with KwotaIKS 100.00 and
       // KwotaPodatkuIKS 12.00 raises Obroty by 112.00; Obroty is not reset here, so the caller
       // must zero it before Run.
-      parent.v_MelletecIKS.Obroty += tableK_UdzieloneSwiadczenia.KwotaIKS + tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
+      parent.v_WykonaniaIKS.Obroty += tableK_UdzieloneSwiadczenia.KwotaIKS + tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
     }
     private void InitDatabase()
     {

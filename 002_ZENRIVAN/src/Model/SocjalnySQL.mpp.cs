@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using System.Collections.Generic;
 
 namespace ZENRIVAN.Model {
-	public class TableROB_Melletec_budzetu : ISqlTable {
+	public class TableROB_Wykonania_budzetu : ISqlTable {
 		const string format_Poz_gwna = "##########";
 		const string format_Poz_szczegowa = "##########";
 		string whereFilter, fields, order;
@@ -385,7 +385,7 @@ namespace ZENRIVAN.Model {
 			}
 		}
 		/// <summary>
-		/// Tworzy tabelę TableROB_Melletec_budzetu o podanym źródle w podanej bazie danych, o ile ona
+		/// Tworzy tabelę TableROB_Wykonania_budzetu o podanym źródle w podanej bazie danych, o ile ona
 		/// jeszcze nie istnieje.
 		/// </summary>
 		public virtual void CreateTable() {

@@ -76,7 +76,7 @@ namespace ZENRIVAN.Oblicz_limity_PROC
         
         public Budzet_Kod TaskBudzet_Kod;
         
-        public Melletec_Budzet_Rok TaskMelletec_Budzet_Rok;
+        public Wykonania_Budzet_Rok TaskWykonania_Budzet_Rok;
         
         private ZENRIVAN.Model.DataRok data_P_Rok_dla_parametrow = new ZENRIVAN.Model.DataRok();
         
@@ -106,25 +106,25 @@ namespace ZENRIVAN.Oblicz_limity_PROC
         
         public Czy_nalezy_sie_IKS_PROC ProgCzy_nalezy_sie_IKS_PROC;
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_IKS = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_IKS = new ZENRIVAN.Model.Datawartosc();
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_Dofin = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_Dofin = new ZENRIVAN.Model.Datawartosc();
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_Dofin_Kod = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_Dofin_Kod = new ZENRIVAN.Model.Datawartosc();
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_Dofin_NrWKod = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_Dofin_NrWKod = new ZENRIVAN.Model.Datawartosc();
         
         public Daj_LpOkresuBudzet_PROC ProgDaj_LpOkresuBudzet_PROC;
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_budzet_ogolem = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_budzet_ogolem = new ZENRIVAN.Model.Datawartosc();
         
         public Suma_poz_GL_budzetu_PROC ProgSuma_poz_GL_budzetu_PROC;
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_budzet_Kod = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_budzet_Kod = new ZENRIVAN.Model.Datawartosc();
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_IKS_BO = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_IKS_BO = new ZENRIVAN.Model.Datawartosc();
         
-        private ZENRIVAN.Model.Datawartosc data_v_Melletec_IKS_BR = new ZENRIVAN.Model.Datawartosc();
+        private ZENRIVAN.Model.Datawartosc data_v_Wykonania_IKS_BR = new ZENRIVAN.Model.Datawartosc();
         
         /// <summary>
         /// Fields are registered at construction, so reflect works before Run.
@@ -445,35 +445,35 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_IKS
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_IKS
         {
             get
             {
-                return this.data_v_Melletec_IKS;
+                return this.data_v_Wykonania_IKS;
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_Dofin
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_Dofin
         {
             get
             {
-                return this.data_v_Melletec_Dofin;
+                return this.data_v_Wykonania_Dofin;
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_Dofin_Kod
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_Dofin_Kod
         {
             get
             {
-                return this.data_v_Melletec_Dofin_Kod;
+                return this.data_v_Wykonania_Dofin_Kod;
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_Dofin_NrWKod
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_Dofin_NrWKod
         {
             get
             {
-                return this.data_v_Melletec_Dofin_NrWKod;
+                return this.data_v_Wykonania_Dofin_NrWKod;
             }
         }
         
@@ -517,35 +517,35 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_budzet_ogolem
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_budzet_ogolem
         {
             get
             {
-                return this.data_v_Melletec_budzet_ogolem;
+                return this.data_v_Wykonania_budzet_ogolem;
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_budzet_Kod
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_budzet_Kod
         {
             get
             {
-                return this.data_v_Melletec_budzet_Kod;
+                return this.data_v_Wykonania_budzet_Kod;
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_IKS_BO
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_IKS_BO
         {
             get
             {
-                return this.data_v_Melletec_IKS_BO;
+                return this.data_v_Wykonania_IKS_BO;
             }
         }
         
-        public virtual ZENRIVAN.Model.Datawartosc v_Melletec_IKS_BR
+        public virtual ZENRIVAN.Model.Datawartosc v_Wykonania_IKS_BR
         {
             get
             {
-                return this.data_v_Melletec_IKS_BR;
+                return this.data_v_Wykonania_IKS_BR;
             }
         }
         
@@ -828,15 +828,15 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             this.reflect.Register("v-Spr IKS", ((string)(null)), typeof(bool), new FieldStack.GetValue(delegate() { return this.v_Spr_IKS; }), new FieldStack.SetValue(delegate(object val) { this.v_Spr_IKS=((bool)(val)); }), new FieldStack.SetValue(delegate(object val) { this.field_v_Spr_IKS=((bool)(val)); }), new FieldStack.IsDirty(delegate() { return this.isDirty_v_Spr_IKS; }));
             this.reflect.Register("v-Spr Dofin", ((string)(null)), typeof(bool), new FieldStack.GetValue(delegate() { return this.v_Spr_Dofin; }), new FieldStack.SetValue(delegate(object val) { this.v_Spr_Dofin=((bool)(val)); }), new FieldStack.SetValue(delegate(object val) { this.field_v_Spr_Dofin=((bool)(val)); }), new FieldStack.IsDirty(delegate() { return this.isDirty_v_Spr_Dofin; }));
             this.reflect.Register("v-Spr Budzet", ((string)(null)), typeof(bool), new FieldStack.GetValue(delegate() { return this.v_Spr_Budzet; }), new FieldStack.SetValue(delegate(object val) { this.v_Spr_Budzet=((bool)(val)); }), new FieldStack.SetValue(delegate(object val) { this.field_v_Spr_Budzet=((bool)(val)); }), new FieldStack.IsDirty(delegate() { return this.isDirty_v_Spr_Budzet; }));
-            this.data_v_Melletec_IKS.Register(this.reflect, "v-Melletec IKS");
-            this.data_v_Melletec_Dofin.Register(this.reflect, "v-Melletec Dofin");
-            this.data_v_Melletec_Dofin_Kod.Register(this.reflect, "v-Melletec Dofin Kod");
-            this.data_v_Melletec_Dofin_NrWKod.Register(this.reflect, "v-Melletec Dofin NrWKod");
+            this.data_v_Wykonania_IKS.Register(this.reflect, "v-Melletec IKS");
+            this.data_v_Wykonania_Dofin.Register(this.reflect, "v-Melletec Dofin");
+            this.data_v_Wykonania_Dofin_Kod.Register(this.reflect, "v-Melletec Dofin Kod");
+            this.data_v_Wykonania_Dofin_NrWKod.Register(this.reflect, "v-Melletec Dofin NrWKod");
             this.reflect.Register("v-LpOkresuBudzet", ((string)(null)), typeof(long), new FieldStack.GetValue(delegate() { return this.v_LpOkresuBudzet; }), new FieldStack.SetValue(delegate(object val) { this.v_LpOkresuBudzet=((long)(val)); }), new FieldStack.SetValue(delegate(object val) { this.field_v_LpOkresuBudzet=((long)(val)); }), new FieldStack.IsDirty(delegate() { return this.isDirty_v_LpOkresuBudzet; }));
-            this.data_v_Melletec_budzet_ogolem.Register(this.reflect, "v-Melletec budzet ogolem");
-            this.data_v_Melletec_budzet_Kod.Register(this.reflect, "v-Melletec budzet Kod");
-            this.data_v_Melletec_IKS_BO.Register(this.reflect, "v-Melletec IKS_BO");
-            this.data_v_Melletec_IKS_BR.Register(this.reflect, "v-Melletec IKS_BR");
+            this.data_v_Wykonania_budzet_ogolem.Register(this.reflect, "v-Melletec budzet ogolem");
+            this.data_v_Wykonania_budzet_Kod.Register(this.reflect, "v-Melletec budzet Kod");
+            this.data_v_Wykonania_IKS_BO.Register(this.reflect, "v-Melletec IKS_BO");
+            this.data_v_Wykonania_IKS_BR.Register(this.reflect, "v-Melletec IKS_BR");
             this.reflect.Register("v-Czy sie nalezy IKS ?", ((string)(null)), typeof(bool), new FieldStack.GetValue(delegate() { return this.v_Czy_sie_nalezy_IKS_; }), new FieldStack.SetValue(delegate(object val) { this.v_Czy_sie_nalezy_IKS_=((bool)(val)); }), new FieldStack.SetValue(delegate(object val) { this.field_v_Czy_sie_nalezy_IKS_=((bool)(val)); }), new FieldStack.IsDirty(delegate() { return this.isDirty_v_Czy_sie_nalezy_IKS_; }));
         }
         
@@ -862,15 +862,15 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             this.isDirty_v_Spr_IKS = false;
             this.isDirty_v_Spr_Dofin = false;
             this.isDirty_v_Spr_Budzet = false;
-            this.v_Melletec_IKS.isDirty_wartosc = false;
-            this.v_Melletec_Dofin.isDirty_wartosc = false;
-            this.v_Melletec_Dofin_Kod.isDirty_wartosc = false;
-            this.v_Melletec_Dofin_NrWKod.isDirty_wartosc = false;
+            this.v_Wykonania_IKS.isDirty_wartosc = false;
+            this.v_Wykonania_Dofin.isDirty_wartosc = false;
+            this.v_Wykonania_Dofin_Kod.isDirty_wartosc = false;
+            this.v_Wykonania_Dofin_NrWKod.isDirty_wartosc = false;
             this.isDirty_v_LpOkresuBudzet = false;
-            this.v_Melletec_budzet_ogolem.isDirty_wartosc = false;
-            this.v_Melletec_budzet_Kod.isDirty_wartosc = false;
-            this.v_Melletec_IKS_BO.isDirty_wartosc = false;
-            this.v_Melletec_IKS_BR.isDirty_wartosc = false;
+            this.v_Wykonania_budzet_ogolem.isDirty_wartosc = false;
+            this.v_Wykonania_budzet_Kod.isDirty_wartosc = false;
+            this.v_Wykonania_IKS_BO.isDirty_wartosc = false;
+            this.v_Wykonania_IKS_BR.isDirty_wartosc = false;
             this.isDirty_v_Czy_sie_nalezy_IKS_ = false;
             this.tableSLOW_Rodzaje_swiadczen_socjLink16.ResetDirty();
             this.tableTAB_OsobyUprawnioneLink21.ResetDirty();
@@ -945,8 +945,8 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             if (v_Czy_sie_nalezy_IKS_)
             {
                 // The consumption sums used just below are filled by this task from this instance.
-                // It has to run before the remaining-limit subtraction, or v_Melletec_IKS and
-                // v_Melletec_IKS_BR still hold whatever they held before.
+                // It has to run before the remaining-limit subtraction, or v_Wykonania_IKS and
+                // v_Wykonania_IKS_BR still hold whatever they held before.
                 this.TaskSumy_IKSDofin = Sumy_IKSDofin.Provide(this);
                 this.TaskSumy_IKSDofin.Run();
             }
@@ -960,12 +960,12 @@ namespace ZENRIVAN.Oblicz_limity_PROC
                 // 500 give 2000.
                 this.RET_Limit_IKS.wartosc = ((KMPRuntime.Lang.Strings.StrEquals(this.P_Kod_swiadczenia.K_Kod_ze_slownika, this.tableSLOW_Rodzaje_swiadczen_socjLink16.KodSwiadczenia) 
                             == false) ? (this.tableTAB_OsobyUprawnioneLink21.LimitIKS_BO + this.tableTAB_WysokoscSwiadczenLink29.MaxKwotaDofinansowania) : this.tableTAB_WysokoscSwiadczenLink29.MaxKwotaDofinansowania);
-                // What is left uses a different consumption figure in each branch. v_Melletec_IKS is
-                // taken off the combined limit, and v_Melletec_IKS_BR off the row-29 amount alone.
+                // What is left uses a different consumption figure in each branch. v_Wykonania_IKS is
+                // taken off the combined limit, and v_Wykonania_IKS_BR off the row-29 amount alone.
                 // Example: 2000 - 600 = 1400. Nothing stops the result going below zero.
                 this.RET_Limit_IKS_do_wykorzystania.wartosc = ((KMPRuntime.Lang.Strings.StrEquals(this.P_Kod_swiadczenia.K_Kod_ze_slownika, this.tableSLOW_Rodzaje_swiadczen_socjLink16.KodSwiadczenia) 
                             == false) ? ((this.tableTAB_OsobyUprawnioneLink21.LimitIKS_BO + this.tableTAB_WysokoscSwiadczenLink29.MaxKwotaDofinansowania) 
-                            - this.v_Melletec_IKS.wartosc) : (this.tableTAB_WysokoscSwiadczenLink29.MaxKwotaDofinansowania - this.v_Melletec_IKS_BR.wartosc));
+                            - this.v_Wykonania_IKS.wartosc) : (this.tableTAB_WysokoscSwiadczenLink29.MaxKwotaDofinansowania - this.v_Wykonania_IKS_BR.wartosc));
             }
             // Row 36 is looked up by the requested benefit code and by category, with category 0
             // read as 1. Its values apply only to codes other than the dictionary row's code.
@@ -999,19 +999,19 @@ namespace ZENRIVAN.Oblicz_limity_PROC
                 this.ProgSuma_poz_GL_budzetu_PROC.Run(this.v_LpOkresuBudzet, this.RET_BudzetOgolem.wartosc);
                 this.v_LpOkresuBudzet = this.ProgSuma_poz_GL_budzetu_PROC.P_LpOkresu;
                 this.RET_BudzetOgolem.wartosc = this.ProgSuma_poz_GL_budzetu_PROC.RET_Suma.wartosc;
-                // This fills v_Melletec_budzet_ogolem and v_Melletec_budzet_Kod, so it must run before the
+                // This fills v_Wykonania_budzet_ogolem and v_Wykonania_budzet_Kod, so it must run before the
                 // two subtractions that follow.
-                this.TaskMelletec_Budzet_Rok = Melletec_Budzet_Rok.Provide(this);
-                this.TaskMelletec_Budzet_Rok.Run();
+                this.TaskWykonania_Budzet_Rok = Wykonania_Budzet_Rok.Provide(this);
+                this.TaskWykonania_Budzet_Rok.Run();
                 // A zero budget is left at zero instead of going negative by the amount already
                 // used. Example: budget 10000 with 2500 used leaves 7500.
                 if ((this.RET_BudzetOgolem.wartosc != 0))
                 {
-                    this.RET_BudzetOgolem.wartosc = (this.RET_BudzetOgolem.wartosc - this.v_Melletec_budzet_ogolem.wartosc);
+                    this.RET_BudzetOgolem.wartosc = (this.RET_BudzetOgolem.wartosc - this.v_Wykonania_budzet_ogolem.wartosc);
                 }
                 if ((this.RET_BudzetKod.wartosc != 0))
                 {
-                    this.RET_BudzetKod.wartosc = (this.RET_BudzetKod.wartosc - this.v_Melletec_budzet_Kod.wartosc);
+                    this.RET_BudzetKod.wartosc = (this.RET_BudzetKod.wartosc - this.v_Wykonania_budzet_Kod.wartosc);
                 }
             }
         }
@@ -1204,9 +1204,9 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             {
                 this.TaskBudzet_Kod.Terminate();
             }
-            if ((this.TaskMelletec_Budzet_Rok != null))
+            if ((this.TaskWykonania_Budzet_Rok != null))
             {
-                this.TaskMelletec_Budzet_Rok.Terminate();
+                this.TaskWykonania_Budzet_Rok.Terminate();
             }
             if ((this.ProgPAR_Odczyt_Log_PROC != null))
             {
@@ -1250,9 +1250,9 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             {
                 this.TaskBudzet_Kod.CloseForm();
             }
-            if ((this.TaskMelletec_Budzet_Rok != null))
+            if ((this.TaskWykonania_Budzet_Rok != null))
             {
-                this.TaskMelletec_Budzet_Rok.CloseForm();
+                this.TaskWykonania_Budzet_Rok.CloseForm();
             }
             if ((this.ProgPAR_Odczyt_Log_PROC != null))
             {
@@ -1469,9 +1469,9 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             {
                 this.TaskBudzet_Kod.ProcessKeys(sendKeyBack);
             }
-            if ((this.TaskMelletec_Budzet_Rok != null))
+            if ((this.TaskWykonania_Budzet_Rok != null))
             {
-                this.TaskMelletec_Budzet_Rok.ProcessKeys(sendKeyBack);
+                this.TaskWykonania_Budzet_Rok.ProcessKeys(sendKeyBack);
             }
             if ((this.ProgPAR_Odczyt_Log_PROC != null))
             {

@@ -52,23 +52,23 @@ public class Sumy_IKSDofin
 	{
 		// The accumulators only grow here, so the parent must zero them before Run or totals from
 		// an earlier call carry over. The tax amount counts towards the used IKS total.
-		parent.v_Melletec_IKS.wartosc=parent.v_Melletec_IKS.wartosc+tableK_UdzieloneSwiadczenia.KwotaIKS+tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
-		parent.v_Melletec_Dofin.wartosc=parent.v_Melletec_Dofin.wartosc+tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
+		parent.v_Wykonania_IKS.wartosc=parent.v_Wykonania_IKS.wartosc+tableK_UdzieloneSwiadczenia.KwotaIKS+tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
+		parent.v_Wykonania_Dofin.wartosc=parent.v_Wykonania_Dofin.wartosc+tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
 		// Co-financing is also totalled per benefit code, and below per code plus application
 		// number. Both comparisons must match for the second total.
 		if(Strings.StrEquals(tableK_UdzieloneSwiadczenia.KodSwiadczenia,parent.P_Kod_swiadczenia.K_Kod_ze_slownika))
 		{
-			parent.v_Melletec_Dofin_Kod.wartosc=parent.v_Melletec_Dofin_Kod.wartosc+tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
+			parent.v_Wykonania_Dofin_Kod.wartosc=parent.v_Wykonania_Dofin_Kod.wartosc+tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
 		}
 		if(Strings.StrEquals(tableK_UdzieloneSwiadczenia.NrWniosku,parent.P_NrWniosku.Nr_dokumentu)&&Strings.StrEquals(tableK_UdzieloneSwiadczenia.KodSwiadczenia,parent.P_Kod_swiadczenia.K_Kod_ze_slownika))
 		{
-			parent.v_Melletec_Dofin_NrWKod.wartosc=parent.v_Melletec_Dofin_NrWKod.wartosc+tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
+			parent.v_Wykonania_Dofin_NrWKod.wartosc=parent.v_Wykonania_Dofin_NrWKod.wartosc+tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
 		}
 		// Recomputed on every row from the running total, so after the last row it reflects the
 		// whole year. With limit 1000 and total 1300, BO is 1000 and BR is 300. With total 700, BO
 		// is 700 and BR is 0.
-		parent.v_Melletec_IKS_BO.wartosc=Numbers.Min(parent.tableTAB_OsobyUprawnioneLink21.LimitIKS_BO,parent.v_Melletec_IKS.wartosc);
-		parent.v_Melletec_IKS_BR.wartosc=parent.v_Melletec_IKS.wartosc-parent.v_Melletec_IKS_BO.wartosc;
+		parent.v_Wykonania_IKS_BO.wartosc=Numbers.Min(parent.tableTAB_OsobyUprawnioneLink21.LimitIKS_BO,parent.v_Wykonania_IKS.wartosc);
+		parent.v_Wykonania_IKS_BR.wartosc=parent.v_Wykonania_IKS.wartosc-parent.v_Wykonania_IKS_BO.wartosc;
 	}
 	private void InitDatabase()
 	{

@@ -25,8 +25,8 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 		private ZENRIVAN.Model.DataData_STRING data_P_OkresOd_STRING = new ZENRIVAN.Model.DataData_STRING();
 		private ZENRIVAN.Model.DataData_STRING data_P_OkresDo_STRING = new ZENRIVAN.Model.DataData_STRING();
 		private ZENRIVAN.Model.DataK_Kod_ze_slownika data_P_KodSwiadczenia = new ZENRIVAN.Model.DataK_Kod_ze_slownika();
-		private ZENRIVAN.Model.DataObroty data_RET_MelletecDofinansowania = new ZENRIVAN.Model.DataObroty();
-		private ZENRIVAN.Model.DataObroty data_RET_MelletecIKS = new ZENRIVAN.Model.DataObroty();
+		private ZENRIVAN.Model.DataObroty data_RET_WykonaniaDofinansowania = new ZENRIVAN.Model.DataObroty();
+		private ZENRIVAN.Model.DataObroty data_RET_WykonaniaIKS = new ZENRIVAN.Model.DataObroty();
 		
 		public WyliczWykonanieBudz_PROC() {
 			RegisterFields();
@@ -50,14 +50,14 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 				return data_P_KodSwiadczenia;
 			}
 		}
-		public virtual ZENRIVAN.Model.DataObroty RET_MelletecDofinansowania {
+		public virtual ZENRIVAN.Model.DataObroty RET_WykonaniaDofinansowania {
 			get {
-				return data_RET_MelletecDofinansowania;
+				return data_RET_WykonaniaDofinansowania;
 			}
 		}
-		public virtual ZENRIVAN.Model.DataObroty RET_MelletecIKS {
+		public virtual ZENRIVAN.Model.DataObroty RET_WykonaniaIKS {
 			get {
-				return data_RET_MelletecIKS;
+				return data_RET_WykonaniaIKS;
 			}
 		}
 		private void RegisterFields() {
@@ -65,8 +65,8 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 			data_P_OkresOd_STRING.Register(reflect, "P OkresOd STRING");
 			data_P_OkresDo_STRING.Register(reflect, "P OkresDo STRING");
 			data_P_KodSwiadczenia.Register(reflect, "P KodSwiadczenia");
-			data_RET_MelletecDofinansowania.Register(reflect, "RET MelletecDofinansowania");
-			data_RET_MelletecIKS.Register(reflect, "RET MelletecIKS");
+			data_RET_WykonaniaDofinansowania.Register(reflect, "RET MelletecDofinansowania");
+			data_RET_WykonaniaIKS.Register(reflect, "RET MelletecIKS");
 			tableK_UdzieloneSwiadczenia.RegisterKodSwiadczenia(reflect);
 			tableK_UdzieloneSwiadczenia.RegisterTerminWyplaty(reflect);
 			tableK_UdzieloneSwiadczenia.RegisterKwotaDofinansowania(reflect);
@@ -78,8 +78,8 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 			P_OkresOd_STRING.isDirty_Data_STRING = false;
 			P_OkresDo_STRING.isDirty_Data_STRING = false;
 			P_KodSwiadczenia.isDirty_K_Kod_ze_slownika = false;
-			RET_MelletecDofinansowania.isDirty_Obroty = false;
-			RET_MelletecIKS.isDirty_Obroty = false;
+			RET_WykonaniaDofinansowania.isDirty_Obroty = false;
+			RET_WykonaniaIKS.isDirty_Obroty = false;
 			tableK_UdzieloneSwiadczenia.ResetDirty();
 		}
 		public static ZENRIVAN.WyliczWykonanieBudz_PROC.WyliczWykonanieBudz_PROC Provide(System.Object parentControl) {
@@ -90,14 +90,14 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 		/// parameters are overwritten.
 		/// </summary>
 		private void TaskInitialize() {
-			RET_MelletecDofinansowania.Obroty = 0M;
-			RET_MelletecIKS.Obroty = 0M;
+			RET_WykonaniaDofinansowania.Obroty = 0M;
+			RET_WykonaniaIKS.Obroty = 0M;
 		}
 		private void RowInitialize() {
 			// Each row adds to running totals. For example, rows with IKS tax 10 and IKS 40, then
-			// tax 5 and IKS 20, give RET_MelletecIKS = 75.
-			RET_MelletecDofinansowania.Obroty = RET_MelletecDofinansowania.Obroty + tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-			RET_MelletecIKS.Obroty = RET_MelletecIKS.Obroty + tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS + tableK_UdzieloneSwiadczenia.KwotaIKS;
+			// tax 5 and IKS 20, give RET_WykonaniaIKS = 75.
+			RET_WykonaniaDofinansowania.Obroty = RET_WykonaniaDofinansowania.Obroty + tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
+			RET_WykonaniaIKS.Obroty = RET_WykonaniaIKS.Obroty + tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS + tableK_UdzieloneSwiadczenia.KwotaIKS;
 		}
 		private void InitDatabase() {
 			executionControl.RestoreCurrentMode();
@@ -146,17 +146,17 @@ namespace ZENRIVAN.WyliczWykonanieBudz_PROC {
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}
-		public virtual void Run(System.String ParamP_OkresOd_STRING, System.String ParamP_OkresDo_STRING, System.String ParamP_KodSwiadczenia, System.Nullable<System.Decimal> ParamRET_MelletecDofinansowania, System.Nullable<System.Decimal> ParamRET_MelletecIKS) {
+		public virtual void Run(System.String ParamP_OkresOd_STRING, System.String ParamP_OkresDo_STRING, System.String ParamP_KodSwiadczenia, System.Nullable<System.Decimal> ParamRET_WykonaniaDofinansowania, System.Nullable<System.Decimal> ParamRET_WykonaniaIKS) {
 			// ZeroStr normalises each input string to the field's format before it is used as a
 			// filter value.
 			P_OkresOd_STRING.field_Data_STRING = Language.ZeroStr(ParamP_OkresOd_STRING, P_OkresOd_STRING.FormatData_STRING);
 			P_OkresDo_STRING.field_Data_STRING = Language.ZeroStr(ParamP_OkresDo_STRING, P_OkresDo_STRING.FormatData_STRING);
 			P_KodSwiadczenia.field_K_Kod_ze_slownika = Language.ZeroStr(ParamP_KodSwiadczenia, P_KodSwiadczenia.FormatK_Kod_ze_slownika);
-			if (ParamRET_MelletecDofinansowania != null) {
-				RET_MelletecDofinansowania.field_Obroty = ParamRET_MelletecDofinansowania.Value;
+			if (ParamRET_WykonaniaDofinansowania != null) {
+				RET_WykonaniaDofinansowania.field_Obroty = ParamRET_WykonaniaDofinansowania.Value;
 			}
-			if (ParamRET_MelletecIKS != null) {
-				RET_MelletecIKS.field_Obroty = ParamRET_MelletecIKS.Value;
+			if (ParamRET_WykonaniaIKS != null) {
+				RET_WykonaniaIKS.field_Obroty = ParamRET_WykonaniaIKS.Value;
 			}
 			Run();
 		}

@@ -9,14 +9,14 @@ public class LC_15
    public KMPRuntime.Flow.ExecutionControl executionControl;
    public KMPRuntime.Lang.FieldStack reflect;
    [KMPRuntime.Attribute.ParentProgram(false, true)]
-   public Browse_ROB_Melletec_budzetu parent;
-   KMPRuntime.Database.DataEngine DataSource0tableROB_Melletec_budzetu;
-   public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetuLink0 = new ZENRIVAN.Model.TableROB_Melletec_budzetu ();
+   public Browse_ROB_Wykonania_budzetu parent;
+   KMPRuntime.Database.DataEngine DataSource0tableROB_Wykonania_budzetu;
+   public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetuLink0 = new ZENRIVAN.Model.TableROB_Wykonania_budzetu ();
    public LC_15 ()
    {
       RegisterFields();
    }
-   public LC_15 (Browse_ROB_Melletec_budzetu parentControl)
+   public LC_15 (Browse_ROB_Wykonania_budzetu parentControl)
    {
       parent = parentControl;
       RegisterFields();
@@ -24,13 +24,13 @@ public class LC_15
    private void RegisterFields ()
    {
       reflect = new KMPRuntime.Lang.FieldStack(this, false);
-      tableROB_Melletec_budzetuLink0.RegisterPoz_gwna(reflect);
+      tableROB_Wykonania_budzetuLink0.RegisterPoz_gwna(reflect);
    }
    void ResetDirty ()
    {
-      tableROB_Melletec_budzetuLink0.ResetDirty();
+      tableROB_Wykonania_budzetuLink0.ResetDirty();
    }
-   public static LC_15 Provide (Browse_ROB_Melletec_budzetu parentControl)
+   public static LC_15 Provide (Browse_ROB_Wykonania_budzetu parentControl)
    {
       return new ZENRIVAN.iBrows_170_226.LC_15 (parentControl);
    }
@@ -42,13 +42,13 @@ public class LC_15
    }
    void InitDatabase ()
    {
-      tableROB_Melletec_budzetuLink0.SetFields("id_num,Pozgwna");
-      tableROB_Melletec_budzetuLink0.CreateTable();
-      tableROB_Melletec_budzetuLink0.SetWhereFilter("");
+      tableROB_Wykonania_budzetuLink0.SetFields("id_num,Pozgwna");
+      tableROB_Wykonania_budzetuLink0.CreateTable();
+      tableROB_Wykonania_budzetuLink0.SetWhereFilter("");
       // Sorts by the first key in ascending order, which fixes the order in which records are
       // read.
-      tableROB_Melletec_budzetuLink0.SetOrder(tableROB_Melletec_budzetuLink0.GetKey(1, true));
-      DataSource0tableROB_Melletec_budzetu = tableROB_Melletec_budzetuLink0.GetSource();
+      tableROB_Wykonania_budzetuLink0.SetOrder(tableROB_Wykonania_budzetuLink0.GetKey(1, true));
+      DataSource0tableROB_Wykonania_budzetu = tableROB_Wykonania_budzetuLink0.GetSource();
    }
    public virtual void Run ()
    {
@@ -63,22 +63,22 @@ public class LC_15
          if (executionControl.IsCreateMode)
          {
             
-            tableROB_Melletec_budzetuLink0.Write();
+            tableROB_Wykonania_budzetuLink0.Write();
          }
          if (executionControl.IsUpdateMode)
          {
             
-            tableROB_Melletec_budzetuLink0.Write();
+            tableROB_Wykonania_budzetuLink0.Write();
          }
          if (executionControl.IsSelectMode)
          {
             
-            tableROB_Melletec_budzetuLink0.Write();
+            tableROB_Wykonania_budzetuLink0.Write();
          }
          if (executionControl.IsDeleteMode)
          {
             
-            tableROB_Melletec_budzetuLink0.Write();
+            tableROB_Wykonania_budzetuLink0.Write();
          }
          executionControl.ApplicationEvents();
       }
@@ -93,9 +93,9 @@ public class LC_15
    {
       
       CloseForm();
-      DataSource0tableROB_Melletec_budzetu = null;
+      DataSource0tableROB_Wykonania_budzetu = null;
       // Clears the record identity so the table link holds no record after the step ends.
-      tableROB_Melletec_budzetuLink0.ResetIdentity();
+      tableROB_Wykonania_budzetuLink0.ResetIdentity();
       
    }
    public virtual void CloseForm ()
@@ -138,14 +138,14 @@ public class LC_15
    bool DataInitialize (int RowNumber)
    {
       
-      tableROB_Melletec_budzetuLink0.ResetIdentity();
-      if (DataSource0tableROB_Melletec_budzetu != null)
+      tableROB_Wykonania_budzetuLink0.ResetIdentity();
+      if (DataSource0tableROB_Wykonania_budzetu != null)
       {
-         DataSource0tableROB_Melletec_budzetu.ReinitSource();
+         DataSource0tableROB_Wykonania_budzetu.ReinitSource();
       }
       
       // Every pass starts from a zeroed main-position field before the write.
-      tableROB_Melletec_budzetuLink0.Poz_gwna = 0L;
+      tableROB_Wykonania_budzetuLink0.Poz_gwna = 0L;
       
       return true;
    }

@@ -70,7 +70,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 
     public Browse_ROB_DRUK_RA TaskBrowse_ROB_DRUK_RA;
 
-    public Browse_ROB_Melletec_budzetu TaskBrowse_ROB_Melletec_budzetu;
+    public Browse_ROB_Wykonania_budzetu TaskBrowse_ROB_Wykonania_budzetu;
 
     public Browse_ROB_Skladniki_powiaza TaskBrowse_ROB_Skladniki_powiaza;
 
@@ -923,13 +923,13 @@ namespace ZENRIVAN.iBrows_170_226 {
 
       if (P_Nr_Bazy == 211)
       {
-        if (TaskBrowse_ROB_Melletec_budzetu != null)
+        if (TaskBrowse_ROB_Wykonania_budzetu != null)
         {
-          TaskBrowse_ROB_Melletec_budzetu.Terminate();
+          TaskBrowse_ROB_Wykonania_budzetu.Terminate();
         }
 
-        TaskBrowse_ROB_Melletec_budzetu = Browse_ROB_Melletec_budzetu.Provide(this);
-        TaskBrowse_ROB_Melletec_budzetu.Run();
+        TaskBrowse_ROB_Wykonania_budzetu = Browse_ROB_Wykonania_budzetu.Provide(this);
+        TaskBrowse_ROB_Wykonania_budzetu.Run();
       }
 
       if (P_Nr_Bazy == 212)
@@ -1222,9 +1222,9 @@ namespace ZENRIVAN.iBrows_170_226 {
         TaskBrowse_ROB_DRUK_RA.Terminate();
       }
 
-      if (TaskBrowse_ROB_Melletec_budzetu != null)
+      if (TaskBrowse_ROB_Wykonania_budzetu != null)
       {
-        TaskBrowse_ROB_Melletec_budzetu.Terminate();
+        TaskBrowse_ROB_Wykonania_budzetu.Terminate();
       }
 
       if (TaskBrowse_ROB_Skladniki_powiaza != null)
@@ -1521,9 +1521,9 @@ namespace ZENRIVAN.iBrows_170_226 {
         TaskBrowse_ROB_DRUK_RA.CloseForm();
       }
 
-      if (TaskBrowse_ROB_Melletec_budzetu != null)
+      if (TaskBrowse_ROB_Wykonania_budzetu != null)
       {
-        TaskBrowse_ROB_Melletec_budzetu.CloseForm();
+        TaskBrowse_ROB_Wykonania_budzetu.CloseForm();
       }
 
       if (TaskBrowse_ROB_Skladniki_powiaza != null)

@@ -49,7 +49,7 @@ public class iExport_170_226
 	public Export_ROB_Kartoteka_finanso TaskExport_ROB_Kartoteka_finanso;
 	public Export_ROB_DyspozycjaWyplat TaskExport_ROB_DyspozycjaWyplat;
 	public Export_ROB_DRUK_RA TaskExport_ROB_DRUK_RA;
-	public Export_ROB_Melletec_budzetu TaskExport_ROB_Melletec_budzetu;
+	public Export_ROB_Wykonania_budzetu TaskExport_ROB_Wykonania_budzetu;
 	public Export_ROB_Skladniki_powiaza TaskExport_ROB_Skladniki_powiaza;
 	public Export_ROB_Akceptacja TaskExport_ROB_Akceptacja;
 	public Export_XGrXKOP TaskExport_XGrXKOP;
@@ -442,9 +442,9 @@ private void RowFinalize()
 	}
 	if(P_Nr_Bazy == 211)
 	{
-		if(TaskExport_ROB_Melletec_budzetu != null) TaskExport_ROB_Melletec_budzetu.Terminate();
-		TaskExport_ROB_Melletec_budzetu = Export_ROB_Melletec_budzetu.Provide(this);
-		TaskExport_ROB_Melletec_budzetu.Run();
+		if(TaskExport_ROB_Wykonania_budzetu != null) TaskExport_ROB_Wykonania_budzetu.Terminate();
+		TaskExport_ROB_Wykonania_budzetu = Export_ROB_Wykonania_budzetu.Provide(this);
+		TaskExport_ROB_Wykonania_budzetu.Run();
 	}
 	if(P_Nr_Bazy == 212)
 	{
@@ -599,7 +599,7 @@ public virtual void Terminate()
 	if(TaskExport_ROB_Kartoteka_finanso != null) TaskExport_ROB_Kartoteka_finanso.Terminate();
 	if(TaskExport_ROB_DyspozycjaWyplat != null) TaskExport_ROB_DyspozycjaWyplat.Terminate();
 	if(TaskExport_ROB_DRUK_RA != null) TaskExport_ROB_DRUK_RA.Terminate();
-	if(TaskExport_ROB_Melletec_budzetu != null) TaskExport_ROB_Melletec_budzetu.Terminate();
+	if(TaskExport_ROB_Wykonania_budzetu != null) TaskExport_ROB_Wykonania_budzetu.Terminate();
 	if(TaskExport_ROB_Skladniki_powiaza != null) TaskExport_ROB_Skladniki_powiaza.Terminate();
 	if(TaskExport_ROB_Akceptacja != null) TaskExport_ROB_Akceptacja.Terminate();
 	if(TaskExport_XGrXKOP != null) TaskExport_XGrXKOP.Terminate();
@@ -663,7 +663,7 @@ public virtual void CloseForm()
 	if(TaskExport_ROB_Kartoteka_finanso != null) TaskExport_ROB_Kartoteka_finanso.CloseForm();
 	if(TaskExport_ROB_DyspozycjaWyplat != null) TaskExport_ROB_DyspozycjaWyplat.CloseForm();
 	if(TaskExport_ROB_DRUK_RA != null) TaskExport_ROB_DRUK_RA.CloseForm();
-	if(TaskExport_ROB_Melletec_budzetu != null) TaskExport_ROB_Melletec_budzetu.CloseForm();
+	if(TaskExport_ROB_Wykonania_budzetu != null) TaskExport_ROB_Wykonania_budzetu.CloseForm();
 	if(TaskExport_ROB_Skladniki_powiaza != null) TaskExport_ROB_Skladniki_powiaza.CloseForm();
 	if(TaskExport_ROB_Akceptacja != null) TaskExport_ROB_Akceptacja.CloseForm();
 	if(TaskExport_XGrXKOP != null) TaskExport_XGrXKOP.CloseForm();

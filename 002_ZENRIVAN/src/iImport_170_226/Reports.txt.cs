@@ -4,12 +4,12 @@ using KMPRuntime;
 
 namespace ZENRIVAN.iImport_170_226
 {
-  public class Report_Import_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu : TextOutputForm
+  public class Report_Import_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu : TextOutputForm
   {
-    private Import_ROB_Melletec_budzetu parent;
+    private Import_ROB_Wykonania_budzetu parent;
     
-    public Report_Import_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu() : base() {}
-    public Report_Import_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu(Import_ROB_Melletec_budzetu parent): base()
+    public Report_Import_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu() : base() {}
+    public Report_Import_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu(Import_ROB_Wykonania_budzetu parent): base()
     {
       this.parent = parent;
     }
@@ -40,12 +40,12 @@ namespace ZENRIVAN.iImport_170_226
     /// </summary>
     public override void Read()
     {
-      parent.tableROB_Melletec_budzetu.Poz_gwna_String = TextRead(0, 0, 10, 1);
-      parent.tableROB_Melletec_budzetu.Poz_szczegowa_String = TextRead(11, 0, 10, 1);
-      parent.tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = Language.ValStr(TextRead(22, 0, 7, 1), parent.tableROB_Melletec_budzetu.Kod_wiadczenia.FormatK_Kod_ze_slownika);
-      parent.tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty_String = TextRead(30, 0, 25, 1);
-      parent.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty_String = TextRead(56, 0, 25, 1);
-      parent.tableROB_Melletec_budzetu.Suma_Kod.Obroty_String = TextRead(82, 0, 25, 1);
+      parent.tableROB_Wykonania_budzetu.Poz_gwna_String = TextRead(0, 0, 10, 1);
+      parent.tableROB_Wykonania_budzetu.Poz_szczegowa_String = TextRead(11, 0, 10, 1);
+      parent.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = Language.ValStr(TextRead(22, 0, 7, 1), parent.tableROB_Wykonania_budzetu.Kod_wiadczenia.FormatK_Kod_ze_slownika);
+      parent.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty_String = TextRead(30, 0, 25, 1);
+      parent.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty_String = TextRead(56, 0, 25, 1);
+      parent.tableROB_Wykonania_budzetu.Suma_Kod.Obroty_String = TextRead(82, 0, 25, 1);
     }
   }
 }

@@ -539,9 +539,9 @@ namespace ZENRIVAN.iImport_170_226
 			
 			if ( this.P_Nr_Bazy == 211 )
 			{	
-				if (TaskImport_ROB_Melletec_budzetu != null) TaskImport_ROB_Melletec_budzetu.Terminate();
-				TaskImport_ROB_Melletec_budzetu = Import_ROB_Melletec_budzetu.Provide(this);
-				TaskImport_ROB_Melletec_budzetu.Run();
+				if (TaskImport_ROB_Wykonania_budzetu != null) TaskImport_ROB_Wykonania_budzetu.Terminate();
+				TaskImport_ROB_Wykonania_budzetu = Import_ROB_Wykonania_budzetu.Provide(this);
+				TaskImport_ROB_Wykonania_budzetu.Run();
 				
 				 
 			}
@@ -706,7 +706,7 @@ namespace ZENRIVAN.iImport_170_226
 		public Import_ROB_Kartoteka_finanso TaskImport_ROB_Kartoteka_finanso;
 		public Import_ROB_DyspozycjaWyplat TaskImport_ROB_DyspozycjaWyplat;
 		public Import_ROB_DRUK_RA TaskImport_ROB_DRUK_RA;
-		public Import_ROB_Melletec_budzetu TaskImport_ROB_Melletec_budzetu;
+		public Import_ROB_Wykonania_budzetu TaskImport_ROB_Wykonania_budzetu;
 		public Import_ROB_Skladniki_powiaza TaskImport_ROB_Skladniki_powiaza;
 		public Import_ROB_Akceptacja TaskImport_ROB_Akceptacja;
 		public Import_XGrXKOP TaskImport_XGrXKOP;
@@ -810,7 +810,7 @@ namespace ZENRIVAN.iImport_170_226
 			if (TaskImport_ROB_Kartoteka_finanso != null) TaskImport_ROB_Kartoteka_finanso.Terminate();
 			if (TaskImport_ROB_DyspozycjaWyplat != null) TaskImport_ROB_DyspozycjaWyplat.Terminate();
 			if (TaskImport_ROB_DRUK_RA != null) TaskImport_ROB_DRUK_RA.Terminate();
-			if (TaskImport_ROB_Melletec_budzetu != null) TaskImport_ROB_Melletec_budzetu.Terminate();
+			if (TaskImport_ROB_Wykonania_budzetu != null) TaskImport_ROB_Wykonania_budzetu.Terminate();
 			if (TaskImport_ROB_Skladniki_powiaza != null) TaskImport_ROB_Skladniki_powiaza.Terminate();
 			if (TaskImport_ROB_Akceptacja != null) TaskImport_ROB_Akceptacja.Terminate();
 			if (TaskImport_XGrXKOP != null) TaskImport_XGrXKOP.Terminate();
@@ -875,7 +875,7 @@ namespace ZENRIVAN.iImport_170_226
 			if (TaskImport_ROB_Kartoteka_finanso != null) TaskImport_ROB_Kartoteka_finanso.CloseForm();
 			if (TaskImport_ROB_DyspozycjaWyplat != null) TaskImport_ROB_DyspozycjaWyplat.CloseForm();
 			if (TaskImport_ROB_DRUK_RA != null) TaskImport_ROB_DRUK_RA.CloseForm();
-			if (TaskImport_ROB_Melletec_budzetu != null) TaskImport_ROB_Melletec_budzetu.CloseForm();
+			if (TaskImport_ROB_Wykonania_budzetu != null) TaskImport_ROB_Wykonania_budzetu.CloseForm();
 			if (TaskImport_ROB_Skladniki_powiaza != null) TaskImport_ROB_Skladniki_powiaza.CloseForm();
 			if (TaskImport_ROB_Akceptacja != null) TaskImport_ROB_Akceptacja.CloseForm();
 			if (TaskImport_XGrXKOP != null) TaskImport_XGrXKOP.CloseForm();

@@ -1,4 +1,4 @@
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO {
     using System;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
@@ -47,11 +47,11 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         public bool isDirty_v_W_Symbol;
 
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Raport_melletec_budzetu_W_MILATRO parent;
+        public Raport_wykonania_budzetu_W_MILATRO parent;
 
-        public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+        public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 
-        public DataEngine DataSourcetableROB_Melletec_budzetu;
+        public DataEngine DataSourcetableROB_Wykonania_budzetu;
 
         public ZENRIVAN.Model.TableSLOW_Budzet tableSLOW_BudzetLink5 = new ZENRIVAN.Model.TableSLOW_Budzet();
 
@@ -79,7 +79,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             RegisterFields();
         }
 
-        public Wydruk_4(Raport_melletec_budzetu_W_MILATRO parentControl) {
+        public Wydruk_4(Raport_wykonania_budzetu_W_MILATRO parentControl) {
             this.parent = parentControl;
             RegisterFields();
         }
@@ -371,11 +371,11 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// This handler is attached only between DataInitialize calls, so it fires when a field
         /// changes outside the row-loading step.
         /// </summary>
-        void Update_Poz_gwnaTableROB_Melletec_budzetu(object sender, EventArgs e) {
+        void Update_Poz_gwnaTableROB_Wykonania_budzetu(object sender, EventArgs e) {
             LoadTableRow5tableSLOW_Budzet();
         }
 
-        void Update_Poz_szczegowaTableROB_Melletec_budzetu(object sender, EventArgs e) {
+        void Update_Poz_szczegowaTableROB_Wykonania_budzetu(object sender, EventArgs e) {
             LoadTableRow5tableSLOW_Budzet();
         }
 
@@ -388,10 +388,10 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             if ((DataSource5tableSLOW_Budzet != null)) {
                 this.DataSource5tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink5.PrepareLpOkresu(parent.v_Lp_Okresu));
                 this.DataSource5tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink5.PrepareLpOkresu(parent.v_Lp_Okresu));
-                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Melletec_budzetu.Poz_gwna));
-                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Melletec_budzetu.Poz_gwna));
-                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Melletec_budzetu.Poz_szczegowa));
-                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Melletec_budzetu.Poz_szczegowa));
+                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Wykonania_budzetu.Poz_gwna));
+                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Wykonania_budzetu.Poz_gwna));
+                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Wykonania_budzetu.Poz_szczegowa));
+                this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Wykonania_budzetu.Poz_szczegowa));
                 this.DataSource5tableSLOW_Budzet.ReinitSource();
             }
             if ((DataSource5tableSLOW_Budzet != null)) {
@@ -418,13 +418,13 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         }
 
         void RegisterUpdateHandlers() {
-            tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += this.Update_Poz_gwnaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += this.Update_Poz_szczegowaTableROB_Melletec_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += this.Update_Poz_gwnaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += this.Update_Poz_szczegowaTableROB_Wykonania_budzetu;
         }
 
         void UnregisterUpdateHandlers() {
-            tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= this.Update_Poz_gwnaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= this.Update_Poz_szczegowaTableROB_Melletec_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= this.Update_Poz_gwnaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= this.Update_Poz_szczegowaTableROB_Wykonania_budzetu;
         }
 
         /// <summary>
@@ -434,10 +434,10 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// </summary>
         void RegisterFields() {
             this.reflect = new FieldStack(this, false);
-            tableROB_Melletec_budzetu.RegisterPoz_gwna(this.reflect);
-            tableROB_Melletec_budzetu.RegisterPoz_szczegowa(this.reflect);
-            tableROB_Melletec_budzetu.RegisterKod_wiadczenia(this.reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(this.reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_gwna(this.reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(this.reflect);
+            tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(this.reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(this.reflect);
             tableSLOW_BudzetLink5.RegisterLpOkresu(this.reflect);
             tableSLOW_BudzetLink5.RegisterPozBudzetuGlowna(this.reflect);
             tableSLOW_BudzetLink5.RegisterPozBudzetuSzczegolowa(this.reflect);
@@ -531,11 +531,11 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             isDirty_v_W_Operator = false;
             isDirty_v_W_DataCzas = false;
             isDirty_v_W_Symbol = false;
-            tableROB_Melletec_budzetu.ResetDirty();
+            tableROB_Wykonania_budzetu.ResetDirty();
             tableSLOW_BudzetLink5.ResetDirty();
         }
 
-        public static Wydruk_4 Provide(Raport_melletec_budzetu_W_MILATRO parentControl) {
+        public static Wydruk_4 Provide(Raport_wykonania_budzetu_W_MILATRO parentControl) {
             return new Wydruk_4(parentControl);
         }
 
@@ -591,7 +591,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             // 10000.00, spending 9200.00 and alert 1000.00 give a remainder of 800.00, so the item
             // is printed; with an alert of 0 the item is never printed, even when spending exceeds
             // the budget.
-            if (((tableSLOW_BudzetLink5.KwotaBudzetu - tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty) 
+            if (((tableSLOW_BudzetLink5.KwotaBudzetu - tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty) 
                         < tableSLOW_BudzetLink5.KwotaAlertu) 
                         && (tableSLOW_BudzetLink5.KwotaAlertu != 0)) {
                 // The first array holds the five row values in report order: item name, budget,
@@ -600,8 +600,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                 this.IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_4_Rekord_szcz_Alert", new object [] {
                             Language.Str(tableSLOW_BudzetLink5.NazwaPozycjiBudzetu, format_v_W_nazwa_skr),
                             Language.Str(tableSLOW_BudzetLink5.KwotaBudzetu, "N############.##"),
-                            Language.Str(tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##"),
-                            Language.Str((tableSLOW_BudzetLink5.KwotaBudzetu - tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty), "N############.##"),
+                            Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##"),
+                            Language.Str((tableSLOW_BudzetLink5.KwotaBudzetu - tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty), "N############.##"),
                             Language.Str(tableSLOW_BudzetLink5.KwotaAlertu, "N############.##")}, new object [] {
                             Language.Str(v_W_tytul, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
                             Language.Str(v_W_Symbol, format_v_W_Symbol),
@@ -615,7 +615,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// static setting, Run clears it again with ResetSource.
         /// </summary>
         void InitDatabaseNames() {
-            ZENRIVAN.Model.TableROB_Melletec_budzetu.SetSource(Strings.STrim(parent.v_ROB_MelletecBudzetu.Pelny_plik));
+            ZENRIVAN.Model.TableROB_Wykonania_budzetu.SetSource(Strings.STrim(parent.v_ROB_WykonaniaBudzetu.Pelny_plik));
         }
 
         /// <summary>
@@ -625,26 +625,26 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// </summary>
         void InitDatabase() {
             executionControl.RestoreCurrentMode();
-            tableROB_Melletec_budzetu.SetFields(
+            tableROB_Wykonania_budzetu.SetFields(
                         "id_num,"
                         + ("Pozgwna,"
                         + ("Pozszczegowa,"
                         + ("Kodwiadczenia,"
                         + "SumaPozszczegowa"))));
-            tableROB_Melletec_budzetu.CreateTable();
-            tableROB_Melletec_budzetu.SetWhereFilter(
+            tableROB_Wykonania_budzetu.CreateTable();
+            tableROB_Wykonania_budzetu.SetWhereFilter(
                         "(Pozszczegowa >= @PozszczegowaMin) "
                         + "AND (ltrim(rtrim(Kodwiadczenia)) = \'\')");
-            tableROB_Melletec_budzetu.SetOrder(
+            tableROB_Wykonania_budzetu.SetOrder(
                         (executionControl.IsCustomSort
                             ? executionControl.CustomSort
-                            : tableROB_Melletec_budzetu.GetKey(1, true)));
-            this.DataSourcetableROB_Melletec_budzetu = this.tableROB_Melletec_budzetu.GetSource();
-            if ((this.DataSourcetableROB_Melletec_budzetu != null)) {
+                            : tableROB_Wykonania_budzetu.GetKey(1, true)));
+            this.DataSourcetableROB_Wykonania_budzetu = this.tableROB_Wykonania_budzetu.GetSource();
+            if ((this.DataSourcetableROB_Wykonania_budzetu != null)) {
                 // This supplies the lower bound for the @PozszczegowaMin parameter used in the
                 // filter above.
-                this.DataSourcetableROB_Melletec_budzetu.AddQuery("PozszczegowaMin", this.tableROB_Melletec_budzetu.PreparePoz_szczegowa(1));
-                this.DataSourcetableROB_Melletec_budzetu.InitSource();
+                this.DataSourcetableROB_Wykonania_budzetu.AddQuery("PozszczegowaMin", this.tableROB_Wykonania_budzetu.PreparePoz_szczegowa(1));
+                this.DataSourcetableROB_Wykonania_budzetu.InitSource();
             }
             tableSLOW_BudzetLink5.SetFields(
                         "LpOkresu,"
@@ -694,15 +694,15 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                 // In every write mode the budget row is only updated; it is never inserted or
                 // deleted.
                 if (executionControl.IsCreateMode) {
-                    this.tableROB_Melletec_budzetu.Insert();
+                    this.tableROB_Wykonania_budzetu.Insert();
                     this.tableSLOW_BudzetLink5.Update();
                 }
                 if (executionControl.IsUpdateMode) {
-                    this.tableROB_Melletec_budzetu.Update();
+                    this.tableROB_Wykonania_budzetu.Update();
                     this.tableSLOW_BudzetLink5.Update();
                 }
                 if (executionControl.IsDeleteMode) {
-                    this.tableROB_Melletec_budzetu.Delete();
+                    this.tableROB_Wykonania_budzetu.Delete();
                     this.tableSLOW_BudzetLink5.Update();
                 }
                 executionControl.ApplicationEvents();
@@ -715,7 +715,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                 IODrukarka.Generate();
             }
             IODrukarka = null;
-            ZENRIVAN.Model.TableROB_Melletec_budzetu.ResetSource();
+            ZENRIVAN.Model.TableROB_Wykonania_budzetu.ResetSource();
         }
 
         /// <summary>
@@ -728,8 +728,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             }
             UnregisterUpdateHandlers();
             CloseForm();
-            DataSourcetableROB_Melletec_budzetu = null;
-            this.tableROB_Melletec_budzetu.ResetIdentity();
+            DataSourcetableROB_Wykonania_budzetu = null;
+            this.tableROB_Wykonania_budzetu.ResetIdentity();
             DataSource5tableSLOW_Budzet = null;
             this.tableSLOW_BudzetLink5.ResetIdentity();
         }
@@ -770,32 +770,32 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         bool DataInitialize(int RowNumber) {
             UnregisterUpdateHandlers();
             if (!executionControl.IsCreateMode) {
-                this.tableROB_Melletec_budzetu.ResetIdentity();
+                this.tableROB_Wykonania_budzetu.ResetIdentity();
                 this.tableSLOW_BudzetLink5.ResetIdentity();
-                if ((DataSourcetableROB_Melletec_budzetu == null)) {
+                if ((DataSourcetableROB_Wykonania_budzetu == null)) {
                     RegisterUpdateHandlers();
                     return false;
                 }
-                if (!DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber)) {
+                if (!DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber)) {
                     RegisterUpdateHandlers();
                     return false;
                 }
-                System.Data.DataRowView row1 = DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
-                this.tableROB_Melletec_budzetu.ReadIdentity(row1);
-                this.tableROB_Melletec_budzetu.ReadPoz_gwna(row1);
-                this.tableROB_Melletec_budzetu.ReadPoz_szczegowa(row1);
-                this.tableROB_Melletec_budzetu.ReadKod_wiadczenia(row1);
-                this.tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(row1);
+                System.Data.DataRowView row1 = DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
+                this.tableROB_Wykonania_budzetu.ReadIdentity(row1);
+                this.tableROB_Wykonania_budzetu.ReadPoz_gwna(row1);
+                this.tableROB_Wykonania_budzetu.ReadPoz_szczegowa(row1);
+                this.tableROB_Wykonania_budzetu.ReadKod_wiadczenia(row1);
+                this.tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(row1);
                 // The budget lookup runs here directly because the update handlers are detached.
                 // It matches on the parent's period number and on this row's main and detailed
                 // item numbers, so it must come after both have been read from row1.
                 if ((DataSource5tableSLOW_Budzet != null)) {
                     this.DataSource5tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink5.PrepareLpOkresu(parent.v_Lp_Okresu));
                     this.DataSource5tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink5.PrepareLpOkresu(parent.v_Lp_Okresu));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Melletec_budzetu.Poz_gwna));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Melletec_budzetu.Poz_gwna));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Melletec_budzetu.Poz_szczegowa));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Melletec_budzetu.Poz_szczegowa));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Wykonania_budzetu.Poz_gwna));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Wykonania_budzetu.Poz_gwna));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Wykonania_budzetu.Poz_szczegowa));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Wykonania_budzetu.Poz_szczegowa));
                     this.DataSource5tableSLOW_Budzet.ReinitSource();
                 }
                 // Only the first matching budget row is used. When none matches, every budget
@@ -824,19 +824,19 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                 }
             }
             else {
-                this.tableROB_Melletec_budzetu.ResetIdentity();
+                this.tableROB_Wykonania_budzetu.ResetIdentity();
                 this.tableSLOW_BudzetLink5.ResetIdentity();
-                this.tableROB_Melletec_budzetu.Poz_gwna = 0;
-                this.tableROB_Melletec_budzetu.Poz_szczegowa = 0;
-                this.tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-                this.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = 0;
+                this.tableROB_Wykonania_budzetu.Poz_gwna = 0;
+                this.tableROB_Wykonania_budzetu.Poz_szczegowa = 0;
+                this.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+                this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = 0;
                 if ((DataSource5tableSLOW_Budzet != null)) {
                     this.DataSource5tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink5.PrepareLpOkresu(parent.v_Lp_Okresu));
                     this.DataSource5tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink5.PrepareLpOkresu(parent.v_Lp_Okresu));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Melletec_budzetu.Poz_gwna));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Melletec_budzetu.Poz_gwna));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Melletec_budzetu.Poz_szczegowa));
-                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Melletec_budzetu.Poz_szczegowa));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Wykonania_budzetu.Poz_gwna));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink5.PreparePozBudzetuGlowna(this.tableROB_Wykonania_budzetu.Poz_gwna));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Wykonania_budzetu.Poz_szczegowa));
+                    this.DataSource5tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink5.PreparePozBudzetuSzczegolowa(this.tableROB_Wykonania_budzetu.Poz_szczegowa));
                     this.DataSource5tableSLOW_Budzet.ReinitSource();
                 }
                 if ((DataSource5tableSLOW_Budzet != null)) {

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZENRIVAN.Model;
 
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO
 {
 	/// <summary>
 	/// Reads the first dictionary row flagged as basic (Czy_podstawowe = true, column L1) and

@@ -7,10 +7,10 @@ using ZENRIVAN.Model;
 using ZENRIVAN.Stopka_Koniec_wydruku_PROC;
 using System;
 
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO
 {
     /// <summary>
-    /// Body of the budget execution report. Walks the ROB_Melletec_budzetu rows with a blank benefit
+    /// Body of the budget execution report. Walks the ROB_Wykonania_budzetu rows with a blank benefit
     /// code, looks up the matching SLOW_Budzet row for the chosen period for each one, and prints
     /// one line per row between a report header and a closing footer.
     /// </summary>
@@ -38,10 +38,10 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         public  bool isDirty_v_W_DataCzas;
         public  bool isDirty_v_W_Symbol;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public  Raport_melletec_budzetu_W_MILATRO parent; // Job
-        public  KMPRuntime.Database.DataEngine DataSourcetableROB_Melletec_budzetu;
+        public  Raport_wykonania_budzetu_W_MILATRO parent; // Job
+        public  KMPRuntime.Database.DataEngine DataSourcetableROB_Wykonania_budzetu;
         private KMPRuntime.Database.DataEngine DataSource6tableSLOW_Budzet;
-        public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+        public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 
         /*<tables>*/
         public ZENRIVAN.Model.TableSLOW_Budzet tableSLOW_BudzetLink6 = new ZENRIVAN.Model.TableSLOW_Budzet();
@@ -155,13 +155,13 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         }
         EventHandler handlerUpdate_v_W_Symbol;
         /*<updateEventHandlers>*/
-        private void Update_Poz_gwnaTableROB_Melletec_budzetu(object sender, EventArgs e)
+        private void Update_Poz_gwnaTableROB_Wykonania_budzetu(object sender, EventArgs e)
         {
-            // Fires when the main line changes on the current ROB_Melletec_budzetu row, keeping the
+            // Fires when the main line changes on the current ROB_Wykonania_budzetu row, keeping the
             // budget row in step with it.
             LoadTableRow6tableSLOW_Budzet();
         }
-        private void Update_Poz_szczegowaTableROB_Melletec_budzetu(object sender, EventArgs e)
+        private void Update_Poz_szczegowaTableROB_Wykonania_budzetu(object sender, EventArgs e)
         {
             LoadTableRow6tableSLOW_Budzet();
         }
@@ -174,10 +174,10 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             {
                 DataSource6tableSLOW_Budzet.AddQuery( "LpOkresuMin", tableSLOW_BudzetLink6.PrepareLpOkresu( (decimal)parent.v_Lp_Okresu ) );
                 DataSource6tableSLOW_Budzet.AddQuery( "LpOkresuMax", tableSLOW_BudzetLink6.PrepareLpOkresu( (decimal)parent.v_Lp_Okresu ) );
-                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Melletec_budzetu.Poz_gwna ) );
-                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Melletec_budzetu.Poz_gwna ) );
-                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Melletec_budzetu.Poz_szczegowa ) );
-                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Melletec_budzetu.Poz_szczegowa ) );
+                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Wykonania_budzetu.Poz_gwna ) );
+                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Wykonania_budzetu.Poz_gwna ) );
+                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Wykonania_budzetu.Poz_szczegowa ) );
+                DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Wykonania_budzetu.Poz_szczegowa ) );
                 DataSource6tableSLOW_Budzet.ReinitSource();
             }
             // Only row 0 of the result is used, so the sort order set in InitDatabase decides
@@ -209,14 +209,14 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         {
             // Changing either key field on the report row reloads the budget row. DataInitialize
             // turns these off while it reads a row.
-            tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += Update_Poz_gwnaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += Update_Poz_szczegowaTableROB_Melletec_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += Update_Poz_gwnaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += Update_Poz_szczegowaTableROB_Wykonania_budzetu;
         }
         /*<updateEventUnregisterHandlers>*/
         private void UnregisterUpdateHandlers()
         {
-            tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= Update_Poz_gwnaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= Update_Poz_szczegowaTableROB_Melletec_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= Update_Poz_gwnaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= Update_Poz_szczegowaTableROB_Wykonania_budzetu;
         }
         /*<reflect>*/
         private void RegisterFields()
@@ -224,11 +224,11 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             // A new FieldStack is created on each call. Both constructors call this exactly once.
             reflect = new KMPRuntime.Lang.FieldStack(this, false);
             /*<reflectRegisterFields>*/
-            tableROB_Melletec_budzetu.RegisterPoz_gwna(reflect);
-            tableROB_Melletec_budzetu.RegisterPoz_szczegowa(reflect);
-            tableROB_Melletec_budzetu.RegisterKod_wiadczenia(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_gwna(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_gwna(reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(reflect);
+            tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_gwna(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(reflect);
             /*<tableRegisterReflect>*/
             tableSLOW_BudzetLink6.RegisterLpOkresu( reflect );
             tableSLOW_BudzetLink6.RegisterPozBudzetuGlowna( reflect );
@@ -262,7 +262,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             isDirty_v_W_Operator = false;
             isDirty_v_W_DataCzas = false;
             isDirty_v_W_Symbol = false;
-            tableROB_Melletec_budzetu.ResetDirty();
+            tableROB_Wykonania_budzetu.ResetDirty();
             tableSLOW_BudzetLink6.ResetDirty();
         }
 
@@ -275,7 +275,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             RegisterFields();
         }
 
-        public Wydruk_1( Raport_melletec_budzetu_W_MILATRO parentControl )
+        public Wydruk_1( Raport_wykonania_budzetu_W_MILATRO parentControl )
         {
             parent = parentControl;
             RegisterFields();
@@ -448,7 +448,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         /// <summary>
         /// Returns a new instance on every call. No instance is shared.
         /// </summary>
-        public static Wydruk_1 Provide( Raport_melletec_budzetu_W_MILATRO parentControl )
+        public static Wydruk_1 Provide( Raport_wykonania_budzetu_W_MILATRO parentControl )
         {
             return new Wydruk_1( parentControl );
         }
@@ -493,19 +493,19 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             // A detailed line of 0 marks a main budget line, which is paired with the main-line
             // total. A positive value prints a detailed line with the detailed total. A negative
             // value prints nothing.
-            if (tableROB_Melletec_budzetu.Poz_szczegowa == 0)
-                IODrukarka.Append( "PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_1_Rekord_glowny", new object[]{Language.Str(tableSLOW_BudzetLink6.NazwaPozycjiBudzetu,format_v_W_nazwa_skr),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu,"N############.##"),Language.Str(tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty,"N############.##"),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu-tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty,"N#########.##C")}, new object[]{Language.Str(v_W_tytul,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(v_W_Symbol,format_v_W_Symbol),Language.Str(v_Wersja_druku,format_v_Wersja_druku)}, new object[]{Language.Str("Strona "+Strings.STrim(Language.Str(Language.ReportPage(0,1),"###")),format_v_PodTytul)} ) ;
-            if (tableROB_Melletec_budzetu.Poz_szczegowa > 0)
-                IODrukarka.Append( "PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_1_Rekord_szczegolowy", new object[]{Language.Str(tableSLOW_BudzetLink6.NazwaPozycjiBudzetu,format_v_W_nazwa_skr),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu,"N############.##"),Language.Str(tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty,"N############.##"),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu-tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty,"N#########.##C")}, new object[]{Language.Str(v_W_tytul,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(v_W_Symbol,format_v_W_Symbol),Language.Str(v_Wersja_druku,format_v_Wersja_druku)}, new object[]{Language.Str("Strona "+Strings.STrim(Language.Str(Language.ReportPage(0,1),"###")),format_v_PodTytul)} ) ;
+            if (tableROB_Wykonania_budzetu.Poz_szczegowa == 0)
+                IODrukarka.Append( "PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_1_Rekord_glowny", new object[]{Language.Str(tableSLOW_BudzetLink6.NazwaPozycjiBudzetu,format_v_W_nazwa_skr),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu,"N############.##"),Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty,"N############.##"),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu-tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty,"N#########.##C")}, new object[]{Language.Str(v_W_tytul,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(v_W_Symbol,format_v_W_Symbol),Language.Str(v_Wersja_druku,format_v_Wersja_druku)}, new object[]{Language.Str("Strona "+Strings.STrim(Language.Str(Language.ReportPage(0,1),"###")),format_v_PodTytul)} ) ;
+            if (tableROB_Wykonania_budzetu.Poz_szczegowa > 0)
+                IODrukarka.Append( "PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_1_Rekord_szczegolowy", new object[]{Language.Str(tableSLOW_BudzetLink6.NazwaPozycjiBudzetu,format_v_W_nazwa_skr),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu,"N############.##"),Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty,"N############.##"),Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu-tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty,"N#########.##C")}, new object[]{Language.Str(v_W_tytul,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(v_W_Symbol,format_v_W_Symbol),Language.Str(v_Wersja_druku,format_v_Wersja_druku)}, new object[]{Language.Str("Strona "+Strings.STrim(Language.Str(Language.ReportPage(0,1),"###")),format_v_PodTytul)} ) ;
         }
 
 
         /*<initDatabaseNames>*/
         private void InitDatabaseNames()
         {
-            // SetSource is static, so this source applies to every TableROB_Melletec_budzetu until
+            // SetSource is static, so this source applies to every TableROB_Wykonania_budzetu until
             // ResetSource at the end of Run. The path comes from the parent and is trimmed.
-            TableROB_Melletec_budzetu.SetSource(Strings.STrim(parent.v_ROB_MelletecBudzetu.Pelny_plik));
+            TableROB_Wykonania_budzetu.SetSource(Strings.STrim(parent.v_ROB_WykonaniaBudzetu.Pelny_plik));
         }
 
         /*<initDatabase>*/
@@ -514,17 +514,17 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             // Options
             executionControl.RestoreCurrentMode();
             /*<table>*/
-            tableROB_Melletec_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa");
-            tableROB_Melletec_budzetu.CreateTable();
+            tableROB_Wykonania_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa");
+            tableROB_Wykonania_budzetu.CreateTable();
             // Only rows whose benefit code is empty or all spaces after trimming are reported.
-            tableROB_Melletec_budzetu.SetWhereFilter( "(ltrim(rtrim(Kodwiadczenia)) = '')" );
+            tableROB_Wykonania_budzetu.SetWhereFilter( "(ltrim(rtrim(Kodwiadczenia)) = '')" );
             // A custom sort set on the execution control replaces the default ordering by key 1.
-            tableROB_Melletec_budzetu.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Melletec_budzetu.GetKey(1, true) );
-            DataSourcetableROB_Melletec_budzetu = tableROB_Melletec_budzetu.GetSource();
+            tableROB_Wykonania_budzetu.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wykonania_budzetu.GetKey(1, true) );
+            DataSourcetableROB_Wykonania_budzetu = tableROB_Wykonania_budzetu.GetSource();
             // If the source is null, DataInitialize returns false for the first row, and the
             // report holds only the header and the closing footer.
-            if ( DataSourcetableROB_Melletec_budzetu != null )
-                DataSourcetableROB_Melletec_budzetu.InitSource();
+            if ( DataSourcetableROB_Wykonania_budzetu != null )
+                DataSourcetableROB_Wykonania_budzetu.InitSource();
             tableSLOW_BudzetLink6.SetFields("LpOkresu,PozBudzetuGlowna,PozBudzetuSzczegolowa,NazwaPozycjiBudzetu,KwotaBudzetu,LpZapisu");
             tableSLOW_BudzetLink6.CreateTable();
             tableSLOW_BudzetLink6.SetWhereFilter( "(LpOkresu = @LpOkresuMin) AND (PozBudzetuGlowna = @PozBudzetuGlownaMin) AND (PozBudzetuSzczegolowa = @PozBudzetuSzczegolowaMin)" );
@@ -560,17 +560,17 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
                 RowFinalize();
                 if (executionControl.IsCreateMode)
                 {
-                    tableROB_Melletec_budzetu.Insert();
+                    tableROB_Wykonania_budzetu.Insert();
                     tableSLOW_BudzetLink6.Update();
                 }
                 if (executionControl.IsUpdateMode)
                 {
-                    tableROB_Melletec_budzetu.Update();
+                    tableROB_Wykonania_budzetu.Update();
                     tableSLOW_BudzetLink6.Update();
                 }
                 if (executionControl.IsDeleteMode)
                 {
-                    tableROB_Melletec_budzetu.Delete();
+                    tableROB_Wykonania_budzetu.Delete();
                     tableSLOW_BudzetLink6.Update();
                 }
                 // Application events are pumped once per row, which is what lets the Esc check in
@@ -589,7 +589,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
                 this.IODrukarka.Generate();
             IODrukarka = null;
             // Undoes the static SetSource from InitDatabaseNames.
-            TableROB_Melletec_budzetu.ResetSource();
+            TableROB_Wykonania_budzetu.ResetSource();
         }
 
         /// <summary>
@@ -605,8 +605,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             UnregisterUpdateHandlers();
             // Closing forms is forwarded to the footer subprogram, the only nested program here.
             CloseForm();
-            DataSourcetableROB_Melletec_budzetu = null;
-            tableROB_Melletec_budzetu.ResetIdentity();
+            DataSourcetableROB_Wykonania_budzetu = null;
+            tableROB_Wykonania_budzetu.ResetIdentity();
             DataSource6tableSLOW_Budzet = null;
             tableSLOW_BudzetLink6.ResetIdentity();
         }
@@ -653,35 +653,35 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             {
                 // Identities are cleared first, so an exit on a null source or past the last row
                 // leaves no identity from the previous row.
-                tableROB_Melletec_budzetu.ResetIdentity();
+                tableROB_Wykonania_budzetu.ResetIdentity();
                 tableSLOW_BudzetLink6.ResetIdentity();
-                if ( DataSourcetableROB_Melletec_budzetu == null )
+                if ( DataSourcetableROB_Wykonania_budzetu == null )
                 {
                     RegisterUpdateHandlers();
                     return false; // Exit since recordset is NULL
                 }
-                else if (!DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber))
+                else if (!DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber))
                 {
                     RegisterUpdateHandlers();
                     return false; // Exit since recordset EOF reached
                 }
-                System.Data.DataRowView curRow = DataSourcetableROB_Melletec_budzetu.ReadRow( RowNumber );
-                tableROB_Melletec_budzetu.ReadIdentity( curRow );
-                tableROB_Melletec_budzetu.ReadPoz_gwna( curRow );
-                tableROB_Melletec_budzetu.ReadPoz_szczegowa( curRow );
-                tableROB_Melletec_budzetu.ReadKod_wiadczenia( curRow );
-                tableROB_Melletec_budzetu.ReadSuma_Poz_gwna( curRow );
-                tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa( curRow );
+                System.Data.DataRowView curRow = DataSourcetableROB_Wykonania_budzetu.ReadRow( RowNumber );
+                tableROB_Wykonania_budzetu.ReadIdentity( curRow );
+                tableROB_Wykonania_budzetu.ReadPoz_gwna( curRow );
+                tableROB_Wykonania_budzetu.ReadPoz_szczegowa( curRow );
+                tableROB_Wykonania_budzetu.ReadKod_wiadczenia( curRow );
+                tableROB_Wykonania_budzetu.ReadSuma_Poz_gwna( curRow );
+                tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa( curRow );
                 // This is the same lookup as LoadTableRow6tableSLOW_Budzet, done inline because
                 // the update handlers are unregistered at this point.
                 if ( DataSource6tableSLOW_Budzet != null )
                 {
                     DataSource6tableSLOW_Budzet.AddQuery( "LpOkresuMin", tableSLOW_BudzetLink6.PrepareLpOkresu( (decimal)parent.v_Lp_Okresu ) );
                     DataSource6tableSLOW_Budzet.AddQuery( "LpOkresuMax", tableSLOW_BudzetLink6.PrepareLpOkresu( (decimal)parent.v_Lp_Okresu ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Melletec_budzetu.Poz_gwna ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Melletec_budzetu.Poz_gwna ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Melletec_budzetu.Poz_szczegowa ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Melletec_budzetu.Poz_szczegowa ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Wykonania_budzetu.Poz_gwna ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Wykonania_budzetu.Poz_gwna ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Wykonania_budzetu.Poz_szczegowa ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Wykonania_budzetu.Poz_szczegowa ) );
                     DataSource6tableSLOW_Budzet.ReinitSource();
                 }
                 // Only the first matching budget row is used. When none matches, the fields are
@@ -712,21 +712,21 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
             {
                 // Create mode builds a blank row instead of reading one. The budget lookup then
                 // searches for main line 0 and detailed line 0.
-                tableROB_Melletec_budzetu.ResetIdentity();
+                tableROB_Wykonania_budzetu.ResetIdentity();
                 tableSLOW_BudzetLink6.ResetIdentity();
-                tableROB_Melletec_budzetu.Poz_gwna = 0;
-                tableROB_Melletec_budzetu.Poz_szczegowa = 0;
-                tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-                tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty = 0;
-                tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = 0;
+                tableROB_Wykonania_budzetu.Poz_gwna = 0;
+                tableROB_Wykonania_budzetu.Poz_szczegowa = 0;
+                tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+                tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty = 0;
+                tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = 0;
                 if ( DataSource6tableSLOW_Budzet != null )
                 {
                     DataSource6tableSLOW_Budzet.AddQuery( "LpOkresuMin", tableSLOW_BudzetLink6.PrepareLpOkresu( (decimal)parent.v_Lp_Okresu ) );
                     DataSource6tableSLOW_Budzet.AddQuery( "LpOkresuMax", tableSLOW_BudzetLink6.PrepareLpOkresu( (decimal)parent.v_Lp_Okresu ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Melletec_budzetu.Poz_gwna ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Melletec_budzetu.Poz_gwna ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Melletec_budzetu.Poz_szczegowa ) );
-                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Melletec_budzetu.Poz_szczegowa ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Wykonania_budzetu.Poz_gwna ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna( (decimal)tableROB_Wykonania_budzetu.Poz_gwna ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Wykonania_budzetu.Poz_szczegowa ) );
+                    DataSource6tableSLOW_Budzet.AddQuery( "PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa( (decimal)tableROB_Wykonania_budzetu.Poz_szczegowa ) );
                     DataSource6tableSLOW_Budzet.ReinitSource();
                 }
                 if ( DataSource6tableSLOW_Budzet != null )

@@ -1,15 +1,15 @@
 namespace ZENRIVAN.iExport_170_226
 {
-    public class Export_ROB_Melletec_budzetu : System.Windows.Forms.Form
+    public class Export_ROB_Wykonania_budzetu : System.Windows.Forms.Form
     {
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
-		public KMPRuntime.Report.TextOutputEngine IOExport_ROB_Melletec_bud;
+		public KMPRuntime.Report.TextOutputEngine IOExport_ROB_Wykonania_bud;
 		[KMPRuntime.Attribute.ParentProgram(false, true)] public iExport_170_226 parent;
-		public KMPRuntime.Database.DataEngine DataSourcetableROB_Melletec_budzetu;
-		private Report_Export_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu textDataExport_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu;
+		public KMPRuntime.Database.DataEngine DataSourcetableROB_Wykonania_budzetu;
+		private Report_Export_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu textDataExport_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu;
 
-		public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+		public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 
         private System.ComponentModel.IContainer components = null;
 
@@ -17,13 +17,13 @@ namespace ZENRIVAN.iExport_170_226
         public KMPRuntime.UI.WideLabel LabelRekord;
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-        public Export_ROB_Melletec_budzetu()
+        public Export_ROB_Wykonania_budzetu()
         {
             InitializeComponent();
             RegisterFields();
         }
 
-        public Export_ROB_Melletec_budzetu(iExport_170_226 parentControl)
+        public Export_ROB_Wykonania_budzetu(iExport_170_226 parentControl)
         {
             InitializeComponent();
             parent = parentControl;
@@ -32,43 +32,43 @@ namespace ZENRIVAN.iExport_170_226
 
 		private void RegisterUpdateHandlers()
 		{
-			tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Suma_Poz_gwna.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Suma_Kod.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Suma_Poz_gwna.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Suma_Kod.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
 		}
 
 		private void UnregisterUpdateHandlers()
 		{
-			tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Suma_Poz_gwna.eventUpdate_Obroty -= new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty -= new System.EventHandler(this.BindControls);
-			tableROB_Melletec_budzetu.Suma_Kod.eventUpdate_Obroty -= new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Suma_Poz_gwna.eventUpdate_Obroty -= new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty -= new System.EventHandler(this.BindControls);
+			tableROB_Wykonania_budzetu.Suma_Kod.eventUpdate_Obroty -= new System.EventHandler(this.BindControls);
 		}
 		
 		private void RegisterFields()
 		{
 			reflect = new KMPRuntime.Lang.FieldStack(this, false);
-			tableROB_Melletec_budzetu.RegisterPoz_gwna(reflect);
-			tableROB_Melletec_budzetu.RegisterPoz_szczegowa(reflect);
-			tableROB_Melletec_budzetu.RegisterKod_wiadczenia(reflect);
-			tableROB_Melletec_budzetu.RegisterSuma_Poz_gwna(reflect);
-			tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(reflect);
-			tableROB_Melletec_budzetu.RegisterSuma_Kod(reflect);
+			tableROB_Wykonania_budzetu.RegisterPoz_gwna(reflect);
+			tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(reflect);
+			tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(reflect);
+			tableROB_Wykonania_budzetu.RegisterSuma_Poz_gwna(reflect);
+			tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(reflect);
+			tableROB_Wykonania_budzetu.RegisterSuma_Kod(reflect);
 		}
 		
 		private void ResetDirty()
 		{
-			tableROB_Melletec_budzetu.ResetDirty();
+			tableROB_Wykonania_budzetu.ResetDirty();
 		}
 
-        public static Export_ROB_Melletec_budzetu Provide(iExport_170_226 parentControl)
+        public static Export_ROB_Wykonania_budzetu Provide(iExport_170_226 parentControl)
         {
-            return new Export_ROB_Melletec_budzetu(parentControl);
+            return new Export_ROB_Wykonania_budzetu(parentControl);
         }
 
 
@@ -96,21 +96,21 @@ namespace ZENRIVAN.iExport_170_226
 			if (executionControl.FinalizeRecord)
 				return;
 			executionControl.FinalizeRecord = true;
-			IOExport_ROB_Melletec_bud.Append(typeof (Report_Export_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu), new object[] {KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Poz_gwna, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Poz_szczegowa, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Kod.Obroty, @"N################.##C")}, new object[] {KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Poz_gwna, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Poz_szczegowa, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Kod.Obroty, @"N################.##C")}, new object[0]);
+			IOExport_ROB_Wykonania_bud.Append(typeof (Report_Export_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu), new object[] {KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Poz_gwna, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Poz_szczegowa, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Kod.Obroty, @"N################.##C")}, new object[] {KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Poz_gwna, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Poz_szczegowa, "##########"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, @"N################.##C"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Kod.Obroty, @"N################.##C")}, new object[0]);
 			ProcessKeys(true);
 		}
 
 		private void InitDatabase()
 		{
 		    executionControl.RestoreCurrentMode();
-			tableROB_Melletec_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
-			tableROB_Melletec_budzetu.CreateTable();
-			tableROB_Melletec_budzetu.SetWhereFilter("");
-			tableROB_Melletec_budzetu.SetOrder((executionControl.IsCustomSort) ? ( executionControl.CustomSort) : ( tableROB_Melletec_budzetu.GetKey((int) 1, true)));
-			DataSourcetableROB_Melletec_budzetu = tableROB_Melletec_budzetu.GetSource();
-			if (DataSourcetableROB_Melletec_budzetu != null)
+			tableROB_Wykonania_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
+			tableROB_Wykonania_budzetu.CreateTable();
+			tableROB_Wykonania_budzetu.SetWhereFilter("");
+			tableROB_Wykonania_budzetu.SetOrder((executionControl.IsCustomSort) ? ( executionControl.CustomSort) : ( tableROB_Wykonania_budzetu.GetKey((int) 1, true)));
+			DataSourcetableROB_Wykonania_budzetu = tableROB_Wykonania_budzetu.GetSource();
+			if (DataSourcetableROB_Wykonania_budzetu != null)
 			{
-				DataSourcetableROB_Melletec_budzetu.InitSource();
+				DataSourcetableROB_Wykonania_budzetu.InitSource();
 			}
 		}
 
@@ -123,8 +123,8 @@ namespace ZENRIVAN.iExport_170_226
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
             
             RegisterUpdateHandlers();
-            IOExport_ROB_Melletec_bud = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), false, true);
-            textDataExport_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu = new Report_Export_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu(this);
+            IOExport_ROB_Wykonania_bud = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), false, true);
+            textDataExport_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu = new Report_Export_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu(this);
             executionControl.ShowDialog(this);
 		}
 
@@ -138,15 +138,15 @@ namespace ZENRIVAN.iExport_170_226
 			executionControl.IsActive = false;
             UnregisterUpdateHandlers();
 			CloseForm();
-			DataSourcetableROB_Melletec_budzetu = null;
+			DataSourcetableROB_Wykonania_budzetu = null;
 			
-			tableROB_Melletec_budzetu.ResetIdentity();
-			if (IOExport_ROB_Melletec_bud != null)
+			tableROB_Wykonania_budzetu.ResetIdentity();
+			if (IOExport_ROB_Wykonania_bud != null)
 			{
-				IOExport_ROB_Melletec_bud.Generate();
+				IOExport_ROB_Wykonania_bud.Generate();
 			}
-			IOExport_ROB_Melletec_bud = null;
-			textDataExport_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu = null;
+			IOExport_ROB_Wykonania_bud = null;
+			textDataExport_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu = null;
 		}
 
         protected override void OnClosed(System.EventArgs e)
@@ -163,7 +163,7 @@ namespace ZENRIVAN.iExport_170_226
                 Close();
         }
 
-		private void Export_ROB_Melletec_budzetu_Click(object sender, System.EventArgs e)
+		private void Export_ROB_Wykonania_budzetu_Click(object sender, System.EventArgs e)
 		{
 			if (executionControl.IsActive)
                 executionControl.FocusCurrent();
@@ -195,35 +195,35 @@ namespace ZENRIVAN.iExport_170_226
 			UnregisterUpdateHandlers();
 			if (!executionControl.IsCreateMode)
 			{
-				tableROB_Melletec_budzetu.ResetIdentity();
-				if (DataSourcetableROB_Melletec_budzetu == null)
+				tableROB_Wykonania_budzetu.ResetIdentity();
+				if (DataSourcetableROB_Wykonania_budzetu == null)
 				{
 					RegisterUpdateHandlers();
 					return false;
 				}
-				else if (!DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber))
+				else if (!DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber))
 				{
 					RegisterUpdateHandlers();
 					return false;
 				}
-				System.Data.DataRowView dataRow = DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
-				tableROB_Melletec_budzetu.ReadIdentity(dataRow);
-				tableROB_Melletec_budzetu.ReadPoz_gwna(dataRow);
-				tableROB_Melletec_budzetu.ReadPoz_szczegowa(dataRow);
-				tableROB_Melletec_budzetu.ReadKod_wiadczenia(dataRow);
-				tableROB_Melletec_budzetu.ReadSuma_Poz_gwna(dataRow);
-				tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(dataRow);
-				tableROB_Melletec_budzetu.ReadSuma_Kod(dataRow);
+				System.Data.DataRowView dataRow = DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
+				tableROB_Wykonania_budzetu.ReadIdentity(dataRow);
+				tableROB_Wykonania_budzetu.ReadPoz_gwna(dataRow);
+				tableROB_Wykonania_budzetu.ReadPoz_szczegowa(dataRow);
+				tableROB_Wykonania_budzetu.ReadKod_wiadczenia(dataRow);
+				tableROB_Wykonania_budzetu.ReadSuma_Poz_gwna(dataRow);
+				tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(dataRow);
+				tableROB_Wykonania_budzetu.ReadSuma_Kod(dataRow);
 			}
 			else
 			{
-				tableROB_Melletec_budzetu.ResetIdentity();
-				tableROB_Melletec_budzetu.Poz_gwna = (long) 0;
-				tableROB_Melletec_budzetu.Poz_szczegowa = (long) 0;
-				tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-				tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty = 0m;
-				tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = 0m;
-				tableROB_Melletec_budzetu.Suma_Kod.Obroty = 0m;
+				tableROB_Wykonania_budzetu.ResetIdentity();
+				tableROB_Wykonania_budzetu.Poz_gwna = (long) 0;
+				tableROB_Wykonania_budzetu.Poz_szczegowa = (long) 0;
+				tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+				tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty = 0m;
+				tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = 0m;
+				tableROB_Wykonania_budzetu.Suma_Kod.Obroty = 0m;
 			}
 			RegisterUpdateHandlers();
 			return true;
@@ -318,33 +318,33 @@ namespace ZENRIVAN.iExport_170_226
 				RowFinalize();
 				if (executionControl.IsCreateMode)
 				{
-					tableROB_Melletec_budzetu.Insert();
+					tableROB_Wykonania_budzetu.Insert();
 				}
 				if (executionControl.IsUpdateMode)
 				{
-					tableROB_Melletec_budzetu.Update();
+					tableROB_Wykonania_budzetu.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
-                	tableROB_Melletec_budzetu.Delete();
+                	tableROB_Wykonania_budzetu.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
 			
         	KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
-			if (IOExport_ROB_Melletec_bud != null)
+			if (IOExport_ROB_Wykonania_bud != null)
 			{
-				IOExport_ROB_Melletec_bud.Generate();
+				IOExport_ROB_Wykonania_bud.Generate();
 			}
-			IOExport_ROB_Melletec_bud = null;
-			textDataExport_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu = null;
+			IOExport_ROB_Wykonania_bud = null;
+			textDataExport_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu = null;
 			executionControl.IsActive = false;
 			if (Visible)
 				Close();
 		}
 
-		private void Export_ROB_Melletec_budzetu_Shown(object sender, System.EventArgs e)
+		private void Export_ROB_Wykonania_budzetu_Shown(object sender, System.EventArgs e)
 		{
 		}
 
@@ -358,7 +358,7 @@ namespace ZENRIVAN.iExport_170_226
 			return true;
 		}
 
-		private void Export_ROB_Melletec_budzetu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void Export_ROB_Wykonania_budzetu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			KMPRuntime.Lang.Keyboard.KeyPut(e.KeyData);
 			ProcessKeys(false);
@@ -490,7 +490,7 @@ namespace ZENRIVAN.iExport_170_226
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
             // 
-            // Export_ROB_Melletec_budzetu
+            // Export_ROB_Wykonania_budzetu
             // 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -508,8 +508,8 @@ namespace ZENRIVAN.iExport_170_226
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Export - ROB Melletec.budzetu";
-            this.Click += new System.EventHandler(this.Export_ROB_Melletec_budzetu_Click);
-            this.Shown += new System.EventHandler(this.Export_ROB_Melletec_budzetu_Shown);
+            this.Click += new System.EventHandler(this.Export_ROB_Wykonania_budzetu_Click);
+            this.Shown += new System.EventHandler(this.Export_ROB_Wykonania_budzetu_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

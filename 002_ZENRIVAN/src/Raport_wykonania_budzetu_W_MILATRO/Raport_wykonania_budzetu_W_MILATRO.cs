@@ -10,13 +10,13 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO
 {
     /// <summary>
     /// Dialog that picks a budget period and report variant, then at finalization builds, sums,
     /// prints and deletes a temporary work file.
     /// </summary>
-    public class Raport_melletec_budzetu_W_MILATRO : Form
+    public class Raport_wykonania_budzetu_W_MILATRO : Form
     {
         /// <summary>
         /// Formats: "X" marks a yes/no field, "#" runs give the digit count, and "XXXXXXXXXX" is a
@@ -36,7 +36,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         /// A click on the form background only returns focus to the field the flow considers
         /// current.
         /// </summary>
-        private void Raport_melletec_budzetu_W_MILATRO_Click(object sender, EventArgs e)
+        private void Raport_wykonania_budzetu_W_MILATRO_Click(object sender, EventArgs e)
         {
             
 if(executionControl.IsActive) executionControl.FocusCurrent();
@@ -86,7 +86,7 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
         private KMPRuntime.Database.DataEngine DataSource15tableSLOW_Budzet;
 
         public OK TaskOK;
-        private ZENRIVAN.Model.DataPelny_plik data_v_ROB_MelletecBudzetu = new ZENRIVAN.Model.DataPelny_plik();
+        private ZENRIVAN.Model.DataPelny_plik data_v_ROB_WykonaniaBudzetu = new ZENRIVAN.Model.DataPelny_plik();
         
         public TW_Sumy TaskTW_Sumy;
         
@@ -433,11 +433,11 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
 		
 
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual ZENRIVAN.Model.DataPelny_plik v_ROB_MelletecBudzetu
+		public virtual ZENRIVAN.Model.DataPelny_plik v_ROB_WykonaniaBudzetu
 		{
 			get
 			{
-                return data_v_ROB_MelletecBudzetu;
+                return data_v_ROB_WykonaniaBudzetu;
 			}
 		}	
 
@@ -579,7 +579,7 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
                			this.eventUpdate_v_Jest_taka_pozycja+=new EventHandler(BindControls);
                			this.eventUpdate_v_kl_ok+=new EventHandler(BindControls);
                			this.eventUpdate_v_bylo_ok+=new EventHandler(BindControls);
-                v_ROB_MelletecBudzetu.eventUpdate_Pelny_plik+=new EventHandler(BindControls);
+                v_ROB_WykonaniaBudzetu.eventUpdate_Pelny_plik+=new EventHandler(BindControls);
                 v_OkresOD_S.eventUpdate_Data_STRING+=new EventHandler(BindControls);
                 v_OkresDO_S.eventUpdate_Data_STRING+=new EventHandler(BindControls);
         }
@@ -602,7 +602,7 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
                			this.eventUpdate_v_Jest_taka_pozycja-=new EventHandler(BindControls);
                			this.eventUpdate_v_kl_ok-=new EventHandler(BindControls);
                			this.eventUpdate_v_bylo_ok-=new EventHandler(BindControls);
-                v_ROB_MelletecBudzetu.eventUpdate_Pelny_plik-=new EventHandler(BindControls);
+                v_ROB_WykonaniaBudzetu.eventUpdate_Pelny_plik-=new EventHandler(BindControls);
                 v_OkresOD_S.eventUpdate_Data_STRING-=new EventHandler(BindControls);
                 v_OkresDO_S.eventUpdate_Data_STRING-=new EventHandler(BindControls);
         }
@@ -757,7 +757,7 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
             );
 
 
-            data_v_ROB_MelletecBudzetu.Register(reflect,"v-ROB MelletecBudzetu");
+            data_v_ROB_WykonaniaBudzetu.Register(reflect,"v-ROB MelletecBudzetu");
 
             data_v_OkresOD_S.Register(reflect,"v-OkresOD S");
 
@@ -774,7 +774,7 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
 				isDirty_v_Jest_taka_pozycja = false;
 				isDirty_v_kl_ok = false;
 				isDirty_v_bylo_ok = false;
-            v_ROB_MelletecBudzetu.isDirty_Pelny_plik = false;
+            v_ROB_WykonaniaBudzetu.isDirty_Pelny_plik = false;
             v_OkresOD_S.isDirty_Data_STRING = false;
             v_OkresDO_S.isDirty_Data_STRING = false;
 						
@@ -785,7 +785,7 @@ if(executionControl.IsActive) executionControl.FocusCurrent();
  /// <summary>
  /// The key goes into the runtime buffer and is processed without re-sending unconsumed keys.
  /// </summary>
- private void Raport_melletec_budzetu_W_MILATRO_KeyDown(object sender, KeyEventArgs e)
+ private void Raport_wykonania_budzetu_W_MILATRO_KeyDown(object sender, KeyEventArgs e)
         {
             
 Keyboard.KeyPut(e.KeyData);
@@ -793,13 +793,13 @@ Keyboard.KeyPut(e.KeyData);
 ProcessKeys(false);
         }
         
-        public Raport_melletec_budzetu_W_MILATRO()
+        public Raport_wykonania_budzetu_W_MILATRO()
         {
             InitializeComponent();
             RegisterFields();
         }
 
-        public Raport_melletec_budzetu_W_MILATRO(object parentControl)
+        public Raport_wykonania_budzetu_W_MILATRO(object parentControl)
         {
             InitializeComponent();
             parent = parentControl;
@@ -809,9 +809,9 @@ ProcessKeys(false);
         /// <summary>
         /// Factory used by callers to create the dialog with its parent set before Run.
         /// </summary>
-        public static Raport_melletec_budzetu_W_MILATRO Provide(object parentControl)
+        public static Raport_wykonania_budzetu_W_MILATRO Provide(object parentControl)
         {
-            return new Raport_melletec_budzetu_W_MILATRO(parentControl);
+            return new Raport_wykonania_budzetu_W_MILATRO(parentControl);
         }
         
         private void TaskInitialize()
@@ -872,15 +872,15 @@ ProcessKeys(false);
             
 						// The whole work-file sequence runs only when v_bylo_ok is set. The order
 						// is fixed: get a work-file name, run TW_Sumy, print, then delete the
-						// file. The name is stored in v_ROB_MelletecBudzetu before the tasks that
+						// file. The name is stored in v_ROB_WykonaniaBudzetu before the tasks that
 						// follow, and the file name returned by iKasuj_ROB replaces it afterwards.
 						if(v_bylo_ok) {
 							
 				 				ProgiNazwa_ROB_losowy = ZENRIVAN.iNazwa_ROB_losowy.iNazwa_ROB_losowy.Provide(this);
                 
-							ProgiNazwa_ROB_losowy.Run(v_ROB_MelletecBudzetu.Pelny_plik);
+							ProgiNazwa_ROB_losowy.Run(v_ROB_WykonaniaBudzetu.Pelny_plik);
 							
-							v_ROB_MelletecBudzetu.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+							v_ROB_WykonaniaBudzetu.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 
 							ProcessKeys(true);
 
@@ -925,9 +925,9 @@ ProcessKeys(false);
 				
 								ProgiKasuj_ROB = ZENRIVAN.iKasuj_ROB.iKasuj_ROB.Provide(this);
                 
-							ProgiKasuj_ROB.Run(v_ROB_MelletecBudzetu.Pelny_plik);
+							ProgiKasuj_ROB.Run(v_ROB_WykonaniaBudzetu.Pelny_plik);
 							
-							v_ROB_MelletecBudzetu.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
+							v_ROB_WykonaniaBudzetu.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 
 							ProcessKeys(true);
 							}
@@ -1548,7 +1548,7 @@ bool result = true;
 
         }
 
-		private void Raport_melletec_budzetu_W_MILATRO_Shown(object sender, EventArgs e)
+		private void Raport_wykonania_budzetu_W_MILATRO_Shown(object sender, EventArgs e)
 		{
 		}
 		
@@ -2234,7 +2234,7 @@ bool result = true;
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
             // 
-            // Raport_melletec_budzetu_W_MILATRO
+            // Raport_wykonania_budzetu_W_MILATRO
             // 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -2265,8 +2265,8 @@ bool result = true;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Raport wykonania budzetu";
-            this.Click += new System.EventHandler(this.Raport_melletec_budzetu_W_MILATRO_Click);
-            this.Shown += new System.EventHandler(this.Raport_melletec_budzetu_W_MILATRO_Shown);
+            this.Click += new System.EventHandler(this.Raport_wykonania_budzetu_W_MILATRO_Click);
+            this.Shown += new System.EventHandler(this.Raport_wykonania_budzetu_W_MILATRO_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
 

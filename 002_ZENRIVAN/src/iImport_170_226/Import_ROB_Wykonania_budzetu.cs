@@ -11,62 +11,62 @@ namespace ZENRIVAN.iImport_170_226 {
 	using System.Drawing;
 	using System.Windows.Forms;
 	
-	public class Import_ROB_Melletec_budzetu : Form {
+	public class Import_ROB_Wykonania_budzetu : Form {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public iImport_170_226 parent;
-		public TextInputEngine IOImport_ROB_Melletec_bud;
+		public TextInputEngine IOImport_ROB_Wykonania_bud;
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		public DataEngine DataSourcetableROB_Melletec_budzetu;
-		private Report_Import_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu textDataImport_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu;
+		public DataEngine DataSourcetableROB_Wykonania_budzetu;
+		private Report_Import_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu textDataImport_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu;
 		
-		public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+		public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 		
-		public Import_ROB_Melletec_budzetu() {
+		public Import_ROB_Wykonania_budzetu() {
 			InitializeComponent();
 			RegisterFields();
 		}
 		
-		public Import_ROB_Melletec_budzetu(iImport_170_226 parentControl) {
+		public Import_ROB_Wykonania_budzetu(iImport_170_226 parentControl) {
 			InitializeComponent();
 			parent = parentControl;
 			RegisterFields();
 		}
 		
 		private void RegisterUpdateHandlers() {
-			tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += BindControls;
-			tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += BindControls;
-			tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += BindControls;
-			tableROB_Melletec_budzetu.Suma_Poz_gwna.eventUpdate_Obroty += BindControls;
-			tableROB_Melletec_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty += BindControls;
-			tableROB_Melletec_budzetu.Suma_Kod.eventUpdate_Obroty += BindControls;
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += BindControls;
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += BindControls;
+			tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += BindControls;
+			tableROB_Wykonania_budzetu.Suma_Poz_gwna.eventUpdate_Obroty += BindControls;
+			tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty += BindControls;
+			tableROB_Wykonania_budzetu.Suma_Kod.eventUpdate_Obroty += BindControls;
 		}
 			
 		private void UnregisterUpdateHandlers() {
-			tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= BindControls;
-			tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= BindControls;
-			tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= BindControls;
-			tableROB_Melletec_budzetu.Suma_Poz_gwna.eventUpdate_Obroty -= BindControls;
-			tableROB_Melletec_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty -= BindControls;
-			tableROB_Melletec_budzetu.Suma_Kod.eventUpdate_Obroty -= BindControls;
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= BindControls;
+			tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= BindControls;
+			tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= BindControls;
+			tableROB_Wykonania_budzetu.Suma_Poz_gwna.eventUpdate_Obroty -= BindControls;
+			tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty -= BindControls;
+			tableROB_Wykonania_budzetu.Suma_Kod.eventUpdate_Obroty -= BindControls;
 		}
 		
 		private void RegisterFields() {
 			reflect = new FieldStack(this, false);
-			tableROB_Melletec_budzetu.RegisterPoz_gwna(reflect);
-			tableROB_Melletec_budzetu.RegisterPoz_szczegowa(reflect);
-			tableROB_Melletec_budzetu.RegisterKod_wiadczenia(reflect);
-			tableROB_Melletec_budzetu.RegisterSuma_Poz_gwna(reflect);
-			tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(reflect);
-			tableROB_Melletec_budzetu.RegisterSuma_Kod(reflect);
+			tableROB_Wykonania_budzetu.RegisterPoz_gwna(reflect);
+			tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(reflect);
+			tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(reflect);
+			tableROB_Wykonania_budzetu.RegisterSuma_Poz_gwna(reflect);
+			tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(reflect);
+			tableROB_Wykonania_budzetu.RegisterSuma_Kod(reflect);
 		}
 			
 		private void ResetDirty() {
-			tableROB_Melletec_budzetu.ResetDirty();
+			tableROB_Wykonania_budzetu.ResetDirty();
 		}
 		
-		public static Import_ROB_Melletec_budzetu Provide(iImport_170_226 parentControl) {
-			Import_ROB_Melletec_budzetu dlg = new Import_ROB_Melletec_budzetu(parentControl);
+		public static Import_ROB_Wykonania_budzetu Provide(iImport_170_226 parentControl) {
+			Import_ROB_Wykonania_budzetu dlg = new Import_ROB_Wykonania_budzetu(parentControl);
 			return dlg;
 		}			  
 			
@@ -95,20 +95,20 @@ namespace ZENRIVAN.iImport_170_226 {
 				return;
 			}
 			executionControl.FinalizeRecord = true;
-			IOImport_ROB_Melletec_bud.Read(textDataImport_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu);
+			IOImport_ROB_Wykonania_bud.Read(textDataImport_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu);
 			ProcessKeys(true);
 		}
 		
 		private void InitDatabase() {
 			executionControl.RestoreCurrentMode();
-			tableROB_Melletec_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
-			tableROB_Melletec_budzetu.CreateTable();
-			tableROB_Melletec_budzetu.SetWhereFilter("");
+			tableROB_Wykonania_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
+			tableROB_Wykonania_budzetu.CreateTable();
+			tableROB_Wykonania_budzetu.SetWhereFilter("");
 			// A custom sort replaces the table's first key as the row order.
-			tableROB_Melletec_budzetu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Melletec_budzetu.GetKey(1, true));
-			DataSourcetableROB_Melletec_budzetu = tableROB_Melletec_budzetu.GetSource();
-			if (DataSourcetableROB_Melletec_budzetu != null) {
-				DataSourcetableROB_Melletec_budzetu.InitSource();
+			tableROB_Wykonania_budzetu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wykonania_budzetu.GetKey(1, true));
+			DataSourcetableROB_Wykonania_budzetu = tableROB_Wykonania_budzetu.GetSource();
+			if (DataSourcetableROB_Wykonania_budzetu != null) {
+				DataSourcetableROB_Wykonania_budzetu.InitSource();
 			}
 		}
 		
@@ -119,8 +119,8 @@ namespace ZENRIVAN.iImport_170_226 {
 			executionControl.TerminateMethod = Terminate;
 			RegisterUpdateHandlers();
 			// The file path comes from the parent and is trimmed before use.
-			IOImport_ROB_Melletec_bud = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
-			textDataImport_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu = new Report_Import_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu(this);
+			IOImport_ROB_Wykonania_bud = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+			textDataImport_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu = new Report_Import_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu(this);
 			executionControl.ShowDialog(this);
 		}
 		
@@ -136,13 +136,13 @@ namespace ZENRIVAN.iImport_170_226 {
 			executionControl.IsActive=false;
 			UnregisterUpdateHandlers();
 			CloseForm();
-			DataSourcetableROB_Melletec_budzetu = null;
-			tableROB_Melletec_budzetu.ResetIdentity();
-			if (IOImport_ROB_Melletec_bud != null) {
-				IOImport_ROB_Melletec_bud.Close();
+			DataSourcetableROB_Wykonania_budzetu = null;
+			tableROB_Wykonania_budzetu.ResetIdentity();
+			if (IOImport_ROB_Wykonania_bud != null) {
+				IOImport_ROB_Wykonania_bud.Close();
 			}
-			IOImport_ROB_Melletec_bud = null;
-			textDataImport_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu = null;
+			IOImport_ROB_Wykonania_bud = null;
+			textDataImport_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu = null;
 		}
 		
 		protected override void OnClosed(EventArgs e) {
@@ -160,7 +160,7 @@ namespace ZENRIVAN.iImport_170_226 {
 			}
 		}
 		
-		private void Import_ROB_Melletec_budzetu_Click(object sender, EventArgs e) {
+		private void Import_ROB_Wykonania_budzetu_Click(object sender, EventArgs e) {
 			if (executionControl.IsActive) {
 				executionControl.FocusCurrent();
 			}
@@ -204,33 +204,33 @@ namespace ZENRIVAN.iImport_170_226 {
 			UnregisterUpdateHandlers();
 			
 			if (!executionControl.IsCreateMode) {
-				tableROB_Melletec_budzetu.ResetIdentity();
-				if (DataSourcetableROB_Melletec_budzetu == null) {
+				tableROB_Wykonania_budzetu.ResetIdentity();
+				if (DataSourcetableROB_Wykonania_budzetu == null) {
 					RegisterUpdateHandlers();
 					return false;
 				}
-				if (!DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber)) {
+				if (!DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber)) {
 					RegisterUpdateHandlers();
 					return false;
 				}
-				DataRowView row = DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
+				DataRowView row = DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
 				
-				tableROB_Melletec_budzetu.ReadIdentity(row);
-				tableROB_Melletec_budzetu.ReadPoz_gwna(row);
-				tableROB_Melletec_budzetu.ReadPoz_szczegowa(row);
-				tableROB_Melletec_budzetu.ReadKod_wiadczenia(row);
-				tableROB_Melletec_budzetu.ReadSuma_Poz_gwna(row);
-				tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(row);
-				tableROB_Melletec_budzetu.ReadSuma_Kod(row);
+				tableROB_Wykonania_budzetu.ReadIdentity(row);
+				tableROB_Wykonania_budzetu.ReadPoz_gwna(row);
+				tableROB_Wykonania_budzetu.ReadPoz_szczegowa(row);
+				tableROB_Wykonania_budzetu.ReadKod_wiadczenia(row);
+				tableROB_Wykonania_budzetu.ReadSuma_Poz_gwna(row);
+				tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(row);
+				tableROB_Wykonania_budzetu.ReadSuma_Kod(row);
 			
 			} else {
-				tableROB_Melletec_budzetu.ResetIdentity();
-				tableROB_Melletec_budzetu.Poz_gwna = 0;
-				tableROB_Melletec_budzetu.Poz_szczegowa = 0;
-				tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-				tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty = 0;
-				tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = 0;
-				tableROB_Melletec_budzetu.Suma_Kod.Obroty = 0;
+				tableROB_Wykonania_budzetu.ResetIdentity();
+				tableROB_Wykonania_budzetu.Poz_gwna = 0;
+				tableROB_Wykonania_budzetu.Poz_szczegowa = 0;
+				tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+				tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty = 0;
+				tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = 0;
+				tableROB_Wykonania_budzetu.Suma_Kod.Obroty = 0;
 			}
 			RegisterUpdateHandlers();
 			return true;
@@ -331,31 +331,31 @@ namespace ZENRIVAN.iImport_170_226 {
 				RowContent();
 				RowFinalize();
 				if (executionControl.IsCreateMode) {
-					tableROB_Melletec_budzetu.Insert();
+					tableROB_Wykonania_budzetu.Insert();
 				}
 				if (executionControl.IsUpdateMode) {
-					tableROB_Melletec_budzetu.Update();
+					tableROB_Wykonania_budzetu.Update();
 				}
 				if (executionControl.IsDeleteMode) {
-					tableROB_Melletec_budzetu.Delete();
+					tableROB_Wykonania_budzetu.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
 			
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			if (IOImport_ROB_Melletec_bud != null) {
-				IOImport_ROB_Melletec_bud.Close();
+			if (IOImport_ROB_Wykonania_bud != null) {
+				IOImport_ROB_Wykonania_bud.Close();
 			}
-			IOImport_ROB_Melletec_bud = null;
-			textDataImport_ROB_Melletec_budzetu_Import_ROB_Melletec_budzetu = null;
+			IOImport_ROB_Wykonania_bud = null;
+			textDataImport_ROB_Wykonania_budzetu_Import_ROB_Wykonania_budzetu = null;
 			executionControl.IsActive = false;
 			if (Visible) {
 				Close();
 			}
 		}
 		
-		private void Import_ROB_Melletec_budzetu_Shown(object sender, EventArgs e) {
+		private void Import_ROB_Wykonania_budzetu_Shown(object sender, EventArgs e) {
 		}
 		
 		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
@@ -368,7 +368,7 @@ namespace ZENRIVAN.iImport_170_226 {
 			return true;
 		}			  
 		
-		private void Import_ROB_Melletec_budzetu_KeyDown(object sender, KeyEventArgs e) {
+		private void Import_ROB_Wykonania_budzetu_KeyDown(object sender, KeyEventArgs e) {
 			Keyboard.KeyPut(e.KeyData);
 			// With sendKeyBack false, unhandled keys are not re-sent. This avoids feeding them
 			// back into this same handler.
@@ -500,7 +500,7 @@ namespace ZENRIVAN.iImport_170_226 {
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
 			// 
-			// Import_ROB_Melletec_budzetu
+			// Import_ROB_Wykonania_budzetu
 			// 
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -518,8 +518,8 @@ namespace ZENRIVAN.iImport_170_226 {
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "Import - ROB Melletec.budzetu";
-			this.Click += new System.EventHandler(this.Import_ROB_Melletec_budzetu_Click);
-			this.Shown += new System.EventHandler(this.Import_ROB_Melletec_budzetu_Shown);
+			this.Click += new System.EventHandler(this.Import_ROB_Wykonania_budzetu_Click);
+			this.Shown += new System.EventHandler(this.Import_ROB_Wykonania_budzetu_Shown);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

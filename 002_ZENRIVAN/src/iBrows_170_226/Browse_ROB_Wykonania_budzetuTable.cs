@@ -14,7 +14,7 @@ using ZENRIVAN.Model;
 
 namespace ZENRIVAN.iBrows_170_226
 {
-    public class Browse_ROB_Melletec_budzetuTable : System.Windows.Forms.UserControl
+    public class Browse_ROB_Wykonania_budzetuTable : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Server method call builder used to build the SQL.
@@ -27,15 +27,15 @@ namespace ZENRIVAN.iBrows_170_226
         /// <summary>
         /// Table data model of the client.
         /// </summary>
-        public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+        public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
         [KMPRuntime.Attribute.ParentProgram(false, false)]
-        public Browse_ROB_Melletec_budzetu parentTask;
+        public Browse_ROB_Wykonania_budzetu parentTask;
         public bool dbInit = true;
         
         private System.Windows.Forms.Panel DataPanel;
         private System.Windows.Forms.VScrollBar DataScroll;
-        private Browse_ROB_Melletec_budzetuTableRow[] Rows;
-        public Browse_ROB_Melletec_budzetuTableRow SelectedRow;
+        private Browse_ROB_Wykonania_budzetuTableRow[] Rows;
+        public Browse_ROB_Wykonania_budzetuTableRow SelectedRow;
         private System.Windows.Forms.Label borderLabel13;
         private System.Windows.Forms.Label borderLabel14;
         private System.Windows.Forms.Label borderLabel15;
@@ -50,7 +50,7 @@ namespace ZENRIVAN.iBrows_170_226
 
         private int dataScrollPosition;
         private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-        public DataEngine DataSourcetableROB_Melletec_budzetu;
+        public DataEngine DataSourcetableROB_Wykonania_budzetu;
         public KMPRuntime.UI.WideLabel LabelPoz_gwna;
         public KMPRuntime.UI.WideLabel LabelPoz_szczegowa;
         public KMPRuntime.UI.WideLabel LabelKod_wiadczenia;
@@ -58,7 +58,7 @@ namespace ZENRIVAN.iBrows_170_226
         public KMPRuntime.UI.WideLabel LabelSuma_Poz_szczegowa;
         public KMPRuntime.UI.WideLabel LabelSuma_Kod;
 
-        public Browse_ROB_Melletec_budzetuTable() : base()
+        public Browse_ROB_Wykonania_budzetuTable() : base()
         {
             //This call is required by the Windows Form Designer.
             InitializeComponent();
@@ -67,7 +67,7 @@ namespace ZENRIVAN.iBrows_170_226
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
             {
                 // In the designer no rows exist, so loops over Rows do nothing.
-                Rows = new Browse_ROB_Melletec_budzetuTableRow[0];
+                Rows = new Browse_ROB_Wykonania_budzetuTableRow[0];
                 return;
             }
 
@@ -75,10 +75,10 @@ namespace ZENRIVAN.iBrows_170_226
 
             // 26 fixed row controls, 20 pixels apart, are reused for any data size. Only the first
             // is visible at the start.
-            Rows = new Browse_ROB_Melletec_budzetuTableRow[26];
+            Rows = new Browse_ROB_Wykonania_budzetuTableRow[26];
             for (int x = 0; x < Rows.Length; x++)
             {
-                Rows[x] = new Browse_ROB_Melletec_budzetuTableRow();
+                Rows[x] = new Browse_ROB_Wykonania_budzetuTableRow();
                 Rows[x].Table = this;
                 Rows[x].RowNumber = x;
                 Rows[x].Location = new System.Drawing.Point(0, 20 * x);
@@ -103,12 +103,12 @@ namespace ZENRIVAN.iBrows_170_226
             // Fields are registered only once a parent task is set.
             if (parentTask == null) return;
             reflect = new FieldStack(parentTask, false);
-            tableROB_Melletec_budzetu.RegisterPoz_gwna(reflect);
-            tableROB_Melletec_budzetu.RegisterPoz_szczegowa(reflect);
-            tableROB_Melletec_budzetu.RegisterKod_wiadczenia(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_gwna(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Kod(reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_gwna(reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(reflect);
+            tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_gwna(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Kod(reflect);
             return;
         }
 
@@ -126,30 +126,30 @@ namespace ZENRIVAN.iBrows_170_226
             // instead of read from the data source.
             if (parentTask.executionControl.IsCreateMode && RowNumber == 0)
             {
-                tableROB_Melletec_budzetu.ResetIdentity();
-                tableROB_Melletec_budzetu.Poz_gwna = 0;
-                tableROB_Melletec_budzetu.Poz_szczegowa = 0;
-                tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-                tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty = 0;
-                tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = 0;
-                tableROB_Melletec_budzetu.Suma_Kod.Obroty = 0;
+                tableROB_Wykonania_budzetu.ResetIdentity();
+                tableROB_Wykonania_budzetu.Poz_gwna = 0;
+                tableROB_Wykonania_budzetu.Poz_szczegowa = 0;
+                tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+                tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty = 0;
+                tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = 0;
+                tableROB_Wykonania_budzetu.Suma_Kod.Obroty = 0;
             }
             else
             {
-                tableROB_Melletec_budzetu.ResetIdentity();
+                tableROB_Wykonania_budzetu.ResetIdentity();
 
                 // Returns false without setting TableDataRow when there is no data source or the
                 // row is out of range.
-                if (DataSourcetableROB_Melletec_budzetu == null) return false;
-                if (DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber) == false) return false;
-                DataRowView drv = DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
-                tableROB_Melletec_budzetu.ReadIdentity(drv);
-                tableROB_Melletec_budzetu.ReadPoz_gwna(drv);
-                tableROB_Melletec_budzetu.ReadPoz_szczegowa(drv);
-                tableROB_Melletec_budzetu.ReadKod_wiadczenia(drv);
-                tableROB_Melletec_budzetu.ReadSuma_Poz_gwna(drv);
-                tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(drv);
-                tableROB_Melletec_budzetu.ReadSuma_Kod(drv);
+                if (DataSourcetableROB_Wykonania_budzetu == null) return false;
+                if (DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber) == false) return false;
+                DataRowView drv = DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
+                tableROB_Wykonania_budzetu.ReadIdentity(drv);
+                tableROB_Wykonania_budzetu.ReadPoz_gwna(drv);
+                tableROB_Wykonania_budzetu.ReadPoz_szczegowa(drv);
+                tableROB_Wykonania_budzetu.ReadKod_wiadczenia(drv);
+                tableROB_Wykonania_budzetu.ReadSuma_Poz_gwna(drv);
+                tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(drv);
+                tableROB_Wykonania_budzetu.ReadSuma_Kod(drv);
             }
             TableDataRow = RowNumber;
             return true;
@@ -169,10 +169,10 @@ namespace ZENRIVAN.iBrows_170_226
             {
                 TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
-                tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+                tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 
-                DataSourcetableROB_Melletec_budzetu = null;
-                DataSourcetableROB_Melletec_budzetu = parentTask.DataSourcetableROB_Melletec_budzetu;
+                DataSourcetableROB_Wykonania_budzetu = null;
+                DataSourcetableROB_Wykonania_budzetu = parentTask.DataSourcetableROB_Wykonania_budzetu;
 
                 dbInit = false;
             }
@@ -180,7 +180,7 @@ namespace ZENRIVAN.iBrows_170_226
             // The filter is sized from the row count at creation. It stays null after ResetData
             // until this runs again.
             if (dataFilter == null)
-                dataFilter = new KMPRuntime.Database.DataFilter(DataSourcetableROB_Melletec_budzetu.RowCount());
+                dataFilter = new KMPRuntime.Database.DataFilter(DataSourcetableROB_Wykonania_budzetu.RowCount());
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace ZENRIVAN.iBrows_170_226
         /// <summary>
         /// Change selected row with the mouse wheel.
         /// </summary>
-        private void Browse_ROB_Melletec_budzetuTable_Wheel(object sender, MouseEventArgs e)
+        private void Browse_ROB_Wykonania_budzetuTable_Wheel(object sender, MouseEventArgs e)
         {
             if (parentTask.executionControl == null) return;
             if (parentTask.executionControl.TableWheelLock) return;
@@ -250,7 +250,7 @@ namespace ZENRIVAN.iBrows_170_226
                 // The handler gets the row callbacks and the saved scroll position, so the view
                 // keeps its place when the table is initialized again. The position it settles on
                 // is copied back.
-                tableHandler = new KMPRuntime.Flow.TableHandler(parentTask.executionControl, DataScroll, dataFilter, DataSourcetableROB_Melletec_budzetu, Range, Locate, SetupRowsPosition, DataInitialize, InitializeRow, Rows.Length, dataScrollPosition);
+                tableHandler = new KMPRuntime.Flow.TableHandler(parentTask.executionControl, DataScroll, dataFilter, DataSourcetableROB_Wykonania_budzetu, Range, Locate, SetupRowsPosition, DataInitialize, InitializeRow, Rows.Length, dataScrollPosition);
                 retVal = tableHandler.InitializeView(findRow);
                 dataScrollPosition = tableHandler.dataScrollPosition;
             }
@@ -467,37 +467,37 @@ namespace ZENRIVAN.iBrows_170_226
             parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
                 delegate
                 {
-                    return tableROB_Melletec_budzetu.Poz_gwna_String;
+                    return tableROB_Wykonania_budzetu.Poz_gwna_String;
                 }
             ));
             parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
                 delegate
                 {
-                    return tableROB_Melletec_budzetu.Poz_szczegowa_String;
+                    return tableROB_Wykonania_budzetu.Poz_szczegowa_String;
                 }
             ));
             parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
                 delegate
                 {
-                    return tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika;
+                    return tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika;
                 }
             ));
             parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
                 delegate
                 {
-                    return tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty_String;
+                    return tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty_String;
                 }
             ));
             parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
                 delegate
                 {
-                    return tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty_String;
+                    return tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty_String;
                 }
             ));
             parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
                 delegate
                 {
-                    return tableROB_Melletec_budzetu.Suma_Kod.Obroty_String;
+                    return tableROB_Wykonania_budzetu.Suma_Kod.Obroty_String;
                 }
             ));
         }
@@ -673,7 +673,7 @@ namespace ZENRIVAN.iBrows_170_226
             this.DataScroll.LargeChange = 1;
             this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
             // 
-            // iBrows.Browse_ROB_Melletec_budzetuTable_170_226
+            // iBrows.Browse_ROB_Wykonania_budzetuTable_170_226
             // 
             this.Controls.Add(this.LabelPoz_gwna);
             this.Controls.Add(this.LabelPoz_szczegowa);
@@ -689,7 +689,7 @@ namespace ZENRIVAN.iBrows_170_226
             // Event routing.
             // 
             this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
-            this.MouseWheel += new MouseEventHandler(Browse_ROB_Melletec_budzetuTable_Wheel);
+            this.MouseWheel += new MouseEventHandler(Browse_ROB_Wykonania_budzetuTable_Wheel);
             ResumeLayout(false);
             PerformLayout();
 

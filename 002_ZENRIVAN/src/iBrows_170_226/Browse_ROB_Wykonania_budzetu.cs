@@ -13,39 +13,39 @@ using ZENRIVAN.Model;
 using ZENRIVAN.Main_Program;
 
 namespace ZENRIVAN.iBrows_170_226 {
-	public class Browse_ROB_Melletec_budzetu : Form {
+	public class Browse_ROB_Wykonania_budzetu : Form {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
 		public iBrows_170_226 parent;
-		public DataEngine DataSourcetableROB_Melletec_budzetu;
-		public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+		public DataEngine DataSourcetableROB_Wykonania_budzetu;
+		public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 		public LC_15 TaskLC_15;
 		private IContainer components;
-		private Browse_ROB_Melletec_budzetuTable TableBrowse_ROB_Melletec_budzetu;
+		private Browse_ROB_Wykonania_budzetuTable TableBrowse_ROB_Wykonania_budzetu;
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 
-		public Browse_ROB_Melletec_budzetu() {
+		public Browse_ROB_Wykonania_budzetu() {
 			InitializeComponent();
 			RegisterFields();
-			this.TableBrowse_ROB_Melletec_budzetu.parentTask = this;
+			this.TableBrowse_ROB_Wykonania_budzetu.parentTask = this;
 		}
 
-		public Browse_ROB_Melletec_budzetu(iBrows_170_226 parentControl) {
+		public Browse_ROB_Wykonania_budzetu(iBrows_170_226 parentControl) {
 			InitializeComponent();
 			this.parent = parentControl;
 			RegisterFields();
-			this.TableBrowse_ROB_Melletec_budzetu.parentTask = this;
+			this.TableBrowse_ROB_Wykonania_budzetu.parentTask = this;
 		}
 
 		private void RegisterUpdateHandlers() {
-			this.tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Suma_Poz_gwna.eventUpdate_Obroty += new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty += new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Suma_Kod.eventUpdate_Obroty += new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Suma_Poz_gwna.eventUpdate_Obroty += new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty += new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Suma_Kod.eventUpdate_Obroty += new EventHandler(BindControls);
 		}
 
 		/// <summary>
@@ -53,39 +53,39 @@ namespace ZENRIVAN.iBrows_170_226 {
 		/// method.
 		/// </summary>
 		private void UnregisterUpdateHandlers() {
-			this.tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Suma_Poz_gwna.eventUpdate_Obroty -= new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty -= new EventHandler(BindControls);
-			this.tableROB_Melletec_budzetu.Suma_Kod.eventUpdate_Obroty -= new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Suma_Poz_gwna.eventUpdate_Obroty -= new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.eventUpdate_Obroty -= new EventHandler(BindControls);
+			this.tableROB_Wykonania_budzetu.Suma_Kod.eventUpdate_Obroty -= new EventHandler(BindControls);
 		}
 
 		private void RegisterFields() {
 			this.reflect = new FieldStack(this, false);
 
-			this.tableROB_Melletec_budzetu.RegisterPoz_gwna(this.reflect);
-			this.tableROB_Melletec_budzetu.RegisterPoz_szczegowa(this.reflect);
-			this.tableROB_Melletec_budzetu.RegisterKod_wiadczenia(this.reflect);
-			this.tableROB_Melletec_budzetu.RegisterSuma_Poz_gwna(this.reflect);
-			this.tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(this.reflect);
-			this.tableROB_Melletec_budzetu.RegisterSuma_Kod(this.reflect);
+			this.tableROB_Wykonania_budzetu.RegisterPoz_gwna(this.reflect);
+			this.tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(this.reflect);
+			this.tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(this.reflect);
+			this.tableROB_Wykonania_budzetu.RegisterSuma_Poz_gwna(this.reflect);
+			this.tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(this.reflect);
+			this.tableROB_Wykonania_budzetu.RegisterSuma_Kod(this.reflect);
 		}
 
 		private void ResetDirty() {
-			this.tableROB_Melletec_budzetu.ResetDirty();
+			this.tableROB_Wykonania_budzetu.ResetDirty();
 		}
 
 		private bool IsDirty() {
 			bool result = false;
 
-			result = result || this.tableROB_Melletec_budzetu.IsDirty();
+			result = result || this.tableROB_Wykonania_budzetu.IsDirty();
 	
 			return result;
 		}
 
-		public static Browse_ROB_Melletec_budzetu Provide(iBrows_170_226 parentControl) {
-			return new Browse_ROB_Melletec_budzetu(parentControl);
+		public static Browse_ROB_Wykonania_budzetu Provide(iBrows_170_226 parentControl) {
+			return new Browse_ROB_Wykonania_budzetu(parentControl);
 		}
 
 		virtual public void TaskFinalize() {
@@ -109,15 +109,15 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 			this.ProcessKeys(true);
 
-			if (this.executionControl.IsUpdateMode) { this.tableROB_Melletec_budzetu.Update(); }
+			if (this.executionControl.IsUpdateMode) { this.tableROB_Wykonania_budzetu.Update(); }
 
 			if (this.executionControl.IsCreateMode) {
-				this.tableROB_Melletec_budzetu.Insert();
+				this.tableROB_Wykonania_budzetu.Insert();
 				// When the mode switches back after the insert, the source is reloaded so the new
 				// record appears in the view.
 				if (this.executionControl.RestoreCurrentMode()) {
 					InitDatabase();
-					this.TableBrowse_ROB_Melletec_budzetu.ViewRefresh();
+					this.TableBrowse_ROB_Wykonania_budzetu.ViewRefresh();
 				}
 			}
 		}
@@ -137,14 +137,14 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 		private void InitDatabase() {
 			this.executionControl.RestoreCurrentMode();
-			this.tableROB_Melletec_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
-			this.tableROB_Melletec_budzetu.CreateTable();
-			this.tableROB_Melletec_budzetu.SetWhereFilter("");
+			this.tableROB_Wykonania_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
+			this.tableROB_Wykonania_budzetu.CreateTable();
+			this.tableROB_Wykonania_budzetu.SetWhereFilter("");
 			// A custom sort set by the user takes precedence over the table's key 1.
-			this.tableROB_Melletec_budzetu.SetOrder((this.executionControl.IsCustomSort) ? this.executionControl.CustomSort : this.tableROB_Melletec_budzetu.GetKey(1, true));
-			this.DataSourcetableROB_Melletec_budzetu = this.tableROB_Melletec_budzetu.GetSource();
-			if (this.DataSourcetableROB_Melletec_budzetu != null) {
-				this.DataSourcetableROB_Melletec_budzetu.InitSource();
+			this.tableROB_Wykonania_budzetu.SetOrder((this.executionControl.IsCustomSort) ? this.executionControl.CustomSort : this.tableROB_Wykonania_budzetu.GetKey(1, true));
+			this.DataSourcetableROB_Wykonania_budzetu = this.tableROB_Wykonania_budzetu.GetSource();
+			if (this.DataSourcetableROB_Wykonania_budzetu != null) {
+				this.DataSourcetableROB_Wykonania_budzetu.InitSource();
 			}
 		}
 
@@ -169,14 +169,14 @@ namespace ZENRIVAN.iBrows_170_226 {
 			}
 			TaskFinalize();
 			if (this.TaskLC_15 != null) { this.TaskLC_15.Terminate(); }
-			this.TableBrowse_ROB_Melletec_budzetu.UnregisterUpdateHandlers();
+			this.TableBrowse_ROB_Wykonania_budzetu.UnregisterUpdateHandlers();
 			this.executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
 
 			CloseForm();
 
-			this.DataSourcetableROB_Melletec_budzetu = null;
-			this.tableROB_Melletec_budzetu.ResetIdentity();
+			this.DataSourcetableROB_Wykonania_budzetu = null;
+			this.tableROB_Wykonania_budzetu.ResetIdentity();
 		}
 
 		protected override void OnClosed(EventArgs e) {
@@ -193,7 +193,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			if (this.Visible && !this.executionControl.IsOnClosed) { Close(); }
 		}
 
-		private void Browse_ROB_Melletec_budzetu_Click(object sender, EventArgs e) {
+		private void Browse_ROB_Wykonania_budzetu_Click(object sender, EventArgs e) {
 			if (this.executionControl.IsActive) {
 				this.executionControl.FocusCurrent();
 			}
@@ -213,7 +213,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			if (this.executionControl.IsCreateMode && RowNumber != 0) {
 				if (this.executionControl.RestoreCurrentMode()) {
 					InitDatabase();
-					this.TableBrowse_ROB_Melletec_budzetu.ViewRefresh();
+					this.TableBrowse_ROB_Wykonania_budzetu.ViewRefresh();
 					return true;
 				}
 			}
@@ -250,27 +250,27 @@ namespace ZENRIVAN.iBrows_170_226 {
 			UnregisterUpdateHandlers();
 
 			if (!this.executionControl.IsCreateMode || RowNumber != 0) {
-				this.tableROB_Melletec_budzetu.ResetIdentity();
+				this.tableROB_Wykonania_budzetu.ResetIdentity();
 
-				if (this.DataSourcetableROB_Melletec_budzetu == null) { RegisterUpdateHandlers(); return false; }
-				if (!this.DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber)) { RegisterUpdateHandlers(); return false; }				DataRowView DataRow = this.DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
-				this.tableROB_Melletec_budzetu.ReadIdentity(DataRow);
+				if (this.DataSourcetableROB_Wykonania_budzetu == null) { RegisterUpdateHandlers(); return false; }
+				if (!this.DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber)) { RegisterUpdateHandlers(); return false; }				DataRowView DataRow = this.DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
+				this.tableROB_Wykonania_budzetu.ReadIdentity(DataRow);
 
-				this.tableROB_Melletec_budzetu.ReadPoz_gwna(DataRow);
-				this.tableROB_Melletec_budzetu.ReadPoz_szczegowa(DataRow);
-				this.tableROB_Melletec_budzetu.ReadKod_wiadczenia(DataRow);
-				this.tableROB_Melletec_budzetu.ReadSuma_Poz_gwna(DataRow);
-				this.tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(DataRow);
-				this.tableROB_Melletec_budzetu.ReadSuma_Kod(DataRow);
+				this.tableROB_Wykonania_budzetu.ReadPoz_gwna(DataRow);
+				this.tableROB_Wykonania_budzetu.ReadPoz_szczegowa(DataRow);
+				this.tableROB_Wykonania_budzetu.ReadKod_wiadczenia(DataRow);
+				this.tableROB_Wykonania_budzetu.ReadSuma_Poz_gwna(DataRow);
+				this.tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(DataRow);
+				this.tableROB_Wykonania_budzetu.ReadSuma_Kod(DataRow);
 			} else {
-				this.tableROB_Melletec_budzetu.ResetIdentity();
+				this.tableROB_Wykonania_budzetu.ResetIdentity();
 
-				this.tableROB_Melletec_budzetu.Poz_gwna = 0L;
-				this.tableROB_Melletec_budzetu.Poz_szczegowa = 0L;
-				this.tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-				this.tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty = Convert.ToDecimal(0);
-				this.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = Convert.ToDecimal(0);
-				this.tableROB_Melletec_budzetu.Suma_Kod.Obroty = Convert.ToDecimal(0);
+				this.tableROB_Wykonania_budzetu.Poz_gwna = 0L;
+				this.tableROB_Wykonania_budzetu.Poz_szczegowa = 0L;
+				this.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+				this.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty = Convert.ToDecimal(0);
+				this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = Convert.ToDecimal(0);
+				this.tableROB_Wykonania_budzetu.Suma_Kod.Obroty = Convert.ToDecimal(0);
 			}
 
 			RegisterUpdateHandlers();
@@ -296,33 +296,33 @@ namespace ZENRIVAN.iBrows_170_226 {
 				if (Main_Program.Main_Program.This.ProcessKeys(keyCode, this)) { keyCode = null; }
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventClose)) { Terminate(); keyCode = null; }
 				// If the refreshed view cannot be shown, the form closes.
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventCancel)) { InitDatabase(); if (!this.TableBrowse_ROB_Melletec_budzetu.ViewRefresh()) { Terminate(); }; keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventCancel)) { InitDatabase(); if (!this.TableBrowse_ROB_Wykonania_budzetu.ViewRefresh()) { Terminate(); }; keyCode = null; }
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventExit)) { Terminate(); keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventNextRow)) { this.TableBrowse_ROB_Melletec_budzetu.NextRow(); keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventNextScreen)) { this.TableBrowse_ROB_Melletec_budzetu.NextScreen(); keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventEndTable)) { this.TableBrowse_ROB_Melletec_budzetu.LastRow(); keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventPreviousRow)) { this.TableBrowse_ROB_Melletec_budzetu.PreviousRow(); keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventPreviousScreen)) { this.TableBrowse_ROB_Melletec_budzetu.PreviousScreen(); keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventBeginTable)) { this.TableBrowse_ROB_Melletec_budzetu.FirstRow(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventNextRow)) { this.TableBrowse_ROB_Wykonania_budzetu.NextRow(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventNextScreen)) { this.TableBrowse_ROB_Wykonania_budzetu.NextScreen(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventEndTable)) { this.TableBrowse_ROB_Wykonania_budzetu.LastRow(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventPreviousRow)) { this.TableBrowse_ROB_Wykonania_budzetu.PreviousRow(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventPreviousScreen)) { this.TableBrowse_ROB_Wykonania_budzetu.PreviousScreen(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventBeginTable)) { this.TableBrowse_ROB_Wykonania_budzetu.FirstRow(); keyCode = null; }
 				// A successful search queues a refresh and runs it at once, so the found row is
 				// shown.
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventLocateaRecord)) { if (this.executionControl.SearchRecord()) { Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); } keyCode = null; }
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventLocateNext)) { if (this.executionControl.SearchNextRecord()) { Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); } keyCode = null; }
 				// Deletion runs only in update mode and after the user confirms.
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventDeleteLine)) { if (this.executionControl.IsUpdateMode && UserMessages.AskDelete()) { this.tableROB_Melletec_budzetu.Delete(); Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); } keyCode = null; }
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventViewRefresh)) { InitDatabase(); if (!this.TableBrowse_ROB_Melletec_budzetu.ViewRefresh()) { Terminate(); }; keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventDeleteLine)) { if (this.executionControl.IsUpdateMode && UserMessages.AskDelete()) { this.tableROB_Wykonania_budzetu.Delete(); Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); } keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventViewRefresh)) { InitDatabase(); if (!this.TableBrowse_ROB_Wykonania_budzetu.ViewRefresh()) { Terminate(); }; keyCode = null; }
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventPreviousField)) { if (!Keyboard.AcceptsKey(keyCode, this.ActiveControl)) { Keyboard.SendShiftTabKey(); } keyCode = null; }
 				// On the last field, next-field moves to the next row and returns true so
 				// ProcessCmdKey consumes the key.
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventNextField)) { if (!Keyboard.AcceptsKey(keyCode, this.ActiveControl)) { this.TableBrowse_ROB_Melletec_budzetu.NextRow(); return (true); } keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventNextField)) { if (!Keyboard.AcceptsKey(keyCode, this.ActiveControl)) { this.TableBrowse_ROB_Wykonania_budzetu.NextRow(); return (true); } keyCode = null; }
 				// A repeated create key while already inserting is swallowed without adding a
 				// second blank row.
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventCreateRecords)) {
 					if (!this.executionControl.IsCreateMode) {
 						this.executionControl.SwitchToTemporaryInsert();
-						this.DataSourcetableROB_Melletec_budzetu.CreateNewRow();
-						this.TableBrowse_ROB_Melletec_budzetu.FirstRow();
-						this.TableBrowse_ROB_Melletec_budzetu.ViewRefresh();
+						this.DataSourcetableROB_Wykonania_budzetu.CreateNewRow();
+						this.TableBrowse_ROB_Wykonania_budzetu.FirstRow();
+						this.TableBrowse_ROB_Wykonania_budzetu.ViewRefresh();
 						BindControls();
 					}
 					keyCode = null;
@@ -332,7 +332,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 				// Assumes GetStructure returns at least six columns; fewer would throw on the
 				// indexes below.
 				if (Keyboard.IsEventKey(keyCode, EventDefs.EventSortRecords)) { 
-					List<SqlColumn> cols = this.tableROB_Melletec_budzetu.GetStructure();
+					List<SqlColumn> cols = this.tableROB_Wykonania_budzetu.GetStructure();
 					this.executionControl.ResetSortColumns();
 					this.executionControl.AddSortColumn(cols[0]);
 					this.executionControl.AddSortColumn(cols[1]);
@@ -340,10 +340,10 @@ namespace ZENRIVAN.iBrows_170_226 {
 					this.executionControl.AddSortColumn(cols[3]);
 					this.executionControl.AddSortColumn(cols[4]);
 					this.executionControl.AddSortColumn(cols[5]);
-					this.executionControl.SortByCols(this.tableROB_Melletec_budzetu);
+					this.executionControl.SortByCols(this.tableROB_Wykonania_budzetu);
 					BindControls(); Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); keyCode = null; 
 				}
-				if (Keyboard.IsEventKey(keyCode, EventDefs.EventViewbyKey)) { this.executionControl.SortByIndex(this.tableROB_Melletec_budzetu); BindControls(); Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); keyCode = null; }
+				if (Keyboard.IsEventKey(keyCode, EventDefs.EventViewbyKey)) { this.executionControl.SortByIndex(this.tableROB_Wykonania_budzetu); BindControls(); Keyboard.KeyPut(EventDefs.EventViewRefresh); Runtime.ProcessKeys(); keyCode = null; }
 				// Keys no handler consumed go to the global handler. What remains is sent back
 				// only when sendKeyBack is true.
 				keyCode = GlobalEventHandler.HandleGlobalEvents(keyCode);
@@ -365,22 +365,22 @@ namespace ZENRIVAN.iBrows_170_226 {
 			InitDatabase();
 			// An empty table opens with one blank row in temporary insert mode, so the first
 			// record can be typed straight away.
-			if (this.DataSourcetableROB_Melletec_budzetu.RowCount() == 0) {
-				this.DataSourcetableROB_Melletec_budzetu.CreateNewRow();
+			if (this.DataSourcetableROB_Wykonania_budzetu.RowCount() == 0) {
+				this.DataSourcetableROB_Wykonania_budzetu.CreateNewRow();
 				this.executionControl.SwitchToTemporaryInsert();
 			}
-			this.TableBrowse_ROB_Melletec_budzetu.LoadData();
+			this.TableBrowse_ROB_Wykonania_budzetu.LoadData();
 			// Short-circuits: FetchData is skipped if InitializeTable fails. The form is then
 			// closed after the flow and binding have run.
-			isLocated = isLocated && this.TableBrowse_ROB_Melletec_budzetu.InitializeTable(true);
-			isLocated = isLocated && this.TableBrowse_ROB_Melletec_budzetu.FetchData();
+			isLocated = isLocated && this.TableBrowse_ROB_Wykonania_budzetu.InitializeTable(true);
+			isLocated = isLocated && this.TableBrowse_ROB_Wykonania_budzetu.FetchData();
 
 			this.executionControl.ExecuteFlow(this, null, this.ActiveControl);
 			BindControls();
 			if (!isLocated) {Terminate();}
 		}
 
-		private void Browse_ROB_Melletec_budzetu_Shown(object sender, EventArgs e) {
+		private void Browse_ROB_Wykonania_budzetu_Shown(object sender, EventArgs e) {
 		}
 
 		virtual public bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
@@ -388,7 +388,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			// means the user tabbed past the end of the record. A lone new row is inserted at that
 			// point.
 			if (tabIndex == this.recordFinalizeControl.TabIndex) { // End of record
-				if (this.executionControl.IsCreateMode && this.DataSourcetableROB_Melletec_budzetu.RowCount() == 1) {
+				if (this.executionControl.IsCreateMode && this.DataSourcetableROB_Wykonania_budzetu.RowCount() == 1) {
 					RowFinalize();
 				}
 				PerformGUI(0, true, true);
@@ -398,7 +398,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			return true;
 		}
 
-		private void Browse_ROB_Melletec_budzetu_KeyDown(object sender, KeyEventArgs e) {
+		private void Browse_ROB_Wykonania_budzetu_KeyDown(object sender, KeyEventArgs e) {
 			Keyboard.KeyPut(e.KeyData);
 			ProcessKeys(false);
 		}
@@ -414,25 +414,25 @@ namespace ZENRIVAN.iBrows_170_226 {
 			if (!this.executionControl.BindControls) { return; }
 			// Editors are read-only in select mode. Whole-number positions are converted to
 			// decimal for the numeric editors.
-			if (this.TableBrowse_ROB_Melletec_budzetu.SelectedRow != null) {
-				((TextEditor)this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Poz_gwna).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st1 = (decimal)this.tableROB_Melletec_budzetu.Poz_gwna;
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Poz_gwna.SetValueIfDifferent(st1);
-				((TextEditor)this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Poz_szczegowa).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st2 = (decimal)this.tableROB_Melletec_budzetu.Poz_szczegowa;
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Poz_szczegowa.SetValueIfDifferent(st2);
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Kod_wiadczenia_K_Kod_ze_slown.ReadOnly = this.executionControl.IsSelectMode;
-				string st3 = (string)this.tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika;
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Kod_wiadczenia_K_Kod_ze_slown.SetTextIfDifferent(st3);
-				((TextEditor)this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Suma_Poz_gwna_Obroty).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st4 = (decimal)this.tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty;
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Suma_Poz_gwna_Obroty.SetValueIfDifferent(st4);
-				((TextEditor)this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Suma_Poz_szczegowa_Obroty).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st5 = (decimal)this.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty;
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Suma_Poz_szczegowa_Obroty.SetValueIfDifferent(st5);
-				((TextEditor)this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Suma_Kod_Obroty).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st6 = (decimal)this.tableROB_Melletec_budzetu.Suma_Kod.Obroty;
-				this.TableBrowse_ROB_Melletec_budzetu.SelectedRow.EdittableROB_Melletec_budzetu_Suma_Kod_Obroty.SetValueIfDifferent(st6);
+			if (this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow != null) {
+				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_gwna).ReadOnly = this.executionControl.IsSelectMode;
+				decimal st1 = (decimal)this.tableROB_Wykonania_budzetu.Poz_gwna;
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_gwna.SetValueIfDifferent(st1);
+				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_szczegowa).ReadOnly = this.executionControl.IsSelectMode;
+				decimal st2 = (decimal)this.tableROB_Wykonania_budzetu.Poz_szczegowa;
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_szczegowa.SetValueIfDifferent(st2);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.ReadOnly = this.executionControl.IsSelectMode;
+				string st3 = (string)this.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika;
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.SetTextIfDifferent(st3);
+				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty).ReadOnly = this.executionControl.IsSelectMode;
+				decimal st4 = (decimal)this.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty;
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty.SetValueIfDifferent(st4);
+				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty).ReadOnly = this.executionControl.IsSelectMode;
+				decimal st5 = (decimal)this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty;
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty.SetValueIfDifferent(st5);
+				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty).ReadOnly = this.executionControl.IsSelectMode;
+				decimal st6 = (decimal)this.tableROB_Wykonania_budzetu.Suma_Kod.Obroty;
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty.SetValueIfDifferent(st6);
 			}
 			Runtime.UpdateActiveControl(this);
 		}
@@ -465,17 +465,17 @@ namespace ZENRIVAN.iBrows_170_226 {
 		}
 
 		private void InitializeComponent() {
-			this.TableBrowse_ROB_Melletec_budzetu = new Browse_ROB_Melletec_budzetuTable();
+			this.TableBrowse_ROB_Wykonania_budzetu = new Browse_ROB_Wykonania_budzetuTable();
 			this.recordFinalizeControl = new CursorParkControl();
 			this.recordInitControl = new CursorParkControl();
 			this.SuspendLayout();
 
-			this.TableBrowse_ROB_Melletec_budzetu.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.TableBrowse_ROB_Melletec_budzetu.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.TableBrowse_ROB_Melletec_budzetu.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.TableBrowse_ROB_Melletec_budzetu.Location = new System.Drawing.Point(5, 13);
-			this.TableBrowse_ROB_Melletec_budzetu.Name = "TableBrowse_ROB_Melletec_budzetu";
-			this.TableBrowse_ROB_Melletec_budzetu.Size = new System.Drawing.Size(785, 540);
+			this.TableBrowse_ROB_Wykonania_budzetu.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.TableBrowse_ROB_Wykonania_budzetu.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.TableBrowse_ROB_Wykonania_budzetu.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.TableBrowse_ROB_Wykonania_budzetu.Location = new System.Drawing.Point(5, 13);
+			this.TableBrowse_ROB_Wykonania_budzetu.Name = "TableBrowse_ROB_Melletec_budzetu";
+			this.TableBrowse_ROB_Wykonania_budzetu.Size = new System.Drawing.Size(785, 540);
 			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
 			this.recordFinalizeControl.Name = "recordFinalizeControl";
 			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
@@ -488,7 +488,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.ClientSize = new System.Drawing.Size(1000, 611);
-			this.Controls.Add(this.TableBrowse_ROB_Melletec_budzetu);
+			this.Controls.Add(this.TableBrowse_ROB_Wykonania_budzetu);
 			this.Controls.Add(this.recordFinalizeControl);
 			this.Controls.Add(this.recordInitControl);
 			this.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -500,8 +500,8 @@ namespace ZENRIVAN.iBrows_170_226 {
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.Manual;
 			this.Text = "Browse - ROB Melletec.budzetu";
-			this.Click += new System.EventHandler(this.Browse_ROB_Melletec_budzetu_Click);
-			this.Shown += new System.EventHandler(this.Browse_ROB_Melletec_budzetu_Shown);
+			this.Click += new System.EventHandler(this.Browse_ROB_Wykonania_budzetu_Click);
+			this.Shown += new System.EventHandler(this.Browse_ROB_Wykonania_budzetu_Shown);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

@@ -1,6 +1,6 @@
 #pragma warning disable 109
 using System;
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO
 {
 public class Wydruk_3 {
    const string format_v_Wersja_druku = "XXXXXXXXXXXXXXXXXXXXXXXXX";
@@ -15,11 +15,11 @@ public class Wydruk_3 {
    public KMPRuntime.Lang.FieldStack reflect;
    public KMPRuntime.Report.GUIOutputEngine IODrukarka;
    [KMPRuntime.Attribute.ParentProgram(false, true)]
-   public ZENRIVAN.Raport_melletec_budzetu_W_MILATRO.Raport_melletec_budzetu_W_MILATRO parent;
-   public KMPRuntime.Database.DataEngine DataSourcetableROB_Melletec_budzetu;
+   public ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO.Raport_wykonania_budzetu_W_MILATRO parent;
+   public KMPRuntime.Database.DataEngine DataSourcetableROB_Wykonania_budzetu;
    KMPRuntime.Database.DataEngine DataSource6tableSLOW_Budzet;
    KMPRuntime.Database.DataEngine DataSource14tableSLOW_Rodzaje_swiadczen_socj;
-   public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+   public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
    public ZENRIVAN.Model.TableSLOW_Budzet tableSLOW_BudzetLink6 = new ZENRIVAN.Model.TableSLOW_Budzet();
    public ZENRIVAN.Model.TableSLOW_Rodzaje_swiadczen_socj tableSLOW_Rodzaje_swiadczen_socjLink14 = new ZENRIVAN.Model.TableSLOW_Rodzaje_swiadczen_socj();
    public ZENRIVAN.Stopka_Koniec_wydruku_PROC.Stopka_Koniec_wydruku_PROC ProgStopka_Koniec_wydruku_PROC;
@@ -274,13 +274,13 @@ public class Wydruk_3 {
    }
 
    System.EventHandler updateHandler_v_W_Symbol;
-   void Update_Poz_gwnaTableROB_Melletec_budzetu (object sender, EventArgs e) {
+   void Update_Poz_gwnaTableROB_Wykonania_budzetu (object sender, EventArgs e) {
       LoadTableRow6tableSLOW_Budzet();
    }
-   void Update_Poz_szczegowaTableROB_Melletec_budzetu (object sender, EventArgs e) {
+   void Update_Poz_szczegowaTableROB_Wykonania_budzetu (object sender, EventArgs e) {
       LoadTableRow6tableSLOW_Budzet();
    }
-   void Update_Kod_wiadczeniaTableROB_Melletec_budzetu (object sender, EventArgs e) {
+   void Update_Kod_wiadczeniaTableROB_Wykonania_budzetu (object sender, EventArgs e) {
       LoadTableRow14tableSLOW_Rodzaje_swiadczen_socj();
    }
    /// <summary>
@@ -293,10 +293,10 @@ public class Wydruk_3 {
       {
          DataSource6tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink6.PrepareLpOkresu((decimal) parent.v_Lp_Okresu));
          DataSource6tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink6.PrepareLpOkresu((decimal) parent.v_Lp_Okresu));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Melletec_budzetu.Poz_gwna));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Melletec_budzetu.Poz_gwna));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Melletec_budzetu.Poz_szczegowa));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Melletec_budzetu.Poz_szczegowa));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Wykonania_budzetu.Poz_gwna));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Wykonania_budzetu.Poz_gwna));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Wykonania_budzetu.Poz_szczegowa));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Wykonania_budzetu.Poz_szczegowa));
          DataSource6tableSLOW_Budzet.ReinitSource();
       }
       if (DataSource6tableSLOW_Budzet != null)
@@ -327,8 +327,8 @@ public class Wydruk_3 {
    void LoadTableRow14tableSLOW_Rodzaje_swiadczen_socj () {
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
       {
-         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
-         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
          DataSource14tableSLOW_Rodzaje_swiadczen_socj.ReinitSource();
       }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
@@ -351,22 +351,22 @@ public class Wydruk_3 {
    /// after a later reattach.
    /// </summary>
    void RegisterUpdateHandlers () {
-      tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += new EventHandler(Update_Poz_gwnaTableROB_Melletec_budzetu);
-      tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += new EventHandler(Update_Poz_szczegowaTableROB_Melletec_budzetu);
-      tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += new EventHandler(Update_Kod_wiadczeniaTableROB_Melletec_budzetu);
+      tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += new EventHandler(Update_Poz_gwnaTableROB_Wykonania_budzetu);
+      tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += new EventHandler(Update_Poz_szczegowaTableROB_Wykonania_budzetu);
+      tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += new EventHandler(Update_Kod_wiadczeniaTableROB_Wykonania_budzetu);
    }
    void UnregisterUpdateHandlers () {
-      tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= new EventHandler(Update_Poz_gwnaTableROB_Melletec_budzetu);
-      tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= new EventHandler(Update_Poz_szczegowaTableROB_Melletec_budzetu);
-      tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= new EventHandler(Update_Kod_wiadczeniaTableROB_Melletec_budzetu);
+      tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= new EventHandler(Update_Poz_gwnaTableROB_Wykonania_budzetu);
+      tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= new EventHandler(Update_Poz_szczegowaTableROB_Wykonania_budzetu);
+      tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= new EventHandler(Update_Kod_wiadczeniaTableROB_Wykonania_budzetu);
    }
    void RegisterFields () {
       reflect = new KMPRuntime.Lang.FieldStack(this, false); 
-      tableROB_Melletec_budzetu.RegisterPoz_gwna(this.reflect);
-      tableROB_Melletec_budzetu.RegisterPoz_szczegowa(this.reflect);
-      tableROB_Melletec_budzetu.RegisterKod_wiadczenia(this.reflect);
-      tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(this.reflect);
-      tableROB_Melletec_budzetu.RegisterSuma_Kod(this.reflect);
+      tableROB_Wykonania_budzetu.RegisterPoz_gwna(this.reflect);
+      tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(this.reflect);
+      tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(this.reflect);
+      tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(this.reflect);
+      tableROB_Wykonania_budzetu.RegisterSuma_Kod(this.reflect);
       tableSLOW_BudzetLink6.RegisterLpOkresu(this.reflect);
       tableSLOW_BudzetLink6.RegisterPozBudzetuGlowna(this.reflect);
       tableSLOW_BudzetLink6.RegisterPozBudzetuSzczegolowa(this.reflect);
@@ -431,21 +431,21 @@ public class Wydruk_3 {
       isDirty_v_W_Operator = false;
       isDirty_v_W_DataCzas = false;
       isDirty_v_W_Symbol = false;
-      tableROB_Melletec_budzetu.ResetDirty();
+      tableROB_Wykonania_budzetu.ResetDirty();
       tableSLOW_BudzetLink6.ResetDirty();
       tableSLOW_Rodzaje_swiadczen_socjLink14.ResetDirty();
    }
    public Wydruk_3() {
       RegisterFields();
    }
-   public Wydruk_3(ZENRIVAN.Raport_melletec_budzetu_W_MILATRO.Raport_melletec_budzetu_W_MILATRO parentControl):this() {
+   public Wydruk_3(ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO.Raport_wykonania_budzetu_W_MILATRO parentControl):this() {
       this.parent = parentControl;
    }
    /// <summary>
    /// Factory used by the parent to create this report bound to itself. The parent must be set
    /// before Run, because the data setup reads its period, position and file values.
    /// </summary>
-   public static Wydruk_3 Provide (ZENRIVAN.Raport_melletec_budzetu_W_MILATRO.Raport_melletec_budzetu_W_MILATRO parentControl) {
+   public static Wydruk_3 Provide (ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO.Raport_wykonania_budzetu_W_MILATRO parentControl) {
       return new Wydruk_3(parentControl);
    }
    /// <summary>
@@ -482,13 +482,13 @@ public class Wydruk_3 {
       // after trimming. A blank code gives the budget-position layout, and a non-blank code gives
       // the benefit-code layout. The two conditions are exact complements, so a row can never
       // print both layouts or neither.
-      if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string) tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), ""))
-         IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_3_Rekord_Szczegolowa", new object[] { KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink6.NazwaPozycjiBudzetu, format_v_W_nazwa_skr), KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu, "N############.##"), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##"), KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu - tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##") }, new object[] { KMPRuntime.Lang.Language.Str(v_W_tytul, format_v_W_tytul), KMPRuntime.Lang.Language.Str(v_W_Symbol, format_v_W_Symbol), KMPRuntime.Lang.Language.Str(v_Wersja_druku, format_v_Wersja_druku) }, new object[] { KMPRuntime.Lang.Language.Str("Strona " + KMPRuntime.Lang.Strings.STrim(KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ReportPage(0, 1), "###")), format_v_PodTytul) });
-      if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string) tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), ""))
-         IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_3_Rekord_Kod", new object[] { KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"), KMPRuntime.Lang.Language.Str(tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia, format_v_W_nazwa_skr), KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Kod.Obroty, "N############.##") }, new object[] { KMPRuntime.Lang.Language.Str(v_W_tytul, format_v_W_tytul), KMPRuntime.Lang.Language.Str(v_W_Symbol, format_v_W_Symbol), KMPRuntime.Lang.Language.Str(v_Wersja_druku, format_v_Wersja_druku) }, new object[] { KMPRuntime.Lang.Language.Str("Strona " + KMPRuntime.Lang.Strings.STrim(KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ReportPage(0, 1), "###")), format_v_PodTytul) });
+      if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string) tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), ""))
+         IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_3_Rekord_Szczegolowa", new object[] { KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink6.NazwaPozycjiBudzetu, format_v_W_nazwa_skr), KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu, "N############.##"), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##"), KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink6.KwotaBudzetu - tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##") }, new object[] { KMPRuntime.Lang.Language.Str(v_W_tytul, format_v_W_tytul), KMPRuntime.Lang.Language.Str(v_W_Symbol, format_v_W_Symbol), KMPRuntime.Lang.Language.Str(v_Wersja_druku, format_v_Wersja_druku) }, new object[] { KMPRuntime.Lang.Language.Str("Strona " + KMPRuntime.Lang.Strings.STrim(KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ReportPage(0, 1), "###")), format_v_PodTytul) });
+      if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string) tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), ""))
+         IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_3_Rekord_Kod", new object[] { KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"), KMPRuntime.Lang.Language.Str(tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia, format_v_W_nazwa_skr), KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Kod.Obroty, "N############.##") }, new object[] { KMPRuntime.Lang.Language.Str(v_W_tytul, format_v_W_tytul), KMPRuntime.Lang.Language.Str(v_W_Symbol, format_v_W_Symbol), KMPRuntime.Lang.Language.Str(v_Wersja_druku, format_v_Wersja_druku) }, new object[] { KMPRuntime.Lang.Language.Str("Strona " + KMPRuntime.Lang.Strings.STrim(KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ReportPage(0, 1), "###")), format_v_PodTytul) });
    }
    void InitDatabaseNames () {
-      ZENRIVAN.Model.TableROB_Melletec_budzetu.SetSource(KMPRuntime.Lang.Strings.STrim((string) parent.v_ROB_MelletecBudzetu.Pelny_plik));
+      ZENRIVAN.Model.TableROB_Wykonania_budzetu.SetSource(KMPRuntime.Lang.Strings.STrim((string) parent.v_ROB_WykonaniaBudzetu.Pelny_plik));
    }
    /// <summary>
    /// Opens the main table filtered to the parent's chosen main and detail position, and prepares
@@ -497,22 +497,22 @@ public class Wydruk_3 {
    /// </summary>
    void InitDatabase () {
       executionControl.RestoreCurrentMode();
-      tableROB_Melletec_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozszczegowa,SumaKod");
-      tableROB_Melletec_budzetu.CreateTable();
+      tableROB_Wykonania_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozszczegowa,SumaKod");
+      tableROB_Wykonania_budzetu.CreateTable();
       // Only the Min parameters appear in the filter. The Max values added below hold the same
       // positions and are not referenced by this filter.
-      tableROB_Melletec_budzetu.SetWhereFilter("(Pozgwna = @PozgwnaMin) AND (Pozszczegowa = @PozszczegowaMin)");
-      tableROB_Melletec_budzetu.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableROB_Melletec_budzetu.GetKey(1, true));
-      DataSourcetableROB_Melletec_budzetu = tableROB_Melletec_budzetu.GetSource();
-      if (DataSourcetableROB_Melletec_budzetu != null)
+      tableROB_Wykonania_budzetu.SetWhereFilter("(Pozgwna = @PozgwnaMin) AND (Pozszczegowa = @PozszczegowaMin)");
+      tableROB_Wykonania_budzetu.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableROB_Wykonania_budzetu.GetKey(1, true));
+      DataSourcetableROB_Wykonania_budzetu = tableROB_Wykonania_budzetu.GetSource();
+      if (DataSourcetableROB_Wykonania_budzetu != null)
       {
-         DataSourcetableROB_Melletec_budzetu.AddQuery("PozgwnaMin", tableROB_Melletec_budzetu.PreparePoz_gwna((decimal) parent.v_PozycjaGlowna));
-         DataSourcetableROB_Melletec_budzetu.AddQuery("PozgwnaMax", tableROB_Melletec_budzetu.PreparePoz_gwna((decimal) parent.v_PozycjaGlowna));
-         DataSourcetableROB_Melletec_budzetu.AddQuery("PozszczegowaMin", tableROB_Melletec_budzetu.PreparePoz_szczegowa((decimal) parent.v_PozycjaSzczegolowa));
-         DataSourcetableROB_Melletec_budzetu.AddQuery("PozszczegowaMax", tableROB_Melletec_budzetu.PreparePoz_szczegowa((decimal) parent.v_PozycjaSzczegolowa));
+         DataSourcetableROB_Wykonania_budzetu.AddQuery("PozgwnaMin", tableROB_Wykonania_budzetu.PreparePoz_gwna((decimal) parent.v_PozycjaGlowna));
+         DataSourcetableROB_Wykonania_budzetu.AddQuery("PozgwnaMax", tableROB_Wykonania_budzetu.PreparePoz_gwna((decimal) parent.v_PozycjaGlowna));
+         DataSourcetableROB_Wykonania_budzetu.AddQuery("PozszczegowaMin", tableROB_Wykonania_budzetu.PreparePoz_szczegowa((decimal) parent.v_PozycjaSzczegolowa));
+         DataSourcetableROB_Wykonania_budzetu.AddQuery("PozszczegowaMax", tableROB_Wykonania_budzetu.PreparePoz_szczegowa((decimal) parent.v_PozycjaSzczegolowa));
          // The main source is opened with InitSource once here. The dictionary sources are only
          // prepared now and are requeried per row with ReinitSource.
-         DataSourcetableROB_Melletec_budzetu.InitSource();
+         DataSourcetableROB_Wykonania_budzetu.InitSource();
       }
       tableSLOW_BudzetLink6.SetFields("LpOkresu,PozBudzetuGlowna,PozBudzetuSzczegolowa,NazwaPozycjiBudzetu,KwotaBudzetu,LpZapisu");
       tableSLOW_BudzetLink6.CreateTable();
@@ -553,19 +553,19 @@ public class Wydruk_3 {
          RowFinalize();
          if (executionControl.IsCreateMode)
          {
-            tableROB_Melletec_budzetu.Insert();
+            tableROB_Wykonania_budzetu.Insert();
             tableSLOW_BudzetLink6.Update();
             tableSLOW_Rodzaje_swiadczen_socjLink14.Update();
          }
          if (executionControl.IsUpdateMode)
          {
-            tableROB_Melletec_budzetu.Update();
+            tableROB_Wykonania_budzetu.Update();
             tableSLOW_BudzetLink6.Update();
             tableSLOW_Rodzaje_swiadczen_socjLink14.Update();
          }
          if (executionControl.IsDeleteMode)
          {
-            tableROB_Melletec_budzetu.Delete();
+            tableROB_Wykonania_budzetu.Delete();
             tableSLOW_BudzetLink6.Update();
             tableSLOW_Rodzaje_swiadczen_socjLink14.Update();
          }
@@ -580,7 +580,7 @@ public class Wydruk_3 {
          IODrukarka.Generate();
       IODrukarka = null;
       // The shared static source is reset so that a later run does not reuse this run's file path.
-      ZENRIVAN.Model.TableROB_Melletec_budzetu.ResetSource();
+      ZENRIVAN.Model.TableROB_Wykonania_budzetu.ResetSource();
    }
    /// <summary>
    /// The subprogram is shut down first, then the handlers are detached, and then the sources and
@@ -591,8 +591,8 @@ public class Wydruk_3 {
          ProgStopka_Koniec_wydruku_PROC.Terminate();
       UnregisterUpdateHandlers();
       CloseForm();
-      DataSourcetableROB_Melletec_budzetu = null;
-      tableROB_Melletec_budzetu.ResetIdentity();
+      DataSourcetableROB_Wykonania_budzetu = null;
+      tableROB_Wykonania_budzetu.ResetIdentity();
       DataSource6tableSLOW_Budzet = null;
       tableSLOW_BudzetLink6.ResetIdentity();
       DataSource14tableSLOW_Rodzaje_swiadczen_socj = null;
@@ -637,28 +637,28 @@ public class Wydruk_3 {
    UnregisterUpdateHandlers();
    if (! this.executionControl.IsCreateMode)
    {
-      tableROB_Melletec_budzetu.ResetIdentity();
+      tableROB_Wykonania_budzetu.ResetIdentity();
       tableSLOW_BudzetLink6.ResetIdentity();
       tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
       // A missing source or a row index past the end both mean there is no more data. Returning
       // false ends the loop in Run, and the handlers are reattached before returning.
-      if (DataSourcetableROB_Melletec_budzetu == null)
+      if (DataSourcetableROB_Wykonania_budzetu == null)
       {
          RegisterUpdateHandlers();
          return false;
       }
-      if (!DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber))
+      if (!DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber))
       {
          RegisterUpdateHandlers();
          return false;
       }
-      System.Data.DataRowView D_View = DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
-      tableROB_Melletec_budzetu.ReadIdentity(D_View);
-      tableROB_Melletec_budzetu.ReadPoz_gwna(D_View);
-      tableROB_Melletec_budzetu.ReadPoz_szczegowa(D_View);
-      tableROB_Melletec_budzetu.ReadKod_wiadczenia(D_View);
-      tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(D_View);
-      tableROB_Melletec_budzetu.ReadSuma_Kod(D_View);
+      System.Data.DataRowView D_View = DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
+      tableROB_Wykonania_budzetu.ReadIdentity(D_View);
+      tableROB_Wykonania_budzetu.ReadPoz_gwna(D_View);
+      tableROB_Wykonania_budzetu.ReadPoz_szczegowa(D_View);
+      tableROB_Wykonania_budzetu.ReadKod_wiadczenia(D_View);
+      tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(D_View);
+      tableROB_Wykonania_budzetu.ReadSuma_Kod(D_View);
       // The budget lookup is keyed by the parent's period number plus this row's main and detail
       // positions. The Min and Max parameters get the same value, so the lookup is an exact-match
       // search. The filter set in InitDatabase uses only the Min parameters.
@@ -666,10 +666,10 @@ public class Wydruk_3 {
       {
          DataSource6tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink6.PrepareLpOkresu((decimal) parent.v_Lp_Okresu));
          DataSource6tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink6.PrepareLpOkresu((decimal) parent.v_Lp_Okresu));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Melletec_budzetu.Poz_gwna));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Melletec_budzetu.Poz_gwna));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Melletec_budzetu.Poz_szczegowa));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Melletec_budzetu.Poz_szczegowa));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Wykonania_budzetu.Poz_gwna));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Wykonania_budzetu.Poz_gwna));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Wykonania_budzetu.Poz_szczegowa));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Wykonania_budzetu.Poz_szczegowa));
          DataSource6tableSLOW_Budzet.ReinitSource();
       }
       if (DataSource6tableSLOW_Budzet != null)
@@ -693,8 +693,8 @@ public class Wydruk_3 {
          }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
       {
-         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
-         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
          DataSource14tableSLOW_Rodzaje_swiadczen_socj.ReinitSource();
       }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
@@ -712,22 +712,22 @@ public class Wydruk_3 {
          }
    } else
    {
-      tableROB_Melletec_budzetu.ResetIdentity();
+      tableROB_Wykonania_budzetu.ResetIdentity();
       tableSLOW_BudzetLink6.ResetIdentity();
       tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
-      tableROB_Melletec_budzetu.Poz_gwna = (long) 0;
-      tableROB_Melletec_budzetu.Poz_szczegowa = (long) 0;
-      tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = (string) "";
-      tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = (decimal) ((long) 0);
-      tableROB_Melletec_budzetu.Suma_Kod.Obroty = (decimal) ((long) 0);
+      tableROB_Wykonania_budzetu.Poz_gwna = (long) 0;
+      tableROB_Wykonania_budzetu.Poz_szczegowa = (long) 0;
+      tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = (string) "";
+      tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = (decimal) ((long) 0);
+      tableROB_Wykonania_budzetu.Suma_Kod.Obroty = (decimal) ((long) 0);
       if (DataSource6tableSLOW_Budzet != null)
       {
          DataSource6tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink6.PrepareLpOkresu((decimal) parent.v_Lp_Okresu));
          DataSource6tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink6.PrepareLpOkresu((decimal) parent.v_Lp_Okresu));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Melletec_budzetu.Poz_gwna));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Melletec_budzetu.Poz_gwna));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Melletec_budzetu.Poz_szczegowa));
-         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Melletec_budzetu.Poz_szczegowa));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Wykonania_budzetu.Poz_gwna));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink6.PreparePozBudzetuGlowna((decimal) tableROB_Wykonania_budzetu.Poz_gwna));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Wykonania_budzetu.Poz_szczegowa));
+         DataSource6tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink6.PreparePozBudzetuSzczegolowa((decimal) tableROB_Wykonania_budzetu.Poz_szczegowa));
          DataSource6tableSLOW_Budzet.ReinitSource();
       }
       if (DataSource6tableSLOW_Budzet != null)
@@ -751,8 +751,8 @@ public class Wydruk_3 {
          }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
       {
-         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
-         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+         DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
          DataSource14tableSLOW_Rodzaje_swiadczen_socj.ReinitSource();
       }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)

@@ -10,12 +10,12 @@ namespace ZENRIVAN.Oblicz_limity_PROC
     
     /// <summary>
     /// Sums benefits paid in the year held by parent.P_Rok_dla_parametrow into
-    /// parent.v_Melletec_budzet_ogolem, and into parent.v_Melletec_budzet_Kod the part that falls on the
+    /// parent.v_Wykonania_budzet_ogolem, and into parent.v_Wykonania_budzet_Kod the part that falls on the
     /// budget line of parent.P_Kod_swiadczenia. The record whose LpZapisu equals
     /// parent.P_LpZapisu_KUS_bez is left out. Both totals are only added to here, so the parent
     /// must set their starting values before Run.
     /// </summary>
-    public class Melletec_Budzet_Rok
+    public class Wykonania_Budzet_Rok
     {
         
         public TableK_UdzieloneSwiadczenia tableK_UdzieloneSwiadczenia = new TableK_UdzieloneSwiadczenia();
@@ -45,12 +45,12 @@ namespace ZENRIVAN.Oblicz_limity_PROC
         
         private DataEngine DataSource13tableDEF_Budzet;
         
-        public Melletec_Budzet_Rok()
+        public Wykonania_Budzet_Rok()
         {
             this.RegisterFields();
         }
         
-        public Melletec_Budzet_Rok(Oblicz_limity_PROC parentControl)
+        public Wykonania_Budzet_Rok(Oblicz_limity_PROC parentControl)
         {
             this.parent = parentControl;
             this.RegisterFields();
@@ -143,9 +143,9 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             this.tableDEF_BudzetLink13.ResetDirty();
         }
         
-        public static Melletec_Budzet_Rok Provide(Oblicz_limity_PROC parentControl)
+        public static Wykonania_Budzet_Rok Provide(Oblicz_limity_PROC parentControl)
         {
-            return new Melletec_Budzet_Rok(parentControl);
+            return new Wykonania_Budzet_Rok(parentControl);
         }
         
         /// <summary>
@@ -154,7 +154,7 @@ namespace ZENRIVAN.Oblicz_limity_PROC
         /// </summary>
         private void RowInitialize()
         {
-            this.parent.v_Melletec_budzet_ogolem.wartosc = ((this.parent.v_Melletec_budzet_ogolem.wartosc 
+            this.parent.v_Wykonania_budzet_ogolem.wartosc = ((this.parent.v_Wykonania_budzet_ogolem.wartosc 
                         + (this.tableK_UdzieloneSwiadczenia.KwotaDofinansowania + this.tableK_UdzieloneSwiadczenia.KwotaIKS)) 
                         + this.tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS);
             // Only the funding amount counts towards the chosen kind's total, and only when the
@@ -164,7 +164,7 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             if (((this.tableDEF_BudzetLink7.PozBudzetuGlowna == this.tableDEF_BudzetLink13.PozBudzetuGlowna) 
                         && (this.tableDEF_BudzetLink7.PozBudzetuSzczegolowa == this.tableDEF_BudzetLink13.PozBudzetuSzczegolowa)))
             {
-                this.parent.v_Melletec_budzet_Kod.wartosc = (this.parent.v_Melletec_budzet_Kod.wartosc + this.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
+                this.parent.v_Wykonania_budzet_Kod.wartosc = (this.parent.v_Wykonania_budzet_Kod.wartosc + this.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
             }
             // The IKS amount and its tax go to the chosen kind's total on a different test: the
             // chosen kind must equal the kind in the parent's
@@ -172,7 +172,7 @@ namespace ZENRIVAN.Oblicz_limity_PROC
             // each row either all or none of these amounts are added.
             if (Strings.StrEquals(this.parent.P_Kod_swiadczenia.K_Kod_ze_slownika, this.parent.tableSLOW_Rodzaje_swiadczen_socjLink16.KodSwiadczenia))
             {
-                this.parent.v_Melletec_budzet_Kod.wartosc = ((this.parent.v_Melletec_budzet_Kod.wartosc + this.tableK_UdzieloneSwiadczenia.KwotaIKS) 
+                this.parent.v_Wykonania_budzet_Kod.wartosc = ((this.parent.v_Wykonania_budzet_Kod.wartosc + this.tableK_UdzieloneSwiadczenia.KwotaIKS) 
                                 + this.tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS);
             }
         }

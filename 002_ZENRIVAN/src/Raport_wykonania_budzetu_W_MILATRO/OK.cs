@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO
 {
     //
     // Task body of OK
@@ -26,7 +26,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         /// The parent (control) form implementation.
         /// </summary>
         [ParentProgram(false, true)]
-        public Raport_melletec_budzetu_W_MILATRO parent;
+        public Raport_wykonania_budzetu_W_MILATRO parent;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="OK"/> class.
@@ -41,7 +41,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         /// Initializes a new instance of the <see cref="OK"/> class.
         /// </summary>
         /// <param name="parentControl">The parent form instance.</param>
-        public OK(Raport_melletec_budzetu_W_MILATRO parentControl)
+        public OK(Raport_wykonania_budzetu_W_MILATRO parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -59,7 +59,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
         /// Provides a new instance of this class.
         /// </summary>
         /// <param name="parentControl">The parent form instance.</param>
-        public static OK Provide(Raport_melletec_budzetu_W_MILATRO parentControl)
+        public static OK Provide(Raport_wykonania_budzetu_W_MILATRO parentControl)
         {
             OK thisTask = new OK(parentControl);
             return thisTask;

@@ -1,4 +1,4 @@
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO {
     using System;
     using System.Data;
     using ZENRIVAN;
@@ -30,11 +30,11 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
 
 
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Raport_melletec_budzetu_W_MILATRO parent;
+        public Raport_wykonania_budzetu_W_MILATRO parent;
 
-        public KMPRuntime.Database.DataEngine DataSourcetableROB_Melletec_budzetu;
+        public KMPRuntime.Database.DataEngine DataSourcetableROB_Wykonania_budzetu;
 
-        public ZENRIVAN.Model.TableROB_Melletec_budzetu tableROB_Melletec_budzetu = new ZENRIVAN.Model.TableROB_Melletec_budzetu();
+        public ZENRIVAN.Model.TableROB_Wykonania_budzetu tableROB_Wykonania_budzetu = new ZENRIVAN.Model.TableROB_Wykonania_budzetu();
 
 
         private KMPRuntime.Database.DataEngine DataSource7tableSLOW_Budzet;
@@ -186,19 +186,19 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         public event System.EventHandler eventUpdate_v_W_Operator;
         public event System.EventHandler eventUpdate_v_W_DataCzas;
         public event System.EventHandler eventUpdate_v_W_Symbol;
-        private void Update_Poz_gwnaTableROB_Melletec_budzetu(object sender, EventArgs e) {
+        private void Update_Poz_gwnaTableROB_Wykonania_budzetu(object sender, EventArgs e) {
 
             LoadTableRow7tableSLOW_Budzet();
         }
 
 
-        private void Update_Poz_szczegowaTableROB_Melletec_budzetu(object sender, EventArgs e) {
+        private void Update_Poz_szczegowaTableROB_Wykonania_budzetu(object sender, EventArgs e) {
 
             LoadTableRow7tableSLOW_Budzet();
         }
 
 
-        private void Update_Kod_wiadczeniaTableROB_Melletec_budzetu(object sender, EventArgs e) {
+        private void Update_Kod_wiadczeniaTableROB_Wykonania_budzetu(object sender, EventArgs e) {
 
             LoadTableRow14tableSLOW_Rodzaje_swiadczen_socj();
         }
@@ -213,10 +213,10 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             if (DataSource7tableSLOW_Budzet != null) {
                 DataSource7tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink7.PrepareLpOkresu(parent.v_Lp_Okresu));
                 DataSource7tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink7.PrepareLpOkresu(parent.v_Lp_Okresu));
-                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Melletec_budzetu.Poz_gwna));
-                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Melletec_budzetu.Poz_gwna));
-                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Melletec_budzetu.Poz_szczegowa));
-                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Melletec_budzetu.Poz_szczegowa));
+                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Wykonania_budzetu.Poz_gwna));
+                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Wykonania_budzetu.Poz_gwna));
+                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Wykonania_budzetu.Poz_szczegowa));
+                DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Wykonania_budzetu.Poz_szczegowa));
                 DataSource7tableSLOW_Budzet.ReinitSource();
             }
             // With no match the link is reset to zeros and an empty name, rather than keeping the
@@ -246,8 +246,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// </summary>
         private void LoadTableRow14tableSLOW_Rodzaje_swiadczen_socj() {
             if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null) {
-                DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
-                DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+                DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+                DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
                 DataSource14tableSLOW_Rodzaje_swiadczen_socj.ReinitSource();
             }
             if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null) {
@@ -268,18 +268,18 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// DataInitialize detaches them while it fills the row itself.
         /// </summary>
         private void RegisterUpdateHandlers() {
-            tableROB_Melletec_budzetu.eventUpdate_Poz_gwna += Update_Poz_gwnaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa += Update_Poz_szczegowaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += Update_Kod_wiadczeniaTableROB_Melletec_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna += Update_Poz_gwnaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa += Update_Poz_szczegowaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika += Update_Kod_wiadczeniaTableROB_Wykonania_budzetu;
         }
         /// <summary>
         /// This must mirror RegisterUpdateHandlers exactly. Otherwise a handler would stay attached
         /// to the table after Terminate.
         /// </summary>
         private void UnregisterUpdateHandlers() {
-            tableROB_Melletec_budzetu.eventUpdate_Poz_gwna -= Update_Poz_gwnaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.eventUpdate_Poz_szczegowa -= Update_Poz_szczegowaTableROB_Melletec_budzetu;
-            tableROB_Melletec_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= Update_Kod_wiadczeniaTableROB_Melletec_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_gwna -= Update_Poz_gwnaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.eventUpdate_Poz_szczegowa -= Update_Poz_szczegowaTableROB_Wykonania_budzetu;
+            tableROB_Wykonania_budzetu.Kod_wiadczenia.eventUpdate_K_Kod_ze_slownika -= Update_Kod_wiadczeniaTableROB_Wykonania_budzetu;
         }
         /// <summary>
         /// Builds a new field stack on every call. Both constructors call this, so reflect is never
@@ -287,12 +287,12 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// </summary>
         private void RegisterFields() {
             reflect = new KMPRuntime.Lang.FieldStack(this, false);
-            tableROB_Melletec_budzetu.RegisterPoz_gwna(reflect);
-            tableROB_Melletec_budzetu.RegisterPoz_szczegowa(reflect);
-            tableROB_Melletec_budzetu.RegisterKod_wiadczenia(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_gwna(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Poz_szczegowa(reflect);
-            tableROB_Melletec_budzetu.RegisterSuma_Kod(reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_gwna(reflect);
+            tableROB_Wykonania_budzetu.RegisterPoz_szczegowa(reflect);
+            tableROB_Wykonania_budzetu.RegisterKod_wiadczenia(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_gwna(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Poz_szczegowa(reflect);
+            tableROB_Wykonania_budzetu.RegisterSuma_Kod(reflect);
             tableSLOW_BudzetLink7.RegisterLpOkresu(reflect);
             tableSLOW_BudzetLink7.RegisterPozBudzetuGlowna(reflect);
             tableSLOW_BudzetLink7.RegisterPozBudzetuSzczegolowa(reflect);
@@ -390,7 +390,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             isDirty_v_W_Operator = false;
             isDirty_v_W_DataCzas = false;
             isDirty_v_W_Symbol = false;
-            tableROB_Melletec_budzetu.ResetDirty();
+            tableROB_Wykonania_budzetu.ResetDirty();
             tableSLOW_BudzetLink7.ResetDirty();
             tableSLOW_Rodzaje_swiadczen_socjLink14.ResetDirty();
         }
@@ -400,7 +400,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// <summary>
         /// Factory used by the caller. It is equivalent to the constructor that takes a parent.
         /// </summary>
-        public static Wydruk_2 Provide(Raport_melletec_budzetu_W_MILATRO parentControl) {
+        public static Wydruk_2 Provide(Raport_wykonania_budzetu_W_MILATRO parentControl) {
             return new Wydruk_2(parentControl);
         }
         /// <summary>
@@ -410,7 +410,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         public Wydruk_2() {
             RegisterFields();
         }
-        public Wydruk_2(Raport_melletec_budzetu_W_MILATRO parentControl) {
+        public Wydruk_2(Raport_wykonania_budzetu_W_MILATRO parentControl) {
             parent = parentControl;
             RegisterFields();
         }
@@ -482,12 +482,12 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         private void RowFinalize() {
             // A row with no benefit code and detailed item 0 is a main-item total. Blank codes are
             // found after trimming, so a code of only spaces counts as empty.
-            if (tableROB_Melletec_budzetu.Poz_szczegowa == 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), "")) {
+            if (tableROB_Wykonania_budzetu.Poz_szczegowa == 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), "")) {
                 IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_2_Rekord_glowny", new object[]{
                                                                                                                    KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.NazwaPozycjiBudzetu, format_v_W_nazwa_skr),
                                                                                                                    KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.KwotaBudzetu, "N############.##"),
-                                                                                                                   KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty, "N############.##"),
-                                                                                                                   KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.KwotaBudzetu - tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty, "N############.##")
+                                                                                                                   KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty, "N############.##"),
+                                                                                                                   KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.KwotaBudzetu - tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty, "N############.##")
                     },
                     new object[]{
                                         KMPRuntime.Lang.Language.Str(v_W_tytul, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
@@ -502,12 +502,12 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             // A row with no benefit code and a detailed item above 0 is a detailed-item total.
             // With no code and a negative item number, neither this branch nor the one above
             // matches and the row prints nothing.
-            if (tableROB_Melletec_budzetu.Poz_szczegowa > 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), "")) {
+            if (tableROB_Wykonania_budzetu.Poz_szczegowa > 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), "")) {
                 IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_2_Rekord_szczegolowy", new object[]{
                                                                                                                        KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.NazwaPozycjiBudzetu, format_v_W_nazwa_skr),
                                                                                                                        KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.KwotaBudzetu, "N############.##"),
-                                                                                                                       KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##"),
-                                                                                                                       KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.KwotaBudzetu - tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##")
+                                                                                                                       KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##"),
+                                                                                                                       KMPRuntime.Lang.Language.Str(tableSLOW_BudzetLink7.KwotaBudzetu - tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty, "N############.##")
                     },
                     new object[]{
                                         KMPRuntime.Lang.Language.Str(v_W_tytul, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
@@ -521,11 +521,11 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             }
             // Any row with a non-blank code prints only the code section, whatever its item
             // numbers are. The budget lookup result is not shown for these rows.
-            if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), "")) {
+            if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika), "")) {
                 IODrukarka.Append("PS.Raport_melletec_budzetu_W_MILATRO", "Report_Wydruk_2_Rekord_kod", new object[]{
-                                                                                                                KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"),
+                                                                                                                KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika, "UUUUUUU"),
                                                                                                                 KMPRuntime.Lang.Language.Str(tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia, format_v_W_nazwa_skr),
-                                                                                                                KMPRuntime.Lang.Language.Str(tableROB_Melletec_budzetu.Suma_Kod.Obroty, "N############.##")
+                                                                                                                KMPRuntime.Lang.Language.Str(tableROB_Wykonania_budzetu.Suma_Kod.Obroty, "N############.##")
                     },
                     new object[]{
                                         KMPRuntime.Lang.Language.Str(v_W_tytul, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
@@ -543,7 +543,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// InitDatabase creates the table.
         /// </summary>
         private void InitDatabaseNames() {
-            ZENRIVAN.Model.TableROB_Melletec_budzetu.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_ROB_MelletecBudzetu.Pelny_plik));
+            ZENRIVAN.Model.TableROB_Wykonania_budzetu.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_ROB_WykonaniaBudzetu.Pelny_plik));
 
         }
 
@@ -554,14 +554,14 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
         /// </summary>
         private void InitDatabase() {
             executionControl.RestoreCurrentMode();
-            tableROB_Melletec_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
-            tableROB_Melletec_budzetu.CreateTable();
-            tableROB_Melletec_budzetu.SetWhereFilter("");
-            tableROB_Melletec_budzetu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Melletec_budzetu.GetKey(1, true));
-            DataSourcetableROB_Melletec_budzetu = tableROB_Melletec_budzetu.GetSource();
+            tableROB_Wykonania_budzetu.SetFields("id_num,Pozgwna,Pozszczegowa,Kodwiadczenia,SumaPozgwna,SumaPozszczegowa,SumaKod");
+            tableROB_Wykonania_budzetu.CreateTable();
+            tableROB_Wykonania_budzetu.SetWhereFilter("");
+            tableROB_Wykonania_budzetu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wykonania_budzetu.GetKey(1, true));
+            DataSourcetableROB_Wykonania_budzetu = tableROB_Wykonania_budzetu.GetSource();
             // The source is only initialised when GetSource returns one. With no source,
             // DataInitialize returns false at once and the report prints no rows.
-            if (DataSourcetableROB_Melletec_budzetu != null) DataSourcetableROB_Melletec_budzetu.InitSource();
+            if (DataSourcetableROB_Wykonania_budzetu != null) DataSourcetableROB_Wykonania_budzetu.InitSource();
             tableSLOW_BudzetLink7.SetFields("LpOkresu,PozBudzetuGlowna,PozBudzetuSzczegolowa,NazwaPozycjiBudzetu,KwotaBudzetu,LpZapisu");
             tableSLOW_BudzetLink7.CreateTable();
             tableSLOW_BudzetLink7.SetWhereFilter("(LpOkresu = @LpOkresuMin) AND (PozBudzetuGlowna = @PozBudzetuGlownaMin) AND (PozBudzetuSzczegolowa = @PozBudzetuSzczegolowaMin)");
@@ -598,17 +598,17 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                 // Outside create, update or delete mode, nothing is written back and the row is
                 // only printed.
                 if (executionControl.IsCreateMode) {
-                    tableROB_Melletec_budzetu.Insert();
+                    tableROB_Wykonania_budzetu.Insert();
                     tableSLOW_BudzetLink7.Update();
                     tableSLOW_Rodzaje_swiadczen_socjLink14.Update();
                 }
                 if (executionControl.IsUpdateMode) {
-                    tableROB_Melletec_budzetu.Update();
+                    tableROB_Wykonania_budzetu.Update();
                     tableSLOW_BudzetLink7.Update();
                     tableSLOW_Rodzaje_swiadczen_socjLink14.Update();
                 }
                 if (executionControl.IsDeleteMode) {
-                    tableROB_Melletec_budzetu.Delete();
+                    tableROB_Wykonania_budzetu.Delete();
                     tableSLOW_BudzetLink7.Update();
                     tableSLOW_Rodzaje_swiadczen_socjLink14.Update();
                 }
@@ -625,7 +625,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             IODrukarka = null;
             // The source is reset last, after Generate, which undoes SetSource from
             // InitDatabaseNames.
-            ZENRIVAN.Model.TableROB_Melletec_budzetu.ResetSource();
+            ZENRIVAN.Model.TableROB_Wykonania_budzetu.ResetSource();
         }
 
         /// <summary>
@@ -636,8 +636,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             if (ProgStopka_Koniec_wydruku_PROC != null) ProgStopka_Koniec_wydruku_PROC.Terminate();
             UnregisterUpdateHandlers();
             CloseForm();
-            DataSourcetableROB_Melletec_budzetu = null;
-            tableROB_Melletec_budzetu.ResetIdentity();
+            DataSourcetableROB_Wykonania_budzetu = null;
+            tableROB_Wykonania_budzetu.ResetIdentity();
             DataSource7tableSLOW_Budzet = null;
             tableSLOW_BudzetLink7.ResetIdentity();
             DataSource14tableSLOW_Rodzaje_swiadczen_socj = null;
@@ -681,33 +681,33 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             if (!executionControl.IsCreateMode) {
                 // Identities are cleared first, so a row that fails to load leaves no identity
                 // from the previous row behind.
-                tableROB_Melletec_budzetu.ResetIdentity();
+                tableROB_Wykonania_budzetu.ResetIdentity();
                 tableSLOW_BudzetLink7.ResetIdentity();
                 tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
-                if (DataSourcetableROB_Melletec_budzetu == null || !DataSourcetableROB_Melletec_budzetu.HasRow(RowNumber)) {
+                if (DataSourcetableROB_Wykonania_budzetu == null || !DataSourcetableROB_Wykonania_budzetu.HasRow(RowNumber)) {
                     // Handlers are re-attached before the early return. This keeps the attach and
                     // detach calls balanced for Terminate.
                     RegisterUpdateHandlers();
                     return false;
                 }
-                DataRowView rowtableROB_Melletec_budzetu = DataSourcetableROB_Melletec_budzetu.ReadRow(RowNumber);
-                tableROB_Melletec_budzetu.ReadIdentity(rowtableROB_Melletec_budzetu);
-                tableROB_Melletec_budzetu.ReadPoz_gwna(rowtableROB_Melletec_budzetu);
-                tableROB_Melletec_budzetu.ReadPoz_szczegowa(rowtableROB_Melletec_budzetu);
-                tableROB_Melletec_budzetu.ReadKod_wiadczenia(rowtableROB_Melletec_budzetu);
-                tableROB_Melletec_budzetu.ReadSuma_Poz_gwna(rowtableROB_Melletec_budzetu);
-                tableROB_Melletec_budzetu.ReadSuma_Poz_szczegowa(rowtableROB_Melletec_budzetu);
-                tableROB_Melletec_budzetu.ReadSuma_Kod(rowtableROB_Melletec_budzetu);
+                DataRowView rowtableROB_Wykonania_budzetu = DataSourcetableROB_Wykonania_budzetu.ReadRow(RowNumber);
+                tableROB_Wykonania_budzetu.ReadIdentity(rowtableROB_Wykonania_budzetu);
+                tableROB_Wykonania_budzetu.ReadPoz_gwna(rowtableROB_Wykonania_budzetu);
+                tableROB_Wykonania_budzetu.ReadPoz_szczegowa(rowtableROB_Wykonania_budzetu);
+                tableROB_Wykonania_budzetu.ReadKod_wiadczenia(rowtableROB_Wykonania_budzetu);
+                tableROB_Wykonania_budzetu.ReadSuma_Poz_gwna(rowtableROB_Wykonania_budzetu);
+                tableROB_Wykonania_budzetu.ReadSuma_Poz_szczegowa(rowtableROB_Wykonania_budzetu);
+                tableROB_Wykonania_budzetu.ReadSuma_Kod(rowtableROB_Wykonania_budzetu);
                 if (DataSource7tableSLOW_Budzet != null) {
                     // Min and Max receive the same value, and the where filter only compares
                     // against Min. Together they select the single budget row for this period and
                     // both item numbers.
                     DataSource7tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink7.PrepareLpOkresu(parent.v_Lp_Okresu));
                     DataSource7tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink7.PrepareLpOkresu(parent.v_Lp_Okresu));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Melletec_budzetu.Poz_gwna));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Melletec_budzetu.Poz_gwna));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Melletec_budzetu.Poz_szczegowa));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Melletec_budzetu.Poz_szczegowa));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Wykonania_budzetu.Poz_gwna));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Wykonania_budzetu.Poz_gwna));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Wykonania_budzetu.Poz_szczegowa));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Wykonania_budzetu.Poz_szczegowa));
                     DataSource7tableSLOW_Budzet.ReinitSource();
                 }
                 if (DataSource7tableSLOW_Budzet != null) {
@@ -733,8 +733,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                 if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null) {
                     // The code is matched exactly against KodSwiadczenia. A blank code therefore
                     // normally finds nothing and clears the name.
-                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
-                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
                     DataSource14tableSLOW_Rodzaje_swiadczen_socj.ReinitSource();
                 }
                 if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null) {
@@ -752,22 +752,22 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
             } else {
                 // In create mode, no source row is read. The row starts from zeros and a blank
                 // code, and the lookups run against those values.
-                tableROB_Melletec_budzetu.ResetIdentity();
+                tableROB_Wykonania_budzetu.ResetIdentity();
                 tableSLOW_BudzetLink7.ResetIdentity();
                 tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
-                tableROB_Melletec_budzetu.Poz_gwna = 0;
-                tableROB_Melletec_budzetu.Poz_szczegowa = 0;
-                tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
-                tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty = 0;
-                tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty = 0;
-                tableROB_Melletec_budzetu.Suma_Kod.Obroty = 0;
+                tableROB_Wykonania_budzetu.Poz_gwna = 0;
+                tableROB_Wykonania_budzetu.Poz_szczegowa = 0;
+                tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
+                tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty = 0;
+                tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = 0;
+                tableROB_Wykonania_budzetu.Suma_Kod.Obroty = 0;
                 if (DataSource7tableSLOW_Budzet != null) {
                     DataSource7tableSLOW_Budzet.AddQuery("LpOkresuMin", tableSLOW_BudzetLink7.PrepareLpOkresu(parent.v_Lp_Okresu));
                     DataSource7tableSLOW_Budzet.AddQuery("LpOkresuMax", tableSLOW_BudzetLink7.PrepareLpOkresu(parent.v_Lp_Okresu));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Melletec_budzetu.Poz_gwna));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Melletec_budzetu.Poz_gwna));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Melletec_budzetu.Poz_szczegowa));
-                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Melletec_budzetu.Poz_szczegowa));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMin", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Wykonania_budzetu.Poz_gwna));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuGlownaMax", tableSLOW_BudzetLink7.PreparePozBudzetuGlowna(tableROB_Wykonania_budzetu.Poz_gwna));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMin", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Wykonania_budzetu.Poz_szczegowa));
+                    DataSource7tableSLOW_Budzet.AddQuery("PozBudzetuSzczegolowaMax", tableSLOW_BudzetLink7.PreparePozBudzetuSzczegolowa(tableROB_Wykonania_budzetu.Poz_szczegowa));
                     DataSource7tableSLOW_Budzet.ReinitSource();
                 }
                 if (DataSource7tableSLOW_Budzet != null) {
@@ -789,8 +789,8 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO {
                     }
                 }
                 if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null) {
-                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
-                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMin", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
+                    DataSource14tableSLOW_Rodzaje_swiadczen_socj.AddQuery("KodSwiadczeniaMax", tableSLOW_Rodzaje_swiadczen_socjLink14.PrepareKodSwiadczenia(tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika));
                     DataSource14tableSLOW_Rodzaje_swiadczen_socj.ReinitSource();
                 }
                 if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null) {

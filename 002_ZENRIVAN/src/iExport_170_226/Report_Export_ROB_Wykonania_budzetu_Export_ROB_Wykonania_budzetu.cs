@@ -7,19 +7,19 @@ namespace ZENRIVAN.iExport_170_226
 {
 	#region Class OutputForm
 
-	public class Report_Export_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu : TextOutputForm
+	public class Report_Export_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu : TextOutputForm
 	{
 		#region Properties
-		private Export_ROB_Melletec_budzetu parent;
+		private Export_ROB_Wykonania_budzetu parent;
 		#endregion Properties
 
 		#region Constructors
 
-		public Report_Export_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu()
+		public Report_Export_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu()
 		{
 		}
 
-		public Report_Export_ROB_Melletec_budzetu_Export_ROB_Melletec_budzetu(Export_ROB_Melletec_budzetu parent)
+		public Report_Export_ROB_Wykonania_budzetu_Export_ROB_Wykonania_budzetu(Export_ROB_Wykonania_budzetu parent)
 		{
 			this.parent = parent;
 		}
@@ -58,12 +58,12 @@ namespace ZENRIVAN.iExport_170_226
 		
 		public override void Read()
 		{
-			parent.tableROB_Melletec_budzetu.Poz_gwna_String = TextRead( 0, 0, 10, 1);
-			parent.tableROB_Melletec_budzetu.Poz_szczegowa_String = TextRead( 11, 0, 10, 1);
-			parent.tableROB_Melletec_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = Language.ValStr(TextRead( 22, 0, 7, 1), parent.tableROB_Melletec_budzetu.Kod_wiadczenia.FormatK_Kod_ze_slownika);
-			parent.tableROB_Melletec_budzetu.Suma_Poz_gwna.Obroty_String = TextRead( 30, 0, 25, 1);
-			parent.tableROB_Melletec_budzetu.Suma_Poz_szczegowa.Obroty_String = TextRead( 56, 0, 25, 1);
-			parent.tableROB_Melletec_budzetu.Suma_Kod.Obroty_String = TextRead( 82, 0, 25, 1);
+			parent.tableROB_Wykonania_budzetu.Poz_gwna_String = TextRead( 0, 0, 10, 1);
+			parent.tableROB_Wykonania_budzetu.Poz_szczegowa_String = TextRead( 11, 0, 10, 1);
+			parent.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = Language.ValStr(TextRead( 22, 0, 7, 1), parent.tableROB_Wykonania_budzetu.Kod_wiadczenia.FormatK_Kod_ze_slownika);
+			parent.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty_String = TextRead( 30, 0, 25, 1);
+			parent.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty_String = TextRead( 56, 0, 25, 1);
+			parent.tableROB_Wykonania_budzetu.Suma_Kod.Obroty_String = TextRead( 82, 0, 25, 1);
 		}
 		/*
 								        End of read

@@ -6,14 +6,14 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 
-namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
+namespace ZENRIVAN.Raport_wykonania_budzetu_W_MILATRO
 {
 	public class Lp_Ost_okresu
 	{
         public ExecutionControl executionControl;
         public FieldStack reflect;
 		[ParentProgram(false, true)]
-		public Raport_melletec_budzetu_W_MILATRO parent;
+		public Raport_wykonania_budzetu_W_MILATRO parent;
 		private DataEngine DataSource0tableSLOW_BudzetOkresy;
 
 		//Database fields
@@ -24,7 +24,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
 			RegisterFields();
 		}
 
-		public Lp_Ost_okresu(Raport_melletec_budzetu_W_MILATRO parentControl)
+		public Lp_Ost_okresu(Raport_wykonania_budzetu_W_MILATRO parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -41,7 +41,7 @@ namespace ZENRIVAN.Raport_melletec_budzetu_W_MILATRO
 			tableSLOW_BudzetOkresyLink0.ResetDirty();
 		}
 		
-		public static Lp_Ost_okresu Provide(Raport_melletec_budzetu_W_MILATRO parentControl)
+		public static Lp_Ost_okresu Provide(Raport_wykonania_budzetu_W_MILATRO parentControl)
 		{
 			return new Lp_Ost_okresu(parentControl);
 		}
