@@ -260,9 +260,8 @@ namespace ZENRIVAN.Blokada_KASOWANIE_S_PROC
 		executionControl.CurrentDataRow = RowNumber;
 		
 		
-		bool skipRow = false;
 		
-		if (__RowLoadData && !skipRow)
+		if (__RowLoadData)
 		{
 			ResetDirty();
 			executionControl.DisableKeys = false;

@@ -651,9 +651,8 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 			// CurrentDataRow is updated even when the read fails, so the next call treats this row
 			// as loaded.
 			executionControl.CurrentDataRow = RowNumber;
-			bool RowDeleted = false;
 			executionControl.BindControls = true;
-			if (status && !RowDeleted)
+			if (status)
 			{
 				// The editors are bound once to show the loaded row. The dirty flags are then
 				// cleared so that loading does not count as an edit. They are bound again after

@@ -215,9 +215,8 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 	executionControl.BindControls = false;
 	bool okFlag = DataInitialize(RowNumber);
 	executionControl.CurrentDataRow = RowNumber;
-	bool fore = false;
 	executionControl.BindControls = true;
-	if (okFlag && !fore) {
+	if (okFlag) {
 		BindControls();
 		ResetDirty();
 		executionControl.DisableKeys = false;

@@ -189,9 +189,8 @@ public class Browse_Parametry_BAZA_Ster : System.Windows.Forms.Form {
     executionControl.BindControls = false;
     bool loadSuccess = DataInitialize(RowNumber);
     executionControl.CurrentDataRow = RowNumber;
-    bool isOpen = false;
     executionControl.BindControls = true;
-    if (loadSuccess && !isOpen){
+    if (loadSuccess){
       BindControls();
       // Cleared after binding so the values just loaded do not count as user edits.
       ResetDirty();

@@ -385,9 +385,8 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
             executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool record_locked = false;
             executionControl.BindControls = true;
-            if (result && !record_locked) {
+            if (result) {
                 // The row is bound once before RowInitialize so it shows its stored values. It is
                 // bound again afterwards because RowInitialize processes buffered keys that can
                 // change the mode or the data.

@@ -402,9 +402,8 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 			bool result = DataInitialize(RowNumber);
 			// The row number is recorded even when the load fails.
 			executionControl.CurrentDataRow = RowNumber;
-			bool rejectBind = false;
 			executionControl.BindControls = true;
-			if (result && !rejectBind) {
+			if (result) {
 				// The first bind shows the loaded values. ResetDirty follows so that these values
 				// do not count as edits. RowInitialize may then process queued keys that change
 				// fields, so the row is bound a second time.

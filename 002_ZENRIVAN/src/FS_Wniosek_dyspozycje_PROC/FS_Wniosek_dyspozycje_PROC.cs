@@ -733,9 +733,8 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
 			// The row number is stored even when loading fails, so the next PerformGUI step still
 			// advances past it.
 			executionControl.CurrentDataRow = RowNumber;
-			bool abort = false;
 			executionControl.BindControls = true;
-			if (valid && !abort)
+			if (valid)
 			{
 				BindControls();
 				// Dirty flags are cleared after the first bind, so values just read from the

@@ -353,9 +353,8 @@ namespace ZENRIVAN.Grupy_analityk_ALL_F5
             bool isLoaded = DataInitialize(RowNumber);
             // CurrentDataRow is advanced even when loading fails.
             executionControl.CurrentDataRow = RowNumber;
-            bool noTransfer = false;
             executionControl.BindControls = true;
-            if (isLoaded && !noTransfer)
+            if (isLoaded)
             {
                 // The first bind shows the loaded values. ResetDirty stops them from counting as
                 // edits. The second bind picks up the changes RowInitialize makes, such as

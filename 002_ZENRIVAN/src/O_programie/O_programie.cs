@@ -309,9 +309,8 @@ namespace ZENRIVAN.O_programie {
             executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool interpreterStopped = false;
             executionControl.BindControls = true;
-            if (result && !interpreterStopped) {
+            if (result) {
                 BindControls();
                 ResetDirty();
                 executionControl.DisableKeys = false;

@@ -324,9 +324,8 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 		    executionControl.BindControls = false;
 		    bool initOk = DataInitialize(RowNumber);
 		    executionControl.CurrentDataRow = RowNumber;
-		    bool bindReentry = false;
 		    executionControl.BindControls = true;
-		    if (initOk && !bindReentry) {
+		    if (initOk) {
 		        BindControls();
 		        // Cleared after binding so the freshly loaded values do not count as user edits.
 		        ResetDirty();

@@ -422,9 +422,8 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool disableEvents = false;
 			executionControl.BindControls = true;
-			if (result && !disableEvents)
+			if (result)
 			{
 				BindControls();
 				ResetDirty();

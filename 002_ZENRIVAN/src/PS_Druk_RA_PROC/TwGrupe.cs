@@ -254,8 +254,7 @@ namespace ZENRIVAN.PS_Druk_RA_PROC
 			executionControl.DisableKeys = true;
 			bool foundRow = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool skipRow = false;
-			if (foundRow && !skipRow)
+			if (foundRow)
 			{
 				ResetDirty();
 				executionControl.DisableKeys = false;

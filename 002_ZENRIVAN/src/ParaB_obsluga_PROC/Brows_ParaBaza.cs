@@ -654,9 +654,8 @@ public class Brows_ParaBaza : Form {
         this.executionControl.BindControls = false;
         bool dataInitializeResult = DataInitialize(RowNumber);
         this.executionControl.CurrentDataRow = RowNumber;
-        bool tableSettingsResult = false;
         this.executionControl.BindControls = true;
-        if (dataInitializeResult && !tableSettingsResult) {
+        if (dataInitializeResult) {
             BindControls();
             ResetDirty();
             this.executionControl.DisableKeys = false;

@@ -188,9 +188,8 @@ namespace ZENRIVAN.Reset_Debugger {
             bool success = this.DataInitialize(RowNumber);
             // The row number is recorded even when the load fails.
             executionControl.CurrentDataRow = RowNumber;
-            bool missingKeyFieldValue = false;
             executionControl.BindControls = true;
-            if (success && !missingKeyFieldValue) {
+            if (success) {
                 this.BindControls();
                 this.ResetDirty();
                 executionControl.DisableKeys = false;

@@ -305,9 +305,8 @@ namespace ZENRIVAN.SLOW_Banki_i_konta
 			executionControl.BindControls = false;
 			bool Success = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool EndFile = false;
 			executionControl.BindControls = true;
-			if (Success && !EndFile)
+			if (Success)
 			{
 				// Controls are bound before and again after RowInitialize, so whatever
 				// RowInitialize changes is shown too.

@@ -617,9 +617,8 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia
             executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool EOF = false;
             executionControl.BindControls = true;
-            if (result && !EOF)
+            if (result)
             {
                 BindControls();
                 ResetDirty();

@@ -797,9 +797,8 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta
 			executionControl.BindControls = false;
 			bool r = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool AbortProcess = false;
 			executionControl.BindControls = true;
-			if (r && !AbortProcess)
+			if (r)
 			{
 				BindControls();
 				ResetDirty();

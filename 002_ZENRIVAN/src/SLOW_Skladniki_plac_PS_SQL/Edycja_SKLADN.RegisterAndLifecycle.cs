@@ -523,9 +523,8 @@ public partial class Edycja_SKLADN: Form
         this.executionControl.BindControls = false;
         bool initState = this.DataInitialize(RowNumber);
         this.executionControl.CurrentDataRow = RowNumber;
-        bool forceBind = false;
         this.executionControl.BindControls = true;
-        if (initState && !forceBind)
+        if (initState)
         {
             // It binds once before RowInitialize so the controls show the looked-up values, and
             // once after it so changes made by RowInitialize are shown as well.

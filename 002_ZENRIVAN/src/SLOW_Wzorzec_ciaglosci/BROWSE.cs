@@ -290,10 +290,9 @@ namespace ZENRIVAN.SLOW_Wzorzec_ciaglosci
             this.executionControl.BindControls = false;
             bool dataFound = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool endFlag = false;
             this.executionControl.BindControls = true;
 
-            if (dataFound && !endFlag)
+            if (dataFound)
                     {
                 this.BindControls();
                 this.ResetDirty();

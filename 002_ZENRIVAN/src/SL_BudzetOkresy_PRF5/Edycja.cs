@@ -426,9 +426,8 @@ public partial class Edycja : Form {
     executionControl.BindControls = false;
     bool Found = DataInitialize(RowNumber);
     executionControl.CurrentDataRow = RowNumber;
-    bool Empty = false;
     executionControl.BindControls = true;
-    if (Found && !Empty) {
+    if (Found) {
       BindControls();
       // Dirty flags are cleared after loading so loaded values do not count as user edits.
       ResetDirty();

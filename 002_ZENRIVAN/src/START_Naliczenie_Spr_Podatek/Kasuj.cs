@@ -140,8 +140,7 @@ namespace ZENRIVAN.START_Naliczenie_Spr_Podatek
             bool isOk = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
             //
-            bool isBreak = false;
-            if (isOk && !isBreak)
+            if (isOk)
             {
                 ResetDirty();
                 executionControl.DisableKeys = false;

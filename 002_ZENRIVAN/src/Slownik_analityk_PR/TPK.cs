@@ -131,9 +131,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
             executionControl.DisableKeys = true;
             bool dataInit = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool dataFinish = false;
 
-            if (dataInit && !dataFinish)
+            if (dataInit)
             {
                 ResetDirty();
                 executionControl.DisableKeys = false;

@@ -667,9 +667,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool found = false;
 			executionControl.BindControls = true;
-			if (result && !found)
+			if (result)
 			{
 				BindControls();
 				// Dirty flags are cleared after loading so loaded values do not count as edits.

@@ -607,9 +607,8 @@ namespace ZENRIVAN.Slownik_analityk_PR
             executionControl.BindControls = false;
             bool retval = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool requestTermination = false;
             executionControl.BindControls = true;
-            if (retval && !requestTermination)
+            if (retval)
             {
                 BindControls();
                 // Dirty flags are cleared after loading, so that values read from the database do

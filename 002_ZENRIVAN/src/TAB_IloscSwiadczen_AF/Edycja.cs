@@ -1100,9 +1100,8 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
             executionControl.BindControls = false;
             bool done = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool reject = false;
             executionControl.BindControls = true;
-            if (done && !reject)
+            if (done)
             {
                 BindControls();
                 // Dirty flags are cleared after the load so the values just read do not count as

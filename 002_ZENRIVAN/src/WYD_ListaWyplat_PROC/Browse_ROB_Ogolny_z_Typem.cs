@@ -497,10 +497,9 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC {
            executionControl.BindControls = false;
            bool result = DataInitialize(RowNumber);
            executionControl.CurrentDataRow = RowNumber;
-           bool eof = false;
            executionControl.BindControls = true;
 
-           if (result && !eof) {
+           if (result) {
                // Binding happens before ResetDirty, so the loaded values do not count as edits.
                // RowInitialize may process keys that change the fields, hence the second bind.
                BindControls();

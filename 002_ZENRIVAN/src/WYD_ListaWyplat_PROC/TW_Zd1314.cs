@@ -720,9 +720,8 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 			this.executionControl.CurrentDataRow = RowNumber;
 
 			// This flag is always false here, so the outcome depends only on DataInitialize.
-			bool suspended = false;
 
-			if (initialized && !suspended)
+			if (initialized)
 			{
 				ResetDirty();
 

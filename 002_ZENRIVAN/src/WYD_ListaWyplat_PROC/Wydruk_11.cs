@@ -777,8 +777,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 
 			bool init = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool stop = false;
-			if (init && !stop)
+			if (init)
 			{
 				ResetDirty();
 				executionControl.DisableKeys = false;

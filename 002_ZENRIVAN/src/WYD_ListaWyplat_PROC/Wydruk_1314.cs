@@ -755,8 +755,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
       executionControl.CurrentDataRow = RowNumber;
       // Nothing in this method sets this flag, so the result depends only on whether a row was
       // loaded.
-      bool IsExit = false;
-      if (RowAvailable && !IsExit)
+      if (RowAvailable)
       {
         ResetDirty();
         executionControl.DisableKeys = false;

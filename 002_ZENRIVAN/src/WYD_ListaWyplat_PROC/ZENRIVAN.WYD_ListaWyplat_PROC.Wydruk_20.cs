@@ -523,8 +523,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 			
 			controlSkip = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool skip = false;
-			if (controlSkip && !skip) {
+			if (controlSkip) {
 				executionControl.DisableKeys = false;
 				return true;
 			}

@@ -534,9 +534,8 @@ namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK {
             this.executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool eof = false;
             this.executionControl.BindControls = true;
-            if (result && !eof) {
+            if (result) {
                 this.BindControls();
                 // Dirty flags are cleared after binding so the loaded values are not treated as
                 // edits. Controls are bound again after RowInitialize.

@@ -156,9 +156,8 @@ namespace ZENRIVAN._S_T_A_R_T_O_W_Y
       this.executionControl.DisableKeys = true;
       bool Result = DataInitialize(RowNumber);
       this.executionControl.CurrentDataRow = RowNumber;
-      bool Canceled = false;
 
-      if (Result && !Canceled)
+      if (Result)
       {
         ResetDirty();
         this.executionControl.DisableKeys = false;

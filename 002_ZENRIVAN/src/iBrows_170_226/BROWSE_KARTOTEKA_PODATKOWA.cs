@@ -395,9 +395,8 @@ namespace ZENRIVAN.iBrows_170_226 {
            executionControl.BindControls = false;
            bool DataReady = DataInitialize(RowNumber);
            executionControl.CurrentDataRow = RowNumber;
-           bool Overwrite = false;
            executionControl.BindControls = true;
-           if (DataReady && !Overwrite) {
+           if (DataReady) {
                BindControls();
                // The dirty state is reset after loading so the values just read do not count as
                // user edits and are not written back by RowFinalize.

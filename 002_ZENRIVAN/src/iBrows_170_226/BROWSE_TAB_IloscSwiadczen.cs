@@ -413,10 +413,9 @@ namespace ZENRIVAN.iBrows_170_226
 			executionControl.BindControls = false;
 			bool dataInitialize = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool closeForm = false;
 			executionControl.BindControls = true;
 			
-			if (dataInitialize && !closeForm) {
+			if (dataInitialize) {
 				// Binds once to show the loaded values. ResetDirty then ensures that loading does
 				// not count as an edit, so RowFinalize will not write an unchanged row.
 				BindControls();

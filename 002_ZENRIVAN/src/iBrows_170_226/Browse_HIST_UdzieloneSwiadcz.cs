@@ -543,9 +543,8 @@ namespace ZENRIVAN.iBrows_170_226
 			bool RowLoaded = DataInitialize(RowNumber);
 			// Set even when the load failed.
 			executionControl.CurrentDataRow = RowNumber;
-			bool SkipDataInitialize = false;
 			executionControl.BindControls = true;
-			if (RowLoaded && !SkipDataInitialize) {
+			if (RowLoaded) {
 				// Bound once before RowInitialize, so the editors show the row while queued keys
 				// run. Bound again after, to show any field changes those keys made.
 				BindControls();

@@ -365,9 +365,8 @@ namespace ZENRIVAN.iBrows_170_226
 			bool rowFound = false;
 			rowFound = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool err = false;
 			executionControl.BindControls = true;
-			if (rowFound && !err)
+			if (rowFound)
 			{
 				// Bound once before RowInitialize so key processing there sees the new row, and
 				// again after because that processing may change field values.

@@ -549,9 +549,8 @@ tableKOP.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort :
 			// CurrentDataRow is updated even when loading failed, so it always names the last row
 			// that was asked for.
 			executionControl.CurrentDataRow = RowNumber;
-			bool NoPreInit = false;
 			executionControl.BindControls = true;
-			if (ok && !NoPreInit)
+			if (ok)
 			{
 				// The first BindControls shows the loaded values. ResetDirty then marks them as
 				// unchanged, so only later user edits make IsDirty true and cause a save when the

@@ -448,10 +448,9 @@ namespace ZENRIVAN.iBrows_170_226
 			bool DataRead = DataInitialize(RowNumber);
 
 			executionControl.CurrentDataRow = RowNumber;
-			bool needsRefresh = false;
 
 			executionControl.BindControls = true;
-			if (DataRead && !needsRefresh)
+			if (DataRead)
 			{
 				// The record is bound before RowInitialize and again after it, because
 				// RowInitialize processes buffered keys that can change the record. ResetDirty

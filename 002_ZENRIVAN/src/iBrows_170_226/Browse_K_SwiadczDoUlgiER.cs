@@ -415,10 +415,9 @@ namespace ZENRIVAN.iBrows_170_226
             executionControl.CurrentDataRow = RowNumber;
 
             // This is always false, so the branch below depends only on whether a row was read.
-            bool setContext = false;
             executionControl.BindControls = true;
 
-            if (isDataRow && !setContext)
+            if (isDataRow)
             {
                 // Controls are bound once before RowInitialize and once after it. RowInitialize
                 // processes keys that can change fields, so the second bind shows the final

@@ -559,10 +559,9 @@ namespace ZENRIVAN.iBrows_170_226 {
       executionControl.BindControls = false;
       bool dataAvailable = DataInitialize (RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool noRead = false;
       executionControl.BindControls = true;
 
-      if (dataAvailable && !noRead) {
+      if (dataAvailable) {
         // Binds once with the loaded values, then clears the dirty flag so that loading does not
         // count as an edit. It binds again after RowInitialize, because RowInitialize processes
         // queued keys that can change fields.

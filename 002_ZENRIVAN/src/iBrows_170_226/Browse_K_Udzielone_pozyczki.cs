@@ -493,9 +493,8 @@ namespace ZENRIVAN.iBrows_170_226
 			this.executionControl.BindControls = false;
 			bool rc = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool f = false;
 			this.executionControl.BindControls = true;
-			if (rc && !f)
+			if (rc)
 			{
 				// Controls are bound before ResetDirty, so the values just loaded are not counted
 				// as user edits. They are bound again after RowInitialize, because the keys

@@ -291,10 +291,9 @@ namespace ZENRIVAN.iBrows_170_226
             executionControl.BindControls = false;
             bool good = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool Changed = false;
 
             executionControl.BindControls = true;
-            if (good && !Changed)
+            if (good)
             {
                 // The row is bound before and after RowInitialize because RowInitialize runs
                 // queued keys, which may change fields or mode. ResetDirty sits between them so

@@ -374,10 +374,9 @@ if (parent.v_CSharp)
 			//$block$ if TASKFL_25: begin$
 			executionControl.CurrentDataRow = RowNumber;
 			//$block$ if TASKFL_25: end$
-			bool abort = false;
 
 			executionControl.BindControls = true;
-			if (initialize && !abort)
+			if (initialize)
 			{
 				BindControls();
 				ResetDirty();

@@ -246,9 +246,8 @@ namespace ZENRIVAN.iBrows_170_226
             executionControl.BindControls = false;
             bool activate = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool handledSelected = false;
             executionControl.BindControls = true;
-            if (activate && !handledSelected)
+            if (activate)
             {
                 BindControls();
                 ResetDirty();

@@ -295,9 +295,8 @@ public virtual bool RowLoadData(int RowNumber)
     executionControl.BindControls = false;
     bool b_ExistRecord = DataInitialize(RowNumber);
     executionControl.CurrentDataRow = RowNumber;
-    bool b_DeletedRow = false;
     executionControl.BindControls = true;
-    if (b_ExistRecord && !b_DeletedRow)
+    if (b_ExistRecord)
     {
         BindControls();
         ResetDirty();

@@ -447,9 +447,8 @@ namespace ZENRIVAN.iBrows_170_226
             executionControl.BindControls = false;
             bool returnStatus = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool discardChanges = false;
             executionControl.BindControls = true;
-            if (returnStatus && !discardChanges)
+            if (returnStatus)
             {
                 // Bound before and after RowInitialize, because RowInitialize runs ProcessKeys,
                 // which can change the mode or the record.

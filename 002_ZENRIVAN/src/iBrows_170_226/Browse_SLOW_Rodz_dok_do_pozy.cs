@@ -313,9 +313,8 @@ namespace ZENRIVAN.iBrows_170_226 {
             bool v = DataInitialize(RowNumber);
             // The row number is recorded even when the read failed.
             this.executionControl.CurrentDataRow=RowNumber;
-            bool i = false;
             this.executionControl.BindControls = true;
-            if (v && !i) {
+            if (v) {
                 // The controls are bound first. The dirty flags are then reset, so freshly loaded
                 // values do not count as edits. They are bound again after RowInitialize, which
                 // processes keys and may change fields.

@@ -251,9 +251,8 @@ namespace ZENRIVAN.iBrows_170_226
 			executionControl.BindControls = false;
 			bool retVal = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool v_6 = false;
 			executionControl.BindControls = true;
-			if (retVal && !v_6) 
+			if (retVal) 
 			{
 				BindControls();
 				// Dirty flags are cleared after loading, so only the user's own changes count as

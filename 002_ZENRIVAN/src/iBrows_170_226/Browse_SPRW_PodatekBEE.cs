@@ -373,9 +373,8 @@ namespace ZENRIVAN.iBrows_170_226
             executionControl.BindControls = false;
             bool status = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool bindFailure = false;
             executionControl.BindControls = true;
-            if (status && !bindFailure)
+            if (status)
             {
                 // Controls are bound both before and after RowInitialize. RowInitialize processes
                 // queued keys, and those can change the mode or the fields.

@@ -384,9 +384,8 @@ public class Browse_TAB_KwotySwNieopodatk : Form
         executionControl.BindControls = false;
         bool found = DataInitialize(RowNumber);
         executionControl.CurrentDataRow = RowNumber;
-        bool error = false;
         executionControl.BindControls = true;
-        if (found && !error)
+        if (found)
         {
             BindControls();
             // The values just loaded are not user edits. Clearing the dirty flags stops

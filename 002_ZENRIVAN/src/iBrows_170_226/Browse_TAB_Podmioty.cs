@@ -381,9 +381,8 @@ namespace ZENRIVAN.iBrows_170_226
             executionControl.BindControls = false;
             bool retVal = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool loadData = false;
             executionControl.BindControls = true;
-            if (retVal && !loadData)
+            if (retVal)
             {
                 BindControls();
                 // Values just read become the baseline rather than user edits, so IsDirty stays

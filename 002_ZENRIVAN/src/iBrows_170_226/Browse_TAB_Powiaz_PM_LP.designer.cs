@@ -407,10 +407,9 @@ namespace ZENRIVAN.iBrows_170_226
 	        bool initSuccess = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
   
-            bool cancel = false;
 
 	        executionControl.BindControls = true;
-	        if (initSuccess && !cancel)             
+	        if (initSuccess)             
             {
                 this.BindControls();
                 this.ResetDirty();

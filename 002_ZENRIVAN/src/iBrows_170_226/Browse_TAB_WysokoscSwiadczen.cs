@@ -447,10 +447,9 @@ namespace ZENRIVAN.iBrows_170_226
 			executionControl.BindControls = false;
 			bool okStatus = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool updated = false;
 		
 			executionControl.BindControls = true;
-			if (okStatus && !updated) {
+			if (okStatus) {
 				// The first bind shows the loaded values. ResetDirty follows so those values do
 				// not count as edits.
 				BindControls();

@@ -341,10 +341,9 @@ namespace ZENRIVAN.iBrows_170_226
       bool bRowFound = DataInitialize(RowNumber);
       executionControl.CurrentDataRow = RowNumber;
 
-      bool bDispose = false;
 
       executionControl.BindControls = true;
-      if (bRowFound && !bDispose)
+      if (bRowFound)
       {
         // The controls are bound, and then the dirty flags are cleared so that the loaded values
         // do not count as edits. RowInitialize may process queued keys that change fields, so the

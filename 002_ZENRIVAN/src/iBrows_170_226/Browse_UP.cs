@@ -380,10 +380,9 @@ namespace ZENRIVAN.iBrows_170_226
 			bool Result = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
 			// Always false here, so only Result decides the branch below.
-			bool GroupChanged = false;
 			this.executionControl.BindControls = true;
 
-			if (Result && !GroupChanged)
+			if (Result)
 			{
 				// Bound once before RowInitialize and once after it, because RowInitialize
 				// processes pending keys that may change field values.

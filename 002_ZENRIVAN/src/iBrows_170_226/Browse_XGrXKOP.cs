@@ -280,10 +280,9 @@ namespace ZENRIVAN.iBrows_170_226
             // Set even when the read failed, so a later RowLoadData may finalize against this row
             // number.
             executionControl.CurrentDataRow = RowNumber;
-            bool isValid = false;
 
             executionControl.BindControls = true;
-            if (read && !isValid) {
+            if (read) {
                 // Bound before and after RowInitialize because RowInitialize processes queued
                 // keys, which may change fields. ResetDirty comes after the first bind so freshly
                 // loaded values do not count as edits.

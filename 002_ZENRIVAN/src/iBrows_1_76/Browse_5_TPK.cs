@@ -579,10 +579,9 @@ namespace ZENRIVAN.iBrows_1_76 {
             // treats any value other than -1 as a row that may still have to be written.
             executionControl.CurrentDataRow = RowNumber;
             // This is always false here, so the branch below depends only on loadSuccessful.
-            bool findWasInPlace = false;
             executionControl.BindControls = true;
             // check the initialization as we want to fetch the next row if required
-            if (loadSuccessful && !findWasInPlace) {
+            if (loadSuccessful) {
                 BindControls();
                 // Values just loaded from the database must not count as user edits, or the next
                 // move or Terminate would write them back.

@@ -359,10 +359,9 @@ namespace ZENRIVAN.iBrows_1_76
 			bool Success = DataInitialize(RowNumber);
 			// The row number is stored even when loading fails.
 			executionControl.CurrentDataRow = RowNumber;
-		bool Quit = false;
 			executionControl.BindControls = true;
 
-			if (Success && !Quit)
+			if (Success)
 			{
 				BindControls();
 				// Dirty is reset after binding, so values just loaded do not count as edits and do

@@ -365,9 +365,8 @@ namespace ZENRIVAN.iBrows_1_76 {
                 this.executionControl.BindControls = false;
                 bool flag = this.DataInitialize(RowNumber);
                 this.executionControl.CurrentDataRow = RowNumber;
-                bool currentRowCanceled = false;
                 this.executionControl.BindControls = true;
-                if (flag && !currentRowCanceled) {
+                if (flag) {
                     // Controls are bound before RowInitialize so its key handling sees the loaded
                     // values. They are bound again afterwards because that handling can switch
                     // modes and change which fields are read-only.

@@ -348,9 +348,8 @@ namespace ZENRIVAN.iBrows_1_76 {
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool cursorRepos = false;
 			executionControl.BindControls = true;
-			if (result && !cursorRepos) {
+			if (result) {
 				// The row is bound before RowInitialize and again after it. RowInitialize
 				// processes queued keys, and those may change the fields.
 				BindControls();

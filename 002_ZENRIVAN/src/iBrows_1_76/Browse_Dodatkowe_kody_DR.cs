@@ -475,9 +475,8 @@ namespace ZENRIVAN.iBrows_1_76 {
         bool OK = DataInitialize(RowNumber);
         // Set even when DataInitialize failed, so the next call sees this row as current.
         executionControl.CurrentDataRow = RowNumber;
-        bool exitProcess = false;
         this.executionControl.BindControls = true;
-        if (OK && !exitProcess) {
+        if (OK) {
           // Bound before RowInitialize, which can process queued keys against the grid, and again
           // after it, to pick up anything those keys changed.
           BindControls();

@@ -377,10 +377,9 @@ namespace ZENRIVAN.iBrows_1_76
 			bool loadStatus = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 
-			bool exitFlag = false;
 			executionControl.BindControls = true;
 
-			if (loadStatus && !exitFlag) {
+			if (loadStatus) {
 
 				BindControls();
 				// Clearing dirty flags after loading keeps the values just read from counting as

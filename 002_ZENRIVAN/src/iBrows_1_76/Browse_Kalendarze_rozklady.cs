@@ -256,9 +256,8 @@ public class Browse_Kalendarze_rozklady : System.Windows.Forms.Form
 		this.executionControl.BindControls = false;
 		bool dataLoaded = DataInitialize(RowNumber);
 		this.executionControl.CurrentDataRow = RowNumber;
-		bool abort = false;
 		this.executionControl.BindControls = true;
-		if (dataLoaded && !abort) {
+		if (dataLoaded) {
 			BindControls();
 			// Clears the dirty flag set by loading, so only user edits cause a save on leaving the
 			// row.

@@ -206,9 +206,8 @@ namespace ZENRIVAN.iBrows_1_76 {
 			executionControl.BindControls = false;
 			bool dataInitSuccessful = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool hasSomeErrors = false;
 			executionControl.BindControls = true;
-			if (dataInitSuccessful && !hasSomeErrors) {
+			if (dataInitSuccessful) {
 				BindControls();
 				ResetDirty();
 				executionControl.DisableKeys = false;

@@ -488,10 +488,9 @@ namespace ZENRIVAN.iBrows_1_76
 			bool _dataInitialize = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 
-			bool _rowAdjust = false;
 			
 			executionControl.BindControls = true;
-			if (_dataInitialize && !_rowAdjust)
+			if (_dataInitialize)
 			{
 				// Bind the loaded values, then clear the dirty flags so they do not count as
 				// edits. RowInitialize processes queued keys, which can change the record or mode,

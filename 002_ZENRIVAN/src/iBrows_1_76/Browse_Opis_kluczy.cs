@@ -233,9 +233,8 @@ public class Browse_Opis_kluczy : System.Windows.Forms.Form
     executionControl.BindControls = false;
     bool successfulData = DataInitialize(RowNumber);
     executionControl.CurrentDataRow = RowNumber;
-    bool SkipRow = false;
     executionControl.BindControls = true;
-    if (successfulData && !SkipRow) {
+    if (successfulData) {
       // Controls are bound again after RowInitialize, because RowInitialize processes queued keys
       // that may change values or the mode.
       BindControls();

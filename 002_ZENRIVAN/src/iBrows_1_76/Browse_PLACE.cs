@@ -580,9 +580,8 @@ namespace ZENRIVAN.iBrows_1_76
       executionControl.CurrentDataRow = RowNumber;
 
       // Handle other in-progress GUI states
-      bool SkipProgramSection = false;
       executionControl.BindControls = true;
-      if (rc && !SkipProgramSection)
+      if (rc)
       {
         BindControls();
         // Dirty flags are cleared after the loaded values are bound, so that loading a row never

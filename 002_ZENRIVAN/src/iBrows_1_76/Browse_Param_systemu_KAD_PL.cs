@@ -394,10 +394,9 @@ namespace ZENRIVAN.iBrows_1_76
 			this.executionControl.BindControls=false;
 			bool success = this.DataInitialize( RowNumber);
 			this.executionControl.CurrentDataRow=RowNumber;
-			bool testEOF = false;
 			this.executionControl.BindControls=true;
 
-			if (success && !testEOF)
+			if (success)
 			{
 				// Controls are bound and dirty flags cleared so the freshly read values do not
 				// count as edits. RowInitialize then processes keys, and the second bind shows any

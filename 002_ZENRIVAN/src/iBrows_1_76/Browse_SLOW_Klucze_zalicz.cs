@@ -242,10 +242,9 @@ namespace ZENRIVAN.iBrows_1_76 {
             bool retVal = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
 
-            bool whenClauseResult = false;
 
             executionControl.BindControls = true;
-            if (retVal && !whenClauseResult) {
+            if (retVal) {
                 // Binding runs both before and after RowInitialize, because RowInitialize
                 // processes keys that can change field values.
                 BindControls();

@@ -385,9 +385,8 @@ namespace ZENRIVAN.iBrows_1_76
 			executionControl.BindControls = false;
 			bool rc = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool cancelled = false;
 			executionControl.BindControls = true;
-			if (rc && !cancelled) {
+			if (rc) {
 				// Dirty is reset after loading, so loaded values do not count as user edits.
 				// Binding runs again after RowInitialize because its key processing can change
 				// fields.

@@ -187,10 +187,9 @@ namespace ZENRIVAN.iBrows_1_76
 			executionControl.BindControls = false;
 			var RowExists = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool CancelEvent = false;
 
 			executionControl.BindControls = true;
-			if (RowExists && !CancelEvent)
+			if (RowExists)
 			{
 				BindControls();
 				ResetDirty();

@@ -297,9 +297,8 @@ namespace ZENRIVAN.iBrows_1_76
                 executionControl.BindControls = false;
                 bool ret = DataInitialize(RowNumber);
                 executionControl.CurrentDataRow = RowNumber;
-                bool error = false;
                 executionControl.BindControls = true;
-                if (ret && !error)
+                if (ret)
                 {
                     BindControls();
                     ResetDirty();

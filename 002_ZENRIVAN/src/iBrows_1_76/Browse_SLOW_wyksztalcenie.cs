@@ -247,9 +247,8 @@ namespace ZENRIVAN.iBrows_1_76
 			this.executionControl.BindControls = false;
 			bool flag = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool readOnly = false;
 			this.executionControl.BindControls = true;
-			if (flag && !readOnly)
+			if (flag)
 			{
 				// Controls are bound both before and after RowInitialize, because the keys it
 				// processes can change the fields.

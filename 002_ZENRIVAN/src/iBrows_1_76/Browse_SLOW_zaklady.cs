@@ -519,9 +519,8 @@ public class Browse_SLOW_zaklady : Form
         executionControl.BindControls = false;
         bool success = DataInitialize(RowNumber);
         executionControl.CurrentDataRow = RowNumber;
-        bool eofRow = false;
         executionControl.BindControls = true;
-        if (success && !eofRow)
+        if (success)
         {
             // The row is shown first. Dirty flags are then cleared, so loading alone never makes
             // IsDirty true; only later edits cause RowFinalize to write. BindControls runs again

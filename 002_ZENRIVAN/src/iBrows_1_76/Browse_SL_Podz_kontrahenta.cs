@@ -271,10 +271,9 @@ public partial class Browse_SL_Podz_kontrahenta : Form
 		bool vResultRow = this.DataInitialize(RowNumber);
 		this.executionControl.CurrentDataRow = RowNumber;
 		
-		bool vAborted = false;
 		
 		this.executionControl.BindControls = true;
-		if (vResultRow && !vAborted)
+		if (vResultRow)
 		{
 			this.BindControls();
 			this.ResetDirty();

@@ -333,9 +333,8 @@ namespace ZENRIVAN.iBrows_1_76
             this.executionControl.BindControls = false;
             success = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool indexedKeyCheck = false;
             this.executionControl.BindControls = true;
-            if (success && !indexedKeyCheck)
+            if (success)
             {
                 // The second BindControls after RowInitialize shows any field changes made by keys
                 // processed there.

@@ -330,9 +330,8 @@ namespace ZENRIVAN {
             executionControl.BindControls = false;
             bool success = DataInitialize (RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool bof = false;
             executionControl.BindControls = true;
-            if (success && !bof) {
+            if (success) {
                 // Binding runs both before and after RowInitialize, because RowInitialize
                 // processes queued keys that can change field values. ResetDirty follows the first
                 // binding so that values just read do not count as user edits.

@@ -230,10 +230,9 @@ namespace ZENRIVAN.iBrows_1_76 {
             executionControl.BindControls = false;
             bool dataInit = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool CustomValidators = false;
 
             executionControl.BindControls = true;
-            if (dataInit && !CustomValidators) {
+            if (dataInit) {
                 // Controls are bound before and after RowInitialize because RowInitialize runs
                 // ProcessKeys, which may change fields. ResetDirty comes after the first bind so
                 // the freshly loaded values do not count as edits.

@@ -213,9 +213,8 @@ namespace ZENRIVAN.iBrows_1_76
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool filtered = false;
 			executionControl.BindControls = true;
-			if (result && !filtered)
+			if (result)
 			{
 				BindControls();
 				ResetDirty();

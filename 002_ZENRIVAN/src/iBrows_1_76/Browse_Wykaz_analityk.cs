@@ -434,9 +434,8 @@ namespace ZENRIVAN.iBrows_1_76
             executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool suppressFlow = false;
             executionControl.BindControls = true;
-            if (result && !suppressFlow)
+            if (result)
             {
                 BindControls();
                 // Dirty flags are cleared after loading, so freshly read values do not count as

@@ -345,10 +345,9 @@ namespace ZENRIVAN.iBrows_1_76
 			executionControl.BindControls = false;
 			bool Result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool Eof = false;
 			// Section after end of row
 			executionControl.BindControls = true;
-			if (Result && !Eof)
+			if (Result)
 			{
 				// Controls are bound before RowInitialize and again after it, because
 				// RowInitialize runs ProcessKeys, which can change values or the mode. ResetDirty

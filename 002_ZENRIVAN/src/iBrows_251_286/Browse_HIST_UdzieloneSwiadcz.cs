@@ -541,8 +541,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 			executionControl.CurrentDataRow = RowNumber;
 			executionControl.BindControls = true;
 
-			bool lastLocateSuccessful = false;
-			if (newDataAvailable && !lastLocateSuccessful) {
+			if (newDataAvailable) {
 				// The first bind shows the loaded values and ResetDirty marks them clean.
 				// RowInitialize may process queued keys that change fields, so the row is bound
 				// once more afterwards.

@@ -452,9 +452,8 @@ namespace ZENRIVAN.iBrows_251_286
 			executionControl.BindControls = false;
 			result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool hadErrors = false;
 			executionControl.BindControls = true;
-			if (result && !hadErrors) {
+			if (result) {
 				// The editors are bound and the dirty flags cleared, so the values just loaded do
 				// not count as edits. They are bound again after RowInitialize because its key
 				// processing can change field values or the mode.

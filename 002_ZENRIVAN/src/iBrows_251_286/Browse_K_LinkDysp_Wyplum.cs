@@ -330,9 +330,8 @@ namespace ZENRIVAN.iBrows_251_286 {
 			executionControl.BindControls = false;
 			bool loaded = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool nextRow = false;
 			executionControl.BindControls = true;
-			if (loaded && !nextRow) {
+			if (loaded) {
 				// Controls are bound before RowInitialize and again after it, because
 				// RowInitialize processes queued keys that may change the fields.
 				BindControls();

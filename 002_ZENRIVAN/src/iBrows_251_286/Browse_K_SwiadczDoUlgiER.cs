@@ -402,9 +402,8 @@ namespace ZENRIVAN.iBrows_251_286 {
 			executionControl.BindControls = false;
 			bool valueDataInit = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool wasFrozen_DataRowNumber = false;
 			executionControl.BindControls = true;
-			if (valueDataInit && !wasFrozen_DataRowNumber) {
+			if (valueDataInit) {
 				// The first bind shows the loaded values. ResetDirty makes sure loaded values do
 				// not count as edits. RowInitialize may process pending keys, so the controls are
 				// bound again afterwards.

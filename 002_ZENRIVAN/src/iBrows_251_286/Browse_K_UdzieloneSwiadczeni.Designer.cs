@@ -421,9 +421,8 @@ namespace ZENRIVAN.iBrows_251_286
             executionControl.BindControls = false;
             bool all_ok = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool display_record = false;
             executionControl.BindControls = true;
-            if (all_ok && !display_record)
+            if (all_ok)
             {
                 BindControls();
                 ResetDirty();

@@ -262,9 +262,8 @@ public class Browse_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form
 		executionControl.BindControls = false;
 		bool foundResult = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow = RowNumber;
-		bool rowoff = false;
 		executionControl.BindControls = true;
-		if (foundResult && !rowoff)
+		if (foundResult)
 		{
 			BindControls();
 			ResetDirty();

@@ -338,9 +338,8 @@ namespace ZENRIVAN.iBrows_251_286
 			executionControl.BindControls = false;
 			bool dataRead = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool rowInitializationExit = false;
 			executionControl.BindControls = true;
-			if (dataRead && !rowInitializationExit) {
+			if (dataRead) {
 				BindControls();
 				// Dirty is reset after the first bind, so loaded values never count as user edits.
 				// Without it, leaving an untouched row would write it back.

@@ -375,9 +375,8 @@ namespace ZENRIVAN.iBrows_251_286
 			executionControl.BindControls = false;
 			bool status = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool statusRecalculated = false;
 			executionControl.BindControls = true;
-			if (status && !statusRecalculated)
+			if (status)
 			{
 				// The first BindControls shows the loaded row. The second runs after
 				// RowInitialize, because its key processing can change the buffer. ResetDirty sits

@@ -552,10 +552,9 @@ namespace ZENRIVAN.iBrows_251_286
             // CurrentDataRow is updated even when loading failed, so the next call sees this row
             // number as current.
             this.executionControl.CurrentDataRow = RowNumber;
-            bool eof = false;
             this.executionControl.BindControls = true;
 
-            if (loaded && !eof) {
+            if (loaded) {
                 // Bind before ResetDirty so freshly read values are not counted as edits. Bind
                 // again after RowInitialize, because the keys it processes can change fields.
                 this.BindControls();

@@ -394,10 +394,9 @@ namespace ZENRIVAN.iBrows_251_286
 			executionControl.BindControls = false;
 			bool loadData = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool SkipLoad = false;
 			executionControl.BindControls = true;
 			
-			if (loadData && !SkipLoad)
+			if (loadData)
 			{
 				// Binds twice: once so RowInitialize sees the new values, and again because the
 				// keys it processes can change fields.

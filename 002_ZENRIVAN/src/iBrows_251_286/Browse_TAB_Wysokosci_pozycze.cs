@@ -329,10 +329,9 @@ public class Browse_TAB_Wysokosci_pozycze : System.Windows.Forms.Form
         executionControl.BindControls = false;
         bool result = DataInitialize(RowNumber);
         executionControl.CurrentDataRow = RowNumber;
-        bool throwException = false;
         executionControl.BindControls = true;
 
-        if (result && !throwException)
+        if (result)
         {
 	        // Controls are bound before RowInitialize and again after it, because RowInitialize
 	        // handles pending keys that can change the fields.

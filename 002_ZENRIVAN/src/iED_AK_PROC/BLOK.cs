@@ -395,9 +395,8 @@ namespace ZENRIVAN.iED_AK_PROC
 			executionControl.BindControls = false;
 			bool found = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool failed = false;
 			executionControl.BindControls = true;
-			if (found && !failed)
+			if (found)
 			{
 				// Controls are bound before and after RowInitialize because RowInitialize
 				// processes keys that can change field values.

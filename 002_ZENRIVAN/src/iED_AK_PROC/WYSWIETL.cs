@@ -888,10 +888,9 @@ namespace ZENRIVAN.iED_AK_PROC
             this.executionControl.BindControls = false;
             bool canLoad = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool isInsert = false;
             this.executionControl.BindControls = true;
 
-            if (canLoad && !isInsert)
+            if (canLoad)
             {
                 // Controls are bound before RowInitialize and again after it. The second pass
                 // shows whatever ED_Nowy changed.

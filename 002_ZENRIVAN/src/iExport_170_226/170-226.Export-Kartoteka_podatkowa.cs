@@ -409,9 +409,8 @@ namespace ZENRIVAN.iExport_170_226
             this.executionControl.BindControls = false;
             bool RecordFound = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool performBreak = false;
             this.executionControl.BindControls = true;
-            if (RecordFound && !performBreak)
+            if (RecordFound)
             {
                 BindControls();
                 // ResetDirty runs after the fields are loaded so freshly read values are not

@@ -411,10 +411,9 @@ namespace ZENRIVAN.iExport_170_226
       this.executionControl.BindControls = false;
       bool dataLoaded = DataInitialize(RowNumber);
       this.executionControl.CurrentDataRow = RowNumber;
-      bool afterLast = false;
       this.executionControl.BindControls = true;
 
-      if (dataLoaded && !afterLast)
+      if (dataLoaded)
       {
         BindControls();
         // The dirty state is reset after loading, so values just read are not treated as edits.

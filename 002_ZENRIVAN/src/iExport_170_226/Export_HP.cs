@@ -447,10 +447,9 @@ namespace ZENRIVAN.iExport_170_226
             executionControl.BindControls = false;
             bool result = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool comp = false;
 
             executionControl.BindControls = true;
-            if (result && !comp)
+            if (result)
             {
                 BindControls();
                 // Dirty flags are reset after the load so the freshly read values do not count as

@@ -759,10 +759,9 @@ namespace ZENRIVAN.iExport_170_226
             this.executionControl.BindControls = false;
             bool loadOk = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool programReadTestCondition = false;
             this.executionControl.BindControls = true;
 
-            if (loadOk && !programReadTestCondition)
+            if (loadOk)
             {
                 this.BindControls();
                 this.ResetDirty();

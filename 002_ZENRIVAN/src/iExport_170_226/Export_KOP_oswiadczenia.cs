@@ -473,9 +473,8 @@ namespace ZENRIVAN.iExport_170_226 {
 			// Set even when loading fails, so the current row points past the last record after
 			// the loop ends.
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool reloadData = false;
 			this.executionControl.BindControls = true;
-			if (success && !reloadData) {
+			if (success) {
 				this.BindControls();
 				// Freshly loaded values are marked clean, so they don't count as edits.
 				this.ResetDirty();

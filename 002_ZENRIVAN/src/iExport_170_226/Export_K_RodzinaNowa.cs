@@ -341,9 +341,8 @@ namespace ZENRIVAN.iExport_170_226
             executionControl.BindControls = false;
             bool rowByAlias = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool emptySetting = false;
             executionControl.BindControls = true;
-            if (rowByAlias && !emptySetting)
+            if (rowByAlias)
             {
                 // Controls are bound once with keys still disabled, then again after keys are
                 // re-enabled. The second pass lets UpdateActiveControl act in the key-enabled

@@ -175,9 +175,8 @@ namespace ZENRIVAN.iExport_170_226
 			executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool skipped = false;
 			executionControl.BindControls = true;
-			if (result && !skipped)
+			if (result)
 			{
 				BindControls();
 				ResetDirty();

@@ -423,10 +423,9 @@ namespace ZENRIVAN.iExport_170_226 {
 			bool validData = DataInitialize(RowNumber);
 
 			executionControl.CurrentDataRow = RowNumber;
-			bool hasOnChange = false;
 
 			executionControl.BindControls = true;
-			if (validData && !hasOnChange) {
+			if (validData) {
 				BindControls();
 				ResetDirty();
 				executionControl.DisableKeys = false;

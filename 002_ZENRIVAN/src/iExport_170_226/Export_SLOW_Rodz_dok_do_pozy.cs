@@ -221,9 +221,8 @@ namespace ZENRIVAN.iExport_170_226 {
             executionControl.BindControls = false;
             bool dataExists = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool isFooter = false;
             executionControl.BindControls = true;
-            if (dataExists && !isFooter) {
+            if (dataExists) {
                 BindControls();
                 ResetDirty();
                 executionControl.DisableKeys = false;

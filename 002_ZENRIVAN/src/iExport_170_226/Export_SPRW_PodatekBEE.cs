@@ -326,10 +326,9 @@ namespace ZENRIVAN.iExport_170_226
 		executionControl.BindControls = false;
 		bool success = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow = RowNumber;
-		bool abort = false;
 		executionControl.BindControls = true;
 
-		if (success && !abort)
+		if (success)
 		{
 			BindControls();
 			// Dirty flags are cleared after loading, so only later changes count as edits.

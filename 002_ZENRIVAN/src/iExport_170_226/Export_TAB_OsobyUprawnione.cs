@@ -370,9 +370,8 @@ namespace ZENRIVAN.iExport_170_226
             executionControl.BindControls = false;
             bool retValue = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool _contentChanged = false;
             executionControl.BindControls = true;
-            if (retValue && !_contentChanged)
+            if (retValue)
             {
                 BindControls();
                 ResetDirty();

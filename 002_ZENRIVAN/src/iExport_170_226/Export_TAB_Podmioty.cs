@@ -370,9 +370,8 @@ namespace ZENRIVAN.iExport_170_226 {
       executionControl.BindControls = false;
       bool dataInitResult = DataInitialize(RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool breakEvent = false;
       executionControl.BindControls = true;
-      if (dataInitResult && !breakEvent) {
+      if (dataInitResult) {
         BindControls();
         ResetDirty();
         executionControl.DisableKeys = false;

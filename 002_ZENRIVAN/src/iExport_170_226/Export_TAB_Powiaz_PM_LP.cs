@@ -369,9 +369,8 @@ namespace ZENRIVAN.iExport_170_226
 			this.executionControl.BindControls = false;
 			bool result = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool executionEnabled = false;
 			this.executionControl.BindControls = true;
-			if (result && !executionEnabled)
+			if (result)
 			{
 				BindControls();
 				ResetDirty();

@@ -416,10 +416,9 @@ namespace ZENRIVAN.iExport_170_226
       executionControl.BindControls = false;
       bool foundData = DataInitialize (RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool exitFlag = false;
       executionControl.BindControls = true;
 
-      if (foundData && !exitFlag)
+      if (foundData)
       {
         BindControls();
         // Dirty state is cleared after the load, so the values just read are not counted as

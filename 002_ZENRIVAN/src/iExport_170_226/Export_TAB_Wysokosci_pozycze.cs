@@ -352,9 +352,8 @@ namespace ZENRIVAN.iExport_170_226
 			executionControl.BindControls = false;
 			bool dataInitialized = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool transploreSelected = false;
 			executionControl.BindControls = true;
-			if (dataInitialized && !transploreSelected)
+			if (dataInitialized)
 			{
 				// Bound once before and once after keys are enabled again, so the counter is
 				// refreshed in both states.

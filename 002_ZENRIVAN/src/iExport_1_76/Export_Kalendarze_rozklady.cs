@@ -180,9 +180,8 @@ public class Export_Kalendarze_rozklady : Form {
 		executionControl.BindControls = false;
 		bool rowPresent = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow = RowNumber;
-		bool resetSorting = false;
 		executionControl.BindControls = true;
-		if (rowPresent && !resetSorting) {
+		if (rowPresent) {
 			BindControls();
 			ResetDirty();
 			executionControl.DisableKeys = false;

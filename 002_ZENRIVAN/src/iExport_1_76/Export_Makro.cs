@@ -213,10 +213,9 @@ namespace ZENRIVAN.iExport_1_76
 
             bool found = DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool isOutsideFilter = false;
             this.executionControl.BindControls = true;
 
-            if (found && !isOutsideFilter)
+            if (found)
             {
                 BindControls();
 

@@ -406,9 +406,8 @@ namespace ZENRIVAN.iExport_1_76
 			// Set even when no row was found, so CurrentDataRow then holds the index one past the
 			// last row.
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool EndOfData = false;
 			this.executionControl.BindControls = true;
-			if (haveData && !EndOfData)
+			if (haveData)
 			{
 				BindControls();
 				ResetDirty();

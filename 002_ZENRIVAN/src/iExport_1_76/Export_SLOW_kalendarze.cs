@@ -205,9 +205,8 @@ namespace ZENRIVAN.iExport_1_76
             executionControl.BindControls = false;
             bool isValid = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool isEvent = false;
             executionControl.BindControls = true;
-            if (isValid && !isEvent)
+            if (isValid)
             {
                 // Binding is repeated after DisableKeys is cleared, so UpdateActiveControl runs
                 // with keys enabled.

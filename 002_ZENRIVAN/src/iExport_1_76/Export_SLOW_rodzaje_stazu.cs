@@ -209,9 +209,8 @@ namespace ZENRIVAN.iExport_1_76
 
       executionControl.CurrentDataRow = RowNumber;
 
-      bool BreakLoad = false;
       executionControl.BindControls = true;
-      if (IsData && !BreakLoad)
+      if (IsData)
       {
         this.BindControls();
         // Clears dirty flags so that freshly loaded values are not treated as user edits.

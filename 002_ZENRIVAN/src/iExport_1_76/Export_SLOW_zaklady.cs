@@ -649,10 +649,9 @@ Language.Str(tableSZAKL.WSprS12, "N############.##C")}, new object[0]);
 			executionControl.CurrentDataRow = RowNumber;
 			
 			
-			bool forceError = false;
 			
 			executionControl.BindControls = true;
-			if (result && !forceError)
+			if (result)
 			{
 				// Binding runs before and after the dirty reset and key re-enable, so the counter
 				// reflects the new row both before and after the flags change.

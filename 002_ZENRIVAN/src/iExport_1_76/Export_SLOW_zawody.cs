@@ -227,10 +227,9 @@ namespace ZENRIVAN.iExport_1_76
 			executionControl.BindControls = false;
 			bool isOk = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool isBof = false;
 			executionControl.BindControls = true;
 
-			if (isOk && !isBof)
+			if (isOk)
 			{
 				BindControls();
 				ResetDirty();

@@ -151,9 +151,8 @@ public class Export_SL_Podz_kontrahenta: System.Windows.Forms.Form {
 		executionControl.BindControls = false;
 		bool dataExists = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow = RowNumber;
-		bool dataModified = false;
 		executionControl.BindControls = true;
-		if (dataExists && !dataModified) {
+		if (dataExists) {
 			BindControls();
 			ResetDirty();
 			executionControl.DisableKeys = false;

@@ -283,9 +283,8 @@ public class Export_Ster_DRUK: System.Windows.Forms.Form {
 		bool dataRead = DataInitialize(RowNumber);
 		// Set even when no row was read.
 		executionControl.CurrentDataRow = RowNumber;
-		bool skipRow = false;
 		executionControl.BindControls = true;
-		if (dataRead && !skipRow) {
+		if (dataRead) {
 			BindControls();
 			ResetDirty();
 			executionControl.DisableKeys = false;

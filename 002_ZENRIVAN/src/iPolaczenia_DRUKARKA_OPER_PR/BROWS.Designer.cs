@@ -395,10 +395,9 @@ namespace ZENRIVAN.iPolaczenia_DRUKARKA_OPER_PR
             bool dataFound = DataInitialize(RowNumber);
             
             executionControl.CurrentDataRow = RowNumber;
-            bool LuaError = false;
             
             executionControl.BindControls = true;
-            if (dataFound && !LuaError)
+            if (dataFound)
             {
                 BindControls();
                 ResetDirty();
