@@ -303,16 +303,16 @@ namespace ZENRIVAN.LC_TAB_WysokoscSwiadczen {
                     tableTAB_WysokoscSwiadczenLink6.KategoriaDo = (int)0;
                     tableTAB_WysokoscSwiadczenLink6.MaxProcDofinansowania = decimal.Parse("0");
                     tableTAB_WysokoscSwiadczenLink6.MaxKwotaDofinansowania = decimal.Parse("0");
-                    tableTAB_WysokoscSwiadczenLink6.A1 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A2 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A3 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A4 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_1 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_2 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_3 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_4 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_5 = (string)"";
+                    tableTAB_WysokoscSwiadczenLink6.A1 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A2 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A3 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A4 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_1 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_2 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_3 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_4 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_5 = "";
                     // K1 to K3 and D1 to D5 are objects, so their inner value is cleared, not the
                     // reference.
                     tableTAB_WysokoscSwiadczenLink6.K1.K_Kod_ze_slownika = "";
@@ -333,9 +333,9 @@ namespace ZENRIVAN.LC_TAB_WysokoscSwiadczen {
                     tableTAB_WysokoscSwiadczenLink6.N3 = decimal.Parse("0");
                     tableTAB_WysokoscSwiadczenLink6.N4 = decimal.Parse("0");
                     tableTAB_WysokoscSwiadczenLink6.N5 = decimal.Parse("0");
-                    tableTAB_WysokoscSwiadczenLink6.A30_1 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A30_2 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A50 = (string)"";
+                    tableTAB_WysokoscSwiadczenLink6.A30_1 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A30_2 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A50 = "";
                 }
             }
         }
@@ -655,16 +655,16 @@ namespace ZENRIVAN.LC_TAB_WysokoscSwiadczen {
                     tableTAB_WysokoscSwiadczenLink6.KategoriaDo = (int)0;
                     tableTAB_WysokoscSwiadczenLink6.MaxProcDofinansowania = decimal.Parse("0");
                     tableTAB_WysokoscSwiadczenLink6.MaxKwotaDofinansowania = decimal.Parse("0");
-                    tableTAB_WysokoscSwiadczenLink6.A1 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A2 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A3 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A4 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_1 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_2 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_3 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_4 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A5_5 = (string)"";
+                    tableTAB_WysokoscSwiadczenLink6.A1 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A2 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A3 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A4 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_1 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_2 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_3 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_4 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A5_5 = "";
                     tableTAB_WysokoscSwiadczenLink6.K1.K_Kod_ze_slownika = "";
                     tableTAB_WysokoscSwiadczenLink6.K2.K_Kod_ze_slownika = "";
                     tableTAB_WysokoscSwiadczenLink6.K3.K_Kod_ze_slownika = "";
@@ -683,9 +683,9 @@ namespace ZENRIVAN.LC_TAB_WysokoscSwiadczen {
                     tableTAB_WysokoscSwiadczenLink6.N3 = decimal.Parse("0");
                     tableTAB_WysokoscSwiadczenLink6.N4 = decimal.Parse("0");
                     tableTAB_WysokoscSwiadczenLink6.N5 = decimal.Parse("0");
-                    tableTAB_WysokoscSwiadczenLink6.A30_1 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A30_2 = (string)"";
-                    tableTAB_WysokoscSwiadczenLink6.A50 = (string)"";
+                    tableTAB_WysokoscSwiadczenLink6.A30_1 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A30_2 = "";
+                    tableTAB_WysokoscSwiadczenLink6.A50 = "";
                 }
             }
             RegisterUpdateHandlers();

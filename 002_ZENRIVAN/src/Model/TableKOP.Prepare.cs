@@ -432,7 +432,7 @@ namespace ZENRIVAN.Model
     /// fraction toward zero, so 12345678901.9m is written as 12345678901. A value beyond the long
     /// range throws OverflowException instead of being clipped.
     /// </summary>
-    public virtual object PreparePESEL(decimal val) { return (object)(long)val; }
+    public virtual object PreparePESEL(decimal val) { return (long)val; }
 
     /// <summary>
     /// Any non-null input is first turned into a decimal by Storage.NumberToDecimal, so that helper
@@ -590,7 +590,7 @@ namespace ZENRIVAN.Model
     /// The year is narrowed to int with the fraction truncated, so 2004.6m becomes 2004. A value
     /// outside the int range throws OverflowException.
     /// </summary>
-    public virtual object PrepareRok_ukonczenia(decimal val) { return (object)(int)val; }
+    public virtual object PrepareRok_ukonczenia(decimal val) { return (int)val; }
 
     public virtual object PrepareRok_ukonczenia(object val)
     {
@@ -692,7 +692,7 @@ namespace ZENRIVAN.Model
     /// This uses the same narrowing as PESEL: fractions are dropped toward zero and values outside
     /// the long range throw. For example, 4711.5m is written as 4711.
     /// </summary>
-    public virtual object PrepareNumer_archiwalny(decimal val) { return (object)(long)val; }
+    public virtual object PrepareNumer_archiwalny(decimal val) { return (long)val; }
 
     public virtual object PrepareNumer_archiwalny(object val)
     {

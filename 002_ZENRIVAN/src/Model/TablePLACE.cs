@@ -4150,9 +4150,9 @@ namespace ZENRIVAN
         if(set.Length > 0) {
           // The nullable values are unwrapped here; the null check at the top guarantees they have
           // values.
-          dataEngine.AddKnown("KeyNr_ewidencyjny", (decimal)(decimal)identityNr_ewidencyjny);
-          dataEngine.AddKnown("KeyNr_archiwalny", (long)(long)identityNr_archiwalny);
-          dataEngine.AddKnown("KeyNr_umowy", (int)(int)identityNr_umowy);
+          dataEngine.AddKnown("KeyNr_ewidencyjny", (decimal)identityNr_ewidencyjny);
+          dataEngine.AddKnown("KeyNr_archiwalny", (long)identityNr_archiwalny);
+          dataEngine.AddKnown("KeyNr_umowy", (int)identityNr_umowy);
           dataEngine.AddKnown("KeyKod_skladnika", Storage.StringToDbString((string)identityKod_skladnika));
           dataEngine.AddKnown("KeyData_zmiany", Storage.DateToDbInt((DateTime)identityData_zmiany));
           // The dirty flags do not change after this statement, so a second Update would set the
@@ -4172,9 +4172,9 @@ namespace ZENRIVAN
       public virtual void Delete()
       {
         DataEngine dataEngine = new DataEngine(databaseName);
-        dataEngine.AddKnown("KeyNr_ewidencyjny", (decimal)(decimal)identityNr_ewidencyjny);
-        dataEngine.AddKnown("KeyNr_archiwalny", (long)(long)identityNr_archiwalny);
-        dataEngine.AddKnown("KeyNr_umowy", (int)(int)identityNr_umowy);
+        dataEngine.AddKnown("KeyNr_ewidencyjny", (decimal)identityNr_ewidencyjny);
+        dataEngine.AddKnown("KeyNr_archiwalny", (long)identityNr_archiwalny);
+        dataEngine.AddKnown("KeyNr_umowy", (int)identityNr_umowy);
         dataEngine.AddKnown("KeyKod_skladnika", Storage.StringToDbString((string)identityKod_skladnika));
         dataEngine.AddKnown("KeyData_zmiany", Storage.DateToDbInt((DateTime)identityData_zmiany));
         // The row to delete is matched on the buffered key, not on the current field values.

@@ -2006,7 +2006,7 @@ namespace ZENRIVAN.Model
         {
             // The cast to int truncates the fraction, so 7.9 becomes 7. It throws
             // OverflowException beyond the int range.
-            return (object)(int)val;
+            return (int)val;
         }
 
         public virtual object PrepareNr_umowy(object val)
@@ -2127,7 +2127,7 @@ namespace ZENRIVAN.Model
 
         public virtual object PrepareL_M_D(decimal val)
         {
-            return (object)(int)val;
+            return (int)val;
         }
 
         public virtual object PrepareL_M_D(object val)
@@ -2151,7 +2151,7 @@ namespace ZENRIVAN.Model
 
         public virtual object PrepareMiejsce_wyplaty(decimal val)
         {
-            return (object)(int)val;
+            return (int)val;
         }
 
         public virtual object PrepareMiejsce_wyplaty(object val)
@@ -2164,7 +2164,7 @@ namespace ZENRIVAN.Model
         public virtual object PrepareNr_archiwalny(decimal val)
         {
             // The cast to long truncates toward zero.
-            return (object)(long)val;
+            return (long)val;
         }
 
         public virtual object PrepareNr_archiwalny(object val)
@@ -2176,7 +2176,7 @@ namespace ZENRIVAN.Model
 
         public virtual object PrepareNr_swiadectwa(decimal val)
         {
-            return (object)(int)val;
+            return (int)val;
         }
 
         public virtual object PrepareNr_swiadectwa(object val)
@@ -2252,7 +2252,7 @@ namespace ZENRIVAN.Model
 
         public virtual object PrepareNumeric_22(decimal val)
         {
-            return (object)(int)val;
+            return (int)val;
         }
 
         public virtual object PrepareNumeric_22(object val)
@@ -2264,7 +2264,7 @@ namespace ZENRIVAN.Model
 
         public virtual object PrepareNumeric_23(decimal val)
         {
-            return (object)(int)val;
+            return (int)val;
         }
 
         public virtual object PrepareNumeric_23(object val)

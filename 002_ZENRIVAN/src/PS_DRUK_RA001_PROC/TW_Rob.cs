@@ -108,8 +108,8 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 		/// </summary>
 		private void LoadTableRow6tableK_RodzinaNowa() {
 			if (DataSource6tableK_RodzinaNowa != null) {
-				DataSource6tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink6.PrepareSySlow(((string) "XKP")));
-				DataSource6tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink6.PrepareSySlow(((string) "XKP")));
+				DataSource6tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink6.PrepareSySlow(("XKP")));
+				DataSource6tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink6.PrepareSySlow(("XKP")));
 				DataSource6tableK_RodzinaNowa.AddQuery("NrEwidMin", tableK_RodzinaNowaLink6.PrepareNrEwid(((decimal) tableTAB_OsobyUprawnione.NrEwid)));
 				DataSource6tableK_RodzinaNowa.AddQuery("NrEwidMax", tableK_RodzinaNowaLink6.PrepareNrEwid(((decimal) tableTAB_OsobyUprawnione.NrEwid)));
 				DataSource6tableK_RodzinaNowa.ReinitSource();
@@ -124,7 +124,7 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 					v_Jest_rodzina = true;
 				} else {
 					tableK_RodzinaNowaLink6.ResetIdentity();
-					tableK_RodzinaNowaLink6.SySlow = (string) "";
+					tableK_RodzinaNowaLink6.SySlow = "";
 					tableK_RodzinaNowaLink6.NrEwid = 0L;
 					tableK_RodzinaNowaLink6.LpCzR = 0L;
 					v_Jest_rodzina = false;
@@ -189,7 +189,7 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 		private void RowFinalize() {
 			tableROB_Ogolny_z_TypemLink13.Num_1.Obroty = ((decimal) tableTAB_OsobyUprawnione.NrEwid);
 			tableROB_Ogolny_z_TypemLink13.String_1 = (string) tableTAB_OsobyUprawnione.Nazwisko_Imie;
-			tableROB_Ogolny_z_TypemLink13.String_2 = (string) (Strings.StrEquals(tableTAB_OsobyUprawnione.EmerytRencista, ((string) "E")) ? ((string) "Emeryt") : Strings.StrEquals(tableTAB_OsobyUprawnione.EmerytRencista, ((string) "R")) ? ((string) "Rencista") : ((string) ""));
+			tableROB_Ogolny_z_TypemLink13.String_2 = (string) (Strings.StrEquals(tableTAB_OsobyUprawnione.EmerytRencista, ("E")) ? ("Emeryt") : Strings.StrEquals(tableTAB_OsobyUprawnione.EmerytRencista, ("R")) ? ("Rencista") : (""));
 			tableROB_Ogolny_z_TypemLink13.Log_1 = (bool) v_Jest_rodzina;
 			tableROB_Ogolny_z_TypemLink13.Num_2.Obroty = ((decimal) tableTAB_OsobyUprawnione.Kategoria);
 		}
@@ -209,7 +209,7 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 			// Keeps only persons of the chosen year. P_Status 'P' selects a blank EmerytRencista,
 			// 'E' selects retirees, 'R' selects pensioners, and 'W' selects everyone in that year.
 			// Any other status matches no one.
-			tableTAB_OsobyUprawnione.SetWhereFilter(((string) "(Rok = @RokMin) AND (((((@parent_P_Status = 'P') AND (EmerytRencista = ' ')) OR ((@parent_P_Status = 'E') AND (EmerytRencista = 'E'))) OR ((@parent_P_Status = 'R') AND (EmerytRencista = 'R'))) OR (@parent_P_Status = 'W'))"));
+			tableTAB_OsobyUprawnione.SetWhereFilter(("(Rok = @RokMin) AND (((((@parent_P_Status = 'P') AND (EmerytRencista = ' ')) OR ((@parent_P_Status = 'E') AND (EmerytRencista = 'E'))) OR ((@parent_P_Status = 'R') AND (EmerytRencista = 'R'))) OR (@parent_P_Status = 'W'))"));
 			// A custom sort from the execution control takes precedence over the table's first
 			// key.
 			tableTAB_OsobyUprawnione.SetOrder((string) (executionControl.IsCustomSort ? executionControl.CustomSort : tableTAB_OsobyUprawnione.GetKey(1, true)));
@@ -226,13 +226,13 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 			tableK_RodzinaNowaLink6.CreateTable();
 			// Only the Min parameters appear in the filter, so equality on SySlow and NrEwid
 			// decides whether a family exists.
-			tableK_RodzinaNowaLink6.SetWhereFilter(((string) "(SySlow = @SySlowMin) AND (NrEwid = @NrEwidMin)"));
+			tableK_RodzinaNowaLink6.SetWhereFilter(("(SySlow = @SySlowMin) AND (NrEwid = @NrEwidMin)"));
 			tableK_RodzinaNowaLink6.SetOrder((string) tableK_RodzinaNowaLink6.GetKey(1, true));
 			DataSource6tableK_RodzinaNowa = tableK_RodzinaNowaLink6.GetSource();
 			tableROB_Ogolny_z_TypemLink13.SetFields("id_num,Kl11,Kl12,Num1,String1,String2,Log1,Num2");
 			tableROB_Ogolny_z_TypemLink13.CreateTable();
 			// With an empty filter, every row of the working table is visible.
-			tableROB_Ogolny_z_TypemLink13.SetWhereFilter(((string) ""));
+			tableROB_Ogolny_z_TypemLink13.SetWhereFilter((""));
 			tableROB_Ogolny_z_TypemLink13.SetOrder((string) tableROB_Ogolny_z_TypemLink13.GetKey(1, true));
 			DataSource13tableROB_Ogolny_z_Typem = tableROB_Ogolny_z_TypemLink13.GetSource();
 		}
@@ -340,8 +340,8 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 				tableTAB_OsobyUprawnione.ReadNazwisko_Imie(dataRow);
 				tableTAB_OsobyUprawnione.ReadKategoria(dataRow);
 				if (DataSource6tableK_RodzinaNowa != null) {
-					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink6.PrepareSySlow(((string) "XKP")));
-					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink6.PrepareSySlow(((string) "XKP")));
+					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink6.PrepareSySlow(("XKP")));
+					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink6.PrepareSySlow(("XKP")));
 					DataSource6tableK_RodzinaNowa.AddQuery("NrEwidMin", tableK_RodzinaNowaLink6.PrepareNrEwid(((decimal) tableTAB_OsobyUprawnione.NrEwid)));
 					DataSource6tableK_RodzinaNowa.AddQuery("NrEwidMax", tableK_RodzinaNowaLink6.PrepareNrEwid(((decimal) tableTAB_OsobyUprawnione.NrEwid)));
 					DataSource6tableK_RodzinaNowa.ReinitSource();
@@ -356,7 +356,7 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 						v_Jest_rodzina = true;
 					} else {
 						tableK_RodzinaNowaLink6.ResetIdentity();
-						tableK_RodzinaNowaLink6.SySlow = (string) "";
+						tableK_RodzinaNowaLink6.SySlow = "";
 						tableK_RodzinaNowaLink6.NrEwid = 0L;
 						tableK_RodzinaNowaLink6.LpCzR = 0L;
 						v_Jest_rodzina = false;
@@ -367,15 +367,15 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 					DataSource13tableROB_Ogolny_z_Typem.ReinitSource();
 				}
 				/* PodsumujRW dla '(L/T: 11) 13 kl_1_1 = ') */
-				tableROB_Ogolny_z_TypemLink13.Kl_1_1 = (string) (parent.P_Indeks == 1 ? Language.Str(((long) tableTAB_OsobyUprawnione.NrEwid), ((string) "##########P0Z0")) : parent.P_Indeks == 2 ? tableTAB_OsobyUprawnione.Nazwisko_Imie : Language.Str(((long) tableTAB_OsobyUprawnione.Kategoria), ((string) "####P0Z0")));
+				tableROB_Ogolny_z_TypemLink13.Kl_1_1 = (string) (parent.P_Indeks == 1 ? Language.Str(((long) tableTAB_OsobyUprawnione.NrEwid), ("##########P0Z0")) : parent.P_Indeks == 2 ? tableTAB_OsobyUprawnione.Nazwisko_Imie : Language.Str(((long) tableTAB_OsobyUprawnione.Kategoria), ("####P0Z0")));
 				/* PodsumujRW dla '(L/T: 11) 13 kl_1_2 = ') */
 				tableROB_Ogolny_z_TypemLink13.Kl_1_2 = (string) tableTAB_OsobyUprawnione.Nazwisko_Imie;
 				/* PodsumujRW dla '0.0 13 num_1 = ') */
 				tableROB_Ogolny_z_TypemLink13.Num_1.Obroty = ((decimal) (0));
 				/* PodsumujRW dla '(L/T: 0) 13 string_1 = ') */
-				tableROB_Ogolny_z_TypemLink13.String_1 = (string) "";
+				tableROB_Ogolny_z_TypemLink13.String_1 = "";
 				/* PodsumujRW dla '(L/T: 0) 13 string_2 = ') */
-				tableROB_Ogolny_z_TypemLink13.String_2 = (string) "";
+				tableROB_Ogolny_z_TypemLink13.String_2 = "";
 				/* PodsumujRW dla '(L/T: 1) 13 log_1 = ') */
 				tableROB_Ogolny_z_TypemLink13.Log_1 = (bool) false;
 				/* PodsumujRW dla '0.0 13 num_2 = ') */
@@ -387,13 +387,13 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 				tableK_RodzinaNowaLink6.ResetIdentity();
 				tableROB_Ogolny_z_TypemLink13.ResetIdentity();
 				tableTAB_OsobyUprawnione.Rok = (int) 0;
-				tableTAB_OsobyUprawnione.EmerytRencista = (string) "";
+				tableTAB_OsobyUprawnione.EmerytRencista = "";
 				tableTAB_OsobyUprawnione.NrEwid = 0L;
-				tableTAB_OsobyUprawnione.Nazwisko_Imie = (string) "";
+				tableTAB_OsobyUprawnione.Nazwisko_Imie = "";
 				tableTAB_OsobyUprawnione.Kategoria = 0L;
 				if (DataSource6tableK_RodzinaNowa != null) {
-					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink6.PrepareSySlow(((string) "XKP")));
-					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink6.PrepareSySlow(((string) "XKP")));
+					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMin", tableK_RodzinaNowaLink6.PrepareSySlow(("XKP")));
+					DataSource6tableK_RodzinaNowa.AddQuery("SySlowMax", tableK_RodzinaNowaLink6.PrepareSySlow(("XKP")));
 					DataSource6tableK_RodzinaNowa.AddQuery("NrEwidMin", tableK_RodzinaNowaLink6.PrepareNrEwid(((decimal) tableTAB_OsobyUprawnione.NrEwid)));
 					DataSource6tableK_RodzinaNowa.AddQuery("NrEwidMax", tableK_RodzinaNowaLink6.PrepareNrEwid(((decimal) tableTAB_OsobyUprawnione.NrEwid)));
 					DataSource6tableK_RodzinaNowa.ReinitSource();
@@ -408,7 +408,7 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 						v_Jest_rodzina = true;
 					} else {
 						tableK_RodzinaNowaLink6.ResetIdentity();
-						tableK_RodzinaNowaLink6.SySlow = (string) "";
+						tableK_RodzinaNowaLink6.SySlow = "";
 						tableK_RodzinaNowaLink6.NrEwid = 0L;
 						tableK_RodzinaNowaLink6.LpCzR = 0L;
 						v_Jest_rodzina = false;
@@ -418,15 +418,15 @@ namespace ZENRIVAN.PS_DRUK_RA001_PROC {
 					DataSource13tableROB_Ogolny_z_Typem.ReinitSource();
 				}
 				/* PodsumujRW dla '(L/T: 11) 13 kl_1_1 = ') */
-				tableROB_Ogolny_z_TypemLink13.Kl_1_1 = (string) (parent.P_Indeks == 1 ? Language.Str(((long) tableTAB_OsobyUprawnione.NrEwid), ((string) "##########P0Z0")) : parent.P_Indeks == 2 ? tableTAB_OsobyUprawnione.Nazwisko_Imie : Language.Str(((long) tableTAB_OsobyUprawnione.Kategoria), ((string) "####P0Z0")));
+				tableROB_Ogolny_z_TypemLink13.Kl_1_1 = (string) (parent.P_Indeks == 1 ? Language.Str(((long) tableTAB_OsobyUprawnione.NrEwid), ("##########P0Z0")) : parent.P_Indeks == 2 ? tableTAB_OsobyUprawnione.Nazwisko_Imie : Language.Str(((long) tableTAB_OsobyUprawnione.Kategoria), ("####P0Z0")));
 				/* PodsumujRW dla '(L/T: 11) 13 kl_1_2 = ') */
 				tableROB_Ogolny_z_TypemLink13.Kl_1_2 = (string) tableTAB_OsobyUprawnione.Nazwisko_Imie;
 				/* PodsumujRW dla '0.0 13 num_1 = ') */
 				tableROB_Ogolny_z_TypemLink13.Num_1.Obroty = ((decimal) (0));
 				/* PodsumujRW dla '(L/T: 0) 13 string_1 = ') */
-				tableROB_Ogolny_z_TypemLink13.String_1 = (string) "";
+				tableROB_Ogolny_z_TypemLink13.String_1 = "";
 				/* PodsumujRW dla '(L/T: 0) 13 string_2 = ') */
-				tableROB_Ogolny_z_TypemLink13.String_2 = (string) "";
+				tableROB_Ogolny_z_TypemLink13.String_2 = "";
 				/* PodsumujRW dla '(L/T: 1) 13 log_1 = ') */
 				tableROB_Ogolny_z_TypemLink13.Log_1 = (bool) false;
 				/* PodsumujRW dla '0.0 13 num_2 = ') */

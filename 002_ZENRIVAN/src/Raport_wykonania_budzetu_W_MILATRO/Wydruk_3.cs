@@ -315,7 +315,7 @@ public class Wydruk_3 {
             tableSLOW_BudzetLink6.LpOkresu = (long) 0;
             tableSLOW_BudzetLink6.PozBudzetuGlowna = (long) 0;
             tableSLOW_BudzetLink6.PozBudzetuSzczegolowa = (long) 0;
-            tableSLOW_BudzetLink6.NazwaPozycjiBudzetu = (string) "";
+            tableSLOW_BudzetLink6.NazwaPozycjiBudzetu = "";
             tableSLOW_BudzetLink6.KwotaBudzetu = (decimal) ((long) 0);
          }
    }
@@ -341,8 +341,8 @@ public class Wydruk_3 {
          } else
          {
             tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
-            tableSLOW_Rodzaje_swiadczen_socjLink14.KodSwiadczenia = (string) "";
-            tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia = (string) "";
+            tableSLOW_Rodzaje_swiadczen_socjLink14.KodSwiadczenia = "";
+            tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia = "";
          }
    }
    /// <summary>
@@ -688,7 +688,7 @@ public class Wydruk_3 {
             tableSLOW_BudzetLink6.LpOkresu = (long) 0;
             tableSLOW_BudzetLink6.PozBudzetuGlowna = (long) 0;
             tableSLOW_BudzetLink6.PozBudzetuSzczegolowa = (long) 0;
-            tableSLOW_BudzetLink6.NazwaPozycjiBudzetu = (string) "";
+            tableSLOW_BudzetLink6.NazwaPozycjiBudzetu = "";
             tableSLOW_BudzetLink6.KwotaBudzetu = (decimal) ((long) 0);
          }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
@@ -707,8 +707,8 @@ public class Wydruk_3 {
          } else
          {
             tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
-            tableSLOW_Rodzaje_swiadczen_socjLink14.KodSwiadczenia = (string) "";
-            tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia = (string) "";
+            tableSLOW_Rodzaje_swiadczen_socjLink14.KodSwiadczenia = "";
+            tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia = "";
          }
    } else
    {
@@ -717,7 +717,7 @@ public class Wydruk_3 {
       tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
       tableROB_Wykonania_budzetu.Poz_gwna = (long) 0;
       tableROB_Wykonania_budzetu.Poz_szczegowa = (long) 0;
-      tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = (string) "";
+      tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika = "";
       tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty = (decimal) ((long) 0);
       tableROB_Wykonania_budzetu.Suma_Kod.Obroty = (decimal) ((long) 0);
       if (DataSource6tableSLOW_Budzet != null)
@@ -746,7 +746,7 @@ public class Wydruk_3 {
             tableSLOW_BudzetLink6.LpOkresu = (long) 0;
             tableSLOW_BudzetLink6.PozBudzetuGlowna = (long) 0;
             tableSLOW_BudzetLink6.PozBudzetuSzczegolowa = (long) 0;
-            tableSLOW_BudzetLink6.NazwaPozycjiBudzetu = (string) "";
+            tableSLOW_BudzetLink6.NazwaPozycjiBudzetu = "";
             tableSLOW_BudzetLink6.KwotaBudzetu = (decimal) ((long) 0);
          }
       if (DataSource14tableSLOW_Rodzaje_swiadczen_socj != null)
@@ -765,8 +765,8 @@ public class Wydruk_3 {
          } else
          {
             tableSLOW_Rodzaje_swiadczen_socjLink14.ResetIdentity();
-            tableSLOW_Rodzaje_swiadczen_socjLink14.KodSwiadczenia = (string) "";
-            tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia = (string) "";
+            tableSLOW_Rodzaje_swiadczen_socjLink14.KodSwiadczenia = "";
+            tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia = "";
          }
    }
    // The handlers are reattached so that later edits to position or code fields reload the

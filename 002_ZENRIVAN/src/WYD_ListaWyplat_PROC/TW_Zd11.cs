@@ -91,7 +91,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 					this.tableTAB_OsobyUprawnioneLink8.ResetIdentity();
 				    this.tableTAB_OsobyUprawnioneLink8.@Rok=(int)0;
 				    this.tableTAB_OsobyUprawnioneLink8.@NrEwid=(long)0L;
-				    this.tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie=(string)"";
+				    this.tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie="";
 				}
 			}
 		}
@@ -125,7 +125,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 					// not find this row and would start a second one.
 					this.tableROB_Ogolny_z_TypemLink14.@Kl_1_1 = tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie;
 				    this.tableROB_Ogolny_z_TypemLink14.@Kl_1_2=(string)KMPRuntime.Lang.Language.Str(this.tableK_DyspozycjaWyplatFS.@NrEwid, "##########P0Z0");
-				    this.tableROB_Ogolny_z_TypemLink14.@String_1=(string)"";
+				    this.tableROB_Ogolny_z_TypemLink14.@String_1="";
 				    this.tableROB_Ogolny_z_TypemLink14.@Num_1.Obroty=(decimal)0.00;
 				    this.tableROB_Ogolny_z_TypemLink14.@Num_2.Obroty=(decimal)0.00;
 				    this.tableROB_Ogolny_z_TypemLink14.@Log_1=(bool)false;
@@ -406,9 +406,9 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 				this.tableROB_Ogolny_z_TypemLink14.ResetIdentity();
 				this.tableK_DyspozycjaWyplatFS.@Rok=(int)0;
 				this.tableK_DyspozycjaWyplatFS.@NrDyspozycji=(long)0L;
-				this.tableK_DyspozycjaWyplatFS.@ZrodloDanychGrupa=(string)"";
+				this.tableK_DyspozycjaWyplatFS.@ZrodloDanychGrupa="";
 				this.tableK_DyspozycjaWyplatFS.@NrEwid=(long)0L;
-				this.tableK_DyspozycjaWyplatFS.@NrWniosku=(string)"";
+				this.tableK_DyspozycjaWyplatFS.@NrWniosku="";
 				this.tableK_DyspozycjaWyplatFS.@ZD1_KwotaBezPodatku=(decimal)0.00;
 				this.tableK_DyspozycjaWyplatFS.@ZD1_KwotaDoPod=(decimal)0.00;
             	if(DataSource8tableTAB_OsobyUprawnione != null)
@@ -431,7 +431,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 						this.tableTAB_OsobyUprawnioneLink8.ResetIdentity();
 					    this.tableTAB_OsobyUprawnioneLink8.@Rok=(int)0;
 					    this.tableTAB_OsobyUprawnioneLink8.@NrEwid=(long)0L;
-					    this.tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie=(string)"";
+					    this.tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie="";
 					}
 				}
             	if(DataSource14tableROB_Ogolny_z_Typem != null)
@@ -458,7 +458,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
 						this.tableROB_Ogolny_z_TypemLink14.ResetIdentity();
 						this.tableROB_Ogolny_z_TypemLink14.@Kl_1_1 = tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie;
 					    this.tableROB_Ogolny_z_TypemLink14.@Kl_1_2=(string)KMPRuntime.Lang.Language.Str(this.tableK_DyspozycjaWyplatFS.@NrEwid, "##########P0Z0");
-					    this.tableROB_Ogolny_z_TypemLink14.@String_1=(string)"";
+					    this.tableROB_Ogolny_z_TypemLink14.@String_1="";
 					    this.tableROB_Ogolny_z_TypemLink14.@Num_1.Obroty=(decimal)0.00;
 					    this.tableROB_Ogolny_z_TypemLink14.@Num_2.Obroty=(decimal)0.00;
 					    this.tableROB_Ogolny_z_TypemLink14.@Log_1=(bool)false;
@@ -517,7 +517,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
                         this.tableTAB_OsobyUprawnioneLink8.ResetIdentity();
                         this.tableTAB_OsobyUprawnioneLink8.@Rok=(int)0;
                         this.tableTAB_OsobyUprawnioneLink8.@NrEwid=(long)0L;
-                        this.tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie=(string)"";
+                        this.tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie="";
 					}
                 }
                 if(DataSource14tableROB_Ogolny_z_Typem != null)
@@ -547,7 +547,7 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC
                         this.tableROB_Ogolny_z_TypemLink14.ResetIdentity();
                         this.tableROB_Ogolny_z_TypemLink14.@Kl_1_1 = tableTAB_OsobyUprawnioneLink8.@Nazwisko_Imie;
                         this.tableROB_Ogolny_z_TypemLink14.@Kl_1_2=(string)KMPRuntime.Lang.Language.Str(this.tableK_DyspozycjaWyplatFS.@NrEwid, "##########P0Z0");
-                        this.tableROB_Ogolny_z_TypemLink14.@String_1=(string)"";
+                        this.tableROB_Ogolny_z_TypemLink14.@String_1="";
                         this.tableROB_Ogolny_z_TypemLink14.@Num_1.Obroty=(decimal)0.00;
                         this.tableROB_Ogolny_z_TypemLink14.@Num_2.Obroty=(decimal)0.00;
                         this.tableROB_Ogolny_z_TypemLink14.@Log_1=(bool)false;

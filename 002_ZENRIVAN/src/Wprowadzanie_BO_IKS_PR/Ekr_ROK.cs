@@ -453,7 +453,7 @@ namespace ZENRIVAN.Wprowadzanie_BO_IKS_PR
       // NumberEditor works in decimal and is limited to 0..9999.
       var ref1 = (decimal)v_POM_Rok.Rok;
       this.Editv_POM_Rok_Rok.SetValueIfDifferent(ref1);
-      this.ButtonOK.Text = Language.Str(v_kl_ok, (string)"&OK");
+      this.ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
       Runtime.UpdateActiveControl(this);
     }
 

@@ -780,10 +780,10 @@ namespace ZENRIVAN.Wydruk_raport_Spr_Podatek_PR
 				// branch depends on how the data source maps options.
 				DataSourcetableSPRW_PodatekBEE.AddOption(
 					"TYPMin",
-					tableSPRW_PodatekBEE.PrepareTYP((string)"PO"));
+					tableSPRW_PodatekBEE.PrepareTYP("PO"));
 				DataSourcetableSPRW_PodatekBEE.AddOption(
 					"TYPMax",
-					tableSPRW_PodatekBEE.PrepareTYP((string)"PO"));
+					tableSPRW_PodatekBEE.PrepareTYP("PO"));
 				// A minimum of 1 means rows with K_NrEwidencyjny of 0 or below never reach the
 				// report.
 				DataSourcetableSPRW_PodatekBEE.AddQuery(

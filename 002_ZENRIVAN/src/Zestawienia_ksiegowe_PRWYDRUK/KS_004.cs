@@ -480,8 +480,8 @@ namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK
 			{
 				// Begin - Initialize the rows
 				tableROB_Ogolny_z_Typem.ResetIdentity();
-				tableROB_Ogolny_z_Typem.String_1 = (string)"";
-				tableROB_Ogolny_z_Typem.String_2 = (string)"";
+				tableROB_Ogolny_z_Typem.String_1 = "";
+				tableROB_Ogolny_z_Typem.String_2 = "";
 				tableROB_Ogolny_z_Typem.Num_1.Obroty = (decimal)0;
 				tableROB_Ogolny_z_Typem.Num_2.Obroty = (decimal)0;
 				tableROB_Ogolny_z_Typem.Num_3.Obroty = (decimal)0;

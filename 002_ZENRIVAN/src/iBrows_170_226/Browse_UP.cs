@@ -476,18 +476,18 @@ namespace ZENRIVAN.iBrows_170_226
 				this.tableUP.Data_waznosci_umowy = KMPRuntime.Lang.Dates.InitialDate;
 				this.tableUP.Data_waznosci_2 = KMPRuntime.Lang.Dates.InitialDate;
 				this.tableUP.Data_zwolnienia = KMPRuntime.Lang.Dates.InitialDate;
-				this.tableUP.Tryb_zwolnienia = (string)"";
-				this.tableUP.Rodzaj_umowy_o_prace = (string)"";
+				this.tableUP.Tryb_zwolnienia = "";
+				this.tableUP.Rodzaj_umowy_o_prace = "";
 				this.tableUP.Dodatkowa_umowa = (bool)false;
-				this.tableUP.Status = (string)"";
+				this.tableUP.Status = "";
 				this.tableUP.L_M_D = (int)0;
-				this.tableUP.Staze = (string)"";
+				this.tableUP.Staze = "";
 				this.tableUP.Miejsce_wyplaty = (int)0;
 				this.tableUP.Nr_archiwalny = (long)0;
 				this.tableUP.Nr_swiadectwa = (int)0;
-				this.tableUP.Alpha_17 = (string)"";
-				this.tableUP.Alpha_18 = (string)"";
-				this.tableUP.Alpha_19 = (string)"";
+				this.tableUP.Alpha_17 = "";
+				this.tableUP.Alpha_18 = "";
+				this.tableUP.Alpha_19 = "";
 				this.tableUP.Numeric_20 = (decimal)0;
 				this.tableUP.Numeric_21 = (decimal)0;
 				this.tableUP.Numeric_22 = (int)0;
@@ -498,12 +498,12 @@ namespace ZENRIVAN.iBrows_170_226
 				this.tableUP.Logical_27 = (bool)false;
 				this.tableUP.Logical_28 = (bool)false;
 				this.tableUP.Logical_29 = (bool)false;
-				this.tableUP.Alpha_30 = (string)"";
-				this.tableUP.Alpha_31 = (string)"";
-				this.tableUP.Alpha_32 = (string)"";
-				this.tableUP.Alpha_33 = (string)"";
-				this.tableUP.Alpha_34 = (string)"";
-				this.tableUP.Alpha_35 = (string)"";
+				this.tableUP.Alpha_30 = "";
+				this.tableUP.Alpha_31 = "";
+				this.tableUP.Alpha_32 = "";
+				this.tableUP.Alpha_33 = "";
+				this.tableUP.Alpha_34 = "";
+				this.tableUP.Alpha_35 = "";
 			}
 			this.RegisterUpdateHandlers();
 				
