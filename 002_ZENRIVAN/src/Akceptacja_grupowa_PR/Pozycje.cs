@@ -886,46 +886,33 @@ namespace ZENRIVAN.Akceptacja_grupowa_PR
 			if (TablePozycje.SelectedRow!=null)
 			{
 				TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-			string v_tableK_UdzieloneSwiadczenia_KodSwiadczenia = tableK_UdzieloneSwiadczenia.KodSwiadczenia;
-			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(v_tableK_UdzieloneSwiadczenia_KodSwiadczenia);
+			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(tableK_UdzieloneSwiadczenia.KodSwiadczenia);
 			// The trimmed CZR_KodPokrew "W" shows as "małżonek" and "D" as "dziecko". Any other
 			// value, including empty, shows "pracownik". For example, " D " becomes "dziecko".
-			string v4 = Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew),"W")?"małżonek":Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew),"D")?"dziecko":"pracownik";
-	TablePozycje.SelectedRow.EditEmpty_Name.SetTextIfDifferent(v4);
+	TablePozycje.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew),"W")?"małżonek":Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew),"D")?"dziecko":"pracownik");
 			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = executionControl.IsSelectMode;
-			decimal v_tableK_UdzieloneSwiadczenia_KwotaDofinansowania = tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(v_tableK_UdzieloneSwiadczenia_KwotaDofinansowania);
+			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
 			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.ReadOnly = executionControl.IsSelectMode;
-			decimal v_tableK_UdzieloneSwiadczenia_KwotaIKS = tableK_UdzieloneSwiadczenia.KwotaIKS;
-			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(v_tableK_UdzieloneSwiadczenia_KwotaIKS);
+			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaIKS);
 			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.ReadOnly = executionControl.IsSelectMode;
-			decimal v_tableK_UdzieloneSwiadczenia_KwotaPodatkuIKS = tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
-			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(v_tableK_UdzieloneSwiadczenia_KwotaPodatkuIKS);
+			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS);
 			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika.ReadOnly = executionControl.IsSelectMode;
-			decimal v_tableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika = tableK_UdzieloneSwiadczenia.KwotaPodatkuPracownika;
-			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika.SetValueIfDifferent(v_tableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika);
+			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaPodatkuPracownika);
 			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = executionControl.IsSelectMode;
-			decimal v_tableK_UdzieloneSwiadczenia_KwotaPracownika = tableK_UdzieloneSwiadczenia.KwotaPracownika;
-			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(v_tableK_UdzieloneSwiadczenia_KwotaPracownika);
+			TablePozycje.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaPracownika);
 			TablePozycje.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.ReadOnly = executionControl.IsSelectMode;
-			string v_tableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadczenia = tableSLOW_Rodzaje_swiadczen_socjLink18.NazwaSwiadczenia;
-			TablePozycje.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.SetTextIfDifferent(v_tableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadczenia);
+			TablePozycje.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink18.NazwaSwiadczenia);
 			}
 			Editv_Suma_Dofinansowania_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal v_v_Suma_Dofinansowania_wartosc = v_Suma_Dofinansowania.wartosc;
-		Editv_Suma_Dofinansowania_wartosc.SetValueIfDifferent(v_v_Suma_Dofinansowania_wartosc);
+		Editv_Suma_Dofinansowania_wartosc.SetValueIfDifferent(v_Suma_Dofinansowania.wartosc);
 			Editv_Suma_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal v_v_Suma_IKS_wartosc = v_Suma_IKS.wartosc;
-		Editv_Suma_IKS_wartosc.SetValueIfDifferent(v_v_Suma_IKS_wartosc);
+		Editv_Suma_IKS_wartosc.SetValueIfDifferent(v_Suma_IKS.wartosc);
 			Editv_Suma_Podatek_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal v_v_Suma_Podatek_IKS_wartosc = v_Suma_Podatek_IKS.wartosc;
-		Editv_Suma_Podatek_IKS_wartosc.SetValueIfDifferent(v_v_Suma_Podatek_IKS_wartosc);
+		Editv_Suma_Podatek_IKS_wartosc.SetValueIfDifferent(v_Suma_Podatek_IKS.wartosc);
 			Editv_Suma_PodatekPrac_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal v_v_Suma_PodatekPrac_wartosc = v_Suma_PodatekPrac.wartosc;
-		Editv_Suma_PodatekPrac_wartosc.SetValueIfDifferent(v_v_Suma_PodatekPrac_wartosc);
+		Editv_Suma_PodatekPrac_wartosc.SetValueIfDifferent(v_Suma_PodatekPrac.wartosc);
 			Editv_Suma_Pracownika_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal v_v_Suma_Pracownika_wartosc = v_Suma_Pracownika.wartosc;
-		Editv_Suma_Pracownika_wartosc.SetValueIfDifferent(v_v_Suma_Pracownika_wartosc);
+		Editv_Suma_Pracownika_wartosc.SetValueIfDifferent(v_Suma_Pracownika.wartosc);
 		Runtime.UpdateActiveControl(this);
 		}
 		

@@ -1364,20 +1364,15 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Nr_ewidencyjny_prac_.SetValueIfDifferent(
 					EdittableKOP_Nr_ewidencyjny_prac_Value);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwisko.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_NazwiskoText = tableKOP.Nazwisko;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwisko.SetTextIfDifferent(EdittableKOP_NazwiskoText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwisko.SetTextIfDifferent(tableKOP.Nazwisko);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_pierwsze.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Imie_pierwszeText = tableKOP.Imie_pierwsze;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_pierwsze.SetTextIfDifferent(EdittableKOP_Imie_pierwszeText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_pierwsze.SetTextIfDifferent(tableKOP.Imie_pierwsze);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_drugie.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Imie_drugieText = tableKOP.Imie_drugie;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_drugie.SetTextIfDifferent(EdittableKOP_Imie_drugieText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_drugie.SetTextIfDifferent(tableKOP.Imie_drugie);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_ojca.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Imie_ojcaText = tableKOP.Imie_ojca;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_ojca.SetTextIfDifferent(EdittableKOP_Imie_ojcaText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_ojca.SetTextIfDifferent(tableKOP.Imie_ojca);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_matki.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Imie_matkiText = tableKOP.Imie_matki;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_matki.SetTextIfDifferent(EdittableKOP_Imie_matkiText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Imie_matki.SetTextIfDifferent(tableKOP.Imie_matki);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwisko_rodowe.ReadOnly = executionControl.IsSelectMode;
 				string EdittableKOP_Nazwisko_rodoweText = tableKOP.Nazwisko_rodowe;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwisko_rodowe.SetTextIfDifferent(
@@ -1396,8 +1391,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Miejsce_urodzenia.SetTextIfDifferent(
 					EdittableKOP_Miejsce_urodzeniaText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Plec.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_PlecText = tableKOP.Plec;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Plec.SetTextIfDifferent(EdittableKOP_PlecText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Plec.SetTextIfDifferent(tableKOP.Plec);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Adres_staly_data).ReadOnly = executionControl.IsSelectMode;
 				DateTime EdittableKOP_Adres_staly_dataValue = (DateTime) tableKOP.Adres_staly_data;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Adres_staly_data.SetValueIfDifferent(
@@ -1489,14 +1483,11 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Adres_tymcz_powiat.SetTextIfDifferent(
 					EdittableKOP_Adres_tymcz_powiatText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Telefon.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_TelefonText = tableKOP.Telefon;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Telefon.SetTextIfDifferent(EdittableKOP_TelefonText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Telefon.SetTextIfDifferent(tableKOP.Telefon);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_NIP.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_NIPText = tableKOP.NIP;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_NIP.SetTextIfDifferent(EdittableKOP_NIPText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_NIP.SetTextIfDifferent(tableKOP.NIP);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_PESEL).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableKOP_PESELValue = (decimal) tableKOP.PESEL;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_PESEL.SetValueIfDifferent(EdittableKOP_PESELValue);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_PESEL.SetValueIfDifferent((decimal) tableKOP.PESEL);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Urzad_Skarbowy.ReadOnly = executionControl.IsSelectMode;
 				string EdittableKOP_Urzad_SkarbowyText = tableKOP.Urzad_Skarbowy;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Urzad_Skarbowy.SetTextIfDifferent(
@@ -1518,14 +1509,11 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Miejsce_wydania.SetTextIfDifferent(
 					EdittableKOP_Miejsce_wydaniaText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Paszport.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_PaszportText = tableKOP.Paszport;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Paszport.SetTextIfDifferent(EdittableKOP_PaszportText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Paszport.SetTextIfDifferent(tableKOP.Paszport);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Narodowosc.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_NarodowoscText = tableKOP.Narodowosc;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Narodowosc.SetTextIfDifferent(EdittableKOP_NarodowoscText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Narodowosc.SetTextIfDifferent(tableKOP.Narodowosc);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Obywatelstwo.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_ObywatelstwoText = tableKOP.Obywatelstwo;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Obywatelstwo.SetTextIfDifferent(EdittableKOP_ObywatelstwoText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Obywatelstwo.SetTextIfDifferent(tableKOP.Obywatelstwo);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Stan_cywilny.ReadOnly = executionControl.IsSelectMode;
 				string EdittableKOP_Stan_cywilnyText = tableKOP.Stan_cywilny;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Stan_cywilny.SetTextIfDifferent(
@@ -1547,15 +1535,13 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Zawod_wykonywany.SetTextIfDifferent(
 					EdittableKOP_Zawod_wykonywanyText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwa_szkoly.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Nazwa_szkolyText = tableKOP.Nazwa_szkoly;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwa_szkoly.SetTextIfDifferent(EdittableKOP_Nazwa_szkolyText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Nazwa_szkoly.SetTextIfDifferent(tableKOP.Nazwa_szkoly);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Rok_ukonczenia).ReadOnly = executionControl.IsSelectMode;
 				decimal EdittableKOP_Rok_ukonczeniaValue = (decimal) tableKOP.Rok_ukonczenia;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Rok_ukonczenia.SetValueIfDifferent(
 					EdittableKOP_Rok_ukonczeniaValue);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Nr_swiadectwa.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Nr_swiadectwaText = tableKOP.Nr_swiadectwa;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Nr_swiadectwa.SetTextIfDifferent(EdittableKOP_Nr_swiadectwaText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Nr_swiadectwa.SetTextIfDifferent(tableKOP.Nr_swiadectwa);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Emeryt_Rencista.ReadOnly = executionControl.IsSelectMode;
 				string EdittableKOP_Emeryt_RencistaText = tableKOP.Emeryt_Rencista;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Emeryt_Rencista.SetTextIfDifferent(
@@ -1582,8 +1568,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Czlonek_spoldzielni.SetTextIfDifferent(
 					EdittableKOP_Czlonek_spoldzielniText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Numer_akt.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Numer_aktText = tableKOP.Numer_akt;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Numer_akt.SetTextIfDifferent(EdittableKOP_Numer_aktText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Numer_akt.SetTextIfDifferent(tableKOP.Numer_akt);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Numer_archiwalny).ReadOnly = executionControl.IsSelectMode;
 				decimal EdittableKOP_Numer_archiwalnyValue = (decimal) tableKOP.Numer_archiwalny;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Numer_archiwalny.SetValueIfDifferent(
@@ -1601,51 +1586,37 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Data_zawiesz_DO.SetValueIfDifferent(
 					EdittableKOP_Data_zawiesz_DOValue);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Date_64).ReadOnly = executionControl.IsSelectMode;
-				DateTime EdittableKOP_Date_64Value = (DateTime) tableKOP.Date_64;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Date_64.SetValueIfDifferent(EdittableKOP_Date_64Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Date_64.SetValueIfDifferent((DateTime) tableKOP.Date_64);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Date_65).ReadOnly = executionControl.IsSelectMode;
-				DateTime EdittableKOP_Date_65Value = (DateTime) tableKOP.Date_65;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Date_65.SetValueIfDifferent(EdittableKOP_Date_65Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Date_65.SetValueIfDifferent((DateTime) tableKOP.Date_65);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Kadrowiec.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_KadrowiecText = tableKOP.Kadrowiec;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Kadrowiec.SetTextIfDifferent(EdittableKOP_KadrowiecText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Kadrowiec.SetTextIfDifferent(tableKOP.Kadrowiec);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Rachmistrz.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_RachmistrzText = tableKOP.Rachmistrz;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Rachmistrz.SetTextIfDifferent(EdittableKOP_RachmistrzText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Rachmistrz.SetTextIfDifferent(tableKOP.Rachmistrz);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Karta_pobytu.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Karta_pobytuText = tableKOP.Karta_pobytu_String;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Karta_pobytu.SetTextIfDifferent(EdittableKOP_Karta_pobytuText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Karta_pobytu.SetTextIfDifferent(tableKOP.Karta_pobytu_String);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Kasa_chorych.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Kasa_chorychText = tableKOP.Kasa_chorych;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Kasa_chorych.SetTextIfDifferent(EdittableKOP_Kasa_chorychText);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Kasa_chorych.SetTextIfDifferent(tableKOP.Kasa_chorych);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Kod_zawieszenia.ReadOnly = executionControl.IsSelectMode;
 				string EdittableKOP_Kod_zawieszeniaText = tableKOP.Kod_zawieszenia;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Kod_zawieszenia.SetTextIfDifferent(
 					EdittableKOP_Kod_zawieszeniaText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_71.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_71Text = tableKOP.Alpha_71;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_71.SetTextIfDifferent(EdittableKOP_Alpha_71Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_71.SetTextIfDifferent(tableKOP.Alpha_71);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_72.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_72Text = tableKOP.Alpha_72;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_72.SetTextIfDifferent(EdittableKOP_Alpha_72Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_72.SetTextIfDifferent(tableKOP.Alpha_72);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_73.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_73Text = tableKOP.Alpha_73;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_73.SetTextIfDifferent(EdittableKOP_Alpha_73Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_73.SetTextIfDifferent(tableKOP.Alpha_73);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_74.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Logical_74Text = tableKOP.Logical_74_String;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_74.SetTextIfDifferent(EdittableKOP_Logical_74Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_74.SetTextIfDifferent(tableKOP.Logical_74_String);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_75.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Logical_75Text = tableKOP.Logical_75_String;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_75.SetTextIfDifferent(EdittableKOP_Logical_75Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_75.SetTextIfDifferent(tableKOP.Logical_75_String);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_76.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Logical_76Text = tableKOP.Logical_76_String;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_76.SetTextIfDifferent(EdittableKOP_Logical_76Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_76.SetTextIfDifferent(tableKOP.Logical_76_String);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_77.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Logical_77Text = tableKOP.Logical_77_String;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_77.SetTextIfDifferent(EdittableKOP_Logical_77Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_77.SetTextIfDifferent(tableKOP.Logical_77_String);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_78.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Logical_78Text = tableKOP.Logical_78_String;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_78.SetTextIfDifferent(EdittableKOP_Logical_78Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Logical_78.SetTextIfDifferent(tableKOP.Logical_78_String);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Data_um_z_kasa_chor).ReadOnly = executionControl.IsSelectMode;
 				DateTime EdittableKOP_Data_um_z_kasa_chorValue = (DateTime) tableKOP.Data_um_z_kasa_chor;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Data_um_z_kasa_chor.SetValueIfDifferent(
@@ -1663,60 +1634,43 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Data_uprawn_emer_re.SetValueIfDifferent(
 					EdittableKOP_Data_uprawn_emer_reValue);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Date_83).ReadOnly = executionControl.IsSelectMode;
-				DateTime EdittableKOP_Date_83Value = (DateTime) tableKOP.Date_83;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Date_83.SetValueIfDifferent(EdittableKOP_Date_83Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Date_83.SetValueIfDifferent((DateTime) tableKOP.Date_83);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_84).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableKOP_Numeric_84Value = (decimal) tableKOP.Numeric_84;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_84.SetValueIfDifferent(EdittableKOP_Numeric_84Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_84.SetValueIfDifferent((decimal) tableKOP.Numeric_84);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_85).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableKOP_Numeric_85Value = (decimal) tableKOP.Numeric_85;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_85.SetValueIfDifferent(EdittableKOP_Numeric_85Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_85.SetValueIfDifferent((decimal) tableKOP.Numeric_85);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_86).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableKOP_Numeric_86Value = (decimal) tableKOP.Numeric_86;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_86.SetValueIfDifferent(EdittableKOP_Numeric_86Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_86.SetValueIfDifferent((decimal) tableKOP.Numeric_86);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_87).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableKOP_Numeric_87Value = (decimal) tableKOP.Numeric_87;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_87.SetValueIfDifferent(EdittableKOP_Numeric_87Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_87.SetValueIfDifferent((decimal) tableKOP.Numeric_87);
 				((TextEditor)TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_88).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableKOP_Numeric_88Value = (decimal) tableKOP.Numeric_88;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_88.SetValueIfDifferent(EdittableKOP_Numeric_88Value);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Numeric_88.SetValueIfDifferent((decimal) tableKOP.Numeric_88);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Stan_ostatniej_umowy.ReadOnly = executionControl.IsSelectMode;
 				string EdittableKOP_Stan_ostatniej_umowyText = tableKOP.Stan_ostatniej_umowy;
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Stan_ostatniej_umowy.SetTextIfDifferent(
 					EdittableKOP_Stan_ostatniej_umowyText);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_90.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_90Text = tableKOP.Alpha_90;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_90.SetTextIfDifferent(EdittableKOP_Alpha_90Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_90.SetTextIfDifferent(tableKOP.Alpha_90);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_91.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_91Text = tableKOP.Alpha_91;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_91.SetTextIfDifferent(EdittableKOP_Alpha_91Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_91.SetTextIfDifferent(tableKOP.Alpha_91);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_92.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_92Text = tableKOP.Alpha_92;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_92.SetTextIfDifferent(EdittableKOP_Alpha_92Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_92.SetTextIfDifferent(tableKOP.Alpha_92);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_93.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_93Text = tableKOP.Alpha_93;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_93.SetTextIfDifferent(EdittableKOP_Alpha_93Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_93.SetTextIfDifferent(tableKOP.Alpha_93);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_94.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_94Text = tableKOP.Alpha_94;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_94.SetTextIfDifferent(EdittableKOP_Alpha_94Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_94.SetTextIfDifferent(tableKOP.Alpha_94);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_95.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_95Text = tableKOP.Alpha_95;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_95.SetTextIfDifferent(EdittableKOP_Alpha_95Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_95.SetTextIfDifferent(tableKOP.Alpha_95);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_96.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_96Text = tableKOP.Alpha_96;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_96.SetTextIfDifferent(EdittableKOP_Alpha_96Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_96.SetTextIfDifferent(tableKOP.Alpha_96);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_97.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_97Text = tableKOP.Alpha_97;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_97.SetTextIfDifferent(EdittableKOP_Alpha_97Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_97.SetTextIfDifferent(tableKOP.Alpha_97);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_98.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_98Text = tableKOP.Alpha_98;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_98.SetTextIfDifferent(EdittableKOP_Alpha_98Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_98.SetTextIfDifferent(tableKOP.Alpha_98);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_99.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_99Text = tableKOP.Alpha_99;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_99.SetTextIfDifferent(EdittableKOP_Alpha_99Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_99.SetTextIfDifferent(tableKOP.Alpha_99);
 				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_100.ReadOnly = executionControl.IsSelectMode;
-				string EdittableKOP_Alpha_100Text = tableKOP.Alpha_100;
-				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_100.SetTextIfDifferent(EdittableKOP_Alpha_100Text);
+				TableBrowse_KOP.SelectedRow.EdittableKOP_Alpha_100.SetTextIfDifferent(tableKOP.Alpha_100);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

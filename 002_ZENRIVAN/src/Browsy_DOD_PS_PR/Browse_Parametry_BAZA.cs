@@ -522,62 +522,44 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR {
 	if (TableBrowse_Parametry_BAZA.SelectedRow != null) {
 		// Every field is read-only in select mode and editable in the other modes.
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Program.ReadOnly = executionControl.IsSelectMode;
-		string Program = tableParametry_BAZA.Program;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Program.SetTextIfDifferent(Program);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Program.SetTextIfDifferent(tableParametry_BAZA.Program);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Symbol_parametru.ReadOnly = executionControl.IsSelectMode;
-		string Symbol_parametru = tableParametry_BAZA.Symbol_parametru;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Symbol_parametru.SetTextIfDifferent(Symbol_parametru);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Symbol_parametru.SetTextIfDifferent(tableParametry_BAZA.Symbol_parametru);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Operator.ReadOnly = executionControl.IsSelectMode;
-		string Operator = tableParametry_BAZA.Operator;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Operator.SetTextIfDifferent(Operator);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Operator.SetTextIfDifferent(tableParametry_BAZA.Operator);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.ReadOnly = executionControl.IsSelectMode;
 		// Integer fields use decimal value controls. Casting int or long to decimal is exact, so
 		// for example Anal = 9000000000 shows unchanged.
-		decimal Nr_dla_symb_1_2_3_ = (decimal)tableParametry_BAZA.Nr_dla_symb_1_2_3_;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent(Nr_dla_symb_1_2_3_);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent((decimal)tableParametry_BAZA.Nr_dla_symb_1_2_3_);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nazwa_par_skr_.ReadOnly = executionControl.IsSelectMode;
-		string Nazwa_par_skr_ = tableParametry_BAZA.Nazwa_par_skr_;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(Nazwa_par_skr_);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(tableParametry_BAZA.Nazwa_par_skr_);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nazwa_pelna.ReadOnly = executionControl.IsSelectMode;
-		string Nazwa_pelna = tableParametry_BAZA.Nazwa_pelna;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nazwa_pelna.SetTextIfDifferent(Nazwa_pelna);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Nazwa_pelna.SetTextIfDifferent(tableParametry_BAZA.Nazwa_pelna);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Logiczny.ReadOnly = executionControl.IsSelectMode;
 		// The boolean is bound through its string form, not the bool property.
-		string Logiczny = tableParametry_BAZA.Logiczny_String;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Logiczny.SetTextIfDifferent(Logiczny);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Logiczny.SetTextIfDifferent(tableParametry_BAZA.Logiczny_String);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Numeryczny.ReadOnly = executionControl.IsSelectMode;
-		decimal Numeryczny = tableParametry_BAZA.Numeryczny;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Numeryczny.SetValueIfDifferent(Numeryczny);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Numeryczny.SetValueIfDifferent(tableParametry_BAZA.Numeryczny);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Char.ReadOnly = executionControl.IsSelectMode;
-		string Char = tableParametry_BAZA.Char;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Char.SetTextIfDifferent(Char);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Char.SetTextIfDifferent(tableParametry_BAZA.Char);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_String.ReadOnly = executionControl.IsSelectMode;
-		string String = tableParametry_BAZA.String;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_String.SetTextIfDifferent(String);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_String.SetTextIfDifferent(tableParametry_BAZA.String);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Synt.ReadOnly = executionControl.IsSelectMode;
-		decimal Synt = (decimal)tableParametry_BAZA.Synt;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Synt.SetValueIfDifferent(Synt);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Synt.SetValueIfDifferent((decimal)tableParametry_BAZA.Synt);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Subs.ReadOnly = executionControl.IsSelectMode;
-		decimal Subs = (decimal)tableParametry_BAZA.Subs;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Subs.SetValueIfDifferent(Subs);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Subs.SetValueIfDifferent((decimal)tableParametry_BAZA.Subs);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Anal.ReadOnly = executionControl.IsSelectMode;
-		decimal Anal = (decimal)tableParametry_BAZA.Anal;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Anal.SetValueIfDifferent(Anal);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Anal.SetValueIfDifferent((decimal)tableParametry_BAZA.Anal);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_TP_Pola.ReadOnly = executionControl.IsSelectMode;
-		string TP_Pola = tableParametry_BAZA.TP_Pola;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_TP_Pola.SetTextIfDifferent(TP_Pola);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_TP_Pola.SetTextIfDifferent(tableParametry_BAZA.TP_Pola);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_GRZ.ReadOnly = executionControl.IsSelectMode;
-		string GRZ = tableParametry_BAZA.GRZ;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_GRZ.SetTextIfDifferent(GRZ);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_GRZ.SetTextIfDifferent(tableParametry_BAZA.GRZ);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Zdarz.ReadOnly = executionControl.IsSelectMode;
-		string Zdarz = tableParametry_BAZA.Zdarz;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Zdarz.SetTextIfDifferent(Zdarz);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Zdarz.SetTextIfDifferent(tableParametry_BAZA.Zdarz);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Typ_parametru.ReadOnly = executionControl.IsSelectMode;
-		string Typ_parametru = tableParametry_BAZA.Typ_parametru;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Typ_parametru.SetTextIfDifferent(Typ_parametru);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Typ_parametru.SetTextIfDifferent(tableParametry_BAZA.Typ_parametru);
 		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Picture.ReadOnly = executionControl.IsSelectMode;
-		string Picture = tableParametry_BAZA.Picture;
-		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Picture.SetTextIfDifferent(Picture);
+		TableBrowse_Parametry_BAZA.SelectedRow.EdittableParametry_BAZA_Picture.SetTextIfDifferent(tableParametry_BAZA.Picture);
 	}
 	KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}

@@ -139,16 +139,13 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 // already shows.
                 this.EdittableParametry_BAZA_Program.SetTextIfDifferent(EdittableParametry_BAZA_Program_tableParametry_BAZA_Program_value);
                 this.EdittableParametry_BAZA_Symbol_parametru.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableParametry_BAZA_Symbol_parametru_tableParametry_BAZA_Symbol_parametru_value = Table.tableParametry_BAZA.Symbol_parametru;
-                this.EdittableParametry_BAZA_Symbol_parametru.SetTextIfDifferent(EdittableParametry_BAZA_Symbol_parametru_tableParametry_BAZA_Symbol_parametru_value);
+                this.EdittableParametry_BAZA_Symbol_parametru.SetTextIfDifferent(Table.tableParametry_BAZA.Symbol_parametru);
                 this.EdittableParametry_BAZA_Operator.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableParametry_BAZA_Operator_tableParametry_BAZA_Operator_value = Table.tableParametry_BAZA.Operator;
-                this.EdittableParametry_BAZA_Operator.SetTextIfDifferent(EdittableParametry_BAZA_Operator_tableParametry_BAZA_Operator_value);
+                this.EdittableParametry_BAZA_Operator.SetTextIfDifferent(Table.tableParametry_BAZA.Operator);
                 this.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The decimal value goes into a NumberEditor whose range is 0 to 999. Validated
                 // casts it back to int.
-                decimal EdittableParametry_BAZA_Nr_dla_symb_1_2_3__tableParametry_BAZA_Nr_dla_symb_1_2_3__value = this.Table.tableParametry_BAZA.Nr_dla_symb_1_2_3_;
-                this.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent(EdittableParametry_BAZA_Nr_dla_symb_1_2_3__tableParametry_BAZA_Nr_dla_symb_1_2_3__value);
+                this.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent(this.Table.tableParametry_BAZA.Nr_dla_symb_1_2_3_);
                 this.EdittableParametry_BAZA_Nazwa_par_skr_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 String EdittableParametry_BAZA_Nazwa_par_skr__tableParametry_BAZA_Nazwa_par_skr__value = this.Table.tableParametry_BAZA.Nazwa_par_skr_;
                 this.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(EdittableParametry_BAZA_Nazwa_par_skr__tableParametry_BAZA_Nazwa_par_skr__value);
@@ -158,11 +155,9 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableParametry_BAZA_Logiczny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The logical field is shown through its text form, Logiczny_String, not a bool.
                 // Validated writes back the same text property.
-                string EdittableParametry_BAZA_Logiczny_tableParametry_BAZA_Logiczny_value = this.Table.tableParametry_BAZA.Logiczny_String;
-                this.EdittableParametry_BAZA_Logiczny.SetTextIfDifferent(EdittableParametry_BAZA_Logiczny_tableParametry_BAZA_Logiczny_value);
+                this.EdittableParametry_BAZA_Logiczny.SetTextIfDifferent(this.Table.tableParametry_BAZA.Logiczny_String);
                 this.EdittableParametry_BAZA_Numeryczny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableParametry_BAZA_Numeryczny_tableParametry_BAZA_Numeryczny_value = this.Table.tableParametry_BAZA.Numeryczny;
-                this.EdittableParametry_BAZA_Numeryczny.SetValueIfDifferent(EdittableParametry_BAZA_Numeryczny_tableParametry_BAZA_Numeryczny_value);
+                this.EdittableParametry_BAZA_Numeryczny.SetValueIfDifferent(this.Table.tableParametry_BAZA.Numeryczny);
                 this.EdittableParametry_BAZA_Char.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 String EdittableParametry_BAZA_Char_tableParametry_BAZA_Char_value = this.Table.tableParametry_BAZA.Char;
                 this.EdittableParametry_BAZA_Char.SetTextIfDifferent(EdittableParametry_BAZA_Char_tableParametry_BAZA_Char_value);
@@ -170,14 +165,11 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 String EdittableParametry_BAZA_String_tableParametry_BAZA_String_value = this.Table.tableParametry_BAZA.String;
                 this.EdittableParametry_BAZA_String.SetTextIfDifferent(EdittableParametry_BAZA_String_tableParametry_BAZA_String_value);
                 this.EdittableParametry_BAZA_Synt.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableParametry_BAZA_Synt_tableParametry_BAZA_Synt_value = this.Table.tableParametry_BAZA.Synt;
-                this.EdittableParametry_BAZA_Synt.SetValueIfDifferent(EdittableParametry_BAZA_Synt_tableParametry_BAZA_Synt_value);
+                this.EdittableParametry_BAZA_Synt.SetValueIfDifferent(this.Table.tableParametry_BAZA.Synt);
                 this.EdittableParametry_BAZA_Subs.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableParametry_BAZA_Subs_tableParametry_BAZA_Subs_value = this.Table.tableParametry_BAZA.Subs;
-                this.EdittableParametry_BAZA_Subs.SetValueIfDifferent(EdittableParametry_BAZA_Subs_tableParametry_BAZA_Subs_value);
+                this.EdittableParametry_BAZA_Subs.SetValueIfDifferent(this.Table.tableParametry_BAZA.Subs);
                 this.EdittableParametry_BAZA_Anal.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableParametry_BAZA_Anal_tableParametry_BAZA_Anal_value = this.Table.tableParametry_BAZA.Anal;
-                this.EdittableParametry_BAZA_Anal.SetValueIfDifferent(EdittableParametry_BAZA_Anal_tableParametry_BAZA_Anal_value);
+                this.EdittableParametry_BAZA_Anal.SetValueIfDifferent(this.Table.tableParametry_BAZA.Anal);
                 this.EdittableParametry_BAZA_TP_Pola.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 String EdittableParametry_BAZA_TP_Pola_tableParametry_BAZA_TP_Pola_value = this.Table.tableParametry_BAZA.TP_Pola;
                 this.EdittableParametry_BAZA_TP_Pola.SetTextIfDifferent(EdittableParametry_BAZA_TP_Pola_tableParametry_BAZA_TP_Pola_value);

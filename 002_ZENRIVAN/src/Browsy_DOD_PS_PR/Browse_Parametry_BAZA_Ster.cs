@@ -452,23 +452,19 @@ public class Browse_Parametry_BAZA_Ster : System.Windows.Forms.Form {
         // Fields are read-only in select mode. SetTextIfDifferent leaves text that is already
         // equal untouched.
         TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.ReadOnly = executionControl.IsSelectMode;
-        string text = tableParametry_BAZA_Ster.Program;
-        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(text);
+        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(tableParametry_BAZA_Ster.Program);
       }
       {
         TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.ReadOnly = executionControl.IsSelectMode;
-        string text = tableParametry_BAZA_Ster.Symbol;
-        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(text);
+        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(tableParametry_BAZA_Ster.Symbol);
       }
       {
         TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.ReadOnly = executionControl.IsSelectMode;
-        string text = tableParametry_BAZA_Ster.Opis;
-        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.SetTextIfDifferent(text);
+        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.SetTextIfDifferent(tableParametry_BAZA_Ster.Opis);
       }
       {
         TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Uprawnienie.ReadOnly = executionControl.IsSelectMode;
-        string text = tableParametry_BAZA_Ster.Uprawnienie;
-        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Uprawnienie.SetTextIfDifferent(text);
+        TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Uprawnienie.SetTextIfDifferent(tableParametry_BAZA_Ster.Uprawnienie);
       }
     }
     Runtime.UpdateActiveControl(this);

@@ -564,8 +564,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
             Editv_Nr_Bazy.ReadOnly = this.executionControl.IsSelectMode;
             // The editor works in decimal, so the long is widened before comparison.
             // SetValueIfDifferent avoids rewriting an unchanged value.
-            decimal Editv_Nr_Bazy_tmp = v_Nr_Bazy;
-            Editv_Nr_Bazy.SetValueIfDifferent(Editv_Nr_Bazy_tmp);
+            Editv_Nr_Bazy.SetValueIfDifferent(v_Nr_Bazy);
 
             Runtime.UpdateActiveControl(this);
         }

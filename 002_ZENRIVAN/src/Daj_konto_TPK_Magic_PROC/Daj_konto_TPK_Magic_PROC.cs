@@ -60,16 +60,13 @@ namespace ZENRIVAN.Daj_konto_TPK_Magic_PROC {
                 Edittable_5_TPK_Synt_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // SetValueIfDifferent avoids rewriting an editor that already shows the record
                 // value.
-                decimal Edittable_5_TPK_Synt__value = this.Table.table_5_TPK.Synt_;
-                Edittable_5_TPK_Synt_.SetValueIfDifferent(Edittable_5_TPK_Synt__value);
+                Edittable_5_TPK_Synt_.SetValueIfDifferent(this.Table.table_5_TPK.Synt_);
 
                 Edittable_5_TPK_Subs_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal Edittable_5_TPK_Subs__value = this.Table.table_5_TPK.Subs_;
-                Edittable_5_TPK_Subs_.SetValueIfDifferent(Edittable_5_TPK_Subs__value);
+                Edittable_5_TPK_Subs_.SetValueIfDifferent(this.Table.table_5_TPK.Subs_);
 
                 Edittable_5_TPK_NZ_Konta.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string Edittable_5_TPK_NZ_Konta_text = this.Table.table_5_TPK.NZ_Konta;
-                Edittable_5_TPK_NZ_Konta.SetTextIfDifferent(Edittable_5_TPK_NZ_Konta_text);
+                Edittable_5_TPK_NZ_Konta.SetTextIfDifferent(this.Table.table_5_TPK.NZ_Konta);
 
                 this.Visible = true;
             }

@@ -589,17 +589,13 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR
             if ((this.TableBrowse.SelectedRow != null))
             {
                 ((KMPRuntime.UI.TextEditor)this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_).ReadOnly = this.executionControl.IsSelectMode;
-                decimal Nr_ewidencyjny_prac_Konto_anal = this.tableROB_K_O_P_.Nr_ewidencyjny_prac_.Konto_anal_;
-                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_.SetValueIfDifferent(Nr_ewidencyjny_prac_Konto_anal);
+                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_.SetValueIfDifferent(this.tableROB_K_O_P_.Nr_ewidencyjny_prac_.Konto_anal_);
                 this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nazwisko_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-                string Nazwa = this.tableROB_K_O_P_.Nazwisko.Nazwa;
-                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nazwisko_Nazwa.SetTextIfDifferent(Nazwa);
+                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nazwisko_Nazwa.SetTextIfDifferent(this.tableROB_K_O_P_.Nazwisko.Nazwa);
                 this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Imie_pierwsze_K_Imie.ReadOnly = this.executionControl.IsSelectMode;
-                string K_Imie = this.tableROB_K_O_P_.Imie_pierwsze.K_Imie;
-                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Imie_pierwsze_K_Imie.SetTextIfDifferent(K_Imie);
+                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Imie_pierwsze_K_Imie.SetTextIfDifferent(this.tableROB_K_O_P_.Imie_pierwsze.K_Imie);
                 this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nazwisko_i_imiona.ReadOnly = this.executionControl.IsSelectMode;
-                string Nazwisko_i_imiona = this.tableROB_K_O_P_.Nazwisko_i_imiona;
-                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nazwisko_i_imiona.SetTextIfDifferent(Nazwisko_i_imiona);
+                this.TableBrowse.SelectedRow.EdittableROB_K_O_P_Nazwisko_i_imiona.SetTextIfDifferent(this.tableROB_K_O_P_.Nazwisko_i_imiona);
             }
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

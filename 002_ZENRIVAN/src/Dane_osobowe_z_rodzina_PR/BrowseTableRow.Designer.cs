@@ -50,17 +50,13 @@ namespace ZENRIVAN.Dane_osobowe_z_rodzina_PR {
         public virtual void InitializeData(int RowNumber) {
             if (Table.DataInitialize(RowNumber)) {
                 EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal str_EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_ = Table.tableROB_K_O_P_.Nr_ewidencyjny_prac_.Konto_anal_;
-                EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_.SetValueIfDifferent(str_EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_);
+                EdittableROB_K_O_P_Nr_ewidencyjny_prac_Konto_anal_.SetValueIfDifferent(Table.tableROB_K_O_P_.Nr_ewidencyjny_prac_.Konto_anal_);
                 EdittableROB_K_O_P_Nazwisko_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string str_EdittableROB_K_O_P_Nazwisko_Nazwa = Table.tableROB_K_O_P_.Nazwisko.Nazwa;
-                EdittableROB_K_O_P_Nazwisko_Nazwa.SetTextIfDifferent(str_EdittableROB_K_O_P_Nazwisko_Nazwa);
+                EdittableROB_K_O_P_Nazwisko_Nazwa.SetTextIfDifferent(Table.tableROB_K_O_P_.Nazwisko.Nazwa);
                 EdittableROB_K_O_P_Imie_pierwsze_K_Imie.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string str_EdittableROB_K_O_P_Imie_pierwsze_K_Imie = Table.tableROB_K_O_P_.Imie_pierwsze.K_Imie;
-                EdittableROB_K_O_P_Imie_pierwsze_K_Imie.SetTextIfDifferent(str_EdittableROB_K_O_P_Imie_pierwsze_K_Imie);
+                EdittableROB_K_O_P_Imie_pierwsze_K_Imie.SetTextIfDifferent(Table.tableROB_K_O_P_.Imie_pierwsze.K_Imie);
                 EdittableROB_K_O_P_Nazwisko_i_imiona.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string str_EdittableROB_K_O_P_Nazwisko_i_imiona = Table.tableROB_K_O_P_.Nazwisko_i_imiona;
-                EdittableROB_K_O_P_Nazwisko_i_imiona.SetTextIfDifferent(str_EdittableROB_K_O_P_Nazwisko_i_imiona);
+                EdittableROB_K_O_P_Nazwisko_i_imiona.SetTextIfDifferent(Table.tableROB_K_O_P_.Nazwisko_i_imiona);
                 this.Visible = true;
             } else {
                 this.Visible = false;

@@ -434,8 +434,7 @@ namespace ZENRIVAN.Debugger
         return;
       // The running count of processed rows is shown in a read-only editor with a range of 0 to
       // 9999, matching the four-digit format.
-      decimal dataValue = (decimal)Runtime.IterCount(this);
-      EditEmpty_Name.SetValueIfDifferent(dataValue);
+      EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this));
       Runtime.UpdateActiveControl(this);
     }
     /*SJ-EXITS ------------------------------------------------------------SJ*/

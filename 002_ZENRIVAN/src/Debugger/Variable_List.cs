@@ -1506,8 +1506,7 @@ namespace ZENRIVAN.Debugger
             String EditModifiedText =  Modified_String  ;
             EditModified.SetTextIfDifferent( EditModifiedText );
             Editv_Licznik_ZMIENNYCH.ReadOnly = executionControl.IsSelectMode;
-            decimal Editv_Licznik_ZMIENNYCHValue =  v_Licznik_ZMIENNYCH  ;
-            Editv_Licznik_ZMIENNYCH.SetValueIfDifferent( Editv_Licznik_ZMIENNYCHValue );
+            Editv_Licznik_ZMIENNYCH.SetValueIfDifferent( v_Licznik_ZMIENNYCH );
             ButtonEmpty_Name.Text =  Language.Str( BWatch, format_BWatch)  ; 
             ButtonEmpty_Name_1.Text =  Language.Str( BClear_all, format_BClear_all)  ; 
             ButtonEmpty_Name_2.Text =  Language.Str( BSet_all, format_BSet_all)  ; 

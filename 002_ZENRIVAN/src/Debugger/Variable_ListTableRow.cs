@@ -120,18 +120,15 @@ namespace ZENRIVAN.Debugger
 					// In select mode the file, field and value boxes are read-only, and that also
 					// blocks the write-back in the Validated handlers.
 					EditFile_Name.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string loc_Cap = Table.File_Name;
-					EditFile_Name.SetTextIfDifferent(loc_Cap);
+					EditFile_Name.SetTextIfDifferent(Table.File_Name);
 				}
 				{
 					EditField_Name.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string loc_Cap = Table.Field_Name;
-					EditField_Name.SetTextIfDifferent(loc_Cap);
+					EditField_Name.SetTextIfDifferent(Table.Field_Name);
 				}
 				{
 					EditValue.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string loc_Cap = Table.Value;
-					EditValue.SetTextIfDifferent(loc_Cap);
+					EditValue.SetTextIfDifferent(Table.Value);
 				}
 				this.Visible = true;
 			}

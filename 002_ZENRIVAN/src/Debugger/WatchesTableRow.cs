@@ -77,19 +77,15 @@ namespace ZENRIVAN.Debugger
 				// Every editor is read-only in select mode. Values are shown but no Validated
 				// handler writes them back.
 				EditField_Name.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string currentData = Table.Field_Name;
-				EditField_Name.SetTextIfDifferent(currentData);
+				EditField_Name.SetTextIfDifferent(Table.Field_Name);
 				// Builds a base-26 letter code from the 1-based Variable_No: 1→"A", 26→"Z",
 				// 27→"BA", 28→"BB". Numbers up to 26 get one letter. Above 26 a leading letter
 				// comes from (Variable_No-1)/26, so 53 gives "CA", as in Variable_List.
-				string v = ((Table.tableVariables.Variable_No < 27) ? "" : Language.ToChar(((int)Language.NumberPart(Numbers.div(Table.tableVariables.Variable_No - 1, 26), 4, 0)) + 65)) + Language.ToChar(((Table.tableVariables.Variable_No - 1) % 26) + 65);
-				EditEmpty_Name.SetTextIfDifferent(v);
+				EditEmpty_Name.SetTextIfDifferent(((Table.tableVariables.Variable_No < 27) ? "" : Language.ToChar(((int)Language.NumberPart(Numbers.div(Table.tableVariables.Variable_No - 1, 26), 4, 0)) + 65)) + Language.ToChar(((Table.tableVariables.Variable_No - 1) % 26) + 65));
 				EditFile_Name.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string currentData1 = Table.File_Name;
-				EditFile_Name.SetTextIfDifferent(currentData1);
+				EditFile_Name.SetTextIfDifferent(Table.File_Name);
 				EditValue.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string currentData2 = Table.Value;
-				EditValue.SetTextIfDifferent(currentData2);
+				EditValue.SetTextIfDifferent(Table.Value);
 				Visible = true; 
 			}
 			else

@@ -633,8 +633,7 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed
             }
             this.ControlBox = false;
             Editparent_parent_P1.ReadOnly = executionControl.IsSelectMode;
-            string s4_val = parent.parent.P1;
-            Editparent_parent_P1.SetTextIfDifferent(s4_val);
+            Editparent_parent_P1.SetTextIfDifferent(parent.parent.P1);
             ButtonOK.Text = Language.Str(this.K_Tak, @"&OK");
             Button_7.Text = Language.Str(this.K_Nie, @"XXXXXXX");
             ButtonPoprzedni.Text = Language.Str(this.K_PgUp, @"&Poprzedni");

@@ -359,14 +359,12 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			// pensioners it adds "Emeryt" when the code is "E" and "Rencista" otherwise.
 			this.Text = (P_Modyfikacja_ ? "Zmiana" : "Nowy wniosek")+ ": " + Strings.STrim ( parent.parent.v_Nazwisko_i_Imiona ) + (parent.parent.v_Czy_emerytrencista_ ? " (" + (Strings.StrEquals ( parent.parent.v_PracEmerytRencista, "E"  ) ? "Emeryt" : "Rencista") + ")" : "" );
 			Editv_Wniosek_Rok.ReadOnly = executionControl.IsSelectMode;
-			decimal fv_Editv_Wniosek_Rok_Value = v_Wniosek_Rok;
-			Editv_Wniosek_Rok.SetValueIfDifferent( fv_Editv_Wniosek_Rok_Value );
+			Editv_Wniosek_Rok.SetValueIfDifferent( v_Wniosek_Rok );
 			EditEmpty_Name.EnabledLook = false;
 			var lv_Editv_Wniosek_Rok_TextBefore = "/";
 			EditEmpty_Name.SetTextIfDifferent(lv_Editv_Wniosek_Rok_TextBefore);
 			Editv_Wniosek_Nr.ReadOnly = executionControl.IsSelectMode;
-			decimal fv_Editv_Wniosek_Nr_Value = v_Wniosek_Nr;
-			Editv_Wniosek_Nr.SetValueIfDifferent( fv_Editv_Wniosek_Nr_Value );
+			Editv_Wniosek_Nr.SetValueIfDifferent( v_Wniosek_Nr );
 			Editv_Data_wniosku_Data.ReadOnly = executionControl.IsSelectMode;
 			System.DateTime fv_Editv_Data_wniosku_Data_Value = v_Data_wniosku.Data;
 			Editv_Data_wniosku_Data.SetValueIfDifferent( fv_Editv_Data_wniosku_Data_Value );
@@ -386,17 +384,14 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			Editv_Termin_wyplaty_Data.SetValueIfDifferent( fv_Editv_Termin_wyplaty_Data_Value );
 			Editv_Kwota_dofinansowania_wartosc.Visible =  !parent.parent.v_UprRegulamin;
 			Editv_Kwota_dofinansowania_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal fv_Editv_Kwota_dofinansowania_wartosc_Value = v_Kwota_dofinansowania.wartosc;
-			Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent( fv_Editv_Kwota_dofinansowania_wartosc_Value );
+			Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent( v_Kwota_dofinansowania.wartosc );
 			Editv_Kwota_z_IKS_wartosc.Visible =  !parent.parent.v_UprRegulamin;
 			Editv_Kwota_z_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal fv_Editv_Kwota_z_IKS_wartosc_Value = v_Kwota_z_IKS.wartosc;
-			Editv_Kwota_z_IKS_wartosc.SetValueIfDifferent( fv_Editv_Kwota_z_IKS_wartosc_Value );
+			Editv_Kwota_z_IKS_wartosc.SetValueIfDifferent( v_Kwota_z_IKS.wartosc );
 			EditEmpty_Name_1.Visible =  !parent.parent.v_UprRegulamin;
 			// The total shown is the co-financing amount plus the IKS amount, e.g. 300 + 200 shows
 			// 500. It is display only and is not stored.
-			decimal lv_EditEmpty_Name_1_SumValueBeforeDisplay = v_Kwota_dofinansowania.wartosc + v_Kwota_z_IKS.wartosc;
-			EditEmpty_Name_1.SetValueIfDifferent(lv_EditEmpty_Name_1_SumValueBeforeDisplay);
+			EditEmpty_Name_1.SetValueIfDifferent(v_Kwota_dofinansowania.wartosc + v_Kwota_z_IKS.wartosc);
 			Editv_Uwagi.ReadOnly = executionControl.IsSelectMode;
 			var lv_Editv_Uwagi_TextBefore = v_Uwagi;
 			Editv_Uwagi.SetTextIfDifferent(lv_Editv_Uwagi_TextBefore);

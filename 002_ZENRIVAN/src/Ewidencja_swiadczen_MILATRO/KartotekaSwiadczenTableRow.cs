@@ -122,15 +122,13 @@ public class KartotekaSwiadczenTableRow : UserControl
       // ReadOnly follows select mode on every refresh and overrides the designer default. Together
       // with the guard in each Validated handler, select mode stops any write-back.
       EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string exp8 = Table.tableK_UdzieloneSwiadczenia.KodSwiadczenia;
-      EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(exp8);
+      EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.KodSwiadczenia);
       EditEmpty_Name_3.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EditEmpty_Name_3.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       // Empty unless LpCZR is 0 and v_jest_dyspozycja_wyplaty is set. Otherwise it is Rok
       // formatted with "####", a slash, then NrDyspozycji formatted with "######". Only the number
       // part is trimmed, so any padding in the year part stays.
-      string exp20 = (Table.tableK_UdzieloneSwiadczenia.LpCZR == 0) && Table.v_jest_dyspozycja_wyplaty ? Language.Str(Table.tableK_DyspozycjaWyplatFSLink78.Rok, "####") + "/" + Strings.STrim(Language.Str(Table.tableK_DyspozycjaWyplatFSLink78.NrDyspozycji, "######")) : "";
-      EditEmpty_Name_3.SetTextIfDifferent(exp20);
+      EditEmpty_Name_3.SetTextIfDifferent((Table.tableK_UdzieloneSwiadczenia.LpCZR == 0) && Table.v_jest_dyspozycja_wyplaty ? Language.Str(Table.tableK_DyspozycjaWyplatFSLink78.Rok, "####") + "/" + Strings.STrim(Language.Str(Table.tableK_DyspozycjaWyplatFSLink78.NrDyspozycji, "######")) : "");
       // The overall employee amount is shown only on rows with LpCZR 0. On other rows it is still
       // refreshed but stays hidden.
       EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.Visible = Table.tableK_UdzieloneSwiadczenia.LpCZR == 0;
@@ -141,15 +139,13 @@ public class KartotekaSwiadczenTableRow : UserControl
       EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? ((!(Table.v_Jest_harmonogram) && (Table.tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika > 0)) ? 104 : 1) : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.Font = AppConstants.Font((Table.tableK_UdzieloneSwiadczenia.LpCZR == 0) ? 95 : 1);
       EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal exp32 = Table.tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika;
-      EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.SetValueIfDifferent(exp32);
+      EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika);
       EditEmpty_Name_4.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EditEmpty_Name_4.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       // The tooltip carries the full trimmed remarks. The cell itself shows only "TAK", or nothing
       // when the remarks are empty or whitespace.
       EditEmpty_Name_4.SetToolTipText(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.Uwagi));
-      string exp47 = (!(Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.Uwagi), ""))) ? "TAK" : "";
-      EditEmpty_Name_4.SetTextIfDifferent(exp47);
+      EditEmpty_Name_4.SetTextIfDifferent((!(Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.Uwagi), ""))) ? "TAK" : "");
       // Code 94 flags v_Czy_zly_podatek_. The tooltip below explains it, and the pending colour
       // still takes precedence.
       EditEmpty_Name_5.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? ((Table.v_Czy_zly_podatek_) ? 94 : 1) : Table.v_Kolor_Poczekalni);
@@ -159,57 +155,48 @@ public class KartotekaSwiadczenTableRow : UserControl
       // Example: NrWniosku "AB1 " with NrRozliczenia 3 gives "AB1" followed by "(", the
       // "##"-formatted 3 and ")". When NrRozliczenia is 0 or less, only the trimmed number is
       // shown.
-      string exp66 = Strings.STrim(Table.tableK_UdzieloneSwiadczenia.NrWniosku) + ((Table.tableK_UdzieloneSwiadczenia.NrRozliczenia > 0) ? "(" + Language.Str(Table.tableK_UdzieloneSwiadczenia.NrRozliczenia, "##") + ")" : "");
-      EditEmpty_Name_5.SetTextIfDifferent(exp66);
+      EditEmpty_Name_5.SetTextIfDifferent(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.NrWniosku) + ((Table.tableK_UdzieloneSwiadczenia.NrRozliczenia > 0) ? "(" + Language.Str(Table.tableK_UdzieloneSwiadczenia.NrRozliczenia, "##") + ")" : ""));
       EditEmpty_Name_6.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EditEmpty_Name_6.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       // The code is trimmed before comparing. Only "D", "W" and "P" have labels; any other value,
       // including empty, shows a blank cell.
-      string exp73 = (Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "D")) ? "Dziecko" : ((Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "W")) ? "małżonek" : ((Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "P")) ? "Pozostali" : ""));
-      EditEmpty_Name_6.SetTextIfDifferent(exp73);
+      EditEmpty_Name_6.SetTextIfDifferent((Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "D")) ? "Dziecko" : ((Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "W")) ? "małżonek" : ((Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "P")) ? "Pozostali" : "")));
       // TypZapisu "1" gets code 104 here. This is the only field whose colour depends on
       // TypZapisu.
       EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? ((Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.TypZapisu, "1")) ? 104 : 1) : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? ((Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.TypZapisu, "1")) ? 104 : 1) : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal exp84 = Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-      EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(exp84);
+      EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
       EdittableK_UdzieloneSwiadczenia_KwotaIKS.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaIKS.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaIKS.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal exp92 = Table.tableK_UdzieloneSwiadczenia.KwotaIKS;
-      EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(exp92);
+      EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaIKS);
       EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaPracownika.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal exp100 = Table.tableK_UdzieloneSwiadczenia.KwotaPracownika;
-      EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(exp100);
+      EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPracownika);
       EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.ForeColor = AppConstants.ForeColor((Strings.StrEquals(Table.v_PAM_Wniosek_kolor.Nr_dokumentu, Table.tableK_UdzieloneSwiadczenia.NrWniosku)) ? 103 : (!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P")) ? 1 : Table.v_Kolor_Poczekalni));
       EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.BackColor = AppConstants.BackColor((Strings.StrEquals(Table.v_PAM_Wniosek_kolor.Nr_dokumentu, Table.tableK_UdzieloneSwiadczenia.NrWniosku)) ? 103 : (!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P")) ? 1 : Table.v_Kolor_Poczekalni));
       // The tooltip repeats the full name because the editor is only 205 pixels wide.
       EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.SetToolTipText(Table.tableSLOW_Rodzaje_swiadczen_socjLink53.NazwaSwiadczenia);
       EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string exp111 = Table.tableSLOW_Rodzaje_swiadczen_socjLink53.NazwaSwiadczenia;
-      EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.SetTextIfDifferent(exp111);
+      EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socjLink53.NazwaSwiadczenia);
       EdittableK_UdzieloneSwiadczenia_DataWniosku.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_DataWniosku.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_DataWniosku.Font = AppConstants.Font((Table.tableK_UdzieloneSwiadczenia.LpCZR == 0) ? 95 : 1);
       EdittableK_UdzieloneSwiadczenia_DataWniosku.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string exp119 = Table.tableK_UdzieloneSwiadczenia.DataWniosku;
-      EdittableK_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(exp119);
+      EdittableK_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataWniosku);
       EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 1 : Table.v_Kolor_Poczekalni);
       EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal exp127 = Table.tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
-      EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(exp127);
+      EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS);
       // The marker appears only while Akceptacja is false. Its text is "POCZEKALNIA" for pending
       // "P" rows and "do akceptacji" otherwise.
       EditEmpty_Name_7.Visible = !(Table.tableK_UdzieloneSwiadczenia.Akceptacja);
       // Unlike the other fields, a non-pending row uses code 104 here instead of 1.
       EditEmpty_Name_7.ForeColor = AppConstants.ForeColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 104 : Table.v_Kolor_Poczekalni);
       EditEmpty_Name_7.BackColor = AppConstants.BackColor((!(Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P"))) ? 104 : Table.v_Kolor_Poczekalni);
-      string exp135 = (Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P")) ? "POCZEKALNIA" : "do akceptacji";
-      EditEmpty_Name_7.SetTextIfDifferent(exp135);
+      EditEmpty_Name_7.SetTextIfDifferent((Strings.StrEquals(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, "P")) ? "POCZEKALNIA" : "do akceptacji");
       // The row is made visible only after all editors are filled, so it never appears with stale
       // values.
       this.Visible = true;

@@ -1798,43 +1798,33 @@ return;
 Editv_Nr_wniosku_Nr_dokumentu.EnabledLook = false;
 // Editors become read-only in select mode.
 Editv_Nr_wniosku_Nr_dokumentu.ReadOnly = executionControl.IsSelectMode;
-string v1 = v_Nr_wniosku.Nr_dokumentu;
-Editv_Nr_wniosku_Nr_dokumentu.SetTextIfDifferent(v1);
+Editv_Nr_wniosku_Nr_dokumentu.SetTextIfDifferent(v_Nr_wniosku.Nr_dokumentu);
 Editv_Data_wniosku_Data.ReadOnly = executionControl.IsSelectMode;
-DateTime v2 = v_Data_wniosku.Data;
-Editv_Data_wniosku_Data.SetValueIfDifferent(v2);
+Editv_Data_wniosku_Data.SetValueIfDifferent(v_Data_wniosku.Data);
 Editv_Kod_swiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-string v3 = v_Kod_swiadczenia.K_Kod_ze_slownika;
-Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(v3);
+Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(v_Kod_swiadczenia.K_Kod_ze_slownika);
 EdittableSLOW_Rodzaje_swiadczen_socjLink15_NazwaSwiadc.ReadOnly = executionControl.IsSelectMode;
-string v4 = tableSLOW_Rodzaje_swiadczen_socjLink15.NazwaSwiadczenia;
-EdittableSLOW_Rodzaje_swiadczen_socjLink15_NazwaSwiadc.SetTextIfDifferent(v4);
+EdittableSLOW_Rodzaje_swiadczen_socjLink15_NazwaSwiadc.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink15.NazwaSwiadczenia);
 // Amount labels and fields are shown only when the grandparent's v_UprRegulamin is false.
 LabelKwota_dofinansowania.Visible = !parent.parent.v_UprRegulamin;
 LabelKwota_z_IKS.Visible = !parent.parent.v_UprRegulamin;
 LabelSwiadczenie_ogolem.Visible = !parent.parent.v_UprRegulamin;
 Editv_Termin_wyplaty_Data.ReadOnly = executionControl.IsSelectMode;
-DateTime v5 = v_Termin_wyplaty.Data;
-Editv_Termin_wyplaty_Data.SetValueIfDifferent(v5);
+Editv_Termin_wyplaty_Data.SetValueIfDifferent(v_Termin_wyplaty.Data);
 Editv_Kwota_dofinansowania_wartosc.Visible = !parent.parent.v_UprRegulamin;
 Editv_Kwota_dofinansowania_wartosc.ReadOnly = executionControl.IsSelectMode;
-decimal v6 = v_Kwota_dofinansowania.wartosc;
-Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent(v6);
+Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent(v_Kwota_dofinansowania.wartosc);
 Editv_Kwota_z_IKS_wartosc.Visible = !parent.parent.v_UprRegulamin;
 Editv_Kwota_z_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-decimal v7 = v_Kwota_z_IKS.wartosc;
-Editv_Kwota_z_IKS_wartosc.SetValueIfDifferent(v7);
+Editv_Kwota_z_IKS_wartosc.SetValueIfDifferent(v_Kwota_z_IKS.wartosc);
 EditEmpty_Name.Visible = !parent.parent.v_UprRegulamin;
 // The total is recomputed on every redraw; for example, 150.00 co-financing plus 50.00 from IKS
 // shows 200.00.
-decimal v8 = (v_Kwota_dofinansowania.wartosc + v_Kwota_z_IKS.wartosc);
-EditEmpty_Name.SetValueIfDifferent(v8);
+EditEmpty_Name.SetValueIfDifferent((v_Kwota_dofinansowania.wartosc + v_Kwota_z_IKS.wartosc));
 Editv_Uwagi.ReadOnly = executionControl.IsSelectMode;
-string v9 = v_Uwagi;
-Editv_Uwagi.SetTextIfDifferent(v9);
+Editv_Uwagi.SetTextIfDifferent(v_Uwagi);
 Editv_Osoba_prowadzaca_Operator.ReadOnly = executionControl.IsSelectMode;
-string v10 = v_Osoba_prowadzaca.Operator;
-Editv_Osoba_prowadzaca_Operator.SetTextIfDifferent(v10);
+Editv_Osoba_prowadzaca_Operator.SetTextIfDifferent(v_Osoba_prowadzaca.Operator);
 ButtonOk.Text = Language.Str(KL_Ok, "&Ok");
 Runtime.UpdateActiveControl(this);
 }

@@ -60,23 +60,18 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO {
 				// In select mode the editable fields are set read-only. The Validated handlers
 				// then skip the write-back.
 				EdittableK_RodzinaNowa_LpCzR.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal Value_EdittableK_RodzinaNowa_LpCzR = (decimal) Table.tableK_RodzinaNowa.LpCzR;
-				EdittableK_RodzinaNowa_LpCzR.SetValueIfDifferent(Value_EdittableK_RodzinaNowa_LpCzR);
+				EdittableK_RodzinaNowa_LpCzR.SetValueIfDifferent((decimal) Table.tableK_RodzinaNowa.LpCzR);
 				// The parts are trimmed and joined with one space each, so empty parts still leave
 				// their separator. Surname "Nowak", first name "Jan" and an empty second name give
 				// "Nowak Jan ".
-				string Value_EditEmpty_Name = Strings.STrim(Table.tableK_RodzinaNowa.Nazwisko) + " " + Strings.STrim(Table.tableK_RodzinaNowa.Imie1) + " " + Strings.STrim(Table.tableK_RodzinaNowa.Imie2);
-				EditEmpty_Name.SetTextIfDifferent(Value_EditEmpty_Name);
+				EditEmpty_Name.SetTextIfDifferent(Strings.STrim(Table.tableK_RodzinaNowa.Nazwisko) + " " + Strings.STrim(Table.tableK_RodzinaNowa.Imie1) + " " + Strings.STrim(Table.tableK_RodzinaNowa.Imie2));
 				EdittableK_RodzinaNowa_KodPokrew.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Value_EdittableK_RodzinaNowa_KodPokrew = Table.tableK_RodzinaNowa.KodPokrew;
-				EdittableK_RodzinaNowa_KodPokrew.SetTextIfDifferent(Value_EdittableK_RodzinaNowa_KodPokrew);
+				EdittableK_RodzinaNowa_KodPokrew.SetTextIfDifferent(Table.tableK_RodzinaNowa.KodPokrew);
 				// The birth date is stored as a string in YYYYMMDD form and is parsed here for the
 				// date editor.
-				DateTime Value_EditEmpty_Name_1 = KMPRuntime.Lang.Language.DVal(Table.tableK_RodzinaNowa.Data_urodzenia.Data_STRING, @"YYYYMMDD");
-				EditEmpty_Name_1.SetValueIfDifferent(Value_EditEmpty_Name_1);
+				EditEmpty_Name_1.SetValueIfDifferent(KMPRuntime.Lang.Language.DVal(Table.tableK_RodzinaNowa.Data_urodzenia.Data_STRING, @"YYYYMMDD"));
 				EdittableK_RodzinaNowa_PESEL.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Value_EdittableK_RodzinaNowa_PESEL = Table.tableK_RodzinaNowa.PESEL;
-				EdittableK_RodzinaNowa_PESEL.SetTextIfDifferent(Value_EdittableK_RodzinaNowa_PESEL);
+				EdittableK_RodzinaNowa_PESEL.SetTextIfDifferent(Table.tableK_RodzinaNowa.PESEL);
 				// The marker shows "X" when Table.v_Jest is set and is blank otherwise.
 				Button_1.Text = KMPRuntime.Lang.Language.Str(((Table.v_Jest) ? "X" : ""), "X");
 				this.Visible = true;

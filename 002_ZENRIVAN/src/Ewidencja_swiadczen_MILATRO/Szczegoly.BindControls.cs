@@ -39,8 +39,7 @@ public partial class Szczegoly : Form
 		GroupBoxDane_podstawowe.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		GroupBoxDane_podstawowe.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		Editv_Nr_wniosku_Nr_dokumentu.ReadOnly = executionControl.IsSelectMode;
-		string temporary1 = (v_Nr_wniosku.Nr_dokumentu);
-		Editv_Nr_wniosku_Nr_dokumentu.SetTextIfDifferent(temporary1);
+		Editv_Nr_wniosku_Nr_dokumentu.SetTextIfDifferent((v_Nr_wniosku.Nr_dokumentu));
 		// The application date can only be edited before acceptance, and only when LpCZR is 0. The
 		// Enabled, TabStop and EnabledLook settings share the same condition so that a field never
 		// looks editable when it is not, or the reverse. The same holds for the other field
@@ -49,43 +48,33 @@ public partial class Szczegoly : Form
 		Editv_Data_wniosku_Data.TabStop = (!v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
 		Editv_Data_wniosku_Data.EnabledLook = (!v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
 		Editv_Data_wniosku_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary2 = (v_Data_wniosku.Data);
-		Editv_Data_wniosku_Data.SetValueIfDifferent(temporary2);
+		Editv_Data_wniosku_Data.SetValueIfDifferent((v_Data_wniosku.Data));
 		Editv_Termin_wyplaty_Data.Enabled = (!v_Akceptacja);
 		Editv_Termin_wyplaty_Data.TabStop = (!v_Akceptacja);
 		Editv_Termin_wyplaty_Data.EnabledLook = (!v_Akceptacja);
 		Editv_Termin_wyplaty_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary3 = (v_Termin_wyplaty.Data);
-		Editv_Termin_wyplaty_Data.SetValueIfDifferent(temporary3);
+		Editv_Termin_wyplaty_Data.SetValueIfDifferent((v_Termin_wyplaty.Data));
 		Editv_Kod_swiadczenia_K_Kod_ze_slownika.Enabled = (!v_Akceptacja);
 		Editv_Kod_swiadczenia_K_Kod_ze_slownika.TabStop = (!v_Akceptacja);
 		Editv_Kod_swiadczenia_K_Kod_ze_slownika.EnabledLook = (!v_Akceptacja);
 		Editv_Kod_swiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-		string temporary4 = (v_Kod_swiadczenia.K_Kod_ze_slownika);
-		Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(temporary4);
+		Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent((v_Kod_swiadczenia.K_Kod_ze_slownika));
 		EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.ReadOnly = executionControl.IsSelectMode;
-		string temporary5 = (tableSLOW_Rodzaje_swiadczen_socjLink18.NazwaSwiadczenia);
-		EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.SetTextIfDifferent(temporary5);
+		EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.SetTextIfDifferent((tableSLOW_Rodzaje_swiadczen_socjLink18.NazwaSwiadczenia));
 		GroupBoxSposob_wykorzystania.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		GroupBoxSposob_wykorzystania.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		Editv_Okres_OD_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary6 = (v_Okres_OD.Data);
-		Editv_Okres_OD_Data.SetValueIfDifferent(temporary6);
+		Editv_Okres_OD_Data.SetValueIfDifferent((v_Okres_OD.Data));
 		Editv_Okres_DO_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary7 = (v_Okres_DO.Data);
-		Editv_Okres_DO_Data.SetValueIfDifferent(temporary7);
+		Editv_Okres_DO_Data.SetValueIfDifferent((v_Okres_DO.Data));
 		Editv_Miejsce_swiadczenia.ReadOnly = executionControl.IsSelectMode;
-		string temporary8 = (v_Miejsce_swiadczenia);
-		Editv_Miejsce_swiadczenia.SetTextIfDifferent(temporary8);
+		Editv_Miejsce_swiadczenia.SetTextIfDifferent((v_Miejsce_swiadczenia));
 		Editv_Gr_KTH_RD_analityk_P.ReadOnly = executionControl.IsSelectMode;
-		string temporary9 = (v_Gr_KTH.RD_analityk_P);
-		Editv_Gr_KTH_RD_analityk_P.SetTextIfDifferent(temporary9);
+		Editv_Gr_KTH_RD_analityk_P.SetTextIfDifferent((v_Gr_KTH.RD_analityk_P));
 		Editv_Nr_KTH_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary10 = (decimal)(v_Nr_KTH.Konto_anal_);
-		Editv_Nr_KTH_Konto_anal_.SetValueIfDifferent(temporary10);
+		Editv_Nr_KTH_Konto_anal_.SetValueIfDifferent((decimal)(v_Nr_KTH.Konto_anal_));
 		EdittableTAB_PodmiotyLink51_NazwaPodmiotuSkrocona.ReadOnly = executionControl.IsSelectMode;
-		string temporary11 = (tableTAB_PodmiotyLink51.NazwaPodmiotuSkrocona);
-		EdittableTAB_PodmiotyLink51_NazwaPodmiotuSkrocona.SetTextIfDifferent(temporary11);
+		EdittableTAB_PodmiotyLink51_NazwaPodmiotuSkrocona.SetTextIfDifferent((tableTAB_PodmiotyLink51.NazwaPodmiotuSkrocona));
 		// The price is editable only before acceptance, only when LpCZR is 0 or above 99 (the same
 		// range that is labelled as the employee's price below), and only when the benefit type is
 		// not a basic one.
@@ -93,20 +82,17 @@ public partial class Szczegoly : Form
 		Editv_Cena_swiadczenia_wartosc.TabStop = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L)) && (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Cena_swiadczenia_wartosc.EnabledLook = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L)) && (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Cena_swiadczenia_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary12 = (v_Cena_swiadczenia.wartosc);
-		Editv_Cena_swiadczenia_wartosc.SetValueIfDifferent(temporary12);
+		Editv_Cena_swiadczenia_wartosc.SetValueIfDifferent((v_Cena_swiadczenia.wartosc));
 		Editv_Kwota_zaliczki_wartosc.Enabled = (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Kwota_zaliczki_wartosc.TabStop = (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Kwota_zaliczki_wartosc.EnabledLook = (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Kwota_zaliczki_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary13 = (v_Kwota_zaliczki.wartosc);
-		Editv_Kwota_zaliczki_wartosc.SetValueIfDifferent(temporary13);
+		Editv_Kwota_zaliczki_wartosc.SetValueIfDifferent((v_Kwota_zaliczki.wartosc));
 		Editv_Nr_Faktury_Nr_dokumentu.Enabled = (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Nr_Faktury_Nr_dokumentu.TabStop = (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Nr_Faktury_Nr_dokumentu.EnabledLook = (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Nr_Faktury_Nr_dokumentu.ReadOnly = executionControl.IsSelectMode;
-		string temporary14 = (v_Nr_Faktury.Nr_dokumentu);
-		Editv_Nr_Faktury_Nr_dokumentu.SetTextIfDifferent(temporary14);
+		Editv_Nr_Faktury_Nr_dokumentu.SetTextIfDifferent((v_Nr_Faktury.Nr_dokumentu));
 		// An LpCZR of 0 or above 99 is treated as the employee and is labelled as such; the values
 		// 1 to 99 are labelled as a family member.
 		EditEmpty_Name.SetTextIfDifferent(((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L)) ? ("Cena dla pracownika") : ("Cena dla członka rodziny"));
@@ -114,14 +100,12 @@ public partial class Szczegoly : Form
 		Editv_CenaDlaPracownika_wartosc.TabStop = (!v_Akceptacja);
 		Editv_CenaDlaPracownika_wartosc.EnabledLook = (!v_Akceptacja);
 		Editv_CenaDlaPracownika_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary15 = (v_CenaDlaPracownika.wartosc);
-		Editv_CenaDlaPracownika_wartosc.SetValueIfDifferent(temporary15);
+		Editv_CenaDlaPracownika_wartosc.SetValueIfDifferent((v_CenaDlaPracownika.wartosc));
 		Editv_Procent_dofinansowania.Enabled = (!v_Akceptacja) && (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Procent_dofinansowania.TabStop = (!v_Akceptacja) && (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Procent_dofinansowania.EnabledLook = (!v_Akceptacja) && (!tableSLOW_Rodzaje_swiadczen_socjLink18.Czy_podstawowe);
 		Editv_Procent_dofinansowania.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary16 = (v_Procent_dofinansowania);
-		Editv_Procent_dofinansowania.SetValueIfDifferent(temporary16);
+		Editv_Procent_dofinansowania.SetValueIfDifferent((v_Procent_dofinansowania));
 		GroupBoxRozliczenie.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		GroupBoxRozliczenie.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		LabelZajecie_sad_IKS.Visible = (v_KwZajecieSadoweIKS > 0m) || (v_ma_potrac_sadowe);
@@ -133,19 +117,16 @@ public partial class Szczegoly : Form
 		Editv_Kwota_dofinansowania_wartosc.TabStop = (tableSLOW_Rodzaje_swiadczen_socjLink18.Tylko_kwotowe) && ((!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.Tylko_kwotowe));
 		Editv_Kwota_dofinansowania_wartosc.EnabledLook = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.Tylko_kwotowe);
 		Editv_Kwota_dofinansowania_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary17 = (v_Kwota_dofinansowania.wartosc);
-		Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent(temporary17);
+		Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent((v_Kwota_dofinansowania.wartosc));
 		// The IKS amount and the gross IKS amount are locked once a record is in the waiting area,
 		// even if it is not yet accepted.
 		Editv_Kwota_z_IKS_wartosc.Enabled = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.CzyIKS) && ((!Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")));
 		Editv_Kwota_z_IKS_wartosc.TabStop = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.CzyIKS) && ((!Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")));
 		Editv_Kwota_z_IKS_wartosc.EnabledLook = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.CzyIKS) && ((!Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")));
 		Editv_Kwota_z_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary18 = (v_Kwota_z_IKS.wartosc);
-		Editv_Kwota_z_IKS_wartosc.SetValueIfDifferent(temporary18);
+		Editv_Kwota_z_IKS_wartosc.SetValueIfDifferent((v_Kwota_z_IKS.wartosc));
 		Editv_Kwota_Pracownika_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary19 = (v_Kwota_Pracownika.wartosc);
-		Editv_Kwota_Pracownika_wartosc.SetValueIfDifferent(temporary19);
+		Editv_Kwota_Pracownika_wartosc.SetValueIfDifferent((v_Kwota_Pracownika.wartosc));
 		// The court-deduction field is editable only when a court deduction applies and the amount
 		// is positive. It is shown when either of those holds, so an amount that is positive
 		// without an applicable deduction is displayed read-only.
@@ -154,21 +135,17 @@ public partial class Szczegoly : Form
 		Editv_KwZajecieSadoweIKS.Visible = (v_KwZajecieSadoweIKS > 0m) || (v_ma_potrac_sadowe);
 		Editv_KwZajecieSadoweIKS.EnabledLook = (v_ma_potrac_sadowe) && ((v_KwZajecieSadoweIKS > 0m));
 		Editv_KwZajecieSadoweIKS.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary20 = (v_KwZajecieSadoweIKS);
-		Editv_KwZajecieSadoweIKS.SetValueIfDifferent(temporary20);
+		Editv_KwZajecieSadoweIKS.SetValueIfDifferent((v_KwZajecieSadoweIKS));
 		EditEmpty_Name_1.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		EditEmpty_Name_1.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		// Shows the part of the employee's tax not covered by IKS, for example 120.00 - 45.00 =
 		// 75.00.
-		decimal temporary21 = ((v_Kwota_Podatku_Pracownika.wartosc - v_Kwota_Podatku_IKS.wartosc));
-		EditEmpty_Name_1.SetValueIfDifferent(temporary21);
+		EditEmpty_Name_1.SetValueIfDifferent(((v_Kwota_Podatku_Pracownika.wartosc - v_Kwota_Podatku_IKS.wartosc)));
 		Editv_Kwota_Podatku_IKS_wartosc.EnabledLook = !Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P");
 		Editv_Kwota_Podatku_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal pom = (v_Kwota_Podatku_IKS.wartosc);
-		Editv_Kwota_Podatku_IKS_wartosc.SetValueIfDifferent(pom);
+		Editv_Kwota_Podatku_IKS_wartosc.SetValueIfDifferent((v_Kwota_Podatku_IKS.wartosc));
 		Editparent_tableK_UdzieloneSwiadczenia_KorektaPodatekI.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary22 = (parent.tableK_UdzieloneSwiadczenia.KorektaPodatekIKSZaokr);
-		Editparent_tableK_UdzieloneSwiadczenia_KorektaPodatekI.SetValueIfDifferent(temporary22);
+		Editparent_tableK_UdzieloneSwiadczenia_KorektaPodatekI.SetValueIfDifferent((parent.tableK_UdzieloneSwiadczenia.KorektaPodatekIKSZaokr));
 		// The tax percentage is highlighted in colour 12 when it differs from the percentage
 		// stored on the record. A stored percentage of 0 counts as unset and is never highlighted.
 		EditEmpty_Name_2.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((v_ProcPodatku != parent.tableK_UdzieloneSwiadczenia.ProcentPodatku) && (parent.tableK_UdzieloneSwiadczenia.ProcentPodatku > 0m)) ? ((Int32) 12) : ((Int32) 1))) ;
@@ -176,37 +153,31 @@ public partial class Szczegoly : Form
 		EditEmpty_Name_2.SetTextIfDifferent(Strings.STrim(Language.Str(v_ProcPodatku, "##.##")) + " %");
 		EditEmpty_Name_3.EnabledLook = !Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P");
 		EditEmpty_Name_3.SetTextIfDifferent(Strings.STrim(Language.Str(v_ProcPodatkuIKS, "##.##")) + " %");
-		decimal temporary23 = (v_Kwota_dofinansowania.wartosc);
-		EditEmpty_Name_4.SetValueIfDifferent(temporary23);
+		EditEmpty_Name_4.SetValueIfDifferent((v_Kwota_dofinansowania.wartosc));
 		Editv_Kwota_IKS_brutto_wartosc.Enabled = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.CzyIKS) && ((!Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")));
 		Editv_Kwota_IKS_brutto_wartosc.TabStop = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.CzyIKS) && ((!Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")));
 		Editv_Kwota_IKS_brutto_wartosc.EnabledLook = (!v_Akceptacja) && (tableSLOW_Rodzaje_swiadczen_socjLink18.CzyIKS) && ((!Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")));
 		Editv_Kwota_IKS_brutto_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary24 = (v_Kwota_IKS_brutto.wartosc);
-		Editv_Kwota_IKS_brutto_wartosc.SetValueIfDifferent(temporary24);
+		Editv_Kwota_IKS_brutto_wartosc.SetValueIfDifferent((v_Kwota_IKS_brutto.wartosc));
 		Editv_KwotaWolnaROB_wartosc.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		Editv_KwotaWolnaROB_wartosc.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		Editv_KwotaWolnaROB_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary25 = (v_KwotaWolnaROB.wartosc);
-		Editv_KwotaWolnaROB_wartosc.SetValueIfDifferent(temporary25);
+		Editv_KwotaWolnaROB_wartosc.SetValueIfDifferent((v_KwotaWolnaROB.wartosc));
 		EditEmpty_Name_5.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		EditEmpty_Name_5.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		// Shows how much of the stored ROB free amount is left after the amount used here, for
 		// example 500.00 - 320.00 = 180.00.
-		decimal temporary26 = ((PAM_KwotaWolnaROB.wartosc - v_KwotaWolnaROB.wartosc));
-		EditEmpty_Name_5.SetValueIfDifferent(temporary26);
+		EditEmpty_Name_5.SetValueIfDifferent(((PAM_KwotaWolnaROB.wartosc - v_KwotaWolnaROB.wartosc)));
 		Editv_Termin_wplaty_pracownika_Data.Enabled = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L));
 		Editv_Termin_wplaty_pracownika_Data.TabStop = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L));
 		Editv_Termin_wplaty_pracownika_Data.EnabledLook = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L));
 		Editv_Termin_wplaty_pracownika_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary27 = (v_Termin_wplaty_pracownika.Data);
-		Editv_Termin_wplaty_pracownika_Data.SetValueIfDifferent(temporary27);
+		Editv_Termin_wplaty_pracownika_Data.SetValueIfDifferent((v_Termin_wplaty_pracownika.Data));
 		Editv_Ilosc_Rat.Enabled = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L));
 		Editv_Ilosc_Rat.TabStop = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L));
 		Editv_Ilosc_Rat.EnabledLook = (!v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L || parent.tableK_UdzieloneSwiadczenia.LpCZR > 99L));
 		Editv_Ilosc_Rat.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary28 = (decimal)(v_Ilosc_Rat);
-		Editv_Ilosc_Rat.SetValueIfDifferent(temporary28);
+		Editv_Ilosc_Rat.SetValueIfDifferent((decimal)(v_Ilosc_Rat));
 		// The maximum instalment count uses the same format as the age in the caption.
 		EditEmpty_Name_6.SetTextIfDifferent("maks=" + Language.Str(v_maks_ilosc_rat, format_v_maks_ilosc_rat));
 		GroupBoxDoplata_do_swiadczenia.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
@@ -217,22 +188,19 @@ public partial class Szczegoly : Form
 		Editv_Data_Rezygnacji_Data.TabStop = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
 		Editv_Data_Rezygnacji_Data.EnabledLook = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
 		Editv_Data_Rezygnacji_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary29 = (v_Data_Rezygnacji.Data);
-		Editv_Data_Rezygnacji_Data.SetValueIfDifferent(temporary29);
+		Editv_Data_Rezygnacji_Data.SetValueIfDifferent((v_Data_Rezygnacji.Data));
 		// The refund amount and the number of refund instalments become editable only after a
 		// resignation date has been entered. A DateTime with zero ticks is taken to mean no date.
 		Editv_Kwota_zwrotu_wartosc.Enabled = (v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L)) && ((v_Data_Rezygnacji.Data != new System.DateTime(0L)));
 		Editv_Kwota_zwrotu_wartosc.TabStop = (v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L)) && ((v_Data_Rezygnacji.Data != new System.DateTime(0L)));
 		Editv_Kwota_zwrotu_wartosc.EnabledLook = (v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L)) && ((v_Data_Rezygnacji.Data != new System.DateTime(0L)));
 		Editv_Kwota_zwrotu_wartosc.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary30 = (v_Kwota_zwrotu.wartosc);
-		Editv_Kwota_zwrotu_wartosc.SetValueIfDifferent(temporary30);
+		Editv_Kwota_zwrotu_wartosc.SetValueIfDifferent((v_Kwota_zwrotu.wartosc));
 		Editv_IlosRat_zwrotu.Enabled = (v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L)) && ((v_Data_Rezygnacji.Data != new System.DateTime(0L)));
 		Editv_IlosRat_zwrotu.TabStop = (v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L)) && ((v_Data_Rezygnacji.Data != new System.DateTime(0L)));
 		Editv_IlosRat_zwrotu.EnabledLook = (v_Akceptacja) && ((parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L)) && ((v_Data_Rezygnacji.Data != new System.DateTime(0L)));
 		Editv_IlosRat_zwrotu.ReadOnly = executionControl.IsSelectMode;
-		decimal temporary31 = (decimal)(v_IlosRat_zwrotu);
-		Editv_IlosRat_zwrotu.SetValueIfDifferent(temporary31);
+		Editv_IlosRat_zwrotu.SetValueIfDifferent((decimal)(v_IlosRat_zwrotu));
 		GroupBoxAkceptacja.Visible = (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
 		GroupBoxAkceptacja.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
 		GroupBoxAkceptacja.BackColor = ZENRIVAN.Const.AppConstants.BackColor((((Strings.StrEquals((parent.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP), "P")) ? (parent.v_Kolor_Poczekalni_SZCZEGOLY) : ((Int32) 7)))) ;
@@ -249,8 +217,7 @@ public partial class Szczegoly : Form
 		// place of the stored ones.
 		EditEmpty_Name_8.SetTextIfDifferent(((Strings.StrEquals((Strings.STrim(parent.tableK_UdzieloneSwiadczenia.OperatorAkceptujacy)), "")) && (v_Akceptacja)) ? (KMPRuntime.Auth.Users.User(0).ToUpper()) : (v_Operato_AKCEPT.Operator));
 		EditEmpty_Name_9.Visible = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
-		DateTime temporary32 = (((Strings.StrEquals((Strings.STrim(parent.tableK_UdzieloneSwiadczenia.OperatorAkceptujacy)), "")) && (v_Akceptacja)) ? (DateTime.Now) : (v_Data_AKCEPT.Data));
-		EditEmpty_Name_9.SetValueIfDifferent(temporary32);
+		EditEmpty_Name_9.SetValueIfDifferent((((Strings.StrEquals((Strings.STrim(parent.tableK_UdzieloneSwiadczenia.OperatorAkceptujacy)), "")) && (v_Akceptacja)) ? (DateTime.Now) : (v_Data_AKCEPT.Data)));
 		EditEmpty_Name_10.Visible = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR == 0L);
 		System.TimeSpan temporary33 = (((Strings.StrEquals((Strings.STrim(parent.tableK_UdzieloneSwiadczenia.OperatorAkceptujacy)), "")) && (v_Akceptacja)) ? (KMPRuntime.Lang.Dates.Time()) : (v_Czas_AKCEPT));
 		EditEmpty_Name_10.SetValueIfDifferent(temporary33);
@@ -260,23 +227,19 @@ public partial class Szczegoly : Form
 		LabelZaakceptowal.Visible = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR != 0L);
 		Editv_Operato_AKCEPT_Operator.Visible = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR != 0L);
 		Editv_Operato_AKCEPT_Operator.ReadOnly = executionControl.IsSelectMode;
-		string temporary34 = (v_Operato_AKCEPT.Operator);
-		Editv_Operato_AKCEPT_Operator.SetTextIfDifferent(temporary34);
+		Editv_Operato_AKCEPT_Operator.SetTextIfDifferent((v_Operato_AKCEPT.Operator));
 		Editv_Data_AKCEPT_Data.Visible = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR != 0L);
 		Editv_Data_AKCEPT_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary35 = (v_Data_AKCEPT.Data);
-		Editv_Data_AKCEPT_Data.SetValueIfDifferent(temporary35);
+		Editv_Data_AKCEPT_Data.SetValueIfDifferent((v_Data_AKCEPT.Data));
 		Editv_Czas_AKCEPT.Visible = (v_Akceptacja) && (parent.tableK_UdzieloneSwiadczenia.LpCZR != 0L);
 		Editv_Czas_AKCEPT.ReadOnly = executionControl.IsSelectMode;
 		System.TimeSpan temporary36 = (v_Czas_AKCEPT);
 		Editv_Czas_AKCEPT.SetValueIfDifferent(temporary36);
 		Editv_Uwagi.ReadOnly = executionControl.IsSelectMode;
-		string temporary37 = (v_Uwagi);
-		Editv_Uwagi.SetTextIfDifferent(temporary37);
+		Editv_Uwagi.SetTextIfDifferent((v_Uwagi));
 		Editv_DataRozliczenia_Data.Visible = (parent.tableK_UdzieloneSwiadczenia.NrRozliczenia > 0L);
 		Editv_DataRozliczenia_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime temporary38 = (v_DataRozliczenia.Data);
-		Editv_DataRozliczenia_Data.SetValueIfDifferent(temporary38);
+		Editv_DataRozliczenia_Data.SetValueIfDifferent((v_DataRozliczenia.Data));
 		LabelData_zmiany_rozliczenia.Visible = (parent.tableK_UdzieloneSwiadczenia.NrRozliczenia > 0L);
 		// Calculation needs IKS limit remaining, an IKS benefit type and a positive employee
 		// price. It is also blocked when an IKS amount is already set while the employee amount is

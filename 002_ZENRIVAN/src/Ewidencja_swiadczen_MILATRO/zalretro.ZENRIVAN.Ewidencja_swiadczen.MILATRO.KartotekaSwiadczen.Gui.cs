@@ -31,21 +31,17 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
             // In select mode the header fields are read-only, so the form can be used for picking
             // a row without editing the parent record.
             Editparent_v_NrEwidencyjny_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
-            decimal contentToparent_v_NrEwidencyjny_Konto_anal_ = parent.v_NrEwidencyjny.Konto_anal_;
-            Editparent_v_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(contentToparent_v_NrEwidencyjny_Konto_anal_);
+            Editparent_v_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(parent.v_NrEwidencyjny.Konto_anal_);
 
             Editparent_v_Nazwisko_i_Imiona.ReadOnly = executionControl.IsSelectMode;
-            string contenttoparent_v_Nazwisko_i_Imiona = parent.v_Nazwisko_i_Imiona;
-            Editparent_v_Nazwisko_i_Imiona.SetTextIfDifferent(contenttoparent_v_Nazwisko_i_Imiona);
+            Editparent_v_Nazwisko_i_Imiona.SetTextIfDifferent(parent.v_Nazwisko_i_Imiona);
 
             // Maps the person type code to a label: "E" gives Emeryt, "R" gives Rencista, and any
             // other value, including empty, gives Pracownik.
-            string contentToEmpty_Name = Strings.StrEquals(parent.v_PracEmerytRencista, ("E")) ? "Emeryt" : (Strings.StrEquals(parent.v_PracEmerytRencista, ("R")) ? "Rencista" : ("Pracownik"));
-            EditEmpty_Name.SetTextIfDifferent(contentToEmpty_Name);
+            EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(parent.v_PracEmerytRencista, ("E")) ? "Emeryt" : (Strings.StrEquals(parent.v_PracEmerytRencista, ("R")) ? "Rencista" : ("Pracownik")));
 
             Editparent_v_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-            decimal contentToparent_v_Rok_Rok = parent.v_Rok.Rok;
-            Editparent_v_Rok_Rok.SetValueIfDifferent(contentToparent_v_Rok_Rok);
+            Editparent_v_Rok_Rok.SetValueIfDifferent(parent.v_Rok.Rok);
 
             if (TableKartotekaSwiadczen.SelectedRow != null)
             {
@@ -59,16 +55,14 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
                 // benefit apart from rows for family members, where LpCZR is above 0.
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.Font = ZENRIVAN.Const.AppConstants.Font(((tableK_UdzieloneSwiadczenia.LpCZR == 0L) ? 95 : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-                string contentToMySocjalny_K_UdzieloneSwiadczenia_KodSwiadczenia = tableK_UdzieloneSwiadczenia.KodSwiadczenia;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_KodSwiadczenia);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(tableK_UdzieloneSwiadczenia.KodSwiadczenia);
 
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_3.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_3.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 // The payout order is shown as year/number, for example 2023/15, only on the
                 // employee's own row and only when a payout order exists; otherwise the cell is
                 // empty.
-                string contentToEmpty_Name_3 = ((tableK_UdzieloneSwiadczenia.LpCZR == 0L && v_jest_dyspozycja_wyplaty)) ? Language.Str(tableK_DyspozycjaWyplatFSLink78.Rok, "####") + "/" + Strings.STrim(Language.Str(tableK_DyspozycjaWyplatFSLink78.NrDyspozycji, "######")) : ("");
-                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(contentToEmpty_Name_3);
+                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(((tableK_UdzieloneSwiadczenia.LpCZR == 0L && v_jest_dyspozycja_wyplaty)) ? Language.Str(tableK_DyspozycjaWyplatFSLink78.Rok, "####") + "/" + Strings.STrim(Language.Str(tableK_DyspozycjaWyplatFSLink78.NrDyspozycji, "######")) : (""));
 
                 // The employee's total contribution is shown only on the employee's own row, so
                 // the amount is not repeated on family-member rows.
@@ -80,8 +74,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : ((!v_Jest_harmonogram && tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika > 0.0M) ? 104 : 1)));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.Font = ZENRIVAN.Const.AppConstants.Font(((tableK_UdzieloneSwiadczenia.LpCZR == 0L) ? 95 : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.ReadOnly = executionControl.IsSelectMode;
-                decimal contentToMySocjalny_K_UdzieloneSwiadczenia_OgolemKwotaPracownika = tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.SetValueIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_OgolemKwotaPracownika);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika);
 
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_4.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_4.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
@@ -89,8 +82,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
                 // when the trimmed remark is not empty, so whitespace-only remarks count as no
                 // remark.
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_4.SetToolTipText(Strings.STrim(tableK_UdzieloneSwiadczenia.Uwagi));
-                string contentToEmpty_Name_4 = (!Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.Uwagi), (""))) ? ("TAK") : ("");
-                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_4.SetTextIfDifferent(contentToEmpty_Name_4);
+                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_4.SetTextIfDifferent((!Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.Uwagi), (""))) ? ("TAK") : (""));
 
                 // Style 94 marks a row whose tax needs recalculating, and the tooltip below gives
                 // the reason. The queue colour still takes priority.
@@ -101,55 +93,47 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
                 // Request number followed by the settlement number in brackets when it is above 0,
                 // for example "W/12" with settlement 2 gives "W/12(2)"; with 0 only the request
                 // number is shown.
-                string contentToEmpty_Name_5 = Strings.STrim(tableK_UdzieloneSwiadczenia.NrWniosku) + ((tableK_UdzieloneSwiadczenia.NrRozliczenia > 0L) ? "(" + Language.Str(tableK_UdzieloneSwiadczenia.NrRozliczenia, "##") + ")" : (""));
-                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_5.SetTextIfDifferent(contentToEmpty_Name_5);
+                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_5.SetTextIfDifferent(Strings.STrim(tableK_UdzieloneSwiadczenia.NrWniosku) + ((tableK_UdzieloneSwiadczenia.NrRozliczenia > 0L) ? "(" + Language.Str(tableK_UdzieloneSwiadczenia.NrRozliczenia, "##") + ")" : ("")));
 
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_6.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_6.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 // Kinship code: D gives Dziecko, W gives małżonek, P gives Pozostali, and any
                 // other code gives an empty cell. The code is trimmed before comparing.
-                string contentToEmpty_Name_6 = (Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew), ("D"))) ? ("Dziecko") : ((Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew), ("W"))) ? ("małżonek") : ((Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew), ("P"))) ? ("Pozostali") : ("")));
-                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_6.SetTextIfDifferent(contentToEmpty_Name_6);
+                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_6.SetTextIfDifferent((Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew), ("D"))) ? ("Dziecko") : ((Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew), ("W"))) ? ("małżonek") : ((Strings.StrEquals(Strings.STrim(tableK_UdzieloneSwiadczenia.CZR_KodPokrew), ("P"))) ? ("Pozostali") : (""))));
 
                 // Co-financing amounts on rows of record type "1" are marked with style 104 unless
                 // the row is in the holding queue.
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : (Strings.StrEquals(tableK_UdzieloneSwiadczenia.TypZapisu, ("1")) ? 104 : 1)));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : (Strings.StrEquals(tableK_UdzieloneSwiadczenia.TypZapisu, ("1")) ? 104 : 1)));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = executionControl.IsSelectMode;
-                decimal contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaDofinansowania = tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaDofinansowania);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
 
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.ReadOnly = executionControl.IsSelectMode;
-                decimal contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaIKS = tableK_UdzieloneSwiadczenia.KwotaIKS;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaIKS);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaIKS);
 
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = executionControl.IsSelectMode;
-                decimal contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaPracownika = tableK_UdzieloneSwiadczenia.KwotaPracownika;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaPracownika);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaPracownika);
 
                 TableKartotekaSwiadczen.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(v_PAM_Wniosek_kolor.Nr_dokumentu, tableK_UdzieloneSwiadczenia.NrWniosku) ? 103 : (Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1)));
                 TableKartotekaSwiadczen.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(v_PAM_Wniosek_kolor.Nr_dokumentu, tableK_UdzieloneSwiadczenia.NrWniosku) ? 103 : (Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1)));
                 TableKartotekaSwiadczen.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.SetToolTipText(tableSLOW_Rodzaje_swiadczen_socjLink53.NazwaSwiadczenia);
                 TableKartotekaSwiadczen.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.ReadOnly = executionControl.IsSelectMode;
-                string contentToMySocjalny_SLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc = tableSLOW_Rodzaje_swiadczen_socjLink53.NazwaSwiadczenia;
-                TableKartotekaSwiadczen.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.SetTextIfDifferent(contentToMySocjalny_SLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc);
+                TableKartotekaSwiadczen.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink53_NazwaSwiadc.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink53.NazwaSwiadczenia);
 
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_DataWniosku.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_DataWniosku.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_DataWniosku.Font = ZENRIVAN.Const.AppConstants.Font(((tableK_UdzieloneSwiadczenia.LpCZR == 0L) ? 95 : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_DataWniosku.ReadOnly = executionControl.IsSelectMode;
-                string contentToMySocjalny_K_UdzieloneSwiadczenia_DataWniosku = tableK_UdzieloneSwiadczenia.DataWniosku;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_DataWniosku);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(tableK_UdzieloneSwiadczenia.DataWniosku);
 
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 1));
                 TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.ReadOnly = executionControl.IsSelectMode;
-                decimal contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaPodatkuIKS = tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
-                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(contentToMySocjalny_K_UdzieloneSwiadczenia_KwotaPodatkuIKS);
+                TableKartotekaSwiadczen.SelectedRow.EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS);
 
                 // The status cell is visible only for rows not yet accepted. It reads POCZEKALNIA
                 // for queued rows and "do akceptacji" otherwise, so every unaccepted row is
@@ -157,15 +141,13 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_7.Visible = !tableK_UdzieloneSwiadczenia.Akceptacja;
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_7.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 104));
                 TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_7.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P")) ? v_Kolor_Poczekalni : 104));
-                string contentToEmpty_Name_7 = (Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P"))) ? ("POCZEKALNIA") : ("do akceptacji");
-                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_7.SetTextIfDifferent(contentToEmpty_Name_7);
+                TableKartotekaSwiadczen.SelectedRow.EditEmpty_Name_7.SetTextIfDifferent((Strings.StrEquals(tableK_UdzieloneSwiadczenia.Rozliczone_w_KP, ("P"))) ? ("POCZEKALNIA") : ("do akceptacji"));
             }
 
             // The family-member caption is shown only to users with the regulation right, and only
             // for LpCZR from 1 to 99.
             EditEmpty_Name_1.Visible = parent.v_UprRegulamin && tableK_UdzieloneSwiadczenia.LpCZR > 0L && tableK_UdzieloneSwiadczenia.LpCZR < 100L;
-            string contentToEmpty_Name_1 = ("Dane członka rodziny: ");
-            EditEmpty_Name_1.SetTextIfDifferent(contentToEmpty_Name_1);
+            EditEmpty_Name_1.SetTextIfDifferent(("Dane członka rodziny: "));
 
             EditEmpty_Name_2.Visible = parent.v_UprRegulamin && tableK_UdzieloneSwiadczenia.LpCZR > 0L && tableK_UdzieloneSwiadczenia.LpCZR < 100L;
             // Age is the difference of the year parts, less 1 when the birthday in the reference
@@ -173,8 +155,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
             // For example, birth 20100615 with reference 20240301: 2024 - 2010 = 14; 20100301 is
             // before 20100615, so the age is 13. The name part is empty when the row is not a
             // family member, but the age text is still built.
-            string contentToEmpty_Name_2 = ((((v_Jest_to_rodzina)) ? (Strings.STrim(tableK_RodzinaNowaLink58.Nazwisko) + " " + Strings.STrim(Strings.STrim(tableK_RodzinaNowaLink58.Imie1) + " " + Strings.STrim(tableK_RodzinaNowaLink58.Imie2)) + "  ur:" + Dates.DateToString(Language.DVal(tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYYZ")) : (("")))) + " wiek " + Strings.STrim(Language.Str(Language.Val(Strings.SSubstring(v_DataDoWieku.Data_STRING, 1, 4), "####") - Language.Val(Strings.SSubstring(tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING, 1, 4), "####") - ((Language.ObjCompare(Strings.SSubstring(tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING, 1, 4) + Strings.SSubstring(v_DataDoWieku.Data_STRING, 5, 4), tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING) >= 0) ? 0 : 1), "##")) + " na dzień " + Dates.DateToString(Language.DVal(v_DataDoWieku.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
-            EditEmpty_Name_2.SetTextIfDifferent(contentToEmpty_Name_2);
+            EditEmpty_Name_2.SetTextIfDifferent(((((v_Jest_to_rodzina)) ? (Strings.STrim(tableK_RodzinaNowaLink58.Nazwisko) + " " + Strings.STrim(Strings.STrim(tableK_RodzinaNowaLink58.Imie1) + " " + Strings.STrim(tableK_RodzinaNowaLink58.Imie2)) + "  ur:" + Dates.DateToString(Language.DVal(tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYYZ")) : (("")))) + " wiek " + Strings.STrim(Language.Str(Language.Val(Strings.SSubstring(v_DataDoWieku.Data_STRING, 1, 4), "####") - Language.Val(Strings.SSubstring(tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING, 1, 4), "####") - ((Language.ObjCompare(Strings.SSubstring(tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING, 1, 4) + Strings.SSubstring(v_DataDoWieku.Data_STRING, 5, 4), tableK_RodzinaNowaLink58.Data_urodzenia.Data_STRING) >= 0) ? 0 : 1), "##")) + " na dzień " + Dates.DateToString(Language.DVal(v_DataDoWieku.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
 
             // Users with the regulation right open the row as details, while the others get the
             // change action on the same button.

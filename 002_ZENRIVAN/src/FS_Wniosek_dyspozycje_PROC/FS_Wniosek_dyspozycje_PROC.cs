@@ -1130,16 +1130,14 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
 			// Read-only state is recomputed on each bind from select mode, overriding the designer
 			// setting.
 			EditP_NrWniosku.ReadOnly = executionControl.IsSelectMode;
-			string strP_NrWniosku = P_NrWniosku;
-			EditP_NrWniosku.SetTextIfDifferent(strP_NrWniosku);
+			EditP_NrWniosku.SetTextIfDifferent(P_NrWniosku);
 
 			#endregion
 
 			#region P_Nazwisko_imie
 
 			EditP_Nazwisko_imie.ReadOnly = executionControl.IsSelectMode;
-			string strP_Nazwisko_imie = P_Nazwisko_imie;
-			EditP_Nazwisko_imie.SetTextIfDifferent(strP_Nazwisko_imie);
+			EditP_Nazwisko_imie.SetTextIfDifferent(P_Nazwisko_imie);
 
 			#endregion
 
@@ -1153,16 +1151,14 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
 				#region tableK_DyspozycjaWyplatFS_KodSwiadczenia
 
 				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				string strtableK_DyspozycjaWyplatFS_KodSwiadczenia = tableK_DyspozycjaWyplatFS.KodSwiadczenia;
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_KodSwiadczenia.SetTextIfDifferent(strtableK_DyspozycjaWyplatFS_KodSwiadczenia);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_KodSwiadczenia.SetTextIfDifferent(tableK_DyspozycjaWyplatFS.KodSwiadczenia);
 
 				#endregion
 
 				#region Empty_Name
 
 				// The year and the order number are joined with a slash in fixed-width formats.
-				string strEmpty_Name = Language.Str(tableK_DyspozycjaWyplatFS.Rok, "####") + @"/" + Language.Str(tableK_DyspozycjaWyplatFS.NrDyspozycji, "#######");
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name.SetTextIfDifferent(strEmpty_Name);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Language.Str(tableK_DyspozycjaWyplatFS.Rok, "####") + @"/" + Language.Str(tableK_DyspozycjaWyplatFS.NrDyspozycji, "#######"));
 
 				#endregion
 
@@ -1170,24 +1166,21 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
 
 				// Codes 11 to 14 map to their own labels. Any other value, including an empty one,
 				// shows "rata".
-				string strEmpty_Name_1 = Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11") ? "Wypłata IKS" : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12") ? "Przeksięg.IKS" : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13") ? "Dofinansow." : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14") ? "zapomogi" : "rata";
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(strEmpty_Name_1);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11") ? "Wypłata IKS" : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12") ? "Przeksięg.IKS" : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13") ? "Dofinansow." : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14") ? "zapomogi" : "rata");
 
 				#endregion
 
 				#region tableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku
 
 				((TextEditor)TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku).ReadOnly = executionControl.IsSelectMode;
-				decimal dectableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku = tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku;
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(dectableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku);
 
 				#endregion
 
 				#region tableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod
 
 				((TextEditor)TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod).ReadOnly = executionControl.IsSelectMode;
-				decimal dectableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod = tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod;
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(dectableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod);
 
 				#endregion
 
@@ -1195,8 +1188,7 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
 
 				// The two ZD2 amounts are shown as one sum, for example 100.50 + 20.00 gives
 				// 120.50.
-				decimal decEmpty_Name_2 = tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika + tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu;
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name_2.SetValueIfDifferent(decEmpty_Name_2);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name_2.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika + tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu);
 
 				#endregion
 
@@ -1204,8 +1196,7 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
 
 				// This joins accounting year, month and list number with slashes, each formatted
 				// to its own width.
-				string strEmpty_Name_3 = Language.Str(tableK_DyspozycjaWyplatFS.RokObrach, "####") + @"/" + Language.Str(tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + @"/" + Language.Str(tableK_DyspozycjaWyplatFS.NrListy, "#####");
-				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(strEmpty_Name_3);
+				TableFS_Wniosek_dyspozycje_PROC.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(Language.Str(tableK_DyspozycjaWyplatFS.RokObrach, "####") + @"/" + Language.Str(tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + @"/" + Language.Str(tableK_DyspozycjaWyplatFS.NrListy, "#####"));
 
 				#endregion
 

@@ -97,35 +97,28 @@ namespace ZENRIVAN.FS_Wniosek_dyspozycje_PROC
                 // handlers skip write-back for read-only editors, this also blocks changes to the
                 // record.
                 EdittableK_DyspozycjaWyplatFS_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tmp_1 = Table.tableK_DyspozycjaWyplatFS.KodSwiadczenia;
-                EdittableK_DyspozycjaWyplatFS_KodSwiadczenia.SetTextIfDifferent(tmp_1);
+                EdittableK_DyspozycjaWyplatFS_KodSwiadczenia.SetTextIfDifferent(Table.tableK_DyspozycjaWyplatFS.KodSwiadczenia);
                 // Builds "year/order number" with the runtime's "####" and "#######" formats, for
                 // example year 2023 and order 45 shown with those patterns joined by "/". This
                 // column is display-only and has no write-back in its Validated handler.
-                string tmp_2 = Language.Str(Table.tableK_DyspozycjaWyplatFS.Rok, "####") + "/" + Language.Str(Table.tableK_DyspozycjaWyplatFS.NrDyspozycji, "#######");
-                EditEmpty_Name.SetTextIfDifferent(tmp_2);
+                EditEmpty_Name.SetTextIfDifferent(Language.Str(Table.tableK_DyspozycjaWyplatFS.Rok, "####") + "/" + Language.Str(Table.tableK_DyspozycjaWyplatFS.NrDyspozycji, "#######"));
                 // Maps the source-group code to a short label: "11", "12", "13" and "14" each have
                 // their own label, and any other value, including an empty or unknown code, falls
                 // through to "rata". A new group code must be added here or it will show as
                 // "rata".
-                string tmp_3 = ((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11"))?"Wypłata IKS":((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12"))?"Przeksięg.IKS":((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13"))?"Dofinansow.":((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14"))?"zapomogi":"rata"))));
-                EditEmpty_Name_1.SetTextIfDifferent(tmp_3);
+                EditEmpty_Name_1.SetTextIfDifferent(((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11"))?"Wypłata IKS":((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12"))?"Przeksięg.IKS":((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13"))?"Dofinansow.":((Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14"))?"zapomogi":"rata")))));
                 ((KMPRuntime.UI.TextEditor)EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal tmp_4 = Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku;
-                EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(tmp_4);
+                EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku);
                 ((KMPRuntime.UI.TextEditor)EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal tmp_5 = Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod;
-                EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(tmp_5);
+                EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod);
                 // The column shows the sum of the employee amount and the refund amount, not
                 // either one alone. For example, 150.00 + 25.50 shows 175.50. Edits are never
                 // written back from this column, because its Validated handler only moves the flow
                 // on.
-                decimal tmp_6 = Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika + Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu;
-                EditEmpty_Name_2.SetValueIfDifferent(tmp_6);
+                EditEmpty_Name_2.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika + Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu);
                 // Payroll list reference as "year/month/list number". Like the other derived
                 // columns, it is rebuilt from the record on every call and is never written back.
-                string tmp_7 = Language.Str(Table.tableK_DyspozycjaWyplatFS.RokObrach, "####") + "/" + Language.Str(Table.tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + "/" + Language.Str(Table.tableK_DyspozycjaWyplatFS.NrListy, "#####");
-                EditEmpty_Name_3.SetTextIfDifferent(tmp_7);
+                EditEmpty_Name_3.SetTextIfDifferent(Language.Str(Table.tableK_DyspozycjaWyplatFS.RokObrach, "####") + "/" + Language.Str(Table.tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + "/" + Language.Str(Table.tableK_DyspozycjaWyplatFS.NrListy, "#####"));
                 this.Visible = true;
             }
             else

@@ -1152,8 +1152,7 @@ namespace ZENRIVAN.Generacja_osob_uprawnionych_PR
             }
             // The year is read-only in select mode.
             Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-            decimal Rok_Rok = (decimal)v_Rok.Rok;
-            Editv_Rok_Rok.SetValueIfDifferent(Rok_Rok);
+            Editv_Rok_Rok.SetValueIfDifferent((decimal)v_Rok.Rok);
             RadioPanelv_Kryterium.Value = v_Kryterium_String;
             // The button captions come from v_KL_Ok and v_KL_Anuluj. DataInitialize sets the
             // cancel caption to "&Anuluj".

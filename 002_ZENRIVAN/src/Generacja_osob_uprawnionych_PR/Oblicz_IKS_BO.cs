@@ -536,8 +536,7 @@ namespace ZENRIVAN.Generacja_osob_uprawnionych_PR
 			}
 			// The read-only label shows the year and registration number of the row being
 			// processed.
-			string text = Language.Str(tableTAB_OsobyUprawnione.Rok, "####") + " " + Language.Str(tableTAB_OsobyUprawnione.NrEwid, "##########");
-			EditEmpty_Name.SetTextIfDifferent(text);
+			EditEmpty_Name.SetTextIfDifferent(Language.Str(tableTAB_OsobyUprawnione.Rok, "####") + " " + Language.Str(tableTAB_OsobyUprawnione.NrEwid, "##########"));
 			Runtime.UpdateActiveControl(this);
 		}
 		

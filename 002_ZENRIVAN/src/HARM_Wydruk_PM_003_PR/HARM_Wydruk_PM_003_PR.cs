@@ -689,11 +689,9 @@ public class HARM_Wydruk_PM_003_PR : Form
     if (executionControl == null || !executionControl.BindControls)
       return;
     Editv_Mc_Miesiac.ReadOnly = executionControl.IsSelectMode;
-    decimal monthValue = v_Mc.Miesiac;
-    Editv_Mc_Miesiac.SetValueIfDifferent(monthValue);
+    Editv_Mc_Miesiac.SetValueIfDifferent(v_Mc.Miesiac);
     Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-    decimal yearValue = v_Rok.Rok;
-    Editv_Rok_Rok.SetValueIfDifferent(yearValue);
+    Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
     RadioPanelv_Upozadkowanie.Value = v_Upozadkowanie;
     ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
     Runtime.UpdateActiveControl(this);

@@ -83,8 +83,7 @@ namespace ZENRIVAN.Harmonogram_ONLINE_PROC
 				// ReadOnly is set again on every refresh from the select mode, so the designer's
 				// ReadOnly = true is only the starting state.
 				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EditableVal_2 = Table.tableK_HarmonogramSplatSwiadczen.KwotaRaty;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.SetValueIfDifferent(EditableVal_2);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaRaty);
 				// Only the codes L, G and P get a label; any other payment code, including an
 				// empty one, shows as empty text.
 				string EmptyString_3 = KMPRuntime.Lang.Strings.StrEquals(Table.tableK_HarmonogramSplatSwiadczen.SposobZaplaty, "L") ? "Lista płac" :
@@ -92,8 +91,7 @@ namespace ZENRIVAN.Harmonogram_ONLINE_PROC
 				            KMPRuntime.Lang.Strings.StrEquals(Table.tableK_HarmonogramSplatSwiadczen.SposobZaplaty, "P") ? "Przelew" : "";
 				EditEmpty_Name_3.SetTextIfDifferent(EmptyString_3);
 				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EditableVal_4 = Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacji;
-				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacji.SetValueIfDifferent(EditableVal_4);
+				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacji.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacji);
 				this.Visible = true;
 			}
 			else

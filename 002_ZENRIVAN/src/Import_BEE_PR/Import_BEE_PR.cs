@@ -1262,11 +1262,9 @@ public class Import_BEE_PR : Form
 		decimal value = v_Mc.Miesiac;
 		Editv_Mc_Miesiac.SetValueIfDifferent(value);
 		Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-		decimal value2 = v_Rok.Rok;
-		Editv_Rok_Rok.SetValueIfDifferent(value2);
+		Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
 		Editv_Sciezka_sama_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-		string text = v_Sciezka_sama.Pelny_plik;
-		Editv_Sciezka_sama_Pelny_plik.SetTextIfDifferent(text);
+		Editv_Sciezka_sama_Pelny_plik.SetTextIfDifferent(v_Sciezka_sama.Pelny_plik);
 		Editv_Plik.ReadOnly = executionControl.IsSelectMode;
 		Editv_Plik.SetTextIfDifferent(v_Plik);
 		// The button caption comes from v_kl_ok, with "&OK" as the format.

@@ -713,11 +713,9 @@ public class Ilosc2: Form
 		}
 		ControlBox = false;
 		Editparent_parent_P1.ReadOnly = executionControl.IsSelectMode;
-		string temp_Editparent_parent_P1 = parent.parent.P1;
-		Editparent_parent_P1.SetTextIfDifferent(temp_Editparent_parent_P1);
+		Editparent_parent_P1.SetTextIfDifferent(parent.parent.P1);
 		Editparent_parent_P2.ReadOnly = executionControl.IsSelectMode;
-		string temp_Editparent_parent_P2 = parent.parent.P2;
-		Editparent_parent_P2.SetTextIfDifferent(temp_Editparent_parent_P2);
+		Editparent_parent_P2.SetTextIfDifferent(parent.parent.P2);
 		KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}
 

@@ -571,8 +571,7 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 		        String p_tableRDEKRETY_Nrdokumentu = tableRDEKRETY.Nrdokumentu;
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Nrdokumentu.SetTextIfDifferent(p_tableRDEKRETY_Nrdokumentu);
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Datawystawienia.ReadOnly = executionControl.IsSelectMode;
-		        DateTime p_tableRDEKRETY_Datawystawienia = tableRDEKRETY.Datawystawienia;
-		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Datawystawienia.SetValueIfDifferent(p_tableRDEKRETY_Datawystawienia);
+		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Datawystawienia.SetValueIfDifferent(tableRDEKRETY.Datawystawienia);
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyWN.ReadOnly = executionControl.IsSelectMode;
 		        Decimal v_tableRDEKRETY_ObrotyWN = tableRDEKRETY.ObrotyWN;
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyWN.SetValueIfDifferent(v_tableRDEKRETY_ObrotyWN);

@@ -1015,28 +1015,24 @@ namespace ZENRIVAN.POZ_Dokumenty_PROC
       this.Editv_Rodzaj_dok_K_Kod_ze_slownika.TabStop = !P_Modyfikacja_;
       Editv_Rodzaj_dok_K_Kod_ze_slownika.EnabledLook = !P_Modyfikacja_;
       this.Editv_Rodzaj_dok_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-      string new_Editv_Rodzaj_dok_K_Kod_ze_slownika = v_Rodzaj_dok_.K_Kod_ze_slownika;
-      Editv_Rodzaj_dok_K_Kod_ze_slownika.SetTextIfDifferent(new_Editv_Rodzaj_dok_K_Kod_ze_slownika);
+      Editv_Rodzaj_dok_K_Kod_ze_slownika.SetTextIfDifferent(v_Rodzaj_dok_.K_Kod_ze_slownika);
       //
       // Editparent_tableSLOW_Rodz_dok_do_pozyczkiLink7_NazwaDokumentu
       //
       Editparent_tableSLOW_Rodz_dok_do_pozyczkiLink7_NazwaDo.ReadOnly = executionControl.IsSelectMode;
       // The name shown comes from the parent's tableSLOW_Rodz_dok_do_pozyczkiLink7 row. Needs a
       // non-null parent, as does TaskInitialize.
-      string new_Editparent_tableSLOW_Rodz_dok_do_pozyczkiLink7_NazwaDokumentu = parent.tableSLOW_Rodz_dok_do_pozyczkiLink7.NazwaDokumentu;
-      Editparent_tableSLOW_Rodz_dok_do_pozyczkiLink7_NazwaDo.SetTextIfDifferent(new_Editparent_tableSLOW_Rodz_dok_do_pozyczkiLink7_NazwaDokumentu);
+      Editparent_tableSLOW_Rodz_dok_do_pozyczkiLink7_NazwaDo.SetTextIfDifferent(parent.tableSLOW_Rodz_dok_do_pozyczkiLink7.NazwaDokumentu);
       //
       // Editv_Data_zlozenia_Data
       //
       Editv_Data_zlozenia_Data.ReadOnly = executionControl.IsSelectMode;
-      DateTime new_Editv_Data_zlozenia_Data = v_Data_zlozenia.Data;
-      Editv_Data_zlozenia_Data.SetValueIfDifferent(new_Editv_Data_zlozenia_Data);
+      Editv_Data_zlozenia_Data.SetValueIfDifferent(v_Data_zlozenia.Data);
       //
       // Editv_Uwagi
       //
       this.Editv_Uwagi.ReadOnly = executionControl.IsSelectMode;
-      string new_Editv_Uwagi = v_Uwagi;
-      Editv_Uwagi.SetTextIfDifferent(new_Editv_Uwagi);
+      Editv_Uwagi.SetTextIfDifferent(v_Uwagi);
       //
       // Button_
       //

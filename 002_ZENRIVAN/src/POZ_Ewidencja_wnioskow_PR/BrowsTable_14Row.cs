@@ -99,8 +99,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 				EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent( SetString1  );
 				// The date is kept as text in YYYYMMDD form and parsed for display, so "20240115"
 				// shows as 15 January 2024. This editor has no write-back.
-				DateTime SetDateTime0 = Language.DVal(Table.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING,"YYYYMMDD");
-				EditEmpty_Name.SetValueIfDifferent( SetDateTime0  );
+				EditEmpty_Name.SetValueIfDifferent( Language.DVal(Table.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING,"YYYYMMDD")  );
 				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.Enabled = parentTask.parent.v_POCZ_Klucz == 4 ? true :false;
 				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.TabStop = parentTask.parent.v_POCZ_Klucz == 4 ? true :false;
 				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.ReadOnly = parentTask.executionControl.IsSelectMode;

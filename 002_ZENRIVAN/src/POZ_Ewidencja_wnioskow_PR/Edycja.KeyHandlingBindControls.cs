@@ -557,8 +557,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			EdittableKOPLink10_Nazwisko.ReadOnly = executionControl.IsSelectMode;
 			String textValue24 = tableKOPLink10.Nazwisko;
 			EdittableKOPLink10_Nazwisko.SetTextIfDifferent(textValue24);
-			string textValue26 = Strings.STrim(tableKOPLink10.Imie_pierwsze) + " " + Strings.STrim(tableKOPLink10.Imie_drugie);
-			EditEmpty_Name.SetTextIfDifferent(textValue26);
+			EditEmpty_Name.SetTextIfDifferent(Strings.STrim(tableKOPLink10.Imie_pierwsze) + " " + Strings.STrim(tableKOPLink10.Imie_drugie));
 			Editv_Wniosek_ROK.Enabled = ! P_Modyfikacja_ && ! P_Modyfikacja_;
 			Editv_Wniosek_ROK.TabStop = ! P_Modyfikacja_ && ! P_Modyfikacja_;
 			Editv_Wniosek_ROK.EnabledLook = ! P_Modyfikacja_;
@@ -566,8 +565,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			Decimal decValue29 = v_Wniosek_ROK;
 			Editv_Wniosek_ROK.SetValueIfDifferent(decValue29);
 			EditEmpty_Name_1.EnabledLook = ! P_Modyfikacja_;
-			string textValue31 = "/";
-			EditEmpty_Name_1.SetTextIfDifferent(textValue31);
+			EditEmpty_Name_1.SetTextIfDifferent("/");
 			Editv_Wniosek_NR.Enabled = ! P_Modyfikacja_ && ! P_Modyfikacja_;
 			Editv_Wniosek_NR.TabStop = ! P_Modyfikacja_ && ! P_Modyfikacja_;
 			Editv_Wniosek_NR.EnabledLook = ! P_Modyfikacja_;
@@ -575,8 +573,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 			Decimal decValue33 = v_Wniosek_NR;
 			Editv_Wniosek_NR.SetValueIfDifferent(decValue33);
 			Editv_Data_wniosku_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime dateValue37 = v_Data_wniosku.Data;
-			Editv_Data_wniosku_Data.SetValueIfDifferent(dateValue37);
+			Editv_Data_wniosku_Data.SetValueIfDifferent(v_Data_wniosku.Data);
 			Editv_Cel_pozyczki_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 			String textValue40 = v_Cel_pozyczki.K_Kod_ze_slownika;
 			Editv_Cel_pozyczki_K_Kod_ze_slownika.SetTextIfDifferent(textValue40);

@@ -15,8 +15,7 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
       return;
     }
     ((KMPRuntime.UI.TextEditor)Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal).ReadOnly = this.executionControl.IsSelectMode;
-    decimal kontoAnal = ((decimal)(this.parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_));
-    Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent(kontoAnal);
+    Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent(((decimal)(this.parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_)));
     Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = this.executionControl.IsSelectMode;
     System.String nazwiskoImie = this.parent.tableK_Udzielone_pozyczki.Nazwisko_imie;
     Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(nazwiskoImie);
@@ -41,13 +40,11 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     System.String typWniosku = (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "P" : "R");
     EditEmpty_Name_4.SetTextIfDifferent(typWniosku);
     ((KMPRuntime.UI.TextEditor)Editv_NrUmowy_ROK).ReadOnly = this.executionControl.IsSelectMode;
-    decimal nrUmowyRok = ((decimal)(this.v_NrUmowy_ROK));
-    Editv_NrUmowy_ROK.SetValueIfDifferent(nrUmowyRok);
+    Editv_NrUmowy_ROK.SetValueIfDifferent(((decimal)(this.v_NrUmowy_ROK)));
     System.String separatorUmowy = "/";
     EditEmpty_Name_5.SetTextIfDifferent(separatorUmowy);
     ((KMPRuntime.UI.TextEditor)Editv_NrUmowy_NR).ReadOnly = this.executionControl.IsSelectMode;
-    decimal nrUmowyNr = ((decimal)(this.v_NrUmowy_NR));
-    Editv_NrUmowy_NR.SetValueIfDifferent(nrUmowyNr);
+    Editv_NrUmowy_NR.SetValueIfDifferent(((decimal)(this.v_NrUmowy_NR)));
     ((KMPRuntime.UI.TextEditor)Editv_Data_umowy_Data).ReadOnly = this.executionControl.IsSelectMode;
     System.DateTime dataUmowy = this.v_Data_umowy.Data;
     Editv_Data_umowy_Data.SetValueIfDifferent(dataUmowy);
@@ -61,8 +58,7 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     System.String celPodstawowyNazwa = this.tableSLOW_cel_pozyczkiLink6.Nazwa;
     EdittableSLOW_cel_pozyczkiLink6_Nazwa.SetTextIfDifferent(celPodstawowyNazwa);
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_wartosc).ReadOnly = this.executionControl.IsSelectMode;
-    decimal kwotaPozyczki = this.v_Kwota_pozyczki.wartosc;
-    Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(kwotaPozyczki);
+    Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(this.v_Kwota_pozyczki.wartosc);
     // The additional-purpose code only looks enabled when a code is present. Read-only is still
     // set by select mode alone, so the field stays editable even when it looks disabled.
     Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.EnabledLook = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
@@ -77,8 +73,7 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_DOD_wartosc).TabStop = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_DOD_wartosc).EnabledLook = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_DOD_wartosc).ReadOnly = this.executionControl.IsSelectMode;
-    decimal kwotaPozyczkiDod = this.v_Kwota_pozyczki_DOD.wartosc;
-    Editv_Kwota_pozyczki_DOD_wartosc.SetValueIfDifferent(kwotaPozyczkiDod);
+    Editv_Kwota_pozyczki_DOD_wartosc.SetValueIfDifferent(this.v_Kwota_pozyczki_DOD.wartosc);
     // The payout bank account is usable only when the payout method is exactly "P". For any other
     // method, including empty, it is disabled and skipped by Tab, but its stored text is still
     // shown.
@@ -97,26 +92,20 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     System.String rachunekD = this.v_Rachunek_bankowy_D;
     Editv_Rachunek_bankowy_D.SetTextIfDifferent(rachunekD);
     ((KMPRuntime.UI.TextEditor)Editv_Okres_splaty).ReadOnly = this.executionControl.IsSelectMode;
-    decimal okresSplaty = ((decimal)(this.v_Okres_splaty));
-    Editv_Okres_splaty.SetValueIfDifferent(okresSplaty);
+    Editv_Okres_splaty.SetValueIfDifferent(((decimal)(this.v_Okres_splaty)));
     ((KMPRuntime.UI.TextEditor)Editv_Ilosc_mc_karencji).ReadOnly = this.executionControl.IsSelectMode;
-    decimal iloscMcKarencji = ((decimal)(this.v_Ilosc_mc_karencji));
-    Editv_Ilosc_mc_karencji.SetValueIfDifferent(iloscMcKarencji);
+    Editv_Ilosc_mc_karencji.SetValueIfDifferent(((decimal)(this.v_Ilosc_mc_karencji)));
     ((KMPRuntime.UI.TextEditor)Editv_Stopa_Odsetek).ReadOnly = this.executionControl.IsSelectMode;
-    decimal stopaOdsetek = this.v_Stopa_Odsetek;
-    Editv_Stopa_Odsetek.SetValueIfDifferent(stopaOdsetek);
+    Editv_Stopa_Odsetek.SetValueIfDifferent(this.v_Stopa_Odsetek);
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_Odsetek_wartosc).ReadOnly = this.executionControl.IsSelectMode;
-    decimal kwotaOdsetek = this.v_Kwota_Odsetek.wartosc;
-    Editv_Kwota_Odsetek_wartosc.SetValueIfDifferent(kwotaOdsetek);
+    Editv_Kwota_Odsetek_wartosc.SetValueIfDifferent(this.v_Kwota_Odsetek.wartosc);
     // The monthly instalment is not stored anywhere: it is worked out again on every bind as basic
     // amount plus additional amount plus interest, divided by the repayment period. For example,
     // 10000 + 2000 + 600 = 12600, and 12600 over 12 months gives 1050 before rounding. Any change
     // to one of the three amounts or to the period shows up here only after the next bind.
-    decimal rataMiesieczna = ((decimal)(KMPRuntime.Lang.Numbers.Round(KMPRuntime.Lang.Numbers.div((this.v_Kwota_pozyczki.wartosc + this.v_Kwota_pozyczki_DOD.wartosc + this.v_Kwota_Odsetek.wartosc), ((decimal)(this.v_Okres_splaty))), 12, 0)));
-    EditEmpty_Name_6.SetValueIfDifferent(rataMiesieczna);
+    EditEmpty_Name_6.SetValueIfDifferent(((decimal)(KMPRuntime.Lang.Numbers.Round(KMPRuntime.Lang.Numbers.div((this.v_Kwota_pozyczki.wartosc + this.v_Kwota_pozyczki_DOD.wartosc + this.v_Kwota_Odsetek.wartosc), ((decimal)(this.v_Okres_splaty))), 12, 0))));
     ((KMPRuntime.UI.TextEditor)Editv_Ustalony_dzien_splaty).ReadOnly = this.executionControl.IsSelectMode;
-    decimal dzienSplaty = ((decimal)(this.v_Ustalony_dzien_splaty));
-    Editv_Ustalony_dzien_splaty.SetValueIfDifferent(dzienSplaty);
+    Editv_Ustalony_dzien_splaty.SetValueIfDifferent(((decimal)(this.v_Ustalony_dzien_splaty)));
     ((KMPRuntime.UI.TextEditor)Editv_Data_1_raty_Data).ReadOnly = this.executionControl.IsSelectMode;
     System.DateTime dataPierwszejRaty = this.v_Data_1_raty.Data;
     Editv_Data_1_raty_Data.SetValueIfDifferent(dataPierwszejRaty);

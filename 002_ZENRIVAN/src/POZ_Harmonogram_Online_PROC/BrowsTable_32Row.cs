@@ -103,26 +103,22 @@ namespace ZENRIVAN.POZ_Harmonogram_Online_PROC
                 this.EditEmpty_Name_3.SetToolTipText("Spłata pożyczki");
                 // DataRaty is parsed with the "YYYYMMDD" pattern, so a change in how the date is
                 // stored must change this pattern as well.
-                DateTime DateVal = Language.DVal(Table.tableK_HarmonogramSplatSwiadczen.DataRaty, "YYYYMMDD");
-                this.EditEmpty_Name_3.SetValueIfDifferent(DateVal);
+                this.EditEmpty_Name_3.SetValueIfDifferent(Language.DVal(Table.tableK_HarmonogramSplatSwiadczen.DataRaty, "YYYYMMDD"));
                 this.EditEmpty_Name_4.ForeColor = AppConstants.ForeColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 this.EditEmpty_Name_4.BackColor = AppConstants.BackColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 // The instalment column shows KwotaRaty plus KwotaSplaty. For example, KwotaRaty
                 // 250.00 with KwotaSplaty 100.00 shows 350.00.
-                decimal ValSum = Table.tableK_HarmonogramSplatSwiadczen.KwotaRaty + Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty;
-                this.EditEmpty_Name_4.SetValueIfDifferent(ValSum);
+                this.EditEmpty_Name_4.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaRaty + Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty);
                 this.EditEmpty_Name_5.ForeColor = AppConstants.ForeColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 this.EditEmpty_Name_5.BackColor = AppConstants.BackColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 // The principal column adds KwotaSplaty in the same way. For example,
                 // KwotaPodstawy 200.00 with KwotaSplaty 100.00 shows 300.00.
-                decimal ValSum0 = Table.tableK_HarmonogramSplatSwiadczen.KwotaPodstawy + Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty;
-                this.EditEmpty_Name_5.SetValueIfDifferent(ValSum0);
+                this.EditEmpty_Name_5.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaPodstawy + Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty);
                 this.EditEmpty_Name_6.ForeColor = AppConstants.ForeColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 this.EditEmpty_Name_6.BackColor = AppConstants.BackColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 // The interest column shows KwotaOdsetek plus KorektaOdsetek. For example, 50.00
                 // with a correction of -5.00 shows 45.00.
-                decimal ValSum1 = Table.tableK_HarmonogramSplatSwiadczen.KwotaOdsetek + Table.tableK_HarmonogramSplatSwiadczen.KorektaOdsetek;
-                this.EditEmpty_Name_6.SetValueIfDifferent(ValSum1);
+                this.EditEmpty_Name_6.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaOdsetek + Table.tableK_HarmonogramSplatSwiadczen.KorektaOdsetek);
                 this.EditEmpty_Name_7.ForeColor = AppConstants.ForeColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 this.EditEmpty_Name_7.BackColor = AppConstants.BackColor(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty > 0 ? 103 : 1);
                 string CaseExpr = "";

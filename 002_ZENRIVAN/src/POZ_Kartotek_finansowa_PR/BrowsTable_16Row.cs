@@ -93,8 +93,7 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_PR
         // In select mode every bound editor becomes read-only, and the Validated handlers then
         // skip writing back to the table.
         EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal xEdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_ = Table.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_;
-        EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.SetValueIfDifferent(xEdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_);
+        EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.SetValueIfDifferent(Table.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_);
         EdittableK_Udzielone_pozyczki_Nazwisko_imie.Enabled = (parentTask.parent.v_POCZ_Klucz == 3);
         EdittableK_Udzielone_pozyczki_Nazwisko_imie.TabStop = (parentTask.parent.v_POCZ_Klucz == 3);
         EdittableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -115,16 +114,14 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_PR
         EditEmpty_Name.SetTextIfDifferent(xEditEmpty_Name);
         // Shows the full loan amount as the sum of both parts. For example, KwotaPozyczkiP 1000.00
         // plus KwotaPozyczkiD 500.00 displays 1500.00.
-        decimal xEditEmpty_Name_1 = Table.tableK_Udzielone_pozyczki.KwotaPozyczkiP + Table.tableK_Udzielone_pozyczki.KwotaPozyczkiD;
-        EditEmpty_Name_1.SetValueIfDifferent(xEditEmpty_Name_1);
+        EditEmpty_Name_1.SetValueIfDifferent(Table.tableK_Udzielone_pozyczki.KwotaPozyczkiP + Table.tableK_Udzielone_pozyczki.KwotaPozyczkiD);
         // The instalment counter is the current instalment over the number of repayment months,
         // each formatted with "##". Values up to 99 keep it within the 5-character mask, so 3 of
         // 12 shows as 3/12.
         String xEditEmpty_Name_2 = Language.Str(Table.v_Ktora_rata, (String)"##") + "/" + Language.Str(Table.tableK_Udzielone_pozyczki.IloscMiesiecySplaty, (String)"##");
         EditEmpty_Name_2.SetTextIfDifferent(xEditEmpty_Name_2);
         EdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal xEdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty = Table.tableK_HarmonogramSplatSwiadczenLink30.KwotaRaty;
-        EdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty.SetValueIfDifferent(xEdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty);
+        EdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczenLink30.KwotaRaty);
         // Only statuses "4" and "5" have a label. Any other status, including an empty one, leaves
         // the field blank.
         String xEditEmpty_Name_3 = Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, (String)"4") ? "realizacja" : Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, (String)"5") ? "zakończona" : "";
@@ -135,8 +132,7 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_PR
         // the "YYYYMMDD" parse on the contract dates suggests. If the strings are equal, or the
         // first instalment is already on or before the month-end date, the schedule balance is
         // used instead.
-        decimal xEditEmpty_Name_4 = Language.ObjCompare(Table.v_Data_EOM_String.Data_STRING, Table.tableK_Udzielone_pozyczki.Data1Raty.Data_STRING) < 0 ? Table.tableK_Udzielone_pozyczki.KwotaPozyczkiP + Table.tableK_Udzielone_pozyczki.KwotaPozyczkiD : Table.tableK_HarmonogramSplatSwiadczenLink30.SaldoPoOperacji;
-        EditEmpty_Name_4.SetValueIfDifferent(xEditEmpty_Name_4);
+        EditEmpty_Name_4.SetValueIfDifferent(Language.ObjCompare(Table.v_Data_EOM_String.Data_STRING, Table.tableK_Udzielone_pozyczki.Data1Raty.Data_STRING) < 0 ? Table.tableK_Udzielone_pozyczki.KwotaPozyczkiP + Table.tableK_Udzielone_pozyczki.KwotaPozyczkiD : Table.tableK_HarmonogramSplatSwiadczenLink30.SaldoPoOperacji);
         // The row is made visible only after every field has been refreshed, so a partly updated
         // row is never shown.
         this.Visible = true;

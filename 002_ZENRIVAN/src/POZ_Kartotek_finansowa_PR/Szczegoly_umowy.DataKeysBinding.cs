@@ -293,93 +293,72 @@ public partial class Szczegoly_umowy : System.Windows.Forms.Form
 			}
 			
 			Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.ReadOnly = executionControl.IsSelectMode;
-			decimal par_tableK_Udzielone_pozyczki_NrEwid_Konto_anal_ = parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_;
-			Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent(par_tableK_Udzielone_pozyczki_NrEwid_Konto_anal_);
+			Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent(parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_);
 			
 			Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = executionControl.IsSelectMode;
-			string par_tableK_Udzielone_pozyczki_Nazwisko_imie_ = parent.tableK_Udzielone_pozyczki.Nazwisko_imie;
-			Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(par_tableK_Udzielone_pozyczki_Nazwisko_imie_);
+			Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.Nazwisko_imie);
 			
 			// The application number is split into two parts. SSubstring is given the position and
 			// length 1,4 for the first part and 6,5 for the second, so the character between them
 			// is skipped and a literal "/" field is shown instead.
-			string Edit_Empty_Name_ = Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 1, 4);
-			EditEmpty_Name.SetTextIfDifferent(Edit_Empty_Name_);
+			EditEmpty_Name.SetTextIfDifferent(Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 1, 4));
 			
-			string Edit_Empty_Name_1_ = "/";
-			EditEmpty_Name_1.SetTextIfDifferent(Edit_Empty_Name_1_);
+			EditEmpty_Name_1.SetTextIfDifferent("/");
 			
-			string Edit_Empty_Name_2_ = Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 6, 5);
-			EditEmpty_Name_2.SetTextIfDifferent(Edit_Empty_Name_2_);
+			EditEmpty_Name_2.SetTextIfDifferent(Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 6, 5));
 			
 			// DataWniosku is stored as an eight-character YYYYMMDD string and is parsed into a
 			// DateTime for display.
-			DateTime Edit_Empty_Name_3_ = Language.DVal(parent.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING, "YYYYMMDD");
-			EditEmpty_Name_3.SetValueIfDifferent(Edit_Empty_Name_3_);
+			EditEmpty_Name_3.SetValueIfDifferent(Language.DVal(parent.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING, "YYYYMMDD"));
 			
 			// Loan type letter is "R" when an additional-purpose code is present after trimming,
 			// otherwise "P". Whitespace-only codes count as absent.
-			string Edit_Empty_Name_4_ = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "R" : "P";
-			EditEmpty_Name_4.SetTextIfDifferent(Edit_Empty_Name_4_);
+			EditEmpty_Name_4.SetTextIfDifferent(!Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "R" : "P");
 			
 			Editv_NrUmowy_ROK.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Empty_Name_5_ = v_NrUmowy_ROK;
-			Editv_NrUmowy_ROK.SetValueIfDifferent(Edit_Empty_Name_5_);
+			Editv_NrUmowy_ROK.SetValueIfDifferent(v_NrUmowy_ROK);
 			
-			string Edit_Empty_Name_6_ = "/";
-			EditEmpty_Name_5.SetTextIfDifferent(Edit_Empty_Name_6_);
+			EditEmpty_Name_5.SetTextIfDifferent("/");
 			
 			Editv_NrUmowy_NR.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Imi_Nazwisko_wlasciciela__rachunku_ = v_NrUmowy_NR;
-			Editv_NrUmowy_NR.SetValueIfDifferent(Edit_Imi_Nazwisko_wlasciciela__rachunku_);
+			Editv_NrUmowy_NR.SetValueIfDifferent(v_NrUmowy_NR);
 			
 			Editv_Data_umowy_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime Edit_Data_utworzenia_profilu_ = v_Data_umowy.Data;
-			Editv_Data_umowy_Data.SetValueIfDifferent(Edit_Data_utworzenia_profilu_);
+			Editv_Data_umowy_Data.SetValueIfDifferent(v_Data_umowy.Data);
 			
 			Editv_NrPary_FK.ReadOnly = executionControl.IsSelectMode;
-			string v_NrPary_FK_ = v_NrPary_FK;
-			Editv_NrPary_FK.SetTextIfDifferent(v_NrPary_FK_);
+			Editv_NrPary_FK.SetTextIfDifferent(v_NrPary_FK);
 			
 			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.ReadOnly = executionControl.IsSelectMode;
-			string par_tableK_Udzielone_pozyczki_NrWniosku_ = parent.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika;
-			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.SetTextIfDifferent(par_tableK_Udzielone_pozyczki_NrWniosku_);
+			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika);
 			
 			EdittableSLOW_cel_pozyczkiLink20_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string tableSLOW_cel_pozyczkiLink20_Nazwa_ = tableSLOW_cel_pozyczkiLink20.Nazwa;
-			EdittableSLOW_cel_pozyczkiLink20_Nazwa.SetTextIfDifferent(tableSLOW_cel_pozyczkiLink20_Nazwa_);
+			EdittableSLOW_cel_pozyczkiLink20_Nazwa.SetTextIfDifferent(tableSLOW_cel_pozyczkiLink20.Nazwa);
 			
 			Editv_Kwota_pozyczki_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Opis_Kwota_pozyczki_wartosc_ = v_Kwota_pozyczki.wartosc;
-			Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(Edit_Opis_Kwota_pozyczki_wartosc_);
+			Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(v_Kwota_pozyczki.wartosc);
 			
 			// The additional-purpose code and name look disabled when that code is blank. Their
 			// values are still bound, so empty text from DataInitialize appears greyed.
 			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.EnabledLook = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.ReadOnly = executionControl.IsSelectMode;
-			string par_tableK_Udzielone_pozyczki_CelPozyczkiDodatkowej_ = parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika;
-			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.SetTextIfDifferent(par_tableK_Udzielone_pozyczki_CelPozyczkiDodatkowej_);
+			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika);
 			
 			EdittableSLOW_cel_pozyczkiLink26_Nazwa.EnabledLook = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			EdittableSLOW_cel_pozyczkiLink26_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string tableSLOW_cel_pozyczkiLink26_Nazwa_ = tableSLOW_cel_pozyczkiLink26.Nazwa;
-			EdittableSLOW_cel_pozyczkiLink26_Nazwa.SetTextIfDifferent(tableSLOW_cel_pozyczkiLink26_Nazwa_);
+			EdittableSLOW_cel_pozyczkiLink26_Nazwa.SetTextIfDifferent(tableSLOW_cel_pozyczkiLink26.Nazwa);
 			
 			Editv_Kwota_pozyczki_DOD_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Reprezentant_Upowazniony_z_Ramienia_4_ = v_Kwota_pozyczki_DOD.wartosc;
-			Editv_Kwota_pozyczki_DOD_wartosc.SetValueIfDifferent(Edit_Reprezentant_Upowazniony_z_Ramienia_4_);
+			Editv_Kwota_pozyczki_DOD_wartosc.SetValueIfDifferent(v_Kwota_pozyczki_DOD.wartosc);
 			
 			Editv_Rachunek_bankowy.ReadOnly = executionControl.IsSelectMode;
-			string v_KWOTA_Pozyczki_ = v_Rachunek_bankowy;
-			Editv_Rachunek_bankowy.SetTextIfDifferent(v_KWOTA_Pozyczki_);
+			Editv_Rachunek_bankowy.SetTextIfDifferent(v_Rachunek_bankowy);
 			
 			Editv_Okres_splaty.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Reprezentant_Upowazniony_z_Ramienia_5_ = v_Okres_splaty;
-			Editv_Okres_splaty.SetValueIfDifferent(Edit_Reprezentant_Upowazniony_z_Ramienia_5_);
+			Editv_Okres_splaty.SetValueIfDifferent(v_Okres_splaty);
 			
 			Editv_Ilosc_mc_karencji.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Reprezentant_Upowazniony_z_Ramienia_6_ = v_Ilosc_mc_karencji;
-			Editv_Ilosc_mc_karencji.SetValueIfDifferent(Edit_Reprezentant_Upowazniony_z_Ramienia_6_);
+			Editv_Ilosc_mc_karencji.SetValueIfDifferent(v_Ilosc_mc_karencji);
 			
 			// The approximate instalment and its label are shown only while OperAkceptPozyczke is
 			// blank after trimming. Once an operator has accepted the loan, both are hidden.
@@ -388,38 +367,30 @@ public partial class Szczegoly_umowy : System.Windows.Forms.Form
 			// the repayment period and rounded to zero decimals. For example, 6000 + 1000 + 200
 			// over 12 periods gives 600. The 12 passed to Round is a precision argument, not the
 			// period count. A zero period depends on how Numbers.div treats a zero divisor.
-			decimal Edit_Opis_0_2_ = Numbers.Round(Numbers.div(v_Kwota_pozyczki.wartosc + v_Kwota_pozyczki_DOD.wartosc + v_Kwota_Odsetek.wartosc, v_Okres_splaty), 12, 0);
-			EditEmpty_Name_6.SetValueIfDifferent(Edit_Opis_0_2_);
+			EditEmpty_Name_6.SetValueIfDifferent(Numbers.Round(Numbers.div(v_Kwota_pozyczki.wartosc + v_Kwota_pozyczki_DOD.wartosc + v_Kwota_Odsetek.wartosc, v_Okres_splaty), 12, 0));
 			
 			Editv_Stopa_Odsetek.ReadOnly = executionControl.IsSelectMode;
-			decimal v_Stopa_Odsetek_ = v_Stopa_Odsetek;
-			Editv_Stopa_Odsetek.SetValueIfDifferent(v_Stopa_Odsetek_);
+			Editv_Stopa_Odsetek.SetValueIfDifferent(v_Stopa_Odsetek);
 			
 			Editv_Kwota_Odsetek_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Opis_2_ = v_Kwota_Odsetek.wartosc;
-			Editv_Kwota_Odsetek_wartosc.SetValueIfDifferent(Edit_Opis_2_);
+			Editv_Kwota_Odsetek_wartosc.SetValueIfDifferent(v_Kwota_Odsetek.wartosc);
 			
 			LabelRata_w_przyblizeniu.Visible = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			
 			Editv_Ustalony_dzien_splaty.ReadOnly = executionControl.IsSelectMode;
-			decimal Edit_Opis_3_ = v_Ustalony_dzien_splaty;
-			Editv_Ustalony_dzien_splaty.SetValueIfDifferent(Edit_Opis_3_);
+			Editv_Ustalony_dzien_splaty.SetValueIfDifferent(v_Ustalony_dzien_splaty);
 			
 			Editv_Data_1_raty_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime Edit_Opis_4_ = v_Data_1_raty.Data;
-			Editv_Data_1_raty_Data.SetValueIfDifferent(Edit_Opis_4_);
+			Editv_Data_1_raty_Data.SetValueIfDifferent(v_Data_1_raty.Data);
 			
 			Editv_Data_calkowitej_splaty_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime Edit_Opis_5_ = v_Data_calkowitej_splaty.Data;
-			Editv_Data_calkowitej_splaty_Data.SetValueIfDifferent(Edit_Opis_5_);
+			Editv_Data_calkowitej_splaty_Data.SetValueIfDifferent(v_Data_calkowitej_splaty.Data);
 			
 			Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.ReadOnly = executionControl.IsSelectMode;
-			string par_tableK_Udzielone_pozyczki_W_imieniu_uprawnionej_ = parent.tableK_Udzielone_pozyczki.OperProwadzacy;
-			Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.SetTextIfDifferent(par_tableK_Udzielone_pozyczki_W_imieniu_uprawnionej_);
+			Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.OperProwadzacy);
 			
 			Editparent_tableK_Udzielone_pozyczki_OperAkceptPozyczk.ReadOnly = executionControl.IsSelectMode;
-			string par_tableK_Udzielone_pozyczki_Reprezentant_upowazniony_z_ramienia_ = parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke;
-			Editparent_tableK_Udzielone_pozyczki_OperAkceptPozyczk.SetTextIfDifferent(par_tableK_Udzielone_pozyczki_Reprezentant_upowazniony_z_ramienia_);
+			Editparent_tableK_Udzielone_pozyczki_OperAkceptPozyczk.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke);
 			
 			RadioPanelv_Typ_pozyczki.Value = v_Typ_pozyczki;
 			

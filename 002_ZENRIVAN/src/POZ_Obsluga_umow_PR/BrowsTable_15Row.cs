@@ -98,18 +98,15 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 				this.EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.TabStop = this.parentTask.parent.parent.v_POCZ_Klucz > 4;
 				// In select mode every field stays read-only, even if the key enabled it above.
 				this.EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				decimal v001 = (decimal)this.Table.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_;
-				this.EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.SetValueIfDifferent(v001);
+				this.EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.SetValueIfDifferent((decimal)this.Table.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_);
 				this.EdittableK_Udzielone_pozyczki_Nazwisko_imie.Enabled = this.parentTask.parent.parent.v_POCZ_Klucz == 3;
 				this.EdittableK_Udzielone_pozyczki_Nazwisko_imie.TabStop = this.parentTask.parent.parent.v_POCZ_Klucz == 3;
 				this.EdittableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string v002 = this.Table.tableK_Udzielone_pozyczki.Nazwisko_imie;
-				this.EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(v002);
+				this.EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(this.Table.tableK_Udzielone_pozyczki.Nazwisko_imie);
 				this.EdittableK_Udzielone_pozyczki_NrUmowy.Enabled = this.parentTask.parent.parent.v_POCZ_Klucz == 2;
 				this.EdittableK_Udzielone_pozyczki_NrUmowy.TabStop = this.parentTask.parent.parent.v_POCZ_Klucz == 2;
 				this.EdittableK_Udzielone_pozyczki_NrUmowy.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string v003 = this.Table.tableK_Udzielone_pozyczki.NrUmowy;
-				this.EdittableK_Udzielone_pozyczki_NrUmowy.SetTextIfDifferent(v003);
+				this.EdittableK_Udzielone_pozyczki_NrUmowy.SetTextIfDifferent(this.Table.tableK_Udzielone_pozyczki.NrUmowy);
 				// The date-range cell is highlighted with colour 49 when the acceptance operator
 				// is blank after trimming, when the status is "3", or when the status is "4" and
 				// the logged user's date is later than the full-repayment date. Otherwise it gets
@@ -120,16 +117,13 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 				// Both stored dates are YYYYMMDD strings and are shown as one "DD/MM/YYYY -
 				// DD/MM/YYYY" range. This cell is display-only, so its Validated handler writes
 				// nothing back.
-				string v004 = (Dates.DateToString(Language.DVal(this.Table.tableK_Udzielone_pozyczki.DataUmowy.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY") + " - " + Dates.DateToString(Language.DVal(this.Table.tableK_Udzielone_pozyczki.DataCalkSplaty.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
-				this.EditEmpty_Name.SetTextIfDifferent(v004);
+				this.EditEmpty_Name.SetTextIfDifferent((Dates.DateToString(Language.DVal(this.Table.tableK_Udzielone_pozyczki.DataUmowy.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY") + " - " + Dates.DateToString(Language.DVal(this.Table.tableK_Udzielone_pozyczki.DataCalkSplaty.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY")));
 				this.EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.Enabled = this.parentTask.parent.parent.v_POCZ_Klucz == 4;
 				this.EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.TabStop = this.parentTask.parent.parent.v_POCZ_Klucz == 4;
 				this.EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string v005 = this.Table.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika;
-				this.EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.SetTextIfDifferent(v005);
+				this.EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.SetTextIfDifferent(this.Table.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika);
 				this.EdittableK_Udzielone_pozyczki_IloscMiesiecySplaty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				decimal v006 = (decimal)this.Table.tableK_Udzielone_pozyczki.IloscMiesiecySplaty;
-				this.EdittableK_Udzielone_pozyczki_IloscMiesiecySplaty.SetValueIfDifferent(v006);
+				this.EdittableK_Udzielone_pozyczki_IloscMiesiecySplaty.SetValueIfDifferent((decimal)this.Table.tableK_Udzielone_pozyczki.IloscMiesiecySplaty);
 				// The status cell gets colour 104 whenever the table reports no repayment
 				// schedule, whatever the status. Only when a schedule exists does status "3"
 				// switch it to 54; every other case gets 1. The back colour on the next line must
@@ -138,8 +132,7 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR
 				this.EditEmpty_Name_1.BackColor = ZENRIVAN.Const.AppConstants.BackColor(!(this.Table.v_Jest_harmonogram_) ? 104 : ((Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "3") && (this.Table.v_Jest_harmonogram_))) ? 54 : 1);
 				// Only statuses "3", "4" and "5" get a label; any other status, including an empty
 				// one, shows blank text.
-				string v007 = (Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "3") ? "zawarta umowa" : Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "4") ? "faza realizacji" : Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "5") ? "zakończona" : "");
-				this.EditEmpty_Name_1.SetTextIfDifferent(v007);
+				this.EditEmpty_Name_1.SetTextIfDifferent((Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "3") ? "zawarta umowa" : Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "4") ? "faza realizacji" : Strings.StrEquals(this.Table.tableK_Udzielone_pozyczki.Status, "5") ? "zakończona" : ""));
 				this.Visible = true;
 			}
 			else

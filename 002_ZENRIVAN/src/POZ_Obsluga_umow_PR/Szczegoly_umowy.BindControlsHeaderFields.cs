@@ -23,35 +23,25 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 			Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.ReadOnly = executionControl.IsSelectMode;
 			// The account number is stored as a long but the edit control holds a decimal, so the
 			// value is widened here and cast back to long when the control is validated.
-			decimal pom = (long)parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_;
-			Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent(pom);
+			Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent((long)parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_);
 			Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = executionControl.IsSelectMode;
-			string temp = parent.tableK_Udzielone_pozyczki.Nazwisko_imie;
-			Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(temp);
+			Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.Nazwisko_imie);
 			// Shows the application number split into two parts: four characters starting at
 			// position 1, then a fixed "/", then five characters starting at position 6. For a
 			// number laid out as 4 characters, a separator, then 5 characters, this shows the two
 			// halves around the "/".
-			string temp1 = Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 1, 4);
-			EditEmpty_Name.SetTextIfDifferent(temp1);
-			string temp2 = "/";
-			EditEmpty_Name_1.SetTextIfDifferent(temp2);
-			string temp3 = Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 6, 5);
-			EditEmpty_Name_2.SetTextIfDifferent(temp3);
-			DateTime temp4 = Language.DVal(parent.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING, "YYYYMMDD");
-			EditEmpty_Name_3.SetValueIfDifferent(temp4);
+			EditEmpty_Name.SetTextIfDifferent(Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 1, 4));
+			EditEmpty_Name_1.SetTextIfDifferent("/");
+			EditEmpty_Name_2.SetTextIfDifferent(Strings.SSubstring(parent.tableK_Udzielone_pozyczki.NrWniosku, 6, 5));
+			EditEmpty_Name_3.SetValueIfDifferent(Language.DVal(parent.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING, "YYYYMMDD"));
 			// "R" is shown when an additional loan purpose code is present after trimming, and "P"
 			// when it is blank, so the letter follows the additional purpose alone.
-			string temp5 = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "R" : "P";
-			EditEmpty_Name_4.SetTextIfDifferent(temp5);
+			EditEmpty_Name_4.SetTextIfDifferent(!Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "R" : "P");
 			Editv_NrUmowy_ROK.ReadOnly = executionControl.IsSelectMode;
-			decimal temp6 = v_NrUmowy_ROK;
-			Editv_NrUmowy_ROK.SetValueIfDifferent(temp6);
-			string temp7 = "/";
-			EditEmpty_Name_5.SetTextIfDifferent(temp7);
+			Editv_NrUmowy_ROK.SetValueIfDifferent(v_NrUmowy_ROK);
+			EditEmpty_Name_5.SetTextIfDifferent("/");
 			Editv_NrUmowy_NR.ReadOnly = executionControl.IsSelectMode;
-			decimal temp8 = v_NrUmowy_NR;
-			Editv_NrUmowy_NR.SetValueIfDifferent(temp8);
+			Editv_NrUmowy_NR.SetValueIfDifferent(v_NrUmowy_NR);
 			// The contract date stays editable only until someone has accepted the loan; Enabled,
 			// TabStop and EnabledLook all use the same test so a locked field is neither focusable
 			// nor drawn as active.
@@ -59,110 +49,89 @@ namespace ZENRIVAN.POZ_Obsluga_umow_PR {
 			Editv_Data_umowy_Data.TabStop = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Data_umowy_Data.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Data_umowy_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime temp9 = v_Data_umowy.Data;
-			Editv_Data_umowy_Data.SetValueIfDifferent(temp9);
+			Editv_Data_umowy_Data.SetValueIfDifferent(v_Data_umowy.Data);
 			Editv_NrPary_FK.ReadOnly = executionControl.IsSelectMode;
-			string temp10 = v_NrPary_FK;
-			Editv_NrPary_FK.SetTextIfDifferent(temp10);
+			Editv_NrPary_FK.SetTextIfDifferent(v_NrPary_FK);
 			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.ReadOnly = executionControl.IsSelectMode;
-			string temp11 = parent.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika;
-			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.SetTextIfDifferent(temp11);
+			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika);
 			EdittableSLOW_cel_pozyczkiLink19_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string temp12 = tableSLOW_cel_pozyczkiLink19.Nazwa;
-			EdittableSLOW_cel_pozyczkiLink19_Nazwa.SetTextIfDifferent(temp12);
+			EdittableSLOW_cel_pozyczkiLink19_Nazwa.SetTextIfDifferent(tableSLOW_cel_pozyczkiLink19.Nazwa);
 			Editv_Kwota_pozyczki_wartosc.Enabled = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Kwota_pozyczki_wartosc.TabStop = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Kwota_pozyczki_wartosc.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Kwota_pozyczki_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal temp13 = v_Kwota_pozyczki.wartosc;
-			Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(temp13);
+			Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(v_Kwota_pozyczki.wartosc);
 			// The additional purpose fields only look active when an additional purpose code
 			// exists, but their ReadOnly flag still follows select mode alone.
 			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.EnabledLook = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.ReadOnly = executionControl.IsSelectMode;
-			string temp14 = parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika;
-			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.SetTextIfDifferent(temp14);
+			Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika);
 			EdittableSLOW_cel_pozyczkiLink30_Nazwa.EnabledLook = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			EdittableSLOW_cel_pozyczkiLink30_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string temp15 = tableSLOW_cel_pozyczkiLink30.Nazwa;
-			EdittableSLOW_cel_pozyczkiLink30_Nazwa.SetTextIfDifferent(temp15);
+			EdittableSLOW_cel_pozyczkiLink30_Nazwa.SetTextIfDifferent(tableSLOW_cel_pozyczkiLink30.Nazwa);
 			// The additional amount needs both an additional purpose code and a loan not yet
 			// accepted; the purpose test appears twice, which does not change the result.
 			Editv_Kwota_pozyczki_DOD_wartosc.Enabled = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			Editv_Kwota_pozyczki_DOD_wartosc.TabStop = !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			Editv_Kwota_pozyczki_DOD_wartosc.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && !Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
 			Editv_Kwota_pozyczki_DOD_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal temp16 = v_Kwota_pozyczki_DOD.wartosc;
-			Editv_Kwota_pozyczki_DOD_wartosc.SetValueIfDifferent(temp16);
+			Editv_Kwota_pozyczki_DOD_wartosc.SetValueIfDifferent(v_Kwota_pozyczki_DOD.wartosc);
 			// The primary bank account can be edited only when the payout method is "P", the same
 			// value that also shows the button that fetches the account.
 			Editv_Rachunek_bankowy_podst.Enabled = Strings.StrEquals(v_Spsoob_wyplaty, "P");
 			Editv_Rachunek_bankowy_podst.TabStop = Strings.StrEquals(v_Spsoob_wyplaty, "P");
 			Editv_Rachunek_bankowy_podst.EnabledLook = Strings.StrEquals(v_Spsoob_wyplaty, "P");
 			Editv_Rachunek_bankowy_podst.ReadOnly = executionControl.IsSelectMode;
-			string temp17 = v_Rachunek_bankowy_podst;
-			Editv_Rachunek_bankowy_podst.SetTextIfDifferent(temp17);
+			Editv_Rachunek_bankowy_podst.SetTextIfDifferent(v_Rachunek_bankowy_podst);
 			// The additional bank account is unlocked only by a positive additional amount, so
 			// zero or a negative amount keeps it disabled whatever the acceptance state.
 			Editv_Rachunek_bankowy_dodat.Enabled = v_Kwota_pozyczki_DOD.wartosc > 0;
 			Editv_Rachunek_bankowy_dodat.TabStop = v_Kwota_pozyczki_DOD.wartosc > 0;
 			Editv_Rachunek_bankowy_dodat.EnabledLook = v_Kwota_pozyczki_DOD.wartosc > 0;
 			Editv_Rachunek_bankowy_dodat.ReadOnly = executionControl.IsSelectMode;
-			string temp18 = v_Rachunek_bankowy_dodat;
-			Editv_Rachunek_bankowy_dodat.SetTextIfDifferent(temp18);
+			Editv_Rachunek_bankowy_dodat.SetTextIfDifferent(v_Rachunek_bankowy_dodat);
 			// The repeated acceptance test gives the same result as a single one.
 			Editv_Okres_splaty.Enabled = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Okres_splaty.TabStop = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Okres_splaty.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Okres_splaty.ReadOnly = executionControl.IsSelectMode;
-			decimal temp19 = v_Okres_splaty;
-			Editv_Okres_splaty.SetValueIfDifferent(temp19);
+			Editv_Okres_splaty.SetValueIfDifferent(v_Okres_splaty);
 			// Shows the longest repayment period allowed for the basic purpose in months,
 			// converted from years; for example 5 years gives "maksymalnie 60 mies.".
-			string temp20 = "maksymalnie " + Language.Str(tableSLOW_cel_pozyczkiLink19.MaxLataSplaty * 12, "##") + " mies.";
-			EditEmpty_Name_6.SetTextIfDifferent(temp20);
+			EditEmpty_Name_6.SetTextIfDifferent("maksymalnie " + Language.Str(tableSLOW_cel_pozyczkiLink19.MaxLataSplaty * 12, "##") + " mies.");
 			Editv_Ilosc_mc_karencji.Enabled = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ilosc_mc_karencji.TabStop = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ilosc_mc_karencji.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ilosc_mc_karencji.ReadOnly = executionControl.IsSelectMode;
-			decimal temp21 = v_Ilosc_mc_karencji;
-			Editv_Ilosc_mc_karencji.SetValueIfDifferent(temp21);
+			Editv_Ilosc_mc_karencji.SetValueIfDifferent(v_Ilosc_mc_karencji);
 			// The approximate instalment and its label appear only before acceptance.
 			EditEmpty_Name_7.Visible = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			// Approximate instalment equals base amount plus additional amount plus interest,
 			// divided by the repayment period, rounded with the arguments 12 and 0. For example
 			// 10000 + 2000 + 600 over 12 months gives 1050. What Numbers.div returns for a period
 			// of 0 is left to that library.
-			decimal temp22 = (decimal)Numbers.Round(Numbers.div(v_Kwota_pozyczki.wartosc + v_Kwota_pozyczki_DOD.wartosc + v_Kwota_Odsetek.wartosc, v_Okres_splaty), 12, 0);
-			EditEmpty_Name_7.SetValueIfDifferent(temp22);
+			EditEmpty_Name_7.SetValueIfDifferent((decimal)Numbers.Round(Numbers.div(v_Kwota_pozyczki.wartosc + v_Kwota_pozyczki_DOD.wartosc + v_Kwota_Odsetek.wartosc, v_Okres_splaty), 12, 0));
 			Editv_Stopa_Odsetek.Enabled = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Stopa_Odsetek.TabStop = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Stopa_Odsetek.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Stopa_Odsetek.ReadOnly = executionControl.IsSelectMode;
-			decimal temp23 = v_Stopa_Odsetek;
-			Editv_Stopa_Odsetek.SetValueIfDifferent(temp23);
+			Editv_Stopa_Odsetek.SetValueIfDifferent(v_Stopa_Odsetek);
 			Editv_Kwota_Odsetek_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal temp24 = v_Kwota_Odsetek.wartosc;
-			Editv_Kwota_Odsetek_wartosc.SetValueIfDifferent(temp24);
+			Editv_Kwota_Odsetek_wartosc.SetValueIfDifferent(v_Kwota_Odsetek.wartosc);
 			LabelRata_w_przyblizeniu.Visible = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ustalony_dzien_splaty.Enabled = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ustalony_dzien_splaty.TabStop = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "") && Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ustalony_dzien_splaty.EnabledLook = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");
 			Editv_Ustalony_dzien_splaty.ReadOnly = executionControl.IsSelectMode;
-			decimal temp25 = v_Ustalony_dzien_splaty;
-			Editv_Ustalony_dzien_splaty.SetValueIfDifferent(temp25);
+			Editv_Ustalony_dzien_splaty.SetValueIfDifferent(v_Ustalony_dzien_splaty);
 			Editv_Data_1_raty_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime temp26 = v_Data_1_raty.Data;
-			Editv_Data_1_raty_Data.SetValueIfDifferent(temp26);
+			Editv_Data_1_raty_Data.SetValueIfDifferent(v_Data_1_raty.Data);
 			Editv_Data_calkowitej_splaty_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime temp27 = v_Data_calkowitej_splaty.Data;
-			Editv_Data_calkowitej_splaty_Data.SetValueIfDifferent(temp27);
+			Editv_Data_calkowitej_splaty_Data.SetValueIfDifferent(v_Data_calkowitej_splaty.Data);
 			Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.ReadOnly = executionControl.IsSelectMode;
-			string temp28 = parent.tableK_Udzielone_pozyczki.OperProwadzacy;
-			Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.SetTextIfDifferent(temp28);
+			Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.OperProwadzacy);
 			Editparent_tableK_Udzielone_pozyczki_OperAkceptPozyczk.ReadOnly = executionControl.IsSelectMode;
-			string temp29 = parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke;
-			Editparent_tableK_Udzielone_pozyczki_OperAkceptPozyczk.SetTextIfDifferent(temp29);
+			Editparent_tableK_Udzielone_pozyczki_OperAkceptPozyczk.SetTextIfDifferent(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke);
 			// The loan type choice is locked once the loan is accepted; the payout method radio
 			// panel has no such lock.
 			RadioPanelv_Typ_pozyczki.Enabled = Strings.StrEquals(Strings.STrim(parent.tableK_Udzielone_pozyczki.OperAkceptPozyczke), "");

@@ -595,20 +595,17 @@ public partial class POZ_Wydruk_PM_002_PROCPR: Form {
     Editv_Rok_Rok.EnabledLook = P_Rok.Rok == 0;
     Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
     {
-      decimal val = v_Rok.Rok;
-      Editv_Rok_Rok.SetValueIfDifferent(val);
+      Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
     }
 
     Editv_Data_OD_Data.ReadOnly = executionControl.IsSelectMode;
     {
-      DateTime val = v_Data_OD.Data;
-      Editv_Data_OD_Data.SetValueIfDifferent(val);
+      Editv_Data_OD_Data.SetValueIfDifferent(v_Data_OD.Data);
     }
 
     Editv_Data_DO_Data.ReadOnly = executionControl.IsSelectMode;
     {
-      DateTime val = v_Data_DO.Data;
-      Editv_Data_DO_Data.SetValueIfDifferent(val);
+      Editv_Data_DO_Data.SetValueIfDifferent(v_Data_DO.Data);
     }
 
     // Assigning Checked fires CheckedChanged, but the setter ignores an equal value, so this does

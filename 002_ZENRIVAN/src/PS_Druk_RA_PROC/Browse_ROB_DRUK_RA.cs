@@ -635,63 +635,51 @@ namespace ZENRIVAN
 					// Every field is read-only in select mode. Update and create modes allow
 					// editing.
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Wariant.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Wariant = tableROB_DRUK_RA.Wariant;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Wariant.SetTextIfDifferent(textROB_DRUK_RA_Wariant);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Wariant.SetTextIfDifferent(tableROB_DRUK_RA.Wariant);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_StatS.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_StatS = tableROB_DRUK_RA.StatS;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_StatS.SetTextIfDifferent(textROB_DRUK_RA_StatS);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_StatS.SetTextIfDifferent(tableROB_DRUK_RA.StatS);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Zrodlo_FIN.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Zrodlo_FIN = tableROB_DRUK_RA.Zrodlo_FIN;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Zrodlo_FIN.SetTextIfDifferent(textROB_DRUK_RA_Zrodlo_FIN);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Zrodlo_FIN.SetTextIfDifferent(tableROB_DRUK_RA.Zrodlo_FIN);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Klucz = tableROB_DRUK_RA.Klucz;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz.SetTextIfDifferent(textROB_DRUK_RA_Klucz);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz.SetTextIfDifferent(tableROB_DRUK_RA.Klucz);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz_do_wydruku.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Klucz_do_wydruku = tableROB_DRUK_RA.Klucz_do_wydruku;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz_do_wydruku.SetTextIfDifferent(textROB_DRUK_RA_Klucz_do_wydruku);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz_do_wydruku.SetTextIfDifferent(tableROB_DRUK_RA.Klucz_do_wydruku);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
-					decimal valueROB_DRUK_RA_NrEwidencyjny_Konto_anal_ = tableROB_DRUK_RA.NrEwidencyjny.Konto_anal_;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(valueROB_DRUK_RA_NrEwidencyjny_Konto_anal_);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(tableROB_DRUK_RA.NrEwidencyjny.Konto_anal_);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Nazwisko_i_Imie.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Nazwisko_i_Imie = tableROB_DRUK_RA.Nazwisko_i_Imie;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Nazwisko_i_Imie.SetTextIfDifferent(textROB_DRUK_RA_Nazwisko_i_Imie);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Nazwisko_i_Imie.SetTextIfDifferent(tableROB_DRUK_RA.Nazwisko_i_Imie);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Kod_K_Kod_ze_slownika = tableROB_DRUK_RA.Kod.K_Kod_ze_slownika;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika.SetTextIfDifferent(textROB_DRUK_RA_Kod_K_Kod_ze_slownika);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika.SetTextIfDifferent(tableROB_DRUK_RA.Kod.K_Kod_ze_slownika);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-					string textROB_DRUK_RA_Grupa_K_Kod_ze_slownika = tableROB_DRUK_RA.Grupa.K_Kod_ze_slownika;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika.SetTextIfDifferent(textROB_DRUK_RA_Grupa_K_Kod_ze_slownika);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika.SetTextIfDifferent(tableROB_DRUK_RA.Grupa.K_Kod_ze_slownika);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_Dofin_wartosc.ReadOnly = executionControl.IsSelectMode;
-					decimal valueROB_DRUK_RA_Kwota_Dofin_wartosc = tableROB_DRUK_RA.Kwota_Dofin.wartosc;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_Dofin_wartosc.SetValueIfDifferent(valueROB_DRUK_RA_Kwota_Dofin_wartosc);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_Dofin_wartosc.SetValueIfDifferent(tableROB_DRUK_RA.Kwota_Dofin.wartosc);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_IKS_wartosc.ReadOnly = executionControl.IsSelectMode;
-					decimal valueROB_DRUK_RA_Kwota_IKS_wartosc = tableROB_DRUK_RA.Kwota_IKS.wartosc;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_IKS_wartosc.SetValueIfDifferent(valueROB_DRUK_RA_Kwota_IKS_wartosc);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_IKS_wartosc.SetValueIfDifferent(tableROB_DRUK_RA.Kwota_IKS.wartosc);
 					
 					
 					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc.ReadOnly = executionControl.IsSelectMode;
-					decimal valueROB_DRUK_RA_Kwota_Pracownika_wartosc = tableROB_DRUK_RA.Kwota_Pracownika.wartosc;
-					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc.SetValueIfDifferent(valueROB_DRUK_RA_Kwota_Pracownika_wartosc);
+					TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc.SetValueIfDifferent(tableROB_DRUK_RA.Kwota_Pracownika.wartosc);
 					
 				}
 				

@@ -106,52 +106,40 @@ namespace ZENRIVAN.PS_Druk_RA_PROC
             {
                 // definicja EdittableROB_DRUK_RA_Wariant
                 EdittableROB_DRUK_RA_Wariant.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Wariant = this.Table.tableROB_DRUK_RA.Wariant;
-                this.EdittableROB_DRUK_RA_Wariant.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Wariant);
+                this.EdittableROB_DRUK_RA_Wariant.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Wariant);
                 // definicja EdittableROB_DRUK_RA_StatS
                 EdittableROB_DRUK_RA_StatS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_StatS = this.Table.tableROB_DRUK_RA.StatS;
-                this.EdittableROB_DRUK_RA_StatS.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_StatS);
+                this.EdittableROB_DRUK_RA_StatS.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.StatS);
                 // definicja EdittableROB_DRUK_RA_Zrodlo_FIN
                 EdittableROB_DRUK_RA_Zrodlo_FIN.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Zrodlo_FIN = this.Table.tableROB_DRUK_RA.Zrodlo_FIN;
-                this.EdittableROB_DRUK_RA_Zrodlo_FIN.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Zrodlo_FIN);
+                this.EdittableROB_DRUK_RA_Zrodlo_FIN.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Zrodlo_FIN);
                 // definicja EdittableROB_DRUK_RA_Klucz
                 EdittableROB_DRUK_RA_Klucz.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Klucz = this.Table.tableROB_DRUK_RA.Klucz;
-                this.EdittableROB_DRUK_RA_Klucz.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Klucz);
+                this.EdittableROB_DRUK_RA_Klucz.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Klucz);
                 // definicja EdittableROB_DRUK_RA_Klucz_do_wydruku
                 EdittableROB_DRUK_RA_Klucz_do_wydruku.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Klucz_do_wydruku = this.Table.tableROB_DRUK_RA.Klucz_do_wydruku;
-                this.EdittableROB_DRUK_RA_Klucz_do_wydruku.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Klucz_do_wydruku);
+                this.EdittableROB_DRUK_RA_Klucz_do_wydruku.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Klucz_do_wydruku);
                 // definicja EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_
                 EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal tekstWdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_ = this.Table.tableROB_DRUK_RA.NrEwidencyjny.Konto_anal_;
-                this.EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(tekstWdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_);
+                this.EdittableROB_DRUK_RA_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(this.Table.tableROB_DRUK_RA.NrEwidencyjny.Konto_anal_);
                 // definicja EdittableROB_DRUK_RA_Nazwisko_i_Imie
                 EdittableROB_DRUK_RA_Nazwisko_i_Imie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Nazwisko_i_Imie = this.Table.tableROB_DRUK_RA.Nazwisko_i_Imie;
-                this.EdittableROB_DRUK_RA_Nazwisko_i_Imie.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Nazwisko_i_Imie);
+                this.EdittableROB_DRUK_RA_Nazwisko_i_Imie.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Nazwisko_i_Imie);
                 // definicja EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika
                 EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika = this.Table.tableROB_DRUK_RA.Kod.K_Kod_ze_slownika;
-                this.EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika);
+                this.EdittableROB_DRUK_RA_Kod_K_Kod_ze_slownika.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Kod.K_Kod_ze_slownika);
                 // definicja EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika
                 EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tekstWdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika = this.Table.tableROB_DRUK_RA.Grupa.K_Kod_ze_slownika;
-                this.EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika.SetTextIfDifferent(tekstWdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika);
+                this.EdittableROB_DRUK_RA_Grupa_K_Kod_ze_slownika.SetTextIfDifferent(this.Table.tableROB_DRUK_RA.Grupa.K_Kod_ze_slownika);
                 // definicja EdittableROB_DRUK_RA_Kwota_Dofin_wartosc
                 EdittableROB_DRUK_RA_Kwota_Dofin_wartosc.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal tekstWdittableROB_DRUK_RA_Kwota_Dofin_wartosc = this.Table.tableROB_DRUK_RA.Kwota_Dofin.wartosc;
-                this.EdittableROB_DRUK_RA_Kwota_Dofin_wartosc.SetValueIfDifferent(tekstWdittableROB_DRUK_RA_Kwota_Dofin_wartosc);
+                this.EdittableROB_DRUK_RA_Kwota_Dofin_wartosc.SetValueIfDifferent(this.Table.tableROB_DRUK_RA.Kwota_Dofin.wartosc);
                 // definicja EdittableROB_DRUK_RA_Kwota_IKS_wartosc
                 EdittableROB_DRUK_RA_Kwota_IKS_wartosc.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal tekstWdittableROB_DRUK_RA_Kwota_IKS_wartosc = this.Table.tableROB_DRUK_RA.Kwota_IKS.wartosc;
-                this.EdittableROB_DRUK_RA_Kwota_IKS_wartosc.SetValueIfDifferent(tekstWdittableROB_DRUK_RA_Kwota_IKS_wartosc);
+                this.EdittableROB_DRUK_RA_Kwota_IKS_wartosc.SetValueIfDifferent(this.Table.tableROB_DRUK_RA.Kwota_IKS.wartosc);
                 // definicja EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc
                 EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal tekstWdittableROB_DRUK_RA_Kwota_Pracownika_wartosc = this.Table.tableROB_DRUK_RA.Kwota_Pracownika.wartosc;
-                this.EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc.SetValueIfDifferent(tekstWdittableROB_DRUK_RA_Kwota_Pracownika_wartosc);
+                this.EdittableROB_DRUK_RA_Kwota_Pracownika_wartosc.SetValueIfDifferent(this.Table.tableROB_DRUK_RA.Kwota_Pracownika.wartosc);
                 this.Visible = true;
             }
             else

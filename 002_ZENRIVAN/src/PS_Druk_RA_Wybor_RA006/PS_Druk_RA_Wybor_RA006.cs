@@ -1392,11 +1392,9 @@ namespace ZENRIVAN.PS_Druk_RA_Wybor_RA006
 				return;
 			}
 			Editv_Okres_OD_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime Editv_Okres_OD_Data_value = v_Okres_OD.Data;
-			Editv_Okres_OD_Data.SetValueIfDifferent(Editv_Okres_OD_Data_value);
+			Editv_Okres_OD_Data.SetValueIfDifferent(v_Okres_OD.Data);
 			Editv_Okres_DO_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime Editv_Okres_DO_Data_value = v_Okres_DO.Data;
-			Editv_Okres_DO_Data.SetValueIfDifferent(Editv_Okres_DO_Data_value);
+			Editv_Okres_DO_Data.SetValueIfDifferent(v_Okres_DO.Data);
 			// The group edit and its "..." button are live only when grouping by group ("G"). The
 			// code edit is live only for "K". TabStop follows Enabled, so the disabled edit is
 			// skipped when tabbing.

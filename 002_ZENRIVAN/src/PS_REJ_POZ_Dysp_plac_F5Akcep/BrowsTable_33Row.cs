@@ -94,12 +94,9 @@ namespace ZENRIVAN.PS_REJ_POZ_Dysp_plac_F5Akcep {
                 EditEmpty_Name.SetTextIfDifferent(pomVariable11);
                     // Dates are stored as YYYYMMDD strings and parsed with that mask before going
                     // into the date editors.
-                    DateTime pomVariable12 = Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataSplatyOd.Data_STRING, "YYYYMMDD");
-                EditEmpty_Name_1.SetValueIfDifferent(pomVariable12);
-                    DateTime pomVariable13 = Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataSplatyDo.Data_STRING, "YYYYMMDD");
-                EditEmpty_Name_2.SetValueIfDifferent(pomVariable13);
-                    DateTime pomVariable14 = Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataUtworzenia.Data_STRING, "YYYYMMDD");
-                EditEmpty_Name_3.SetValueIfDifferent(pomVariable14);
+                EditEmpty_Name_1.SetValueIfDifferent(Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataSplatyOd.Data_STRING, "YYYYMMDD"));
+                EditEmpty_Name_2.SetValueIfDifferent(Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataSplatyDo.Data_STRING, "YYYYMMDD"));
+                EditEmpty_Name_3.SetValueIfDifferent(Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataUtworzenia.Data_STRING, "YYYYMMDD"));
                     // The row counts as accepted when the acceptance date parses to anything other
                     // than DateTime(0). An empty or zero acceptance date shows blank.
                     // AkceptOdakcept uses the same test to choose between accepting and

@@ -90,8 +90,7 @@ namespace ZENRIVAN.PS_Slow_Cel_Pozyczki_PRF5 {
             EdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K.SetTextIfDifferent(currEdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K);
 
             EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string currEdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu = Table.tableSLOW_Rodz_dok_do_pozyczki.NazwaDokumentu;
-            EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.SetTextIfDifferent(currEdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu);
+            EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.NazwaDokumentu);
             // The button is enabled or disabled by the PSM_SWSOC access right, checked again on
             // every data refresh.
             ButtonEmpty_Name.Enabled = !Users.HasRight(ZENRIVAN.Const.AccessRights.PSM_SWSOC);

@@ -69,12 +69,10 @@ namespace ZENRIVAN.PS_Slow_Rodzaje_dokPM_PRF5
 				EdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K.SetTextIfDifferent(EdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K_ControlValue);
 				
 				EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.ReadOnly = parentTask.executionControl.IsSelectMode ;
-				string EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu_ControlValue = Table.tableSLOW_Rodz_dok_do_pozyczki.NazwaDokumentu;
-				EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.SetTextIfDifferent(EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu_ControlValue);
+				EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.NazwaDokumentu);
 				// The confirmed flag is shown as "TAK" or "---" and is never written back, since
 				// its box is disabled.
-				string EditEmpty_Name_controlValue = Table.tableSLOW_Rodz_dok_do_pozyczki.CzyPotwierdzony ? "TAK" : "---" ; 
-				EditEmpty_Name.SetTextIfDifferent(EditEmpty_Name_controlValue);
+				EditEmpty_Name.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.CzyPotwierdzony ? "TAK" : "---");
 				
 				Visible = true;
 			}

@@ -957,8 +957,7 @@ public class Edycja : Form
 		Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 
 		/* Pr 1 PS_Tab_Wysokosci_pozyczek_PR in Editv_Rok_Rok, CPL Decimal Type Cast */
-		decimal oldEditv_Rok_Rok = v_Rok.Rok;
-		Editv_Rok_Rok.SetValueIfDifferent(oldEditv_Rok_Rok);
+		Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
 
 		/* Pr 12 PS_Tab_Wysokosci_pozyczek_PR in Editv_Kod_celu_K_Kod_ze_slownika, CPL IfExpr */
 		Editv_Kod_celu_K_Kod_ze_slownika.Enabled = !P_Modyfikacja_;
@@ -971,36 +970,31 @@ public class Edycja : Form
 		Editv_Kod_celu_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 
 		/* Pr 17 PS_Tab_Wysokosci_pozyczek_PR in Editv_Kod_celu_K_Kod_ze_slownika, CPL Text Type Cast */
-		string oldEditv_Kod_celu_K_Kod_ze_slownika = v_Kod_celu.K_Kod_ze_slownika;
-		Editv_Kod_celu_K_Kod_ze_slownika.SetTextIfDifferent(oldEditv_Kod_celu_K_Kod_ze_slownika);
+		Editv_Kod_celu_K_Kod_ze_slownika.SetTextIfDifferent(v_Kod_celu.K_Kod_ze_slownika);
 
 		/* Pr 21 PS_Tab_Wysokosci_pozyczek_PR in Editv_Kwota_pozyczki_wartosc, CPL Property Set */
 		Editv_Kwota_pozyczki_wartosc.ReadOnly = executionControl.IsSelectMode;
 
 		/* Pr 1 PS_Tab_Wysokosci_pozyczek_PR in Editv_Kwota_pozyczki_wartosc, CPL Decimal Type Cast */
-		decimal oldEditv_Kwota_pozyczki_wartosc = v_Kwota_pozyczki.wartosc;
-		Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(oldEditv_Kwota_pozyczki_wartosc);
+		Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(v_Kwota_pozyczki.wartosc);
 
 		/* Pr 24 PS_Tab_Wysokosci_pozyczek_PR in Editv_kosztow, CPL Property Set */
 		Editv_kosztow.ReadOnly = executionControl.IsSelectMode;
 
 		/* Pr 1 PS_Tab_Wysokosci_pozyczek_PR in Editv_kosztow, CPL Decimal Type Cast */
-		decimal oldEditv_kosztow = v_kosztow;
-		Editv_kosztow.SetValueIfDifferent(oldEditv_kosztow);
+		Editv_kosztow.SetValueIfDifferent(v_kosztow);
 
 		/* Pr 26 PS_Tab_Wysokosci_pozyczek_PR in Editv_Stopa, CPL Property Set */
 		Editv_Stopa.ReadOnly = executionControl.IsSelectMode;
 
 		/* Pr 1 PS_Tab_Wysokosci_pozyczek_PR in Editv_Stopa, CPL Decimal Type Cast */
-		decimal oldEditv_Stopa = v_Stopa;
-		Editv_Stopa.SetValueIfDifferent(oldEditv_Stopa);
+		Editv_Stopa.SetValueIfDifferent(v_Stopa);
 
 		/* Pr 28 PS_Tab_Wysokosci_pozyczek_PR in Editv_WkladWlasny, CPL Property Set */
 		Editv_WkladWlasny.ReadOnly = executionControl.IsSelectMode;
 
 		/* Pr 1 PS_Tab_Wysokosci_pozyczek_PR in Editv_WkladWlasny, CPL Decimal Type Cast */
-		decimal oldEditv_WkladWlasny = v_WkladWlasny;
-		Editv_WkladWlasny.SetValueIfDifferent(oldEditv_WkladWlasny);
+		Editv_WkladWlasny.SetValueIfDifferent(v_WkladWlasny);
 
 		/* Pr 33 PS_Tab_Wysokosci_pozyczek_PR in Button_, CPL IfExpr */
 		Button_.Enabled = !P_Modyfikacja_;

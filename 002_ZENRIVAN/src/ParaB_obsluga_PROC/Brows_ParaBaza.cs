@@ -980,20 +980,15 @@ public class Brows_ParaBaza : Form {
         }
         // Centres the header in 80 columns by prefixing half of (80 minus the trimmed length)
         // spaces. For example, a 30-character header gets 25 leading spaces.
-        string EditEmpty_NameText = Strings.Repeat(" ", (int)Numbers.div(80 - Strings.SLength(Strings.STrim(v_NAGLOWEK_BROWSA)), 2)) + Strings.STrim(v_NAGLOWEK_BROWSA);
-        this.EditEmpty_Name.SetTextIfDifferent(EditEmpty_NameText);
+        this.EditEmpty_Name.SetTextIfDifferent(Strings.Repeat(" ", (int)Numbers.div(80 - Strings.SLength(Strings.STrim(v_NAGLOWEK_BROWSA)), 2)) + Strings.STrim(v_NAGLOWEK_BROWSA));
         this.TableBrows_ParaBaza.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.ReadOnly = this.executionControl.IsSelectMode;
-        decimal EdittableParametry_BAZA_Nr_dla_symb_1_2_3_Value = (decimal) tableParametry_BAZA.Nr_dla_symb_1_2_3_;
-        this.TableBrows_ParaBaza.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent(EdittableParametry_BAZA_Nr_dla_symb_1_2_3_Value);
+        this.TableBrows_ParaBaza.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent((decimal) tableParametry_BAZA.Nr_dla_symb_1_2_3_);
         if (this.TableBrows_ParaBaza.SelectedRow != null) {
-            string SelectedRow27Text = tableParametry_BAZA.Nazwa_par_skr_;
-            this.TableBrows_ParaBaza.SelectedRow.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(SelectedRow27Text);
-            string SelectedRow28Text = this.v_BROWS_wartosc;
-            this.TableBrows_ParaBaza.SelectedRow.Editv_BROWS_wartosc.SetTextIfDifferent(SelectedRow28Text);
+            this.TableBrows_ParaBaza.SelectedRow.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(tableParametry_BAZA.Nazwa_par_skr_);
+            this.TableBrows_ParaBaza.SelectedRow.Editv_BROWS_wartosc.SetTextIfDifferent(this.v_BROWS_wartosc);
         }
         this.EdittableParametry_BAZA_Nazwa_pelna.ReadOnly = this.executionControl.IsSelectMode;
-        string EdittableParametry_BAZA_Nazwa_pelnaValue = Common.PrepareMultilineText(tableParametry_BAZA.Nazwa_pelna);
-        this.EdittableParametry_BAZA_Nazwa_pelna.SetValueIfDifferent(EdittableParametry_BAZA_Nazwa_pelnaValue);
+        this.EdittableParametry_BAZA_Nazwa_pelna.SetValueIfDifferent(Common.PrepareMultilineText(tableParametry_BAZA.Nazwa_pelna));
         this.Button_14.Text = Language.Str("&Zmie\u0144        ", "XXXXXXXXXXXXXX");
         Runtime.UpdateActiveControl(this);
     }

@@ -414,8 +414,7 @@ namespace ZENRIVAN.ParaB_obsluga_PROC
 				Editv_POM.ReadOnly = executionControl.IsSelectMode;
 				Editv_POM.SetTextIfDifferent(v_POM);
 				Editparent_tableParametry_BAZA_Nazwa_par_skr_.ReadOnly = executionControl.IsSelectMode;
-				string TextparentTableparentControl = parent.tableParametry_BAZA.Nazwa_par_skr_;
-				Editparent_tableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(TextparentTableparentControl);
+				Editparent_tableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(parent.tableParametry_BAZA.Nazwa_par_skr_);
 				Runtime.UpdateActiveControl(this);
 			}
 		}

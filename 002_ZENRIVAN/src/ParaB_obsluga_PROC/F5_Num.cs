@@ -427,8 +427,7 @@ namespace ZENRIVAN.ParaB_obsluga_PROC
 				Editv_POM.ReadOnly = executionControl.IsSelectMode;
 				Editv_POM.SetValueIfDifferent(v_POM);
 				Editparent_tableParametry_BAZA_Nazwa_par_skr_.ReadOnly = executionControl.IsSelectMode;
-				string TextparentTableparentControl = parent.tableParametry_BAZA.Nazwa_par_skr_;
-				Editparent_tableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(TextparentTableparentControl);
+				Editparent_tableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(parent.tableParametry_BAZA.Nazwa_par_skr_);
 				Runtime.UpdateActiveControl(this);
 			}
 		}

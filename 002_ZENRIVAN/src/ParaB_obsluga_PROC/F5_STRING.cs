@@ -423,11 +423,9 @@ namespace ZENRIVAN.ParaB_obsluga_PROC
 			if (executionControl != null && executionControl.BindControls)
 			{
 				Editv_POM.ReadOnly = executionControl.IsSelectMode;
-				string textv_POM = Common.PrepareMultilineText(v_POM);
-				Editv_POM.SetValueIfDifferent(textv_POM);
+				Editv_POM.SetValueIfDifferent(Common.PrepareMultilineText(v_POM));
 				Editparent_tableParametry_BAZA_Nazwa_par_skr_.ReadOnly = executionControl.IsSelectMode;
-				string TextparentTableparentControl = parent.tableParametry_BAZA.Nazwa_par_skr_;
-				Editparent_tableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(TextparentTableparentControl);
+				Editparent_tableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(parent.tableParametry_BAZA.Nazwa_par_skr_);
 				Runtime.UpdateActiveControl(this);
 			}
 		}

@@ -514,14 +514,12 @@ namespace ZENRIVAN.Parametry_SAP_PR {
 			Editv_Export_Pelny_plik.TabStop = this.v_Czy_SAP;
 			Editv_Export_Pelny_plik.EnabledLook = this.v_Czy_SAP;
 			Editv_Export_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string tempText_Editv_Export_Pelny_plik = this.v_Export.Pelny_plik;
-			Editv_Export_Pelny_plik.SetTextIfDifferent(tempText_Editv_Export_Pelny_plik);
+			Editv_Export_Pelny_plik.SetTextIfDifferent(this.v_Export.Pelny_plik);
 			Editv_Import_Pelny_plik.Enabled = this.v_Czy_SAP;
 			Editv_Import_Pelny_plik.TabStop = this.v_Czy_SAP;
 			Editv_Import_Pelny_plik.EnabledLook = this.v_Czy_SAP;
 			Editv_Import_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string tempText_Editv_Import_Pelny_plik = this.v_Import.Pelny_plik;
-			Editv_Import_Pelny_plik.SetTextIfDifferent(tempText_Editv_Import_Pelny_plik);
+			Editv_Import_Pelny_plik.SetTextIfDifferent(this.v_Import.Pelny_plik);
 			CheckBoxv_Czy_SAP.Checked = this.v_Czy_SAP;
 			ButtonOK.Text = Language.Str(v_kl_ok,"&OK");
 			Runtime.UpdateActiveControl(this);

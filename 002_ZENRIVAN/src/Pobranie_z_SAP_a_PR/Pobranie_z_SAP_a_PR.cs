@@ -2105,47 +2105,31 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
 			{
 				return;
 			}
-			string new_var = v_Plik_OSW.Pelny_plik;
-			Editv_Plik_OSW_Pelny_plik.SetTextIfDifferent(new_var);
+			Editv_Plik_OSW_Pelny_plik.SetTextIfDifferent(v_Plik_OSW.Pelny_plik);
 			// The box shows "JEST" when the trimmed path exists and dashes otherwise. The check
 			// hits the file system on every rebind.
-			string temp_var = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_OSW.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name.SetTextIfDifferent(temp_var);
-			string v_Plik_Dochody_Pelny_plik = v_Plik_Dochody.Pelny_plik;
-			Editv_Plik_Dochody_Pelny_plik.SetTextIfDifferent(v_Plik_Dochody_Pelny_plik);
-			string temp_var_1 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Dochody.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_1.SetTextIfDifferent(temp_var_1);
-			string temp_var_2 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Wyplaty.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_2.SetTextIfDifferent(temp_var_2);
-			string v_Plik_Wyplaty_Pelny_plik = v_Plik_Wyplaty.Pelny_plik;
-			Editv_Plik_Wyplaty_Pelny_plik.SetTextIfDifferent(v_Plik_Wyplaty_Pelny_plik);
-			string temp_var_3 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Raty.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_3.SetTextIfDifferent(temp_var_3);
-			string v_Plik_Raty_Pelny_plik = v_Plik_Raty.Pelny_plik;
-			Editv_Plik_Raty_Pelny_plik.SetTextIfDifferent(v_Plik_Raty_Pelny_plik);
+			EditEmpty_Name.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_OSW.Pelny_plik)) ? "JEST" : "-------");
+			Editv_Plik_Dochody_Pelny_plik.SetTextIfDifferent(v_Plik_Dochody.Pelny_plik);
+			EditEmpty_Name_1.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Dochody.Pelny_plik)) ? "JEST" : "-------");
+			EditEmpty_Name_2.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Wyplaty.Pelny_plik)) ? "JEST" : "-------");
+			Editv_Plik_Wyplaty_Pelny_plik.SetTextIfDifferent(v_Plik_Wyplaty.Pelny_plik);
+			EditEmpty_Name_3.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Raty.Pelny_plik)) ? "JEST" : "-------");
+			Editv_Plik_Raty_Pelny_plik.SetTextIfDifferent(v_Plik_Raty.Pelny_plik);
 			// Only Rodzina, KOP, UP and HP follow select mode. OSW, Dochody, Wyplaty and Raty are
 			// read-only from InitializeComponent, and their Validated handlers never copy text
 			// back.
 			Editv_Plik_Rodzina_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string v_Plik_Rodzina_Pelny_plik = v_Plik_Rodzina.Pelny_plik;
-			Editv_Plik_Rodzina_Pelny_plik.SetTextIfDifferent(v_Plik_Rodzina_Pelny_plik);
-			string temp_var_4 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Rodzina.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_4.SetTextIfDifferent(temp_var_4);
-			string temp_var_5 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_KOP.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_5.SetTextIfDifferent(temp_var_5);
+			Editv_Plik_Rodzina_Pelny_plik.SetTextIfDifferent(v_Plik_Rodzina.Pelny_plik);
+			EditEmpty_Name_4.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_Rodzina.Pelny_plik)) ? "JEST" : "-------");
+			EditEmpty_Name_5.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_KOP.Pelny_plik)) ? "JEST" : "-------");
 			Editv_Plik_KOP_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string v_Plik_KOP_Pelny_plik = v_Plik_KOP.Pelny_plik;
-			Editv_Plik_KOP_Pelny_plik.SetTextIfDifferent(v_Plik_KOP_Pelny_plik);
-			string temp_var_6 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_UP.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_6.SetTextIfDifferent(temp_var_6);
+			Editv_Plik_KOP_Pelny_plik.SetTextIfDifferent(v_Plik_KOP.Pelny_plik);
+			EditEmpty_Name_6.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_UP.Pelny_plik)) ? "JEST" : "-------");
 			Editv_Plik_UP_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string v_Plik_UP_Pelny_plik = v_Plik_UP.Pelny_plik;
-			Editv_Plik_UP_Pelny_plik.SetTextIfDifferent(v_Plik_UP_Pelny_plik);
+			Editv_Plik_UP_Pelny_plik.SetTextIfDifferent(v_Plik_UP.Pelny_plik);
 			Editv_Plik_HP_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string v_Plik_HP_Pelny_plik = v_Plik_HP.Pelny_plik;
-			Editv_Plik_HP_Pelny_plik.SetTextIfDifferent(v_Plik_HP_Pelny_plik);
-			string temp_var_7 = KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_HP.Pelny_plik)) ? "JEST" : "-------";
-			EditEmpty_Name_7.SetTextIfDifferent(temp_var_7);
+			Editv_Plik_HP_Pelny_plik.SetTextIfDifferent(v_Plik_HP.Pelny_plik);
+			EditEmpty_Name_7.SetTextIfDifferent(KMPRuntime.Lang.Files.Exists(Strings.STrim(v_Plik_HP.Pelny_plik)) ? "JEST" : "-------");
 			ButtonImportuj.Text = Language.Str(v_kl_ok, "&Importuj");
 			Runtime.UpdateActiveControl(this);
 		}

@@ -976,8 +976,7 @@ namespace Pobranie_z_SAP_a_PR
 			// Hides the window's close box, so the user can stop only through Esc or the key
 			// events handled above.
 			ControlBox = false;
-			decimal iterCount = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(iterCount);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		} // BindControls
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)

@@ -1321,8 +1321,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
             ControlBox = false;
             // The read-only box shows the runtime's iteration count for this form. ControlBox is
             // switched off, so the window offers no close box while the import runs.
-            decimal empty_Name = ((decimal)(KMPRuntime.Lang.Runtime.IterCount(this, 0)));
-            this.EditEmpty_Name.SetValueIfDifferent(empty_Name);
+            this.EditEmpty_Name.SetValueIfDifferent(((decimal)(KMPRuntime.Lang.Runtime.IterCount(this, 0))));
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

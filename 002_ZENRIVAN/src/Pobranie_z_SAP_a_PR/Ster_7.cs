@@ -848,8 +848,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
 
       // The iteration count is the progress counter shown in EditEmpty_Name. It is written only
       // when it differs.
-      decimal iter_count = Runtime.IterCount(this, 0);
-      this.EditEmpty_Name.SetValueIfDifferent(iter_count);
+      this.EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 
       Runtime.UpdateActiveControl(this);
     }

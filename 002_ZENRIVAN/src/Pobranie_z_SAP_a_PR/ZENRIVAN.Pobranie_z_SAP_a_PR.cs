@@ -1043,8 +1043,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR {
                 return;
             }
             ControlBox = false;
-            decimal temp_Empty_Name = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(temp_Empty_Name);
+            EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0));
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

@@ -98,29 +98,24 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR
 				EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.ForeColor = AppConstants.ForeColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.BackColor = AppConstants.BackColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.ReadOnly = parentTask.executionControl.IsSelectMode ;
-				string EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio_ = Table.tableK_UdzieloneSwiadczenia.Nazwisko_Imie_Uprawnionego;
-				EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.SetTextIfDifferent(EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio_);
+				EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.Nazwisko_Imie_Uprawnionego);
 				EdittableK_UdzieloneSwiadczenia_NrWniosku.ForeColor = AppConstants.ForeColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_NrWniosku.BackColor = AppConstants.BackColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_NrWniosku.ReadOnly = parentTask.executionControl.IsSelectMode ;
-				string EdittableK_UdzieloneSwiadczenia_NrWniosku_ = Table.tableK_UdzieloneSwiadczenia.NrWniosku;
-				EdittableK_UdzieloneSwiadczenia_NrWniosku.SetTextIfDifferent(EdittableK_UdzieloneSwiadczenia_NrWniosku_);
+				EdittableK_UdzieloneSwiadczenia_NrWniosku.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.NrWniosku);
 				EditEmpty_Name_3.ForeColor = AppConstants.ForeColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EditEmpty_Name_3.BackColor = AppConstants.BackColor(Table.v_Jest_zaznaczony_ ? 103 : 1) ;
 				// The payout date is held as text in YYYYMMDD form, so 20240131 becomes 31 January
 				// 2024 in the editor. This field has no write-back.
-				DateTime EditEmpty_Name_3_ = Language.DVal(Table.tableK_UdzieloneSwiadczenia.TerminWyplaty,"YYYYMMDD");
-				EditEmpty_Name_3.SetValueIfDifferent(EditEmpty_Name_3_);
+				EditEmpty_Name_3.SetValueIfDifferent(Language.DVal(Table.tableK_UdzieloneSwiadczenia.TerminWyplaty,"YYYYMMDD"));
 				EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ForeColor = AppConstants.ForeColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.BackColor = AppConstants.BackColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode ;
-				decimal EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania_ = Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-				EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania_);
+				EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
 				EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ForeColor = AppConstants.ForeColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_KwotaPracownika.BackColor = AppConstants.BackColor(Table.v_Jest_zaznaczony_ ? 103 : 1);
 				EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = parentTask.executionControl.IsSelectMode ;
-				decimal EdittableK_UdzieloneSwiadczenia_KwotaPracownika_ = Table.tableK_UdzieloneSwiadczenia.KwotaPracownika;
-				EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(EdittableK_UdzieloneSwiadczenia_KwotaPracownika_);
+				EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPracownika);
 				// The mark button is usable only when the parent task grants acceptance rights.
 				Button_1.Enabled = parentTask.parent.v_UPR_Akceptacji;
 				// The button shows "X" for a marked row and is blank otherwise.

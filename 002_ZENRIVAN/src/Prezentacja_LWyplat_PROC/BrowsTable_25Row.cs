@@ -79,20 +79,15 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
 				// SetValueIfDifferent and SetTextIfDifferent are used so unchanged values are not
 				// written back into the editor.
 				EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal__val = Table.tableROB_DyspozycjaWyplat.NrEwid.Konto_anal_;
-				EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.SetValueIfDifferent(EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal__val);
+				EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.SetValueIfDifferent(Table.tableROB_DyspozycjaWyplat.NrEwid.Konto_anal_);
 				EdittableROB_DyspozycjaWyplat_NazwiskoImie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableROB_DyspozycjaWyplat_NazwiskoImie_val = Table.tableROB_DyspozycjaWyplat.NazwiskoImie;
-				EdittableROB_DyspozycjaWyplat_NazwiskoImie.SetTextIfDifferent(EdittableROB_DyspozycjaWyplat_NazwiskoImie_val);
+				EdittableROB_DyspozycjaWyplat_NazwiskoImie.SetTextIfDifferent(Table.tableROB_DyspozycjaWyplat.NazwiskoImie);
 				EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu_val = Table.tableROB_DyspozycjaWyplat.NrWniosku.Nr_dokumentu;
-				EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.SetTextIfDifferent(EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu_val);
+				EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.SetTextIfDifferent(Table.tableROB_DyspozycjaWyplat.NrWniosku.Nr_dokumentu);
 				EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc_val = Table.tableROB_DyspozycjaWyplat.Kwota_FS_Netto.wartosc;
-				EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.SetValueIfDifferent(EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc_val);
+				EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.SetValueIfDifferent(Table.tableROB_DyspozycjaWyplat.Kwota_FS_Netto.wartosc);
 				EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc_val = Table.tableROB_DyspozycjaWyplat.Kwota_pracownika.wartosc;
-				EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.SetValueIfDifferent(EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc_val);
+				EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.SetValueIfDifferent(Table.tableROB_DyspozycjaWyplat.Kwota_pracownika.wartosc);
 				// Enabled follows the user's acceptance right on every refresh, so a row reused
 				// for another record never keeps a previous state.
 				Button_1.Enabled = Users.HasRight(ZENRIVAN.Const.AccessRights.PS_AKCEPT);

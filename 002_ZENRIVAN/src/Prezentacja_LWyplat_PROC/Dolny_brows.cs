@@ -984,27 +984,20 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
                 // other value shows empty text.
                 TableDolny_brows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11") ? "Karta socjal." : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12") ? "Przeksięg.IKS" : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13") ? "Dofinansow." : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14") ? "Zapomoga" : Strings.StrEquals(tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "20") ? "Raty" : "");
                 ((TextEditor)TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku).ReadOnly = executionControl.IsSelectMode;
-                decimal eval56 = tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku;
-                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(eval56);
+                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku);
                 ((TextEditor)TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod).ReadOnly = executionControl.IsSelectMode;
-                decimal eval57 = tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod;
-                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(eval57);
+                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod);
                 ((TextEditor)TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaPodatku).ReadOnly = executionControl.IsSelectMode;
-                decimal eval58 = tableK_DyspozycjaWyplatFS.ZD1_KwotaPodatku;
-                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaPodatku.SetValueIfDifferent(eval58);
+                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD1_KwotaPodatku.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD1_KwotaPodatku);
                 ((TextEditor)TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD2_KwotaPracownika).ReadOnly = executionControl.IsSelectMode;
-                decimal eval59 = tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika;
-                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD2_KwotaPracownika.SetValueIfDifferent(eval59);
+                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD2_KwotaPracownika.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika);
                 ((TextEditor)TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD2_KwotaZwrotu).ReadOnly = executionControl.IsSelectMode;
-                decimal eval60 = tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu;
-                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD2_KwotaZwrotu.SetValueIfDifferent(eval60);
+                TableDolny_brows.SelectedRow.EdittableK_DyspozycjaWyplatFS_ZD2_KwotaZwrotu.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu);
                 TableDolny_brows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink10_NazwaSwiadc.ReadOnly = executionControl.IsSelectMode;
-                string eval61 = tableSLOW_Rodzaje_swiadczen_socjLink10.NazwaSwiadczenia;
-                TableDolny_brows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink10_NazwaSwiadc.SetTextIfDifferent(eval61);
+                TableDolny_brows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink10_NazwaSwiadc.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink10.NazwaSwiadczenia);
                 // The payroll list label is built only when NrListy > 0. It joins RokObrach,
                 // MiesiacObrach and NrListy with "/". When NrListy is 0, the label is empty.
-                string eval62 = tableK_DyspozycjaWyplatFS.NrListy > 0 ? Language.Str(tableK_DyspozycjaWyplatFS.RokObrach, "####") + "/" + Language.Str(tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + "/" + Language.Str(tableK_DyspozycjaWyplatFS.NrListy, "4P0Z0") : "";
-                TableDolny_brows.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(eval62);
+                TableDolny_brows.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(tableK_DyspozycjaWyplatFS.NrListy > 0 ? Language.Str(tableK_DyspozycjaWyplatFS.RokObrach, "####") + "/" + Language.Str(tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + "/" + Language.Str(tableK_DyspozycjaWyplatFS.NrListy, "4P0Z0") : "");
             }
 
             // Set up current Control

@@ -109,34 +109,26 @@ namespace ZENRIVAN.Prezentacja_LWyplat_PROC
    		{
             // The source group code picks the label: "11", "12", "13", "14" and "20" each map to a
             // fixed text, and any other code, including an empty one, shows an empty label.
-            string v = Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11") ? "Karta socjal." : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12") ? "Przeksięg.IKS" : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13") ? "Dofinansow." : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14") ? "Zapomoga" : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "20") ? "Raty" : "";
-            EditEmpty_Name.SetTextIfDifferent(v);
+            EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "11") ? "Karta socjal." : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "12") ? "Przeksięg.IKS" : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "13") ? "Dofinansow." : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "14") ? "Zapomoga" : Strings.StrEquals(Table.tableK_DyspozycjaWyplatFS.ZrodloDanychGrupa, "20") ? "Raty" : "");
             // Each amount editor is made read-only in select mode. This is reset on every load, so
             // a row reused for another record takes the current mode rather than keeping the last
             // one.
             EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal v_1 = Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku;
-            EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(v_1);
+            EdittableK_DyspozycjaWyplatFS_ZD1_KwotaBezPodatku.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaBezPodatku);
             EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal v_2 = Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod;
-            EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(v_2);
+            EdittableK_DyspozycjaWyplatFS_ZD1_KwotaDoPod.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaDoPod);
             EdittableK_DyspozycjaWyplatFS_ZD1_KwotaPodatku.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal v_3 = Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaPodatku;
-            EdittableK_DyspozycjaWyplatFS_ZD1_KwotaPodatku.SetValueIfDifferent(v_3);
+            EdittableK_DyspozycjaWyplatFS_ZD1_KwotaPodatku.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD1_KwotaPodatku);
             EdittableK_DyspozycjaWyplatFS_ZD2_KwotaPracownika.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal v_4 = Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika;
-            EdittableK_DyspozycjaWyplatFS_ZD2_KwotaPracownika.SetValueIfDifferent(v_4);
+            EdittableK_DyspozycjaWyplatFS_ZD2_KwotaPracownika.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaPracownika);
             EdittableK_DyspozycjaWyplatFS_ZD2_KwotaZwrotu.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal v_5 = Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu;
-            EdittableK_DyspozycjaWyplatFS_ZD2_KwotaZwrotu.SetValueIfDifferent(v_5);
+            EdittableK_DyspozycjaWyplatFS_ZD2_KwotaZwrotu.SetValueIfDifferent(Table.tableK_DyspozycjaWyplatFS.ZD2_KwotaZwrotu);
             EdittableSLOW_Rodzaje_swiadczen_socjLink10_NazwaSwiadc.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            string v_6 = Table.tableSLOW_Rodzaje_swiadczen_socjLink10.NazwaSwiadczenia;
-            EdittableSLOW_Rodzaje_swiadczen_socjLink10_NazwaSwiadc.SetTextIfDifferent(v_6);
+            EdittableSLOW_Rodzaje_swiadczen_socjLink10_NazwaSwiadc.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socjLink10.NazwaSwiadczenia);
             // The payroll list number is shown only when NrListy is above zero; otherwise the
             // field is blanked. The year, month and list number are each formatted with their own
             // mask and joined with "/", so the text reads as year, then month, then number.
-            string v_7 = Table.tableK_DyspozycjaWyplatFS.NrListy > 0 ? ((string)Language.Str(Table.tableK_DyspozycjaWyplatFS.RokObrach, "####") + "/") + (string)Language.Str(Table.tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + "/" + (string)Language.Str(Table.tableK_DyspozycjaWyplatFS.NrListy, "4P0Z0") : "";
-            EditEmpty_Name_1.SetTextIfDifferent(v_7);
+            EditEmpty_Name_1.SetTextIfDifferent(Table.tableK_DyspozycjaWyplatFS.NrListy > 0 ? ((string)Language.Str(Table.tableK_DyspozycjaWyplatFS.RokObrach, "####") + "/") + (string)Language.Str(Table.tableK_DyspozycjaWyplatFS.MiesiacObrach, "##") + "/" + (string)Language.Str(Table.tableK_DyspozycjaWyplatFS.NrListy, "4P0Z0") : "");
    		   Visible = true;
    		}
    		else

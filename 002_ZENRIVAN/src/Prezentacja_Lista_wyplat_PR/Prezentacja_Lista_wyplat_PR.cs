@@ -986,8 +986,7 @@ namespace ZENRIVAN.Prezentacja_Lista_wyplat_PR
 
 			// Both editors are read-only in select mode.
 			this.Editv_Rok_Rok.ReadOnly = this.executionControl.IsSelectMode;
-			decimal Editv_Rok_RokVal = (decimal)this.v_Rok.Rok;
-			this.Editv_Rok_Rok.SetValueIfDifferent(Editv_Rok_RokVal);
+			this.Editv_Rok_Rok.SetValueIfDifferent((decimal)this.v_Rok.Rok);
 			this.Editv_NrDyspozycji.ReadOnly = this.executionControl.IsSelectMode;
 
 			decimal Editv_NrDyspozycjiVal = (decimal)this.v_NrDyspozycji;

@@ -1641,8 +1641,7 @@ bool result = true;
 				
 				// Period dates are stored as YYYYMMDD strings and parsed only for display. The
 				// date editors are disabled and read-only.
-				DateTime DateEditorOkres_budzetu_OdDnia = Language.DVal(tableSLOW_BudzetOkresyLink3.OdDnia.Data_STRING,"YYYYMMDD");
-				EditEmpty_Name.SetValueIfDifferent(DateEditorOkres_budzetu_OdDnia);
+				EditEmpty_Name.SetValueIfDifferent(Language.DVal(tableSLOW_BudzetOkresyLink3.OdDnia.Data_STRING,"YYYYMMDD"));
 
 				
 				DateTime DateEditorEmpty_Name_1= Language.DVal(tableSLOW_BudzetOkresyLink3.DoDnia.Data_STRING,"YYYYMMDD");
@@ -1682,8 +1681,7 @@ bool result = true;
 
 
 				
-				string TextEdittableSLOW_BudzetLink15_NazwaPozycjiBudzetu = tableSLOW_BudzetLink15.NazwaPozycjiBudzetu;
-						EdittableSLOW_BudzetLink15_NazwaPozycjiBudzetu.SetTextIfDifferent(TextEdittableSLOW_BudzetLink15_NazwaPozycjiBudzetu);
+						EdittableSLOW_BudzetLink15_NazwaPozycjiBudzetu.SetTextIfDifferent(tableSLOW_BudzetLink15.NazwaPozycjiBudzetu);
 				RadioPanelv_Wariant_wydruku.Value = v_Wariant_wydruku_String;
 
 				

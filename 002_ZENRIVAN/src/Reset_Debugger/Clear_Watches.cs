@@ -377,8 +377,7 @@ namespace ZENRIVAN.Reset_Debugger {
                 return;
             }
             // This shows the running record count. The editor accepts values from 0 to 9999.
-            decimal tempIterCount = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(tempIterCount);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         

@@ -536,8 +536,7 @@ namespace ZENRIVAN.Reset_Debugger
             
             EditOkay_to_Reset.ReadOnly = executionControl.IsSelectMode;
 
-            string bufferOkay_to_Reset = Okay_to_Reset_String;
-            EditOkay_to_Reset.SetTextIfDifferent(bufferOkay_to_Reset);
+            EditOkay_to_Reset.SetTextIfDifferent(Okay_to_Reset_String);
             
             Runtime.UpdateActiveControl(this);
         }

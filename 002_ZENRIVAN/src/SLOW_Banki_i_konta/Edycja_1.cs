@@ -871,8 +871,7 @@ public class Edycja_1 : Form
 
         // Bind v_Konto from v_Konto_Konto
         Editv_Konto_Konto.ReadOnly = executionControl.IsSelectMode;
-        string Editv_Konto_Konto_Text = (string)(v_Konto.Konto);
-        Editv_Konto_Konto.SetTextIfDifferent(Editv_Konto_Konto_Text);
+        Editv_Konto_Konto.SetTextIfDifferent((string)(v_Konto.Konto));
 
         // Bind v_Wz_konta from v_Wz_konta_Tak_Nie
         CheckBoxv_Wz_konta_Tak_Nie.Checked = v_Wz_konta.Tak_Nie;

@@ -570,8 +570,7 @@ namespace ZENRIVAN.SLOW_Banki_i_konta
 				return;
 			if (TableObsluga_wykazu.SelectedRow != null)
 			{
-				string str_1 = this.tableSLOW_konta_bankowe.Bank.Bank;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_konta_bankowe_Bank_Bank.SetTextIfDifferent(str_1);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_konta_bankowe_Bank_Bank.SetTextIfDifferent(this.tableSLOW_konta_bankowe.Bank.Bank);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

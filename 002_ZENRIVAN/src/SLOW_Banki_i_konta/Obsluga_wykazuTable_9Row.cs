@@ -66,8 +66,7 @@ namespace ZENRIVAN.SLOW_Banki_i_konta
       {
 			if ( Table.DataInitialize(RowNumber) )
          {
-				string str_1 = Table.tableSLOW_konta_bankowe.Bank.Bank;
-				EdittableSLOW_konta_bankowe_Bank_Bank.SetTextIfDifferent(str_1);
+				EdittableSLOW_konta_bankowe_Bank_Bank.SetTextIfDifferent(Table.tableSLOW_konta_bankowe.Bank.Bank);
 				this.Visible = true;
 				return;
          }

@@ -434,8 +434,7 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_ZUS {
 		{
             if (executionControl == null || !executionControl.BindControls) return;
             EditVE_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-            string current = VE_Nazwa.Nazwa;            
-            EditVE_Nazwa_Nazwa.SetTextIfDifferent(current);
+            EditVE_Nazwa_Nazwa.SetTextIfDifferent(VE_Nazwa.Nazwa);
             Runtime.UpdateActiveControl(this);            
         }
 

@@ -936,8 +936,7 @@ namespace ZENRIVAN.SLOW_Grupy_ubezp_w_ZUS
             Editv_nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
 
             // CONTROL ASSIGNMENT v_nazwa_Nazwa.
-            string oldData = v_nazwa.Nazwa;
-            Editv_nazwa_Nazwa.SetTextIfDifferent(oldData);
+            Editv_nazwa_Nazwa.SetTextIfDifferent(v_nazwa.Nazwa);
 
             // CONTROL ASSIGNMENT RadioPanelV_Jak_szukac.
             RadioPanelV_Jak_szukac.Value = V_Jak_szukac;

@@ -52,11 +52,9 @@ namespace ZENRIVAN.SLOW_Kasy_chorych {
                 // In select mode both editors are read-only, so the list can only be used to pick
                 // an entry.
                 EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string SLOW_kasy_chorych_KOD_K_Kod_ze_slownika = Table.tableSLOW_kasy_chorych.KOD.K_Kod_ze_slownika;
-                EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownika.SetTextIfDifferent(SLOW_kasy_chorych_KOD_K_Kod_ze_slownika);
+                EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_kasy_chorych.KOD.K_Kod_ze_slownika);
                 EdittableSLOW_kasy_chorych_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string SLOW_kasy_chorych_NAZWA_Nazwa = Table.tableSLOW_kasy_chorych.NAZWA.Nazwa;
-                EdittableSLOW_kasy_chorych_NAZWA_Nazwa.SetTextIfDifferent(SLOW_kasy_chorych_NAZWA_Nazwa);
+                EdittableSLOW_kasy_chorych_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_kasy_chorych.NAZWA.Nazwa);
                 this.Visible = true;
             } else {
                 this.Visible = false;

@@ -457,8 +457,7 @@ namespace ZENRIVAN.SLOW_Kasy_chorych {
 			// suspended.
 			if (executionControl == null || !executionControl.BindControls) return ;
 			this.Editv_nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string TmpVar = v_nazwa.Nazwa;
-			this.Editv_nazwa_Nazwa.SetTextIfDifferent(TmpVar);
+			this.Editv_nazwa_Nazwa.SetTextIfDifferent(v_nazwa.Nazwa);
 			this.RadioPanelV_Jak_szukac.Value = this.V_Jak_szukac;
 			this.ButtonOK.Text = Language.Str(this.v_kl_ok, "&OK");
 			Runtime.UpdateActiveControl(this);

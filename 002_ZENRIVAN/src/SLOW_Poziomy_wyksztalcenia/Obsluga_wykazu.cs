@@ -693,11 +693,9 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia
 			if (TableObsluga_wykazu.SelectedRow != null)
 			{
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.ReadOnly = this.executionControl.IsSelectMode;
-				string tableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika_value = this.tableSLOW_wyksztalcenie.KOD.K_Kod_ze_slownika;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent(tableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika_value);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent(this.tableSLOW_wyksztalcenie.KOD.K_Kod_ze_slownika);
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_wyksztalcenie_NAZWA_Tytul.ReadOnly = this.executionControl.IsSelectMode;
-				string tableSLOW_wyksztalcenie_NAZWA_Tytul_value = this.tableSLOW_wyksztalcenie.NAZWA.Tytul;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent(tableSLOW_wyksztalcenie_NAZWA_Tytul_value);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent(this.tableSLOW_wyksztalcenie.NAZWA.Tytul);
 			}
 			ButtonOK.Visible = parent.P_Czy_slownik;
 			ButtonUsun.Visible = KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_KADROWY) || KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_RACHMIS) || KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_SLOWNIK);

@@ -68,8 +68,7 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia {
             // SetTextIfDifferent leaves the editor untouched when the value already matches.
             EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent(tableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika_value);
             EdittableSLOW_wyksztalcenie_NAZWA_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string tableSLOW_wyksztalcenie_NAZWA_Tytul_value = Table.tableSLOW_wyksztalcenie.NAZWA.Tytul;
-            EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent(tableSLOW_wyksztalcenie_NAZWA_Tytul_value);
+            EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent(Table.tableSLOW_wyksztalcenie.NAZWA.Tytul);
             this.Visible = true;
         }
         else {

@@ -628,8 +628,7 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia
 			// Select mode makes the title read-only. The Validated handler then leaves the model
 			// alone.
 			Editv_tytil_Tytul.ReadOnly = executionControl.IsSelectMode;
-			string _v_tytil_Tytul = v_tytil.Tytul;
-			Editv_tytil_Tytul.SetTextIfDifferent(_v_tytil_Tytul);
+			Editv_tytil_Tytul.SetTextIfDifferent(v_tytil.Tytul);
 
 			RadioPanelV_Jak_szukac.Value = V_Jak_szukac;
 

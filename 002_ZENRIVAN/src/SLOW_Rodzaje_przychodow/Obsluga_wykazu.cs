@@ -1711,49 +1711,35 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
 				string value = tableSLOW_Rodz_przychodow.Symbol_przychodu.K_Kod_ze_slownika;
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Symbol_przychodu_K_Kod_z.SetTextIfDifferent(value);
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Proc_koszt.ReadOnly = executionControl.IsSelectMode;
-				decimal value2 = tableSLOW_Rodz_przychodow.Proc_koszt;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Proc_koszt.SetValueIfDifferent(value2);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Proc_koszt.SetValueIfDifferent(tableSLOW_Rodz_przychodow.Proc_koszt);
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Proc_podat.ReadOnly = executionControl.IsSelectMode;
-				decimal value3 = tableSLOW_Rodz_przychodow.Proc_podat;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Proc_podat.SetValueIfDifferent(value3);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_Rodz_przychodow_Proc_podat.SetValueIfDifferent(tableSLOW_Rodz_przychodow.Proc_podat);
 			}
 			EdittableSLOW_Rodz_przychodow_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string value4 = tableSLOW_Rodz_przychodow.Nazwa.Nazwa;
-			EdittableSLOW_Rodz_przychodow_Nazwa_Nazwa.SetTextIfDifferent(value4);
+			EdittableSLOW_Rodz_przychodow_Nazwa_Nazwa.SetTextIfDifferent(tableSLOW_Rodz_przychodow.Nazwa.Nazwa);
 			EdittableSLOW_Rodz_przychodow_Skladnik_podatku_K_Kod_z.ReadOnly = executionControl.IsSelectMode;
-			string value5 = tableSLOW_Rodz_przychodow.Skladnik_podatku.K_Kod_ze_slownika;
-			EdittableSLOW_Rodz_przychodow_Skladnik_podatku_K_Kod_z.SetTextIfDifferent(value5);
+			EdittableSLOW_Rodz_przychodow_Skladnik_podatku_K_Kod_z.SetTextIfDifferent(tableSLOW_Rodz_przychodow.Skladnik_podatku.K_Kod_ze_slownika);
 			EdittableSLOW_skladniki_placLink24_NAZWA.ReadOnly = executionControl.IsSelectMode;
-			string value6 = tableSLOW_skladniki_placLink24.NAZWA;
-			EdittableSLOW_skladniki_placLink24_NAZWA.SetTextIfDifferent(value6);
+			EdittableSLOW_skladniki_placLink24_NAZWA.SetTextIfDifferent(tableSLOW_skladniki_placLink24.NAZWA);
 			EdittableSLOW_Rodz_przychodow_Skladnik_kosztow_K_Kod_z.ReadOnly = executionControl.IsSelectMode;
-			string value7 = tableSLOW_Rodz_przychodow.Skladnik_kosztow.K_Kod_ze_slownika;
-			EdittableSLOW_Rodz_przychodow_Skladnik_kosztow_K_Kod_z.SetTextIfDifferent(value7);
+			EdittableSLOW_Rodz_przychodow_Skladnik_kosztow_K_Kod_z.SetTextIfDifferent(tableSLOW_Rodz_przychodow.Skladnik_kosztow.K_Kod_ze_slownika);
 			EdittableSLOW_skladniki_placLink31_NAZWA.ReadOnly = executionControl.IsSelectMode;
-			string value8 = tableSLOW_skladniki_placLink31.NAZWA;
-			EdittableSLOW_skladniki_placLink31_NAZWA.SetTextIfDifferent(value8);
+			EdittableSLOW_skladniki_placLink31_NAZWA.SetTextIfDifferent(tableSLOW_skladniki_placLink31.NAZWA);
 			// Example: "Z" gives "Z - zaliczka" and "R" gives "R - ryczałt". Any other code gives
 			// the code followed by " - ", and an empty code gives " - ".
-			string value9 = tableSLOW_Rodz_przychodow.Typ_podatku + " - " + (Strings.StrEquals(tableSLOW_Rodz_przychodow.Typ_podatku, "Z") ? "zaliczka" : Strings.StrEquals(tableSLOW_Rodz_przychodow.Typ_podatku, "R") ? "ryczałt" : "");
-			EditEmpty_Name.SetTextIfDifferent(value9);
+			EditEmpty_Name.SetTextIfDifferent(tableSLOW_Rodz_przychodow.Typ_podatku + " - " + (Strings.StrEquals(tableSLOW_Rodz_przychodow.Typ_podatku, "Z") ? "zaliczka" : Strings.StrEquals(tableSLOW_Rodz_przychodow.Typ_podatku, "R") ? "ryczałt" : ""));
 			EdittableSLOW_Rodz_przychodow_Granica_podatku_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal value10 = tableSLOW_Rodz_przychodow.Granica_podatku.wartosc;
-			EdittableSLOW_Rodz_przychodow_Granica_podatku_wartosc.SetValueIfDifferent(value10);
+			EdittableSLOW_Rodz_przychodow_Granica_podatku_wartosc.SetValueIfDifferent(tableSLOW_Rodz_przychodow.Granica_podatku.wartosc);
 			EdittableSLOW_Rodz_przychodow_PIT_4.ReadOnly = executionControl.IsSelectMode;
-			decimal value11 = tableSLOW_Rodz_przychodow.PIT_4;
-			EdittableSLOW_Rodz_przychodow_PIT_4.SetValueIfDifferent(value11);
+			EdittableSLOW_Rodz_przychodow_PIT_4.SetValueIfDifferent(tableSLOW_Rodz_przychodow.PIT_4);
 			EdittableSLOW_Rodz_przychodow_PIT_11.ReadOnly = executionControl.IsSelectMode;
-			decimal value12 = tableSLOW_Rodz_przychodow.PIT_11;
-			EdittableSLOW_Rodz_przychodow_PIT_11.SetValueIfDifferent(value12);
+			EdittableSLOW_Rodz_przychodow_PIT_11.SetValueIfDifferent(tableSLOW_Rodz_przychodow.PIT_11);
 			EdittableSLOW_Rodz_przychodow_PIT_40.ReadOnly = executionControl.IsSelectMode;
-			decimal value13 = tableSLOW_Rodz_przychodow.PIT_40;
-			EdittableSLOW_Rodz_przychodow_PIT_40.SetValueIfDifferent(value13);
+			EdittableSLOW_Rodz_przychodow_PIT_40.SetValueIfDifferent(tableSLOW_Rodz_przychodow.PIT_40);
 			EdittableSLOW_Rodz_przychodow_PIT_8a.ReadOnly = executionControl.IsSelectMode;
-			decimal value14 = tableSLOW_Rodz_przychodow.PIT_8a;
-			EdittableSLOW_Rodz_przychodow_PIT_8a.SetValueIfDifferent(value14);
+			EdittableSLOW_Rodz_przychodow_PIT_8a.SetValueIfDifferent(tableSLOW_Rodz_przychodow.PIT_8a);
 			EdittableSLOW_Rodz_przychodow_PIT_8b.ReadOnly = executionControl.IsSelectMode;
-			decimal value15 = tableSLOW_Rodz_przychodow.PIT_8b;
-			EdittableSLOW_Rodz_przychodow_PIT_8b.SetValueIfDifferent(value15);
+			EdittableSLOW_Rodz_przychodow_PIT_8b.SetValueIfDifferent(tableSLOW_Rodz_przychodow.PIT_8b);
 			// Delete, add and change are enabled from the current user's rights on every bind.
 			// Print and search keep their designer state.
 			ButtonUsun.Enabled = Users.HasRight(AccessRights.KP_KADROWY) || Users.HasRight(AccessRights.KP_SLOWNIK);

@@ -74,13 +74,11 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow {
 
         /* SLOW_Rodz_przychodow.Proc_koszt: Initialie value */
         EdittableSLOW_Rodz_przychodow_Proc_koszt.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal vSLOW_Rodz_przychodow_Proc_koszt = Table.tableSLOW_Rodz_przychodow.Proc_koszt;
-        EdittableSLOW_Rodz_przychodow_Proc_koszt.SetValueIfDifferent(vSLOW_Rodz_przychodow_Proc_koszt);
+        EdittableSLOW_Rodz_przychodow_Proc_koszt.SetValueIfDifferent(Table.tableSLOW_Rodz_przychodow.Proc_koszt);
 
         /* SLOW_Rodz_przychodow.Proc_podat: Initialie value */
         EdittableSLOW_Rodz_przychodow_Proc_podat.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal vSLOW_Rodz_przychodow_Proc_podat = Table.tableSLOW_Rodz_przychodow.Proc_podat;
-        EdittableSLOW_Rodz_przychodow_Proc_podat.SetValueIfDifferent(vSLOW_Rodz_przychodow_Proc_podat);
+        EdittableSLOW_Rodz_przychodow_Proc_podat.SetValueIfDifferent(Table.tableSLOW_Rodz_przychodow.Proc_podat);
 
         Visible = true;
       } else Visible = false;

@@ -415,8 +415,7 @@ namespace ZENRIVAN.SLOW_Rodzaje_przychodow
             if ((this.executionControl == null) || (!this.executionControl.BindControls))
                 return;
             this.Editv_nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string m_v_nazwa = this.v_nazwa;
-            this.Editv_nazwa.SetTextIfDifferent(m_v_nazwa);
+            this.Editv_nazwa.SetTextIfDifferent(this.v_nazwa);
             this.RadioPanelV_Jak_szukac.Value = this.V_Jak_szukac;
             Runtime.UpdateActiveControl(this);
         }

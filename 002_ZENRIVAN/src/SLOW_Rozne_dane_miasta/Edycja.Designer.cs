@@ -1088,8 +1088,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta
 			string tempString = v_Nazwa.Tytul;
 			Editv_Nazwa_Tytul.SetTextIfDifferent(tempString);
 			Editv_Odleglosc_ilosc.ReadOnly = executionControl.IsSelectMode;
-			decimal tempValue = v_Odleglosc.ilosc;
-			Editv_Odleglosc_ilosc.SetValueIfDifferent(tempValue);
+			Editv_Odleglosc_ilosc.SetValueIfDifferent(v_Odleglosc.ilosc);
 			Editv_Gmina_Tytul.ReadOnly = executionControl.IsSelectMode;
 			tempString = v_Gmina.Tytul;
 			Editv_Gmina_Tytul.SetTextIfDifferent(tempString);

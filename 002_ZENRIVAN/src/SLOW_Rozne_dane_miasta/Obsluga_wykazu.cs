@@ -1133,8 +1133,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta {
         String suggestion_for_v_Kolumna_18 = tableSLOW_rozne_dane.Gmina.Tytul;
         TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(suggestion_for_v_Kolumna_18);
         TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.ReadOnly = executionControl.IsSelectMode;
-        decimal suggestion_for_v_Kolumna_21 = tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc;
-        TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(suggestion_for_v_Kolumna_21);
+        TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc);
       }
       // Right-aligns the trimmed title in 20 characters, the width of the editor's mask. For
       // example, a 5-character title gets 15 leading spaces.

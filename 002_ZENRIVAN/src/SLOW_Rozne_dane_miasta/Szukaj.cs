@@ -586,8 +586,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta
 
 			// In select mode the search box is read-only.
 			Editv_Nazwa_Tytul.ReadOnly = executionControl.IsSelectMode;
-			string VarEditv_Nazwa_Tytul = v_Nazwa.Tytul;
-			Editv_Nazwa_Tytul.SetTextIfDifferent(VarEditv_Nazwa_Tytul);
+			Editv_Nazwa_Tytul.SetTextIfDifferent(v_Nazwa.Tytul);
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		} // BindControls()
 

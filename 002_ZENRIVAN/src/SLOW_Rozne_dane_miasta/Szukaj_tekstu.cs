@@ -390,8 +390,7 @@ private void BindControls() {
 // Display field Editv_Nazwa_Tytul
   Editv_Nazwa_Tytul.ReadOnly = executionControl.IsSelectMode;
 
-  string value = v_Nazwa.Tytul;
-  Editv_Nazwa_Tytul.SetTextIfDifferent(value);
+  Editv_Nazwa_Tytul.SetTextIfDifferent(v_Nazwa.Tytul);
 
   Runtime.UpdateActiveControl(this);
 }

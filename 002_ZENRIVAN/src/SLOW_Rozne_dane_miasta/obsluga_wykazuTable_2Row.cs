@@ -86,14 +86,11 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta
 				// ReadOnly is recomputed on every refresh, so switching into or out of select mode
 				// takes effect on the next InitializeData.
 				EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpString1 = Table.tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
-				EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.SetTextIfDifferent(tmpString1);
+				EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_);
 				EdittableSLOW_rozne_dane_Gmina_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpString2 = Table.tableSLOW_rozne_dane.Gmina.Tytul;
-				EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(tmpString2);
+				EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Gmina.Tytul);
 				EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpDecimal3 = Table.tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc;
-				EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(tmpDecimal3);
+				EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc);
 				this.Visible = true;
 			}
 			else// No row here, hide it.

@@ -907,11 +907,9 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 			if (executionControl == null || ! executionControl.BindControls)
 				return;
 			Editv_Nazwa_Tytul.ReadOnly = executionControl.IsSelectMode;
-			string Title = v_Nazwa.Tytul;
-			Editv_Nazwa_Tytul.SetTextIfDifferent(Title);
+			Editv_Nazwa_Tytul.SetTextIfDifferent(v_Nazwa.Tytul);
 			// The caption shows whether the dialog renames an entry or adds one.
-			string Subject = v_Modyfikacja ? "Zmiana nazwy" : "Nowa nazwa";
-			EditEmpty_Name.SetTextIfDifferent(Subject);
+			EditEmpty_Name.SetTextIfDifferent(v_Modyfikacja ? "Zmiana nazwy" : "Nowa nazwa");
 			ButtonOK.Text = Language.Str(v_OK, "&OK");
 			Runtime.UpdateActiveControl(this);
 		}

@@ -1427,8 +1427,7 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS {
             String tmp7Bind = this.tableSLOW_typy_absencjiLink21.Nazwa;
             this.EdittableSLOW_typy_absencjiLink21_Nazwa.SetTextIfDifferent(tmp7Bind);
             Editv_Limit_na_rok.ReadOnly = (executionControl.IsSelectMode == true);
-            decimal tmp8Bind = this.v_Limit_na_rok;
-            this.Editv_Limit_na_rok.SetValueIfDifferent(tmp8Bind);
+            this.Editv_Limit_na_rok.SetValueIfDifferent(this.v_Limit_na_rok);
             Editv_Symbol_ZUS_K_Kod_ze_slownika.ReadOnly = (executionControl.IsSelectMode == true);
             String tmp9Bind = this.v_Symbol_ZUS.K_Kod_ze_slownika;
             this.Editv_Symbol_ZUS_K_Kod_ze_slownika.SetTextIfDifferent(tmp9Bind);

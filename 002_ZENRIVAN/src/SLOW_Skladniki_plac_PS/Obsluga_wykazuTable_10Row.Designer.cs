@@ -55,11 +55,9 @@ public class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserControl{
 	{
 		if (Table.DataInitialize(RowNumber)) {
 			EdittableSLOW_skladniki_plac_KOD.ReadOnly = parentTask.executionControl.IsSelectMode;
-			string val = Table.tableSLOW_skladniki_plac.KOD;
-			EdittableSLOW_skladniki_plac_KOD.SetTextIfDifferent(val);
+			EdittableSLOW_skladniki_plac_KOD.SetTextIfDifferent(Table.tableSLOW_skladniki_plac.KOD);
 			EdittableSLOW_skladniki_plac_NAZWA.ReadOnly = parentTask.executionControl.IsSelectMode;
-			string val0 = Table.tableSLOW_skladniki_plac.NAZWA;
-			EdittableSLOW_skladniki_plac_NAZWA.SetTextIfDifferent(val0);
+			EdittableSLOW_skladniki_plac_NAZWA.SetTextIfDifferent(Table.tableSLOW_skladniki_plac.NAZWA);
 			this.Visible = true;
 		} else {
 			this.Visible = false;

@@ -429,8 +429,7 @@ public class Szukaj : UserControl {
 		if(!executionControl.BindControls) return; 
 		//Bind : EditVE_Nazwa_Nazwa
 		EditVE_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-		string yEditVE_Nazwa_Nazwa = VE_Nazwa.Nazwa;
-		EditVE_Nazwa_Nazwa.SetTextIfDifferent(yEditVE_Nazwa_Nazwa);
+		EditVE_Nazwa_Nazwa.SetTextIfDifferent(VE_Nazwa.Nazwa);
 		//End Bind : EditVE_Nazwa_Nazwa
 		Runtime.UpdateActiveControl(this);
 	}

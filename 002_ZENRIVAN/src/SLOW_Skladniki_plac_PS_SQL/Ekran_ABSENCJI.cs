@@ -476,43 +476,31 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL {
                 return;
             }
             this.Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.ReadOnly = this.executionControl.IsSelectMode;
-            string v0 = this.parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA;
-            this.Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(v0);
+            this.Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA);
             this.Editparent_tableSLOW_skladniki_plac_Kod_skrocony.ReadOnly = this.executionControl.IsSelectMode;
-            string v1 = this.parent.tableSLOW_skladniki_plac.Kod_skrocony;
-            this.Editparent_tableSLOW_skladniki_plac_Kod_skrocony.SetTextIfDifferent(v1);
+            this.Editparent_tableSLOW_skladniki_plac_Kod_skrocony.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Kod_skrocony);
             this.Editparent_tableSLOW_skladniki_plac_Typ_absencji.ReadOnly = this.executionControl.IsSelectMode;
-            string v2 = this.parent.tableSLOW_skladniki_plac.Typ_absencji;
-            this.Editparent_tableSLOW_skladniki_plac_Typ_absencji.SetTextIfDifferent(v2);
+            this.Editparent_tableSLOW_skladniki_plac_Typ_absencji.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Typ_absencji);
             this.Editparent_tableSLOW_skladniki_plac_Limit_na_rok.ReadOnly = this.executionControl.IsSelectMode;
             // The record holds the limit as a number. It is widened to decimal for the
             // NumberEditor, whose range is 0 to 999.
-            decimal v3 = ((decimal)(this.parent.tableSLOW_skladniki_plac.Limit_na_rok));
-            this.Editparent_tableSLOW_skladniki_plac_Limit_na_rok.SetValueIfDifferent(v3);
+            this.Editparent_tableSLOW_skladniki_plac_Limit_na_rok.SetValueIfDifferent(((decimal)(this.parent.tableSLOW_skladniki_plac.Limit_na_rok)));
             this.Editparent_tableSLOW_skladniki_plac_Wzorzec_ciaglosci.ReadOnly = this.executionControl.IsSelectMode;
-            string v4 = this.parent.tableSLOW_skladniki_plac.Wzorzec_ciaglosci;
-            this.Editparent_tableSLOW_skladniki_plac_Wzorzec_ciaglosci.SetTextIfDifferent(v4);
+            this.Editparent_tableSLOW_skladniki_plac_Wzorzec_ciaglosci.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Wzorzec_ciaglosci);
             this.Editparent_tableSLOW_skladniki_plac_Zaliczac_swieta.ReadOnly = this.executionControl.IsSelectMode;
-            string v5 = this.parent.tableSLOW_skladniki_plac.Zaliczac_swieta_String;
-            this.Editparent_tableSLOW_skladniki_plac_Zaliczac_swieta.SetTextIfDifferent(v5);
+            this.Editparent_tableSLOW_skladniki_plac_Zaliczac_swieta.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Zaliczac_swieta_String);
             this.Editparent_tableSLOW_skladniki_plac_Moze_zawieszac_umo.ReadOnly = this.executionControl.IsSelectMode;
-            string v6 = this.parent.tableSLOW_skladniki_plac.Moze_zawieszac_umowe_String;
-            this.Editparent_tableSLOW_skladniki_plac_Moze_zawieszac_umo.SetTextIfDifferent(v6);
+            this.Editparent_tableSLOW_skladniki_plac_Moze_zawieszac_umo.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Moze_zawieszac_umowe_String);
             this.Editparent_tableSLOW_skladniki_plac_Bilans_czasu_pracy.ReadOnly = this.executionControl.IsSelectMode;
-            string v7 = this.parent.tableSLOW_skladniki_plac.Bilans_czasu_pracy_String;
-            this.Editparent_tableSLOW_skladniki_plac_Bilans_czasu_pracy.SetTextIfDifferent(v7);
+            this.Editparent_tableSLOW_skladniki_plac_Bilans_czasu_pracy.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Bilans_czasu_pracy_String);
             this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.ReadOnly = this.executionControl.IsSelectMode;
-            string v8 = this.parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String;
-            this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(v8);
+            this.Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String);
             this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = this.executionControl.IsSelectMode;
-            string v9 = this.parent.tableSLOW_skladniki_plac.Symbol_ZUS;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(v9);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Symbol_ZUS);
             this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = this.executionControl.IsSelectMode;
-            string v10 = this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(v10);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta);
             this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = this.executionControl.IsSelectMode;
-            string v11 = this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
-            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(v11);
+            this.Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(this.parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
         

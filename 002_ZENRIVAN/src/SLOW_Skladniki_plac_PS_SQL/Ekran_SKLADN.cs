@@ -533,55 +533,39 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
 			// value. Validated writes a value back only if the editor is enabled, not read-only
 			// and changed by the user.
 			Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA = parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA;
-			Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA);
+			Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA);
 			// Only the codes I, W and P have display names; any other code shows an empty box.
-			string text_EditEmpty_Name = Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "I") ? "Ilościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "W") ? "Wartościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "P") ? "Pozostałe" : "";
-			EditEmpty_Name.SetTextIfDifferent(text_EditEmpty_Name);
+			EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "I") ? "Ilościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "W") ? "Wartościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "P") ? "Pozostałe" : "");
 			Editparent_tableSLOW_skladniki_plac_Typ_skladnika.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Typ_skladnika = parent.tableSLOW_skladniki_plac.Typ_skladnika;
-			Editparent_tableSLOW_skladniki_plac_Typ_skladnika.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Typ_skladnika);
+			Editparent_tableSLOW_skladniki_plac_Typ_skladnika.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Typ_skladnika);
 			Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn = parent.tableSLOW_skladniki_plac.Jednostka_monetarna;
-			Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn);
+			Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Jednostka_monetarna);
 			Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu = parent.tableSLOW_skladniki_plac.Czy_druk_na_angazu_String;
-			Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu);
+			Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_druk_na_angazu_String);
 			Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie = parent.tableSLOW_skladniki_plac.Czy_pisac_slownie_String;
-			Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie);
+			Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_pisac_slownie_String);
 			Editparent_v_Skladnik_BRUTTO_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_v_Skladnik_BRUTTO_Tak_Nie = parent.v_Skladnik_BRUTTO.Tak_Nie_String;
-			Editparent_v_Skladnik_BRUTTO_Tak_Nie.SetTextIfDifferent(text_Editparent_v_Skladnik_BRUTTO_Tak_Nie);
+			Editparent_v_Skladnik_BRUTTO_Tak_Nie.SetTextIfDifferent(parent.v_Skladnik_BRUTTO.Tak_Nie_String);
 			Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD = parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String;
-			Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD);
+			Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String);
 			Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.ReadOnly = executionControl.IsSelectMode;
 			// The number editor works in decimal with a range of 0 to 99. Validated casts back to
 			// int, which truncates, so 12.7 is stored as 12.
-			decimal value_Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan = (decimal)parent.tableSLOW_skladniki_plac.Kolejnosc_obliczania;
-			Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.SetValueIfDifferent(value_Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan);
+			Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.SetValueIfDifferent((decimal)parent.tableSLOW_skladniki_plac.Kolejnosc_obliczania);
 			Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu = parent.tableSLOW_skladniki_plac.Rodzaj_przychodu;
-			Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu);
+			Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Rodzaj_przychodu);
 			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS = parent.tableSLOW_skladniki_plac.Symbol_ZUS;
-			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS);
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Symbol_ZUS);
 			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta = parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
-			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta);
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta);
 			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat = parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
-			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat);
+			Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat);
 			Editparent_tableSLOW_skladniki_plac_Kwartalny.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Kwartalny = parent.tableSLOW_skladniki_plac.Kwartalny_String;
-			Editparent_tableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Kwartalny);
+			Editparent_tableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Kwartalny_String);
 			Editparent_tableSLOW_skladniki_plac_Roczny.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Roczny = parent.tableSLOW_skladniki_plac.Roczny_String;
-			Editparent_tableSLOW_skladniki_plac_Roczny.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Roczny);
+			Editparent_tableSLOW_skladniki_plac_Roczny.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Roczny_String);
 			Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.ReadOnly = executionControl.IsSelectMode;
-			string text_Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN = parent.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3__String;
-			Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.SetTextIfDifferent(text_Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN);
+			Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3__String);
 
 			Runtime.UpdateActiveControl(this);
 		}

@@ -829,8 +829,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
             System.DateTime dummyCounter20 = v_Data_waznosci;
             Editv_Data_waznosci.SetValueIfDifferent(dummyCounter20);
             Editv_Wartosc_wartosc.ReadOnly = executionControl.IsSelectMode;
-            decimal dummyCounter21 = v_Wartosc.wartosc;
-            Editv_Wartosc_wartosc.SetValueIfDifferent(dummyCounter21);
+            Editv_Wartosc_wartosc.SetValueIfDifferent(v_Wartosc.wartosc);
             ButtonOK.Text = Str(v_OK, "&OK");
 
             Runtime.UpdateActiveControl(this);

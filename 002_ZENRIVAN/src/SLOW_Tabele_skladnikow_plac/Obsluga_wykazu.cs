@@ -1069,8 +1069,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
         System.DateTime e_LOCSubVarEdittableTabele_sklad_plac_Data_zmiany = tableTabele_sklad_plac.Data_zmiany;
         TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(e_LOCSubVarEdittableTabele_sklad_plac_Data_zmiany);
         ((KMPRuntime.UI.TextEditor)TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc).ReadOnly = executionControl.IsSelectMode;
-        decimal e_LOCSubVarEdittableTabele_sklad_plac_Wartosc_wartosc = tableTabele_sklad_plac.Wartosc.wartosc;
-        TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(e_LOCSubVarEdittableTabele_sklad_plac_Wartosc_wartosc);
+        TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(tableTabele_sklad_plac.Wartosc.wartosc);
       }
                   // These three buttons follow the same rights as the F3, F4 and F5 keys.
                   this.ButtonUsun.Enabled = Users.HasRight(AccessRights.KP_KADROWY) || Users.HasRight(AccessRights.KP_SLOWNIK);

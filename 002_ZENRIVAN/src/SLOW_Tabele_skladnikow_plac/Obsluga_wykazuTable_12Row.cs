@@ -106,8 +106,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac {
         // value.
         this.EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(Data_zmiany_6);
         this.EdittableTabele_sklad_plac_Wartosc_wartosc.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        decimal Wartosc_wartoscValue_7 = this.Table.tableTabele_sklad_plac.Wartosc.wartosc;
-        this.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(Wartosc_wartoscValue_7);
+        this.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(this.Table.tableTabele_sklad_plac.Wartosc.wartosc);
         // The row is made visible only after both editors hold the record's values.
         this.Visible = true;
       }

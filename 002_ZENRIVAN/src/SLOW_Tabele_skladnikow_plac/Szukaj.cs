@@ -601,8 +601,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
 			if (executionControl != null && executionControl.BindControls)
 			{
 				Editv_Data_Data.ReadOnly = executionControl.IsSelectMode;
-				DateTime val = v_Data.Data;
-				Editv_Data_Data.SetValueIfDifferent(val);
+				Editv_Data_Data.SetValueIfDifferent(v_Data.Data);
 				Runtime.UpdateActiveControl(this);
 			}
 		}

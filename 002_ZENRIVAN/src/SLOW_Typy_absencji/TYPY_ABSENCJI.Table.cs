@@ -69,8 +69,7 @@ namespace ZENRIVAN.SLOW_Typy_absencji
         // SLOW_typy_absencji.Typ
         // CHAR
         // 2
-        string prop1 = Table.tableSLOW_typy_absencji.Typ;
-        EdittableSLOW_typy_absencji_Typ.SetTextIfDifferent(prop1);
+        EdittableSLOW_typy_absencji_Typ.SetTextIfDifferent(Table.tableSLOW_typy_absencji.Typ);
 
         // Nazwa, Limit and the holidays flag become read-only in select mode, while Typ keeps the
         // read-only state it has at that point.
@@ -79,8 +78,7 @@ namespace ZENRIVAN.SLOW_Typy_absencji
         // SLOW_typy_absencji.Nazwa
         // CHAR
         // 30
-        string prop2 = Table.tableSLOW_typy_absencji.Nazwa;
-        EdittableSLOW_typy_absencji_Nazwa.SetTextIfDifferent(prop2);
+        EdittableSLOW_typy_absencji_Nazwa.SetTextIfDifferent(Table.tableSLOW_typy_absencji.Nazwa);
 
         EdittableSLOW_typy_absencji_Limit.ReadOnly = parentTask.executionControl.IsSelectMode;
 

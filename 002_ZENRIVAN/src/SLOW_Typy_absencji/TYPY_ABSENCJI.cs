@@ -614,17 +614,13 @@ namespace ZENRIVAN.SLOW_Typy_absencji
 				return;
 			if (TableTYPY_ABSENCJI.SelectedRow != null)
 			{
-				string prop1 = this.tableSLOW_typy_absencji.Typ;
-				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Typ.SetTextIfDifferent(prop1);
+				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Typ.SetTextIfDifferent(this.tableSLOW_typy_absencji.Typ);
 				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-				string prop2 = this.tableSLOW_typy_absencji.Nazwa;
-				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Nazwa.SetTextIfDifferent(prop2);
+				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Nazwa.SetTextIfDifferent(this.tableSLOW_typy_absencji.Nazwa);
 				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Limit.ReadOnly = this.executionControl.IsSelectMode;
-				decimal prop3 = (decimal)(this.tableSLOW_typy_absencji.Limit);
-				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Limit.SetValueIfDifferent(prop3);
+				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Limit.SetValueIfDifferent((decimal)(this.tableSLOW_typy_absencji.Limit));
 				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni.ReadOnly = this.executionControl.IsSelectMode;
-				string prop4 = this.tableSLOW_typy_absencji.Czy_zaliczac_swieta.Tak_Nie_String;
-				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni.SetTextIfDifferent(prop4);
+				TableTYPY_ABSENCJI.SelectedRow.EdittableSLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni.SetTextIfDifferent(this.tableSLOW_typy_absencji.Czy_zaliczac_swieta.Tak_Nie_String);
 			}
 			ButtonEnter.Visible = parent.PAR_Czy_Slownik;
 			ButtonF3.Visible = KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_KADROWY) || KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_RACHMIS) || KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_SLOWNIK);

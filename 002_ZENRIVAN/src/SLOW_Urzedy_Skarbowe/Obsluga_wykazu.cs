@@ -709,11 +709,9 @@ namespace ZENRIVAN.SLOW_Urzedy_Skarbowe
 			if (TableObsluga_wykazu.SelectedRow != null)
 			{
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.ReadOnly = this.executionControl.IsSelectMode;
-				string localK_Kod_ze_slownika = this.tableSLOW_urzedy_skarbowe.Kod.K_Kod_ze_slownika;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.SetTextIfDifferent(localK_Kod_ze_slownika);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.SetTextIfDifferent(this.tableSLOW_urzedy_skarbowe.Kod.K_Kod_ze_slownika);
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-				string localNazwa = this.tableSLOW_urzedy_skarbowe.Nazwa.Nazwa;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(localNazwa);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(this.tableSLOW_urzedy_skarbowe.Nazwa.Nazwa);
 			}
 			ButtonOK.Visible = parent.v_Czy_slownik_PAR;
 			ButtonUsun.Visible = KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_KADROWY) || KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_RACHMIS) || KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.KP_SLOWNIK);

@@ -78,8 +78,7 @@ namespace ZENRIVAN.SLOW_Urzedy_Skarbowe
                 // SetTextIfDifferent leaves the editor alone when the text already matches.
                 EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.SetTextIfDifferent(localK_Kod_ze_slownika);
                 EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string localNazwa = Table.tableSLOW_urzedy_skarbowe.Nazwa.Nazwa;
-                EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(localNazwa);
+                EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(Table.tableSLOW_urzedy_skarbowe.Nazwa.Nazwa);
                 Visible = true;
             }
             else

@@ -961,16 +961,13 @@ if (!parent.V_Pierw) {
 		EditV_Symbol_Waluta.TabStop = (!P_Modyfikacja) && (!(P_Modyfikacja));
 		EditV_Symbol_Waluta.EnabledLook = !(P_Modyfikacja);
 		EditV_Symbol_Waluta.ReadOnly = executionControl.IsSelectMode;
-		string EditV_Symbol_Waluta_Tmp = V_Symbol.Waluta;
-		EditV_Symbol_Waluta.SetTextIfDifferent(EditV_Symbol_Waluta_Tmp);
+		EditV_Symbol_Waluta.SetTextIfDifferent(V_Symbol.Waluta);
 
 		EditV_Jednostka_monet.ReadOnly = executionControl.IsSelectMode;
-		decimal EditV_Jednostka_monet_Tmp = V_Jednostka_monet;
-		EditV_Jednostka_monet.SetValueIfDifferent(EditV_Jednostka_monet_Tmp);
+		EditV_Jednostka_monet.SetValueIfDifferent(V_Jednostka_monet);
 
 		EditV_Symbol_uzytkown.ReadOnly = executionControl.IsSelectMode;
-		string EditV_Symbol_uzytkown_Tmp = V_Symbol_uzytkown;
-		EditV_Symbol_uzytkown.SetTextIfDifferent(EditV_Symbol_uzytkown_Tmp);
+		EditV_Symbol_uzytkown.SetTextIfDifferent(V_Symbol_uzytkown);
 
 		// The main flag can be edited when no currency is main yet, or when editing a row the
 		// parent holds as main. For example, with a main currency already present, adding a new
@@ -979,8 +976,7 @@ if (!parent.V_Pierw) {
 		EditV_Wyroznik_glownej_Tak_Nie.TabStop = ((!v_Jest_wyroznik_gl) || ((P_Modyfikacja) && (parent.tableSLOW_waluty.Wyroznik_glowny))) && ((!v_Jest_wyroznik_gl) || ((P_Modyfikacja) && (parent.tableSLOW_waluty.Wyroznik_glowny)));
 		EditV_Wyroznik_glownej_Tak_Nie.EnabledLook = (!v_Jest_wyroznik_gl) || ((P_Modyfikacja) && (parent.tableSLOW_waluty.Wyroznik_glowny));
 		EditV_Wyroznik_glownej_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-		string EditV_Wyroznik_glownej_Tak_Nie_Tmp = V_Wyroznik_glownej.Tak_Nie_String;
-		EditV_Wyroznik_glownej_Tak_Nie.SetTextIfDifferent(EditV_Wyroznik_glownej_Tak_Nie_Tmp);
+		EditV_Wyroznik_glownej_Tak_Nie.SetTextIfDifferent(V_Wyroznik_glownej.Tak_Nie_String);
 		ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
 		Runtime.UpdateActiveControl(this);
 

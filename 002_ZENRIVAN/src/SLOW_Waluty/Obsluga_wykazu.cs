@@ -1023,16 +1023,12 @@ namespace ZENRIVAN.SLOW_Waluty {
 			if (executionControl == null || !executionControl.BindControls) return;
 			if (TableObsluga_wykazu.SelectedRow != null) {
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Waluta.ReadOnly = executionControl.IsSelectMode;
-				string EdittableSLOW_waluty_WalutaNewValue = tableSLOW_waluty.Waluta;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Waluta.SetTextIfDifferent(EdittableSLOW_waluty_WalutaNewValue);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Waluta.SetTextIfDifferent(tableSLOW_waluty.Waluta);
 				((KMPRuntime.UI.TextEditor)TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Jednostka_monetarna).ReadOnly = executionControl.IsSelectMode;
-				decimal EdittableSLOW_waluty_Jednostka_monetarnaNewValue = tableSLOW_waluty.Jednostka_monetarna;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Jednostka_monetarna.SetValueIfDifferent(EdittableSLOW_waluty_Jednostka_monetarnaNewValue);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Jednostka_monetarna.SetValueIfDifferent(tableSLOW_waluty.Jednostka_monetarna);
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Symbol_wlasny.ReadOnly = executionControl.IsSelectMode;
-				string EdittableSLOW_waluty_Symbol_wlasnyNewValue = tableSLOW_waluty.Symbol_wlasny;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Symbol_wlasny.SetTextIfDifferent(EdittableSLOW_waluty_Symbol_wlasnyNewValue);
-				string Edit_NameNewValue = tableSLOW_waluty.Wyroznik_glowny ? "X" : " ";
-				TableObsluga_wykazu.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Edit_NameNewValue);
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_waluty_Symbol_wlasny.SetTextIfDifferent(tableSLOW_waluty.Symbol_wlasny);
+				TableObsluga_wykazu.SelectedRow.EditEmpty_Name.SetTextIfDifferent(tableSLOW_waluty.Wyroznik_glowny ? "X" : " ");
 			}
 			// OK shows only when picking. Delete, New and Change show only with either right.
 			// Print and Search keep their designer visibility.

@@ -635,8 +635,7 @@ namespace ZENRIVAN.SLOW_Waluty {
             }
             // The name box is read-only in select mode; in update mode it is editable.
             this.Editv_nazwa_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string tmpv_nazwa_Nazwa = this.v_nazwa.Nazwa;
-            this.Editv_nazwa_Nazwa.SetTextIfDifferent(tmpv_nazwa_Nazwa);
+            this.Editv_nazwa_Nazwa.SetTextIfDifferent(this.v_nazwa.Nazwa);
             this.RadioPanelV_Jak_szukac.Value = this.V_Jak_szukac;
             this.ButtonOK.Text = KMPRuntime.Lang.Language.Str(this.v_kl_ok, "&OK");
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

@@ -588,14 +588,12 @@ namespace ZENRIVAN.SLOW_Wzorzec_ciaglosci
             if (this.TableBROWSE.SelectedRow != null)
                     {
                 this.TableBROWSE.SelectedRow.EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-                string fieldValueAsString = this.tableSLOW_rodzaje_stazu.Nazwa.Nazwa;
-                this.TableBROWSE.SelectedRow.EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa.SetTextIfDifferent(fieldValueAsString);
+                this.TableBROWSE.SelectedRow.EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa.SetTextIfDifferent(this.tableSLOW_rodzaje_stazu.Nazwa.Nazwa);
                  // The Tak/Nie column comes from the parent's continuity pattern, not from this
                  // table: the length passed to RightSubstring is 21 minus the kind number. For
                  // kind 5 that is 16, and for kind 21 it is 0. The column shows "Tak" only when
                  // SIndexOf returns exactly 1; any other result shows "Nie".
-                 string fieldValueAsString_2 = Strings.SIndexOf(Strings.RightSubstring(this.parent.v_Wzorzec_ciagl_PAR, 21 - this.tableSLOW_rodzaje_stazu.Rodzaj_stazu), "T") == 1 ? "Tak" : "Nie";
-                this.TableBROWSE.SelectedRow.EditEmpty_Name.SetTextIfDifferent(fieldValueAsString_2);
+                this.TableBROWSE.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.SIndexOf(Strings.RightSubstring(this.parent.v_Wzorzec_ciagl_PAR, 21 - this.tableSLOW_rodzaje_stazu.Rodzaj_stazu), "T") == 1 ? "Tak" : "Nie");
             }
 
             Runtime.UpdateActiveControl(this);

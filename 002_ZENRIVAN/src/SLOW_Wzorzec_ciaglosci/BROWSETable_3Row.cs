@@ -69,13 +69,11 @@ namespace ZENRIVAN.SLOW_Wzorzec_ciaglosci
                 // In select mode the name is read-only, so a row can be picked without being
                 // edited.
                 EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa_temp = Table.tableSLOW_rodzaje_stazu.Nazwa.Nazwa;
-                EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa.SetTextIfDifferent(EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa_temp);
+                EdittableSLOW_rodzaje_stazu_Nazwa_Nazwa.SetTextIfDifferent(Table.tableSLOW_rodzaje_stazu.Nazwa.Nazwa);
                 // The flag is "Tak" when the right substring taken with length 21 minus the kind
                 // starts with "T". With kind 3 that is 18 characters, so the flag comes from the
                 // 3rd character of a 20-character pattern.
-                string EditEmpty_Name_temp = Strings.SIndexOf(Strings.RightSubstring(parentTask.parent.v_Wzorzec_ciagl_PAR, 21 - Table.tableSLOW_rodzaje_stazu.Rodzaj_stazu), "T") == 1 ? "Tak" : "Nie";
-                EditEmpty_Name.SetTextIfDifferent(EditEmpty_Name_temp);
+                EditEmpty_Name.SetTextIfDifferent(Strings.SIndexOf(Strings.RightSubstring(parentTask.parent.v_Wzorzec_ciagl_PAR, 21 - Table.tableSLOW_rodzaje_stazu.Rodzaj_stazu), "T") == 1 ? "Tak" : "Nie");
                 this.Visible = true;
             }
             else

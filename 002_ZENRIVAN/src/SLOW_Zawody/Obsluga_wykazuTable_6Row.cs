@@ -96,12 +96,10 @@ namespace ZENRIVAN.SLOW_Zawody
 				EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.SetTextIfDifferent(susr11);
 				//Implement binding of the Edittable controls	
 				EdittableSLOW_zawody_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string susr14 = Table.tableSLOW_zawody.NAZWA.Nazwa;
-				EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent(susr14);
+				EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_zawody.NAZWA.Nazwa);
 				//Implement binding of the Edittable controls	
 				EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string susr18 = Table.tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika;
-				EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent(susr18);
+				EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika);
 				this.Visible = true;
 			}
 			else {

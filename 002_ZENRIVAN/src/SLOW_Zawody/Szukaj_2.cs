@@ -755,8 +755,7 @@ namespace ZENRIVAN.SLOW_Zawody
     // The name can be edited only outside select mode.
     Editv_nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
 
-     string v00 = v_nazwa.Nazwa;
-     Editv_nazwa_Nazwa.SetTextIfDifferent( v00 );
+     Editv_nazwa_Nazwa.SetTextIfDifferent( v_nazwa.Nazwa );
 
      RadioPanelV_Jak_szukac.Value = this.V_Jak_szukac;
 

@@ -479,8 +479,7 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5
 			if (TableBrows.SelectedRow != null)
 			{
 				TableBrows.SelectedRow.EdittableSLOW_BudzetOkresy_LpOkresu.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v1 = (decimal)this.tableSLOW_BudzetOkresy.LpOkresu;
-				TableBrows.SelectedRow.EdittableSLOW_BudzetOkresy_LpOkresu.SetValueIfDifferent(v1);
+				TableBrows.SelectedRow.EdittableSLOW_BudzetOkresy_LpOkresu.SetValueIfDifferent((decimal)this.tableSLOW_BudzetOkresy.LpOkresu);
 				String v2 = Dates.DateToString(Language.DVal(this.tableSLOW_BudzetOkresy.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
 				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(v2);
 				String v3 = Dates.DateToString(Language.DVal(this.tableSLOW_BudzetOkresy.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");

@@ -62,8 +62,7 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {
 				// The period number is editable only outside select mode; every other field is
 				// built disabled and read-only.
 				EdittableSLOW_BudzetOkresy_LpOkresu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v1 = (decimal)Table.tableSLOW_BudzetOkresy.LpOkresu;
-				EdittableSLOW_BudzetOkresy_LpOkresu.SetValueIfDifferent(v1);
+				EdittableSLOW_BudzetOkresy_LpOkresu.SetValueIfDifferent((decimal)Table.tableSLOW_BudzetOkresy.LpOkresu);
 				
 				// Dates are stored as YYYYMMDD strings and shown as DD/MM/YYYY, e.g. "20240131"
 				// becomes "31/01/2024", which fits the 10-character mask.

@@ -612,11 +612,9 @@ public partial class Edycja : Form {
     if (!executionControl.BindControls) return;
     this.Text = P_Modyfikacja_ ? "Zmiana okresu" : "Dopisz okres";
     Editv_Okres_OD_Data.ReadOnly = executionControl.IsSelectMode;
-    DateTime dataHV17F0438 = v_Okres_OD.Data;
-    Editv_Okres_OD_Data.SetValueIfDifferent(dataHV17F0438);
+    Editv_Okres_OD_Data.SetValueIfDifferent(v_Okres_OD.Data);
     Editv_Okres_DO_Data.ReadOnly = executionControl.IsSelectMode;
-    DateTime dataHV17F0439 = v_Okres_DO.Data;
-    Editv_Okres_DO_Data.SetValueIfDifferent(dataHV17F0439);
+    Editv_Okres_DO_Data.SetValueIfDifferent(v_Okres_DO.Data);
     ButtonOK.Text = Language.Str(KL_OK, "&OK");
     Runtime.UpdateActiveControl(this);
   }

@@ -498,13 +498,10 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
 			if (TableBrows.SelectedRow != null)
 			{
 				TableBrows.SelectedRow.EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.ReadOnly = this.executionControl.IsSelectMode;
-				string TempText1 = this.tableSLOW_GrupySwiadczen.KodGrupy.K_Kod_ze_slownika;
-				TableBrows.SelectedRow.EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.SetTextIfDifferent(TempText1);
+				TableBrows.SelectedRow.EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.SetTextIfDifferent(this.tableSLOW_GrupySwiadczen.KodGrupy.K_Kod_ze_slownika);
 				TableBrows.SelectedRow.EdittableSLOW_GrupySwiadczen_NazwaGrupy.ReadOnly = this.executionControl.IsSelectMode;
-				string TempText2 = this.tableSLOW_GrupySwiadczen.NazwaGrupy;
-				TableBrows.SelectedRow.EdittableSLOW_GrupySwiadczen_NazwaGrupy.SetTextIfDifferent(TempText2);
-				string TempText3 = this.tableSLOW_GrupySwiadczen.Rozlaczna ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(TempText3);
+				TableBrows.SelectedRow.EdittableSLOW_GrupySwiadczen_NazwaGrupy.SetTextIfDifferent(this.tableSLOW_GrupySwiadczen.NazwaGrupy);
+				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(this.tableSLOW_GrupySwiadczen.Rozlaczna ? "TAK" : "");
 			}
 			ButtonWybor.Visible = parent.P_czy_slownik_;
 			{

@@ -69,14 +69,11 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
 				// Both editable fields follow select mode: in select mode they become read-only,
 				// otherwise editable, overriding the ReadOnly value set at construction.
 				EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempText1 = Table.tableSLOW_GrupySwiadczen.KodGrupy.K_Kod_ze_slownika;
-				EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.SetTextIfDifferent(TempText1);
+				EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.KodGrupy.K_Kod_ze_slownika);
 				EdittableSLOW_GrupySwiadczen_NazwaGrupy.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempText2 = Table.tableSLOW_GrupySwiadczen.NazwaGrupy;
-				EdittableSLOW_GrupySwiadczen_NazwaGrupy.SetTextIfDifferent(TempText2);
+				EdittableSLOW_GrupySwiadczen_NazwaGrupy.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.NazwaGrupy);
 				// Rozlaczna true shows "TAK"; false shows an empty field.
-				string TempText3 = Table.tableSLOW_GrupySwiadczen.Rozlaczna ? "TAK" : "";
-				EditEmpty_Name.SetTextIfDifferent(TempText3);
+				EditEmpty_Name.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.Rozlaczna ? "TAK" : "");
 				this.Visible = true;
 			}
 			else

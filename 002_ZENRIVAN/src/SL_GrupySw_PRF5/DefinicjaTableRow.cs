@@ -60,11 +60,9 @@ namespace ZENRIVAN.SL_GrupySw_PRF5 {
             // Both text fields follow the task's select mode: in select mode they are read-only;
             // otherwise editing is allowed if the control is enabled.
             EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string newData4 = Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-            EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(newData4);
+            EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
             EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string newData5 = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-            EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(newData5);
+            EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
             // The mark button is enabled only when the user does NOT hold this access right, the
             // inverse of a usual permission check.
             ButtonEmpty_Name.Enabled = !Users.HasRight(ZENRIVAN.Const.AccessRights.PSM_SWSOC);

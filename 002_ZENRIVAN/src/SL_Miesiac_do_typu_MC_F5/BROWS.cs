@@ -390,8 +390,7 @@ namespace ZENRIVAN.SL_Miesiac_do_typu_MC_F5
 			if (TableBROWS.SelectedRow != null)
 			{
 				TableBROWS.SelectedRow.EdittableROB_Wybor_miesiecy_Miesic_Miesiac.ReadOnly	= this.executionControl.IsSelectMode;
-				decimal Miesic_Miesiac_Value = this.tableROB_Wybor_miesiecy.Miesic.Miesiac;
-				TableBROWS.SelectedRow.EdittableROB_Wybor_miesiecy_Miesic_Miesiac.SetValueIfDifferent(Miesic_Miesiac_Value);
+				TableBROWS.SelectedRow.EdittableROB_Wybor_miesiecy_Miesic_Miesiac.SetValueIfDifferent(this.tableROB_Wybor_miesiecy.Miesic.Miesiac);
 				TableBROWS.SelectedRow.EdittableROB_Wybor_miesiecy_Nazwa_miesiaca.ReadOnly	= this.executionControl.IsSelectMode;
 				var Nazwa_miesiaca_Text = this.tableROB_Wybor_miesiecy.Nazwa_miesiaca;
 				TableBROWS.SelectedRow.EdittableROB_Wybor_miesiecy_Nazwa_miesiaca.SetTextIfDifferent(Nazwa_miesiaca_Text);

@@ -63,8 +63,7 @@ namespace ZENRIVAN.SL_Miesiac_do_typu_MC_F5 {
 		if (Table.DataInitialize(RowNumber)) {
 			// The editors are read-only while the task is in select mode.
 			this.EdittableROB_Wybor_miesiecy_Miesic_Miesiac.ReadOnly	= this.parentTask.executionControl.IsSelectMode;
-			decimal Miesic_Miesiac_Value = Table.tableROB_Wybor_miesiecy.Miesic.Miesiac;
-			EdittableROB_Wybor_miesiecy_Miesic_Miesiac.SetValueIfDifferent(Miesic_Miesiac_Value);
+			EdittableROB_Wybor_miesiecy_Miesic_Miesiac.SetValueIfDifferent(Table.tableROB_Wybor_miesiecy.Miesic.Miesiac);
 			this.EdittableROB_Wybor_miesiecy_Nazwa_miesiaca.ReadOnly	= this.parentTask.executionControl.IsSelectMode;
 			var Nazwa_miesiaca_Text = Table.tableROB_Wybor_miesiecy.Nazwa_miesiaca;
 			EdittableROB_Wybor_miesiecy_Nazwa_miesiaca.SetTextIfDifferent(Nazwa_miesiaca_Text);

@@ -1285,16 +1285,13 @@ tableSLOW_Rodzaje_swiadczen_socjLink3.KodSwiadczenia = "";
     Editv_Kod_K_Kod_ze_slownika.TabStop = !P_Modyfikacja_ && ! P_Modyfikacja_;
     Editv_Kod_K_Kod_ze_slownika.EnabledLook = !P_Modyfikacja_;
     Editv_Kod_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-    string _mpg_Editv_Kod_K_Kod_ze_slownika = v_Kod.K_Kod_ze_slownika;
-    Editv_Kod_K_Kod_ze_slownika.SetTextIfDifferent(_mpg_Editv_Kod_K_Kod_ze_slownika);
+    Editv_Kod_K_Kod_ze_slownika.SetTextIfDifferent(v_Kod.K_Kod_ze_slownika);
 
     Editv_Nazwa_pelna.ReadOnly = executionControl.IsSelectMode;
-    string _mpg_Editv_Nazwa_pelna = v_Nazwa_pelna;
-    Editv_Nazwa_pelna.SetTextIfDifferent(_mpg_Editv_Nazwa_pelna);
+    Editv_Nazwa_pelna.SetTextIfDifferent(v_Nazwa_pelna);
 
     Editv_Nazwa_skr.ReadOnly = executionControl.IsSelectMode;
-    string _mpg_Editv_Nazwa_skr = v_Nazwa_skr;
-    Editv_Nazwa_skr.SetTextIfDifferent(_mpg_Editv_Nazwa_skr);
+    Editv_Nazwa_skr.SetTextIfDifferent(v_Nazwa_skr);
     CheckBoxv_Limit.Checked = v_Limit;
     CheckBoxv_Podatek.Checked = v_Podatek;
     CheckBoxv_Czy_IKS_.Checked = v_Czy_IKS_;

@@ -569,41 +569,33 @@ namespace ZENRIVAN.Sciezki_programu_PR
 			if (TableBROWS.SelectedRow != null)
 			{
 				{
-				string newEditEmpty_Name = "B:";
-				TableBROWS.SelectedRow.EditEmpty_Name.SetTextIfDifferent(newEditEmpty_Name);
+				TableBROWS.SelectedRow.EditEmpty_Name.SetTextIfDifferent("B:");
 				}
 				TableBROWS.SelectedRow.EdittableSciezki_SC_biezacy.ReadOnly = this.executionControl.IsSelectMode;
 				{
-				string newEdittableSciezki_SC_biezacy = this.tableSciezki.SC_biezacy;
-				TableBROWS.SelectedRow.EdittableSciezki_SC_biezacy.SetTextIfDifferent(newEdittableSciezki_SC_biezacy);
+				TableBROWS.SelectedRow.EdittableSciezki_SC_biezacy.SetTextIfDifferent(this.tableSciezki.SC_biezacy);
 				}
 				TableBROWS.SelectedRow.EdittableSciezki_Naza_programu.ReadOnly = this.executionControl.IsSelectMode;
 				{
-				string newEdittableSciezki_Naza_programu = this.tableSciezki.Naza_programu;
-				TableBROWS.SelectedRow.EdittableSciezki_Naza_programu.SetTextIfDifferent(newEdittableSciezki_Naza_programu);
+				TableBROWS.SelectedRow.EdittableSciezki_Naza_programu.SetTextIfDifferent(this.tableSciezki.Naza_programu);
 				}
 				TableBROWS.SelectedRow.EdittableSciezki_Nazwa_Logiczna.ReadOnly = this.executionControl.IsSelectMode;
 				{
-				string newEdittableSciezki_Nazwa_Logiczna = this.tableSciezki.Nazwa_Logiczna;
-				TableBROWS.SelectedRow.EdittableSciezki_Nazwa_Logiczna.SetTextIfDifferent(newEdittableSciezki_Nazwa_Logiczna);
+				TableBROWS.SelectedRow.EdittableSciezki_Nazwa_Logiczna.SetTextIfDifferent(this.tableSciezki.Nazwa_Logiczna);
 				}
 				{
-				string newEditEmpty_Name_1 = "N:";
-				TableBROWS.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(newEditEmpty_Name_1);
+				TableBROWS.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent("N:");
 				}
 				TableBROWS.SelectedRow.EdittableSciezki_SC_nastepny.ReadOnly = this.executionControl.IsSelectMode;
 				{
-				string newEdittableSciezki_SC_nastepny = this.tableSciezki.SC_nastepny;
-				TableBROWS.SelectedRow.EdittableSciezki_SC_nastepny.SetTextIfDifferent(newEdittableSciezki_SC_nastepny);
+				TableBROWS.SelectedRow.EdittableSciezki_SC_nastepny.SetTextIfDifferent(this.tableSciezki.SC_nastepny);
 				}
 				{
-				string newEditEmpty_Name_2 = "A:";
-				TableBROWS.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(newEditEmpty_Name_2);
+				TableBROWS.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent("A:");
 				}
 				TableBROWS.SelectedRow.EdittableSciezki_Sc_A1.ReadOnly = this.executionControl.IsSelectMode;
 				{
-				string newEdittableSciezki_Sc_A1 = this.tableSciezki.Sc_A1;
-				TableBROWS.SelectedRow.EdittableSciezki_Sc_A1.SetTextIfDifferent(newEdittableSciezki_Sc_A1);
+				TableBROWS.SelectedRow.EdittableSciezki_Sc_A1.SetTextIfDifferent(this.tableSciezki.Sc_A1);
 				}
 			}
 			ButtonK_F4.Text = Language.Str(K_F4, format_K_F4);

@@ -1817,32 +1817,25 @@ namespace ZENRIVAN.Sciezki_programu_PR
             // In select mode every editor becomes read-only, which also stops the Validated
             // handlers from copying text back.
             this.Editv_Nazwa_programu.ReadOnly = this.executionControl.IsSelectMode;
-            string text_Editv_Nazwa_programu = this.v_Nazwa_programu;
-            this.Editv_Nazwa_programu.SetTextIfDifferent(text_Editv_Nazwa_programu);
+            this.Editv_Nazwa_programu.SetTextIfDifferent(this.v_Nazwa_programu);
 
             this.Editv_Nazwa_logiczna.ReadOnly = this.executionControl.IsSelectMode;
-            string text_Editv_Nazwa_logiczna = this.v_Nazwa_logiczna;
-            this.Editv_Nazwa_logiczna.SetTextIfDifferent(text_Editv_Nazwa_logiczna);
+            this.Editv_Nazwa_logiczna.SetTextIfDifferent(this.v_Nazwa_logiczna);
 
             this.Editv_Biezacy_Pelny_plik.ReadOnly = this.executionControl.IsSelectMode;
-            string text_Editv_Biezacy_Pelny_plik = this.v_Biezacy.Pelny_plik;
-            this.Editv_Biezacy_Pelny_plik.SetTextIfDifferent(text_Editv_Biezacy_Pelny_plik);
+            this.Editv_Biezacy_Pelny_plik.SetTextIfDifferent(this.v_Biezacy.Pelny_plik);
 
             this.Editv_Nastepny_Pelny_plik.ReadOnly = this.executionControl.IsSelectMode;
-            string text_Editv_Nastepny_Pelny_plik = this.v_Nastepny.Pelny_plik;
-            this.Editv_Nastepny_Pelny_plik.SetTextIfDifferent(text_Editv_Nastepny_Pelny_plik);
+            this.Editv_Nastepny_Pelny_plik.SetTextIfDifferent(this.v_Nastepny.Pelny_plik);
 
             this.Editv_Poprzedni_Pelny_plik.ReadOnly = this.executionControl.IsSelectMode;
-            string text_Editv_Poprzedni_Pelny_plik = this.v_Poprzedni.Pelny_plik;
-            this.Editv_Poprzedni_Pelny_plik.SetTextIfDifferent(text_Editv_Poprzedni_Pelny_plik);
+            this.Editv_Poprzedni_Pelny_plik.SetTextIfDifferent(this.v_Poprzedni.Pelny_plik);
 
             this.Editv_Rok_ARCH_1_Rok.ReadOnly = this.executionControl.IsSelectMode;
-            decimal value_Editv_Rok_ARCH_1_Rok = v_Rok_ARCH_1.Rok;
-            this.Editv_Rok_ARCH_1_Rok.SetValueIfDifferent(value_Editv_Rok_ARCH_1_Rok);
+            this.Editv_Rok_ARCH_1_Rok.SetValueIfDifferent(v_Rok_ARCH_1.Rok);
 
             this.Editv_Opis.ReadOnly = this.executionControl.IsSelectMode;
-            string text_Editv_Opis = this.v_Opis;
-            this.Editv_Opis.SetTextIfDifferent(text_Editv_Opis);
+            this.Editv_Opis.SetTextIfDifferent(this.v_Opis);
 
             // The OK caption comes from KL_OK with "&OK" as its format. Cancel always shows the
             // fixed text.

@@ -132,42 +132,35 @@ namespace ZENRIVAN.Sciezki_programu_PR
 				EdittableSciezki_SC_biezacy.ReadOnly = parentTask.executionControl.IsSelectMode;
 				{
 					// Field Table.SC_biezacy							
-					string newEdittableSciezki_SC_biezacy = Table.tableSciezki.SC_biezacy;
-					EdittableSciezki_SC_biezacy.SetTextIfDifferent(newEdittableSciezki_SC_biezacy);
+					EdittableSciezki_SC_biezacy.SetTextIfDifferent(Table.tableSciezki.SC_biezacy);
 				}
 				EdittableSciezki_Naza_programu.ReadOnly = parentTask.executionControl.IsSelectMode;
 				{
 					// Field Table.Naza_programu							
-					string newEdittableSciezki_Naza_programu = Table.tableSciezki.Naza_programu;
-					EdittableSciezki_Naza_programu.SetTextIfDifferent(newEdittableSciezki_Naza_programu);
+					EdittableSciezki_Naza_programu.SetTextIfDifferent(Table.tableSciezki.Naza_programu);
 				}
 				EdittableSciezki_Nazwa_Logiczna.ReadOnly = parentTask.executionControl.IsSelectMode;
 				{
 					// Field Table.Nazwa_Logiczna							
-					string newEdittableSciezki_Nazwa_Logiczna = Table.tableSciezki.Nazwa_Logiczna;
-					EdittableSciezki_Nazwa_Logiczna.SetTextIfDifferent(newEdittableSciezki_Nazwa_Logiczna);
+					EdittableSciezki_Nazwa_Logiczna.SetTextIfDifferent(Table.tableSciezki.Nazwa_Logiczna);
 				}
 				{
 					// Const							
-					string newEditEmpty_Name_1 = "N:";
-					EditEmpty_Name_1.SetTextIfDifferent(newEditEmpty_Name_1);
+					EditEmpty_Name_1.SetTextIfDifferent("N:");
 				}
 				EdittableSciezki_SC_nastepny.ReadOnly = parentTask.executionControl.IsSelectMode;
 				{
 					// Field Table.SC_nastepny							
-					string newEdittableSciezki_SC_nastepny = Table.tableSciezki.SC_nastepny;
-					EdittableSciezki_SC_nastepny.SetTextIfDifferent(newEdittableSciezki_SC_nastepny);
+					EdittableSciezki_SC_nastepny.SetTextIfDifferent(Table.tableSciezki.SC_nastepny);
 				}
 				{
 					// Const							
-					string newEditEmpty_Name_2 = "A:";
-					EditEmpty_Name_2.SetTextIfDifferent(newEditEmpty_Name_2);
+					EditEmpty_Name_2.SetTextIfDifferent("A:");
 				}
 				EdittableSciezki_Sc_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				{
 					// Field Table.Sc_A1							
-					string newEdittableSciezki_Sc_A1 = Table.tableSciezki.Sc_A1;
-					EdittableSciezki_Sc_A1.SetTextIfDifferent(newEdittableSciezki_Sc_A1);
+					EdittableSciezki_Sc_A1.SetTextIfDifferent(Table.tableSciezki.Sc_A1);
 				}	
 				// The row is made visible only after every field is filled, so a partly loaded row
 				// is never shown.

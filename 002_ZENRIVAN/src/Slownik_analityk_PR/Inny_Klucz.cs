@@ -476,14 +476,12 @@ using ZENRIVAN.Prop_analityki_dla_KL_GL_PROC;
       // Character 1 of KGNRIDl2KS4J5 picks the label: "N" gives NIP, "R" gives REGON, anything
       // else gives INNY. TaskFinalize tests the same character to decide whether the key also goes
       // to v_Nip or v_Regon.
-      string RET_B8 = (Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 1, 1), "N") ? "NIP" : (Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 1, 1), "R") ? "REGON" : "INNY"));
-      EditEmpty_Name.SetTextIfDifferent(RET_B8);
+      EditEmpty_Name.SetTextIfDifferent((Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 1, 1), "N") ? "NIP" : (Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 1, 1), "R") ? "REGON" : "INNY")));
       // Characters 2-3 of KGNRIDl2KS4J5 set the key length. If they read "10", the mask becomes
       // ten "U" characters and replaces the 30-character mask set in InitializeComponent.
       Editv_KLUCZ.Mask = Strings.Repeat("U", (int) Language.Val(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 2, 2), "##P0Z0"));
       Editv_KLUCZ.ReadOnly = executionControl.IsSelectMode;
-      string p1v3 = v_KLUCZ;
-      Editv_KLUCZ.SetTextIfDifferent(p1v3);
+      Editv_KLUCZ.SetTextIfDifferent(v_KLUCZ);
       // City is enabled only when character 5 is a space or "A", and the name only when it is "B".
       // PerformGUI requires the same fields with the same tests, so change both places together.
       Editv_MSC.Enabled = Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), " ") || Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "A");
@@ -491,15 +489,13 @@ using ZENRIVAN.Prop_analityki_dla_KL_GL_PROC;
       Editv_MSC.ForeColor = Const.AppConstants.ForeColor((Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), " ") || Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "A")) ? 5 : 32);
       Editv_MSC.BackColor = Const.AppConstants.BackColor((Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), " ") || Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "A")) ? 5 : 32);
       Editv_MSC.ReadOnly = executionControl.IsSelectMode;
-      string RET_B9 = v_MSC;
-      Editv_MSC.SetTextIfDifferent(RET_B9);
+      Editv_MSC.SetTextIfDifferent(v_MSC);
       Editv_NAZWA_SKR_Nazwa.Enabled = Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "B");
       Editv_NAZWA_SKR_Nazwa.TabStop = Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "B");
       Editv_NAZWA_SKR_Nazwa.ForeColor = Const.AppConstants.ForeColor(Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "B") ? 5 : 32);
       Editv_NAZWA_SKR_Nazwa.BackColor = Const.AppConstants.BackColor(Strings.StrEquals(Strings.SSubstring(parent.tableWYKANALLink48.KGNRIDl2KS4J5, 5, 1), "B") ? 5 : 32);
       Editv_NAZWA_SKR_Nazwa.ReadOnly = executionControl.IsSelectMode;
-      string p3v3 = v_NAZWA_SKR.Nazwa;
-      Editv_NAZWA_SKR_Nazwa.SetTextIfDifferent(p3v3);
+      Editv_NAZWA_SKR_Nazwa.SetTextIfDifferent(v_NAZWA_SKR.Nazwa);
       Runtime.UpdateActiveControl(this);
     }
     void EditEmpty_Name_Enter(object sender, EventArgs e) {

@@ -688,8 +688,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			Editv_Konto_Konto.ReadOnly = executionControl.IsSelectMode;
 			
 			
-			string kontoText = (string)v_Konto.Konto;
-			Editv_Konto_Konto.SetTextIfDifferent(kontoText);
+			Editv_Konto_Konto.SetTextIfDifferent((string)v_Konto.Konto);
 
 
 			Runtime.UpdateActiveControl(this);

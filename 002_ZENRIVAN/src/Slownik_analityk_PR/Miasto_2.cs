@@ -570,11 +570,9 @@ public class Miasto_2 : UserControl {
 
 		// The editors become read-only in select mode.
 		this.Editv_Miasto_Miasto.ReadOnly = executionControl.IsSelectMode;
-		string valueStr33 = v_Miasto.Miasto;
-		this.Editv_Miasto_Miasto.SetTextIfDifferent(valueStr33);
+		this.Editv_Miasto_Miasto.SetTextIfDifferent(v_Miasto.Miasto);
 		this.Editv_Ulica_Ulica.ReadOnly = executionControl.IsSelectMode;
-		string valueStr34 = v_Ulica.Ulica;
-		this.Editv_Ulica_Ulica.SetTextIfDifferent(valueStr34);
+		this.Editv_Ulica_Ulica.SetTextIfDifferent(v_Ulica.Ulica);
 		Runtime.UpdateActiveControl(this);
 	}
 	private void Editv_Miasto_Miasto_Enter (System.Object sender, System.EventArgs e) {

@@ -676,12 +676,10 @@ private void BindControls() {
 
     // 'v-Miasto'
     Editv_Miasto_Miasto.ReadOnly = executionControl.IsSelectMode;
-    string v_Miasto_Miastotext = v_Miasto.Miasto;
-    Editv_Miasto_Miasto.SetTextIfDifferent(v_Miasto_Miastotext);
+    Editv_Miasto_Miasto.SetTextIfDifferent(v_Miasto.Miasto);
     // 'v-Ulica'
     Editv_Ulica_Ulica.ReadOnly = executionControl.IsSelectMode;
-    string v_Ulica_Ulicatext = v_Ulica.Ulica;
-    Editv_Ulica_Ulica.SetTextIfDifferent(v_Ulica_Ulicatext);
+    Editv_Ulica_Ulica.SetTextIfDifferent(v_Ulica.Ulica);
 
     KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 

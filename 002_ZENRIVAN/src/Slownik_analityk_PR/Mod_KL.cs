@@ -632,11 +632,9 @@ namespace ZENRIVAN.Slownik_analityk_PR
         return;
       }
       Editv_Opis_KLUCZA.ReadOnly = executionControl.IsSelectMode;
-      string v_OpisKLUCZA_local_1 = v_Opis_KLUCZA;
-      Editv_Opis_KLUCZA.SetTextIfDifferent(v_OpisKLUCZA_local_1);
+      Editv_Opis_KLUCZA.SetTextIfDifferent(v_Opis_KLUCZA);
       Editv_Klucz.ReadOnly = executionControl.IsSelectMode;
-      string v_Klucz_local_1 = v_Klucz;
-      Editv_Klucz.SetTextIfDifferent(v_Klucz_local_1);
+      Editv_Klucz.SetTextIfDifferent(v_Klucz);
       // The button caption is formatted from the KL_OK value each time the form binds.
       ButtonEmpty_Name.Text = Language.Str(KL_OK.KL_OK, "XXXXXXXXX");
       KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

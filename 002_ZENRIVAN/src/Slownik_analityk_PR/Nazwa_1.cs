@@ -520,8 +520,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 				return;
 			// In select mode the name can be viewed but not typed.
 			Editv_Nazwa_anal_NZ_konta.ReadOnly = executionControl.IsSelectMode;
-			string sub0 = v_Nazwa_anal.NZ_konta;
-			Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent(sub0);
+			Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent(v_Nazwa_anal.NZ_konta);
 			Runtime.UpdateActiveControl(this);
 		}
 		private void recordInitControl_Validated(object sender, EventArgs e)

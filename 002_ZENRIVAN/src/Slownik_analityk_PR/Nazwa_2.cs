@@ -530,8 +530,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 				return;
 			// In select mode the name cannot be edited.
 			Editv_Nazwa_anal_NZ_konta.ReadOnly = executionControl.IsSelectMode;
-			string controlValue = v_Nazwa_anal.NZ_konta;
-			Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent(controlValue);
+			Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent(v_Nazwa_anal.NZ_konta);
 			Runtime.UpdateActiveControl(this);
 			return;
 		}

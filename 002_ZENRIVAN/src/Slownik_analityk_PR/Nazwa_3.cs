@@ -432,8 +432,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			// In select mode the name can be viewed but not edited.
 			Editv_Nazwa_anal_NZ_konta.ReadOnly = executionControl.IsSelectMode;
 			
-			string temp_v_Nazwa_anal = v_Nazwa_anal.NZ_konta;
-			    Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent( temp_v_Nazwa_anal );
+			    Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent( v_Nazwa_anal.NZ_konta );
 			
 			Runtime.UpdateActiveControl(this);
 		}

@@ -492,8 +492,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			// This is a no-op before Run creates executionControl, and also during a load.
 			if (executionControl == null || !executionControl.BindControls) { return; };
 			Editv_Nazwa_anal_NZ_konta.ReadOnly = executionControl.IsSelectMode;
-			string tableFieldData2field_v_Nazwa_anal_NZ_konta = v_Nazwa_anal.NZ_konta;
-			Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent(tableFieldData2field_v_Nazwa_anal_NZ_konta);
+			Editv_Nazwa_anal_NZ_konta.SetTextIfDifferent(v_Nazwa_anal.NZ_konta);
 			Runtime.UpdateActiveControl(this);
 		}
 

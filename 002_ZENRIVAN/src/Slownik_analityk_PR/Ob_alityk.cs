@@ -1858,31 +1858,26 @@ namespace ZENRIVAN.Slownik_analityk_PR {
                     return;
             }
             this.Editparent_POCZ_RD_anal_RD_analityk_P.ReadOnly = this.executionControl.IsSelectMode;
-            string newRdAnalityk_P = this.parent.POCZ_RD_anal.RD_analityk_P;
-            this.Editparent_POCZ_RD_anal_RD_analityk_P.SetTextIfDifferent(newRdAnalityk_P);
+            this.Editparent_POCZ_RD_anal_RD_analityk_P.SetTextIfDifferent(this.parent.POCZ_RD_anal.RD_analityk_P);
             this.EdittableWYKANALLink33_NZGrupy.ReadOnly = this.executionControl.IsSelectMode;
-            string newNzGrupy = this.tableWYKANALLink33.NZGrupy;
-            this.EdittableWYKANALLink33_NZGrupy.SetTextIfDifferent(newNzGrupy);
+            this.EdittableWYKANALLink33_NZGrupy.SetTextIfDifferent(this.tableWYKANALLink33.NZGrupy);
             // The key label and field appear only when the group's KGNRIDl2KS4J5 starts with
             // something other than a space. The field then gets colour code 32, otherwise 1.
             this.Label_Klucz_glowny.Visible = ( !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.tableWYKANALLink33.KGNRIDl2KS4J5, 1, 1), " "));
             this.EditEmpty_Name.Visible = ( !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.tableWYKANALLink33.KGNRIDl2KS4J5, 1, 1), " "));
             this.EditEmpty_Name.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(( !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.tableWYKANALLink33.KGNRIDl2KS4J5, 1, 1), " ") ? 32 : 1));
             this.EditEmpty_Name.BackColor = ZENRIVAN.Const.AppConstants.BackColor(( !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.tableWYKANALLink33.KGNRIDl2KS4J5, 1, 1), " ") ? 32 : 1));
-            string newOpis_klucza_DOD = this.table_5_SL_anal.Opis_klucza_DOD;
-            this.EditEmpty_Name.SetTextIfDifferent(newOpis_klucza_DOD);
+            this.EditEmpty_Name.SetTextIfDifferent(this.table_5_SL_anal.Opis_klucza_DOD);
             // SelectedRow is null while the grid has no row. In that case only the header fields
             // are refreshed.
             if ((this.TableOb_alityk.SelectedRow != null)) {
                     this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_Anal.ReadOnly = this.executionControl.IsSelectMode;
-                    decimal newAnal = ((decimal)(this.table_5_SL_anal.Anal));
-                    this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(newAnal);
+                    this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(((decimal)(this.table_5_SL_anal.Anal)));
                     // The current row's name takes its colour code from v_KOLOR_NAZWA.
                     this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_NZ_Skr_.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(this.v_KOLOR_NAZWA);
                     this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_NZ_Skr_.BackColor = ZENRIVAN.Const.AppConstants.BackColor(this.v_KOLOR_NAZWA);
                     this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_NZ_Skr_.ReadOnly = this.executionControl.IsSelectMode;
-                    string newNz_Skr_ = this.table_5_SL_anal.NZ_Skr_;
-                    this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(newNz_Skr_);
+                    this.TableOb_alityk.SelectedRow.Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(this.table_5_SL_anal.NZ_Skr_);
             }
             this.Button_7.Text = KMPRuntime.Lang.Language.Str("&Usuń  ", "XXXXXXX");
             this.Button_9.Text = KMPRuntime.Lang.Language.Str("&Nowy ", "XXXXXXXXX");

@@ -500,8 +500,7 @@ public class Symbol : System.Windows.Forms.Form
     if (this.executionControl == null || !this.executionControl.BindControls)
       return;
     this.Editv_Symbol_anal_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
-    decimal v = (decimal) this.v_Symbol_anal.Konto_anal_;
-    this.Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent(v);
+    this.Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent((decimal) this.v_Symbol_anal.Konto_anal_);
     Runtime.UpdateActiveControl((ContainerControl) this);
   }
 

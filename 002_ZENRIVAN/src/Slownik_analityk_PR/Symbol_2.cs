@@ -633,8 +633,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			Editv_Symbol_anal_Konto_anal_.ReadOnly = executionControl.IsSelectMode ;
 			
 			
-			decimal value_Editv_Symbol_anal_Konto_anal_ = (decimal) v_Symbol_anal.Konto_anal_ ;
-			Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent(value_Editv_Symbol_anal_Konto_anal_) ;
+			Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent((decimal) v_Symbol_anal.Konto_anal_) ;
 			Runtime.UpdateActiveControl(this) ;
 		}
 		private void Editv_Symbol_anal_Konto_anal__Enter(object sender, System.EventArgs e)

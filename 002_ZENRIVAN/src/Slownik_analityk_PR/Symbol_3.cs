@@ -1053,8 +1053,7 @@ Terminate();
 // The symbol cannot be typed in select mode.
 Editv_Symbol_anal_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 			
-decimal symbolValue = (decimal)(v_Symbol_anal.Konto_anal_);
-Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent(symbolValue);
+Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent((decimal)(v_Symbol_anal.Konto_anal_));
 			
 
 

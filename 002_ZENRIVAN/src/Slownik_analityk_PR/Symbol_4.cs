@@ -473,8 +473,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			{ return; }
 			// The editor is read-only in select mode.
 			Editv_Symbol_anal_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
-			decimal value_Editv_Symbol_anal_Konto_anal_ = (decimal)v_Symbol_anal.Konto_anal_;
-			Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent(value_Editv_Symbol_anal_Konto_anal_);
+			Editv_Symbol_anal_Konto_anal_.SetValueIfDifferent((decimal)v_Symbol_anal.Konto_anal_);
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 		

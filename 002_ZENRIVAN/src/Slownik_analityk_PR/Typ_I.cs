@@ -1211,20 +1211,15 @@ namespace ZENRIVAN.Slownik_analityk_PR
             this.Editv_ANAL_Konto_anal_.Enabled = Strings.StrEquals(this.v_TRYB, "C");
             this.Editv_ANAL_Konto_anal_.TabStop = Strings.StrEquals(this.v_TRYB, "C");
             this.Editv_ANAL_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
-            decimal valueAnal = this.v_ANAL.Konto_anal_;
-            this.Editv_ANAL_Konto_anal_.SetValueIfDifferent(valueAnal);
+            this.Editv_ANAL_Konto_anal_.SetValueIfDifferent(this.v_ANAL.Konto_anal_);
             this.Editv_NZ_SKR_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string valueNzSkr = this.v_NZ_SKR.Nazwa;
-            this.Editv_NZ_SKR_Nazwa.SetTextIfDifferent(valueNzSkr);
+            this.Editv_NZ_SKR_Nazwa.SetTextIfDifferent(this.v_NZ_SKR.Nazwa);
             this.Editv_NZ_1_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string valueNz1 = this.v_NZ_1.Nazwa;
-            this.Editv_NZ_1_Nazwa.SetTextIfDifferent(valueNz1);
+            this.Editv_NZ_1_Nazwa.SetTextIfDifferent(this.v_NZ_1.Nazwa);
             this.Editv_NZ_2_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string valueNz2 = this.v_NZ_2.Nazwa;
-            this.Editv_NZ_2_Nazwa.SetTextIfDifferent(valueNz2);
+            this.Editv_NZ_2_Nazwa.SetTextIfDifferent(this.v_NZ_2.Nazwa);
             this.Editv_NZ_3_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string valueNz3 = this.v_NZ_3.Nazwa;
-            this.Editv_NZ_3_Nazwa.SetTextIfDifferent(valueNz3);
+            this.Editv_NZ_3_Nazwa.SetTextIfDifferent(this.v_NZ_3.Nazwa);
             Runtime.UpdateActiveControl(this);
         }
 

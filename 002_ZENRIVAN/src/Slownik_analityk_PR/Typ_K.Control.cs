@@ -244,54 +244,45 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             Editv_Anal_Konto_anal_.TabStop = KMPRuntime.Lang.Strings.StrEquals(v_TRYB, "C");
             Editv_Anal_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
             // The editor holds a decimal value. The Validated handler casts it back to long.
-            decimal anal = (decimal)v_Anal.Konto_anal_;
-            Editv_Anal_Konto_anal_.SetValueIfDifferent(anal);
+            Editv_Anal_Konto_anal_.SetValueIfDifferent((decimal)v_Anal.Konto_anal_);
 
             Editv_Czy_zbiorczy_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-            string czy_zbiorczy = v_Czy_zbiorczy.Tak_Nie_String;
-            Editv_Czy_zbiorczy_Tak_Nie.SetTextIfDifferent(czy_zbiorczy);
+            Editv_Czy_zbiorczy_Tak_Nie.SetTextIfDifferent(v_Czy_zbiorczy.Tak_Nie_String);
 
             // Nazwa skrócona
 
             Editv_NZ_Skr_Nazwa.ReadOnly = executionControl.IsSelectMode;
-            string nz_skrot = v_NZ_Skr.Nazwa;
-            Editv_NZ_Skr_Nazwa.SetTextIfDifferent(nz_skrot);
+            Editv_NZ_Skr_Nazwa.SetTextIfDifferent(v_NZ_Skr.Nazwa);
 
             // Nazwa
 
             Editv_NZ_1_Nazwa.ReadOnly = executionControl.IsSelectMode;
-            string nz_p1 = v_NZ_1.Nazwa;
-            Editv_NZ_1_Nazwa.SetTextIfDifferent(nz_p1);
+            Editv_NZ_1_Nazwa.SetTextIfDifferent(v_NZ_1.Nazwa);
 
             // ciąg dalszy 
 
             Editv_NZ_2_Nazwa.ReadOnly = executionControl.IsSelectMode;
-            string nz_p2 = v_NZ_2.Nazwa;
-            Editv_NZ_2_Nazwa.SetTextIfDifferent(nz_p2);
+            Editv_NZ_2_Nazwa.SetTextIfDifferent(v_NZ_2.Nazwa);
 
             // ciąg dalszy 2
 
             Editv_NZ_3_Nazwa.ReadOnly = executionControl.IsSelectMode;
-            string nz_p3 = v_NZ_3.Nazwa;
-            Editv_NZ_3_Nazwa.SetTextIfDifferent(nz_p3);
+            Editv_NZ_3_Nazwa.SetTextIfDifferent(v_NZ_3.Nazwa);
 
             // A collective account (Czy_zbiorczy = Tak) hides and disables every address, phone,
             // ID, bank and VAT field. Payment terms and notes stay available.
             this.EditEmpty_Name.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string ulica_c = "Ulica";
-            EditEmpty_Name.SetTextIfDifferent(ulica_c);
+            EditEmpty_Name.SetTextIfDifferent("Ulica");
 
             
             Editv_Ulica_Ulica.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Ulica_Ulica.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Ulica_Ulica.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Ulica_Ulica.ReadOnly = executionControl.IsSelectMode;
-            string ulica = v_Ulica.Ulica;
-            Editv_Ulica_Ulica.SetTextIfDifferent(ulica);
+            Editv_Ulica_Ulica.SetTextIfDifferent(v_Ulica.Ulica);
 
             this.EditEmpty_Name_1.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string nz_3_Miasto = "Miejscowość";
-            EditEmpty_Name_1.SetTextIfDifferent(nz_3_Miasto);
+            EditEmpty_Name_1.SetTextIfDifferent("Miejscowość");
             
             Editv_Miasto_Miasto.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Miasto_Miasto.TabStop = !v_Czy_zbiorczy.Tak_Nie;
@@ -299,40 +290,34 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             // The editor keeps its enabled look even when the collective flag disables it.
             Editv_Miasto_Miasto.EnabledLook = true;
             Editv_Miasto_Miasto.ReadOnly = executionControl.IsSelectMode;
-            string miasto = v_Miasto.Miasto;
-            Editv_Miasto_Miasto.SetTextIfDifferent(miasto);
+            Editv_Miasto_Miasto.SetTextIfDifferent(v_Miasto.Miasto);
 
             this.EditEmpty_Name_2.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string k_pocz_Kod_pocztowy = "Poczta";
-            EditEmpty_Name_2.SetTextIfDifferent(k_pocz_Kod_pocztowy);
+            EditEmpty_Name_2.SetTextIfDifferent("Poczta");
 
             Editv_Kod_Kod_pocztowy.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Kod_Kod_pocztowy.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Kod_Kod_pocztowy.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Kod_Kod_pocztowy.EnabledLook = true;
             Editv_Kod_Kod_pocztowy.ReadOnly = executionControl.IsSelectMode;
-            string kod_pocztowy = v_Kod.Kod_pocztowy;
-            Editv_Kod_Kod_pocztowy.SetTextIfDifferent(kod_pocztowy);
+            Editv_Kod_Kod_pocztowy.SetTextIfDifferent(v_Kod.Kod_pocztowy);
 
             
             Editv_Poczta_Poczta.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Poczta_Poczta.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Poczta_Poczta.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Poczta_Poczta.ReadOnly = executionControl.IsSelectMode;
-            string poczta = v_Poczta.Poczta;
-            Editv_Poczta_Poczta.SetTextIfDifferent(poczta);
+            Editv_Poczta_Poczta.SetTextIfDifferent(v_Poczta.Poczta);
 
             this.EditEmpty_Name_3.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string tel_Telefon = "Tel./Fax";
-            EditEmpty_Name_3.SetTextIfDifferent(tel_Telefon);
+            EditEmpty_Name_3.SetTextIfDifferent("Tel./Fax");
             
             Editv_Telefon_C_Telefon.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Telefon_C_Telefon.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Telefon_C_Telefon.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Telefon_C_Telefon.EnabledLook = true;
             Editv_Telefon_C_Telefon.ReadOnly = executionControl.IsSelectMode;
-            string telefon_c = v_Telefon_C.Telefon;
-            Editv_Telefon_C_Telefon.SetTextIfDifferent(telefon_c);
+            Editv_Telefon_C_Telefon.SetTextIfDifferent(v_Telefon_C.Telefon);
 
             
             Editv_Telefon_1_Telefon.Enabled = !v_Czy_zbiorczy.Tak_Nie;
@@ -340,12 +325,10 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             this.Editv_Telefon_1_Telefon.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Telefon_1_Telefon.EnabledLook = true;
             Editv_Telefon_1_Telefon.ReadOnly = executionControl.IsSelectMode;
-            string telefon_1 = v_Telefon_1.Telefon;
-            Editv_Telefon_1_Telefon.SetTextIfDifferent(telefon_1);
+            Editv_Telefon_1_Telefon.SetTextIfDifferent(v_Telefon_1.Telefon);
 
             this.EditEmpty_Name_4.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string regon = "Regon";
-            EditEmpty_Name_4.SetTextIfDifferent(regon);
+            EditEmpty_Name_4.SetTextIfDifferent("Regon");
             
             Editv_Regon.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Regon.TabStop = !v_Czy_zbiorczy.Tak_Nie;
@@ -355,28 +338,24 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             Editv_Regon.SetTextIfDifferent(v_Regon);
 
             this.EditEmpty_Name_5.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string bank = "Bank";
-            EditEmpty_Name_5.SetTextIfDifferent(bank);
+            EditEmpty_Name_5.SetTextIfDifferent("Bank");
             
             Editv_Bank_1_Bank.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Bank_1_Bank.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Bank_1_Bank.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Bank_1_Bank.EnabledLook = true;
             Editv_Bank_1_Bank.ReadOnly = executionControl.IsSelectMode;
-            string bank_p1 = v_Bank_1.Bank;
-            Editv_Bank_1_Bank.SetTextIfDifferent(bank_p1);
+            Editv_Bank_1_Bank.SetTextIfDifferent(v_Bank_1.Bank);
 
             Editv_Bank_2_Bank.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Bank_2_Bank.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Bank_2_Bank.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Bank_2_Bank.EnabledLook = true;
             Editv_Bank_2_Bank.ReadOnly = executionControl.IsSelectMode;
-            string bank_p2 = v_Bank_2.Bank;
-            Editv_Bank_2_Bank.SetTextIfDifferent(bank_p2);
+            Editv_Bank_2_Bank.SetTextIfDifferent(v_Bank_2.Bank);
 
             this.EditEmpty_Name_6.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string Konto_num = "Konto";
-            EditEmpty_Name_6.SetTextIfDifferent(Konto_num);
+            EditEmpty_Name_6.SetTextIfDifferent("Konto");
             
             Editv_Konto.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Konto.TabStop = !v_Czy_zbiorczy.Tak_Nie;
@@ -384,24 +363,20 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             Editv_Konto.ReadOnly = executionControl.IsSelectMode;
             // The account text is prepared with PrepareMultilineText before it is shown in the
             // editor.
-            string tempStr16 = KMPRuntime.Lang.Common.PrepareMultilineText(v_Konto);
-            Editv_Konto.SetValueIfDifferent(tempStr16);
+            Editv_Konto.SetValueIfDifferent(KMPRuntime.Lang.Common.PrepareMultilineText(v_Konto));
 
             this.EditEmpty_Name_7.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string w_PrN_VAT = "Czy VAT";
-            EditEmpty_Name_7.SetTextIfDifferent(w_PrN_VAT);
+            EditEmpty_Name_7.SetTextIfDifferent("Czy VAT");
             
             Editv_Wsk_NIP_Tak_Nie.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Wsk_NIP_Tak_Nie.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Wsk_NIP_Tak_Nie.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Wsk_NIP_Tak_Nie.EnabledLook = true;
             Editv_Wsk_NIP_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-            string vat = v_Wsk_NIP.Tak_Nie_String;
-            Editv_Wsk_NIP_Tak_Nie.SetTextIfDifferent(vat);
+            Editv_Wsk_NIP_Tak_Nie.SetTextIfDifferent(v_Wsk_NIP.Tak_Nie_String);
 
             this.EditEmpty_Name_8.Visible = !v_Czy_zbiorczy.Tak_Nie;
-            string wp_vat_Data = "Oświad.VAT";
-            EditEmpty_Name_8.SetTextIfDifferent(wp_vat_Data);
+            EditEmpty_Name_8.SetTextIfDifferent("Oświad.VAT");
             
             Editv_Data_oswidczenia_Data.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Data_oswidczenia_Data.TabStop = !v_Czy_zbiorczy.Tak_Nie;
@@ -416,52 +391,45 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             // The NIP label looks enabled only when the VAT flag is Tak. The NIP editor itself
             // does not depend on that flag.
             EditEmpty_Name_9.EnabledLook = v_Wsk_NIP.Tak_Nie;
-            string nip = "Nip";
-            EditEmpty_Name_9.SetTextIfDifferent(nip);
+            EditEmpty_Name_9.SetTextIfDifferent("Nip");
             
             Editv_Nip_Nip.Enabled = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Nip_Nip.TabStop = !v_Czy_zbiorczy.Tak_Nie;
             this.Editv_Nip_Nip.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Nip_Nip.EnabledLook = true;
             Editv_Nip_Nip.ReadOnly = executionControl.IsSelectMode;
-            string teryt_ogol = v_Nip.Nip;
-            Editv_Nip_Nip.SetTextIfDifferent(teryt_ogol);
+            Editv_Nip_Nip.SetTextIfDifferent(v_Nip.Nip);
 
             Editv_Termin_zaplaty_Termin_zapl_dni.Enabled = true;
             Editv_Termin_zaplaty_Termin_zapl_dni.TabStop = true;
             Editv_Termin_zaplaty_Termin_zapl_dni.EnabledLook = true;
             Editv_Termin_zaplaty_Termin_zapl_dni.ReadOnly = executionControl.IsSelectMode;
-            decimal ter_zap = (decimal)v_Termin_zaplaty.Termin_zapl_dni;
-            Editv_Termin_zaplaty_Termin_zapl_dni.SetValueIfDifferent(ter_zap);
+            Editv_Termin_zaplaty_Termin_zapl_dni.SetValueIfDifferent((decimal)v_Termin_zaplaty.Termin_zapl_dni);
 
             Editv_Wyst_kompensaty_Tak_Nie.Enabled = true;
             Editv_Wyst_kompensaty_Tak_Nie.TabStop = true;
             Editv_Wyst_kompensaty_Tak_Nie.EnabledLook = true;
             Editv_Wyst_kompensaty_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-            string kompens = v_Wyst_kompensaty.Tak_Nie_String;
-            Editv_Wyst_kompensaty_Tak_Nie.SetTextIfDifferent(kompens);
+            Editv_Wyst_kompensaty_Tak_Nie.SetTextIfDifferent(v_Wyst_kompensaty.Tak_Nie_String);
 
             Editv_Czy_liczyc_noty_Tak_Nie.Enabled = true;
             Editv_Czy_liczyc_noty_Tak_Nie.TabStop = true;
             Editv_Czy_liczyc_noty_Tak_Nie.EnabledLook = true;
             Editv_Czy_liczyc_noty_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-            string noty = v_Czy_liczyc_noty.Tak_Nie_String;
-            Editv_Czy_liczyc_noty_Tak_Nie.SetTextIfDifferent(noty);
+            Editv_Czy_liczyc_noty_Tak_Nie.SetTextIfDifferent(v_Czy_liczyc_noty.Tak_Nie_String);
 
             // Individual interest can be entered only when notes are calculated (Czy_liczyc_noty =
             // Tak).
             Editv_Indywid_Odsetek_Odsetek.Enabled = v_Czy_liczyc_noty.Tak_Nie;
             Editv_Indywid_Odsetek_Odsetek.TabStop = v_Czy_liczyc_noty.Tak_Nie;
             Editv_Indywid_Odsetek_Odsetek.ReadOnly = executionControl.IsSelectMode;
-            decimal odsetki = v_Indywid_Odsetek._Odsetek;
-            Editv_Indywid_Odsetek_Odsetek.SetValueIfDifferent(odsetki);
+            Editv_Indywid_Odsetek_Odsetek.SetValueIfDifferent(v_Indywid_Odsetek._Odsetek);
 
             Editv_Wezw_do_zaplaty_Tak_Nie.Enabled = true;
             Editv_Wezw_do_zaplaty_Tak_Nie.TabStop = true;
             Editv_Wezw_do_zaplaty_Tak_Nie.EnabledLook = true;
             Editv_Wezw_do_zaplaty_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-            string wezwanie = v_Wezw_do_zaplaty.Tak_Nie_String;
-            Editv_Wezw_do_zaplaty_Tak_Nie.SetTextIfDifferent(wezwanie);
+            Editv_Wezw_do_zaplaty_Tak_Nie.SetTextIfDifferent(v_Wezw_do_zaplaty.Tak_Nie_String);
 
             // The active control is refreshed last, after every editor has its final state.
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

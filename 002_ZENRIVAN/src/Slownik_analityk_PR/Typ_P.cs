@@ -1395,49 +1395,35 @@ namespace ZENRIVAN.Slownik_analityk_PR
             this.Editv_Anal_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
             // The long symbol is widened to decimal for the NumberEditor. The editor's Minimum of
             // 0 keeps negatives out when the value is read back as long.
-            decimal Editv_Anal_Konto_anal_Data = (decimal)this.v_Anal.Konto_anal_;
-            this.Editv_Anal_Konto_anal_.SetValueIfDifferent(Editv_Anal_Konto_anal_Data);
+            this.Editv_Anal_Konto_anal_.SetValueIfDifferent((decimal)this.v_Anal.Konto_anal_);
             this.Editv_NZ_SKR_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_NZ_SKR_NazwaData = this.v_NZ_SKR.Nazwa;
-            this.Editv_NZ_SKR_Nazwa.SetTextIfDifferent(Editv_NZ_SKR_NazwaData);
+            this.Editv_NZ_SKR_Nazwa.SetTextIfDifferent(this.v_NZ_SKR.Nazwa);
             this.Editv_Imie_Imie.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Imie_ImieData = this.v_Imie.Imie;
-            this.Editv_Imie_Imie.SetTextIfDifferent(Editv_Imie_ImieData);
+            this.Editv_Imie_Imie.SetTextIfDifferent(this.v_Imie.Imie);
             this.Editv_Nazwisko_Nazwisko.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Nazwisko_NazwiskoData = this.v_Nazwisko.Nazwisko;
-            this.Editv_Nazwisko_Nazwisko.SetTextIfDifferent(Editv_Nazwisko_NazwiskoData);
+            this.Editv_Nazwisko_Nazwisko.SetTextIfDifferent(this.v_Nazwisko.Nazwisko);
             this.Editv_Ulica_Ulica.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Ulica_UlicaData = this.v_Ulica.Ulica;
-            this.Editv_Ulica_Ulica.SetTextIfDifferent(Editv_Ulica_UlicaData);
+            this.Editv_Ulica_Ulica.SetTextIfDifferent(this.v_Ulica.Ulica);
             this.Editv_Miasto_Miasto.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Miasto_MiastoData = this.v_Miasto.Miasto;
-            this.Editv_Miasto_Miasto.SetTextIfDifferent(Editv_Miasto_MiastoData);
+            this.Editv_Miasto_Miasto.SetTextIfDifferent(this.v_Miasto.Miasto);
             this.Editv_Kod_pocztowy_Kod_pocztowy.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Kod_pocztowy_Kod_pocztowyData = this.v_Kod_pocztowy.Kod_pocztowy;
-            this.Editv_Kod_pocztowy_Kod_pocztowy.SetTextIfDifferent(Editv_Kod_pocztowy_Kod_pocztowyData);
+            this.Editv_Kod_pocztowy_Kod_pocztowy.SetTextIfDifferent(this.v_Kod_pocztowy.Kod_pocztowy);
             this.Editv_Poczta_Poczta.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Poczta_PoczataData = this.v_Poczta.Poczta;
-            this.Editv_Poczta_Poczta.SetTextIfDifferent(Editv_Poczta_PoczataData);
+            this.Editv_Poczta_Poczta.SetTextIfDifferent(this.v_Poczta.Poczta);
             this.Editv_Telefon_C_Telefon.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Telefon_C_TelefonData = this.v_Telefon_C.Telefon;
-            this.Editv_Telefon_C_Telefon.SetTextIfDifferent(Editv_Telefon_C_TelefonData);
+            this.Editv_Telefon_C_Telefon.SetTextIfDifferent(this.v_Telefon_C.Telefon);
             this.Editv_Telefon_1_Telefon.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Telefon_1_TelefonData = this.v_Telefon_1.Telefon;
-            this.Editv_Telefon_1_Telefon.SetTextIfDifferent(Editv_Telefon_1_TelefonData);
+            this.Editv_Telefon_1_Telefon.SetTextIfDifferent(this.v_Telefon_1.Telefon);
             this.Editv_Bank_1_Bank.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Bank_1_BankData = this.v_Bank_1.Bank;
-            this.Editv_Bank_1_Bank.SetTextIfDifferent(Editv_Bank_1_BankData);
+            this.Editv_Bank_1_Bank.SetTextIfDifferent(this.v_Bank_1.Bank);
             this.Editv_Bank_2_Bank.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Bank_2_BankData = this.v_Bank_2.Bank;
-            this.Editv_Bank_2_Bank.SetTextIfDifferent(Editv_Bank_2_BankData);
+            this.Editv_Bank_2_Bank.SetTextIfDifferent(this.v_Bank_2.Bank);
             this.Editv_Konto.ReadOnly = this.executionControl.IsSelectMode;
             // v_Konto passes through PrepareMultilineText before it is shown in the multiline
             // editor.
-            string Editv_KontoData = KMPRuntime.Lang.Common.PrepareMultilineText(this.v_Konto);
-            this.Editv_Konto.SetValueIfDifferent(Editv_KontoData);
+            this.Editv_Konto.SetValueIfDifferent(KMPRuntime.Lang.Common.PrepareMultilineText(this.v_Konto));
             this.Editv_Wezwania_do_zapl_Tak_Nie.ReadOnly = this.executionControl.IsSelectMode;
-            string Editv_Wezwania_do_zapl_Tak_NieData = this.v_Wezwania_do_zapl_.Tak_Nie_String;
-            this.Editv_Wezwania_do_zapl_Tak_Nie.SetTextIfDifferent(Editv_Wezwania_do_zapl_Tak_NieData);
+            this.Editv_Wezwania_do_zapl_Tak_Nie.SetTextIfDifferent(this.v_Wezwania_do_zapl_.Tak_Nie_String);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
             
         }

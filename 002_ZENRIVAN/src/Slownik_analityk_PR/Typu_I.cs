@@ -1052,32 +1052,27 @@ namespace ZENRIVAN.Slownik_analityk_PR
 			{
 				// The header and every row show the same 68-character window starting at
 				// parent.v_OD_kolumny, so columns stay aligned when stepping.
-				string value = Strings.SSubstring(Nagl, parent.v_OD_kolumny, 68);
-				TableTypu_I.EditEmpty_Name.SetTextIfDifferent(value);
+				TableTypu_I.EditEmpty_Name.SetTextIfDifferent(Strings.SSubstring(Nagl, parent.v_OD_kolumny, 68));
 			}
 			if (TableTypu_I.SelectedRow != null)
 			{
 				// The account number can be edited only outside select mode.
 				TableTypu_I.SelectedRow.Edittable_5_SL_anal_Anal.ReadOnly = executionControl.IsSelectMode;
 				{
-					decimal value = table_5_SL_anal.Anal;
-					TableTypu_I.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(value);
+					TableTypu_I.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(table_5_SL_anal.Anal);
 				}
 				TableTypu_I.SelectedRow.EditEmpty_Name_1.ForeColor = AppConstants.ForeColor(v_Kolor_);
 				TableTypu_I.SelectedRow.EditEmpty_Name_1.BackColor = AppConstants.BackColor(v_Kolor_);
 				{
-					string value = Language.ToChar(135);
-					TableTypu_I.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(value);
+					TableTypu_I.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(Language.ToChar(135));
 				}
 				{
-					string value = Strings.SSubstring(Linia, parent.v_OD_kolumny, 68);
-					TableTypu_I.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(value);
+					TableTypu_I.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(Strings.SSubstring(Linia, parent.v_OD_kolumny, 68));
 				}
 			}
 			{
 				Edittable_5_SL_anal_NZ_Skr_.ReadOnly = executionControl.IsSelectMode;
-				string value = table_5_SL_anal.NZ_Skr_;
-				Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(value);
+				Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(table_5_SL_anal.NZ_Skr_);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

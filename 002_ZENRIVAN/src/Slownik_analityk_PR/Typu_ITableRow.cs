@@ -89,13 +89,11 @@ namespace ZENRIVAN.Slownik_analityk_PR
 				// and background always match the same code.
 				this.EditEmpty_Name_1.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(this.Table.v_Kolor_);
 				this.EditEmpty_Name_1.BackColor = ZENRIVAN.Const.AppConstants.BackColor(this.Table.v_Kolor_);
-				string S1 = Language.ToChar(135);
-				this.EditEmpty_Name_1.SetTextIfDifferent(S1);
+				this.EditEmpty_Name_1.SetTextIfDifferent(Language.ToChar(135));
 				// Shows 68 characters of Linia starting at v_OD_kolumny, which is the same width
 				// as the mask of EditEmpty_Name_2. With v_OD_kolumny 11 the window starts at
 				// offset 11 of the line.
-				string S2 = Strings.SSubstring(this.Table.Linia, this.parentTask.parent.v_OD_kolumny, 68);
-				this.EditEmpty_Name_2.SetTextIfDifferent(S2);
+				this.EditEmpty_Name_2.SetTextIfDifferent(Strings.SSubstring(this.Table.Linia, this.parentTask.parent.v_OD_kolumny, 68));
 
 				this.Visible = true;
 				}

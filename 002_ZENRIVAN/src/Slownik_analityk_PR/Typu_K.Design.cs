@@ -73,12 +73,10 @@ namespace ZENRIVAN.Slownik_analityk_PR
       if (Table.DataInitialize(RowNumber)) {
         // The code can be edited only outside select mode.
         Edittable_5_SL_anal_Anal.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal _Edittable_5_SL_anal_Anal = Table.table_5_SL_anal.Anal;
-        Edittable_5_SL_anal_Anal.SetValueIfDifferent(_Edittable_5_SL_anal_Anal);
+        Edittable_5_SL_anal_Anal.SetValueIfDifferent(Table.table_5_SL_anal.Anal);
         // Shows 68 characters of the text starting at the shared column offset, which matches the
         // mask length on the text editor, so scrolling changes only the offset.
-        string _EditEmpty_Name_1 = Strings.SSubstring(Table.Linia, parentTask.parent.v_OD_kolumny, 68);
-        EditEmpty_Name_1.SetTextIfDifferent(_EditEmpty_Name_1);
+        EditEmpty_Name_1.SetTextIfDifferent(Strings.SSubstring(Table.Linia, parentTask.parent.v_OD_kolumny, 68));
         this.Visible = true;
       }
       else {

@@ -1000,13 +1000,11 @@ namespace ZENRIVAN.Slownik_analityk_PR
       {
         ((TextEditor)TableTypu_K.SelectedRow.Edittable_5_SL_anal_Anal).ReadOnly = executionControl.IsSelectMode;
         // The account number is passed to the editor as a decimal.
-        decimal nmval = table_5_SL_anal.Anal;
-        TableTypu_K.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(nmval);
+        TableTypu_K.SelectedRow.Edittable_5_SL_anal_Anal.SetValueIfDifferent(table_5_SL_anal.Anal);
         TableTypu_K.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(Strings.SSubstring(Linia, parent.v_OD_kolumny, 68));
       }
       Edittable_5_SL_anal_NZ_Skr_.ReadOnly = executionControl.IsSelectMode;
-      string val_tableTypu_K_edittable_5_SL_anal_NZ_Skr_ = table_5_SL_anal.NZ_Skr_;
-      Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(val_tableTypu_K_edittable_5_SL_anal_NZ_Skr_);
+      Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(table_5_SL_anal.NZ_Skr_);
       Edittable_5_SL_anal_Miasto.ReadOnly = executionControl.IsSelectMode;
       Edittable_5_SL_anal_Miasto.SetTextIfDifferent(table_5_SL_anal.Miasto);
       Edittable_5_SL_anal_Ulica.ReadOnly = executionControl.IsSelectMode;

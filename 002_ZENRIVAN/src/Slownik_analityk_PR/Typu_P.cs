@@ -978,8 +978,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
             // holds. The header here and the row text below are cut with the same offset and
             // width, so they scroll sideways together. For example, when the offset moves from 1
             // to 11, both show the next 68 characters starting ten positions further to the right.
-            string Linia_substring = Strings.SSubstring(Nagl, parent.v_OD_kolumny, 68);
-            TableTypu_P.EditEmpty_Name.SetTextIfDifferent(Linia_substring);
+            TableTypu_P.EditEmpty_Name.SetTextIfDifferent(Strings.SSubstring(Nagl, parent.v_OD_kolumny, 68));
             decimal Anal_value;
             string v_Kolor__string;
             string Linia_substring_1;
@@ -999,14 +998,11 @@ namespace ZENRIVAN.Slownik_analityk_PR
                 TableTypu_P.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(Linia_substring_1);
             }
             Edittable_5_SL_anal_NZ_Skr_.ReadOnly = executionControl.IsSelectMode;
-            string NZ_Skr__value = table_5_SL_anal.NZ_Skr_;
-            Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(NZ_Skr__value);
+            Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(table_5_SL_anal.NZ_Skr_);
             Edittable_5_SL_anal_Miasto.ReadOnly = executionControl.IsSelectMode;
-            string Miasto_value = table_5_SL_anal.Miasto;
-            Edittable_5_SL_anal_Miasto.SetTextIfDifferent(Miasto_value);
+            Edittable_5_SL_anal_Miasto.SetTextIfDifferent(table_5_SL_anal.Miasto);
             Edittable_5_SL_anal_Ulica.ReadOnly = executionControl.IsSelectMode;
-            string Ulica_value = table_5_SL_anal.Ulica;
-            Edittable_5_SL_anal_Ulica.SetTextIfDifferent(Ulica_value);
+            Edittable_5_SL_anal_Ulica.SetTextIfDifferent(table_5_SL_anal.Ulica);
             Runtime.UpdateActiveControl(this);
         }
 

@@ -387,11 +387,9 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
             // events in either state must not touch the editors.
             if (executionControl == null || !executionControl.BindControls) return;
             Editv_od_Klucz.ReadOnly = executionControl.IsSelectMode;
-            string Kluczedit = v_od.NZ_Skrocona;
-            Editv_od_Klucz.SetTextIfDifferent(Kluczedit);
+            Editv_od_Klucz.SetTextIfDifferent(v_od.NZ_Skrocona);
             Editv_do_Klucz.ReadOnly = executionControl.IsSelectMode;
-            string Kluczedit1 = v_do.NZ_Skrocona;
-            Editv_do_Klucz.SetTextIfDifferent(Kluczedit1);
+            Editv_do_Klucz.SetTextIfDifferent(v_do.NZ_Skrocona);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

@@ -385,13 +385,11 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
 		    // In select mode both editors become read-only.
 		    Editv_od_NZ_konta.ReadOnly = executionControl.IsSelectMode;
 		{
-		   string _exp = v_od.NZ_konta;
-		   Editv_od_NZ_konta.SetTextIfDifferent( _exp );
+		   Editv_od_NZ_konta.SetTextIfDifferent( v_od.NZ_konta );
 		}
 		    Editv_do_NZ_konta.ReadOnly = executionControl.IsSelectMode;
 		{
-		   string _exp = v_do.NZ_konta;
-		   Editv_do_NZ_konta.SetTextIfDifferent( _exp );
+		   Editv_do_NZ_konta.SetTextIfDifferent( v_do.NZ_konta );
 		}
 		    KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		 }

@@ -387,11 +387,9 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
             // events in either state must not touch the editors.
             if (executionControl == null || !executionControl.BindControls) return;
             Editv_od_Nip.ReadOnly = executionControl.IsSelectMode;
-            string NIPuiedit = v_od.Nip;
-            Editv_od_Nip.SetTextIfDifferent(NIPuiedit);
+            Editv_od_Nip.SetTextIfDifferent(v_od.Nip);
             Editv_do_Nip.ReadOnly = executionControl.IsSelectMode;
-            string NIPuiedit1 = v_do.Nip;
-            Editv_do_Nip.SetTextIfDifferent(NIPuiedit1);
+            Editv_do_Nip.SetTextIfDifferent(v_do.Nip);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

@@ -387,11 +387,9 @@ namespace ZENRIVAN.Slownik_analityk_WYDRUK
             // events in either state must not touch the editors.
             if (executionControl == null || !executionControl.BindControls) return;
             Editv_od_Symbol.ReadOnly = executionControl.IsSelectMode;
-            decimal Symboledit = v_od.Konto_anal_;
-            Editv_od_Symbol.SetValueIfDifferent(Symboledit);
+            Editv_od_Symbol.SetValueIfDifferent(v_od.Konto_anal_);
             Editv_do_Symbol.ReadOnly = executionControl.IsSelectMode;
-            decimal Symboledit1 = v_do.Konto_anal_;
-            Editv_do_Symbol.SetValueIfDifferent(Symboledit1);
+            Editv_do_Symbol.SetValueIfDifferent(v_do.Konto_anal_);
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

@@ -1937,29 +1937,23 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			if (TableBrowse.SelectedRow != null)
 			{
 				TableBrowse.SelectedRow.EdittableRodzina_Nazwisko.ReadOnly = executionControl.IsSelectMode;
-				string EdittableRodzina_NazwiskoEntry = tableRodzina.Nazwisko;
-				TableBrowse.SelectedRow.EdittableRodzina_Nazwisko.SetTextIfDifferent(EdittableRodzina_NazwiskoEntry);
+				TableBrowse.SelectedRow.EdittableRodzina_Nazwisko.SetTextIfDifferent(tableRodzina.Nazwisko);
 
 				TableBrowse.SelectedRow.EdittableRodzina_Imie.ReadOnly = executionControl.IsSelectMode;
-				string EdittableRodzina_ImieEntry = tableRodzina.Imie;
-				TableBrowse.SelectedRow.EdittableRodzina_Imie.SetTextIfDifferent(EdittableRodzina_ImieEntry);
+				TableBrowse.SelectedRow.EdittableRodzina_Imie.SetTextIfDifferent(tableRodzina.Imie);
 			}
 
 			EdittableRodzina_Data_urodzenia.ReadOnly = executionControl.IsSelectMode;
-			DateTime EdittableRodzina_Data_urodzeniaEntry = tableRodzina.Data_urodzenia;
-			EdittableRodzina_Data_urodzenia.SetValueIfDifferent(EdittableRodzina_Data_urodzeniaEntry);
+			EdittableRodzina_Data_urodzenia.SetValueIfDifferent(tableRodzina.Data_urodzenia);
 
 			EdittableRodzina_Nr_dowodu_osob.ReadOnly = executionControl.IsSelectMode;
-			string EdittableRodzina_Nr_dowodu_osobEntry = tableRodzina.Nr_dowodu_osob;
-			EdittableRodzina_Nr_dowodu_osob.SetTextIfDifferent(EdittableRodzina_Nr_dowodu_osobEntry);
+			EdittableRodzina_Nr_dowodu_osob.SetTextIfDifferent(tableRodzina.Nr_dowodu_osob);
 
 			EdittableRodzina_PESEL.ReadOnly = executionControl.IsSelectMode;
-			decimal EdittableRodzina_PESELEntry = tableRodzina.PESEL;
-			EdittableRodzina_PESEL.SetValueIfDifferent(EdittableRodzina_PESELEntry);
+			EdittableRodzina_PESEL.SetValueIfDifferent(tableRodzina.PESEL);
 
 			EdittableRodzina_NIP.ReadOnly = executionControl.IsSelectMode;
-			string EdittableRodzina_NIPEntry = tableRodzina.NIP;
-			EdittableRodzina_NIP.SetTextIfDifferent(EdittableRodzina_NIPEntry);
+			EdittableRodzina_NIP.SetTextIfDifferent(tableRodzina.NIP);
 
 			string EditEmpty_NameEntry;
 			// With no linked row, the relationship text is taken as stored in the family table.
@@ -2016,12 +2010,10 @@ namespace ZENRIVAN.Stan_rodzinny_NOWY_PROC
 			EditEmpty_Name_1.SetTextIfDifferent(EditEmpty_Name_1Entry);
 
 			EdittableRodzina_Data_zgloszenia_ZUS.ReadOnly = executionControl.IsSelectMode;
-			DateTime EdittableRodzina_Data_zgloszenia_ZUSEntry = tableRodzina.Data_zgloszenia_ZUS;
-			EdittableRodzina_Data_zgloszenia_ZUS.SetValueIfDifferent(EdittableRodzina_Data_zgloszenia_ZUSEntry);
+			EdittableRodzina_Data_zgloszenia_ZUS.SetValueIfDifferent(tableRodzina.Data_zgloszenia_ZUS);
 
 			EdittableRodzina_Data_wyrejestr_ZUS.ReadOnly = executionControl.IsSelectMode;
-			DateTime EdittableRodzina_Data_wyrejestr_ZUSEntry = tableRodzina.Data_wyrejestr_ZUS;
-			EdittableRodzina_Data_wyrejestr_ZUS.SetValueIfDifferent(EdittableRodzina_Data_wyrejestr_ZUSEntry);
+			EdittableRodzina_Data_wyrejestr_ZUS.SetValueIfDifferent(tableRodzina.Data_wyrejestr_ZUS);
 
 			CheckBoxtableK_RodzinaNowaLink21_CzyUtrzymOsUbezp_Tak_Nie.Checked = tableK_RodzinaNowaLink21.CzyUtrzymOsUbezp.Tak_Nie;
 			CheckBoxtableK_RodzinaNowaLink21_CzyWspGospDom_Tak_Nie.Checked = tableK_RodzinaNowaLink21.CzyWspGospDom.Tak_Nie;

@@ -1940,54 +1940,42 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
             this.Editv_Kod.TabStop = (this.P_Edycja.Tak_Nie == false && this.P_Edycja.Tak_Nie == false);
             this.Editv_Kod.EnabledLook = (this.P_Edycja.Tak_Nie == false);
             this.Editv_Kod.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out = this.v_Kod;
-            this.Editv_Kod.SetTextIfDifferent(var_out);
+            this.Editv_Kod.SetTextIfDifferent(this.v_Kod);
             this.Editv_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out1 = this.v_Nazwa;
-            this.Editv_Nazwa.SetTextIfDifferent(var_out1);
+            this.Editv_Nazwa.SetTextIfDifferent(this.v_Nazwa);
             this.Editv_Rata_K_Kod_skladnika_plac_7_8_zn.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out2 = this.v_Rata.K_Kod_skladnika_plac_7_8_zn;
-            this.Editv_Rata_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(var_out2);
+            this.Editv_Rata_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(this.v_Rata.K_Kod_skladnika_plac_7_8_zn);
             // The name editors are disabled in the designer. They only display the NAZWA the
             // lookup found, or empty on a miss.
             this.EdittableSLOW_skladniki_placLink49_NAZWA.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out3 = this.tableSLOW_skladniki_placLink49.NAZWA;
-            this.EdittableSLOW_skladniki_placLink49_NAZWA.SetTextIfDifferent(var_out3);
+            this.EdittableSLOW_skladniki_placLink49_NAZWA.SetTextIfDifferent(this.tableSLOW_skladniki_placLink49.NAZWA);
             this.Editv_Odsetki_K_Kod_skladnika_plac_7_8_zn.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out4 = this.v_Odsetki.K_Kod_skladnika_plac_7_8_zn;
-            this.Editv_Odsetki_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(var_out4);
+            this.Editv_Odsetki_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(this.v_Odsetki.K_Kod_skladnika_plac_7_8_zn);
             this.EdittableSLOW_skladniki_placLink56_NAZWA.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out5 = this.tableSLOW_skladniki_placLink56.NAZWA;
-            this.EdittableSLOW_skladniki_placLink56_NAZWA.SetTextIfDifferent(var_out5);
+            this.EdittableSLOW_skladniki_placLink56_NAZWA.SetTextIfDifferent(this.tableSLOW_skladniki_placLink56.NAZWA);
             // The entry fee, contribution and advance editors are usable only for a PKZP type, and
             // they leave the tab order otherwise.
             this.Editv_Wpisowe_K_Kod_skladnika_plac_7_8_zn.Enabled = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Wpisowe_K_Kod_skladnika_plac_7_8_zn.TabStop = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Wpisowe_K_Kod_skladnika_plac_7_8_zn.EnabledLook = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Wpisowe_K_Kod_skladnika_plac_7_8_zn.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out6 = this.v_Wpisowe.K_Kod_skladnika_plac_7_8_zn;
-            this.Editv_Wpisowe_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(var_out6);
+            this.Editv_Wpisowe_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(this.v_Wpisowe.K_Kod_skladnika_plac_7_8_zn);
             this.EdittableSLOW_skladniki_placLink63_NAZWA.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out7 = this.tableSLOW_skladniki_placLink63.NAZWA;
-            this.EdittableSLOW_skladniki_placLink63_NAZWA.SetTextIfDifferent(var_out7);
+            this.EdittableSLOW_skladniki_placLink63_NAZWA.SetTextIfDifferent(this.tableSLOW_skladniki_placLink63.NAZWA);
             this.Editv_Skladka_K_Kod_skladnika_plac_7_8_zn.Enabled = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Skladka_K_Kod_skladnika_plac_7_8_zn.TabStop = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Skladka_K_Kod_skladnika_plac_7_8_zn.EnabledLook = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Skladka_K_Kod_skladnika_plac_7_8_zn.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out8 = this.v_Skladka.K_Kod_skladnika_plac_7_8_zn;
-            this.Editv_Skladka_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(var_out8);
+            this.Editv_Skladka_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(this.v_Skladka.K_Kod_skladnika_plac_7_8_zn);
             this.EdittableSLOW_skladniki_placLink70_NAZWA.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out9 = this.tableSLOW_skladniki_placLink70.NAZWA;
-            this.EdittableSLOW_skladniki_placLink70_NAZWA.SetTextIfDifferent(var_out9);
+            this.EdittableSLOW_skladniki_placLink70_NAZWA.SetTextIfDifferent(this.tableSLOW_skladniki_placLink70.NAZWA);
             this.Editv_Zaliczka_K_Kod_skladnika_plac_7_8_zn.Enabled = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Zaliczka_K_Kod_skladnika_plac_7_8_zn.TabStop = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Zaliczka_K_Kod_skladnika_plac_7_8_zn.EnabledLook = this.v_Czy_PKZP.Tak_Nie;
             this.Editv_Zaliczka_K_Kod_skladnika_plac_7_8_zn.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out10 = this.v_Zaliczka.K_Kod_skladnika_plac_7_8_zn;
-            this.Editv_Zaliczka_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(var_out10);
+            this.Editv_Zaliczka_K_Kod_skladnika_plac_7_8_zn.SetTextIfDifferent(this.v_Zaliczka.K_Kod_skladnika_plac_7_8_zn);
             this.EdittableSLOW_skladniki_placLink77_NAZWA.ReadOnly = this.executionControl.IsSelectMode;
-            string var_out11 = this.tableSLOW_skladniki_placLink77.NAZWA;
-            this.EdittableSLOW_skladniki_placLink77_NAZWA.SetTextIfDifferent(var_out11);
+            this.EdittableSLOW_skladniki_placLink77_NAZWA.SetTextIfDifferent(this.tableSLOW_skladniki_placLink77.NAZWA);
             // The PKZP box can be changed only when adding, like the code.
             this.CheckBoxv_Czy_PKZP_Tak_Nie.Enabled = (this.P_Edycja.Tak_Nie == false);
             this.CheckBoxv_Czy_PKZP_Tak_Nie.TabStop = (this.P_Edycja.Tak_Nie == false);

@@ -491,20 +491,15 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
 			if (TableBrows.SelectedRow != null)
 			{
 				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_Rok.ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_IloscSwiadczen_RokData = (decimal)(this.tableTAB_IloscSwiadczen.Rok);
-				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_Rok.SetValueIfDifferent(TAB_IloscSwiadczen_RokData);
+				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_Rok.SetValueIfDifferent((decimal)(this.tableTAB_IloscSwiadczen.Rok));
 				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_sl.ReadOnly = this.executionControl.IsSelectMode;
-				string TAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_slData = ((string)(this.tableTAB_IloscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika));
-				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_sl.SetTextIfDifferent(TAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_slData);
+				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_sl.SetTextIfDifferent(((string)(this.tableTAB_IloscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika)));
 				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadcz.ReadOnly = this.executionControl.IsSelectMode;
-				string SLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadczData = ((string)(this.tableSLOW_Rodzaje_swiadczen_socjLink6.NazwaSwiadczenia));
-				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadcz.SetTextIfDifferent(SLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadczData);
+				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadcz.SetTextIfDifferent(((string)(this.tableSLOW_Rodzaje_swiadczen_socjLink6.NazwaSwiadczenia)));
 				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_IleWRoku.ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_IloscSwiadczen_IleWRokuData = (decimal)(this.tableTAB_IloscSwiadczen.IleWRoku);
-				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_IleWRoku.SetValueIfDifferent(TAB_IloscSwiadczen_IleWRokuData);
+				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_IleWRoku.SetValueIfDifferent((decimal)(this.tableTAB_IloscSwiadczen.IleWRoku));
 				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_IloscSwiadczen_IleLatPrzerwyData = (decimal)(this.tableTAB_IloscSwiadczen.IleLatPrzerwy);
-				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.SetValueIfDifferent(TAB_IloscSwiadczen_IleLatPrzerwyData);
+				TableBrows.SelectedRow.EdittableTAB_IloscSwiadczen_IleLatPrzerwy.SetValueIfDifferent((decimal)(this.tableTAB_IloscSwiadczen.IleLatPrzerwy));
 			}
 			ButtonWybor.Visible = false;
 			{

@@ -93,20 +93,15 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
                 // SetValueIfDifferent and SetTextIfDifferent leave an editor alone when the value
                 // already matches.
                 EdittableTAB_IloscSwiadczen_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_IloscSwiadczen_RokData = (decimal)(Table.tableTAB_IloscSwiadczen.Rok);
-                EdittableTAB_IloscSwiadczen_Rok.SetValueIfDifferent(TAB_IloscSwiadczen_RokData);
+                EdittableTAB_IloscSwiadczen_Rok.SetValueIfDifferent((decimal)(Table.tableTAB_IloscSwiadczen.Rok));
                 EdittableTAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_sl.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string TAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_slData = ((string)(Table.tableTAB_IloscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika));
-                EdittableTAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_sl.SetTextIfDifferent(TAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_slData);
+                EdittableTAB_IloscSwiadczen_KodSwiadczenia_K_Kod_ze_sl.SetTextIfDifferent(((string)(Table.tableTAB_IloscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika)));
                 EdittableSLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadcz.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string SLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadczData = ((string)(Table.tableSLOW_Rodzaje_swiadczen_socjLink6.NazwaSwiadczenia));
-                EdittableSLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadcz.SetTextIfDifferent(SLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadczData);
+                EdittableSLOW_Rodzaje_swiadczen_socjLink6_NazwaSwiadcz.SetTextIfDifferent(((string)(Table.tableSLOW_Rodzaje_swiadczen_socjLink6.NazwaSwiadczenia)));
                 EdittableTAB_IloscSwiadczen_IleWRoku.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_IloscSwiadczen_IleWRokuData = (decimal)(Table.tableTAB_IloscSwiadczen.IleWRoku);
-                EdittableTAB_IloscSwiadczen_IleWRoku.SetValueIfDifferent(TAB_IloscSwiadczen_IleWRokuData);
+                EdittableTAB_IloscSwiadczen_IleWRoku.SetValueIfDifferent((decimal)(Table.tableTAB_IloscSwiadczen.IleWRoku));
                 EdittableTAB_IloscSwiadczen_IleLatPrzerwy.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_IloscSwiadczen_IleLatPrzerwyData = (decimal)(Table.tableTAB_IloscSwiadczen.IleLatPrzerwy);
-                EdittableTAB_IloscSwiadczen_IleLatPrzerwy.SetValueIfDifferent(TAB_IloscSwiadczen_IleLatPrzerwyData);
+                EdittableTAB_IloscSwiadczen_IleLatPrzerwy.SetValueIfDifferent((decimal)(Table.tableTAB_IloscSwiadczen.IleLatPrzerwy));
                 this.Visible = true;
             }
             else

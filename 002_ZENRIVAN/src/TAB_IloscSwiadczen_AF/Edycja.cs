@@ -1425,20 +1425,15 @@ namespace ZENRIVAN.TAB_IloscSwiadczen_AF
                 return;
             Text = P_Modyfikacja_ ? "Zmiana" : "Dopisz";
             Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-            decimal v_Rok_RokValue = v_Rok.Rok;
-            Editv_Rok_Rok.SetValueIfDifferent(v_Rok_RokValue);
+            Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
             EditV_KodSwiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-            string V_KodSwiadczenia_K_Kod_ze_slownikaText = V_KodSwiadczenia.K_Kod_ze_slownika;
-            EditV_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(V_KodSwiadczenia_K_Kod_ze_slownikaText);
+            EditV_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(V_KodSwiadczenia.K_Kod_ze_slownika);
             EdittableSLOW_Rodzaje_swiadczen_socjLink16_NazwaSwiadc.ReadOnly = executionControl.IsSelectMode;
-            string tableSLOW_Rodzaje_swiadczen_socjLink16_NazwaSwiadcText = tableSLOW_Rodzaje_swiadczen_socjLink16.NazwaSwiadczenia;
-            EdittableSLOW_Rodzaje_swiadczen_socjLink16_NazwaSwiadc.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink16_NazwaSwiadcText);
+            EdittableSLOW_Rodzaje_swiadczen_socjLink16_NazwaSwiadc.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink16.NazwaSwiadczenia);
             EditvlewRoku.ReadOnly = executionControl.IsSelectMode;
-            decimal vlewRokuValue = vlewRoku;
-            EditvlewRoku.SetValueIfDifferent(vlewRokuValue);
+            EditvlewRoku.SetValueIfDifferent(vlewRoku);
             EditvIleLatPrzerwy.ReadOnly = executionControl.IsSelectMode;
-            decimal vIleLatPrzerwyValue = vIleLatPrzerwy;
-            EditvIleLatPrzerwy.SetValueIfDifferent(vIleLatPrzerwyValue);
+            EditvIleLatPrzerwy.SetValueIfDifferent(vIleLatPrzerwy);
             ButtonOK.Text = Language.Str(KL_OK, "&OK");
             Runtime.UpdateActiveControl(this);
         }

@@ -458,20 +458,16 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
 			if (TableBrows.SelectedRow != null)
 			{
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok).ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_Kategorie_dochodow_Rok_Rok = (decimal)this.tableTAB_Kategorie_dochodow.Rok.Rok;
-				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent(TAB_Kategorie_dochodow_Rok_Rok);
+				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent((decimal)this.tableTAB_Kategorie_dochodow.Rok.Rok);
 				// The range of a new line is typed (after its category); a range written stays as it is.
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD).Enabled = ((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD).TabStop = this.executionControl.IsCreateMode;
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO).Enabled = ((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO).TabStop = this.executionControl.IsCreateMode;
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD).ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_Kategorie_dochodow_Dochod_OD = this.tableTAB_Kategorie_dochodow.Dochod_OD;
-				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(TAB_Kategorie_dochodow_Dochod_OD);
+				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(this.tableTAB_Kategorie_dochodow.Dochod_OD);
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO).ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_Kategorie_dochodow_Dochod_DO = this.tableTAB_Kategorie_dochodow.Dochod_DO;
-				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO.SetValueIfDifferent(TAB_Kategorie_dochodow_Dochod_DO);
+				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO.SetValueIfDifferent(this.tableTAB_Kategorie_dochodow.Dochod_DO);
 				((TextEditor)TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Kategoria).ReadOnly = this.executionControl.IsSelectMode;
-				decimal TAB_Kategorie_dochodow_Kategoria = (decimal)this.tableTAB_Kategorie_dochodow.Kategoria;
-				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Kategoria.SetValueIfDifferent(TAB_Kategorie_dochodow_Kategoria);
+				TableBrows.SelectedRow.EdittableTAB_Kategorie_dochodow_Kategoria.SetValueIfDifferent((decimal)this.tableTAB_Kategorie_dochodow.Kategoria);
 			}
 			ButtonWybor.Visible = parent.P_czy_slownik_;
 			{

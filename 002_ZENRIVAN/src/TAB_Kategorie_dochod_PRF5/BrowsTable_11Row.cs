@@ -63,17 +63,13 @@ namespace ZENRIVAN.TAB_Kategorie_dochod_PRF5
             if (Table.DataInitialize(RowNumber))
             { 
                 ((TextEditor)EdittableTAB_Kategorie_dochodow_Rok_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_Kategorie_dochodow_Rok_Rok = (decimal)Table.tableTAB_Kategorie_dochodow.Rok.Rok;
-                EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent(TAB_Kategorie_dochodow_Rok_Rok);
+                EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent((decimal)Table.tableTAB_Kategorie_dochodow.Rok.Rok);
                 ((TextEditor)EdittableTAB_Kategorie_dochodow_Dochod_OD).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_Kategorie_dochodow_Dochod_OD = Table.tableTAB_Kategorie_dochodow.Dochod_OD;
-                EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(TAB_Kategorie_dochodow_Dochod_OD);
+                EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(Table.tableTAB_Kategorie_dochodow.Dochod_OD);
                 ((TextEditor)EdittableTAB_Kategorie_dochodow_Dochod_DO).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_Kategorie_dochodow_Dochod_DO = Table.tableTAB_Kategorie_dochodow.Dochod_DO;
-                EdittableTAB_Kategorie_dochodow_Dochod_DO.SetValueIfDifferent(TAB_Kategorie_dochodow_Dochod_DO);
+                EdittableTAB_Kategorie_dochodow_Dochod_DO.SetValueIfDifferent(Table.tableTAB_Kategorie_dochodow.Dochod_DO);
                 ((TextEditor)EdittableTAB_Kategorie_dochodow_Kategoria).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal TAB_Kategorie_dochodow_Kategoria = (decimal)Table.tableTAB_Kategorie_dochodow.Kategoria;
-                EdittableTAB_Kategorie_dochodow_Kategoria.SetValueIfDifferent(TAB_Kategorie_dochodow_Kategoria);
+                EdittableTAB_Kategorie_dochodow_Kategoria.SetValueIfDifferent((decimal)Table.tableTAB_Kategorie_dochodow.Kategoria);
                 this.Visible = true;
                 return;
             }

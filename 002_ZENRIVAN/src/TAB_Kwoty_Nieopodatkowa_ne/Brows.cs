@@ -470,14 +470,11 @@ namespace ZENRIVAN.TAB_Kwoty_Nieopodatkowa_ne
 				return;
 			if (TableBrows.SelectedRow != null)
 			{
-				string emerytRencistaText = (this.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista ? ("TAK") : (""));
-				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(emerytRencistaText);
+				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent((this.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista ? ("TAK") : ("")));
 				TableBrows.SelectedRow.EdittableTAB_KwotySwNieopodatkowane_Rok.ReadOnly = this.executionControl.IsSelectMode;
-				decimal value2 = (decimal)this.tableTAB_KwotySwNieopodatkowane.Rok;
-				TableBrows.SelectedRow.EdittableTAB_KwotySwNieopodatkowane_Rok.SetValueIfDifferent(value2);
+				TableBrows.SelectedRow.EdittableTAB_KwotySwNieopodatkowane_Rok.SetValueIfDifferent((decimal)this.tableTAB_KwotySwNieopodatkowane.Rok);
 				TableBrows.SelectedRow.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.ReadOnly = this.executionControl.IsSelectMode;
-				decimal value3 = this.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku;
-				TableBrows.SelectedRow.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(value3);
+				TableBrows.SelectedRow.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(this.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku);
 			}
 			ButtonWybor.Visible = false;
 			{

@@ -61,17 +61,14 @@ namespace ZENRIVAN.TAB_Kwoty_Nieopodatkowa_ne
 			{
 				// Shows "TAK" only for retirees or pensioners; otherwise the field is blanked so a
 				// reused row keeps no stale marker.
-				string emerytRencistaText = (this.Table.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista ? ("TAK") : (""));
-				this.EditEmpty_Name.SetTextIfDifferent(emerytRencistaText);
+				this.EditEmpty_Name.SetTextIfDifferent((this.Table.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista ? ("TAK") : ("")));
 				// In select mode both editable fields turn read-only, which also blocks the
 				// write-back in their Validated handlers.
 				this.EdittableTAB_KwotySwNieopodatkowane_Rok.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				// Rok is widened to decimal because the number editor holds decimal values.
-				decimal value2 = (decimal)this.Table.tableTAB_KwotySwNieopodatkowane.Rok;
-				this.EdittableTAB_KwotySwNieopodatkowane_Rok.SetValueIfDifferent(value2);
+				this.EdittableTAB_KwotySwNieopodatkowane_Rok.SetValueIfDifferent((decimal)this.Table.tableTAB_KwotySwNieopodatkowane.Rok);
 				this.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				decimal value3 = this.Table.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku;
-				this.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(value3);
+				this.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(this.Table.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku);
 				this.Visible = true;
 			}
 			else

@@ -1077,11 +1077,9 @@ namespace ZENRIVAN.TAB_Kwoty_Nieopodatkowa_ne {
       Editv_Rok_Rok.EnabledLook = (P_Modyfikacja_ == false);
       // In select mode both editors are read-only, so Validated copies nothing back.
       Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-      decimal d31 = v_Rok.Rok;
-      Editv_Rok_Rok.SetValueIfDifferent(d31);
+      Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
       Editv_Kwota_wartosc.ReadOnly = executionControl.IsSelectMode;
-      decimal d32 = v_Kwota.wartosc;
-      Editv_Kwota_wartosc.SetValueIfDifferent(d32);
+      Editv_Kwota_wartosc.SetValueIfDifferent(v_Kwota.wartosc);
       CheckBoxv_EmerytRencista.Enabled = ((P_Modyfikacja_ == false) 
                   && (P_Modyfikacja_ == false));
       CheckBoxv_EmerytRencista.TabStop = ((P_Modyfikacja_ == false) 

@@ -501,17 +501,13 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
 			if (TableBrows.SelectedRow != null)
 			{
 				TableBrows.SelectedRow.EdittableTAB_Podmioty_RdAnal.ReadOnly = this.executionControl.IsSelectMode;
-				string field1 = this.tableTAB_Podmioty.RdAnal;
-				TableBrows.SelectedRow.EdittableTAB_Podmioty_RdAnal.SetTextIfDifferent(field1);
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_RdAnal.SetTextIfDifferent(this.tableTAB_Podmioty.RdAnal);
 				((KMPRuntime.UI.TextEditor)TableBrows.SelectedRow.EdittableTAB_Podmioty_NrKth).ReadOnly = this.executionControl.IsSelectMode;
-				decimal field2 = (decimal)this.tableTAB_Podmioty.NrKth;
-				TableBrows.SelectedRow.EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(field2);
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_NrKth.SetValueIfDifferent((decimal)this.tableTAB_Podmioty.NrKth);
 				TableBrows.SelectedRow.EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.ReadOnly = this.executionControl.IsSelectMode;
-				string field3 = this.tableTAB_Podmioty.NazwaPodmiotuSkrocona;
-				TableBrows.SelectedRow.EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(field3);
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(this.tableTAB_Podmioty.NazwaPodmiotuSkrocona);
 				TableBrows.SelectedRow.EdittableTAB_Podmioty_Miejscowosc.ReadOnly = this.executionControl.IsSelectMode;
-				string field4 = this.tableTAB_Podmioty.Miejscowosc;
-				TableBrows.SelectedRow.EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(field4);
+				TableBrows.SelectedRow.EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(this.tableTAB_Podmioty.Miejscowosc);
 			}
 			ButtonWybor.Visible = parent.P_czy_slownik_;
 			{

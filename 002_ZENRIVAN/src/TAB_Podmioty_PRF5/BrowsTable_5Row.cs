@@ -91,14 +91,11 @@ namespace ZENRIVAN.TAB_Podmioty_PRF5
                 ((KMPRuntime.UI.TextEditor)EdittableTAB_Podmioty_NrKth).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // NrKth is read as a decimal for the number editor and written back as a long on
                 // validation. Any fraction typed into the editor is dropped by that cast.
-                decimal field2 = (decimal)Table.tableTAB_Podmioty.NrKth;
-                EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(field2);
+                EdittableTAB_Podmioty_NrKth.SetValueIfDifferent((decimal)Table.tableTAB_Podmioty.NrKth);
                 EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string field3 = Table.tableTAB_Podmioty.NazwaPodmiotuSkrocona;
-                EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(field3);
+                EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(Table.tableTAB_Podmioty.NazwaPodmiotuSkrocona);
                 EdittableTAB_Podmioty_Miejscowosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string field4 = Table.tableTAB_Podmioty.Miejscowosc;
-                EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(field4);
+                EdittableTAB_Podmioty_Miejscowosc.SetTextIfDifferent(Table.tableTAB_Podmioty.Miejscowosc);
                 this.Visible = true;
             }
             else

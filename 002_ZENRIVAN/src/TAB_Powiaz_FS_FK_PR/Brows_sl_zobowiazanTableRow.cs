@@ -91,15 +91,12 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
                 // Editability follows the task's select mode on every refresh, overriding the
                 // designer's ReadOnly = true.
                 EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempRefParam = Table.tableSLOW_Rodzaje_zobowiazan.RodzajZobowiazania;
-                EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(tempRefParam);
+                EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.RodzajZobowiazania);
                 EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempRefParam2 = Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow;
-                EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(tempRefParam2);
+                EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow);
                 // Instalacja is shown as "TAK" when true and as an empty string when false, never
                 // as a boolean text.
-                string tempRefParam3 = Table.tableSLOW_Rodzaje_zobowiazan.Instalacja ? "TAK" : "";
-                EditEmpty_Name.SetTextIfDifferent(tempRefParam3);
+                EditEmpty_Name.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Instalacja ? "TAK" : "");
                 Visible = true;
             }
             else

@@ -1325,11 +1325,9 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 			// as user-modified.
 			Editv_Synt_Konto_synt_.SetValueIfDifferent(valueEditv_Synt_Konto_synt_);
 			Editv_Subs_Konto_subs_.ReadOnly = executionControl.IsSelectMode;
-			decimal valueEditv_Subs_Konto_subs_ = (decimal)(v_Subs.Konto_subs_);
-			Editv_Subs_Konto_subs_.SetValueIfDifferent(valueEditv_Subs_Konto_subs_);
+			Editv_Subs_Konto_subs_.SetValueIfDifferent((decimal)(v_Subs.Konto_subs_));
 			Editv_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			string textEditv_Nazwa = v_Nazwa;
-			Editv_Nazwa.SetTextIfDifferent(textEditv_Nazwa);
+			Editv_Nazwa.SetTextIfDifferent(v_Nazwa);
 			// Str with the "&OK" mask fills the caption from v_kl_ok.
 			ButtonOK.Text = KMPRuntime.Lang.Language.Str(v_kl_ok, "&OK");
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

@@ -98,8 +98,7 @@ namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR
                // redrawing the row does not disturb an unchanged editor.
                this.EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.SetValueIfDifferent(MaxProcDofinansowana24);
                this.EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-               decimal MaxKwotaDofinansowania25 = this.Table.tableTAB_WysokoscSwiadczen.MaxKwotaDofinansowania;
-               this.EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(MaxKwotaDofinansowania25);
+               this.EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(this.Table.tableTAB_WysokoscSwiadczen.MaxKwotaDofinansowania);
                this.Visible = true;
             }
             else

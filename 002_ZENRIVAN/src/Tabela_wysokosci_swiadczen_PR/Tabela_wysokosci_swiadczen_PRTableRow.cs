@@ -77,21 +77,18 @@ namespace ZENRIVAN.Tabela_wysokosci_swiadczen_PR {
         // Editors turn read-only while the task is in select mode, so a row picked from a list
         // cannot be edited in place.
         EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        string ValueSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia = Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-        EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(ValueSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia);
+        EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
         
         
 
         EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        string ValueSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-        EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(ValueSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia);
+        EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
         
         
 
         // Only an exact true shows "TAK"; false and any other value show an empty cell, so the
         // column marks only rows where the limit applies.
-        string ValueEmpty_Name_1 = ((Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz == true) ? "TAK" : "");
-        EditEmpty_Name_1.SetTextIfDifferent(ValueEmpty_Name_1);
+        EditEmpty_Name_1.SetTextIfDifferent(((Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz == true) ? "TAK" : ""));
         this.Visible = true;
       }
       else {

@@ -88,11 +88,9 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 			if (Table.DataInitialize(RowNumber))
 			{
 				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string valueKodSwiadczenia = Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(valueKodSwiadczenia);
+				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string valueNazwaSwiadczenia = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(valueNazwaSwiadczenia);
+				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 				// The mark button is disabled exactly when the user holds the PSM_SWSOC right, and
 				// enabled for everyone else.
 				Button_1.Enabled = !(global::KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.PSM_SWSOC));

@@ -825,15 +825,12 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR {
 			if (executionControl == null || !executionControl.BindControls)
 				return;
 			Editparent_parent_tableSLOW_Budzet_NazwaPozycjiBudzetu.ReadOnly = executionControl.IsSelectMode;
-			string Contents = parent.parent.tableSLOW_Budzet.NazwaPozycjiBudzetu;
-			Editparent_parent_tableSLOW_Budzet_NazwaPozycjiBudzetu.SetTextIfDifferent(Contents);
+			Editparent_parent_tableSLOW_Budzet_NazwaPozycjiBudzetu.SetTextIfDifferent(parent.parent.tableSLOW_Budzet.NazwaPozycjiBudzetu);
 			if (TableBrows.SelectedRow != null) {
 				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				string Contents_1 = tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Contents_1);
+				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				string Contents_2 = tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Contents_2);
+				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 				TableBrows.SelectedRow.Button_1.Enabled = !KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.PSM_SWSOC);
 				// The button text follows v_Jest_DEF of the current row.
 				TableBrows.SelectedRow.Button_1.Text = KMPRuntime.Lang.Language.Str( v_Jest_DEF  ? "X" : "", format_v_Jest_DEF);

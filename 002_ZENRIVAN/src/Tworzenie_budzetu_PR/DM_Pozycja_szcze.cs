@@ -1671,14 +1671,11 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 			Text = (P_Czy_modyfikacja_ ? "Zmiana pozycji szczegółowej" : "Dopisanie pozycji szczegółowej");
 			// The period dates are stored as YYYYMMDD strings and shown as DD/MM/YYYY joined by "
 			// - ".
-			string text = Dates.DateToString(Language.DVal(parent.parent.tableSLOW_BudzetOkresyLink2.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY") + " - " + Dates.DateToString(Language.DVal(parent.parent.tableSLOW_BudzetOkresyLink2.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
-			EditEmpty_Name.SetTextIfDifferent(text);
+			EditEmpty_Name.SetTextIfDifferent(Dates.DateToString(Language.DVal(parent.parent.tableSLOW_BudzetOkresyLink2.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY") + " - " + Dates.DateToString(Language.DVal(parent.parent.tableSLOW_BudzetOkresyLink2.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
 			EdittableSLOW_BudzetLink5_NazwaPozycjiBudzetu.ReadOnly = executionControl.IsSelectMode;
-			string nazwaPozycjiBudzetu = tableSLOW_BudzetLink5.NazwaPozycjiBudzetu;
-			EdittableSLOW_BudzetLink5_NazwaPozycjiBudzetu.SetTextIfDifferent(nazwaPozycjiBudzetu);
+			EdittableSLOW_BudzetLink5_NazwaPozycjiBudzetu.SetTextIfDifferent(tableSLOW_BudzetLink5.NazwaPozycjiBudzetu);
 			EdittableSLOW_BudzetLink5_KwotaBudzetu.ReadOnly = executionControl.IsSelectMode;
-			decimal kwotaBudzetu = tableSLOW_BudzetLink5.KwotaBudzetu;
-			EdittableSLOW_BudzetLink5_KwotaBudzetu.SetValueIfDifferent(kwotaBudzetu);
+			EdittableSLOW_BudzetLink5_KwotaBudzetu.SetValueIfDifferent(tableSLOW_BudzetLink5.KwotaBudzetu);
 			Editv_Suma_pozycji_szcz_wartosc.ReadOnly = executionControl.IsSelectMode;
 			decimal wartosc = v_Suma_pozycji_szcz_.wartosc;
 			Editv_Suma_pozycji_szcz_wartosc.SetValueIfDifferent(wartosc);
@@ -1695,16 +1692,13 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 			Editv_Nr_PozSzcz.TabStop = (!P_Czy_modyfikacja_ && !P_Czy_modyfikacja_);
 			Editv_Nr_PozSzcz.EnabledLook = !P_Czy_modyfikacja_;
 			Editv_Nr_PozSzcz.ReadOnly = executionControl.IsSelectMode;
-			decimal value2 = v_Nr_PozSzcz;
-			Editv_Nr_PozSzcz.SetValueIfDifferent(value2);
+			Editv_Nr_PozSzcz.SetValueIfDifferent(v_Nr_PozSzcz);
 			Editv_Nazwa.ReadOnly = executionControl.IsSelectMode;
 			Editv_Nazwa.SetTextIfDifferent(v_Nazwa);
 			Editv_Kwota_budzetu_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal wartosc2 = v_Kwota_budzetu.wartosc;
-			Editv_Kwota_budzetu_wartosc.SetValueIfDifferent(wartosc2);
+			Editv_Kwota_budzetu_wartosc.SetValueIfDifferent(v_Kwota_budzetu.wartosc);
 			Editv_Kwota_alertu_wartosc.ReadOnly = executionControl.IsSelectMode;
-			decimal wartosc3 = v_Kwota_alertu.wartosc;
-			Editv_Kwota_alertu_wartosc.SetValueIfDifferent(wartosc3);
+			Editv_Kwota_alertu_wartosc.SetValueIfDifferent(v_Kwota_alertu.wartosc);
 			ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
 			Runtime.UpdateActiveControl(this);
 		}

@@ -684,12 +684,10 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 
                 // Fields are read-only in select mode.
                 TableEKR_Kody.SelectedRow.EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;                
-                string vDEF_Budzetac__t1_a1 = tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika;
-                TableEKR_Kody.SelectedRow.EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(vDEF_Budzetac__t1_a1);
+                TableEKR_Kody.SelectedRow.EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika);
 
                 TableEKR_Kody.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.ReadOnly = executionControl.IsSelectMode;                
-                string vSLOW_Rodzaje_swiadczen_socjLink5ac__t1_a1 = tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia;
-                TableEKR_Kody.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(vSLOW_Rodzaje_swiadczen_socjLink5ac__t1_a1);
+                TableEKR_Kody.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia);
 
             }
 

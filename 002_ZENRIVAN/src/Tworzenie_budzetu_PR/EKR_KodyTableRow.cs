@@ -68,11 +68,9 @@ namespace  ZENRIVAN.Tworzenie_budzetu_PR
 				// ReadOnly is set again on every load from the select mode. This overrides the
 				// designer value of true.
 				EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string textValDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika = Table.tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika;
-				EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(textValDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika);
+				EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika);
 				EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string textValSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz = Table.tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(textValSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz);
+				EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia);
 				this.Visible = true;
 			}
 			else {

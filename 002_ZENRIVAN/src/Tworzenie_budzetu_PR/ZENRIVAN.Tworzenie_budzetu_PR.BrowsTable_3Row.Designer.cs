@@ -64,30 +64,25 @@ public class BrowsTable_3Row : System.Windows.Forms.UserControl {
   public virtual void InitializeData(int RowNumber) {
     if (Table.DataInitialize(RowNumber)) {
       this.EditEmpty_Name_1.Font = ZENRIVAN.Const.AppConstants.Font((Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 95 : 1));
-      string v_editEmpty_Name_1 = (Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? KMPRuntime.Lang.Language.Str(Table.tableSLOW_Budzet.PozBudzetuGlowna, "#####") : "");
-      this.EditEmpty_Name_1.SetTextIfDifferent(v_editEmpty_Name_1);
+      this.EditEmpty_Name_1.SetTextIfDifferent((Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? KMPRuntime.Lang.Language.Str(Table.tableSLOW_Budzet.PozBudzetuGlowna, "#####") : ""));
       this.EditEmpty_Name_2.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor((Table.v_Jest_def ? 1 : 104));
       this.EditEmpty_Name_2.BackColor = ZENRIVAN.Const.AppConstants.BackColor((Table.v_Jest_def ? 1 : 104));
-      string v_editEmpty_Name_2 = (Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? "" : KMPRuntime.Lang.Language.Str(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa, "#####"));
-      this.EditEmpty_Name_2.SetTextIfDifferent(v_editEmpty_Name_2);
+      this.EditEmpty_Name_2.SetTextIfDifferent((Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? "" : KMPRuntime.Lang.Language.Str(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa, "#####")));
       this.EdittableSLOW_Budzet_NazwaPozycjiBudzetu.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(((Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0) ? 1 : 104));
       this.EdittableSLOW_Budzet_NazwaPozycjiBudzetu.BackColor = ZENRIVAN.Const.AppConstants.BackColor(((Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0) ? 1 : 104));
       this.EdittableSLOW_Budzet_NazwaPozycjiBudzetu.Font = ZENRIVAN.Const.AppConstants.Font((Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 95 : 1));
       this.EdittableSLOW_Budzet_NazwaPozycjiBudzetu.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string v_edittableSLOW_Budzet_NazwaPozycjiBudzetu = Table.tableSLOW_Budzet.NazwaPozycjiBudzetu;
-      this.EdittableSLOW_Budzet_NazwaPozycjiBudzetu.SetTextIfDifferent(v_edittableSLOW_Budzet_NazwaPozycjiBudzetu);
+      this.EdittableSLOW_Budzet_NazwaPozycjiBudzetu.SetTextIfDifferent(Table.tableSLOW_Budzet.NazwaPozycjiBudzetu);
       this.EdittableSLOW_Budzet_KwotaBudzetu.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(((Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0) ? 1 : 104));
       this.EdittableSLOW_Budzet_KwotaBudzetu.BackColor = ZENRIVAN.Const.AppConstants.BackColor(((Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0) ? 1 : 104));
       this.EdittableSLOW_Budzet_KwotaBudzetu.Font = ZENRIVAN.Const.AppConstants.Font((Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 95 : 1));
       this.EdittableSLOW_Budzet_KwotaBudzetu.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal v_edittableSLOW_Budzet_KwotaBudzetu = Table.tableSLOW_Budzet.KwotaBudzetu;
-      this.EdittableSLOW_Budzet_KwotaBudzetu.SetValueIfDifferent(v_edittableSLOW_Budzet_KwotaBudzetu);
+      this.EdittableSLOW_Budzet_KwotaBudzetu.SetValueIfDifferent(Table.tableSLOW_Budzet.KwotaBudzetu);
       this.EdittableSLOW_Budzet_KwotaAlertu.Visible = (Table.tableSLOW_Budzet.PozBudzetuSzczegolowa > 0);
       this.EdittableSLOW_Budzet_KwotaAlertu.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(((Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0) ? 1 : 104));
       this.EdittableSLOW_Budzet_KwotaAlertu.BackColor = ZENRIVAN.Const.AppConstants.BackColor(((Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0) ? 1 : 104));
       this.EdittableSLOW_Budzet_KwotaAlertu.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal v_edittableSLOW_Budzet_KwotaAlertu = Table.tableSLOW_Budzet.KwotaAlertu;
-      this.EdittableSLOW_Budzet_KwotaAlertu.SetValueIfDifferent(v_edittableSLOW_Budzet_KwotaAlertu);
+      this.EdittableSLOW_Budzet_KwotaAlertu.SetValueIfDifferent(Table.tableSLOW_Budzet.KwotaAlertu);
       this.Visible = true;
     } else {
       this.Visible = false;

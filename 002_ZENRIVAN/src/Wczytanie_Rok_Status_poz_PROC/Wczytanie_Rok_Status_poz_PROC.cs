@@ -710,8 +710,7 @@ namespace ZENRIVAN.Wczytanie_Rok_Status_poz_PROC
             // every bind.
             this.Text = P_Naglowek_okna;
             Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-            decimal Editv_Rok_RokValue = v_Rok.Rok;
-            Editv_Rok_Rok.SetValueIfDifferent(Editv_Rok_RokValue);
+            Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
             // The list is rebuilt from the comma-separated range on each bind, so a changed range
             // shows up at once.
             ComboBoxv_Status.Items.Clear();

@@ -671,8 +671,7 @@ namespace ZENRIVAN.Wprowadzanie_BO_IKS_PR
 			// Exactly one editor is shown, chosen by the leading letter of the selected option.
 			this.Editv_POM_NrEwid_Konto_anal_.Visible = Strings.StrEquals(Strings.SSubstring(this.v_POM_Ind, 1, 1), "E");
 			this.Editv_POM_NrEwid_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
-			decimal tmpEditv_POM_NrEwid_Konto_anal_ = this.v_POM_NrEwid.Konto_anal_;
-			this.Editv_POM_NrEwid_Konto_anal_.SetValueIfDifferent(tmpEditv_POM_NrEwid_Konto_anal_);
+			this.Editv_POM_NrEwid_Konto_anal_.SetValueIfDifferent(this.v_POM_NrEwid.Konto_anal_);
 
 			this.Editv_POM_Nazwisko.Visible = Strings.StrEquals(Strings.SSubstring(this.v_POM_Ind, 1, 1), "N");
 			this.Editv_POM_Nazwisko.ReadOnly = this.executionControl.IsSelectMode;

@@ -560,8 +560,7 @@ namespace ZENRIVAN.Wybierz_konto_Po_FS_FK_PROC_F5 {
 
                 // In select mode the name field is read-only. It is editable only in other modes.
                 EdittableTAB_Powiaz_FS_FK_Nazwa.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string str_Nazwa = Table.tableTAB_Powiaz_FS_FK.Nazwa;
-                EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent( str_Nazwa );
+                EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent( Table.tableTAB_Powiaz_FS_FK.Nazwa );
 
                 this.Visible = true;
             } else {

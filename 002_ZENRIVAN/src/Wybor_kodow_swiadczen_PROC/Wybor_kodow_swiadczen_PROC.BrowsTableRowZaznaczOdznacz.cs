@@ -92,19 +92,14 @@ namespace ZENRIVAN.Wybor_kodow_swiadczen_PROC
 			{
 				// In select mode the code column is read-only, so it can be picked but not edited.
 				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia_text = Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia_text);
+				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia_text = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia_text);
+				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 				// A true flag shows "TAK" and a false one shows an empty cell; the column never
 				// shows a "no" value.
-				string EditEmpty_Name_value = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch ? "TAK" : "";
-				EditEmpty_Name.SetTextIfDifferent(EditEmpty_Name_value);
-				string EditEmpty_Name_1_value = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS ? "TAK" : "";
-				EditEmpty_Name_1.SetTextIfDifferent(EditEmpty_Name_1_value);
-				string EditEmpty_Name_2_value = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz ? "TAK" : "";
-				EditEmpty_Name_2.SetTextIfDifferent(EditEmpty_Name_2_value);
+				EditEmpty_Name.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch ? "TAK" : "");
+				EditEmpty_Name_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS ? "TAK" : "");
+				EditEmpty_Name_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz ? "TAK" : "");
 				// The tick button shows "X" when v_Jest is set, marking the code as already chosen
 				// for the record.
 				Button_1.Text = Language.Str(Table.v_Jest ? "X" : "", "X");

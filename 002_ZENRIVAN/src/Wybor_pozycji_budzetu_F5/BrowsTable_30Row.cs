@@ -82,12 +82,10 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5
 				// in the first column with font 95, while detailed rows leave that column empty
 				// and show their own number in the second column.
 				EditEmpty_Name_1.Font = AppConstants.Font(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 95 : 1);
-				string localStr1 = Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? Language.Str(Table.tableSLOW_Budzet.PozBudzetuGlowna, "#####") : "";
-				EditEmpty_Name_1.SetTextIfDifferent(localStr1);
+				EditEmpty_Name_1.SetTextIfDifferent(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? Language.Str(Table.tableSLOW_Budzet.PozBudzetuGlowna, "#####") : "");
 				EditEmpty_Name_2.ForeColor = AppConstants.ForeColor(Table.v_Jest_def ? 1 : 104);
 				EditEmpty_Name_2.BackColor = AppConstants.BackColor(Table.v_Jest_def ? 1 : 104);
-				string localStr2 = Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? "" : Language.Str(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa, "#####");
-				EditEmpty_Name_2.SetTextIfDifferent(localStr2);
+				EditEmpty_Name_2.SetTextIfDifferent(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? "" : Language.Str(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa, "#####"));
 				// Main items always use style 1; detailed items use style 104 unless
 				// Table.v_Jest_def is set, so only detailed rows can be drawn in the alternate
 				// colours.
@@ -97,22 +95,19 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5
 				// In select mode the row is only for choosing an item, so every editable field is
 				// made read-only and the Validated handlers then never write back.
 				EdittableSLOW_Budzet_NazwaPozycjiBudzetu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string localStr3 = Table.tableSLOW_Budzet.NazwaPozycjiBudzetu;
-				EdittableSLOW_Budzet_NazwaPozycjiBudzetu.SetTextIfDifferent(localStr3);
+				EdittableSLOW_Budzet_NazwaPozycjiBudzetu.SetTextIfDifferent(Table.tableSLOW_Budzet.NazwaPozycjiBudzetu);
 				EdittableSLOW_Budzet_KwotaBudzetu.ForeColor = AppConstants.ForeColor(Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 1 : 104);
 				EdittableSLOW_Budzet_KwotaBudzetu.BackColor = AppConstants.BackColor(Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 1 : 104);
 				EdittableSLOW_Budzet_KwotaBudzetu.Font = AppConstants.Font(Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 95 : 1);
 				EdittableSLOW_Budzet_KwotaBudzetu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal localD1 = Table.tableSLOW_Budzet.KwotaBudzetu;
-				EdittableSLOW_Budzet_KwotaBudzetu.SetValueIfDifferent(localD1);
+				EdittableSLOW_Budzet_KwotaBudzetu.SetValueIfDifferent(Table.tableSLOW_Budzet.KwotaBudzetu);
 				// The alert amount is shown only for detailed items, so it stays hidden for zero
 				// and also for negative values of PozBudzetuSzczegolowa.
 				EdittableSLOW_Budzet_KwotaAlertu.Visible = Table.tableSLOW_Budzet.PozBudzetuSzczegolowa > 0;
 				EdittableSLOW_Budzet_KwotaAlertu.ForeColor = AppConstants.ForeColor(Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 1 : 104);
 				EdittableSLOW_Budzet_KwotaAlertu.BackColor = AppConstants.BackColor(Table.v_Jest_def || Table.tableSLOW_Budzet.PozBudzetuSzczegolowa == 0 ? 1 : 104);
 				EdittableSLOW_Budzet_KwotaAlertu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal localD2 = Table.tableSLOW_Budzet.KwotaAlertu;
-				EdittableSLOW_Budzet_KwotaAlertu.SetValueIfDifferent(localD2);
+				EdittableSLOW_Budzet_KwotaAlertu.SetValueIfDifferent(Table.tableSLOW_Budzet.KwotaAlertu);
 				Visible = true;
 			}
 			else

@@ -583,11 +583,9 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5 {
       if (this.TableEKR_Kody.SelectedRow != null) {
         // Fields are read-only in select mode.
         this.TableEKR_Kody.SelectedRow.EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-        string def_K0 = tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika;
-        this.TableEKR_Kody.SelectedRow.EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(def_K0);
+        this.TableEKR_Kody.SelectedRow.EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika);
         this.TableEKR_Kody.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.ReadOnly = executionControl.IsSelectMode;
-        string slow_Rsok0 = tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia;
-        this.TableEKR_Kody.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(slow_Rsok0);
+        this.TableEKR_Kody.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia);
       }
       Runtime.UpdateActiveControl(this);
     }

@@ -66,28 +66,23 @@ public class BrowseTable_2Row : System.Windows.Forms.UserControl {
       // In select mode every field is read-only, so the Validated handlers never write anything
       // back.
       Editv_status.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string tmpStr1 = Table.v_status;
-      Editv_status.SetTextIfDifferent(tmpStr1);
+      Editv_status.SetTextIfDifferent(Table.v_status);
       // The employee number can be entered only when the search key is 7. TabStop follows Enabled
       // so that Tab skips the field otherwise.
       EdittableKOP_Nr_ewidencyjny_prac_.Enabled = parentTask.parent.v_Klucz_wyszukiw == 7;
       EdittableKOP_Nr_ewidencyjny_prac_.TabStop = parentTask.parent.v_Klucz_wyszukiw == 7;
       EdittableKOP_Nr_ewidencyjny_prac_.ReadOnly = parentTask.executionControl.IsSelectMode;
-      decimal tmpDec1 = ((decimal) Table.tableKOP.Nr_ewidencyjny_prac_);
-      EdittableKOP_Nr_ewidencyjny_prac_.SetValueIfDifferent(tmpDec1);
+      EdittableKOP_Nr_ewidencyjny_prac_.SetValueIfDifferent(((decimal) Table.tableKOP.Nr_ewidencyjny_prac_));
       // The surname can be entered only when the search key is 3, on the same pattern as the
       // employee number.
       EdittableKOP_Nazwisko.Enabled = parentTask.parent.v_Klucz_wyszukiw == 3;
       EdittableKOP_Nazwisko.TabStop = parentTask.parent.v_Klucz_wyszukiw == 3;
       EdittableKOP_Nazwisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string tmpStr2 = Table.tableKOP.Nazwisko;
-      EdittableKOP_Nazwisko.SetTextIfDifferent(tmpStr2);
+      EdittableKOP_Nazwisko.SetTextIfDifferent(Table.tableKOP.Nazwisko);
       Editv_imiona.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string tmpStr3 = Table.v_imiona;
-      Editv_imiona.SetTextIfDifferent(tmpStr3);
+      Editv_imiona.SetTextIfDifferent(Table.v_imiona);
       EdittableKOP_Imie_ojca.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string tmpStr4 = Table.tableKOP.Imie_ojca;
-      EdittableKOP_Imie_ojca.SetTextIfDifferent(tmpStr4);
+      EdittableKOP_Imie_ojca.SetTextIfDifferent(Table.tableKOP.Imie_ojca);
       // The tick button shows "X" while the linked record is marked as selected, and is blank
       // otherwise.
       ButtonEmpty_Name.Text = Table.tableROB_K_O_P_Link20.Zaznaczony ? "X" : "";

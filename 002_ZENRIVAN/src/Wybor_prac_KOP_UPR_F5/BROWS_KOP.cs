@@ -1488,8 +1488,7 @@ if (ProgiNacisnij_klawisz != null) ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack
         private void BindControls()
         { if (executionControl == null || !executionControl.BindControls) return;
             Editparent_P_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-            decimal sourceExpression = (decimal) parent.P_Rok.Rok;
-               Editparent_P_Rok_Rok.SetValueIfDifferent(sourceExpression);
+               Editparent_P_Rok_Rok.SetValueIfDifferent((decimal) parent.P_Rok.Rok);
             // DataUprDo is text in YYYYMMDD form. A value that parses to DateTime.MinValue shows
             // nothing; any other value is shown as "Blokada: DD/MM/YYYY".
             string EmptyExpression2 = Language.DVal(tableTAB_OsobyUprawnioneLink19.DataUprDo,"YYYYMMDD") == DateTime.MinValue
@@ -1509,16 +1508,14 @@ if (ProgiNacisnij_klawisz != null) ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nr_ewidencyjny_prac_.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nr_ewidencyjny_prac_.BackColor = ZENRIVAN.Const.AppConstants.BackColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nr_ewidencyjny_prac_.ReadOnly = executionControl.IsSelectMode;
-            decimal sourceExpression1 = (decimal) tableKOP.Nr_ewidencyjny_prac_;
-               TableBROWS_KOP.SelectedRow.EdittableKOP_Nr_ewidencyjny_prac_.SetValueIfDifferent(sourceExpression1);
+               TableBROWS_KOP.SelectedRow.EdittableKOP_Nr_ewidencyjny_prac_.SetValueIfDifferent((decimal) tableKOP.Nr_ewidencyjny_prac_);
 
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.Enabled = parent.POCZ_Klucz == 2;
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.TabStop = parent.POCZ_Klucz == 2;
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.BackColor = ZENRIVAN.Const.AppConstants.BackColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
              TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.ReadOnly = executionControl.IsSelectMode;
-            string sourceExpression2 = tableKOP.Nazwisko;
-               TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.SetTextIfDifferent(sourceExpression2);
+               TableBROWS_KOP.SelectedRow.EdittableKOP_Nazwisko.SetTextIfDifferent(tableKOP.Nazwisko);
 
              TableBROWS_KOP.SelectedRow.EditEmpty_Name_1.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
              TableBROWS_KOP.SelectedRow.EditEmpty_Name_1.BackColor = ZENRIVAN.Const.AppConstants.BackColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
@@ -1539,8 +1536,7 @@ if (ProgiNacisnij_klawisz != null) ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack
 
              TableBROWS_KOP.SelectedRow.EditEmpty_Name_3.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
              TableBROWS_KOP.SelectedRow.EditEmpty_Name_3.BackColor = ZENRIVAN.Const.AppConstants.BackColor(parent.v_UPR_Regulamin && parent.v_WAR_Pelna_LISTA ? !v_Jest_UPR ? 7 : 1 : 1);
-            string EmptyExpression1 = v_Jest_RODZINA_KOP ? "TAK" : "";
-               TableBROWS_KOP.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(EmptyExpression1);
+               TableBROWS_KOP.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(v_Jest_RODZINA_KOP ? "TAK" : "");
 
              // A category of 0 gives one style. A set category gives a second style when its start
              // date ends in "0101", and a third style for any other start date.
@@ -1566,8 +1562,7 @@ if (ProgiNacisnij_klawisz != null) ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack
              TableBROWS_KOP.SelectedRow.EditEmpty_Name_5.BackColor = ZENRIVAN.Const.AppConstants.BackColor(!v_Czy_sprawdzac_podatki_ ? 1 : 94);
             string EmptyExpression8 = v_Czy_sprawdzac_podatki_ ? "Występują wnioski wymagające ponownego obliczenia podatku !!!" : "";
                TableBROWS_KOP.SelectedRow.EditEmpty_Name_5.SetToolTipText(EmptyExpression8);
-            string EmptyExpression3 = v_Jest_w_FSS ? "TAK" : "";
-               TableBROWS_KOP.SelectedRow.EditEmpty_Name_5.SetTextIfDifferent(EmptyExpression3);
+               TableBROWS_KOP.SelectedRow.EditEmpty_Name_5.SetTextIfDifferent(v_Jest_w_FSS ? "TAK" : "");
              }//If
             ComboBoxparent_v_Status_FILTR.Enabled = false;
             ComboBoxparent_v_Status_FILTR.Visible = !parent.v_WAR_Pelna_LISTA;

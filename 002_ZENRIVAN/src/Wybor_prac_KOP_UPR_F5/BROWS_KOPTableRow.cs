@@ -114,28 +114,24 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
 				EdittableKOP_Nazwisko.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				EdittableKOP_Nazwisko.BackColor = ZENRIVAN.Const.AppConstants.BackColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				EdittableKOP_Nazwisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string nazwisko = Table.tableKOP.Nazwisko;
-				EdittableKOP_Nazwisko.SetTextIfDifferent(nazwisko);
+				EdittableKOP_Nazwisko.SetTextIfDifferent(Table.tableKOP.Nazwisko);
 
 				EditEmpty_Name_1.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				EditEmpty_Name_1.BackColor = ZENRIVAN.Const.AppConstants.BackColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				// The two trimmed first names are joined with one space. When there is no second
 				// name the text ends in a trailing space.
-				string imie = KMPRuntime.Lang.Strings.STrim(Table.tableKOP.Imie_pierwsze) + " " + KMPRuntime.Lang.Strings.STrim(Table.tableKOP.Imie_drugie);
-				EditEmpty_Name_1.SetTextIfDifferent(imie);
+				EditEmpty_Name_1.SetTextIfDifferent(KMPRuntime.Lang.Strings.STrim(Table.tableKOP.Imie_pierwsze) + " " + KMPRuntime.Lang.Strings.STrim(Table.tableKOP.Imie_drugie));
 
 				EditEmpty_Name_2.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				EditEmpty_Name_2.BackColor = ZENRIVAN.Const.AppConstants.BackColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				// The checks run in order E, R, then contract state "Z", so a retiree or pensioner
 				// label wins over the dismissal label. The column stays empty unless
 				// v_UPR_Regulamin is set. " P/zwoln." keeps its leading space.
-				string katEmerPrac = parentTask.parent.v_UPR_Regulamin ? ( KMPRuntime.Lang.Strings.StrEquals(Table.tableTAB_OsobyUprawnioneLink19.EmerytRencista, "E") ? "Emeryt" : ( KMPRuntime.Lang.Strings.StrEquals(Table.tableTAB_OsobyUprawnioneLink19.EmerytRencista, "R") ? "Rencista" : ( KMPRuntime.Lang.Strings.StrEquals(Table.tableKOP.Stan_ostatniej_umowy, "Z") ? " P/zwoln." : "" ) ) ) : "";
-				EditEmpty_Name_2.SetTextIfDifferent(katEmerPrac);
+				EditEmpty_Name_2.SetTextIfDifferent(parentTask.parent.v_UPR_Regulamin ? ( KMPRuntime.Lang.Strings.StrEquals(Table.tableTAB_OsobyUprawnioneLink19.EmerytRencista, "E") ? "Emeryt" : ( KMPRuntime.Lang.Strings.StrEquals(Table.tableTAB_OsobyUprawnioneLink19.EmerytRencista, "R") ? "Rencista" : ( KMPRuntime.Lang.Strings.StrEquals(Table.tableKOP.Stan_ostatniej_umowy, "Z") ? " P/zwoln." : "" ) ) ) : "");
 
 				EditEmpty_Name_3.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
 				EditEmpty_Name_3.BackColor = ZENRIVAN.Const.AppConstants.BackColor(( parentTask.parent.v_UPR_Regulamin && parentTask.parent.v_WAR_Pelna_LISTA ) ? ( !Table.v_Jest_UPR ? 7 : 1 ) : 1);
-				string rodziny = Table.v_Jest_RODZINA_KOP ? "TAK" : "";
-				EditEmpty_Name_3.SetTextIfDifferent(rodziny);
+				EditEmpty_Name_3.SetTextIfDifferent(Table.v_Jest_RODZINA_KOP ? "TAK" : "");
 
 				// Category 0 gets colour 104. Any other category gets 1 when DataUprOd ends in
 				// "0101" (entitled from 1 January) and 7 from any other day. ForeColor and
@@ -149,16 +145,14 @@ namespace ZENRIVAN.Wybor_prac_KOP_UPR_F5
 				// "BRAK" appears only on a partial list when EmerytRencista is a single space. On
 				// the full list a category of 0 shows as blank. Non-zero categories are formatted
 				// with the "###" mask.
-				string kategoria = Table.tableTAB_OsobyUprawnioneLink19.Kategoria == 0 ? ( ( !parentTask.parent.v_WAR_Pelna_LISTA && KMPRuntime.Lang.Strings.StrEquals(Table.tableTAB_OsobyUprawnioneLink19.EmerytRencista, " ") ) ? "BRAK" : "" ) : KMPRuntime.Lang.Language.Str(Table.tableTAB_OsobyUprawnioneLink19.Kategoria, "###");
-				EditEmpty_Name_4.SetTextIfDifferent(kategoria);
+				EditEmpty_Name_4.SetTextIfDifferent(Table.tableTAB_OsobyUprawnioneLink19.Kategoria == 0 ? ( ( !parentTask.parent.v_WAR_Pelna_LISTA && KMPRuntime.Lang.Strings.StrEquals(Table.tableTAB_OsobyUprawnioneLink19.EmerytRencista, " ") ) ? "BRAK" : "" ) : KMPRuntime.Lang.Language.Str(Table.tableTAB_OsobyUprawnioneLink19.Kategoria, "###"));
 
 				// Colour code 94 together with the tooltip flags pending tax recalculation.
 				// Without that flag the column uses code 1 and has an empty tooltip.
 				EditEmpty_Name_5.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(( !Table.v_Czy_sprawdzac_podatki_ ? ( 1 ) : ( 94 ) ));
 				EditEmpty_Name_5.BackColor = ZENRIVAN.Const.AppConstants.BackColor(( !Table.v_Czy_sprawdzac_podatki_ ? ( 1 ) : ( 94 ) ));
 				EditEmpty_Name_5.SetToolTipText(( Table.v_Czy_sprawdzac_podatki_ ? "Występują wnioski wymagające ponownego obliczenia podatku !!!" : "" ));
-				string fSS = Table.v_Jest_w_FSS ? "TAK" : "";
-				EditEmpty_Name_5.SetTextIfDifferent(fSS);
+				EditEmpty_Name_5.SetTextIfDifferent(Table.v_Jest_w_FSS ? "TAK" : "");
 
 				// initialize row visibility
 				this.Visible = true;

@@ -741,14 +741,11 @@ namespace ZENRIVAN.Zestawienia_ksiegowe_PRWYDRUK {
             Editv_Rok_Rok.Enabled = (v_Nr_wydruku == 3);
             Editv_Rok_Rok.TabStop = (v_Nr_wydruku == 3);
             Editv_Rok_Rok.ReadOnly = this.executionControl.IsSelectMode;
-            decimal BindValue298036569 = v_Rok.Rok;
-            Editv_Rok_Rok.SetValueIfDifferent(BindValue298036569);
+            Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
             Editv_Data_OD_Data.ReadOnly = this.executionControl.IsSelectMode;
-            DateTime BindValue372823025 = v_Data_OD.Data;
-            Editv_Data_OD_Data.SetValueIfDifferent(BindValue372823025);
+            Editv_Data_OD_Data.SetValueIfDifferent(v_Data_OD.Data);
             Editv_Data_DO_Data.ReadOnly = this.executionControl.IsSelectMode;
-            DateTime BindValue1089462811 = v_Data_DO.Data;
-            Editv_Data_DO_Data.SetValueIfDifferent(BindValue1089462811);
+            Editv_Data_DO_Data.SetValueIfDifferent(v_Data_DO.Data);
             RadioPanelv_Nr_wydruku.Value = v_Nr_wydruku_String;
             RadioPanelv_Pozadek.Enabled = (v_Nr_wydruku == 3);
             RadioPanelv_Pozadek.Value = v_Pozadek_String;

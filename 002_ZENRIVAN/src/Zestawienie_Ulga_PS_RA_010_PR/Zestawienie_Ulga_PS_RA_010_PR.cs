@@ -842,11 +842,9 @@ namespace ZENRIVAN.Zestawienie_Ulga_PS_RA_010_PR
 			this.Text = @"Zestawienie przyznanych świadczeń";
 			
 			Editv_Mc_Miesiac.ReadOnly = executionControl.IsSelectMode;
-			decimal newValue_Editv_Mc_Miesiac = v_Mc.Miesiac;
-			Editv_Mc_Miesiac.SetValueIfDifferent(newValue_Editv_Mc_Miesiac);
+			Editv_Mc_Miesiac.SetValueIfDifferent(v_Mc.Miesiac);
 			Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-			decimal newValue_Editv_Rok_Rok = v_Rok.Rok;
-			Editv_Rok_Rok.SetValueIfDifferent(newValue_Editv_Rok_Rok);
+			Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
 			RadioPanelv_Zakres.Value = v_Zakres;
 			ButtonOK.Text = Language.Str(v_kl_ok, @"&OK");
 			Runtime.UpdateActiveControl(this);

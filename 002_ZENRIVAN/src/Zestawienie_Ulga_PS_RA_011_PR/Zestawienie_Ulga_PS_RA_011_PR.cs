@@ -644,11 +644,9 @@ if (ZENRIVAN.Main_Program.Main_Program.This.ProcessKeys(key, this)) { key = null
 
 			// Month and year are read-only in select mode.
 			Editv_Mc_Miesiac.ReadOnly = executionControl.IsSelectMode;
-			decimal DFieldMc_Miesiac = (Decimal)((DataMiesiac)v_Mc).Miesiac;
-			Editv_Mc_Miesiac.SetValueIfDifferent(DFieldMc_Miesiac);
+			Editv_Mc_Miesiac.SetValueIfDifferent((Decimal)((DataMiesiac)v_Mc).Miesiac);
 			Editv_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-			decimal DFieldRok_Rok = (Decimal)((DataRok)v_Rok).Rok;
-			Editv_Rok_Rok.SetValueIfDifferent(DFieldRok_Rok);
+			Editv_Rok_Rok.SetValueIfDifferent((Decimal)((DataRok)v_Rok).Rok);
 			RadioPanelv_Zakres.Value = v_Zakres;
 			ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
 

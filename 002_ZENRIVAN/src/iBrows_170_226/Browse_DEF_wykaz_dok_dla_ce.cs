@@ -528,8 +528,7 @@ namespace ZENRIVAN.iBrows_170_226
 				String Oper = tableDEF_wykaz_dok_dla_celu_poz.Oper;
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent(Oper);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				DateTime DataCzas = tableDEF_wykaz_dok_dla_celu_poz.DataCzas;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent(DataCzas);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -808,11 +808,9 @@ namespace ZENRIVAN.iBrows_170_226
 			if (TableBrowse_HP.SelectedRow != null)
 			{
 				TableBrowse_HP.SelectedRow.EdittableHP_Nr_ewidencyjny.ReadOnly = executionControl.IsSelectMode;
-				decimal sy_Nr_ewidencyjny_Value = tableHP.Nr_ewidencyjny;
-				TableBrowse_HP.SelectedRow.EdittableHP_Nr_ewidencyjny.SetValueIfDifferent(sy_Nr_ewidencyjny_Value);
+				TableBrowse_HP.SelectedRow.EdittableHP_Nr_ewidencyjny.SetValueIfDifferent(tableHP.Nr_ewidencyjny);
 				TableBrowse_HP.SelectedRow.EdittableHP_Nr_umowy_Lp_dziennika.ReadOnly = executionControl.IsSelectMode;
-				decimal sy_Nr_umowy_Lp_dziennika_Value = tableHP.Nr_umowy.Lp_dziennika;
-				TableBrowse_HP.SelectedRow.EdittableHP_Nr_umowy_Lp_dziennika.SetValueIfDifferent(sy_Nr_umowy_Lp_dziennika_Value);
+				TableBrowse_HP.SelectedRow.EdittableHP_Nr_umowy_Lp_dziennika.SetValueIfDifferent(tableHP.Nr_umowy.Lp_dziennika);
 				TableBrowse_HP.SelectedRow.EdittableHP_Typ_zmiany.ReadOnly = executionControl.IsSelectMode;
 				String sy_Typ_zmiany_Value = tableHP.Typ_zmiany;
 				TableBrowse_HP.SelectedRow.EdittableHP_Typ_zmiany.SetTextIfDifferent(sy_Typ_zmiany_Value);
@@ -838,8 +836,7 @@ namespace ZENRIVAN.iBrows_170_226
 				System.DateTime sy_Data_waznosci_2_Value = tableHP.Data_waznosci_2;
 				TableBrowse_HP.SelectedRow.EdittableHP_Data_waznosci_2.SetValueIfDifferent(sy_Data_waznosci_2_Value);
 				TableBrowse_HP.SelectedRow.EdittableHP_Zaklad_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
-				decimal sy_Zaklad_SY_zakladu_Z_Value = tableHP.Zaklad.SY_zakladu_Z;
-				TableBrowse_HP.SelectedRow.EdittableHP_Zaklad_SY_zakladu_Z.SetValueIfDifferent(sy_Zaklad_SY_zakladu_Z_Value);
+				TableBrowse_HP.SelectedRow.EdittableHP_Zaklad_SY_zakladu_Z.SetValueIfDifferent(tableHP.Zaklad.SY_zakladu_Z);
 				TableBrowse_HP.SelectedRow.EdittableHP_Pion_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 				String sy_Pion_K_Kod_ze_slownika_Value = tableHP.Pion.K_Kod_ze_slownika;
 				TableBrowse_HP.SelectedRow.EdittableHP_Pion_K_Kod_ze_slownika.SetTextIfDifferent(sy_Pion_K_Kod_ze_slownika_Value);
@@ -889,8 +886,7 @@ namespace ZENRIVAN.iBrows_170_226
 				System.DateTime sy_Data_zapisu_Value = tableHP.Data_zapisu;
 				TableBrowse_HP.SelectedRow.EdittableHP_Data_zapisu.SetValueIfDifferent(sy_Data_zapisu_Value);
 				TableBrowse_HP.SelectedRow.EdittableHP_Kalendarz.ReadOnly = executionControl.IsSelectMode;
-				decimal sy_Kalendarz_Value = tableHP.Kalendarz;
-				TableBrowse_HP.SelectedRow.EdittableHP_Kalendarz.SetValueIfDifferent(sy_Kalendarz_Value);
+				TableBrowse_HP.SelectedRow.EdittableHP_Kalendarz.SetValueIfDifferent(tableHP.Kalendarz);
 				TableBrowse_HP.SelectedRow.EdittableHP_Umowa_warunek_1.ReadOnly = executionControl.IsSelectMode;
 				String sy_Umowa_warunek_1_Value = tableHP.Umowa_warunek_1;
 				TableBrowse_HP.SelectedRow.EdittableHP_Umowa_warunek_1.SetTextIfDifferent(sy_Umowa_warunek_1_Value);
@@ -904,8 +900,7 @@ namespace ZENRIVAN.iBrows_170_226
 				String sy_Warunek_2_Tresc_Value = tableHP.Warunek_2.Tresc;
 				TableBrowse_HP.SelectedRow.EdittableHP_Warunek_2_Tresc.SetTextIfDifferent(sy_Warunek_2_Tresc_Value);
 				TableBrowse_HP.SelectedRow.EdittableHP_Nr_archiwalny_K_Nr_archiwalny.ReadOnly = executionControl.IsSelectMode;
-				decimal sy_Nr_archiwalny_K_Nr_archiwalny_Value = tableHP.Nr_archiwalny.K_Nr_archiwalny;
-				TableBrowse_HP.SelectedRow.EdittableHP_Nr_archiwalny_K_Nr_archiwalny.SetValueIfDifferent(sy_Nr_archiwalny_K_Nr_archiwalny_Value);
+				TableBrowse_HP.SelectedRow.EdittableHP_Nr_archiwalny_K_Nr_archiwalny.SetValueIfDifferent(tableHP.Nr_archiwalny.K_Nr_archiwalny);
 				TableBrowse_HP.SelectedRow.EdittableHP_Nazwa_zakladu_nazwa_1.ReadOnly = executionControl.IsSelectMode;
 				String sy_Nazwa_zakladu_nazwa_1_Value = tableHP.Nazwa_zakladu.nazwa_1;
 				TableBrowse_HP.SelectedRow.EdittableHP_Nazwa_zakladu_nazwa_1.SetTextIfDifferent(sy_Nazwa_zakladu_nazwa_1_Value);

@@ -163,154 +163,118 @@ public virtual void InitializeData(int RowNumber)
   // mode, so a row opened for picking a record cannot be edited. Then the value is pushed only if
   // it differs, which avoids needless redraws and keeps an unchanged field from being marked as
   // changed.
-  decimal vEdittableHP_Nr_ewidencyjny_1 = (decimal) Table.tableHP.Nr_ewidencyjny;
-  EdittableHP_Nr_ewidencyjny.SetValueIfDifferent(vEdittableHP_Nr_ewidencyjny_1);
+  EdittableHP_Nr_ewidencyjny.SetValueIfDifferent((decimal) Table.tableHP.Nr_ewidencyjny);
   
    ((TextEditor)EdittableHP_Nr_umowy_Lp_dziennika).ReadOnly = parentTask.executionControl.IsSelectMode;
   // Number editors work in decimal, so the record's integer fields are widened to decimal here and
   // narrowed again by explicit casts in the Validated handlers.
-  decimal vEdittableHP_Nr_umowy_Lp_dziennika_2 = (decimal) Table.tableHP.Nr_umowy.Lp_dziennika;
-  EdittableHP_Nr_umowy_Lp_dziennika.SetValueIfDifferent(vEdittableHP_Nr_umowy_Lp_dziennika_2);
+  EdittableHP_Nr_umowy_Lp_dziennika.SetValueIfDifferent((decimal) Table.tableHP.Nr_umowy.Lp_dziennika);
   
   EdittableHP_Typ_zmiany.ReadOnly = parentTask.executionControl.IsSelectMode;
   // Text fields use SetTextIfDifferent rather than SetValueIfDifferent. Plain TextEditors expose
   // ReadOnly directly, without the base-type cast the number and date editors need.
-  string v_1 = Table.tableHP.Typ_zmiany;
-  EdittableHP_Typ_zmiany.SetTextIfDifferent(v_1);
+  EdittableHP_Typ_zmiany.SetTextIfDifferent(Table.tableHP.Typ_zmiany);
   
    ((TextEditor)EdittableHP_Data_zmiany).ReadOnly = parentTask.executionControl.IsSelectMode;
   // Date and number editors are cast to TextEditor to reach ReadOnly, IsUserModified, Enabled and
   // the styling properties through that base type.
-  DateTime vEdittableHP_Data_zmiany_3 = Table.tableHP.Data_zmiany;
-  EdittableHP_Data_zmiany.SetValueIfDifferent(vEdittableHP_Data_zmiany_3);
+  EdittableHP_Data_zmiany.SetValueIfDifferent(Table.tableHP.Data_zmiany);
   
    ((TextEditor)EdittableHP_Data_zatrudnienia).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_zatrudnienia_4 = Table.tableHP.Data_zatrudnienia;
-  EdittableHP_Data_zatrudnienia.SetValueIfDifferent(vEdittableHP_Data_zatrudnienia_4);
+  EdittableHP_Data_zatrudnienia.SetValueIfDifferent(Table.tableHP.Data_zatrudnienia);
   
    ((TextEditor)EdittableHP_Data_zawiesz_od).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_zawiesz_od_5 = Table.tableHP.Data_zawiesz_od;
-  EdittableHP_Data_zawiesz_od.SetValueIfDifferent(vEdittableHP_Data_zawiesz_od_5);
+  EdittableHP_Data_zawiesz_od.SetValueIfDifferent(Table.tableHP.Data_zawiesz_od);
   
    ((TextEditor)EdittableHP_Data_zawiesz_do).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_zawiesz_do_6 = Table.tableHP.Data_zawiesz_do;
-  EdittableHP_Data_zawiesz_do.SetValueIfDifferent(vEdittableHP_Data_zawiesz_do_6);
+  EdittableHP_Data_zawiesz_do.SetValueIfDifferent(Table.tableHP.Data_zawiesz_do);
   
    ((TextEditor)EdittableHP_Data_zwolnienia).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_zwolnienia_7 = Table.tableHP.Data_zwolnienia;
-  EdittableHP_Data_zwolnienia.SetValueIfDifferent(vEdittableHP_Data_zwolnienia_7);
+  EdittableHP_Data_zwolnienia.SetValueIfDifferent(Table.tableHP.Data_zwolnienia);
   
    ((TextEditor)EdittableHP_Data_waznosci_umowy).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_waznosci_umowy_8 = Table.tableHP.Data_waznosci_umowy;
-  EdittableHP_Data_waznosci_umowy.SetValueIfDifferent(vEdittableHP_Data_waznosci_umowy_8);
+  EdittableHP_Data_waznosci_umowy.SetValueIfDifferent(Table.tableHP.Data_waznosci_umowy);
   
    ((TextEditor)EdittableHP_Data_waznosci_2).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_waznosci_2_9 = Table.tableHP.Data_waznosci_2;
-  EdittableHP_Data_waznosci_2.SetValueIfDifferent(vEdittableHP_Data_waznosci_2_9);
+  EdittableHP_Data_waznosci_2.SetValueIfDifferent(Table.tableHP.Data_waznosci_2);
   
    ((TextEditor)EdittableHP_Zaklad_SY_zakladu_Z).ReadOnly = parentTask.executionControl.IsSelectMode;
-  decimal vEdittableHP_Zaklad_SY_zakladu_Z_10 = (decimal) Table.tableHP.Zaklad.SY_zakladu_Z;
-  EdittableHP_Zaklad_SY_zakladu_Z.SetValueIfDifferent(vEdittableHP_Zaklad_SY_zakladu_Z_10);
+  EdittableHP_Zaklad_SY_zakladu_Z.SetValueIfDifferent((decimal) Table.tableHP.Zaklad.SY_zakladu_Z);
   
   EdittableHP_Pion_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_2 = Table.tableHP.Pion.K_Kod_ze_slownika;
-  EdittableHP_Pion_K_Kod_ze_slownika.SetTextIfDifferent(v_2);
+  EdittableHP_Pion_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Pion.K_Kod_ze_slownika);
   
   EdittableHP_Komorka_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_3 = Table.tableHP.Komorka.K_Kod_ze_slownika;
-  EdittableHP_Komorka_K_Kod_ze_slownika.SetTextIfDifferent(v_3);
+  EdittableHP_Komorka_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Komorka.K_Kod_ze_slownika);
   
   EdittableHP_nazwa_komorki_NZ_asortymentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_4 = Table.tableHP.nazwa_komorki.NZ_asortymentu;
-  EdittableHP_nazwa_komorki_NZ_asortymentu.SetTextIfDifferent(v_4);
+  EdittableHP_nazwa_komorki_NZ_asortymentu.SetTextIfDifferent(Table.tableHP.nazwa_komorki.NZ_asortymentu);
   
   EdittableHP_Stanowisko_sluzbowe_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_5 = Table.tableHP.Stanowisko_sluzbowe.K_Kod_ze_slownika;
-  EdittableHP_Stanowisko_sluzbowe_K_Kod_ze_slownika.SetTextIfDifferent(v_5);
+  EdittableHP_Stanowisko_sluzbowe_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Stanowisko_sluzbowe.K_Kod_ze_slownika);
   
   EdittableHP_nazwa_stanowiska_NZ_asortymentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_6 = Table.tableHP.nazwa_stanowiska.NZ_asortymentu;
-  EdittableHP_nazwa_stanowiska_NZ_asortymentu.SetTextIfDifferent(v_6);
+  EdittableHP_nazwa_stanowiska_NZ_asortymentu.SetTextIfDifferent(Table.tableHP.nazwa_stanowiska.NZ_asortymentu);
   
   EdittableHP_Wymiar_etatu_K_Wymiar_etatu.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_7 = Table.tableHP.Wymiar_etatu.K_Wymiar_etatu;
-  EdittableHP_Wymiar_etatu_K_Wymiar_etatu.SetTextIfDifferent(v_7);
+  EdittableHP_Wymiar_etatu_K_Wymiar_etatu.SetTextIfDifferent(Table.tableHP.Wymiar_etatu.K_Wymiar_etatu);
   
   EdittableHP_System_wynagradzania_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_8 = Table.tableHP.System_wynagradzania.K_Kod_ze_slownika;
-  EdittableHP_System_wynagradzania_K_Kod_ze_slownika.SetTextIfDifferent(v_8);
+  EdittableHP_System_wynagradzania_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.System_wynagradzania.K_Kod_ze_slownika);
   
   EdittableHP_nazwa_systemu_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_9 = Table.tableHP.nazwa_systemu.Nazwa;
-  EdittableHP_nazwa_systemu_Nazwa.SetTextIfDifferent(v_9);
+  EdittableHP_nazwa_systemu_Nazwa.SetTextIfDifferent(Table.tableHP.nazwa_systemu.Nazwa);
   
   EdittableHP_Rozklad_czasu_pracy_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_10 = Table.tableHP.Rozklad_czasu_pracy.K_Kod_ze_slownika;
-  EdittableHP_Rozklad_czasu_pracy_K_Kod_ze_slownika.SetTextIfDifferent(v_10);
+  EdittableHP_Rozklad_czasu_pracy_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Rozklad_czasu_pracy.K_Kod_ze_slownika);
   
   EdittableHP_Rodzaj_umowy_o_prace_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_11 = Table.tableHP.Rodzaj_umowy_o_prace.K_Kod_ze_slownika;
-  EdittableHP_Rodzaj_umowy_o_prace_K_Kod_ze_slownika.SetTextIfDifferent(v_11);
+  EdittableHP_Rodzaj_umowy_o_prace_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Rodzaj_umowy_o_prace.K_Kod_ze_slownika);
   
   EdittableHP_Rodzaj_stanowiska.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_12 = Table.tableHP.Rodzaj_stanowiska;
-  EdittableHP_Rodzaj_stanowiska.SetTextIfDifferent(v_12);
+  EdittableHP_Rodzaj_stanowiska.SetTextIfDifferent(Table.tableHP.Rodzaj_stanowiska);
   
   EdittableHP_Grupa_zatrudnienia_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_13 = Table.tableHP.Grupa_zatrudnienia.K_Kod_ze_slownika;
-  EdittableHP_Grupa_zatrudnienia_K_Kod_ze_slownika.SetTextIfDifferent(v_13);
+  EdittableHP_Grupa_zatrudnienia_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Grupa_zatrudnienia.K_Kod_ze_slownika);
   
   EdittableHP_Przyczyna_zawieszeni_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_14 = Table.tableHP.Przyczyna_zawieszeni.K_Kod_ze_slownika;
-  EdittableHP_Przyczyna_zawieszeni_K_Kod_ze_slownika.SetTextIfDifferent(v_14);
+  EdittableHP_Przyczyna_zawieszeni_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Przyczyna_zawieszeni.K_Kod_ze_slownika);
   
   EdittableHP_Tryb_zwolnienia_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_15 = Table.tableHP.Tryb_zwolnienia.K_Kod_ze_slownika;
-  EdittableHP_Tryb_zwolnienia_K_Kod_ze_slownika.SetTextIfDifferent(v_15);
+  EdittableHP_Tryb_zwolnienia_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableHP.Tryb_zwolnienia.K_Kod_ze_slownika);
   
   EdittableHP_Operator_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_16 = Table.tableHP.Operator.Operator;
-  EdittableHP_Operator_Operator.SetTextIfDifferent(v_16);
+  EdittableHP_Operator_Operator.SetTextIfDifferent(Table.tableHP.Operator.Operator);
   
    ((TextEditor)EdittableHP_Data_zapisu).ReadOnly = parentTask.executionControl.IsSelectMode;
-  DateTime vEdittableHP_Data_zapisu_17 = Table.tableHP.Data_zapisu;
-  EdittableHP_Data_zapisu.SetValueIfDifferent(vEdittableHP_Data_zapisu_17);
+  EdittableHP_Data_zapisu.SetValueIfDifferent(Table.tableHP.Data_zapisu);
   
    ((TextEditor)EdittableHP_Kalendarz).ReadOnly = parentTask.executionControl.IsSelectMode;
-  decimal vEdittableHP_Kalendarz_18 = (decimal) Table.tableHP.Kalendarz;
-  EdittableHP_Kalendarz.SetValueIfDifferent(vEdittableHP_Kalendarz_18);
+  EdittableHP_Kalendarz.SetValueIfDifferent((decimal) Table.tableHP.Kalendarz);
   
   EdittableHP_Umowa_warunek_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_17 = Table.tableHP.Umowa_warunek_1;
-  EdittableHP_Umowa_warunek_1.SetTextIfDifferent(v_17);
+  EdittableHP_Umowa_warunek_1.SetTextIfDifferent(Table.tableHP.Umowa_warunek_1);
   
   EdittableHP_Umowa_warunek_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_18 = Table.tableHP.Umowa_warunek_2;
-  EdittableHP_Umowa_warunek_2.SetTextIfDifferent(v_18);
+  EdittableHP_Umowa_warunek_2.SetTextIfDifferent(Table.tableHP.Umowa_warunek_2);
   
   EdittableHP_Warunek_1_Tresc.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_19 = Table.tableHP.Warunek_1.Tresc;
-  EdittableHP_Warunek_1_Tresc.SetTextIfDifferent(v_19);
+  EdittableHP_Warunek_1_Tresc.SetTextIfDifferent(Table.tableHP.Warunek_1.Tresc);
   
   EdittableHP_Warunek_2_Tresc.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_20 = Table.tableHP.Warunek_2.Tresc;
-  EdittableHP_Warunek_2_Tresc.SetTextIfDifferent(v_20);
+  EdittableHP_Warunek_2_Tresc.SetTextIfDifferent(Table.tableHP.Warunek_2.Tresc);
   
    ((TextEditor)EdittableHP_Nr_archiwalny_K_Nr_archiwalny).ReadOnly = parentTask.executionControl.IsSelectMode;
-  decimal vEdittableHP_Nr_archiwalny_K_Nr_archiwalny_21 = (decimal) Table.tableHP.Nr_archiwalny.K_Nr_archiwalny;
-  EdittableHP_Nr_archiwalny_K_Nr_archiwalny.SetValueIfDifferent(vEdittableHP_Nr_archiwalny_K_Nr_archiwalny_21);
+  EdittableHP_Nr_archiwalny_K_Nr_archiwalny.SetValueIfDifferent((decimal) Table.tableHP.Nr_archiwalny.K_Nr_archiwalny);
   
   EdittableHP_Nazwa_zakladu_nazwa_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_21 = Table.tableHP.Nazwa_zakladu.nazwa_1;
-  EdittableHP_Nazwa_zakladu_nazwa_1.SetTextIfDifferent(v_21);
+  EdittableHP_Nazwa_zakladu_nazwa_1.SetTextIfDifferent(Table.tableHP.Nazwa_zakladu.nazwa_1);
   
   EdittableHP_Nazwa_pionu_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_22 = Table.tableHP.Nazwa_pionu.Nazwa;
-  EdittableHP_Nazwa_pionu_Nazwa.SetTextIfDifferent(v_22);
+  EdittableHP_Nazwa_pionu_Nazwa.SetTextIfDifferent(Table.tableHP.Nazwa_pionu.Nazwa);
   
   EdittableHP_Nazwa_grupy_zatrud_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-  string v_23 = Table.tableHP.Nazwa_grupy_zatrud.Nazwa;
-  EdittableHP_Nazwa_grupy_zatrud_Nazwa.SetTextIfDifferent(v_23);
+  EdittableHP_Nazwa_grupy_zatrud_Nazwa.SetTextIfDifferent(Table.tableHP.Nazwa_grupy_zatrud.Nazwa);
   
   // Visible is set only after all fields are filled, so a reused row does not briefly show the
   // previous record's values.

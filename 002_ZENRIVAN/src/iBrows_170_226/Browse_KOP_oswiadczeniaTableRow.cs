@@ -238,8 +238,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 				// Date columns are cast to DateTime before reaching the DateEditor. Like the
 				// Decimal casts, a column that cannot convert stops the fill at this field.
-				DateTime KOP_oswiadczenia_Data_od_zaniechania = (DateTime)Table.tableKOP_oswiadczenia.Data_od_zaniechania;
-				EdittableKOP_oswiadczenia_Data_od_zaniechania.SetValueIfDifferent(KOP_oswiadczenia_Data_od_zaniechania);
+				EdittableKOP_oswiadczenia_Data_od_zaniechania.SetValueIfDifferent((DateTime)Table.tableKOP_oswiadczenia.Data_od_zaniechania);
 
 				EdittableKOP_oswiadczenia_Kwota_odliczen_obow.ReadOnly = parentTask.executionControl.IsSelectMode;
 
@@ -325,28 +324,23 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 				EdittableKOP_oswiadczenia_Data_przekr_UER.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				DateTime KOP_oswiadczenia_Data_przekr_UER = (DateTime)Table.tableKOP_oswiadczenia.Data_przekr_UER;
-				EdittableKOP_oswiadczenia_Data_przekr_UER.SetValueIfDifferent(KOP_oswiadczenia_Data_przekr_UER);
+				EdittableKOP_oswiadczenia_Data_przekr_UER.SetValueIfDifferent((DateTime)Table.tableKOP_oswiadczenia.Data_przekr_UER);
 
 				EdittableKOP_oswiadczenia_Date_26.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				DateTime KOP_oswiadczenia_Date_26 = (DateTime)Table.tableKOP_oswiadczenia.Date_26;
-				EdittableKOP_oswiadczenia_Date_26.SetValueIfDifferent(KOP_oswiadczenia_Date_26);
+				EdittableKOP_oswiadczenia_Date_26.SetValueIfDifferent((DateTime)Table.tableKOP_oswiadczenia.Date_26);
 
 				EdittableKOP_oswiadczenia_Date_27.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				DateTime KOP_oswiadczenia_Date_27 = (DateTime)Table.tableKOP_oswiadczenia.Date_27;
-				EdittableKOP_oswiadczenia_Date_27.SetValueIfDifferent(KOP_oswiadczenia_Date_27);
+				EdittableKOP_oswiadczenia_Date_27.SetValueIfDifferent((DateTime)Table.tableKOP_oswiadczenia.Date_27);
 
 				EdittableKOP_oswiadczenia_Date_28.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				DateTime KOP_oswiadczenia_Date_28 = (DateTime)Table.tableKOP_oswiadczenia.Date_28;
-				EdittableKOP_oswiadczenia_Date_28.SetValueIfDifferent(KOP_oswiadczenia_Date_28);
+				EdittableKOP_oswiadczenia_Date_28.SetValueIfDifferent((DateTime)Table.tableKOP_oswiadczenia.Date_28);
 
 				EdittableKOP_oswiadczenia_DataImportuSAP.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				DateTime KOP_oswiadczenia_DataImportuSAP = (DateTime)Table.tableKOP_oswiadczenia.DataImportuSAP;
-				EdittableKOP_oswiadczenia_DataImportuSAP.SetValueIfDifferent(KOP_oswiadczenia_DataImportuSAP);
+				EdittableKOP_oswiadczenia_DataImportuSAP.SetValueIfDifferent((DateTime)Table.tableKOP_oswiadczenia.DataImportuSAP);
 
 				EdittableKOP_oswiadczenia_Kto_poinf_przekr_UER.ReadOnly = parentTask.executionControl.IsSelectMode;
 

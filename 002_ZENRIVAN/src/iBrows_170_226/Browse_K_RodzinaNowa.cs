@@ -1096,8 +1096,7 @@ namespace ZENRIVAN.iBrows_170_226
 				String kbindValueOper = tableK_RodzinaNowa.Oper.Operator;
 				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_Oper_Operator.SetTextIfDifferent(kbindValueOper);
 				((TextEditor)TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataCzas_Data).ReadOnly = executionControl.IsSelectMode;
-				DateTime kbindValueDataCzas = tableK_RodzinaNowa.DataCzas.Data;
-				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataCzas_Data.SetValueIfDifferent(kbindValueDataCzas);
+				TableBrowse_K_RodzinaNowa.SelectedRow.EdittableK_RodzinaNowa_DataCzas_Data.SetValueIfDifferent(tableK_RodzinaNowa.DataCzas.Data);
 			}
 			
 			// Update label text

@@ -187,8 +187,7 @@ namespace ZENRIVAN.iBrows_170_226
                 // Date columns are edited as text through their Data_STRING form under the mask
                 // ####/##/##, for example 2015/03/07. Parsing back into the date is left to the
                 // record's Data_STRING setter.
-                string Data_urodzenia_Data_STRING = this.Table.tableK_RodzinaNowa.Data_urodzenia.Data_STRING;
-                this.EdittableK_RodzinaNowa_Data_urodzenia_Data_STRING.SetTextIfDifferent(Data_urodzenia_Data_STRING);
+                this.EdittableK_RodzinaNowa_Data_urodzenia_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.Data_urodzenia.Data_STRING);
                 this.EdittableK_RodzinaNowa_TypDokum.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string TypDokum = this.Table.tableK_RodzinaNowa.TypDokum;
                 this.EdittableK_RodzinaNowa_TypDokum.SetTextIfDifferent(TypDokum);
@@ -198,8 +197,7 @@ namespace ZENRIVAN.iBrows_170_226
                 this.EdittableK_RodzinaNowa_InnyAdresZamieszkania_Tak_Nie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // Yes/no columns are shown through Tak_Nie_String, a single character under mask
                 // X. They are written back through FindRangedText in their Validated handlers.
-                string InnyAdresZamieszkania_Tak_Nie = this.Table.tableK_RodzinaNowa.InnyAdresZamieszkania.Tak_Nie_String;
-                this.EdittableK_RodzinaNowa_InnyAdresZamieszkania_Tak_Nie.SetTextIfDifferent(InnyAdresZamieszkania_Tak_Nie);
+                this.EdittableK_RodzinaNowa_InnyAdresZamieszkania_Tak_Nie.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.InnyAdresZamieszkania.Tak_Nie_String);
                 this.EdittableK_RodzinaNowa_AdStKraj.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string AdStKraj = this.Table.tableK_RodzinaNowa.AdStKraj;
                 this.EdittableK_RodzinaNowa_AdStKraj.SetTextIfDifferent(AdStKraj);
@@ -222,44 +220,32 @@ namespace ZENRIVAN.iBrows_170_226
                 string AdStNrMiesz = this.Table.tableK_RodzinaNowa.AdStNrMiesz;
                 this.EdittableK_RodzinaNowa_AdStNrMiesz.SetTextIfDifferent(AdStNrMiesz);
                 this.EdittableK_RodzinaNowa_CzyUtrzymOsUbezp_Tak_Nie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string CzyUtrzymOsUbezp_Tak_Nie = this.Table.tableK_RodzinaNowa.CzyUtrzymOsUbezp.Tak_Nie_String;
-                this.EdittableK_RodzinaNowa_CzyUtrzymOsUbezp_Tak_Nie.SetTextIfDifferent(CzyUtrzymOsUbezp_Tak_Nie);
+                this.EdittableK_RodzinaNowa_CzyUtrzymOsUbezp_Tak_Nie.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.CzyUtrzymOsUbezp.Tak_Nie_String);
                 this.EdittableK_RodzinaNowa_CzyWspGospDom_Tak_Nie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string CzyWspGospDom_Tak_Nie = this.Table.tableK_RodzinaNowa.CzyWspGospDom.Tak_Nie_String;
-                this.EdittableK_RodzinaNowa_CzyWspGospDom_Tak_Nie.SetTextIfDifferent(CzyWspGospDom_Tak_Nie);
+                this.EdittableK_RodzinaNowa_CzyWspGospDom_Tak_Nie.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.CzyWspGospDom.Tak_Nie_String);
                 this.EdittableK_RodzinaNowa_KodStNiepelnospr.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 string KodStNiepelnospr = this.Table.tableK_RodzinaNowa.KodStNiepelnospr;
                 this.EdittableK_RodzinaNowa_KodStNiepelnospr.SetTextIfDifferent(KodStNiepelnospr);
                 this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataOdniepelnospr_Data_STRING = this.Table.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING.SetTextIfDifferent(DataOdniepelnospr_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING);
                 this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataDoNiepelnospr_Data_STRING = this.Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(DataDoNiepelnospr_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING);
                 this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string CzyUbezpZUS_Tak_Nie = this.Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
-                this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(CzyUbezpZUS_Tak_Nie);
+                this.EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String);
                 this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataOdZUS_Data_STRING = this.Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(DataOdZUS_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING);
                 this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataDoZus_Data_STRING = this.Table.tableK_RodzinaNowa.DataDoZus.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(DataDoZus_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.DataDoZus.Data_STRING);
                 this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataDokZglosz_Data_STRING = this.Table.tableK_RodzinaNowa.DataDokZglosz.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.SetTextIfDifferent(DataDokZglosz_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.DataDokZglosz.Data_STRING);
                 this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string DataDokWyrej_Data_STRING = this.Table.tableK_RodzinaNowa.DataDokWyrej.Data_STRING;
-                this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING.SetTextIfDifferent(DataDokWyrej_Data_STRING);
+                this.EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.DataDokWyrej.Data_STRING);
                 this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string OkresNaukiSzkDziennaOd_Data_STRING = this.Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING;
-                this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR.SetTextIfDifferent(OkresNaukiSzkDziennaOd_Data_STRING);
+                this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING);
                 this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STR.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string OkresNaukiSzkDziennaDo_Data_STRING = this.Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.Data_STRING;
-                this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STR.SetTextIfDifferent(OkresNaukiSzkDziennaDo_Data_STRING);
+                this.EdittableK_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STR.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.Data_STRING);
                 this.EdittableK_RodzinaNowa_Oper_Operator.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string Oper_Operator = this.Table.tableK_RodzinaNowa.Oper.Operator;
-                this.EdittableK_RodzinaNowa_Oper_Operator.SetTextIfDifferent(Oper_Operator);
+                this.EdittableK_RodzinaNowa_Oper_Operator.SetTextIfDifferent(this.Table.tableK_RodzinaNowa.Oper.Operator);
                 this.EdittableK_RodzinaNowa_DataCzas_Data.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // DataCzas is the only column bound to a DateEditor, so it travels as a DateTime
                 // rather than as masked text.

@@ -909,109 +909,83 @@ namespace ZENRIVAN.iBrows_170_226
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_LpZapisu.ReadOnly = executionControl.IsSelectMode;
                 // Integer fields are cast to decimal for the numeric edit controls.
                 // SetValueIfDifferent leaves controls that already show the value untouched.
-                decimal value_EdittableK_SwiadczDoUlgiER_LpZapisu = (decimal)tableK_SwiadczDoUlgiER.LpZapisu;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_LpZapisu.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_LpZapisu);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_LpZapisu.SetValueIfDifferent((decimal)tableK_SwiadczDoUlgiER.LpZapisu);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_Rok_Rok = (decimal)tableK_SwiadczDoUlgiER.Rok.Rok;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Rok_Rok.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_Rok_Rok);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Rok_Rok.SetValueIfDifferent((decimal)tableK_SwiadczDoUlgiER.Rok.Rok);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Miesiac.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_Miesiac = (decimal)tableK_SwiadczDoUlgiER.Miesiac;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Miesiac.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_Miesiac);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Miesiac.SetValueIfDifferent((decimal)tableK_SwiadczDoUlgiER.Miesiac);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_ = (decimal)tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal_;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_.SetValueIfDifferent((decimal)tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal_);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_NazwiskoImie.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_NazwiskoImie = tableK_SwiadczDoUlgiER.NazwiskoImie;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_NazwiskoImie.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_NazwiskoImie);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_NazwiskoImie.SetTextIfDifferent(tableK_SwiadczDoUlgiER.NazwiskoImie);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_KodSwiadczenia = tableK_SwiadczDoUlgiER.KodSwiadczenia;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KodSwiadczenia.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_KodSwiadczenia);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KodSwiadczenia.SetTextIfDifferent(tableK_SwiadczDoUlgiER.KodSwiadczenia);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Kwota.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_Kwota = tableK_SwiadczDoUlgiER.Kwota;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Kwota.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_Kwota);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Kwota.SetValueIfDifferent(tableK_SwiadczDoUlgiER.Kwota);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_CzyPracownik.ReadOnly = executionControl.IsSelectMode;
                 // The boolean is shown through its string form in a text control.
-                string value_EdittableK_SwiadczDoUlgiER_CzyPracownik = tableK_SwiadczDoUlgiER.CzyPracownik_String;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_CzyPracownik.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_CzyPracownik);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_CzyPracownik.SetTextIfDifferent(tableK_SwiadczDoUlgiER.CzyPracownik_String);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_ZrodloInformacji.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_ZrodloInformacji = tableK_SwiadczDoUlgiER.ZrodloInformacji;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_ZrodloInformacji.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_ZrodloInformacji);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_ZrodloInformacji.SetTextIfDifferent(tableK_SwiadczDoUlgiER.ZrodloInformacji);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_DataImportu.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_DataImportu = tableK_SwiadczDoUlgiER.DataImportu;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_DataImportu.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_DataImportu);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_DataImportu.SetTextIfDifferent(tableK_SwiadczDoUlgiER.DataImportu);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast = tableK_SwiadczDoUlgiER.KwotaWolnaNarast;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast.SetValueIfDifferent(tableK_SwiadczDoUlgiER.KwotaWolnaNarast);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit = tableK_SwiadczDoUlgiER.KwotaWolnaLimit;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit.SetValueIfDifferent(tableK_SwiadczDoUlgiER.KwotaWolnaLimit);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A1.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_A1 = tableK_SwiadczDoUlgiER.A1;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A1.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_A1);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A1.SetTextIfDifferent(tableK_SwiadczDoUlgiER.A1);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A2.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_A2 = tableK_SwiadczDoUlgiER.A2;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A2.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_A2);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A2.SetTextIfDifferent(tableK_SwiadczDoUlgiER.A2);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A5_1.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_A5_1 = tableK_SwiadczDoUlgiER.A5_1;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A5_1.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_A5_1);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A5_1.SetTextIfDifferent(tableK_SwiadczDoUlgiER.A5_1);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A5_2.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_A5_2 = tableK_SwiadczDoUlgiER.A5_2;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A5_2.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_A5_2);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A5_2.SetTextIfDifferent(tableK_SwiadczDoUlgiER.A5_2);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A20_1.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_A20_1 = tableK_SwiadczDoUlgiER.A20_1;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A20_1.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_A20_1);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A20_1.SetTextIfDifferent(tableK_SwiadczDoUlgiER.A20_1);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A20_2.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_A20_2 = tableK_SwiadczDoUlgiER.A20_2;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A20_2.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_A20_2);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_A20_2.SetTextIfDifferent(tableK_SwiadczDoUlgiER.A20_2);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N1.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_N1 = (decimal)tableK_SwiadczDoUlgiER.N1;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N1.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_N1);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N1.SetValueIfDifferent((decimal)tableK_SwiadczDoUlgiER.N1);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N2.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_N2 = (decimal)tableK_SwiadczDoUlgiER.N2;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N2.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_N2);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N2.SetValueIfDifferent((decimal)tableK_SwiadczDoUlgiER.N2);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku = tableK_SwiadczDoUlgiER.KwotaWolnaOdPodatku;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku.SetValueIfDifferent(tableK_SwiadczDoUlgiER.KwotaWolnaOdPodatku);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Podatek.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_Podatek = tableK_SwiadczDoUlgiER.Podatek;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Podatek.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_Podatek);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Podatek.SetValueIfDifferent(tableK_SwiadczDoUlgiER.Podatek);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N5.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_N5 = tableK_SwiadczDoUlgiER.N5;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N5.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_N5);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N5.SetValueIfDifferent(tableK_SwiadczDoUlgiER.N5);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N6.ReadOnly = executionControl.IsSelectMode;
-                decimal value_EdittableK_SwiadczDoUlgiER_N6 = tableK_SwiadczDoUlgiER.N6;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N6.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_N6);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_N6.SetValueIfDifferent(tableK_SwiadczDoUlgiER.N6);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Oper.ReadOnly = executionControl.IsSelectMode;
-                string value_EdittableK_SwiadczDoUlgiER_Oper = tableK_SwiadczDoUlgiER.Oper;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Oper.SetTextIfDifferent(value_EdittableK_SwiadczDoUlgiER_Oper);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_Oper.SetTextIfDifferent(tableK_SwiadczDoUlgiER.Oper);
 
                 TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_DataCzas.ReadOnly = executionControl.IsSelectMode;
-                DateTime value_EdittableK_SwiadczDoUlgiER_DataCzas = tableK_SwiadczDoUlgiER.DataCzas;
-                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_DataCzas.SetValueIfDifferent(value_EdittableK_SwiadczDoUlgiER_DataCzas);
+                TableBrowse_K_SwiadczDoUlgiER.SelectedRow.EdittableK_SwiadczDoUlgiER_DataCzas.SetValueIfDifferent(tableK_SwiadczDoUlgiER.DataCzas);
             }
 
             Runtime.UpdateActiveControl(this);

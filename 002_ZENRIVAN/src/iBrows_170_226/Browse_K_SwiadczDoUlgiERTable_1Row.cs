@@ -156,93 +156,68 @@ namespace ZENRIVAN.iBrows_170_226
 				EdittableK_SwiadczDoUlgiER_Rok_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The year is a nested field. The editor allows 0 to 9999, which fits the int cast
 				// used when it is written back.
-				decimal EdittableK_SwiadczDoUlgiER_Rok_Rok_value = (Decimal)Table.tableK_SwiadczDoUlgiER.Rok.Rok;
-				EdittableK_SwiadczDoUlgiER_Rok_Rok.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_Rok_Rok_value);
+				EdittableK_SwiadczDoUlgiER_Rok_Rok.SetValueIfDifferent((Decimal)Table.tableK_SwiadczDoUlgiER.Rok.Rok);
 				EdittableK_SwiadczDoUlgiER_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The editor for this field accepts 0 to 99, so the cast back to int in
 				// Miesiac_Validated cannot overflow.
-				decimal EdittableK_SwiadczDoUlgiER_Miesiac_value = (Decimal)Table.tableK_SwiadczDoUlgiER.Miesiac;
-				EdittableK_SwiadczDoUlgiER_Miesiac.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_Miesiac_value);
+				EdittableK_SwiadczDoUlgiER_Miesiac.SetValueIfDifferent((Decimal)Table.tableK_SwiadczDoUlgiER.Miesiac);
 				EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The staff number is a nested 64-bit field. It goes through decimal here and back
 				// to Int64 on write.
-				decimal EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal__value = (Decimal)Table.tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal_;
-				EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal__value);
+				EdittableK_SwiadczDoUlgiER_NrEwidencyjny_Konto_anal_.SetValueIfDifferent((Decimal)Table.tableK_SwiadczDoUlgiER.NrEwidencyjny.Konto_anal_);
 				EdittableK_SwiadczDoUlgiER_NazwiskoImie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_NazwiskoImie_value = Table.tableK_SwiadczDoUlgiER.NazwiskoImie;
-				EdittableK_SwiadczDoUlgiER_NazwiskoImie.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_NazwiskoImie_value);
+				EdittableK_SwiadczDoUlgiER_NazwiskoImie.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.NazwiskoImie);
 				EdittableK_SwiadczDoUlgiER_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_KodSwiadczenia_value = Table.tableK_SwiadczDoUlgiER.KodSwiadczenia;
-				EdittableK_SwiadczDoUlgiER_KodSwiadczenia.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_KodSwiadczenia_value);
+				EdittableK_SwiadczDoUlgiER_KodSwiadczenia.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.KodSwiadczenia);
 				EdittableK_SwiadczDoUlgiER_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Money fields are already decimal and need no cast. Their editors show two
 				// decimal places.
-				decimal EdittableK_SwiadczDoUlgiER_Kwota_value = Table.tableK_SwiadczDoUlgiER.Kwota;
-				EdittableK_SwiadczDoUlgiER_Kwota.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_Kwota_value);
+				EdittableK_SwiadczDoUlgiER_Kwota.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.Kwota);
 				EdittableK_SwiadczDoUlgiER_CzyPracownik.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The text form of the field is shown and written back, not its underlying value.
 				// Any conversion between the two belongs to the record's CzyPracownik_String
 				// property.
-				string EdittableK_SwiadczDoUlgiER_CzyPracownik_value = Table.tableK_SwiadczDoUlgiER.CzyPracownik_String;
-				EdittableK_SwiadczDoUlgiER_CzyPracownik.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_CzyPracownik_value);
+				EdittableK_SwiadczDoUlgiER_CzyPracownik.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.CzyPracownik_String);
 				EdittableK_SwiadczDoUlgiER_ZrodloInformacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_ZrodloInformacji_value = Table.tableK_SwiadczDoUlgiER.ZrodloInformacji;
-				EdittableK_SwiadczDoUlgiER_ZrodloInformacji.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_ZrodloInformacji_value);
+				EdittableK_SwiadczDoUlgiER_ZrodloInformacji.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.ZrodloInformacji);
 				EdittableK_SwiadczDoUlgiER_DataImportu.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The import date is kept as plain text with a year/month/day mask, not as a date.
 				// No date check happens in this row.
-				string EdittableK_SwiadczDoUlgiER_DataImportu_value = Table.tableK_SwiadczDoUlgiER.DataImportu;
-				EdittableK_SwiadczDoUlgiER_DataImportu.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_DataImportu_value);
+				EdittableK_SwiadczDoUlgiER_DataImportu.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.DataImportu);
 				EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast_value = Table.tableK_SwiadczDoUlgiER.KwotaWolnaNarast;
-				EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast_value);
+				EdittableK_SwiadczDoUlgiER_KwotaWolnaNarast.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.KwotaWolnaNarast);
 				EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit_value = Table.tableK_SwiadczDoUlgiER.KwotaWolnaLimit;
-				EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit_value);
+				EdittableK_SwiadczDoUlgiER_KwotaWolnaLimit.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.KwotaWolnaLimit);
 				EdittableK_SwiadczDoUlgiER_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_A1_value = Table.tableK_SwiadczDoUlgiER.A1;
-				EdittableK_SwiadczDoUlgiER_A1.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_A1_value);
+				EdittableK_SwiadczDoUlgiER_A1.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.A1);
 				EdittableK_SwiadczDoUlgiER_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_A2_value = Table.tableK_SwiadczDoUlgiER.A2;
-				EdittableK_SwiadczDoUlgiER_A2.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_A2_value);
+				EdittableK_SwiadczDoUlgiER_A2.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.A2);
 				EdittableK_SwiadczDoUlgiER_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_A5_1_value = Table.tableK_SwiadczDoUlgiER.A5_1;
-				EdittableK_SwiadczDoUlgiER_A5_1.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_A5_1_value);
+				EdittableK_SwiadczDoUlgiER_A5_1.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.A5_1);
 				EdittableK_SwiadczDoUlgiER_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_A5_2_value = Table.tableK_SwiadczDoUlgiER.A5_2;
-				EdittableK_SwiadczDoUlgiER_A5_2.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_A5_2_value);
+				EdittableK_SwiadczDoUlgiER_A5_2.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.A5_2);
 				EdittableK_SwiadczDoUlgiER_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_A20_1_value = Table.tableK_SwiadczDoUlgiER.A20_1;
-				EdittableK_SwiadczDoUlgiER_A20_1.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_A20_1_value);
+				EdittableK_SwiadczDoUlgiER_A20_1.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.A20_1);
 				EdittableK_SwiadczDoUlgiER_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_A20_2_value = Table.tableK_SwiadczDoUlgiER.A20_2;
-				EdittableK_SwiadczDoUlgiER_A20_2.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_A20_2_value);
+				EdittableK_SwiadczDoUlgiER_A20_2.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.A20_2);
 				EdittableK_SwiadczDoUlgiER_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_N1_value = (Decimal)Table.tableK_SwiadczDoUlgiER.N1;
-				EdittableK_SwiadczDoUlgiER_N1.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_N1_value);
+				EdittableK_SwiadczDoUlgiER_N1.SetValueIfDifferent((Decimal)Table.tableK_SwiadczDoUlgiER.N1);
 				EdittableK_SwiadczDoUlgiER_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_N2_value = (Decimal)Table.tableK_SwiadczDoUlgiER.N2;
-				EdittableK_SwiadczDoUlgiER_N2.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_N2_value);
+				EdittableK_SwiadczDoUlgiER_N2.SetValueIfDifferent((Decimal)Table.tableK_SwiadczDoUlgiER.N2);
 				EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku_value = Table.tableK_SwiadczDoUlgiER.KwotaWolnaOdPodatku;
-				EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku_value);
+				EdittableK_SwiadczDoUlgiER_KwotaWolnaOdPodatku.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.KwotaWolnaOdPodatku);
 				EdittableK_SwiadczDoUlgiER_Podatek.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_Podatek_value = Table.tableK_SwiadczDoUlgiER.Podatek;
-				EdittableK_SwiadczDoUlgiER_Podatek.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_Podatek_value);
+				EdittableK_SwiadczDoUlgiER_Podatek.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.Podatek);
 				EdittableK_SwiadczDoUlgiER_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_N5_value = Table.tableK_SwiadczDoUlgiER.N5;
-				EdittableK_SwiadczDoUlgiER_N5.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_N5_value);
+				EdittableK_SwiadczDoUlgiER_N5.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.N5);
 				EdittableK_SwiadczDoUlgiER_N6.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableK_SwiadczDoUlgiER_N6_value = Table.tableK_SwiadczDoUlgiER.N6;
-				EdittableK_SwiadczDoUlgiER_N6.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_N6_value);
+				EdittableK_SwiadczDoUlgiER_N6.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.N6);
 				EdittableK_SwiadczDoUlgiER_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableK_SwiadczDoUlgiER_Oper_value = Table.tableK_SwiadczDoUlgiER.Oper;
-				EdittableK_SwiadczDoUlgiER_Oper.SetTextIfDifferent(EdittableK_SwiadczDoUlgiER_Oper_value);
+				EdittableK_SwiadczDoUlgiER_Oper.SetTextIfDifferent(Table.tableK_SwiadczDoUlgiER.Oper);
 				EdittableK_SwiadczDoUlgiER_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// DataCzas is the only date-typed field. It uses a DateEditor and is copied
 				// without conversion.
-				DateTime EdittableK_SwiadczDoUlgiER_DataCzas_value = Table.tableK_SwiadczDoUlgiER.DataCzas;
-				EdittableK_SwiadczDoUlgiER_DataCzas.SetValueIfDifferent(EdittableK_SwiadczDoUlgiER_DataCzas_value);
+				EdittableK_SwiadczDoUlgiER_DataCzas.SetValueIfDifferent(Table.tableK_SwiadczDoUlgiER.DataCzas);
 				// The row is made visible only after all editors hold the new record's values, so
 				// a half-filled row is never shown.
 				this.Visible = true;

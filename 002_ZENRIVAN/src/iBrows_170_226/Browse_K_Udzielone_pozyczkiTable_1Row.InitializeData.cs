@@ -294,8 +294,7 @@ namespace ZENRIVAN.iBrows_170_226 {
 				EdittableK_Udzielone_pozyczki_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				// DataCzas is the only field passed to its editor as a DateTime value, not as a
 				// Data_STRING text, so its editor must accept a DateTime.
-				DateTime EdittableK_Udzielone_pozyczki_DataCzas_localvariable = Table.tableK_Udzielone_pozyczki.DataCzas;
-				EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(EdittableK_Udzielone_pozyczki_DataCzas_localvariable);
+				EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(Table.tableK_Udzielone_pozyczki.DataCzas);
 				// The row is made visible only after every editor has been filled and given its
 				// ReadOnly state, so it never appears holding a mix of the previous and the
 				// current record.

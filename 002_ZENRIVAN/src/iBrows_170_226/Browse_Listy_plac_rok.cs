@@ -667,52 +667,37 @@ tableListy_plac_rok.Operator.Operator = "";
             {
 // Every editor is read-only in select mode and editable in the other modes.
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Symbol_listy_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-                string Symbol_listy_K_Kod_ze_slownika = tableListy_plac_rok.Symbol_listy.K_Kod_ze_slownika;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Symbol_listy_K_Kod_ze_slownika.SetTextIfDifferent(Symbol_listy_K_Kod_ze_slownika);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Symbol_listy_K_Kod_ze_slownika.SetTextIfDifferent(tableListy_plac_rok.Symbol_listy.K_Kod_ze_slownika);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Nazwa.ReadOnly = executionControl.IsSelectMode;
-                string Nazwa = tableListy_plac_rok.Nazwa;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Nazwa.SetTextIfDifferent(Nazwa);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Nazwa.SetTextIfDifferent(tableListy_plac_rok.Nazwa);
 ((TextEditor)TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Numer_listy).ReadOnly = executionControl.IsSelectMode;
                 // The numeric editors take decimal values, so the int fields are widened here.
-                decimal Numer_listy = (decimal)tableListy_plac_rok.Numer_listy;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Numer_listy.SetValueIfDifferent(Numer_listy);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Numer_listy.SetValueIfDifferent((decimal)tableListy_plac_rok.Numer_listy);
 ((TextEditor)TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Data_wyplaty).ReadOnly = executionControl.IsSelectMode;
-                DateTime Data_wyplaty = tableListy_plac_rok.Data_wyplaty;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Data_wyplaty.SetValueIfDifferent(Data_wyplaty);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Data_wyplaty.SetValueIfDifferent(tableListy_plac_rok.Data_wyplaty);
 ((TextEditor)TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Miesiac_obrachunkowy).ReadOnly = executionControl.IsSelectMode;
-                decimal Miesiac_obrachunkowy = (decimal)tableListy_plac_rok.Miesiac_obrachunkowy;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Miesiac_obrachunkowy.SetValueIfDifferent(Miesiac_obrachunkowy);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Miesiac_obrachunkowy.SetValueIfDifferent((decimal)tableListy_plac_rok.Miesiac_obrachunkowy);
 ((TextEditor)TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Rok_obrachunkowy).ReadOnly = executionControl.IsSelectMode;
-                decimal Rok_obrachunkowy = (decimal)tableListy_plac_rok.Rok_obrachunkowy;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Rok_obrachunkowy.SetValueIfDifferent(Rok_obrachunkowy);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Rok_obrachunkowy.SetValueIfDifferent((decimal)tableListy_plac_rok.Rok_obrachunkowy);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Wygenerowano_wzorzec_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
                 // The flag is shown through its text form, not the bool.
-                string Wygenerowano_wzorzec_Tak_Nie = tableListy_plac_rok.Wygenerowano_wzorzec.Tak_Nie_String;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Wygenerowano_wzorzec_Tak_Nie.SetTextIfDifferent(Wygenerowano_wzorzec_Tak_Nie);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Wygenerowano_wzorzec_Tak_Nie.SetTextIfDifferent(tableListy_plac_rok.Wygenerowano_wzorzec.Tak_Nie_String);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Wykonano_obliczenia_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-                string Wykonano_obliczenia_Tak_Nie = tableListy_plac_rok.Wykonano_obliczenia.Tak_Nie_String;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Wykonano_obliczenia_Tak_Nie.SetTextIfDifferent(Wykonano_obliczenia_Tak_Nie);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Wykonano_obliczenia_Tak_Nie.SetTextIfDifferent(tableListy_plac_rok.Wykonano_obliczenia.Tak_Nie_String);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zatwierdzona_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-                string Zatwierdzona_Tak_Nie = tableListy_plac_rok.Zatwierdzona.Tak_Nie_String;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zatwierdzona_Tak_Nie.SetTextIfDifferent(Zatwierdzona_Tak_Nie);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zatwierdzona_Tak_Nie.SetTextIfDifferent(tableListy_plac_rok.Zatwierdzona.Tak_Nie_String);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Dekretacja_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-                string Dekretacja_Tak_Nie = tableListy_plac_rok.Dekretacja.Tak_Nie_String;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Dekretacja_Tak_Nie.SetTextIfDifferent(Dekretacja_Tak_Nie);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Dekretacja_Tak_Nie.SetTextIfDifferent(tableListy_plac_rok.Dekretacja.Tak_Nie_String);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Przekazano_do_FK_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-                string Przekazano_do_FK_Tak_Nie = tableListy_plac_rok.Przekazano_do_FK.Tak_Nie_String;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Przekazano_do_FK_Tak_Nie.SetTextIfDifferent(Przekazano_do_FK_Tak_Nie);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Przekazano_do_FK_Tak_Nie.SetTextIfDifferent(tableListy_plac_rok.Przekazano_do_FK.Tak_Nie_String);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zatwierdzil_Operator.ReadOnly = executionControl.IsSelectMode;
-                string Zatwierdzil_Operator = tableListy_plac_rok.Zatwierdzil.Operator;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zatwierdzil_Operator.SetTextIfDifferent(Zatwierdzil_Operator);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zatwierdzil_Operator.SetTextIfDifferent(tableListy_plac_rok.Zatwierdzil.Operator);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zadekretowal_Operator.ReadOnly = executionControl.IsSelectMode;
-                string Zadekretowal_Operator = tableListy_plac_rok.Zadekretowal.Operator;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zadekretowal_Operator.SetTextIfDifferent(Zadekretowal_Operator);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Zadekretowal_Operator.SetTextIfDifferent(tableListy_plac_rok.Zadekretowal.Operator);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Przekazal_do_FK_Operator.ReadOnly = executionControl.IsSelectMode;
-                string Przekazal_do_FK_Operator = tableListy_plac_rok.Przekazal_do_FK.Operator;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Przekazal_do_FK_Operator.SetTextIfDifferent(Przekazal_do_FK_Operator);
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Przekazal_do_FK_Operator.SetTextIfDifferent(tableListy_plac_rok.Przekazal_do_FK.Operator);
 TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Operator_Operator.ReadOnly = executionControl.IsSelectMode;
-                string Operator_Operator = tableListy_plac_rok.Operator.Operator;
-TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Operator_Operator.SetTextIfDifferent(Operator_Operator);            }
+TableBrowse_Listy_plac_rok.SelectedRow.EdittableListy_plac_rok_Operator_Operator.SetTextIfDifferent(tableListy_plac_rok.Operator.Operator);            }
             
             Runtime.UpdateActiveControl(this);
         }

@@ -224,13 +224,11 @@ if (Table.DataInitialize(RowNumber))
     {
         // Num1 to Num3 are shown with two decimal places. Their range is given in
         // InitializeComponent.
-        decimal ___temp = (Decimal) Table.tableParametry.Num1;
-        EdittableParametry_Num1.SetValueIfDifferent(___temp);
+        EdittableParametry_Num1.SetValueIfDifferent((Decimal) Table.tableParametry.Num1);
     }
     EdittableParametry_Num2.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        decimal ___temp = (Decimal) Table.tableParametry.Num2;
-        EdittableParametry_Num2.SetValueIfDifferent(___temp);
+        EdittableParametry_Num2.SetValueIfDifferent((Decimal) Table.tableParametry.Num2);
     }
     EdittableParametry_Num3.ReadOnly = parentTask.executionControl.IsSelectMode;
     {

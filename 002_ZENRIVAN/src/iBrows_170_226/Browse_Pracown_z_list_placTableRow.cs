@@ -162,28 +162,22 @@ namespace ZENRIVAN.iBrows_170_226
         EdittablePracown_z_list_plac_Rok.SetValueIfDifferent(edittablePracown_z_list_plac_RokValue);
 
         EdittablePracown_z_list_plac_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_MiesiacValue = Table.tablePracown_z_list_plac.Miesiac;
-        EdittablePracown_z_list_plac_Miesiac.SetValueIfDifferent(edittablePracown_z_list_plac_MiesiacValue);
+        EdittablePracown_z_list_plac_Miesiac.SetValueIfDifferent(Table.tablePracown_z_list_plac.Miesiac);
 
         EdittablePracown_z_list_plac_Nr_listy_plac.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Nr_listy_placValue = Table.tablePracown_z_list_plac.Nr_listy_plac;
-        EdittablePracown_z_list_plac_Nr_listy_plac.SetValueIfDifferent(edittablePracown_z_list_plac_Nr_listy_placValue);
+        EdittablePracown_z_list_plac_Nr_listy_plac.SetValueIfDifferent(Table.tablePracown_z_list_plac.Nr_listy_plac);
 
         EdittablePracown_z_list_plac_Nr_ewidencyjny.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Nr_ewidencyjnyValue = Table.tablePracown_z_list_plac.Nr_ewidencyjny;
-        EdittablePracown_z_list_plac_Nr_ewidencyjny.SetValueIfDifferent(edittablePracown_z_list_plac_Nr_ewidencyjnyValue);
+        EdittablePracown_z_list_plac_Nr_ewidencyjny.SetValueIfDifferent(Table.tablePracown_z_list_plac.Nr_ewidencyjny);
 
         EdittablePracown_z_list_plac_Nr_archiwalny.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Nr_archiwalnyValue = Table.tablePracown_z_list_plac.Nr_archiwalny;
-        EdittablePracown_z_list_plac_Nr_archiwalny.SetValueIfDifferent(edittablePracown_z_list_plac_Nr_archiwalnyValue);
+        EdittablePracown_z_list_plac_Nr_archiwalny.SetValueIfDifferent(Table.tablePracown_z_list_plac.Nr_archiwalny);
 
         EdittablePracown_z_list_plac_Nr_umowy.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Nr_umowyValue = Table.tablePracown_z_list_plac.Nr_umowy;
-        EdittablePracown_z_list_plac_Nr_umowy.SetValueIfDifferent(edittablePracown_z_list_plac_Nr_umowyValue);
+        EdittablePracown_z_list_plac_Nr_umowy.SetValueIfDifferent(Table.tablePracown_z_list_plac.Nr_umowy);
 
         EdittablePracown_z_list_plac_Miejsce_wyplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Miejsce_wyplatyValue = Table.tablePracown_z_list_plac.Miejsce_wyplaty;
-        EdittablePracown_z_list_plac_Miejsce_wyplaty.SetValueIfDifferent(edittablePracown_z_list_plac_Miejsce_wyplatyValue);
+        EdittablePracown_z_list_plac_Miejsce_wyplaty.SetValueIfDifferent(Table.tablePracown_z_list_plac.Miejsce_wyplaty);
 
         EdittablePracown_z_list_plac_Nazwisko.ReadOnly = parentTask.executionControl.IsSelectMode;
         String edittablePracown_z_list_plac_NazwiskoText = Table.tablePracown_z_list_plac.Nazwisko;
@@ -206,8 +200,7 @@ namespace ZENRIVAN.iBrows_170_226
         EdittablePracown_z_list_plac_Rachmistrz.SetTextIfDifferent(edittablePracown_z_list_plac_RachmistrzText);
 
         EdittablePracown_z_list_plac_Zaklad.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_ZakladValue = Table.tablePracown_z_list_plac.Zaklad;
-        EdittablePracown_z_list_plac_Zaklad.SetValueIfDifferent(edittablePracown_z_list_plac_ZakladValue);
+        EdittablePracown_z_list_plac_Zaklad.SetValueIfDifferent(Table.tablePracown_z_list_plac.Zaklad);
 
         EdittablePracown_z_list_plac_Pion.ReadOnly = parentTask.executionControl.IsSelectMode;
         String edittablePracown_z_list_plac_PionText = Table.tablePracown_z_list_plac.Pion;
@@ -244,44 +237,34 @@ namespace ZENRIVAN.iBrows_170_226
         EdittablePracown_z_list_plac_Logical_21.SetTextIfDifferent(edittablePracown_z_list_plac_Logical_21Text);
 
         EdittablePracown_z_list_plac_Numeric_22.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Numeric_22Value = Table.tablePracown_z_list_plac.Numeric_22;
-        EdittablePracown_z_list_plac_Numeric_22.SetValueIfDifferent(edittablePracown_z_list_plac_Numeric_22Value);
+        EdittablePracown_z_list_plac_Numeric_22.SetValueIfDifferent(Table.tablePracown_z_list_plac.Numeric_22);
 
         EdittablePracown_z_list_plac_Numeric_23.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Numeric_23Value = Table.tablePracown_z_list_plac.Numeric_23;
-        EdittablePracown_z_list_plac_Numeric_23.SetValueIfDifferent(edittablePracown_z_list_plac_Numeric_23Value);
+        EdittablePracown_z_list_plac_Numeric_23.SetValueIfDifferent(Table.tablePracown_z_list_plac.Numeric_23);
 
         EdittablePracown_z_list_plac_Numeric_24.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Numeric_24Value = Table.tablePracown_z_list_plac.Numeric_24;
-        EdittablePracown_z_list_plac_Numeric_24.SetValueIfDifferent(edittablePracown_z_list_plac_Numeric_24Value);
+        EdittablePracown_z_list_plac_Numeric_24.SetValueIfDifferent(Table.tablePracown_z_list_plac.Numeric_24);
 
         EdittablePracown_z_list_plac_Numeric_25.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Numeric_25Value = Table.tablePracown_z_list_plac.Numeric_25;
-        EdittablePracown_z_list_plac_Numeric_25.SetValueIfDifferent(edittablePracown_z_list_plac_Numeric_25Value);
+        EdittablePracown_z_list_plac_Numeric_25.SetValueIfDifferent(Table.tablePracown_z_list_plac.Numeric_25);
 
         EdittablePracown_z_list_plac_Numeric_26.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal edittablePracown_z_list_plac_Numeric_26Value = Table.tablePracown_z_list_plac.Numeric_26;
-        EdittablePracown_z_list_plac_Numeric_26.SetValueIfDifferent(edittablePracown_z_list_plac_Numeric_26Value);
+        EdittablePracown_z_list_plac_Numeric_26.SetValueIfDifferent(Table.tablePracown_z_list_plac.Numeric_26);
 
         EdittablePracown_z_list_plac_DataImportuSAP.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime edittablePracown_z_list_plac_DataImportuSAPValue = Table.tablePracown_z_list_plac.DataImportuSAP;
-        EdittablePracown_z_list_plac_DataImportuSAP.SetValueIfDifferent(edittablePracown_z_list_plac_DataImportuSAPValue);
+        EdittablePracown_z_list_plac_DataImportuSAP.SetValueIfDifferent(Table.tablePracown_z_list_plac.DataImportuSAP);
 
         EdittablePracown_z_list_plac_Date_28.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime edittablePracown_z_list_plac_Date_28Value = Table.tablePracown_z_list_plac.Date_28;
-        EdittablePracown_z_list_plac_Date_28.SetValueIfDifferent(edittablePracown_z_list_plac_Date_28Value);
+        EdittablePracown_z_list_plac_Date_28.SetValueIfDifferent(Table.tablePracown_z_list_plac.Date_28);
 
         EdittablePracown_z_list_plac_Date_29.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime edittablePracown_z_list_plac_Date_29Value = Table.tablePracown_z_list_plac.Date_29;
-        EdittablePracown_z_list_plac_Date_29.SetValueIfDifferent(edittablePracown_z_list_plac_Date_29Value);
+        EdittablePracown_z_list_plac_Date_29.SetValueIfDifferent(Table.tablePracown_z_list_plac.Date_29);
 
         EdittablePracown_z_list_plac_Date_30.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime edittablePracown_z_list_plac_Date_30Value = Table.tablePracown_z_list_plac.Date_30;
-        EdittablePracown_z_list_plac_Date_30.SetValueIfDifferent(edittablePracown_z_list_plac_Date_30Value);
+        EdittablePracown_z_list_plac_Date_30.SetValueIfDifferent(Table.tablePracown_z_list_plac.Date_30);
 
         EdittablePracown_z_list_plac_Date_31.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime edittablePracown_z_list_plac_Date_31Value = Table.tablePracown_z_list_plac.Date_31;
-        EdittablePracown_z_list_plac_Date_31.SetValueIfDifferent(edittablePracown_z_list_plac_Date_31Value);
+        EdittablePracown_z_list_plac_Date_31.SetValueIfDifferent(Table.tablePracown_z_list_plac.Date_31);
 
         EdittablePracown_z_list_plac_Alpha_32.ReadOnly = parentTask.executionControl.IsSelectMode;
         String edittablePracown_z_list_plac_Alpha_32Text = Table.tablePracown_z_list_plac.Alpha_32;

@@ -819,177 +819,148 @@ namespace ZENRIVAN.iBrows_170_226
 					((TextEditor)ctrl).ReadOnly = executionControl.IsSelectMode;
 					// Rok and NrDyspozycji are shown through numeric editors, so they are cast to
 					// decimal.
-					decimal value = (decimal)tableREJ_DyspozycjaWyplatFS.Rok;
-					ctrl.SetValueIfDifferent(value);
+					ctrl.SetValueIfDifferent((decimal)tableREJ_DyspozycjaWyplatFS.Rok);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji;
 					((TextEditor)ctrl).ReadOnly = executionControl.IsSelectMode;
-					decimal value = (decimal)tableREJ_DyspozycjaWyplatFS.NrDyspozycji;
-					ctrl.SetValueIfDifferent(value);
+					ctrl.SetValueIfDifferent((decimal)tableREJ_DyspozycjaWyplatFS.NrDyspozycji);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.EmerytRencista;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.EmerytRencista);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
 					// Boolean fields are shown through their string form.
-					string value = tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A1;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A1);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A2;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A2);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A3;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A3);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A4;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A4);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A5;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A5);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A10_1;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_1);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A10_2;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_2);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A10_3;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_3);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A10_4;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_4);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.A10_5;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_5);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.D1.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D1.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.D2.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D2.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.D3.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D3.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.D4.Data_STRING;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D4.Data_STRING);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper;
 					ctrl.ReadOnly = executionControl.IsSelectMode;
-					string value = tableREJ_DyspozycjaWyplatFS.Oper;
-					ctrl.SetTextIfDifferent(value);
+					ctrl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.Oper);
 				}
 					{
 					var ctrl = TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas;
 					((TextEditor)ctrl).ReadOnly = executionControl.IsSelectMode;
-					DateTime value = tableREJ_DyspozycjaWyplatFS.DataCzas;
-					ctrl.SetValueIfDifferent(value);
+					ctrl.SetValueIfDifferent(tableREJ_DyspozycjaWyplatFS.DataCzas);
 				}
 			}
 			Runtime.UpdateActiveControl(this);

@@ -570,14 +570,11 @@ namespace ZENRIVAN.iBrows_170_226 {
 				// The fields are read-only in select mode.
 				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_Lp_Zapisu.ReadOnly = this.executionControl.IsSelectMode;
 				// Numeric edit controls take decimal, so the long field values are converted.
-				decimal EdittableROB_Akceptacja_Lp_ZapisuRowValue = (decimal)this.tableROB_Akceptacja.Lp_Zapisu;
-				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_Lp_Zapisu.SetValueIfDifferent(EdittableROB_Akceptacja_Lp_ZapisuRowValue);
+				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_Lp_Zapisu.SetValueIfDifferent((decimal)this.tableROB_Akceptacja.Lp_Zapisu);
 				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
-				decimal EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_RowValue = (decimal)this.tableROB_Akceptacja.NrEwidencyjny.Konto_anal_;
-				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_RowValue);
+				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_.SetValueIfDifferent((decimal)this.tableROB_Akceptacja.NrEwidencyjny.Konto_anal_);
 				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu.ReadOnly = this.executionControl.IsSelectMode;
-				string EdittableROB_Akceptacja_NrWniosku_Nr_dokumentuRowValue = this.tableROB_Akceptacja.NrWniosku.Nr_dokumentu;
-				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu.SetTextIfDifferent(EdittableROB_Akceptacja_NrWniosku_Nr_dokumentuRowValue);
+				this.TableBrowse_ROB_Akceptacja.SelectedRow.EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu.SetTextIfDifferent(this.tableROB_Akceptacja.NrWniosku.Nr_dokumentu);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -568,20 +568,17 @@ namespace ZENRIVAN.iBrows_170_226
             {
                 TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Wariant.ReadOnly =
                     executionControl.IsSelectMode;
-                string valueWariant = tableROB_DRUK_RA.Wariant;
-                TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Wariant.SetTextIfDifferent(valueWariant);
+                TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Wariant.SetTextIfDifferent(tableROB_DRUK_RA.Wariant);
                 TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_StatS.ReadOnly =
                     executionControl.IsSelectMode;
-                string valueStatS = tableROB_DRUK_RA.StatS;
-                TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_StatS.SetTextIfDifferent(valueStatS);
+                TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_StatS.SetTextIfDifferent(tableROB_DRUK_RA.StatS);
                 TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Zrodlo_FIN.ReadOnly =
                     executionControl.IsSelectMode;
                 string valueZrodlo_FIN = tableROB_DRUK_RA.Zrodlo_FIN;
                 TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Zrodlo_FIN.SetTextIfDifferent(
                     valueZrodlo_FIN);
                 TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz.ReadOnly = executionControl.IsSelectMode;
-                string valueKlucz = tableROB_DRUK_RA.Klucz;
-                TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz.SetTextIfDifferent(valueKlucz);
+                TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz.SetTextIfDifferent(tableROB_DRUK_RA.Klucz);
                 TableBrowse_ROB_DRUK_RA.SelectedRow.EdittableROB_DRUK_RA_Klucz_do_wydruku.ReadOnly =
                     executionControl.IsSelectMode;
                 string valueKlucz_do_wydruku = tableROB_DRUK_RA.Klucz_do_wydruku;

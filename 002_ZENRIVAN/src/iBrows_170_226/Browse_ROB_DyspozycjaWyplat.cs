@@ -665,23 +665,17 @@ void BindControls()
     {
         TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_WSK.ReadOnly=executionControl.IsSelectMode;
 
-        string sWSK = tableROB_DyspozycjaWyplat.WSK_String;
-        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_WSK.SetTextIfDifferent(sWSK);
+        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_WSK.SetTextIfDifferent(tableROB_DyspozycjaWyplat.WSK_String);
         ((KMP.UI.TextEditor)TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_).ReadOnly=executionControl.IsSelectMode;
-        decimal d_Konto_anal_ = tableROB_DyspozycjaWyplat.NrEwid.Konto_anal_;
-        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.SetValueIfDifferent(d_Konto_anal_);
+        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.SetValueIfDifferent(tableROB_DyspozycjaWyplat.NrEwid.Konto_anal_);
         TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.ReadOnly=executionControl.IsSelectMode;
-        string sNr_dokumentu = tableROB_DyspozycjaWyplat.NrWniosku.Nr_dokumentu;
-        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.SetTextIfDifferent(sNr_dokumentu);
+        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.SetTextIfDifferent(tableROB_DyspozycjaWyplat.NrWniosku.Nr_dokumentu);
         TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NazwiskoImie.ReadOnly=executionControl.IsSelectMode;
-        string sNazwiskoImie = tableROB_DyspozycjaWyplat.NazwiskoImie;
-        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NazwiskoImie.SetTextIfDifferent(sNazwiskoImie);
+        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_NazwiskoImie.SetTextIfDifferent(tableROB_DyspozycjaWyplat.NazwiskoImie);
         ((KMP.UI.TextEditor)TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc).ReadOnly=executionControl.IsSelectMode;
-        decimal dKwotaFSNetto = tableROB_DyspozycjaWyplat.Kwota_FS_Netto.wartosc;
-        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.SetValueIfDifferent(dKwotaFSNetto);
+        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.SetValueIfDifferent(tableROB_DyspozycjaWyplat.Kwota_FS_Netto.wartosc);
         ((KMP.UI.TextEditor)TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc).ReadOnly=executionControl.IsSelectMode;
-        decimal dKwotapracownika = tableROB_DyspozycjaWyplat.Kwota_pracownika.wartosc;
-        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.SetValueIfDifferent(dKwotapracownika);
+        TableBrowse_ROB_DyspozycjaWyplat.SelectedRow.EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.SetValueIfDifferent(tableROB_DyspozycjaWyplat.Kwota_pracownika.wartosc);
     }
     KMP.Lang.Runtime.UpdateActiveControl(this);
 }

@@ -80,20 +80,15 @@ public virtual void InitializeData(int RowNumber)
     EdittableROB_DyspozycjaWyplat_WSK.SetTextIfDifferent(v_EdittableROB_DyspozycjaWyplat_WSK);
     EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
     // The long field is widened to decimal because NumberEditor holds a decimal value.
-    decimal v_EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_ = (decimal) Table.tableROB_DyspozycjaWyplat.NrEwid.Konto_anal_;
-    EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.SetValueIfDifferent(v_EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_);
+    EdittableROB_DyspozycjaWyplat_NrEwid_Konto_anal_.SetValueIfDifferent((decimal) Table.tableROB_DyspozycjaWyplat.NrEwid.Konto_anal_);
     EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string v_EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu = Table.tableROB_DyspozycjaWyplat.NrWniosku.Nr_dokumentu;
-    EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.SetTextIfDifferent(v_EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu);
+    EdittableROB_DyspozycjaWyplat_NrWniosku_Nr_dokumentu.SetTextIfDifferent(Table.tableROB_DyspozycjaWyplat.NrWniosku.Nr_dokumentu);
     EdittableROB_DyspozycjaWyplat_NazwiskoImie.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string v_EdittableROB_DyspozycjaWyplat_NazwiskoImie = Table.tableROB_DyspozycjaWyplat.NazwiskoImie;
-    EdittableROB_DyspozycjaWyplat_NazwiskoImie.SetTextIfDifferent(v_EdittableROB_DyspozycjaWyplat_NazwiskoImie);
+    EdittableROB_DyspozycjaWyplat_NazwiskoImie.SetTextIfDifferent(Table.tableROB_DyspozycjaWyplat.NazwiskoImie);
     EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-    decimal v_EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc = Table.tableROB_DyspozycjaWyplat.Kwota_FS_Netto.wartosc;
-    EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.SetValueIfDifferent(v_EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc);
+    EdittableROB_DyspozycjaWyplat_Kwota_FS_Netto_wartosc.SetValueIfDifferent(Table.tableROB_DyspozycjaWyplat.Kwota_FS_Netto.wartosc);
     EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-    decimal v_EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc = Table.tableROB_DyspozycjaWyplat.Kwota_pracownika.wartosc;
-    EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.SetValueIfDifferent(v_EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc);
+    EdittableROB_DyspozycjaWyplat_Kwota_pracownika_wartosc.SetValueIfDifferent(Table.tableROB_DyspozycjaWyplat.Kwota_pracownika.wartosc);
     Visible = true;
   } else {
     Visible = false;

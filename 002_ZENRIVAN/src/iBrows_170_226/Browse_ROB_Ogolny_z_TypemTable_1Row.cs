@@ -83,24 +83,19 @@ namespace ZENRIVAN.iBrows_170_226
         EdittableROB_Ogolny_z_Typem_Data_1_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The date fields Data_1 to Data_5 are sub-records too, and the control receives only
         // their Data member as a DateTime.
-        DateTime ed_EdittableROB_Ogolny_z_Typem_Data_1_Data = Table.tableROB_Ogolny_z_Typem.Data_1.Data;
-        EdittableROB_Ogolny_z_Typem_Data_1_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_Data_1_Data);
+        EdittableROB_Ogolny_z_Typem_Data_1_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_1.Data);
 
         EdittableROB_Ogolny_z_Typem_Data_2_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_Data_2_Data = Table.tableROB_Ogolny_z_Typem.Data_2.Data;
-        EdittableROB_Ogolny_z_Typem_Data_2_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_Data_2_Data);
+        EdittableROB_Ogolny_z_Typem_Data_2_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_2.Data);
 
         EdittableROB_Ogolny_z_Typem_Data_3_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_Data_3_Data = Table.tableROB_Ogolny_z_Typem.Data_3.Data;
-        EdittableROB_Ogolny_z_Typem_Data_3_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_Data_3_Data);
+        EdittableROB_Ogolny_z_Typem_Data_3_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_3.Data);
 
         EdittableROB_Ogolny_z_Typem_Data_4_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_Data_4_Data = Table.tableROB_Ogolny_z_Typem.Data_4.Data;
-        EdittableROB_Ogolny_z_Typem_Data_4_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_Data_4_Data);
+        EdittableROB_Ogolny_z_Typem_Data_4_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_4.Data);
 
         EdittableROB_Ogolny_z_Typem_Data_5_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_Data_5_Data = Table.tableROB_Ogolny_z_Typem.Data_5.Data;
-        EdittableROB_Ogolny_z_Typem_Data_5_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_Data_5_Data);
+        EdittableROB_Ogolny_z_Typem_Data_5_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_5.Data);
 
         EdittableROB_Ogolny_z_Typem_Log_1.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The Log fields are shown through their _String form, so the control is filled with text
@@ -275,24 +270,19 @@ namespace ZENRIVAN.iBrows_170_226
 
         // D1 to D5 follow the Data_n pattern: sub-records whose Data member is shown.
         EdittableROB_Ogolny_z_Typem_D1_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_D1_Data = Table.tableROB_Ogolny_z_Typem.D1.Data;
-        EdittableROB_Ogolny_z_Typem_D1_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_D1_Data);
+        EdittableROB_Ogolny_z_Typem_D1_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D1.Data);
 
         EdittableROB_Ogolny_z_Typem_D2_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_D2_Data = Table.tableROB_Ogolny_z_Typem.D2.Data;
-        EdittableROB_Ogolny_z_Typem_D2_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_D2_Data);
+        EdittableROB_Ogolny_z_Typem_D2_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D2.Data);
 
         EdittableROB_Ogolny_z_Typem_D3_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_D3_Data = Table.tableROB_Ogolny_z_Typem.D3.Data;
-        EdittableROB_Ogolny_z_Typem_D3_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_D3_Data);
+        EdittableROB_Ogolny_z_Typem_D3_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D3.Data);
 
         EdittableROB_Ogolny_z_Typem_D4_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_D4_Data = Table.tableROB_Ogolny_z_Typem.D4.Data;
-        EdittableROB_Ogolny_z_Typem_D4_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_D4_Data);
+        EdittableROB_Ogolny_z_Typem_D4_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D4.Data);
 
         EdittableROB_Ogolny_z_Typem_D5_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime ed_EdittableROB_Ogolny_z_Typem_D5_Data = Table.tableROB_Ogolny_z_Typem.D5.Data;
-        EdittableROB_Ogolny_z_Typem_D5_Data.SetValueIfDifferent(ed_EdittableROB_Ogolny_z_Typem_D5_Data);
+        EdittableROB_Ogolny_z_Typem_D5_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D5.Data);
 
         EdittableROB_Ogolny_z_Typem_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
         // L1 to L5 are shown as text through their _String form, like the Log fields above.

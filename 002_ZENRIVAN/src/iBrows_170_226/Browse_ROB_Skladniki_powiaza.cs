@@ -654,8 +654,7 @@ public class Browse_ROB_Skladniki_powiaza : System.Windows.Forms.Form
       {
       // The code field is read-only in select mode and editable in the other modes.
       TableBrowse_ROB_Skladniki_powiaza.SelectedRow.EdittableROB_Skladniki_powiazan_KodSkladnika.ReadOnly = (bool) (this.executionControl.IsSelectMode ); 
-      string value = tableROB_Skladniki_powiazan.KodSkladnika;
-      TableBrowse_ROB_Skladniki_powiaza.SelectedRow.EdittableROB_Skladniki_powiazan_KodSkladnika.SetTextIfDifferent( value );
+      TableBrowse_ROB_Skladniki_powiaza.SelectedRow.EdittableROB_Skladniki_powiazan_KodSkladnika.SetTextIfDifferent( tableROB_Skladniki_powiazan.KodSkladnika );
       }
 
       Runtime.UpdateActiveControl( this );

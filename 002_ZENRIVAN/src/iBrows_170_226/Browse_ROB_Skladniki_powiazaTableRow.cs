@@ -77,8 +77,7 @@ namespace ZENRIVAN.iBrows_170_226
             {
                 // The editor is read-only in select mode and editable in the other modes.
                 this.EdittableROB_Skladniki_powiazan_KodSkladnika.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string kodSkladnika = this.Table.tableROB_Skladniki_powiazan.KodSkladnika;
-                this.EdittableROB_Skladniki_powiazan_KodSkladnika.SetTextIfDifferent(kodSkladnika);
+                this.EdittableROB_Skladniki_powiazan_KodSkladnika.SetTextIfDifferent(this.Table.tableROB_Skladniki_powiazan.KodSkladnika);
                 this.Visible = true;
                 return;
             }

@@ -416,23 +416,17 @@ namespace ZENRIVAN.iBrows_170_226 {
 			// decimal for the numeric editors.
 			if (this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow != null) {
 				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_gwna).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st1 = (decimal)this.tableROB_Wykonania_budzetu.Poz_gwna;
-				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_gwna.SetValueIfDifferent(st1);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_gwna.SetValueIfDifferent((decimal)this.tableROB_Wykonania_budzetu.Poz_gwna);
 				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_szczegowa).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st2 = (decimal)this.tableROB_Wykonania_budzetu.Poz_szczegowa;
-				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_szczegowa.SetValueIfDifferent(st2);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Poz_szczegowa.SetValueIfDifferent((decimal)this.tableROB_Wykonania_budzetu.Poz_szczegowa);
 				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.ReadOnly = this.executionControl.IsSelectMode;
-				string st3 = (string)this.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika;
-				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.SetTextIfDifferent(st3);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.SetTextIfDifferent((string)this.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika);
 				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st4 = (decimal)this.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty;
-				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty.SetValueIfDifferent(st4);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty.SetValueIfDifferent((decimal)this.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty);
 				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st5 = (decimal)this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty;
-				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty.SetValueIfDifferent(st5);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty.SetValueIfDifferent((decimal)this.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty);
 				((TextEditor)this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty).ReadOnly = this.executionControl.IsSelectMode;
-				decimal st6 = (decimal)this.tableROB_Wykonania_budzetu.Suma_Kod.Obroty;
-				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty.SetValueIfDifferent(st6);
+				this.TableBrowse_ROB_Wykonania_budzetu.SelectedRow.EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty.SetValueIfDifferent((decimal)this.tableROB_Wykonania_budzetu.Suma_Kod.Obroty);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

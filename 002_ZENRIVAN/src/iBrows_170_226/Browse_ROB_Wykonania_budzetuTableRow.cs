@@ -92,22 +92,17 @@ public class Browse_ROB_Wykonania_budzetuTableRow : System.Windows.Forms.UserCon
 		  // keeps the user-modified state from being disturbed.
 		  EdittableROB_Wykonania_budzetu_Poz_gwna.SetValueIfDifferent(EdittableROB_Wykonania_budzetu_Poz_gwna__Value);
 		  EdittableROB_Wykonania_budzetu_Poz_szczegowa.ReadOnly = parentTask.executionControl.IsSelectMode;
-		  decimal EdittableROB_Wykonania_budzetu_Poz_szczegowa__Value = Table.tableROB_Wykonania_budzetu.Poz_szczegowa;
-		  EdittableROB_Wykonania_budzetu_Poz_szczegowa.SetValueIfDifferent(EdittableROB_Wykonania_budzetu_Poz_szczegowa__Value);
+		  EdittableROB_Wykonania_budzetu_Poz_szczegowa.SetValueIfDifferent(Table.tableROB_Wykonania_budzetu.Poz_szczegowa);
 		  EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.ReadOnly = parentTask.executionControl.IsSelectMode;
 		  // The code lives in a nested record, Kod_wiadczenia.K_Kod_ze_slownika, while the editor
 		  // name is cut to K_Kod_ze_slown.
-		  string EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown__Text = Table.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika;
-		  EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.SetTextIfDifferent(EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown__Text);
+		  EdittableROB_Wykonania_budzetu_Kod_wiadczenia_K_Kod_ze_slown.SetTextIfDifferent(Table.tableROB_Wykonania_budzetu.Kod_wiadczenia.K_Kod_ze_slownika);
 		  EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-		  decimal EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty__Value = Table.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty;
-		  EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty.SetValueIfDifferent(EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty__Value);
+		  EdittableROB_Wykonania_budzetu_Suma_Poz_gwna_Obroty.SetValueIfDifferent(Table.tableROB_Wykonania_budzetu.Suma_Poz_gwna.Obroty);
 		  EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-		  decimal EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty__Value = Table.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty;
-		  EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty.SetValueIfDifferent(EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty__Value);
+		  EdittableROB_Wykonania_budzetu_Suma_Poz_szczegowa_Obroty.SetValueIfDifferent(Table.tableROB_Wykonania_budzetu.Suma_Poz_szczegowa.Obroty);
 		  EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-		  decimal EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty__Value = Table.tableROB_Wykonania_budzetu.Suma_Kod.Obroty;
-		  EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty.SetValueIfDifferent(EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty__Value);
+		  EdittableROB_Wykonania_budzetu_Suma_Kod_Obroty.SetValueIfDifferent(Table.tableROB_Wykonania_budzetu.Suma_Kod.Obroty);
 			// Visible is set last, after every editor holds the new record's values.
 			this.Visible = true;
 		}

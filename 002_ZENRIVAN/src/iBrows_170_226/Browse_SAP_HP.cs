@@ -997,23 +997,18 @@ namespace ZENRIVAN.iBrows_170_226
 			if (TableBrowse_SAP_HP.SelectedRow != null)
 			{
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_ewidencyjny.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_Nr_ewidencyjnyValue = tableSAP_HP.Nr_ewidencyjny;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_ewidencyjny.SetValueIfDifferent(SAP_HP_Nr_ewidencyjnyValue);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_ewidencyjny.SetValueIfDifferent(tableSAP_HP.Nr_ewidencyjny);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_archiwalny.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_Nr_archiwalnyValue = tableSAP_HP.Nr_archiwalny;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_archiwalny.SetValueIfDifferent(SAP_HP_Nr_archiwalnyValue);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_archiwalny.SetValueIfDifferent(tableSAP_HP.Nr_archiwalny);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_umowy.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_Nr_umowyValue = tableSAP_HP.Nr_umowy;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_umowy.SetValueIfDifferent(SAP_HP_Nr_umowyValue);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nr_umowy.SetValueIfDifferent(tableSAP_HP.Nr_umowy);
 				TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Typ_zmiany.ReadOnly = executionControl.IsSelectMode;
 				String SAP_HP_Typ_zmianyValue = tableSAP_HP.Typ_zmiany;
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Typ_zmiany.SetTextIfDifferent(SAP_HP_Typ_zmianyValue);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Data_zmiany.ReadOnly = executionControl.IsSelectMode;
-                DateTime SAP_HP_Data_zmianyValue = tableSAP_HP.Data_zmiany;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Data_zmiany.SetValueIfDifferent(SAP_HP_Data_zmianyValue);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Data_zmiany.SetValueIfDifferent(tableSAP_HP.Data_zmiany);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Zaklad.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_ZakladValue = tableSAP_HP.Zaklad;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Zaklad.SetValueIfDifferent(SAP_HP_ZakladValue);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Zaklad.SetValueIfDifferent(tableSAP_HP.Zaklad);
 				TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nazwa_zakladu.ReadOnly = executionControl.IsSelectMode;
 				String SAP_HP_Nazwa_zakladuValue = tableSAP_HP.Nazwa_zakladu;
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Nazwa_zakladu.SetTextIfDifferent(SAP_HP_Nazwa_zakladuValue);
@@ -1106,20 +1101,15 @@ namespace ZENRIVAN.iBrows_170_226
 				String SAP_HP_D5Value = tableSAP_HP.D5;
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_D5.SetTextIfDifferent(SAP_HP_D5Value);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N1.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_N1Value = tableSAP_HP.N1;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N1.SetValueIfDifferent(SAP_HP_N1Value);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N1.SetValueIfDifferent(tableSAP_HP.N1);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N2.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_N2Value = tableSAP_HP.N2;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N2.SetValueIfDifferent(SAP_HP_N2Value);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N2.SetValueIfDifferent(tableSAP_HP.N2);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N3.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_N3Value = tableSAP_HP.N3;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N3.SetValueIfDifferent(SAP_HP_N3Value);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N3.SetValueIfDifferent(tableSAP_HP.N3);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N4.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_N4Value = tableSAP_HP.N4;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N4.SetValueIfDifferent(SAP_HP_N4Value);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N4.SetValueIfDifferent(tableSAP_HP.N4);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N5.ReadOnly = executionControl.IsSelectMode;
-                decimal SAP_HP_N5Value = tableSAP_HP.N5;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N5.SetValueIfDifferent(SAP_HP_N5Value);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_N5.SetValueIfDifferent(tableSAP_HP.N5);
 				TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_A30_1.ReadOnly = executionControl.IsSelectMode;
 				String SAP_HP_A30_1Value = tableSAP_HP.A30_1;
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_A30_1.SetTextIfDifferent(SAP_HP_A30_1Value);
@@ -1133,8 +1123,7 @@ namespace ZENRIVAN.iBrows_170_226
 				String SAP_HP_OperatorValue = tableSAP_HP.Operator;
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Operator.SetTextIfDifferent(SAP_HP_OperatorValue);
 	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Data_zapisu.ReadOnly = executionControl.IsSelectMode;
-                DateTime SAP_HP_Data_zapisuValue = tableSAP_HP.Data_zapisu;
-	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Data_zapisu.SetValueIfDifferent(SAP_HP_Data_zapisuValue);
+	            TableBrowse_SAP_HP.SelectedRow.EdittableSAP_HP_Data_zapisu.SetValueIfDifferent(tableSAP_HP.Data_zapisu);
 			}
             // Runs even when no row is selected.
             Runtime.UpdateActiveControl(this);

@@ -181,125 +181,96 @@ namespace ZENRIVAN.iBrows_170_226
         EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-        EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia);
+        EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Flag fields are shown through their _String form, so the editor always holds text and
         // never the raw flag.
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch);
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS);
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS);
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor);
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna);
+        EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A1 = Table.tableSLOW_Rodzaje_swiadczen_socj.A1;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A1.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A1);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A1);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A2 = Table.tableSLOW_Rodzaje_swiadczen_socj.A2;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A2.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A2);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A2);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A3 = Table.tableSLOW_Rodzaje_swiadczen_socj.A3;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A3.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A3);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A3);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A4 = Table.tableSLOW_Rodzaje_swiadczen_socj.A4;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A4.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A4);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A4.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A4);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A5 = Table.tableSLOW_Rodzaje_swiadczen_socj.A5;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A5.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A5);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A5);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio = Table.tableSLOW_Rodzaje_swiadczen_socj.W1_StatusUprawnionego;
-        EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio);
+        EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.W1_StatusUprawnionego);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst = Table.tableSLOW_Rodzaje_swiadczen_socj.W2_KodPokrewienstwa;
-        EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst);
+        EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.W2_KodPokrewienstwa);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A5_3 = Table.tableSLOW_Rodzaje_swiadczen_socj.A5_3;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A5_3.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A5_3);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A5_3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A5_3);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A5_4 = Table.tableSLOW_Rodzaje_swiadczen_socj.A5_4;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A5_4.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A5_4);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A5_4.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A5_4);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A5_5 = Table.tableSLOW_Rodzaje_swiadczen_socj.A5_5;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A5_5.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A5_5);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A5_5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A5_5);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown.ReadOnly = parentTask.executionControl.IsSelectMode;
         // K1 to K3 are nested parts of the record, and each editor shows only its
         // K_Kod_ze_slownika member.
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown = Table.tableSLOW_Rodzaje_swiadczen_socj.K1.K_Kod_ze_slownika;
-        EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown);
+        EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.K1.K_Kod_ze_slownika);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown = Table.tableSLOW_Rodzaje_swiadczen_socj.K2.K_Kod_ze_slownika;
-        EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown);
+        EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.K2.K_Kod_ze_slownika);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown = Table.tableSLOW_Rodzaje_swiadczen_socj.K3.K_Kod_ze_slownika;
-        EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown);
+        EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.K3.K_Kod_ze_slownika);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe = Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe);
+        EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe = Table.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe);
+        EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga = Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga);
+        EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata = Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_wyplata_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata);
+        EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_wyplata_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_L5 = Table.tableSLOW_Rodzaje_swiadczen_socj.L5_String;
-        EdittableSLOW_Rodzaje_swiadczen_socj_L5.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_L5);
+        EdittableSLOW_Rodzaje_swiadczen_socj_L5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.L5_String);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
         // D1 to D4 show their Data_STRING text form. D5 shows Nr_pary instead.
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING = Table.tableSLOW_Rodzaje_swiadczen_socj.D1.Data_STRING;
-        EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING);
+        EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.D1.Data_STRING);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING = Table.tableSLOW_Rodzaje_swiadczen_socj.D2.Data_STRING;
-        EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING);
+        EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.D2.Data_STRING);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING = Table.tableSLOW_Rodzaje_swiadczen_socj.D3.Data_STRING;
-        EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING);
+        EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.D3.Data_STRING);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING = Table.tableSLOW_Rodzaje_swiadczen_socj.D4.Data_STRING;
-        EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING);
+        EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.D4.Data_STRING);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary = Table.tableSLOW_Rodzaje_swiadczen_socj.D5.Nr_pary;
-        EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary);
+        EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.D5.Nr_pary);
 
         ((KMPRuntime.UI.TextEditor)EdittableSLOW_Rodzaje_swiadczen_socj_N1).ReadOnly = parentTask.executionControl.IsSelectMode;
         decimal _EdittableSLOW_Rodzaje_swiadczen_socj_N1 = Table.tableSLOW_Rodzaje_swiadczen_socj.N1;
@@ -308,32 +279,25 @@ namespace ZENRIVAN.iBrows_170_226
         EdittableSLOW_Rodzaje_swiadczen_socj_N1.SetValueIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_N1);
 
         ((KMPRuntime.UI.TextEditor)EdittableSLOW_Rodzaje_swiadczen_socj_N2).ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal _EdittableSLOW_Rodzaje_swiadczen_socj_N2 = Table.tableSLOW_Rodzaje_swiadczen_socj.N2;
-        EdittableSLOW_Rodzaje_swiadczen_socj_N2.SetValueIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_N2);
+        EdittableSLOW_Rodzaje_swiadczen_socj_N2.SetValueIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.N2);
 
         ((KMPRuntime.UI.TextEditor)EdittableSLOW_Rodzaje_swiadczen_socj_N3).ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal _EdittableSLOW_Rodzaje_swiadczen_socj_N3 = Table.tableSLOW_Rodzaje_swiadczen_socj.N3;
-        EdittableSLOW_Rodzaje_swiadczen_socj_N3.SetValueIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_N3);
+        EdittableSLOW_Rodzaje_swiadczen_socj_N3.SetValueIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.N3);
 
         ((KMPRuntime.UI.TextEditor)EdittableSLOW_Rodzaje_swiadczen_socj_N4).ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal _EdittableSLOW_Rodzaje_swiadczen_socj_N4 = Table.tableSLOW_Rodzaje_swiadczen_socj.N4;
-        EdittableSLOW_Rodzaje_swiadczen_socj_N4.SetValueIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_N4);
+        EdittableSLOW_Rodzaje_swiadczen_socj_N4.SetValueIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.N4);
 
         ((KMPRuntime.UI.TextEditor)EdittableSLOW_Rodzaje_swiadczen_socj_N5).ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal _EdittableSLOW_Rodzaje_swiadczen_socj_N5 = Table.tableSLOW_Rodzaje_swiadczen_socj.N5;
-        EdittableSLOW_Rodzaje_swiadczen_socj_N5.SetValueIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_N5);
+        EdittableSLOW_Rodzaje_swiadczen_socj_N5.SetValueIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.N5);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSkrocona20zn;
-        EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn);
+        EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSkrocona20zn);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A30_2 = Table.tableSLOW_Rodzaje_swiadczen_socj.A30_2;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A30_2.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A30_2);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A30_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A30_2);
 
         EdittableSLOW_Rodzaje_swiadczen_socj_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string _EdittableSLOW_Rodzaje_swiadczen_socj_A50 = Table.tableSLOW_Rodzaje_swiadczen_socj.A50;
-        EdittableSLOW_Rodzaje_swiadczen_socj_A50.SetTextIfDifferent(_EdittableSLOW_Rodzaje_swiadczen_socj_A50);
+        EdittableSLOW_Rodzaje_swiadczen_socj_A50.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.A50);
         // The row is made visible only after every editor has been filled, so it never appears
         // half-populated.
         Visible = true;

@@ -152,59 +152,43 @@ namespace ZENRIVAN.iBrows_170_226
             // repeats for every field below.
             EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazaniaValue);
             EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobowValue = Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow;
-            EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobowValue);
+            EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow);
             EdittableSLOW_Rodzaje_zobowiazan_Instalacja.ReadOnly = parentTask.executionControl.IsSelectMode;
             // The installation field is shown and written through its string form,
             // Instalacja_String, so the editor only ever handles text. The conversion to and from
             // the stored type belongs to the record class.
-            string EdittableSLOW_Rodzaje_zobowiazan_InstalacjaValue = Table.tableSLOW_Rodzaje_zobowiazan.Instalacja_String;
-            EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_InstalacjaValue);
+            EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Instalacja_String);
             EdittableSLOW_Rodzaje_zobowiazan_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A1Value = Table.tableSLOW_Rodzaje_zobowiazan.A1;
-            EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A1Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A1);
             EdittableSLOW_Rodzaje_zobowiazan_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A2Value = Table.tableSLOW_Rodzaje_zobowiazan.A2;
-            EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A2Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A2);
             EdittableSLOW_Rodzaje_zobowiazan_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A3Value = Table.tableSLOW_Rodzaje_zobowiazan.A3;
-            EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A3Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A3);
             EdittableSLOW_Rodzaje_zobowiazan_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A4Value = Table.tableSLOW_Rodzaje_zobowiazan.A4;
-            EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A4Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A4);
             EdittableSLOW_Rodzaje_zobowiazan_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A5Value = Table.tableSLOW_Rodzaje_zobowiazan.A5;
-            EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A5Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5);
             EdittableSLOW_Rodzaje_zobowiazan_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A5_1Value = Table.tableSLOW_Rodzaje_zobowiazan.A5_1;
-            EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A5_1Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_1);
             EdittableSLOW_Rodzaje_zobowiazan_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A5_2Value = Table.tableSLOW_Rodzaje_zobowiazan.A5_2;
-            EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A5_2Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_2);
             EdittableSLOW_Rodzaje_zobowiazan_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A5_3Value = Table.tableSLOW_Rodzaje_zobowiazan.A5_3;
-            EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A5_3Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_3);
             EdittableSLOW_Rodzaje_zobowiazan_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A20_1Value = Table.tableSLOW_Rodzaje_zobowiazan.A20_1;
-            EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A20_1Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A20_1);
             EdittableSLOW_Rodzaje_zobowiazan_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_A20_2Value = Table.tableSLOW_Rodzaje_zobowiazan.A20_2;
-            EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_A20_2Value);
+            EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A20_2);
             EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
             // The three D fields are shown through the string form of each date, Data_STRING. They
             // are edited as text under the "####/##/##" mask: four digits, a slash, two digits, a
             // slash, two digits, ten characters in all.
-            string EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRINGValue = Table.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING;
-            EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRINGValue);
+            EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING);
             EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRINGValue = Table.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING;
-            EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRINGValue);
+            EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING);
             EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRINGValue = Table.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING;
-            EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRINGValue);
+            EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING);
             EdittableSLOW_Rodzaje_zobowiazan_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string EdittableSLOW_Rodzaje_zobowiazan_OperValue = Table.tableSLOW_Rodzaje_zobowiazan.Oper;
-            EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_OperValue);
+            EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Oper);
             EdittableSLOW_Rodzaje_zobowiazan_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
             // DataCzas is the only field bound as a DateTime. It uses a DateEditor and
             // SetValueIfDifferent in place of the text calls used for the other fields.

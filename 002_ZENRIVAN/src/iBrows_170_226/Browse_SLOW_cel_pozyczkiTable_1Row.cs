@@ -125,77 +125,60 @@ namespace ZENRIVAN.iBrows_170_226
 				// value is then pushed only if it differs, which leaves an unchanged editor's text
 				// and state alone.
 				EdittableSLOW_cel_pozyczki_KodCelu_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol2 = Table.tableSLOW_cel_pozyczki.KodCelu.K_Kod_ze_slownika;
-				EdittableSLOW_cel_pozyczki_KodCelu_K_Kod_ze_slownika.SetTextIfDifferent(Kol2);
+				EdittableSLOW_cel_pozyczki_KodCelu_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.KodCelu.K_Kod_ze_slownika);
 
 				EdittableSLOW_cel_pozyczki_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol3 = Table.tableSLOW_cel_pozyczki.Nazwa;
-				EdittableSLOW_cel_pozyczki_Nazwa.SetTextIfDifferent(Kol3);
+				EdittableSLOW_cel_pozyczki_Nazwa.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.Nazwa);
 
 				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol4 = Table.tableSLOW_cel_pozyczki.WymogSplatyInnych_String;
-				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.SetTextIfDifferent(Kol4);
+				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.WymogSplatyInnych_String);
 
 				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The decimal casts widen the record's integer values for the NumberEditor. The
 				// editor's range of -99999 to 99999, set in InitializeComponent, is what lets the
 				// reverse cast to int in the Validated handler fit without overflow.
-				decimal Kol5 = (decimal)Table.tableSLOW_cel_pozyczki.IloscWOkresieZatrudn;
-				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.SetValueIfDifferent(Kol5);
+				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.IloscWOkresieZatrudn);
 
 				EdittableSLOW_cel_pozyczki_CoIleLat.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal Kol6 = (decimal)Table.tableSLOW_cel_pozyczki.CoIleLat;
-				EdittableSLOW_cel_pozyczki_CoIleLat.SetValueIfDifferent(Kol6);
+				EdittableSLOW_cel_pozyczki_CoIleLat.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.CoIleLat);
 
 				EdittableSLOW_cel_pozyczki_MaxLataSplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal Kol7 = (decimal)Table.tableSLOW_cel_pozyczki.MaxLataSplaty;
-				EdittableSLOW_cel_pozyczki_MaxLataSplaty.SetValueIfDifferent(Kol7);
+				EdittableSLOW_cel_pozyczki_MaxLataSplaty.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.MaxLataSplaty);
 
 				EdittableSLOW_cel_pozyczki_IleMcyKarencji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal Kol8 = (decimal)Table.tableSLOW_cel_pozyczki.IleMcyKarencji;
-				EdittableSLOW_cel_pozyczki_IleMcyKarencji.SetValueIfDifferent(Kol8);
+				EdittableSLOW_cel_pozyczki_IleMcyKarencji.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.IleMcyKarencji);
 
 				EdittableSLOW_cel_pozyczki_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol12 = Table.tableSLOW_cel_pozyczki.L1_String;
-				EdittableSLOW_cel_pozyczki_L1.SetTextIfDifferent(Kol12);
+				EdittableSLOW_cel_pozyczki_L1.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.L1_String);
 
 				EdittableSLOW_cel_pozyczki_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol13 = Table.tableSLOW_cel_pozyczki.L2_String;
-				EdittableSLOW_cel_pozyczki_L2.SetTextIfDifferent(Kol13);
+				EdittableSLOW_cel_pozyczki_L2.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.L2_String);
 
 				EdittableSLOW_cel_pozyczki_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol14 = Table.tableSLOW_cel_pozyczki.L3_String;
-				EdittableSLOW_cel_pozyczki_L3.SetTextIfDifferent(Kol14);
+				EdittableSLOW_cel_pozyczki_L3.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.L3_String);
 
 				EdittableSLOW_cel_pozyczki_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// N1 to N3 use a wider range of -999999999 to 999999999, and their Validated
 				// handlers cast back to long rather than int.
-				decimal Kol16 = (decimal)Table.tableSLOW_cel_pozyczki.N1;
-				EdittableSLOW_cel_pozyczki_N1.SetValueIfDifferent(Kol16);
+				EdittableSLOW_cel_pozyczki_N1.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.N1);
 
 				EdittableSLOW_cel_pozyczki_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal Kol17 = (decimal)Table.tableSLOW_cel_pozyczki.N2;
-				EdittableSLOW_cel_pozyczki_N2.SetValueIfDifferent(Kol17);
+				EdittableSLOW_cel_pozyczki_N2.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.N2);
 
 				EdittableSLOW_cel_pozyczki_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal Kol18 = (decimal)Table.tableSLOW_cel_pozyczki.N3;
-				EdittableSLOW_cel_pozyczki_N3.SetValueIfDifferent(Kol18);
+				EdittableSLOW_cel_pozyczki_N3.SetValueIfDifferent((decimal)Table.tableSLOW_cel_pozyczki.N3);
 
 				EdittableSLOW_cel_pozyczki_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol20 = Table.tableSLOW_cel_pozyczki.A30_1;
-				EdittableSLOW_cel_pozyczki_A30_1.SetTextIfDifferent(Kol20);
+				EdittableSLOW_cel_pozyczki_A30_1.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.A30_1);
 
 				EdittableSLOW_cel_pozyczki_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol21 = Table.tableSLOW_cel_pozyczki.A30_2;
-				EdittableSLOW_cel_pozyczki_A30_2.SetTextIfDifferent(Kol21);
+				EdittableSLOW_cel_pozyczki_A30_2.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.A30_2);
 
 				EdittableSLOW_cel_pozyczki_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol22 = Table.tableSLOW_cel_pozyczki.A50;
-				EdittableSLOW_cel_pozyczki_A50.SetTextIfDifferent(Kol22);
+				EdittableSLOW_cel_pozyczki_A50.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.A50);
 
 				EdittableSLOW_cel_pozyczki_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string Kol23 = Table.tableSLOW_cel_pozyczki.Oper;
-				EdittableSLOW_cel_pozyczki_Oper.SetTextIfDifferent(Kol23);
+				EdittableSLOW_cel_pozyczki_Oper.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.Oper);
 
 				EdittableSLOW_cel_pozyczki_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.DateTime Kol24 = Table.tableSLOW_cel_pozyczki.DataCzas;

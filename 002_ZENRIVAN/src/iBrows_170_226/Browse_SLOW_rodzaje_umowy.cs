@@ -582,14 +582,11 @@ namespace ZENRIVAN.iBrows_170_226
 				// In select mode the cells are read-only. Each value is copied into its cell only
 				// if the text differs.
 				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_KOD_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-				string temp_SLOW_rodzaje_umowy_KOD_K_Kod_ze_slownika = tableSLOW_rodzaje_umowy.KOD.K_Kod_ze_slownika;
-				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_KOD_K_Kod_ze_slownika.SetTextIfDifferent(temp_SLOW_rodzaje_umowy_KOD_K_Kod_ze_slownika);
+				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_KOD_K_Kod_ze_slownika.SetTextIfDifferent(tableSLOW_rodzaje_umowy.KOD.K_Kod_ze_slownika);
 				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_NAZWA_Nazwa.ReadOnly = executionControl.IsSelectMode;
-				string temp_SLOW_rodzaje_umowy_NAZWA_Nazwa = tableSLOW_rodzaje_umowy.NAZWA.Nazwa;
-				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_NAZWA_Nazwa.SetTextIfDifferent(temp_SLOW_rodzaje_umowy_NAZWA_Nazwa);
+				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_NAZWA_Nazwa.SetTextIfDifferent(tableSLOW_rodzaje_umowy.NAZWA.Nazwa);
 				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_Typ.ReadOnly = executionControl.IsSelectMode;
-				string temp_SLOW_rodzaje_umowy_Typ = tableSLOW_rodzaje_umowy.Typ;
-				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_Typ.SetTextIfDifferent(temp_SLOW_rodzaje_umowy_Typ);
+				TableBrowse_SLOW_rodzaje_umowy.SelectedRow.EdittableSLOW_rodzaje_umowy_Typ.SetTextIfDifferent(tableSLOW_rodzaje_umowy.Typ);
 			}
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}

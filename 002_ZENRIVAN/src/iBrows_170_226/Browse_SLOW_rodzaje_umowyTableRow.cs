@@ -80,11 +80,9 @@ namespace ZENRIVAN.iBrows_170_226
 				// record does not disturb its text.
 				EdittableSLOW_rodzaje_umowy_KOD_K_Kod_ze_slownika.SetTextIfDifferent(TableSLOW_rodzaje_umowyKODK_Kod_ze_slownikaValue);
 				EdittableSLOW_rodzaje_umowy_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TableSLOW_rodzaje_umowyNAZWANazwaValue = Table.tableSLOW_rodzaje_umowy.NAZWA.Nazwa;
-				EdittableSLOW_rodzaje_umowy_NAZWA_Nazwa.SetTextIfDifferent(TableSLOW_rodzaje_umowyNAZWANazwaValue);
+				EdittableSLOW_rodzaje_umowy_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_rodzaje_umowy.NAZWA.Nazwa);
 				EdittableSLOW_rodzaje_umowy_Typ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TableSLOW_rodzaje_umowyTypValue = Table.tableSLOW_rodzaje_umowy.Typ;
-				EdittableSLOW_rodzaje_umowy_Typ.SetTextIfDifferent(TableSLOW_rodzaje_umowyTypValue);
+				EdittableSLOW_rodzaje_umowy_Typ.SetTextIfDifferent(Table.tableSLOW_rodzaje_umowy.Typ);
 				this.Visible = true;
 			} 
 			else

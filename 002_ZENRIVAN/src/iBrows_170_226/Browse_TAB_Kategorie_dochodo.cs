@@ -760,156 +760,118 @@ namespace ZENRIVAN.iBrows_170_226 {
             if (!executionControl.BindControls) return;
             if (TableBrowse_TAB_Kategorie_dochodo.SelectedRow != null) {
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_LpZapisu.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.LpZapisu;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_LpZapisu.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_LpZapisu.SetValueIfDifferent(tableTAB_Kategorie_dochodow.LpZapisu);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.Rok.Rok;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Rok_Rok.SetValueIfDifferent(tableTAB_Kategorie_dochodow.Rok.Rok);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Kategoria.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.Kategoria;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Kategoria.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Kategoria.SetValueIfDifferent(tableTAB_Kategorie_dochodow.Kategoria);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.Dochod_OD;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_OD.SetValueIfDifferent(tableTAB_Kategorie_dochodow.Dochod_OD);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.Dochod_DO;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Dochod_DO.SetValueIfDifferent(tableTAB_Kategorie_dochodow.Dochod_DO);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A1.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A1;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A1.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A1.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A1);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A2.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A2;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A2.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A2.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A2);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A3.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A3;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A3.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A3.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A3);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A4.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A4;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A4.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A4.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A4);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A5;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A5);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_1.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A5_1;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_1.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_1.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A5_1);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_2.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A5_2;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_2.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_2.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A5_2);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_3.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A5_3;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_3.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_3.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A5_3);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_4.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A5_4;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_4.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_4.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A5_4);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_5.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A5_5;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_5.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A5_5.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A5_5);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K1.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.K1;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K1.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K1.SetTextIfDifferent(tableTAB_Kategorie_dochodow.K1);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K2.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.K2;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K2.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K2.SetTextIfDifferent(tableTAB_Kategorie_dochodow.K2);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K3.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.K3;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K3.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_K3.SetTextIfDifferent(tableTAB_Kategorie_dochodow.K3);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L1.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.L1_String;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L1.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L1.SetTextIfDifferent(tableTAB_Kategorie_dochodow.L1_String);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L2.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.L2_String;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L2.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L2.SetTextIfDifferent(tableTAB_Kategorie_dochodow.L2_String);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L3.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.L3_String;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L3.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L3.SetTextIfDifferent(tableTAB_Kategorie_dochodow.L3_String);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L4.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.L4_String;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L4.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L4.SetTextIfDifferent(tableTAB_Kategorie_dochodow.L4_String);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L5.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.L5_String;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L5.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_L5.SetTextIfDifferent(tableTAB_Kategorie_dochodow.L5_String);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D1_Data_STRING.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.D1.Data_STRING;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D1_Data_STRING.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D1_Data_STRING.SetTextIfDifferent(tableTAB_Kategorie_dochodow.D1.Data_STRING);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D2_Data_STRING.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.D2.Data_STRING;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D2_Data_STRING.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D2_Data_STRING.SetTextIfDifferent(tableTAB_Kategorie_dochodow.D2.Data_STRING);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D3_Data_STRING.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.D3.Data_STRING;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D3_Data_STRING.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D3_Data_STRING.SetTextIfDifferent(tableTAB_Kategorie_dochodow.D3.Data_STRING);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D4_Data_STRING.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.D4.Data_STRING;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D4_Data_STRING.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D4_Data_STRING.SetTextIfDifferent(tableTAB_Kategorie_dochodow.D4.Data_STRING);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D5_Data_STRING.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.D5.Data_STRING;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D5_Data_STRING.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_D5_Data_STRING.SetTextIfDifferent(tableTAB_Kategorie_dochodow.D5.Data_STRING);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N1.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.N1;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N1.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N1.SetValueIfDifferent(tableTAB_Kategorie_dochodow.N1);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N2.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.N2;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N2.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N2.SetValueIfDifferent(tableTAB_Kategorie_dochodow.N2);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N3.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.N3;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N3.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N3.SetValueIfDifferent(tableTAB_Kategorie_dochodow.N3);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N4.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.N4;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N4.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N4.SetValueIfDifferent(tableTAB_Kategorie_dochodow.N4);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N5.ReadOnly = executionControl.IsSelectMode; {
-                    decimal value = tableTAB_Kategorie_dochodow.N5;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N5.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_N5.SetValueIfDifferent(tableTAB_Kategorie_dochodow.N5);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A30_1.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A30_1;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A30_1.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A30_1.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A30_1);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A30_2.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A30_2;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A30_2.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A30_2.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A30_2);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A50.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.A50;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A50.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_A50.SetTextIfDifferent(tableTAB_Kategorie_dochodow.A50);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.ReadOnly = executionControl.IsSelectMode; {
-                    string value = tableTAB_Kategorie_dochodow.Oper;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.SetTextIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.SetTextIfDifferent(tableTAB_Kategorie_dochodow.Oper);
                 }
                 TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.ReadOnly = executionControl.IsSelectMode; {
-                    DateTime value = tableTAB_Kategorie_dochodow.DataCzas;
-                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.SetValueIfDifferent(value);
+                    TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.SetValueIfDifferent(tableTAB_Kategorie_dochodow.DataCzas);
                 }
             }
             Runtime.UpdateActiveControl(this);

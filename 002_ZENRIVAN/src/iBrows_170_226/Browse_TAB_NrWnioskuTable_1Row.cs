@@ -73,16 +73,13 @@ namespace ZENRIVAN.iBrows_170_226 {
         // The stored value is cast to decimal for the number editor. The Validated handler casts
         // it back to long, so a fractional part typed by the user is dropped toward zero, for
         // example 12.7 becomes 12.
-        decimal EdittableTAB_NrWniosku_NrEwid_NEW_VALUE = (decimal)(this.Table.tableTAB_NrWniosku.NrEwid);
-        EdittableTAB_NrWniosku_NrEwid.SetValueIfDifferent(EdittableTAB_NrWniosku_NrEwid_NEW_VALUE);
+        EdittableTAB_NrWniosku_NrEwid.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.NrEwid));
         EdittableTAB_NrWniosku_Rok.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         // Rok is held as int in the record and shown through a decimal editor. The cast back to
         // int in Rok_Validated truncates any fraction in the same way.
-        decimal EdittableTAB_NrWniosku_Rok_NEW_VALUE = (decimal)(this.Table.tableTAB_NrWniosku.Rok);
-        EdittableTAB_NrWniosku_Rok.SetValueIfDifferent(EdittableTAB_NrWniosku_Rok_NEW_VALUE);
+        EdittableTAB_NrWniosku_Rok.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.Rok));
         EdittableTAB_NrWniosku_NrKolejny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        decimal EdittableTAB_NrWniosku_NrKolejny_NEW_VALUE = (decimal)(this.Table.tableTAB_NrWniosku.NrKolejny);
-        EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent(EdittableTAB_NrWniosku_NrKolejny_NEW_VALUE);
+        EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.NrKolejny));
         EdittableTAB_NrWniosku_A1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         String EdittableTAB_NrWniosku_A1_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A1);
         EdittableTAB_NrWniosku_A1.SetTextIfDifferent(EdittableTAB_NrWniosku_A1_NEW_VALUE);
@@ -134,19 +131,16 @@ namespace ZENRIVAN.iBrows_170_226 {
         String EdittableTAB_NrWniosku_D2_Data_STRING_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.D2.Data_STRING);
         EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent(EdittableTAB_NrWniosku_D2_Data_STRING_NEW_VALUE);
         EdittableTAB_NrWniosku_N1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        decimal EdittableTAB_NrWniosku_N1_NEW_VALUE = (decimal)(this.Table.tableTAB_NrWniosku.N1);
-        EdittableTAB_NrWniosku_N1.SetValueIfDifferent(EdittableTAB_NrWniosku_N1_NEW_VALUE);
+        EdittableTAB_NrWniosku_N1.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.N1));
         EdittableTAB_NrWniosku_N2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        decimal EdittableTAB_NrWniosku_N2_NEW_VALUE = (decimal)(this.Table.tableTAB_NrWniosku.N2);
-        EdittableTAB_NrWniosku_N2.SetValueIfDifferent(EdittableTAB_NrWniosku_N2_NEW_VALUE);
+        EdittableTAB_NrWniosku_N2.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.N2));
         EdittableTAB_NrWniosku_Oper.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         String EdittableTAB_NrWniosku_Oper_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.Oper);
         EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(EdittableTAB_NrWniosku_Oper_NEW_VALUE);
         EdittableTAB_NrWniosku_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         // DataCzas is the only field using a DateEditor. Its value is cast straight to DateTime,
         // so the record must always hold a value that can be cast.
-        DateTime EdittableTAB_NrWniosku_DataCzas_NEW_VALUE = (DateTime)(this.Table.tableTAB_NrWniosku.DataCzas);
-        EdittableTAB_NrWniosku_DataCzas.SetValueIfDifferent(EdittableTAB_NrWniosku_DataCzas_NEW_VALUE);
+        EdittableTAB_NrWniosku_DataCzas.SetValueIfDifferent((DateTime)(this.Table.tableTAB_NrWniosku.DataCzas));
         // The row becomes visible only after every field has been loaded, so a partly filled row
         // is never shown.
         this.Visible = true;

@@ -72,8 +72,7 @@ public class Browse_TAB_PodmiotyTable_1Row: UserControl {
             EdittableTAB_Podmioty_NrKth.ReadOnly = this.parentTask.executionControl.IsSelectMode;
             // NrKth is held as an integer in the record but NumberEditor works in decimal. The
             // Validated handler casts it back to long.
-            decimal V_TAB_Podmioty_NrKth = (decimal)this.Table.tableTAB_Podmioty.NrKth;
-            EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(V_TAB_Podmioty_NrKth);
+            EdittableTAB_Podmioty_NrKth.SetValueIfDifferent((decimal)this.Table.tableTAB_Podmioty.NrKth);
             EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.ReadOnly = this.parentTask.executionControl.IsSelectMode;
             String V_TAB_Podmioty_NazwaPodmiotuSkrocona = this.Table.tableTAB_Podmioty.NazwaPodmiotuSkrocona;
             EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(V_TAB_Podmioty_NazwaPodmiotuSkrocona);
@@ -153,20 +152,15 @@ public class Browse_TAB_PodmiotyTable_1Row: UserControl {
             EdittableTAB_Podmioty_D5.SetTextIfDifferent(V_TAB_Podmioty_D5);
             EdittableTAB_Podmioty_N1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
             // The N amounts are already decimal, so they pass to the editor without a cast.
-            decimal V_TAB_Podmioty_N1 = this.Table.tableTAB_Podmioty.N1;
-            EdittableTAB_Podmioty_N1.SetValueIfDifferent(V_TAB_Podmioty_N1);
+            EdittableTAB_Podmioty_N1.SetValueIfDifferent(this.Table.tableTAB_Podmioty.N1);
             EdittableTAB_Podmioty_N2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal V_TAB_Podmioty_N2 = this.Table.tableTAB_Podmioty.N2;
-            EdittableTAB_Podmioty_N2.SetValueIfDifferent(V_TAB_Podmioty_N2);
+            EdittableTAB_Podmioty_N2.SetValueIfDifferent(this.Table.tableTAB_Podmioty.N2);
             EdittableTAB_Podmioty_N3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal V_TAB_Podmioty_N3 = this.Table.tableTAB_Podmioty.N3;
-            EdittableTAB_Podmioty_N3.SetValueIfDifferent(V_TAB_Podmioty_N3);
+            EdittableTAB_Podmioty_N3.SetValueIfDifferent(this.Table.tableTAB_Podmioty.N3);
             EdittableTAB_Podmioty_N4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal V_TAB_Podmioty_N4 = this.Table.tableTAB_Podmioty.N4;
-            EdittableTAB_Podmioty_N4.SetValueIfDifferent(V_TAB_Podmioty_N4);
+            EdittableTAB_Podmioty_N4.SetValueIfDifferent(this.Table.tableTAB_Podmioty.N4);
             EdittableTAB_Podmioty_N5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-            decimal V_TAB_Podmioty_N5 = this.Table.tableTAB_Podmioty.N5;
-            EdittableTAB_Podmioty_N5.SetValueIfDifferent(V_TAB_Podmioty_N5);
+            EdittableTAB_Podmioty_N5.SetValueIfDifferent(this.Table.tableTAB_Podmioty.N5);
             EdittableTAB_Podmioty_A30_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
             String V_TAB_Podmioty_A30_1 = this.Table.tableTAB_Podmioty.A30_1;
             EdittableTAB_Podmioty_A30_1.SetTextIfDifferent(V_TAB_Podmioty_A30_1);

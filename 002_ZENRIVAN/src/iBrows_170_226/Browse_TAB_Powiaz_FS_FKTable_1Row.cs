@@ -155,78 +155,56 @@ namespace ZENRIVAN.iBrows_170_226 {
                 // IsUserModified is set, and a refill must not be mistaken for user input.
                 EdittableTAB_Powiaz_FS_FK_RodzajZobowiazania.SetTextIfDifferent(tempString_RodzajZobowiazania);
                 EdittableTAB_Powiaz_FS_FK_KontoFK.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_KontoFK = Table.tableTAB_Powiaz_FS_FK.KontoFK;
-                EdittableTAB_Powiaz_FS_FK_KontoFK.SetTextIfDifferent(tempString_KontoFK);
+                EdittableTAB_Powiaz_FS_FK_KontoFK.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.KontoFK);
                 EdittableTAB_Powiaz_FS_FK_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_Nazwa = Table.tableTAB_Powiaz_FS_FK.Nazwa;
-                EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent(tempString_Nazwa);
+                EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.Nazwa);
                 EdittableTAB_Powiaz_FS_FK_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A1 = Table.tableTAB_Powiaz_FS_FK.A1;
-                EdittableTAB_Powiaz_FS_FK_A1.SetTextIfDifferent(tempString_A1);
+                EdittableTAB_Powiaz_FS_FK_A1.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A1);
                 EdittableTAB_Powiaz_FS_FK_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A2 = Table.tableTAB_Powiaz_FS_FK.A2;
-                EdittableTAB_Powiaz_FS_FK_A2.SetTextIfDifferent(tempString_A2);
+                EdittableTAB_Powiaz_FS_FK_A2.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A2);
                 EdittableTAB_Powiaz_FS_FK_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A3 = Table.tableTAB_Powiaz_FS_FK.A3;
-                EdittableTAB_Powiaz_FS_FK_A3.SetTextIfDifferent(tempString_A3);
+                EdittableTAB_Powiaz_FS_FK_A3.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A3);
                 EdittableTAB_Powiaz_FS_FK_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A4 = Table.tableTAB_Powiaz_FS_FK.A4;
-                EdittableTAB_Powiaz_FS_FK_A4.SetTextIfDifferent(tempString_A4);
+                EdittableTAB_Powiaz_FS_FK_A4.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A4);
                 EdittableTAB_Powiaz_FS_FK_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A5 = Table.tableTAB_Powiaz_FS_FK.A5;
-                EdittableTAB_Powiaz_FS_FK_A5.SetTextIfDifferent(tempString_A5);
+                EdittableTAB_Powiaz_FS_FK_A5.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A5);
                 EdittableTAB_Powiaz_FS_FK_A15_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A15_1 = Table.tableTAB_Powiaz_FS_FK.A15_1;
-                EdittableTAB_Powiaz_FS_FK_A15_1.SetTextIfDifferent(tempString_A15_1);
+                EdittableTAB_Powiaz_FS_FK_A15_1.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A15_1);
                 EdittableTAB_Powiaz_FS_FK_A15_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A15_2 = Table.tableTAB_Powiaz_FS_FK.A15_2;
-                EdittableTAB_Powiaz_FS_FK_A15_2.SetTextIfDifferent(tempString_A15_2);
+                EdittableTAB_Powiaz_FS_FK_A15_2.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A15_2);
                 EdittableTAB_Powiaz_FS_FK_A15_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A15_3 = Table.tableTAB_Powiaz_FS_FK.A15_3;
-                EdittableTAB_Powiaz_FS_FK_A15_3.SetTextIfDifferent(tempString_A15_3);
+                EdittableTAB_Powiaz_FS_FK_A15_3.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A15_3);
                 EdittableTAB_Powiaz_FS_FK_A15_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_A15_4 = Table.tableTAB_Powiaz_FS_FK.A15_4;
-                EdittableTAB_Powiaz_FS_FK_A15_4.SetTextIfDifferent(tempString_A15_4);
+                EdittableTAB_Powiaz_FS_FK_A15_4.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.A15_4);
                 EdittableTAB_Powiaz_FS_FK_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Each of D1 to D5 is shown and edited as its Data_STRING text under the mask
                 // "####/##/##", for example "2024/03/31". The editor is a text editor, not a date
                 // editor, so the text format is checked only by the mask and by whatever
                 // Data_STRING accepts.
-                string tempString_D1 = Table.tableTAB_Powiaz_FS_FK.D1.Data_STRING;
-                EdittableTAB_Powiaz_FS_FK_D1_Data_STRING.SetTextIfDifferent(tempString_D1);
+                EdittableTAB_Powiaz_FS_FK_D1_Data_STRING.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.D1.Data_STRING);
                 EdittableTAB_Powiaz_FS_FK_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_D2 = Table.tableTAB_Powiaz_FS_FK.D2.Data_STRING;
-                EdittableTAB_Powiaz_FS_FK_D2_Data_STRING.SetTextIfDifferent(tempString_D2);
+                EdittableTAB_Powiaz_FS_FK_D2_Data_STRING.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.D2.Data_STRING);
                 EdittableTAB_Powiaz_FS_FK_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_D3 = Table.tableTAB_Powiaz_FS_FK.D3.Data_STRING;
-                EdittableTAB_Powiaz_FS_FK_D3_Data_STRING.SetTextIfDifferent(tempString_D3);
+                EdittableTAB_Powiaz_FS_FK_D3_Data_STRING.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.D3.Data_STRING);
                 EdittableTAB_Powiaz_FS_FK_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_D4 = Table.tableTAB_Powiaz_FS_FK.D4.Data_STRING;
-                EdittableTAB_Powiaz_FS_FK_D4_Data_STRING.SetTextIfDifferent(tempString_D4);
+                EdittableTAB_Powiaz_FS_FK_D4_Data_STRING.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.D4.Data_STRING);
                 EdittableTAB_Powiaz_FS_FK_D5_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_D5 = Table.tableTAB_Powiaz_FS_FK.D5.Data_STRING;
-                EdittableTAB_Powiaz_FS_FK_D5_Data_STRING.SetTextIfDifferent(tempString_D5);
+                EdittableTAB_Powiaz_FS_FK_D5_Data_STRING.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.D5.Data_STRING);
                 EdittableTAB_Powiaz_FS_FK_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // L1 to L5 go through their L*_String text forms under a five-character mask
                 // "XXXXX". Conversion to and from the underlying value is left to the table's
                 // property, in both directions.
-                string tempString_L1 = Table.tableTAB_Powiaz_FS_FK.L1_String;
-                EdittableTAB_Powiaz_FS_FK_L1.SetTextIfDifferent(tempString_L1);
+                EdittableTAB_Powiaz_FS_FK_L1.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.L1_String);
                 EdittableTAB_Powiaz_FS_FK_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_L2 = Table.tableTAB_Powiaz_FS_FK.L2_String;
-                EdittableTAB_Powiaz_FS_FK_L2.SetTextIfDifferent(tempString_L2);
+                EdittableTAB_Powiaz_FS_FK_L2.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.L2_String);
                 EdittableTAB_Powiaz_FS_FK_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_L3 = Table.tableTAB_Powiaz_FS_FK.L3_String;
-                EdittableTAB_Powiaz_FS_FK_L3.SetTextIfDifferent(tempString_L3);
+                EdittableTAB_Powiaz_FS_FK_L3.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.L3_String);
                 EdittableTAB_Powiaz_FS_FK_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_L4 = Table.tableTAB_Powiaz_FS_FK.L4_String;
-                EdittableTAB_Powiaz_FS_FK_L4.SetTextIfDifferent(tempString_L4);
+                EdittableTAB_Powiaz_FS_FK_L4.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.L4_String);
                 EdittableTAB_Powiaz_FS_FK_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_L5 = Table.tableTAB_Powiaz_FS_FK.L5_String;
-                EdittableTAB_Powiaz_FS_FK_L5.SetTextIfDifferent(tempString_L5);
+                EdittableTAB_Powiaz_FS_FK_L5.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.L5_String);
                 EdittableTAB_Powiaz_FS_FK_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempString_Oper = Table.tableTAB_Powiaz_FS_FK.Oper;
-                EdittableTAB_Powiaz_FS_FK_Oper.SetTextIfDifferent(tempString_Oper);
+                EdittableTAB_Powiaz_FS_FK_Oper.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.Oper);
                 // DataCzas is the only field with a DateEditor. It is therefore filled with
                 // SetValueIfDifferent and a DateTime, and its Validated handler writes back Value
                 // rather than Text.

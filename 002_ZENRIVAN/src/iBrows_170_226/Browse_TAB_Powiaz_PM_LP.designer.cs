@@ -857,156 +857,118 @@ namespace ZENRIVAN.iBrows_170_226
 			{
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_TypPozyczki_PLACEContent = tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(TAB_Powiaz_PM_LP_TypPozyczki_PLACEContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_NazwaTypContent = tableTAB_Powiaz_PM_LP.NazwaTyp;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(TAB_Powiaz_PM_LP_NazwaTypContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.NazwaTyp);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklRatyContent = tableTAB_Powiaz_PM_LP.KodSklRaty;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklRatyContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklRaty);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklOdsetkiContent = tableTAB_Powiaz_PM_LP.KodSklOdsetki;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklOdsetkiContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklOdsetki);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklZaliczkaContent = tableTAB_Powiaz_PM_LP.KodSklZaliczka;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklZaliczkaContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklZaliczka);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklWpisoweContent = tableTAB_Powiaz_PM_LP.KodSklWpisowe;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklWpisoweContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklWpisowe);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklWkladyContent = tableTAB_Powiaz_PM_LP.KodSklWklady;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklWkladyContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklWklady);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklSALDOPozyczkiContent = tableTAB_Powiaz_PM_LP.KodSklSALDOPozyczki;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklSALDOPozyczkiContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklSALDOPozyczki);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklSALDOWkladyContent = tableTAB_Powiaz_PM_LP.KodSklSALDOWklady;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklSALDOWkladyContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklSALDOWklady);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklUdzialyContent = tableTAB_Powiaz_PM_LP.KodSklUdzialy;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklUdzialyContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklUdzialy);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_KodSklSALDOUdzialyContent = tableTAB_Powiaz_PM_LP.KodSklSALDOUdzialy;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.SetTextIfDifferent(TAB_Powiaz_PM_LP_KodSklSALDOUdzialyContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklSALDOUdzialy);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_CzyPKZPContent = tableTAB_Powiaz_PM_LP.CzyPKZP_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP.SetTextIfDifferent(TAB_Powiaz_PM_LP_CzyPKZPContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.CzyPKZP_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_CzyUdzialyContent = tableTAB_Powiaz_PM_LP.CzyUdzialy_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy.SetTextIfDifferent(TAB_Powiaz_PM_LP_CzyUdzialyContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.CzyUdzialy_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A8_4Content = tableTAB_Powiaz_PM_LP.A8_4;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4.SetTextIfDifferent(TAB_Powiaz_PM_LP_A8_4Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A8_4);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A8_5Content = tableTAB_Powiaz_PM_LP.A8_5;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5.SetTextIfDifferent(TAB_Powiaz_PM_LP_A8_5Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A8_5);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A8_6Content = tableTAB_Powiaz_PM_LP.A8_6;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6.SetTextIfDifferent(TAB_Powiaz_PM_LP_A8_6Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A8_6);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_K1_K_Kod_ze_slownikaContent = tableTAB_Powiaz_PM_LP.K1.K_Kod_ze_slownika;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.SetTextIfDifferent(TAB_Powiaz_PM_LP_K1_K_Kod_ze_slownikaContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.K1.K_Kod_ze_slownika);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_K2_K_Kod_ze_slownikaContent = tableTAB_Powiaz_PM_LP.K2.K_Kod_ze_slownika;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.SetTextIfDifferent(TAB_Powiaz_PM_LP_K2_K_Kod_ze_slownikaContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.K2.K_Kod_ze_slownika);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_K3_K_Kod_ze_slownikaContent = tableTAB_Powiaz_PM_LP.K3.K_Kod_ze_slownika;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.SetTextIfDifferent(TAB_Powiaz_PM_LP_K3_K_Kod_ze_slownikaContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.K3.K_Kod_ze_slownika);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A1Content = tableTAB_Powiaz_PM_LP.A1;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1.SetTextIfDifferent(TAB_Powiaz_PM_LP_A1Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A1);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A2Content = tableTAB_Powiaz_PM_LP.A2;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2.SetTextIfDifferent(TAB_Powiaz_PM_LP_A2Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A2);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A3Content = tableTAB_Powiaz_PM_LP.A3;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3.SetTextIfDifferent(TAB_Powiaz_PM_LP_A3Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A3);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A4Content = tableTAB_Powiaz_PM_LP.A4;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4.SetTextIfDifferent(TAB_Powiaz_PM_LP_A4Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A4);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A5Content = tableTAB_Powiaz_PM_LP.A5;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5.SetTextIfDifferent(TAB_Powiaz_PM_LP_A5Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A5);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_D1_Data_STRINGContent = tableTAB_Powiaz_PM_LP.D1.Data_STRING;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.SetTextIfDifferent(TAB_Powiaz_PM_LP_D1_Data_STRINGContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D1.Data_STRING);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_D2_Data_STRINGContent = tableTAB_Powiaz_PM_LP.D2.Data_STRING;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.SetTextIfDifferent(TAB_Powiaz_PM_LP_D2_Data_STRINGContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D2.Data_STRING);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_D3_Data_STRINGContent = tableTAB_Powiaz_PM_LP.D3.Data_STRING;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.SetTextIfDifferent(TAB_Powiaz_PM_LP_D3_Data_STRINGContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D3.Data_STRING);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_D4_Data_STRINGContent = tableTAB_Powiaz_PM_LP.D4.Data_STRING;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.SetTextIfDifferent(TAB_Powiaz_PM_LP_D4_Data_STRINGContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D4.Data_STRING);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_D5_Data_STRINGContent = tableTAB_Powiaz_PM_LP.D5.Data_STRING;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.SetTextIfDifferent(TAB_Powiaz_PM_LP_D5_Data_STRINGContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D5.Data_STRING);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_L1Content = tableTAB_Powiaz_PM_LP.L1_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1.SetTextIfDifferent(TAB_Powiaz_PM_LP_L1Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L1_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_L2Content = tableTAB_Powiaz_PM_LP.L2_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2.SetTextIfDifferent(TAB_Powiaz_PM_LP_L2Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L2_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_L3Content = tableTAB_Powiaz_PM_LP.L3_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3.SetTextIfDifferent(TAB_Powiaz_PM_LP_L3Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L3_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_L4Content = tableTAB_Powiaz_PM_LP.L4_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4.SetTextIfDifferent(TAB_Powiaz_PM_LP_L4Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L4_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_L5Content = tableTAB_Powiaz_PM_LP.L5_String;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5.SetTextIfDifferent(TAB_Powiaz_PM_LP_L5Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L5_String);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A30_1Content = tableTAB_Powiaz_PM_LP.A30_1;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1.SetTextIfDifferent(TAB_Powiaz_PM_LP_A30_1Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A30_1);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A30_2Content = tableTAB_Powiaz_PM_LP.A30_2;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2.SetTextIfDifferent(TAB_Powiaz_PM_LP_A30_2Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A30_2);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_A50Content = tableTAB_Powiaz_PM_LP.A50;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50.SetTextIfDifferent(TAB_Powiaz_PM_LP_A50Content);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A50);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.ReadOnly = executionControl.IsSelectMode;
-			    string TAB_Powiaz_PM_LP_OperContent = tableTAB_Powiaz_PM_LP.Oper;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(TAB_Powiaz_PM_LP_OperContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.Oper);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas.ReadOnly = executionControl.IsSelectMode;
 			    System.DateTime TAB_Powiaz_PM_LP_DataCzasContent = tableTAB_Powiaz_PM_LP.DataCzas;

@@ -176,198 +176,161 @@ namespace ZENRIVAN.iBrows_170_226
 				
 				EdittableTAB_Powiaz_PM_LP_NazwaTyp.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_NazwaTyp = Table.tableTAB_Powiaz_PM_LP.NazwaTyp;
-				string tmpvalTAB_Powiaz_PM_LP_NazwaTyp = ((tmpTmpValTAB_Powiaz_PM_LP_NazwaTyp == null)?null:tmpTmpValTAB_Powiaz_PM_LP_NazwaTyp.ToString());
-				EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_NazwaTyp);
+				EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_NazwaTyp == null)?null:tmpTmpValTAB_Powiaz_PM_LP_NazwaTyp.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklRaty = Table.tableTAB_Powiaz_PM_LP.KodSklRaty;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklRaty = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklRaty == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklRaty.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklRaty);
+				EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklRaty == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklRaty.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklOdsetki = Table.tableTAB_Powiaz_PM_LP.KodSklOdsetki;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklOdsetki = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklOdsetki == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklOdsetki.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklOdsetki);
+				EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklOdsetki == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklOdsetki.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklZaliczka = Table.tableTAB_Powiaz_PM_LP.KodSklZaliczka;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklZaliczka = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklZaliczka == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklZaliczka.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklZaliczka);
+				EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklZaliczka == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklZaliczka.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklWpisowe = Table.tableTAB_Powiaz_PM_LP.KodSklWpisowe;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklWpisowe = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklWpisowe == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklWpisowe.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklWpisowe);
+				EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklWpisowe == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklWpisowe.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklWklady.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklWklady = Table.tableTAB_Powiaz_PM_LP.KodSklWklady;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklWklady = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklWklady == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklWklady.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklWklady);
+				EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklWklady == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklWklady.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOPozyczki = Table.tableTAB_Powiaz_PM_LP.KodSklSALDOPozyczki;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklSALDOPozyczki = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOPozyczki == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklSALDOPozyczki);
+				EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOPozyczki == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOWklady = Table.tableTAB_Powiaz_PM_LP.KodSklSALDOWklady;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklSALDOWklady = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOWklady == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOWklady.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklSALDOWklady);
+				EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOWklady == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOWklady.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklUdzialy = Table.tableTAB_Powiaz_PM_LP.KodSklUdzialy;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklUdzialy = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklUdzialy == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklUdzialy.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklUdzialy);
+				EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklUdzialy == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklUdzialy.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOUdzialy = Table.tableTAB_Powiaz_PM_LP.KodSklSALDOUdzialy;
-				string tmpvalTAB_Powiaz_PM_LP_KodSklSALDOUdzialy = ((tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOUdzialy == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.ToString());
-				EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_KodSklSALDOUdzialy);
+				EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOUdzialy == null)?null:tmpTmpValTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_CzyPKZP.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The flag is shown through its string form, CzyPKZP_String, not the raw value.
 				// The Validated handler writes back through the same property, so both directions
 				// use one conversion.
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_CzyPKZP = Table.tableTAB_Powiaz_PM_LP.CzyPKZP_String;
-				string tmpvalTAB_Powiaz_PM_LP_CzyPKZP = ((tmpTmpValTAB_Powiaz_PM_LP_CzyPKZP == null)?null:tmpTmpValTAB_Powiaz_PM_LP_CzyPKZP.ToString());
-				EdittableTAB_Powiaz_PM_LP_CzyPKZP.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_CzyPKZP);
+				EdittableTAB_Powiaz_PM_LP_CzyPKZP.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_CzyPKZP == null)?null:tmpTmpValTAB_Powiaz_PM_LP_CzyPKZP.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_CzyUdzialy.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Same string-form rule as CzyPKZP: read and written through CzyUdzialy_String.
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_CzyUdzialy = Table.tableTAB_Powiaz_PM_LP.CzyUdzialy_String;
-				string tmpvalTAB_Powiaz_PM_LP_CzyUdzialy = ((tmpTmpValTAB_Powiaz_PM_LP_CzyUdzialy == null)?null:tmpTmpValTAB_Powiaz_PM_LP_CzyUdzialy.ToString());
-				EdittableTAB_Powiaz_PM_LP_CzyUdzialy.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_CzyUdzialy);
+				EdittableTAB_Powiaz_PM_LP_CzyUdzialy.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_CzyUdzialy == null)?null:tmpTmpValTAB_Powiaz_PM_LP_CzyUdzialy.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A8_4.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A8_4 = Table.tableTAB_Powiaz_PM_LP.A8_4;
-				string tmpvalTAB_Powiaz_PM_LP_A8_4 = ((tmpTmpValTAB_Powiaz_PM_LP_A8_4 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A8_4.ToString());
-				EdittableTAB_Powiaz_PM_LP_A8_4.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A8_4);
+				EdittableTAB_Powiaz_PM_LP_A8_4.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A8_4 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A8_4.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A8_5.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A8_5 = Table.tableTAB_Powiaz_PM_LP.A8_5;
-				string tmpvalTAB_Powiaz_PM_LP_A8_5 = ((tmpTmpValTAB_Powiaz_PM_LP_A8_5 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A8_5.ToString());
-				EdittableTAB_Powiaz_PM_LP_A8_5.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A8_5);
+				EdittableTAB_Powiaz_PM_LP_A8_5.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A8_5 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A8_5.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A8_6.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A8_6 = Table.tableTAB_Powiaz_PM_LP.A8_6;
-				string tmpvalTAB_Powiaz_PM_LP_A8_6 = ((tmpTmpValTAB_Powiaz_PM_LP_A8_6 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A8_6.ToString());
-				EdittableTAB_Powiaz_PM_LP_A8_6.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A8_6);
+				EdittableTAB_Powiaz_PM_LP_A8_6.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A8_6 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A8_6.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// K1, K2 and K3 are nested parts of the record. Only their K_Kod_ze_slownika
 				// member is shown and edited here.
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika = Table.tableTAB_Powiaz_PM_LP.K1.K_Kod_ze_slownika;
-				string tmpvalTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika = ((tmpTmpValTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika == null)?null:tmpTmpValTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.ToString());
-				EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika);
+				EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika == null)?null:tmpTmpValTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika = Table.tableTAB_Powiaz_PM_LP.K2.K_Kod_ze_slownika;
-				string tmpvalTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika = ((tmpTmpValTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika == null)?null:tmpTmpValTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.ToString());
-				EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika);
+				EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika == null)?null:tmpTmpValTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika = Table.tableTAB_Powiaz_PM_LP.K3.K_Kod_ze_slownika;
-				string tmpvalTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika = ((tmpTmpValTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika == null)?null:tmpTmpValTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.ToString());
-				EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika);
+				EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika == null)?null:tmpTmpValTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A1 = Table.tableTAB_Powiaz_PM_LP.A1;
-				string tmpvalTAB_Powiaz_PM_LP_A1 = ((tmpTmpValTAB_Powiaz_PM_LP_A1 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A1.ToString());
-				EdittableTAB_Powiaz_PM_LP_A1.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A1);
+				EdittableTAB_Powiaz_PM_LP_A1.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A1 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A1.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A2 = Table.tableTAB_Powiaz_PM_LP.A2;
-				string tmpvalTAB_Powiaz_PM_LP_A2 = ((tmpTmpValTAB_Powiaz_PM_LP_A2 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A2.ToString());
-				EdittableTAB_Powiaz_PM_LP_A2.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A2);
+				EdittableTAB_Powiaz_PM_LP_A2.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A2 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A2.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A3 = Table.tableTAB_Powiaz_PM_LP.A3;
-				string tmpvalTAB_Powiaz_PM_LP_A3 = ((tmpTmpValTAB_Powiaz_PM_LP_A3 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A3.ToString());
-				EdittableTAB_Powiaz_PM_LP_A3.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A3);
+				EdittableTAB_Powiaz_PM_LP_A3.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A3 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A3.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A4 = Table.tableTAB_Powiaz_PM_LP.A4;
-				string tmpvalTAB_Powiaz_PM_LP_A4 = ((tmpTmpValTAB_Powiaz_PM_LP_A4 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A4.ToString());
-				EdittableTAB_Powiaz_PM_LP_A4.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A4);
+				EdittableTAB_Powiaz_PM_LP_A4.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A4 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A4.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A5 = Table.tableTAB_Powiaz_PM_LP.A5;
-				string tmpvalTAB_Powiaz_PM_LP_A5 = ((tmpTmpValTAB_Powiaz_PM_LP_A5 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A5.ToString());
-				EdittableTAB_Powiaz_PM_LP_A5.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A5);
+				EdittableTAB_Powiaz_PM_LP_A5.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A5 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A5.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// D1 to D5 are edited as text through Data_STRING. The editor mask is ####/##/##,
 				// so the text is four digits, two digits and two digits, separated by slashes.
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_D1_Data_STRING = Table.tableTAB_Powiaz_PM_LP.D1.Data_STRING;
-				string tmpvalTAB_Powiaz_PM_LP_D1_Data_STRING = ((tmpTmpValTAB_Powiaz_PM_LP_D1_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D1_Data_STRING.ToString());
-				EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_D1_Data_STRING);
+				EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_D1_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D1_Data_STRING.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_D2_Data_STRING = Table.tableTAB_Powiaz_PM_LP.D2.Data_STRING;
-				string tmpvalTAB_Powiaz_PM_LP_D2_Data_STRING = ((tmpTmpValTAB_Powiaz_PM_LP_D2_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D2_Data_STRING.ToString());
-				EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_D2_Data_STRING);
+				EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_D2_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D2_Data_STRING.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_D3_Data_STRING = Table.tableTAB_Powiaz_PM_LP.D3.Data_STRING;
-				string tmpvalTAB_Powiaz_PM_LP_D3_Data_STRING = ((tmpTmpValTAB_Powiaz_PM_LP_D3_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D3_Data_STRING.ToString());
-				EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_D3_Data_STRING);
+				EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_D3_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D3_Data_STRING.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_D4_Data_STRING = Table.tableTAB_Powiaz_PM_LP.D4.Data_STRING;
-				string tmpvalTAB_Powiaz_PM_LP_D4_Data_STRING = ((tmpTmpValTAB_Powiaz_PM_LP_D4_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D4_Data_STRING.ToString());
-				EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_D4_Data_STRING);
+				EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_D4_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D4_Data_STRING.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_D5_Data_STRING = Table.tableTAB_Powiaz_PM_LP.D5.Data_STRING;
-				string tmpvalTAB_Powiaz_PM_LP_D5_Data_STRING = ((tmpTmpValTAB_Powiaz_PM_LP_D5_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D5_Data_STRING.ToString());
-				EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_D5_Data_STRING);
+				EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_D5_Data_STRING == null)?null:tmpTmpValTAB_Powiaz_PM_LP_D5_Data_STRING.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// L1 to L5 go through their _String forms, like the Czy flags, and the Validated
 				// handlers write back the same way.
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_L1 = Table.tableTAB_Powiaz_PM_LP.L1_String;
-				string tmpvalTAB_Powiaz_PM_LP_L1 = ((tmpTmpValTAB_Powiaz_PM_LP_L1 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L1.ToString());
-				EdittableTAB_Powiaz_PM_LP_L1.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_L1);
+				EdittableTAB_Powiaz_PM_LP_L1.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_L1 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L1.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_L2 = Table.tableTAB_Powiaz_PM_LP.L2_String;
-				string tmpvalTAB_Powiaz_PM_LP_L2 = ((tmpTmpValTAB_Powiaz_PM_LP_L2 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L2.ToString());
-				EdittableTAB_Powiaz_PM_LP_L2.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_L2);
+				EdittableTAB_Powiaz_PM_LP_L2.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_L2 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L2.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_L3 = Table.tableTAB_Powiaz_PM_LP.L3_String;
-				string tmpvalTAB_Powiaz_PM_LP_L3 = ((tmpTmpValTAB_Powiaz_PM_LP_L3 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L3.ToString());
-				EdittableTAB_Powiaz_PM_LP_L3.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_L3);
+				EdittableTAB_Powiaz_PM_LP_L3.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_L3 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L3.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_L4 = Table.tableTAB_Powiaz_PM_LP.L4_String;
-				string tmpvalTAB_Powiaz_PM_LP_L4 = ((tmpTmpValTAB_Powiaz_PM_LP_L4 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L4.ToString());
-				EdittableTAB_Powiaz_PM_LP_L4.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_L4);
+				EdittableTAB_Powiaz_PM_LP_L4.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_L4 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L4.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_L5 = Table.tableTAB_Powiaz_PM_LP.L5_String;
-				string tmpvalTAB_Powiaz_PM_LP_L5 = ((tmpTmpValTAB_Powiaz_PM_LP_L5 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L5.ToString());
-				EdittableTAB_Powiaz_PM_LP_L5.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_L5);
+				EdittableTAB_Powiaz_PM_LP_L5.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_L5 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_L5.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A30_1 = Table.tableTAB_Powiaz_PM_LP.A30_1;
-				string tmpvalTAB_Powiaz_PM_LP_A30_1 = ((tmpTmpValTAB_Powiaz_PM_LP_A30_1 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A30_1.ToString());
-				EdittableTAB_Powiaz_PM_LP_A30_1.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A30_1);
+				EdittableTAB_Powiaz_PM_LP_A30_1.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A30_1 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A30_1.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A30_2 = Table.tableTAB_Powiaz_PM_LP.A30_2;
-				string tmpvalTAB_Powiaz_PM_LP_A30_2 = ((tmpTmpValTAB_Powiaz_PM_LP_A30_2 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A30_2.ToString());
-				EdittableTAB_Powiaz_PM_LP_A30_2.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A30_2);
+				EdittableTAB_Powiaz_PM_LP_A30_2.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A30_2 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A30_2.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_A50 = Table.tableTAB_Powiaz_PM_LP.A50;
-				string tmpvalTAB_Powiaz_PM_LP_A50 = ((tmpTmpValTAB_Powiaz_PM_LP_A50 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A50.ToString());
-				EdittableTAB_Powiaz_PM_LP_A50.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_A50);
+				EdittableTAB_Powiaz_PM_LP_A50.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_A50 == null)?null:tmpTmpValTAB_Powiaz_PM_LP_A50.ToString()));
 				
 				EdittableTAB_Powiaz_PM_LP_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.Object tmpTmpValTAB_Powiaz_PM_LP_Oper = Table.tableTAB_Powiaz_PM_LP.Oper;
-				string tmpvalTAB_Powiaz_PM_LP_Oper = ((tmpTmpValTAB_Powiaz_PM_LP_Oper == null)?null:tmpTmpValTAB_Powiaz_PM_LP_Oper.ToString());
-				EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(tmpvalTAB_Powiaz_PM_LP_Oper);
+				EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(((tmpTmpValTAB_Powiaz_PM_LP_Oper == null)?null:tmpTmpValTAB_Powiaz_PM_LP_Oper.ToString()));
 				
 				// DataCzas is the one field held as DateTime and shown in a DateEditor. A value
 				// type cannot be null, so there is no null check, and SetValueIfDifferent replaces

@@ -974,24 +974,19 @@ namespace ZENRIVAN.iBrows_170_226
 		            .SetValueIfDifferent(d5);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A1.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s4 = tableTAB_WysokoscSwiadczen.A1;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(s4);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.A1);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A2.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s5 = tableTAB_WysokoscSwiadczen.A2;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(s5);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.A2);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A3.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s6 = tableTAB_WysokoscSwiadczen.A3;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(s6);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.A3);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A4.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s7 = tableTAB_WysokoscSwiadczen.A4;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(s7);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.A4);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A5.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s8 = tableTAB_WysokoscSwiadczen.A5;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(s8);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.A5);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A5_1.ReadOnly =
 		            executionControl.IsSelectMode;
 		        string s9 = tableTAB_WysokoscSwiadczen.A5_1;
@@ -1034,24 +1029,19 @@ namespace ZENRIVAN.iBrows_170_226
 		            .SetTextIfDifferent(s16);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L1.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s17 = tableTAB_WysokoscSwiadczen.L1_String;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(s17);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.L1_String);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L2.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s18 = tableTAB_WysokoscSwiadczen.L2_String;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(s18);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.L2_String);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L3.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s19 = tableTAB_WysokoscSwiadczen.L3_String;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(s19);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.L3_String);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L4.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s20 = tableTAB_WysokoscSwiadczen.L4_String;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(s20);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.L4_String);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L5.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s21 = tableTAB_WysokoscSwiadczen.L5_String;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(s21);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.L5_String);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_D1_Data_STRING
 		            .ReadOnly = executionControl.IsSelectMode;
 		        string s22 = tableTAB_WysokoscSwiadczen.D1.Data_STRING;
@@ -1079,24 +1069,19 @@ namespace ZENRIVAN.iBrows_170_226
 		            .SetTextIfDifferent(s26);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N1.ReadOnly =
 		            executionControl.IsSelectMode;
-		        decimal d6 = tableTAB_WysokoscSwiadczen.N1;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(d6);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(tableTAB_WysokoscSwiadczen.N1);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N2.ReadOnly =
 		            executionControl.IsSelectMode;
-		        decimal d7 = tableTAB_WysokoscSwiadczen.N2;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(d7);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(tableTAB_WysokoscSwiadczen.N2);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N3.ReadOnly =
 		            executionControl.IsSelectMode;
-		        decimal d8 = tableTAB_WysokoscSwiadczen.N3;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(d8);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(tableTAB_WysokoscSwiadczen.N3);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N4.ReadOnly =
 		            executionControl.IsSelectMode;
-		        decimal d9 = tableTAB_WysokoscSwiadczen.N4;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(d9);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(tableTAB_WysokoscSwiadczen.N4);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N5.ReadOnly =
 		            executionControl.IsSelectMode;
-		        decimal d10 = tableTAB_WysokoscSwiadczen.N5;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(d10);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(tableTAB_WysokoscSwiadczen.N5);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A30_1.ReadOnly =
 		            executionControl.IsSelectMode;
 		        string s27 = tableTAB_WysokoscSwiadczen.A30_1;
@@ -1109,8 +1094,7 @@ namespace ZENRIVAN.iBrows_170_226
 		            .SetTextIfDifferent(s28);
 		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A50.ReadOnly =
 		            executionControl.IsSelectMode;
-		        string s29 = tableTAB_WysokoscSwiadczen.A50;
-		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(s29);
+		        TableBrowse_TAB_WysokoscSwiadczen.SelectedRow.EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(tableTAB_WysokoscSwiadczen.A50);
 		    }
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 

@@ -167,168 +167,130 @@ namespace ZENRIVAN.iBrows_170_226
                     EdittableTAB_WysokoscSwiadczen_Naglowek.SetTextIfDifferent(TAB_WysokoscSwiadczen_Naglowek_String);
                     EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_DataZmiany_Data_STRING = Table.tableTAB_WysokoscSwiadczen.DataZmiany.Data_STRING;
-                    EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.SetTextIfDifferent(TAB_WysokoscSwiadczen_DataZmiany_Data_STRING);
+                    EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.DataZmiany.Data_STRING);
                     EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika;
-                    EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.SetTextIfDifferent(TAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze_slownika);
+                    EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika);
                     EdittableTAB_WysokoscSwiadczen_KategoriaOd.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                     // The category bounds and the category are cast to decimal because the number
                     // editors take decimal values. The two amount fields below are assigned
                     // without a cast.
-                    decimal TAB_WysokoscSwiadczen_KategoriaOd = (decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaOd;
-                    EdittableTAB_WysokoscSwiadczen_KategoriaOd.SetValueIfDifferent(TAB_WysokoscSwiadczen_KategoriaOd);
+                    EdittableTAB_WysokoscSwiadczen_KategoriaOd.SetValueIfDifferent((decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaOd);
                     EdittableTAB_WysokoscSwiadczen_KategoriaDo.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal TAB_WysokoscSwiadczen_KategoriaDo = (decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaDo;
-                    EdittableTAB_WysokoscSwiadczen_KategoriaDo.SetValueIfDifferent(TAB_WysokoscSwiadczen_KategoriaDo);
+                    EdittableTAB_WysokoscSwiadczen_KategoriaDo.SetValueIfDifferent((decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaDo);
                     EdittableTAB_WysokoscSwiadczen_Kategoria.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal TAB_WysokoscSwiadczen_Kategoria = (decimal) Table.tableTAB_WysokoscSwiadczen.Kategoria;
-                    EdittableTAB_WysokoscSwiadczen_Kategoria.SetValueIfDifferent(TAB_WysokoscSwiadczen_Kategoria);
+                    EdittableTAB_WysokoscSwiadczen_Kategoria.SetValueIfDifferent((decimal) Table.tableTAB_WysokoscSwiadczen.Kategoria);
                     EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                     // The maximum co-funding percentage and amount are shown exactly as stored. No
                     // rounding or range check is done here, so any limits must be enforced
                     // elsewhere.
-                    decimal TAB_WysokoscSwiadczen_MaxProcDofinansowania = Table.tableTAB_WysokoscSwiadczen.MaxProcDofinansowania;
-                    EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.SetValueIfDifferent(TAB_WysokoscSwiadczen_MaxProcDofinansowania);
+                    EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.MaxProcDofinansowania);
                     EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal TAB_WysokoscSwiadczen_MaxKwotaDofinansowania = Table.tableTAB_WysokoscSwiadczen.MaxKwotaDofinansowania;
-                    EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(TAB_WysokoscSwiadczen_MaxKwotaDofinansowania);
+                    EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.MaxKwotaDofinansowania);
                     EdittableTAB_WysokoscSwiadczen_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A1 = Table.tableTAB_WysokoscSwiadczen.A1;
-                    EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(TAB_WysokoscSwiadczen_A1);
+                    EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A1);
                     EdittableTAB_WysokoscSwiadczen_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A2 = Table.tableTAB_WysokoscSwiadczen.A2;
-                    EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(TAB_WysokoscSwiadczen_A2);
+                    EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A2);
                     EdittableTAB_WysokoscSwiadczen_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A3 = Table.tableTAB_WysokoscSwiadczen.A3;
-                    EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(TAB_WysokoscSwiadczen_A3);
+                    EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A3);
                     EdittableTAB_WysokoscSwiadczen_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A4 = Table.tableTAB_WysokoscSwiadczen.A4;
-                    EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(TAB_WysokoscSwiadczen_A4);
+                    EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A4);
                     EdittableTAB_WysokoscSwiadczen_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A5 = Table.tableTAB_WysokoscSwiadczen.A5;
-                    EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(TAB_WysokoscSwiadczen_A5);
+                    EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5);
                     EdittableTAB_WysokoscSwiadczen_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A5_1 = Table.tableTAB_WysokoscSwiadczen.A5_1;
-                    EdittableTAB_WysokoscSwiadczen_A5_1.SetTextIfDifferent(TAB_WysokoscSwiadczen_A5_1);
+                    EdittableTAB_WysokoscSwiadczen_A5_1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_1);
                     EdittableTAB_WysokoscSwiadczen_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A5_2 = Table.tableTAB_WysokoscSwiadczen.A5_2;
-                    EdittableTAB_WysokoscSwiadczen_A5_2.SetTextIfDifferent(TAB_WysokoscSwiadczen_A5_2);
+                    EdittableTAB_WysokoscSwiadczen_A5_2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_2);
                     EdittableTAB_WysokoscSwiadczen_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A5_3 = Table.tableTAB_WysokoscSwiadczen.A5_3;
-                    EdittableTAB_WysokoscSwiadczen_A5_3.SetTextIfDifferent(TAB_WysokoscSwiadczen_A5_3);
+                    EdittableTAB_WysokoscSwiadczen_A5_3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_3);
                     EdittableTAB_WysokoscSwiadczen_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A5_4 = Table.tableTAB_WysokoscSwiadczen.A5_4;
-                    EdittableTAB_WysokoscSwiadczen_A5_4.SetTextIfDifferent(TAB_WysokoscSwiadczen_A5_4);
+                    EdittableTAB_WysokoscSwiadczen_A5_4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_4);
                     EdittableTAB_WysokoscSwiadczen_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A5_5 = Table.tableTAB_WysokoscSwiadczen.A5_5;
-                    EdittableTAB_WysokoscSwiadczen_A5_5.SetTextIfDifferent(TAB_WysokoscSwiadczen_A5_5);
+                    EdittableTAB_WysokoscSwiadczen_A5_5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_5);
                     EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                     // K1 to K3 show only the dictionary code of each linked entry, the same way as
                     // the benefit code above.
-                    string TAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.K1.K_Kod_ze_slownika;
-                    EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(TAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika);
+                    EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K1.K_Kod_ze_slownika);
                     EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.K2.K_Kod_ze_slownika;
-                    EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(TAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika);
+                    EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K2.K_Kod_ze_slownika);
                     EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.K3.K_Kod_ze_slownika;
-                    EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(TAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika);
+                    EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K3.K_Kod_ze_slownika);
                     EdittableTAB_WysokoscSwiadczen_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                     // L1 to L5 are bound through their _String forms, so the editor shows and
                     // later returns the text form of these fields.
-                    string TAB_WysokoscSwiadczen_L1_String = Table.tableTAB_WysokoscSwiadczen.L1_String;
-                    EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(TAB_WysokoscSwiadczen_L1_String);
+                    EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L1_String);
                     EdittableTAB_WysokoscSwiadczen_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_L2_String = Table.tableTAB_WysokoscSwiadczen.L2_String;
-                    EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(TAB_WysokoscSwiadczen_L2_String);
+                    EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L2_String);
                     EdittableTAB_WysokoscSwiadczen_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_L3_String = Table.tableTAB_WysokoscSwiadczen.L3_String;
-                    EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(TAB_WysokoscSwiadczen_L3_String);
+                    EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L3_String);
                     EdittableTAB_WysokoscSwiadczen_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_L4_String = Table.tableTAB_WysokoscSwiadczen.L4_String;
-                    EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(TAB_WysokoscSwiadczen_L4_String);
+                    EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L4_String);
                     EdittableTAB_WysokoscSwiadczen_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_L5_String = Table.tableTAB_WysokoscSwiadczen.L5_String;
-                    EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(TAB_WysokoscSwiadczen_L5_String);
+                    EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L5_String);
                     EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                     // D1 to D5, like the change date, are edited as text through Data_STRING, so
                     // the date format is whatever that property produces and accepts.
-                    string TAB_WysokoscSwiadczen_D1_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D1.Data_STRING;
-                    EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.SetTextIfDifferent(TAB_WysokoscSwiadczen_D1_Data_STRING);
+                    EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D1.Data_STRING);
                     EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_D2_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D2.Data_STRING;
-                    EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.SetTextIfDifferent(TAB_WysokoscSwiadczen_D2_Data_STRING);
+                    EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D2.Data_STRING);
                     EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_D3_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D3.Data_STRING;
-                    EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.SetTextIfDifferent(TAB_WysokoscSwiadczen_D3_Data_STRING);
+                    EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D3.Data_STRING);
                     EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_D4_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D4.Data_STRING;
-                    EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.SetTextIfDifferent(TAB_WysokoscSwiadczen_D4_Data_STRING);
+                    EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D4.Data_STRING);
                     EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_D5_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D5.Data_STRING;
-                    EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.SetTextIfDifferent(TAB_WysokoscSwiadczen_D5_Data_STRING);
+                    EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D5.Data_STRING);
                     EdittableTAB_WysokoscSwiadczen_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal vTAB_WysokoscSwiadczen_N1 = Table.tableTAB_WysokoscSwiadczen.N1;
-                    EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(vTAB_WysokoscSwiadczen_N1);
+                    EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N1);
                     EdittableTAB_WysokoscSwiadczen_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal vTAB_WysokoscSwiadczen_N2 = Table.tableTAB_WysokoscSwiadczen.N2;
-                    EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(vTAB_WysokoscSwiadczen_N2);
+                    EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N2);
                     EdittableTAB_WysokoscSwiadczen_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal vTAB_WysokoscSwiadczen_N3 = Table.tableTAB_WysokoscSwiadczen.N3;
-                    EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(vTAB_WysokoscSwiadczen_N3);
+                    EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N3);
                     EdittableTAB_WysokoscSwiadczen_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal vTAB_WysokoscSwiadczen_N4 = Table.tableTAB_WysokoscSwiadczen.N4;
-                    EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(vTAB_WysokoscSwiadczen_N4);
+                    EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N4);
                     EdittableTAB_WysokoscSwiadczen_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    decimal vTAB_WysokoscSwiadczen_N5 = Table.tableTAB_WysokoscSwiadczen.N5;
-                    EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(vTAB_WysokoscSwiadczen_N5);
+                    EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N5);
                     EdittableTAB_WysokoscSwiadczen_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A30_1 = Table.tableTAB_WysokoscSwiadczen.A30_1;
-                    EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(TAB_WysokoscSwiadczen_A30_1);
+                    EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A30_1);
                     EdittableTAB_WysokoscSwiadczen_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A30_2 = Table.tableTAB_WysokoscSwiadczen.A30_2;
-                    EdittableTAB_WysokoscSwiadczen_A30_2.SetTextIfDifferent(TAB_WysokoscSwiadczen_A30_2);
+                    EdittableTAB_WysokoscSwiadczen_A30_2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A30_2);
                     EdittableTAB_WysokoscSwiadczen_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                    string TAB_WysokoscSwiadczen_A50 = Table.tableTAB_WysokoscSwiadczen.A50;
-                    EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(TAB_WysokoscSwiadczen_A50);
+                    EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A50);
                     // The row is made visible only after every editor has been filled, so it never
                     // appears half populated.
                     Visible = true;

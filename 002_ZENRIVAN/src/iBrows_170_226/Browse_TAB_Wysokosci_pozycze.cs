@@ -725,57 +725,44 @@ namespace ZENRIVAN.iBrows_170_226
         // Every field becomes read-only in select mode.
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Rok.ReadOnly = executionControl.IsSelectMode;
         // Rok is cast to decimal because the numeric edit takes a decimal.
-        decimal btableTAB_Wysokosci_pozyczek_Rok = (decimal)tableTAB_Wysokosci_pozyczek.Rok;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Rok.SetValueIfDifferent(btableTAB_Wysokosci_pozyczek_Rok);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Rok.SetValueIfDifferent((decimal)tableTAB_Wysokosci_pozyczek.Rok);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.ReadOnly = executionControl.IsSelectMode;
-        string ctableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown = tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.SetTextIfDifferent(ctableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.ReadOnly = executionControl.IsSelectMode;
-        decimal dtableTAB_Wysokosci_pozyczek_MaxLimitKwoty = tableTAB_Wysokosci_pozyczek.MaxLimitKwoty;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.SetValueIfDifferent(dtableTAB_Wysokosci_pozyczek_MaxLimitKwoty);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.MaxLimitKwoty);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.ReadOnly = executionControl.IsSelectMode;
-        decimal etableTAB_Wysokosci_pozyczek_MaxProcKosztow = tableTAB_Wysokosci_pozyczek.MaxProcKosztow;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.SetValueIfDifferent(etableTAB_Wysokosci_pozyczek_MaxProcKosztow);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.MaxProcKosztow);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.ReadOnly = executionControl.IsSelectMode;
-        decimal ftableTAB_Wysokosci_pozyczek_StopaOdsetekRok = tableTAB_Wysokosci_pozyczek.StopaOdsetekRok;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.SetValueIfDifferent(ftableTAB_Wysokosci_pozyczek_StopaOdsetekRok);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.StopaOdsetekRok);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.ReadOnly = executionControl.IsSelectMode;
-        decimal gtableTAB_Wysokosci_pozyczek_MinProcWkladWlasny = tableTAB_Wysokosci_pozyczek.MinProcWkladWlasny;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.SetValueIfDifferent(gtableTAB_Wysokosci_pozyczek_MinProcWkladWlasny);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.MinProcWkladWlasny);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_D1_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-        string htableTAB_Wysokosci_pozyczek_D1_Data_STRING = tableTAB_Wysokosci_pozyczek.D1.Data_STRING;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_D1_Data_STRING.SetTextIfDifferent(htableTAB_Wysokosci_pozyczek_D1_Data_STRING);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_D1_Data_STRING.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.D1.Data_STRING);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_D2_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-        string itableTAB_Wysokosci_pozyczek_D2_Data_STRING = tableTAB_Wysokosci_pozyczek.D2.Data_STRING;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_D2_Data_STRING.SetTextIfDifferent(itableTAB_Wysokosci_pozyczek_D2_Data_STRING);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_D2_Data_STRING.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.D2.Data_STRING);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_L1.ReadOnly = executionControl.IsSelectMode;
         // The boolean fields are shown through their string form.
-        string jtableTAB_Wysokosci_pozyczek_L1_String = tableTAB_Wysokosci_pozyczek.L1_String;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_L1.SetTextIfDifferent(jtableTAB_Wysokosci_pozyczek_L1_String);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_L1.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.L1_String);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_L2.ReadOnly = executionControl.IsSelectMode;
-        string ktableTAB_Wysokosci_pozyczek_L2_String = tableTAB_Wysokosci_pozyczek.L2_String;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_L2.SetTextIfDifferent(ktableTAB_Wysokosci_pozyczek_L2_String);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_L2.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.L2_String);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_N1.ReadOnly = executionControl.IsSelectMode;
-        decimal ltableTAB_Wysokosci_pozyczek_N1 = tableTAB_Wysokosci_pozyczek.N1;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_N1.SetValueIfDifferent(ltableTAB_Wysokosci_pozyczek_N1);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_N1.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.N1);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_N2.ReadOnly = executionControl.IsSelectMode;
-        decimal mtableTAB_Wysokosci_pozyczek_N2 = tableTAB_Wysokosci_pozyczek.N2;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_N2.SetValueIfDifferent(mtableTAB_Wysokosci_pozyczek_N2);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_N2.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.N2);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Oper.ReadOnly = executionControl.IsSelectMode;
-        string ntableTAB_Wysokosci_pozyczek_Oper = tableTAB_Wysokosci_pozyczek.Oper;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Oper.SetTextIfDifferent(ntableTAB_Wysokosci_pozyczek_Oper);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Oper.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.Oper);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_DataCzas.ReadOnly = executionControl.IsSelectMode;
         System.DateTime otableTAB_Wysokosci_pozyczek_DataCzas = tableTAB_Wysokosci_pozyczek.DataCzas;

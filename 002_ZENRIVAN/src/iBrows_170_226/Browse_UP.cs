@@ -855,162 +855,131 @@ namespace ZENRIVAN.iBrows_170_226
 			{
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Nr_ewidencyjny.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Nr_ewidencyjny = (decimal)tableUP.Nr_ewidencyjny;
-				TableBrowse_UP.SelectedRow.EdittableUP_Nr_ewidencyjny.SetValueIfDifferent(v_Nr_ewidencyjny);
+				TableBrowse_UP.SelectedRow.EdittableUP_Nr_ewidencyjny.SetValueIfDifferent((decimal)tableUP.Nr_ewidencyjny);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Nr_umowy.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Nr_umowy = (decimal)tableUP.Nr_umowy;
-				TableBrowse_UP.SelectedRow.EdittableUP_Nr_umowy.SetValueIfDifferent(v_Nr_umowy);
+				TableBrowse_UP.SelectedRow.EdittableUP_Nr_umowy.SetValueIfDifferent((decimal)tableUP.Nr_umowy);
 				
 				// Set the date edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Data_zawarcia_umowy.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Data_zawarcia_umowy = (DateTime)tableUP.Data_zawarcia_umowy;
-				TableBrowse_UP.SelectedRow.EdittableUP_Data_zawarcia_umowy.SetValueIfDifferent(v_Data_zawarcia_umowy);
+				TableBrowse_UP.SelectedRow.EdittableUP_Data_zawarcia_umowy.SetValueIfDifferent((DateTime)tableUP.Data_zawarcia_umowy);
 				
 				// Set the date edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Data_zatrudnienia.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Data_zatrudnienia = (DateTime)tableUP.Data_zatrudnienia;
-				TableBrowse_UP.SelectedRow.EdittableUP_Data_zatrudnienia.SetValueIfDifferent(v_Data_zatrudnienia);
+				TableBrowse_UP.SelectedRow.EdittableUP_Data_zatrudnienia.SetValueIfDifferent((DateTime)tableUP.Data_zatrudnienia);
 				
 				// Set the date edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Data_waznosci_umowy.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Data_waznosci_umowy = (DateTime)tableUP.Data_waznosci_umowy;
-				TableBrowse_UP.SelectedRow.EdittableUP_Data_waznosci_umowy.SetValueIfDifferent(v_Data_waznosci_umowy);
+				TableBrowse_UP.SelectedRow.EdittableUP_Data_waznosci_umowy.SetValueIfDifferent((DateTime)tableUP.Data_waznosci_umowy);
 				
 				// Set the date edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Data_waznosci_2.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Data_waznosci_2 = (DateTime)tableUP.Data_waznosci_2;
-				TableBrowse_UP.SelectedRow.EdittableUP_Data_waznosci_2.SetValueIfDifferent(v_Data_waznosci_2);
+				TableBrowse_UP.SelectedRow.EdittableUP_Data_waznosci_2.SetValueIfDifferent((DateTime)tableUP.Data_waznosci_2);
 				
 				// Set the date edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Data_zwolnienia.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Data_zwolnienia = (DateTime)tableUP.Data_zwolnienia;
-				TableBrowse_UP.SelectedRow.EdittableUP_Data_zwolnienia.SetValueIfDifferent(v_Data_zwolnienia);
+				TableBrowse_UP.SelectedRow.EdittableUP_Data_zwolnienia.SetValueIfDifferent((DateTime)tableUP.Data_zwolnienia);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Tryb_zwolnienia.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Tryb_zwolnienia = (string)tableUP.Tryb_zwolnienia;
-				TableBrowse_UP.SelectedRow.EdittableUP_Tryb_zwolnienia.SetTextIfDifferent(v_Tryb_zwolnienia);
+				TableBrowse_UP.SelectedRow.EdittableUP_Tryb_zwolnienia.SetTextIfDifferent((string)tableUP.Tryb_zwolnienia);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Rodzaj_umowy_o_prace.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Rodzaj_umowy_o_prace = (string)tableUP.Rodzaj_umowy_o_prace;
-				TableBrowse_UP.SelectedRow.EdittableUP_Rodzaj_umowy_o_prace.SetTextIfDifferent(v_Rodzaj_umowy_o_prace);
+				TableBrowse_UP.SelectedRow.EdittableUP_Rodzaj_umowy_o_prace.SetTextIfDifferent((string)tableUP.Rodzaj_umowy_o_prace);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Dodatkowa_umowa.ReadOnly = this.executionControl.IsSelectMode;
 				// Dodatkowa_umowa, and Logical_27 below, are bool fields shown through their
 				// _String text form.
-				string v_Dodatkowa_umowa = (string)tableUP.Dodatkowa_umowa_String;
-				TableBrowse_UP.SelectedRow.EdittableUP_Dodatkowa_umowa.SetTextIfDifferent(v_Dodatkowa_umowa);
+				TableBrowse_UP.SelectedRow.EdittableUP_Dodatkowa_umowa.SetTextIfDifferent((string)tableUP.Dodatkowa_umowa_String);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Status.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Status = (string)tableUP.Status;
-				TableBrowse_UP.SelectedRow.EdittableUP_Status.SetTextIfDifferent(v_Status);
+				TableBrowse_UP.SelectedRow.EdittableUP_Status.SetTextIfDifferent((string)tableUP.Status);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_L_M_D.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_L_M_D = (decimal)tableUP.L_M_D;
-				TableBrowse_UP.SelectedRow.EdittableUP_L_M_D.SetValueIfDifferent(v_L_M_D);
+				TableBrowse_UP.SelectedRow.EdittableUP_L_M_D.SetValueIfDifferent((decimal)tableUP.L_M_D);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Staze.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Staze = (string)tableUP.Staze;
-				TableBrowse_UP.SelectedRow.EdittableUP_Staze.SetTextIfDifferent(v_Staze);
+				TableBrowse_UP.SelectedRow.EdittableUP_Staze.SetTextIfDifferent((string)tableUP.Staze);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Miejsce_wyplaty.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Miejsce_wyplaty = (decimal)tableUP.Miejsce_wyplaty;
-				TableBrowse_UP.SelectedRow.EdittableUP_Miejsce_wyplaty.SetValueIfDifferent(v_Miejsce_wyplaty);
+				TableBrowse_UP.SelectedRow.EdittableUP_Miejsce_wyplaty.SetValueIfDifferent((decimal)tableUP.Miejsce_wyplaty);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Nr_archiwalny.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Nr_archiwalny = (decimal)tableUP.Nr_archiwalny;
-				TableBrowse_UP.SelectedRow.EdittableUP_Nr_archiwalny.SetValueIfDifferent(v_Nr_archiwalny);
+				TableBrowse_UP.SelectedRow.EdittableUP_Nr_archiwalny.SetValueIfDifferent((decimal)tableUP.Nr_archiwalny);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Nr_swiadectwa.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Nr_swiadectwa = (decimal)tableUP.Nr_swiadectwa;
-				TableBrowse_UP.SelectedRow.EdittableUP_Nr_swiadectwa.SetValueIfDifferent(v_Nr_swiadectwa);
+				TableBrowse_UP.SelectedRow.EdittableUP_Nr_swiadectwa.SetValueIfDifferent((decimal)tableUP.Nr_swiadectwa);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_17.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_17 = (string)tableUP.Alpha_17;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_17.SetTextIfDifferent(v_Alpha_17);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_17.SetTextIfDifferent((string)tableUP.Alpha_17);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_18.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_18 = (string)tableUP.Alpha_18;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_18.SetTextIfDifferent(v_Alpha_18);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_18.SetTextIfDifferent((string)tableUP.Alpha_18);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_19.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_19 = (string)tableUP.Alpha_19;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_19.SetTextIfDifferent(v_Alpha_19);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_19.SetTextIfDifferent((string)tableUP.Alpha_19);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_20.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Numeric_20 = (decimal)tableUP.Numeric_20;
-				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_20.SetValueIfDifferent(v_Numeric_20);
+				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_20.SetValueIfDifferent((decimal)tableUP.Numeric_20);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_21.ReadOnly = this.executionControl.IsSelectMode;
-				decimal v_Numeric_21 = (decimal)tableUP.Numeric_21;
-				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_21.SetValueIfDifferent(v_Numeric_21);
+				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_21.SetValueIfDifferent((decimal)tableUP.Numeric_21);
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_22.ReadOnly = this.executionControl.IsSelectMode;
 				// Numeric_22 and Numeric_23 hold day counts and are shown as dates through
 				// DaysToDate.
-				DateTime v_Numeric_22 = (DateTime)Language.DaysToDate((long)tableUP.Numeric_22);
-				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_22.SetValueIfDifferent(v_Numeric_22);
+				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_22.SetValueIfDifferent((DateTime)Language.DaysToDate((long)tableUP.Numeric_22));
 				
 				// Set the numeric edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_23.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Numeric_23 = (DateTime)Language.DaysToDate((long)tableUP.Numeric_23);
-				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_23.SetValueIfDifferent(v_Numeric_23);
+				TableBrowse_UP.SelectedRow.EdittableUP_Numeric_23.SetValueIfDifferent((DateTime)Language.DaysToDate((long)tableUP.Numeric_23));
 				
 				// Set the date edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Date_24.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime v_Date_24 = (DateTime)tableUP.Date_24;
-				TableBrowse_UP.SelectedRow.EdittableUP_Date_24.SetValueIfDifferent(v_Date_24);
+				TableBrowse_UP.SelectedRow.EdittableUP_Date_24.SetValueIfDifferent((DateTime)tableUP.Date_24);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Logical_27.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Logical_27 = (string)tableUP.Logical_27_String;
-				TableBrowse_UP.SelectedRow.EdittableUP_Logical_27.SetTextIfDifferent(v_Logical_27);
+				TableBrowse_UP.SelectedRow.EdittableUP_Logical_27.SetTextIfDifferent((string)tableUP.Logical_27_String);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_30.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_30 = (string)tableUP.Alpha_30;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_30.SetTextIfDifferent(v_Alpha_30);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_30.SetTextIfDifferent((string)tableUP.Alpha_30);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_31.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_31 = (string)tableUP.Alpha_31;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_31.SetTextIfDifferent(v_Alpha_31);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_31.SetTextIfDifferent((string)tableUP.Alpha_31);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_32.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_32 = (string)tableUP.Alpha_32;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_32.SetTextIfDifferent(v_Alpha_32);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_32.SetTextIfDifferent((string)tableUP.Alpha_32);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_33.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_33 = (string)tableUP.Alpha_33;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_33.SetTextIfDifferent(v_Alpha_33);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_33.SetTextIfDifferent((string)tableUP.Alpha_33);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_34.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_34 = (string)tableUP.Alpha_34;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_34.SetTextIfDifferent(v_Alpha_34);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_34.SetTextIfDifferent((string)tableUP.Alpha_34);
 				
 				// Set the text edittable's properties
 				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_35.ReadOnly = this.executionControl.IsSelectMode;
-				string v_Alpha_35 = (string)tableUP.Alpha_35;
-				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_35.SetTextIfDifferent(v_Alpha_35);
+				TableBrowse_UP.SelectedRow.EdittableUP_Alpha_35.SetTextIfDifferent((string)tableUP.Alpha_35);
 			}
 
 			// Runs even when no row is selected.

@@ -169,173 +169,132 @@ public virtual void InitializeData(int RowNumber)
      EdittableKartoteka_podatkowa_Nr_ewidencyjny.SetValueIfDifferent(pom);
 
      EdittableKartoteka_podatkowa_Nr_archiwalny.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_2 = (decimal)Table.tableKartoteka_podatkowa.Nr_archiwalny;
-     EdittableKartoteka_podatkowa_Nr_archiwalny.SetValueIfDifferent(pom_2);
+     EdittableKartoteka_podatkowa_Nr_archiwalny.SetValueIfDifferent((decimal)Table.tableKartoteka_podatkowa.Nr_archiwalny);
 
      EdittableKartoteka_podatkowa_Rok_obliczeniowy.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_3 = (decimal)Table.tableKartoteka_podatkowa.Rok_obliczeniowy;
-     EdittableKartoteka_podatkowa_Rok_obliczeniowy.SetValueIfDifferent(pom_3);
+     EdittableKartoteka_podatkowa_Rok_obliczeniowy.SetValueIfDifferent((decimal)Table.tableKartoteka_podatkowa.Rok_obliczeniowy);
 
      EdittableKartoteka_podatkowa_M_c_obliczeniowy.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_4 = (decimal)Table.tableKartoteka_podatkowa.M_c_obliczeniowy;
-     EdittableKartoteka_podatkowa_M_c_obliczeniowy.SetValueIfDifferent(pom_4);
+     EdittableKartoteka_podatkowa_M_c_obliczeniowy.SetValueIfDifferent((decimal)Table.tableKartoteka_podatkowa.M_c_obliczeniowy);
 
      EdittableKartoteka_podatkowa_Data_przychodu.ReadOnly = parentTask.executionControl.IsSelectMode;
      // Date fields go straight into DateEditor without conversion.
-     DateTime pom_5 = Table.tableKartoteka_podatkowa.Data_przychodu;
-     EdittableKartoteka_podatkowa_Data_przychodu.SetValueIfDifferent(pom_5);
+     EdittableKartoteka_podatkowa_Data_przychodu.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Data_przychodu);
 
      EdittableKartoteka_podatkowa_Nr_listy.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_6 = (decimal)Table.tableKartoteka_podatkowa.Nr_listy;
-     EdittableKartoteka_podatkowa_Nr_listy.SetValueIfDifferent(pom_6);
+     EdittableKartoteka_podatkowa_Nr_listy.SetValueIfDifferent((decimal)Table.tableKartoteka_podatkowa.Nr_listy);
 
      EdittableKartoteka_podatkowa_Rodzaj_przychodu.ReadOnly = parentTask.executionControl.IsSelectMode;
      // Text fields use SetTextIfDifferent, the text counterpart of SetValueIfDifferent.
-     string pom_7 = Table.tableKartoteka_podatkowa.Rodzaj_przychodu;
-     EdittableKartoteka_podatkowa_Rodzaj_przychodu.SetTextIfDifferent(pom_7);
+     EdittableKartoteka_podatkowa_Rodzaj_przychodu.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Rodzaj_przychodu);
 
      EdittableKartoteka_podatkowa_Przychod.ReadOnly = parentTask.executionControl.IsSelectMode;
      // These amounts are already decimal in the record, so no cast is needed.
-     decimal pom_8 = Table.tableKartoteka_podatkowa.Przychod;
-     EdittableKartoteka_podatkowa_Przychod.SetValueIfDifferent(pom_8);
+     EdittableKartoteka_podatkowa_Przychod.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Przychod);
 
      EdittableKartoteka_podatkowa_Ub_spoleczne.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_9 = Table.tableKartoteka_podatkowa.Ub_spoleczne;
-     EdittableKartoteka_podatkowa_Ub_spoleczne.SetValueIfDifferent(pom_9);
+     EdittableKartoteka_podatkowa_Ub_spoleczne.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Ub_spoleczne);
 
      EdittableKartoteka_podatkowa_Koszty.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_10 = Table.tableKartoteka_podatkowa.Koszty;
-     EdittableKartoteka_podatkowa_Koszty.SetValueIfDifferent(pom_10);
+     EdittableKartoteka_podatkowa_Koszty.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Koszty);
 
      EdittableKartoteka_podatkowa_Ulga.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_11 = Table.tableKartoteka_podatkowa.Ulga;
-     EdittableKartoteka_podatkowa_Ulga.SetValueIfDifferent(pom_11);
+     EdittableKartoteka_podatkowa_Ulga.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Ulga);
 
      EdittableKartoteka_podatkowa_UB_zdrowot.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_12 = Table.tableKartoteka_podatkowa.UB_zdrowot;
-     EdittableKartoteka_podatkowa_UB_zdrowot.SetValueIfDifferent(pom_12);
+     EdittableKartoteka_podatkowa_UB_zdrowot.SetValueIfDifferent(Table.tableKartoteka_podatkowa.UB_zdrowot);
 
      EdittableKartoteka_podatkowa_Podatek.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_13 = Table.tableKartoteka_podatkowa.Podatek;
-     EdittableKartoteka_podatkowa_Podatek.SetValueIfDifferent(pom_13);
+     EdittableKartoteka_podatkowa_Podatek.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Podatek);
 
      EdittableKartoteka_podatkowa_Podatek_zaniech_.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_14 = Table.tableKartoteka_podatkowa.Podatek_zaniech_;
-     EdittableKartoteka_podatkowa_Podatek_zaniech_.SetValueIfDifferent(pom_14);
+     EdittableKartoteka_podatkowa_Podatek_zaniech_.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Podatek_zaniech_);
 
      EdittableKartoteka_podatkowa_Typ_podatku.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_15 = Table.tableKartoteka_podatkowa.Typ_podatku;
-     EdittableKartoteka_podatkowa_Typ_podatku.SetTextIfDifferent(pom_15);
+     EdittableKartoteka_podatkowa_Typ_podatku.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Typ_podatku);
 
      EdittableKartoteka_podatkowa_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_16 = Table.tableKartoteka_podatkowa.Operator;
-     EdittableKartoteka_podatkowa_Operator.SetTextIfDifferent(pom_16);
+     EdittableKartoteka_podatkowa_Operator.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Operator);
 
      EdittableKartoteka_podatkowa_Modul.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_17 = Table.tableKartoteka_podatkowa.Modul;
-     EdittableKartoteka_podatkowa_Modul.SetTextIfDifferent(pom_17);
+     EdittableKartoteka_podatkowa_Modul.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Modul);
 
      EdittableKartoteka_podatkowa_Logical_18.ReadOnly = parentTask.executionControl.IsSelectMode;
      // The text editor is filled from the _String form of this field, not the field itself. The
      // same holds for the other Logical fields and ImportSAP.
-     string pom_18 = Table.tableKartoteka_podatkowa.Logical_18_String;
-     EdittableKartoteka_podatkowa_Logical_18.SetTextIfDifferent(pom_18);
+     EdittableKartoteka_podatkowa_Logical_18.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Logical_18_String);
 
      EdittableKartoteka_podatkowa_Logical_19.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_19 = Table.tableKartoteka_podatkowa.Logical_19_String;
-     EdittableKartoteka_podatkowa_Logical_19.SetTextIfDifferent(pom_19);
+     EdittableKartoteka_podatkowa_Logical_19.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Logical_19_String);
 
      EdittableKartoteka_podatkowa_Logical_20.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_20 = Table.tableKartoteka_podatkowa.Logical_20_String;
-     EdittableKartoteka_podatkowa_Logical_20.SetTextIfDifferent(pom_20);
+     EdittableKartoteka_podatkowa_Logical_20.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Logical_20_String);
 
      EdittableKartoteka_podatkowa_Logical_21.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_21 = Table.tableKartoteka_podatkowa.Logical_21_String;
-     EdittableKartoteka_podatkowa_Logical_21.SetTextIfDifferent(pom_21);
+     EdittableKartoteka_podatkowa_Logical_21.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Logical_21_String);
 
      EdittableKartoteka_podatkowa_ImportSAP.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_22 = Table.tableKartoteka_podatkowa.ImportSAP_String;
-     EdittableKartoteka_podatkowa_ImportSAP.SetTextIfDifferent(pom_22);
+     EdittableKartoteka_podatkowa_ImportSAP.SetTextIfDifferent(Table.tableKartoteka_podatkowa.ImportSAP_String);
 
      EdittableKartoteka_podatkowa_DataImportSap.ReadOnly = parentTask.executionControl.IsSelectMode;
-     DateTime pom_23 = Table.tableKartoteka_podatkowa.DataImportSap;
-     EdittableKartoteka_podatkowa_DataImportSap.SetValueIfDifferent(pom_23);
+     EdittableKartoteka_podatkowa_DataImportSap.SetValueIfDifferent(Table.tableKartoteka_podatkowa.DataImportSap);
 
      EdittableKartoteka_podatkowa_Date_24.ReadOnly = parentTask.executionControl.IsSelectMode;
-     DateTime pom_24 = Table.tableKartoteka_podatkowa.Date_24;
-     EdittableKartoteka_podatkowa_Date_24.SetValueIfDifferent(pom_24);
+     EdittableKartoteka_podatkowa_Date_24.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Date_24);
 
      EdittableKartoteka_podatkowa_Date_25.ReadOnly = parentTask.executionControl.IsSelectMode;
-     DateTime pom_25 = Table.tableKartoteka_podatkowa.Date_25;
-     EdittableKartoteka_podatkowa_Date_25.SetValueIfDifferent(pom_25);
+     EdittableKartoteka_podatkowa_Date_25.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Date_25);
 
      EdittableKartoteka_podatkowa_Date_26.ReadOnly = parentTask.executionControl.IsSelectMode;
-     DateTime pom_26 = Table.tableKartoteka_podatkowa.Date_26;
-     EdittableKartoteka_podatkowa_Date_26.SetValueIfDifferent(pom_26);
+     EdittableKartoteka_podatkowa_Date_26.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Date_26);
 
      EdittableKartoteka_podatkowa_Date_27.ReadOnly = parentTask.executionControl.IsSelectMode;
-     DateTime pom_27 = Table.tableKartoteka_podatkowa.Date_27;
-     EdittableKartoteka_podatkowa_Date_27.SetValueIfDifferent(pom_27);
+     EdittableKartoteka_podatkowa_Date_27.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Date_27);
 
      EdittableKartoteka_podatkowa_Numeric_28.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_28 = Table.tableKartoteka_podatkowa.Numeric_28;
-     EdittableKartoteka_podatkowa_Numeric_28.SetValueIfDifferent(pom_28);
+     EdittableKartoteka_podatkowa_Numeric_28.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Numeric_28);
 
      EdittableKartoteka_podatkowa_Numeric_29.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_29 = Table.tableKartoteka_podatkowa.Numeric_29;
-     EdittableKartoteka_podatkowa_Numeric_29.SetValueIfDifferent(pom_29);
+     EdittableKartoteka_podatkowa_Numeric_29.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Numeric_29);
 
      EdittableKartoteka_podatkowa_Numeric_30.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_30 = Table.tableKartoteka_podatkowa.Numeric_30;
-     EdittableKartoteka_podatkowa_Numeric_30.SetValueIfDifferent(pom_30);
+     EdittableKartoteka_podatkowa_Numeric_30.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Numeric_30);
 
      EdittableKartoteka_podatkowa_Numeric_31.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_31 = Table.tableKartoteka_podatkowa.Numeric_31;
-     EdittableKartoteka_podatkowa_Numeric_31.SetValueIfDifferent(pom_31);
+     EdittableKartoteka_podatkowa_Numeric_31.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Numeric_31);
 
      EdittableKartoteka_podatkowa_Numeric_32.ReadOnly = parentTask.executionControl.IsSelectMode;
-     decimal pom_32 = Table.tableKartoteka_podatkowa.Numeric_32;
-     EdittableKartoteka_podatkowa_Numeric_32.SetValueIfDifferent(pom_32);
+     EdittableKartoteka_podatkowa_Numeric_32.SetValueIfDifferent(Table.tableKartoteka_podatkowa.Numeric_32);
 
      EdittableKartoteka_podatkowa_Alpha_33.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_33 = Table.tableKartoteka_podatkowa.Alpha_33;
-     EdittableKartoteka_podatkowa_Alpha_33.SetTextIfDifferent(pom_33);
+     EdittableKartoteka_podatkowa_Alpha_33.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_33);
 
      EdittableKartoteka_podatkowa_Alpha_34.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_34 = Table.tableKartoteka_podatkowa.Alpha_34;
-     EdittableKartoteka_podatkowa_Alpha_34.SetTextIfDifferent(pom_34);
+     EdittableKartoteka_podatkowa_Alpha_34.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_34);
 
      EdittableKartoteka_podatkowa_Alpha_35.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_35 = Table.tableKartoteka_podatkowa.Alpha_35;
-     EdittableKartoteka_podatkowa_Alpha_35.SetTextIfDifferent(pom_35);
+     EdittableKartoteka_podatkowa_Alpha_35.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_35);
 
      EdittableKartoteka_podatkowa_Alpha_36.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_36 = Table.tableKartoteka_podatkowa.Alpha_36;
-     EdittableKartoteka_podatkowa_Alpha_36.SetTextIfDifferent(pom_36);
+     EdittableKartoteka_podatkowa_Alpha_36.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_36);
 
      EdittableKartoteka_podatkowa_Alpha_37.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_37 = Table.tableKartoteka_podatkowa.Alpha_37;
-     EdittableKartoteka_podatkowa_Alpha_37.SetTextIfDifferent(pom_37);
+     EdittableKartoteka_podatkowa_Alpha_37.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_37);
 
      EdittableKartoteka_podatkowa_Alpha_38.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_38 = Table.tableKartoteka_podatkowa.Alpha_38;
-     EdittableKartoteka_podatkowa_Alpha_38.SetTextIfDifferent(pom_38);
+     EdittableKartoteka_podatkowa_Alpha_38.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_38);
 
      EdittableKartoteka_podatkowa_Alpha_39.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_39 = Table.tableKartoteka_podatkowa.Alpha_39;
-     EdittableKartoteka_podatkowa_Alpha_39.SetTextIfDifferent(pom_39);
+     EdittableKartoteka_podatkowa_Alpha_39.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_39);
 
      EdittableKartoteka_podatkowa_Alpha_40.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_40 = Table.tableKartoteka_podatkowa.Alpha_40;
-     EdittableKartoteka_podatkowa_Alpha_40.SetTextIfDifferent(pom_40);
+     EdittableKartoteka_podatkowa_Alpha_40.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_40);
 
      EdittableKartoteka_podatkowa_Alpha_41.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_41 = Table.tableKartoteka_podatkowa.Alpha_41;
-     EdittableKartoteka_podatkowa_Alpha_41.SetTextIfDifferent(pom_41);
+     EdittableKartoteka_podatkowa_Alpha_41.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_41);
 
      EdittableKartoteka_podatkowa_Alpha_42.ReadOnly = parentTask.executionControl.IsSelectMode;
-     string pom_42 = Table.tableKartoteka_podatkowa.Alpha_42;
-     EdittableKartoteka_podatkowa_Alpha_42.SetTextIfDifferent(pom_42);
+     EdittableKartoteka_podatkowa_Alpha_42.SetTextIfDifferent(Table.tableKartoteka_podatkowa.Alpha_42);
     // The row is made visible only after every editor has been filled, so a partly loaded row is
     // not shown.
     this.Visible = true;

@@ -88,12 +88,10 @@ namespace ZENRIVAN.iBrows_170_226
                 EdittableROB_Akceptacja_Lp_Zapisu.SetValueIfDifferent(EdittableROB_Akceptacja_Lp_Zapisu_Value);
 
                 ((TextEditor)(EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_)).ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal__Value = Table.tableROB_Akceptacja.NrEwidencyjny.Konto_anal_;
-                EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal__Value);
+                EdittableROB_Akceptacja_NrEwidencyjny_Konto_anal_.SetValueIfDifferent(Table.tableROB_Akceptacja.NrEwidencyjny.Konto_anal_);
 
                 EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu_Value = Table.tableROB_Akceptacja.NrWniosku.Nr_dokumentu;
-                EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu.SetTextIfDifferent(EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu_Value);
+                EdittableROB_Akceptacja_NrWniosku_Nr_dokumentu.SetTextIfDifferent(Table.tableROB_Akceptacja.NrWniosku.Nr_dokumentu);
 
                 this.Visible = true;
             }

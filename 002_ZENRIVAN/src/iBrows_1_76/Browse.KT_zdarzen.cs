@@ -101,20 +101,15 @@ namespace ZENRIVAN.iBrows_1_76
 			if (Table.DataInitialize(RowNumber))
 			{
 				EdittableKTZDARZ_Synt.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal num = Table.tableKTZDARZ.Synt;
-				EdittableKTZDARZ_Synt.SetValueIfDifferent(num);
+				EdittableKTZDARZ_Synt.SetValueIfDifferent(Table.tableKTZDARZ.Synt);
 				EdittableKTZDARZ_Subs.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newvalue = Table.tableKTZDARZ.Subs;
-				EdittableKTZDARZ_Subs.SetValueIfDifferent(newvalue);
+				EdittableKTZDARZ_Subs.SetValueIfDifferent(Table.tableKTZDARZ.Subs);
 				EdittableKTZDARZ_Anal.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newvalue2 = Table.tableKTZDARZ.Anal;
-				EdittableKTZDARZ_Anal.SetValueIfDifferent(newvalue2);
+				EdittableKTZDARZ_Anal.SetValueIfDifferent(Table.tableKTZDARZ.Anal);
 				EdittableKTZDARZ_TPPola.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newtext = Table.tableKTZDARZ.TPPola;
-				EdittableKTZDARZ_TPPola.SetTextIfDifferent(newtext);
+				EdittableKTZDARZ_TPPola.SetTextIfDifferent(Table.tableKTZDARZ.TPPola);
 				EdittableKTZDARZ_SymbGRZ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newtext2 = Table.tableKTZDARZ.SymbGRZ;
-				EdittableKTZDARZ_SymbGRZ.SetTextIfDifferent(newtext2);
+				EdittableKTZDARZ_SymbGRZ.SetTextIfDifferent(Table.tableKTZDARZ.SymbGRZ);
 				Visible = true;
 			}
 			else

@@ -1233,240 +1233,193 @@ namespace ZENRIVAN.iBrows_1_76 {
             // int and long convert to decimal exactly. The largest long,
             // 9,223,372,036,854,775,807, has 19 digits and fits in decimal's 28 to 29, so account
             // numbers display without rounding.
-            decimal Edittable_5_TPK_Synt__Value = (decimal) table_5_TPK.Synt_;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Synt_.SetValueIfDifferent(Edittable_5_TPK_Synt__Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Synt_.SetValueIfDifferent((decimal) table_5_TPK.Synt_);
 
             // bind Subs_ to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Subs_.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_Subs__Value = (decimal) table_5_TPK.Subs_;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Subs_.SetValueIfDifferent(Edittable_5_TPK_Subs__Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Subs_.SetValueIfDifferent((decimal) table_5_TPK.Subs_);
 
             // bind Anal_ to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Anal_.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_Anal__Value = (decimal) table_5_TPK.Anal_;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Anal_.SetValueIfDifferent(Edittable_5_TPK_Anal__Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Anal_.SetValueIfDifferent((decimal) table_5_TPK.Anal_);
 
             // bind TP_pola_TPK to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_TP_pola_TPK.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_TP_pola_TPK_Value = (string) table_5_TPK.TP_pola_TPK;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_TP_pola_TPK.SetTextIfDifferent(Edittable_5_TPK_TP_pola_TPK_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_TP_pola_TPK.SetTextIfDifferent((string) table_5_TPK.TP_pola_TPK);
 
             // bind NZ_Konta to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_NZ_Konta.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_NZ_Konta_Value = (string) table_5_TPK.NZ_Konta;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_NZ_Konta.SetTextIfDifferent(Edittable_5_TPK_NZ_Konta_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_NZ_Konta.SetTextIfDifferent((string) table_5_TPK.NZ_Konta);
 
             // bind RD_Konta to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_RD_Konta.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_RD_Konta_Value = (string) table_5_TPK.RD_Konta;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_RD_Konta.SetTextIfDifferent(Edittable_5_TPK_RD_Konta_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_RD_Konta.SetTextIfDifferent((string) table_5_TPK.RD_Konta);
 
             // bind TP_Konta to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_TP_Konta.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_TP_Konta_Value = (string) table_5_TPK.TP_Konta;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_TP_Konta.SetTextIfDifferent(Edittable_5_TPK_TP_Konta_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_TP_Konta.SetTextIfDifferent((string) table_5_TPK.TP_Konta);
 
             // bind Rozrachunkowe to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Rozrachunkowe.ReadOnly = executionControl.IsSelectMode;
             // Boolean fields are shown through their _String form in text controls, while the
             // numeric fields go in as decimals.
-            string Edittable_5_TPK_Rozrachunkowe_Value = (string) table_5_TPK.Rozrachunkowe_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Rozrachunkowe.SetTextIfDifferent(Edittable_5_TPK_Rozrachunkowe_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Rozrachunkowe.SetTextIfDifferent((string) table_5_TPK.Rozrachunkowe_String);
 
             // bind SL_Analityk to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_SL_Analityk.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_SL_Analityk_Value = (string) table_5_TPK.SL_Analityk_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_SL_Analityk.SetTextIfDifferent(Edittable_5_TPK_SL_Analityk_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_SL_Analityk.SetTextIfDifferent((string) table_5_TPK.SL_Analityk_String);
 
             // bind RD_Analityk to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_RD_Analityk.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_RD_Analityk_Value = (string) table_5_TPK.RD_Analityk;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_RD_Analityk.SetTextIfDifferent(Edittable_5_TPK_RD_Analityk_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_RD_Analityk.SetTextIfDifferent((string) table_5_TPK.RD_Analityk);
 
             // bind Czynne to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czynne.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_Czynne_Value = (string) table_5_TPK.Czynne_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czynne.SetTextIfDifferent(Edittable_5_TPK_Czynne_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czynne.SetTextIfDifferent((string) table_5_TPK.Czynne_String);
 
             // bind ROZWSALD to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_ROZWSALD.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_ROZWSALD_Value = (string) table_5_TPK.ROZWSALD_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_ROZWSALD.SetTextIfDifferent(Edittable_5_TPK_ROZWSALD_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_ROZWSALD.SetTextIfDifferent((string) table_5_TPK.ROZWSALD_String);
 
             // bind BzBo to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_BzBo.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_BzBo_Value = (string) table_5_TPK.BzBo;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_BzBo.SetTextIfDifferent(Edittable_5_TPK_BzBo_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_BzBo.SetTextIfDifferent((string) table_5_TPK.BzBo);
 
             // bind Czy_dopisane_ANAL to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czy_dopisane_ANAL.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_Czy_dopisane_ANAL_Value = (string) table_5_TPK.Czy_dopisane_ANAL_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czy_dopisane_ANAL.SetTextIfDifferent(Edittable_5_TPK_Czy_dopisane_ANAL_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czy_dopisane_ANAL.SetTextIfDifferent((string) table_5_TPK.Czy_dopisane_ANAL_String);
 
             // bind WN_0 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_0.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_0_Value = (decimal) table_5_TPK.WN_0;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_0.SetValueIfDifferent(Edittable_5_TPK_WN_0_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_0.SetValueIfDifferent((decimal) table_5_TPK.WN_0);
 
             // bind MA_0 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_0.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_0_Value = (decimal) table_5_TPK.MA_0;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_0.SetValueIfDifferent(Edittable_5_TPK_MA_0_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_0.SetValueIfDifferent((decimal) table_5_TPK.MA_0);
 
             // bind WN_1 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_1.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_1_Value = (decimal) table_5_TPK.WN_1;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_1.SetValueIfDifferent(Edittable_5_TPK_WN_1_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_1.SetValueIfDifferent((decimal) table_5_TPK.WN_1);
 
             // bind MA_1 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_1.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_1_Value = (decimal) table_5_TPK.MA_1;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_1.SetValueIfDifferent(Edittable_5_TPK_MA_1_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_1.SetValueIfDifferent((decimal) table_5_TPK.MA_1);
 
             // bind WN_2 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_2.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_2_Value = (decimal) table_5_TPK.WN_2;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_2.SetValueIfDifferent(Edittable_5_TPK_WN_2_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_2.SetValueIfDifferent((decimal) table_5_TPK.WN_2);
 
             // bind MA_2 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_2.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_2_Value = (decimal) table_5_TPK.MA_2;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_2.SetValueIfDifferent(Edittable_5_TPK_MA_2_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_2.SetValueIfDifferent((decimal) table_5_TPK.MA_2);
 
             // bind WN_3 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_3.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_3_Value = (decimal) table_5_TPK.WN_3;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_3.SetValueIfDifferent(Edittable_5_TPK_WN_3_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_3.SetValueIfDifferent((decimal) table_5_TPK.WN_3);
 
             // bind MA_3 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_3.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_3_Value = (decimal) table_5_TPK.MA_3;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_3.SetValueIfDifferent(Edittable_5_TPK_MA_3_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_3.SetValueIfDifferent((decimal) table_5_TPK.MA_3);
 
             // bind WN_4 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_4.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_4_Value = (decimal) table_5_TPK.WN_4;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_4.SetValueIfDifferent(Edittable_5_TPK_WN_4_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_4.SetValueIfDifferent((decimal) table_5_TPK.WN_4);
 
             // bind MA_4 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_4.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_4_Value = (decimal) table_5_TPK.MA_4;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_4.SetValueIfDifferent(Edittable_5_TPK_MA_4_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_4.SetValueIfDifferent((decimal) table_5_TPK.MA_4);
 
             // bind WN_5 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_5.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_5_Value = (decimal) table_5_TPK.WN_5;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_5.SetValueIfDifferent(Edittable_5_TPK_WN_5_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_5.SetValueIfDifferent((decimal) table_5_TPK.WN_5);
 
             // bind MA_5 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_5.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_5_Value = (decimal) table_5_TPK.MA_5;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_5.SetValueIfDifferent(Edittable_5_TPK_MA_5_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_5.SetValueIfDifferent((decimal) table_5_TPK.MA_5);
 
             // bind WN_6 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_6.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_6_Value = (decimal) table_5_TPK.WN_6;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_6.SetValueIfDifferent(Edittable_5_TPK_WN_6_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_6.SetValueIfDifferent((decimal) table_5_TPK.WN_6);
 
             // bind MA_6 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_6.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_6_Value = (decimal) table_5_TPK.MA_6;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_6.SetValueIfDifferent(Edittable_5_TPK_MA_6_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_6.SetValueIfDifferent((decimal) table_5_TPK.MA_6);
 
             // bind WN_7 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_7.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_7_Value = (decimal) table_5_TPK.WN_7;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_7.SetValueIfDifferent(Edittable_5_TPK_WN_7_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_7.SetValueIfDifferent((decimal) table_5_TPK.WN_7);
 
             // bind MA_7 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_7.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_7_Value = (decimal) table_5_TPK.MA_7;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_7.SetValueIfDifferent(Edittable_5_TPK_MA_7_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_7.SetValueIfDifferent((decimal) table_5_TPK.MA_7);
 
             // bind WN_8 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_8.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_8_Value = (decimal) table_5_TPK.WN_8;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_8.SetValueIfDifferent(Edittable_5_TPK_WN_8_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_8.SetValueIfDifferent((decimal) table_5_TPK.WN_8);
 
             // bind MA_8 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_8.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_8_Value = (decimal) table_5_TPK.MA_8;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_8.SetValueIfDifferent(Edittable_5_TPK_MA_8_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_8.SetValueIfDifferent((decimal) table_5_TPK.MA_8);
 
             // bind WN_9 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_9.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_9_Value = (decimal) table_5_TPK.WN_9;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_9.SetValueIfDifferent(Edittable_5_TPK_WN_9_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_9.SetValueIfDifferent((decimal) table_5_TPK.WN_9);
 
             // bind MA_9 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_9.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_9_Value = (decimal) table_5_TPK.MA_9;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_9.SetValueIfDifferent(Edittable_5_TPK_MA_9_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_9.SetValueIfDifferent((decimal) table_5_TPK.MA_9);
 
             // bind WN_10 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_10.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_10_Value = (decimal) table_5_TPK.WN_10;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_10.SetValueIfDifferent(Edittable_5_TPK_WN_10_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_10.SetValueIfDifferent((decimal) table_5_TPK.WN_10);
 
             // bind MA_10 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_10.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_10_Value = (decimal) table_5_TPK.MA_10;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_10.SetValueIfDifferent(Edittable_5_TPK_MA_10_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_10.SetValueIfDifferent((decimal) table_5_TPK.MA_10);
 
             // bind WN_11 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_11.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_11_Value = (decimal) table_5_TPK.WN_11;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_11.SetValueIfDifferent(Edittable_5_TPK_WN_11_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_11.SetValueIfDifferent((decimal) table_5_TPK.WN_11);
 
             // bind MA_11 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_11.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_11_Value = (decimal) table_5_TPK.MA_11;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_11.SetValueIfDifferent(Edittable_5_TPK_MA_11_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_11.SetValueIfDifferent((decimal) table_5_TPK.MA_11);
 
             // bind WN_12 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_12.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_WN_12_Value = (decimal) table_5_TPK.WN_12;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_12.SetValueIfDifferent(Edittable_5_TPK_WN_12_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_WN_12.SetValueIfDifferent((decimal) table_5_TPK.WN_12);
 
             // bind MA_12 to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_12.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_MA_12_Value = (decimal) table_5_TPK.MA_12;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_12.SetValueIfDifferent(Edittable_5_TPK_MA_12_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_MA_12.SetValueIfDifferent((decimal) table_5_TPK.MA_12);
 
             // bind Obroty_WN to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Obroty_WN.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_Obroty_WN_Value = (decimal) table_5_TPK.Obroty_WN;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Obroty_WN.SetValueIfDifferent(Edittable_5_TPK_Obroty_WN_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Obroty_WN.SetValueIfDifferent((decimal) table_5_TPK.Obroty_WN);
 
             // bind Obroty_MA to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Obroty_MA.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_Obroty_MA_Value = (decimal) table_5_TPK.Obroty_MA;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Obroty_MA.SetValueIfDifferent(Edittable_5_TPK_Obroty_MA_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Obroty_MA.SetValueIfDifferent((decimal) table_5_TPK.Obroty_MA);
 
             // bind Suma_S_WN to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Suma_S_WN.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_Suma_S_WN_Value = (decimal) table_5_TPK.Suma_S_WN;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Suma_S_WN.SetValueIfDifferent(Edittable_5_TPK_Suma_S_WN_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Suma_S_WN.SetValueIfDifferent((decimal) table_5_TPK.Suma_S_WN);
 
             // bind Suma_S_MA to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Suma_S_MA.ReadOnly = executionControl.IsSelectMode;
-            decimal Edittable_5_TPK_Suma_S_MA_Value = (decimal) table_5_TPK.Suma_S_MA;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Suma_S_MA.SetValueIfDifferent(Edittable_5_TPK_Suma_S_MA_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Suma_S_MA.SetValueIfDifferent((decimal) table_5_TPK.Suma_S_MA);
 
             // bind Czy_grupa_sald to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czy_grupa_sald.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_Czy_grupa_sald_Value = (string) table_5_TPK.Czy_grupa_sald_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czy_grupa_sald.SetTextIfDifferent(Edittable_5_TPK_Czy_grupa_sald_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Czy_grupa_sald.SetTextIfDifferent((string) table_5_TPK.Czy_grupa_sald_String);
 
             // bind Symbol_grupy_sald to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Symbol_grupy_sald.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_Symbol_grupy_sald_Value = (string) table_5_TPK.Symbol_grupy_sald;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Symbol_grupy_sald.SetTextIfDifferent(Edittable_5_TPK_Symbol_grupy_sald_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Symbol_grupy_sald.SetTextIfDifferent((string) table_5_TPK.Symbol_grupy_sald);
 
             // bind Waluta to a form field
             TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Waluta.ReadOnly = executionControl.IsSelectMode;
-            string Edittable_5_TPK_Waluta_Value = (string) table_5_TPK.Waluta_String;
-            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Waluta.SetTextIfDifferent(Edittable_5_TPK_Waluta_Value);
+            TableBrowse_5_TPK.SelectedRow.Edittable_5_TPK_Waluta.SetTextIfDifferent((string) table_5_TPK.Waluta_String);
             }
             // Runs even when no row is selected.
             Runtime.UpdateActiveControl(this);

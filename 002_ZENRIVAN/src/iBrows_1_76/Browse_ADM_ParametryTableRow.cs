@@ -207,8 +207,7 @@ namespace ZENRIVAN.iBrows_1_76
                 EdittableADM_Parametry_DL_strony_DL_strony_wydruku.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // NumberEditor takes a decimal, so each numeric column is converted to decimal
                 // before it is compared and set. The same applies to the four width fields below.
-                decimal Edittopm_014 = (decimal)Table.tableADM_Parametry.DL_strony.DL_strony_wydruku;
-                EdittableADM_Parametry_DL_strony_DL_strony_wydruku.SetValueIfDifferent(Edittopm_014);
+                EdittableADM_Parametry_DL_strony_DL_strony_wydruku.SetValueIfDifferent((decimal)Table.tableADM_Parametry.DL_strony.DL_strony_wydruku);
                 EdittableADM_Parametry_Czy_druk_nr_str_na_1_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The string form of the yes/no value is shown in a text editor, not the value
                 // itself.
@@ -233,17 +232,13 @@ namespace ZENRIVAN.iBrows_1_76
                 String Edittopm_021 = Table.tableADM_Parametry.Condensed_Elite.Kody_ster_drukarki;
                 EdittableADM_Parametry_Condensed_Elite_Kody_ster_druka.SetTextIfDifferent(Edittopm_021);
                 EdittableADM_Parametry_DEF_Szer_Pica.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal Edittopm_022 = (decimal)Table.tableADM_Parametry.DEF_Szer_Pica;
-                EdittableADM_Parametry_DEF_Szer_Pica.SetValueIfDifferent(Edittopm_022);
+                EdittableADM_Parametry_DEF_Szer_Pica.SetValueIfDifferent((decimal)Table.tableADM_Parametry.DEF_Szer_Pica);
                 EdittableADM_Parametry_DEF_Szer_Elite.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal Edittopm_023 = (decimal)Table.tableADM_Parametry.DEF_Szer_Elite;
-                EdittableADM_Parametry_DEF_Szer_Elite.SetValueIfDifferent(Edittopm_023);
+                EdittableADM_Parametry_DEF_Szer_Elite.SetValueIfDifferent((decimal)Table.tableADM_Parametry.DEF_Szer_Elite);
                 EdittableADM_Parametry_DEF_Szer_C_Pica.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal Edittopm_024 = (decimal)Table.tableADM_Parametry.DEF_Szer_C_Pica;
-                EdittableADM_Parametry_DEF_Szer_C_Pica.SetValueIfDifferent(Edittopm_024);
+                EdittableADM_Parametry_DEF_Szer_C_Pica.SetValueIfDifferent((decimal)Table.tableADM_Parametry.DEF_Szer_C_Pica);
                 EdittableADM_Parametry_DEF_Szer_C_Elite.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal Edittopm_025 = (decimal)Table.tableADM_Parametry.DEF_Szer_C_Elite;
-                EdittableADM_Parametry_DEF_Szer_C_Elite.SetValueIfDifferent(Edittopm_025);
+                EdittableADM_Parametry_DEF_Szer_C_Elite.SetValueIfDifferent((decimal)Table.tableADM_Parametry.DEF_Szer_C_Elite);
                 EdittableADM_Parametry_Program_1_Program_INFRA.ReadOnly = parentTask.executionControl.IsSelectMode;
                 String Edittopm_026 = Table.tableADM_Parametry.Program_1.Program_INFRA;
                 EdittableADM_Parametry_Program_1_Program_INFRA.SetTextIfDifferent(Edittopm_026);

@@ -407,8 +407,7 @@ namespace ZENRIVAN.iBrows_1_76
             {
                 // Editing is blocked only in select mode. This is re-evaluated on every bind.
                 this.EdittableBAZA_NR_Losowych_NR.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal reflect = (decimal)this.Table.tableBAZA_NR_Losowych.NR;
-                this.EdittableBAZA_NR_Losowych_NR.SetValueIfDifferent(reflect);
+                this.EdittableBAZA_NR_Losowych_NR.SetValueIfDifferent((decimal)this.Table.tableBAZA_NR_Losowych.NR);
                 this.Visible = true;
             }
             else

@@ -131,14 +131,12 @@ namespace ZENRIVAN.iBrows_1_76 {
         String v_Baza_wydrukow_Komentarz = Table.tableBaza_wydrukow.Komentarz;
         EdittableBaza_wydrukow_Komentarz.SetTextIfDifferent(v_Baza_wydrukow_Komentarz);
         EdittableBaza_wydrukow_Data_utworzenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime v_Baza_wydrukow_Data_utworzenia = Table.tableBaza_wydrukow.Data_utworzenia;
-        EdittableBaza_wydrukow_Data_utworzenia.SetValueIfDifferent(v_Baza_wydrukow_Data_utworzenia);
+        EdittableBaza_wydrukow_Data_utworzenia.SetValueIfDifferent(Table.tableBaza_wydrukow.Data_utworzenia);
         EdittableBaza_wydrukow_Godzina.ReadOnly = parentTask.executionControl.IsSelectMode;
         TimeSpan v_Baza_wydrukow_Godzina = Table.tableBaza_wydrukow.Godzina;
         EdittableBaza_wydrukow_Godzina.SetValueIfDifferent(v_Baza_wydrukow_Godzina);
         EdittableBaza_wydrukow_Wielkosc_pliku.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal v_Baza_wydrukow_Wielkosc_pliku = Table.tableBaza_wydrukow.Wielkosc_pliku;
-        EdittableBaza_wydrukow_Wielkosc_pliku.SetValueIfDifferent(v_Baza_wydrukow_Wielkosc_pliku);
+        EdittableBaza_wydrukow_Wielkosc_pliku.SetValueIfDifferent(Table.tableBaza_wydrukow.Wielkosc_pliku);
         EdittableBaza_wydrukow_Logical_8_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The yes/no fields are shown and edited through their string form, Tak_Nie_String, not a
         // boolean. The Validated handlers for these fields write the same string property back.
@@ -151,23 +149,17 @@ namespace ZENRIVAN.iBrows_1_76 {
         String v_Baza_wydrukow_Logical_10_Tak_Nie = Table.tableBaza_wydrukow.Logical_10.Tak_Nie_String;
         EdittableBaza_wydrukow_Logical_10_Tak_Nie.SetTextIfDifferent(v_Baza_wydrukow_Logical_10_Tak_Nie);
         EdittableBaza_wydrukow_Numeric_11_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal v_Baza_wydrukow_Numeric_11 = Table.tableBaza_wydrukow.Numeric_11.Obroty;
-        EdittableBaza_wydrukow_Numeric_11_Obroty.SetValueIfDifferent(v_Baza_wydrukow_Numeric_11);
+        EdittableBaza_wydrukow_Numeric_11_Obroty.SetValueIfDifferent(Table.tableBaza_wydrukow.Numeric_11.Obroty);
         EdittableBaza_wydrukow_Numeric_12_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal v_Baza_wydrukow_Numeric_12 = Table.tableBaza_wydrukow.Numeric_12.Obroty;
-        EdittableBaza_wydrukow_Numeric_12_Obroty.SetValueIfDifferent(v_Baza_wydrukow_Numeric_12);
+        EdittableBaza_wydrukow_Numeric_12_Obroty.SetValueIfDifferent(Table.tableBaza_wydrukow.Numeric_12.Obroty);
         EdittableBaza_wydrukow_Numeric_13_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal v_Baza_wydrukow_Numeric_13 = Table.tableBaza_wydrukow.Numeric_13.Obroty;
-        EdittableBaza_wydrukow_Numeric_13_Obroty.SetValueIfDifferent(v_Baza_wydrukow_Numeric_13);
+        EdittableBaza_wydrukow_Numeric_13_Obroty.SetValueIfDifferent(Table.tableBaza_wydrukow.Numeric_13.Obroty);
         EdittableBaza_wydrukow_Date_14.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime v_Baza_wydrukow_Date_14 = Table.tableBaza_wydrukow.Date_14;
-        EdittableBaza_wydrukow_Date_14.SetValueIfDifferent(v_Baza_wydrukow_Date_14);
+        EdittableBaza_wydrukow_Date_14.SetValueIfDifferent(Table.tableBaza_wydrukow.Date_14);
         EdittableBaza_wydrukow_Date_15.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime v_Baza_wydrukow_Date_15 = Table.tableBaza_wydrukow.Date_15;
-        EdittableBaza_wydrukow_Date_15.SetValueIfDifferent(v_Baza_wydrukow_Date_15);
+        EdittableBaza_wydrukow_Date_15.SetValueIfDifferent(Table.tableBaza_wydrukow.Date_15);
         EdittableBaza_wydrukow_Date_16.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime v_Baza_wydrukow_Date_16 = Table.tableBaza_wydrukow.Date_16;
-        EdittableBaza_wydrukow_Date_16.SetValueIfDifferent(v_Baza_wydrukow_Date_16);
+        EdittableBaza_wydrukow_Date_16.SetValueIfDifferent(Table.tableBaza_wydrukow.Date_16);
         EdittableBaza_wydrukow_Alpha_17.ReadOnly = parentTask.executionControl.IsSelectMode;
         String v_Baza_wydrukow_Alpha_17 = Table.tableBaza_wydrukow.Alpha_17;
         EdittableBaza_wydrukow_Alpha_17.SetTextIfDifferent(v_Baza_wydrukow_Alpha_17);

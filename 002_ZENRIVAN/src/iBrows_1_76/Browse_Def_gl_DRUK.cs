@@ -803,38 +803,31 @@ namespace ZENRIVAN.iBrows_1_76
                 // Each field is read-only in select mode and editable in the other modes.
                 bool p1 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Program.ReadOnly = p1;
-                string p2 = tableDef_gl_DRUK.Program;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Program.SetTextIfDifferent(p2);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Program.SetTextIfDifferent(tableDef_gl_DRUK.Program);
                 
                 bool p3 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Typ.ReadOnly = p3;
-                string p4 = tableDef_gl_DRUK.Typ;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Typ.SetTextIfDifferent(p4);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Typ.SetTextIfDifferent(tableDef_gl_DRUK.Typ);
                 
                 bool p5 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Symbol.ReadOnly = p5;
-                string p6 = tableDef_gl_DRUK.Symbol;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Symbol.SetTextIfDifferent(p6);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Symbol.SetTextIfDifferent(tableDef_gl_DRUK.Symbol);
                 
                 bool p7 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Lp.ReadOnly = p7;
-                decimal p8 = tableDef_gl_DRUK.Lp;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Lp.SetValueIfDifferent(p8);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Lp.SetValueIfDifferent(tableDef_gl_DRUK.Lp);
                 
                 bool p9 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Linia_DEFINICJA_.ReadOnly = p9;
-                string p10 = tableDef_gl_DRUK.Linia_DEFINICJA_;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Linia_DEFINICJA_.SetTextIfDifferent(p10);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Linia_DEFINICJA_.SetTextIfDifferent(tableDef_gl_DRUK.Linia_DEFINICJA_);
                 
                 bool p11 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Warunek.ReadOnly = p11;
-                string p12 = tableDef_gl_DRUK.Warunek;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Warunek.SetTextIfDifferent(p12);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Warunek.SetTextIfDifferent(tableDef_gl_DRUK.Warunek);
                 
                 bool p13 = executionControl.IsSelectMode;
                 TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Alpha_7.ReadOnly = p13;
-                string p14 = tableDef_gl_DRUK.Alpha_7;
-                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Alpha_7.SetTextIfDifferent(p14);
+                TableBrowse_Def_gl_DRUK.SelectedRow.EdittableDef_gl_DRUK_Alpha_7.SetTextIfDifferent(tableDef_gl_DRUK.Alpha_7);
             }
             
             // Koniec (unikalne)

@@ -99,33 +99,27 @@ namespace ZENRIVAN.iBrows_1_76 {
 				
 				
 				EdittableDef_gl_DRUK_Typ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string val_EdittableDef_gl_DRUK_Typ_Typ = Table.tableDef_gl_DRUK.Typ;
-				EdittableDef_gl_DRUK_Typ.SetTextIfDifferent(val_EdittableDef_gl_DRUK_Typ_Typ);
+				EdittableDef_gl_DRUK_Typ.SetTextIfDifferent(Table.tableDef_gl_DRUK.Typ);
 				
 				
 				EdittableDef_gl_DRUK_Symbol.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string val_EdittableDef_gl_DRUK_Symbol_Symbol = Table.tableDef_gl_DRUK.Symbol;
-				EdittableDef_gl_DRUK_Symbol.SetTextIfDifferent(val_EdittableDef_gl_DRUK_Symbol_Symbol);
+				EdittableDef_gl_DRUK_Symbol.SetTextIfDifferent(Table.tableDef_gl_DRUK.Symbol);
 				
 				
 				EdittableDef_gl_DRUK_Lp.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal val_EdittableDef_gl_DRUK_Lp_Lp = Table.tableDef_gl_DRUK.Lp;
-				EdittableDef_gl_DRUK_Lp.SetValueIfDifferent(val_EdittableDef_gl_DRUK_Lp_Lp);
+				EdittableDef_gl_DRUK_Lp.SetValueIfDifferent(Table.tableDef_gl_DRUK.Lp);
 				
 				
 				EdittableDef_gl_DRUK_Linia_DEFINICJA_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string val_EdittableDef_gl_DRUK_Linia_DEFINICJA__Linia_DEFINICJA_ = Table.tableDef_gl_DRUK.Linia_DEFINICJA_;
-				EdittableDef_gl_DRUK_Linia_DEFINICJA_.SetTextIfDifferent(val_EdittableDef_gl_DRUK_Linia_DEFINICJA__Linia_DEFINICJA_);
+				EdittableDef_gl_DRUK_Linia_DEFINICJA_.SetTextIfDifferent(Table.tableDef_gl_DRUK.Linia_DEFINICJA_);
 				
 				
 				EdittableDef_gl_DRUK_Warunek.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string val_EdittableDef_gl_DRUK_Warunek_Warunek = Table.tableDef_gl_DRUK.Warunek;
-				EdittableDef_gl_DRUK_Warunek.SetTextIfDifferent(val_EdittableDef_gl_DRUK_Warunek_Warunek);
+				EdittableDef_gl_DRUK_Warunek.SetTextIfDifferent(Table.tableDef_gl_DRUK.Warunek);
 				
 				
 				EdittableDef_gl_DRUK_Alpha_7.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string val_EdittableDef_gl_DRUK_Alpha_7_Alpha_7 = Table.tableDef_gl_DRUK.Alpha_7;
-				EdittableDef_gl_DRUK_Alpha_7.SetTextIfDifferent(val_EdittableDef_gl_DRUK_Alpha_7_Alpha_7);
+				EdittableDef_gl_DRUK_Alpha_7.SetTextIfDifferent(Table.tableDef_gl_DRUK.Alpha_7);
 				
 				
 				Visible = true;

@@ -176,120 +176,91 @@ namespace ZENRIVAN.iBrows_1_76
 				// Initialize component bindings
 				
 				EdittableDrukarki_Typ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Typ_sourceCode = Table.tableDrukarki.@Typ;
-				EdittableDrukarki_Typ.SetTextIfDifferent(EdittableDrukarki_Typ_sourceCode);
+				EdittableDrukarki_Typ.SetTextIfDifferent(Table.tableDrukarki.@Typ);
 				
 				EdittableDrukarki_Operator_Symbol_dr_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Operator_Symbol_dr_Operator_sourceCode = Table.tableDrukarki.@Operator_Symbol_dr_.@Operator;
-				EdittableDrukarki_Operator_Symbol_dr_Operator.SetTextIfDifferent(EdittableDrukarki_Operator_Symbol_dr_Operator_sourceCode);
+				EdittableDrukarki_Operator_Symbol_dr_Operator.SetTextIfDifferent(Table.tableDrukarki.@Operator_Symbol_dr_.@Operator);
 				
 				EdittableDrukarki_Opis_definicji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Opis_definicji_sourceCode = Table.tableDrukarki.@Opis_definicji;
-				EdittableDrukarki_Opis_definicji.SetTextIfDifferent(EdittableDrukarki_Opis_definicji_sourceCode);
+				EdittableDrukarki_Opis_definicji.SetTextIfDifferent(Table.tableDrukarki.@Opis_definicji);
 				
 				EdittableDrukarki_Sciezka_do_wydruku.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Sciezka_do_wydruku_sourceCode = Table.tableDrukarki.@Sciezka_do_wydruku;
-				EdittableDrukarki_Sciezka_do_wydruku.SetTextIfDifferent(EdittableDrukarki_Sciezka_do_wydruku_sourceCode);
+				EdittableDrukarki_Sciezka_do_wydruku.SetTextIfDifferent(Table.tableDrukarki.@Sciezka_do_wydruku);
 
 				EdittableDrukarki_Dl_strony_DL_strony_wydruku.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableDrukarki_Dl_strony_DL_strony_wydruku_sourceCode = Table.tableDrukarki.@Dl_strony.@DL_strony_wydruku;
-				EdittableDrukarki_Dl_strony_DL_strony_wydruku.SetValueIfDifferent(EdittableDrukarki_Dl_strony_DL_strony_wydruku_sourceCode);
+				EdittableDrukarki_Dl_strony_DL_strony_wydruku.SetValueIfDifferent(Table.tableDrukarki.@Dl_strony.@DL_strony_wydruku);
 				
 				EdittableDrukarki_Domyslna_drukarka.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Domyslna_drukarka_sourceCode = Table.tableDrukarki.@Domyslna_drukarka;
-				EdittableDrukarki_Domyslna_drukarka.SetTextIfDifferent(EdittableDrukarki_Domyslna_drukarka_sourceCode);
+				EdittableDrukarki_Domyslna_drukarka.SetTextIfDifferent(Table.tableDrukarki.@Domyslna_drukarka);
 				
 				EdittableDrukarki_Komenda_drukujaca.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Komenda_drukujaca_sourceCode = Table.tableDrukarki.@Komenda_drukujaca;
-				EdittableDrukarki_Komenda_drukujaca.SetTextIfDifferent(EdittableDrukarki_Komenda_drukujaca_sourceCode);
+				EdittableDrukarki_Komenda_drukujaca.SetTextIfDifferent(Table.tableDrukarki.@Komenda_drukujaca);
 				
 				EdittableDrukarki_Plik_komend.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Plik_komend_sourceCode = Table.tableDrukarki.@Plik_komend;
-				EdittableDrukarki_Plik_komend.SetTextIfDifferent(EdittableDrukarki_Plik_komend_sourceCode);
+				EdittableDrukarki_Plik_komend.SetTextIfDifferent(Table.tableDrukarki.@Plik_komend);
 				
 				EdittableDrukarki_Plik_translacja.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Plik_translacja_sourceCode = Table.tableDrukarki.@Plik_translacja;
-				EdittableDrukarki_Plik_translacja.SetTextIfDifferent(EdittableDrukarki_Plik_translacja_sourceCode);
+				EdittableDrukarki_Plik_translacja.SetTextIfDifferent(Table.tableDrukarki.@Plik_translacja);
 				
 				EdittableDrukarki_Pica_Kody_ster_drukarki.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Pica_Kody_ster_drukarki_sourceCode = Table.tableDrukarki.@Pica.@Kody_ster_drukarki;
-				EdittableDrukarki_Pica_Kody_ster_drukarki.SetTextIfDifferent(EdittableDrukarki_Pica_Kody_ster_drukarki_sourceCode);
+				EdittableDrukarki_Pica_Kody_ster_drukarki.SetTextIfDifferent(Table.tableDrukarki.@Pica.@Kody_ster_drukarki);
 				
 				EdittableDrukarki_Elite_Kody_ster_drukarki.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Elite_Kody_ster_drukarki_sourceCode = Table.tableDrukarki.@Elite.@Kody_ster_drukarki;
-				EdittableDrukarki_Elite_Kody_ster_drukarki.SetTextIfDifferent(EdittableDrukarki_Elite_Kody_ster_drukarki_sourceCode);
+				EdittableDrukarki_Elite_Kody_ster_drukarki.SetTextIfDifferent(Table.tableDrukarki.@Elite.@Kody_ster_drukarki);
 				
 				EdittableDrukarki_Cond_Pica_Kody_ster_drukarki.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Cond_Pica_Kody_ster_drukarki_sourceCode = Table.tableDrukarki.@Cond_Pica.@Kody_ster_drukarki;
-				EdittableDrukarki_Cond_Pica_Kody_ster_drukarki.SetTextIfDifferent(EdittableDrukarki_Cond_Pica_Kody_ster_drukarki_sourceCode);
+				EdittableDrukarki_Cond_Pica_Kody_ster_drukarki.SetTextIfDifferent(Table.tableDrukarki.@Cond_Pica.@Kody_ster_drukarki);
 				
 				EdittableDrukarki_Cond_Elite_Kody_ster_drukarki.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Cond_Elite_Kody_ster_drukarki_sourceCode = Table.tableDrukarki.@Cond_Elite.@Kody_ster_drukarki;
-				EdittableDrukarki_Cond_Elite_Kody_ster_drukarki.SetTextIfDifferent(EdittableDrukarki_Cond_Elite_Kody_ster_drukarki_sourceCode);
+				EdittableDrukarki_Cond_Elite_Kody_ster_drukarki.SetTextIfDifferent(Table.tableDrukarki.@Cond_Elite.@Kody_ster_drukarki);
 				
 				EdittableDrukarki_Symbol_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Symbol_Operator_sourceCode = Table.tableDrukarki.@Symbol.@Operator;
-				EdittableDrukarki_Symbol_Operator.SetTextIfDifferent(EdittableDrukarki_Symbol_Operator_sourceCode);
+				EdittableDrukarki_Symbol_Operator.SetTextIfDifferent(Table.tableDrukarki.@Symbol.@Operator);
 				
 				EdittableDrukarki_Z_nakowa_lub_E_mu_2_zn_N_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Z_nakowa_lub_E_mu_2_zn_N__sourceCode = Table.tableDrukarki.@_Z_nakowa_lub_E_mu_2_zn_N_;
-				EdittableDrukarki_Z_nakowa_lub_E_mu_2_zn_N_.SetTextIfDifferent(EdittableDrukarki_Z_nakowa_lub_E_mu_2_zn_N__sourceCode);
+				EdittableDrukarki_Z_nakowa_lub_E_mu_2_zn_N_.SetTextIfDifferent(Table.tableDrukarki.@_Z_nakowa_lub_E_mu_2_zn_N_);
 				
 				EdittableDrukarki_Alpha_16.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_16_sourceCode = Table.tableDrukarki.@Alpha_16;
-				EdittableDrukarki_Alpha_16.SetTextIfDifferent(EdittableDrukarki_Alpha_16_sourceCode);
+				EdittableDrukarki_Alpha_16.SetTextIfDifferent(Table.tableDrukarki.@Alpha_16);
 				
 				EdittableDrukarki_Alpha_17.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_17_sourceCode = Table.tableDrukarki.@Alpha_17;
-				EdittableDrukarki_Alpha_17.SetTextIfDifferent(EdittableDrukarki_Alpha_17_sourceCode);
+				EdittableDrukarki_Alpha_17.SetTextIfDifferent(Table.tableDrukarki.@Alpha_17);
 				
 				EdittableDrukarki_Alpha_18.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_18_sourceCode = Table.tableDrukarki.@Alpha_18;
-				EdittableDrukarki_Alpha_18.SetTextIfDifferent(EdittableDrukarki_Alpha_18_sourceCode);
+				EdittableDrukarki_Alpha_18.SetTextIfDifferent(Table.tableDrukarki.@Alpha_18);
 				
 				EdittableDrukarki_Alpha_19.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_19_sourceCode = Table.tableDrukarki.@Alpha_19;
-				EdittableDrukarki_Alpha_19.SetTextIfDifferent(EdittableDrukarki_Alpha_19_sourceCode);
+				EdittableDrukarki_Alpha_19.SetTextIfDifferent(Table.tableDrukarki.@Alpha_19);
 				
 				EdittableDrukarki_Alpha_20.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_20_sourceCode = Table.tableDrukarki.@Alpha_20;
-				EdittableDrukarki_Alpha_20.SetTextIfDifferent(EdittableDrukarki_Alpha_20_sourceCode);
+				EdittableDrukarki_Alpha_20.SetTextIfDifferent(Table.tableDrukarki.@Alpha_20);
 				
 				EdittableDrukarki_Alpha_21.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_21_sourceCode = Table.tableDrukarki.@Alpha_21;
-				EdittableDrukarki_Alpha_21.SetTextIfDifferent(EdittableDrukarki_Alpha_21_sourceCode);
+				EdittableDrukarki_Alpha_21.SetTextIfDifferent(Table.tableDrukarki.@Alpha_21);
 				
 				EdittableDrukarki_Alpha_22.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_22_sourceCode = Table.tableDrukarki.@Alpha_22;
-				EdittableDrukarki_Alpha_22.SetTextIfDifferent(EdittableDrukarki_Alpha_22_sourceCode);
+				EdittableDrukarki_Alpha_22.SetTextIfDifferent(Table.tableDrukarki.@Alpha_22);
 				
 				EdittableDrukarki_Alpha_23.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_23_sourceCode = Table.tableDrukarki.@Alpha_23;
-				EdittableDrukarki_Alpha_23.SetTextIfDifferent(EdittableDrukarki_Alpha_23_sourceCode);
+				EdittableDrukarki_Alpha_23.SetTextIfDifferent(Table.tableDrukarki.@Alpha_23);
 				
 				EdittableDrukarki_Alpha_24.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_24_sourceCode = Table.tableDrukarki.@Alpha_24;
-				EdittableDrukarki_Alpha_24.SetTextIfDifferent(EdittableDrukarki_Alpha_24_sourceCode);
+				EdittableDrukarki_Alpha_24.SetTextIfDifferent(Table.tableDrukarki.@Alpha_24);
 				
 				EdittableDrukarki_Pr_START_STOP.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Pr_START_STOP_sourceCode = Table.tableDrukarki.@Pr_START_STOP;
-				EdittableDrukarki_Pr_START_STOP.SetTextIfDifferent(EdittableDrukarki_Pr_START_STOP_sourceCode);
+				EdittableDrukarki_Pr_START_STOP.SetTextIfDifferent(Table.tableDrukarki.@Pr_START_STOP);
 				
 				EdittableDrukarki_Alpha_26.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_26_sourceCode = Table.tableDrukarki.@Alpha_26;
-				EdittableDrukarki_Alpha_26.SetTextIfDifferent(EdittableDrukarki_Alpha_26_sourceCode);
+				EdittableDrukarki_Alpha_26.SetTextIfDifferent(Table.tableDrukarki.@Alpha_26);
 				
 				EdittableDrukarki_Alpha_27.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_27_sourceCode = Table.tableDrukarki.@Alpha_27;
-				EdittableDrukarki_Alpha_27.SetTextIfDifferent(EdittableDrukarki_Alpha_27_sourceCode);
+				EdittableDrukarki_Alpha_27.SetTextIfDifferent(Table.tableDrukarki.@Alpha_27);
 				
 				EdittableDrukarki_Alpha_28.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_28_sourceCode = Table.tableDrukarki.@Alpha_28;
-				EdittableDrukarki_Alpha_28.SetTextIfDifferent(EdittableDrukarki_Alpha_28_sourceCode);
+				EdittableDrukarki_Alpha_28.SetTextIfDifferent(Table.tableDrukarki.@Alpha_28);
 				
 				EdittableDrukarki_Alpha_29.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDrukarki_Alpha_29_sourceCode = Table.tableDrukarki.@Alpha_29;
-				EdittableDrukarki_Alpha_29.SetTextIfDifferent(EdittableDrukarki_Alpha_29_sourceCode);
+				EdittableDrukarki_Alpha_29.SetTextIfDifferent(Table.tableDrukarki.@Alpha_29);
 				
 
 				Visible = true;

@@ -907,13 +907,11 @@ namespace ZENRIVAN.iBrows_1_76
                 // BindToSymbol_Symb_GR_podz_kontr
                 TableBrowse_GR_Podz_kontrahenta.SelectedRow.EdittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontr.ReadOnly = executionControl.IsSelectMode;
                 // Row edit controls are read-only in select mode and editable in the other modes.
-                string Symbol_Symb_GR_podz_kontr = tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah;
-                TableBrowse_GR_Podz_kontrahenta.SelectedRow.EdittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontr.SetTextIfDifferent(Symbol_Symb_GR_podz_kontr);
+                TableBrowse_GR_Podz_kontrahenta.SelectedRow.EdittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontr.SetTextIfDifferent(tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah);
 
                 // BindToNazwa_Nazwa
                 TableBrowse_GR_Podz_kontrahenta.SelectedRow.EdittableGR_Podz_kontrahenta_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-                string Nazwa_Nazwa = tableGR_Podz_kontrahenta.Nazwa.Nazwa;
-                TableBrowse_GR_Podz_kontrahenta.SelectedRow.EdittableGR_Podz_kontrahenta_Nazwa_Nazwa.SetTextIfDifferent(Nazwa_Nazwa);
+                TableBrowse_GR_Podz_kontrahenta.SelectedRow.EdittableGR_Podz_kontrahenta_Nazwa_Nazwa.SetTextIfDifferent(tableGR_Podz_kontrahenta.Nazwa.Nazwa);
             }
 
             // Update program active control

@@ -73,12 +73,10 @@ namespace ZENRIVAN.iBrows_1_76
       // The editors become read-only in select mode. SetTextIfDifferent leaves the text unchanged
       // when the value is the same.
       EdittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontr.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string edittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontrDataField = Table.tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah;
-      EdittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontr.SetTextIfDifferent(edittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontrDataField);
+      EdittableGR_Podz_kontrahenta_Symbol_Symb_GR_podz_kontr.SetTextIfDifferent(Table.tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah);
       
       EdittableGR_Podz_kontrahenta_Nazwa_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string edittableGR_Podz_kontrahenta_Nazwa_NazwaDataField = Table.tableGR_Podz_kontrahenta.Nazwa.Nazwa;
-      EdittableGR_Podz_kontrahenta_Nazwa_Nazwa.SetTextIfDifferent(edittableGR_Podz_kontrahenta_Nazwa_NazwaDataField);
+      EdittableGR_Podz_kontrahenta_Nazwa_Nazwa.SetTextIfDifferent(Table.tableGR_Podz_kontrahenta.Nazwa.Nazwa);
       
       this.Visible = true;
       }

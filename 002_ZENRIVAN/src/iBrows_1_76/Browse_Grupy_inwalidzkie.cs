@@ -499,26 +499,19 @@ namespace ZENRIVAN.iBrows_1_76 {
 			};
 			if ((this.TableBrowse_Grupy_inwalidzkie.SelectedRow != null)) {
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_ewidencyjny.ReadOnly = this.executionControl.IsSelectMode;
-				decimal __Nr_ewidencyjny = ((decimal)(this.tableGrupy_inwalidzkie.Nr_ewidencyjny));
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_ewidencyjny.SetValueIfDifferent(__Nr_ewidencyjny);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_ewidencyjny.SetValueIfDifferent(((decimal)(this.tableGrupy_inwalidzkie.Nr_ewidencyjny)));
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Grupa.ReadOnly = this.executionControl.IsSelectMode;
-				string __Grupa = this.tableGrupy_inwalidzkie.Grupa;
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Grupa.SetTextIfDifferent(__Grupa);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Grupa.SetTextIfDifferent(this.tableGrupy_inwalidzkie.Grupa);
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Data_przyznania.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime __Data_przyznania = this.tableGrupy_inwalidzkie.Data_przyznania;
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Data_przyznania.SetValueIfDifferent(__Data_przyznania);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Data_przyznania.SetValueIfDifferent(this.tableGrupy_inwalidzkie.Data_przyznania);
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_KIZ.ReadOnly = this.executionControl.IsSelectMode;
-				string __Nr_KIZ = this.tableGrupy_inwalidzkie.Nr_KIZ;
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_KIZ.SetTextIfDifferent(__Nr_KIZ);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_KIZ.SetTextIfDifferent(this.tableGrupy_inwalidzkie.Nr_KIZ);
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Data_waznosci.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime __Data_waznosci = this.tableGrupy_inwalidzkie.Data_waznosci;
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Data_waznosci.SetValueIfDifferent(__Data_waznosci);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Data_waznosci.SetValueIfDifferent(this.tableGrupy_inwalidzkie.Data_waznosci);
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Schorzenie.ReadOnly = this.executionControl.IsSelectMode;
-				string __Schorzenie = this.tableGrupy_inwalidzkie.Schorzenie;
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Schorzenie.SetTextIfDifferent(__Schorzenie);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Schorzenie.SetTextIfDifferent(this.tableGrupy_inwalidzkie.Schorzenie);
 				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_archiwalny.ReadOnly = this.executionControl.IsSelectMode;
-				decimal __Nr_archiwalny = ((decimal)(this.tableGrupy_inwalidzkie.Nr_archiwalny));
-				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_archiwalny.SetValueIfDifferent(__Nr_archiwalny);
+				this.TableBrowse_Grupy_inwalidzkie.SelectedRow.EdittableGrupy_inwalidzkie_Nr_archiwalny.SetValueIfDifferent(((decimal)(this.tableGrupy_inwalidzkie.Nr_archiwalny)));
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -121,23 +121,19 @@ namespace ZENRIVAN.iBrows_1_76
                 // when the value already matches.
                 EdittableGrupy_inwalidzkie_Nr_ewidencyjny.SetValueIfDifferent(Val11);
                 this.EdittableGrupy_inwalidzkie_Grupa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string Val12 = Table.tableGrupy_inwalidzkie.Grupa;
-                EdittableGrupy_inwalidzkie_Grupa.SetTextIfDifferent(Val12);
+                EdittableGrupy_inwalidzkie_Grupa.SetTextIfDifferent(Table.tableGrupy_inwalidzkie.Grupa);
                 ((TextEditor)(this.EdittableGrupy_inwalidzkie_Data_przyznania)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 System.DateTime Val13 = Table.tableGrupy_inwalidzkie.Data_przyznania;
                 EdittableGrupy_inwalidzkie_Data_przyznania.SetValueIfDifferent(Val13);
                 this.EdittableGrupy_inwalidzkie_Nr_KIZ.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string Val14 = Table.tableGrupy_inwalidzkie.Nr_KIZ;
-                EdittableGrupy_inwalidzkie_Nr_KIZ.SetTextIfDifferent(Val14);
+                EdittableGrupy_inwalidzkie_Nr_KIZ.SetTextIfDifferent(Table.tableGrupy_inwalidzkie.Nr_KIZ);
                 ((TextEditor)(this.EdittableGrupy_inwalidzkie_Data_waznosci)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 System.DateTime Val15 = Table.tableGrupy_inwalidzkie.Data_waznosci;
                 EdittableGrupy_inwalidzkie_Data_waznosci.SetValueIfDifferent(Val15);
                 this.EdittableGrupy_inwalidzkie_Schorzenie.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string Val16 = Table.tableGrupy_inwalidzkie.Schorzenie;
-                EdittableGrupy_inwalidzkie_Schorzenie.SetTextIfDifferent(Val16);
+                EdittableGrupy_inwalidzkie_Schorzenie.SetTextIfDifferent(Table.tableGrupy_inwalidzkie.Schorzenie);
                 ((TextEditor)(this.EdittableGrupy_inwalidzkie_Nr_archiwalny)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal Val17 = (decimal)(Table.tableGrupy_inwalidzkie.Nr_archiwalny);
-                EdittableGrupy_inwalidzkie_Nr_archiwalny.SetValueIfDifferent(Val17);
+                EdittableGrupy_inwalidzkie_Nr_archiwalny.SetValueIfDifferent((decimal)(Table.tableGrupy_inwalidzkie.Nr_archiwalny));
                 // The row is made visible only after all seven editors hold this record's values.
                 this.Visible = true;
             }

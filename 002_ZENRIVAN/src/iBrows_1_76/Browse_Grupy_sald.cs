@@ -770,17 +770,14 @@ namespace ZENRIVAN.iBrows_1_76
 
 				// Fields are read-only in select mode and editable in update or create mode.
 				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Symbol_Symb_GRZ.ReadOnly = executionControl.IsSelectMode;
-				string textableGrupy_sald_Symbol_Symb_GRZ = tableGrupy_sald.Symbol.Symb_GRZ;
-				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Symbol_Symb_GRZ.SetTextIfDifferent(textableGrupy_sald_Symbol_Symb_GRZ);
+				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Symbol_Symb_GRZ.SetTextIfDifferent(tableGrupy_sald.Symbol.Symb_GRZ);
 
 				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Nazwa_NZ_konta.ReadOnly = executionControl.IsSelectMode;
-				string textableGrupy_sald_Nazwa_NZ_konta = tableGrupy_sald.Nazwa.NZ_konta;
-				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Nazwa_NZ_konta.SetTextIfDifferent(textableGrupy_sald_Nazwa_NZ_konta);
+				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Nazwa_NZ_konta.SetTextIfDifferent(tableGrupy_sald.Nazwa.NZ_konta);
 
 				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_.ReadOnly = executionControl.IsSelectMode;
 				// The numeric control takes a decimal value.
-				decimal valuableGrupy_sald_Nr_pomocniczy_Konto_subs_ = (decimal)tableGrupy_sald.Nr_pomocniczy.Konto_subs_;
-				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_.SetValueIfDifferent(valuableGrupy_sald_Nr_pomocniczy_Konto_subs_);
+				TableBrowse_Grupy_sald.SelectedRow.EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_.SetValueIfDifferent((decimal)tableGrupy_sald.Nr_pomocniczy.Konto_subs_);
 			}
 
 			Runtime.UpdateActiveControl(this);

@@ -81,12 +81,10 @@ namespace ZENRIVAN.iBrows_1_76
 				this.EdittableGrupy_sald_Symbol_Symb_GRZ.SetTextIfDifferent(EdittableGrupy_sald_Symbol_Symb_GRZValue);
 	
 				this.EdittableGrupy_sald_Nazwa_NZ_konta.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableGrupy_sald_Nazwa_NZ_kontaValue = Table.tableGrupy_sald.Nazwa.NZ_konta;
-				this.EdittableGrupy_sald_Nazwa_NZ_konta.SetTextIfDifferent(EdittableGrupy_sald_Nazwa_NZ_kontaValue);
+				this.EdittableGrupy_sald_Nazwa_NZ_konta.SetTextIfDifferent(Table.tableGrupy_sald.Nazwa.NZ_konta);
 	
 				this.EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_Value = Table.tableGrupy_sald.Nr_pomocniczy.Konto_subs_;
-				this.EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_.SetValueIfDifferent(EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_Value);
+				this.EdittableGrupy_sald_Nr_pomocniczy_Konto_subs_.SetValueIfDifferent(Table.tableGrupy_sald.Nr_pomocniczy.Konto_subs_);
 	
 				this.Visible = true;
 			}

@@ -87,11 +87,9 @@ namespace ZENRIVAN.iBrows_1_76 {
 				// unchanged row does not rewrite an editor's contents.
 				EdittableINFO_Administratora_Typ_operacji.SetTextIfDifferent(draftINFO_Administratora_Typ_operacji);
 				EdittableINFO_Administratora_Klucz_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string draftINFO_Administratora_Klucz_1 = Table.tableINFO_Administratora.Klucz_1;
-				EdittableINFO_Administratora_Klucz_1.SetTextIfDifferent(draftINFO_Administratora_Klucz_1);
+				EdittableINFO_Administratora_Klucz_1.SetTextIfDifferent(Table.tableINFO_Administratora.Klucz_1);
 				EdittableINFO_Administratora_Klucz_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string draftINFO_Administratora_Klucz_2 = Table.tableINFO_Administratora.Klucz_2;
-				EdittableINFO_Administratora_Klucz_2.SetTextIfDifferent(draftINFO_Administratora_Klucz_2);
+				EdittableINFO_Administratora_Klucz_2.SetTextIfDifferent(Table.tableINFO_Administratora.Klucz_2);
 				EdittableINFO_Administratora_Data_wykonania.ReadOnly = parentTask.executionControl.IsSelectMode;
 					System.DateTime draftINFO_Administratora_Data_wykonania = Table.tableINFO_Administratora.Data_wykonania;
 				EdittableINFO_Administratora_Data_wykonania.SetValueIfDifferent(draftINFO_Administratora_Data_wykonania);
@@ -99,11 +97,9 @@ namespace ZENRIVAN.iBrows_1_76 {
 					System.TimeSpan draftINFO_Administratora_Czas_wykonania = Table.tableINFO_Administratora.Czas_wykonania;
 				EdittableINFO_Administratora_Czas_wykonania.SetValueIfDifferent(draftINFO_Administratora_Czas_wykonania);
 				EdittableINFO_Administratora_Operator_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string draftINFO_Administratora_Operator_Operator = Table.tableINFO_Administratora.Operator.Operator;
-				EdittableINFO_Administratora_Operator_Operator.SetTextIfDifferent(draftINFO_Administratora_Operator_Operator);
+				EdittableINFO_Administratora_Operator_Operator.SetTextIfDifferent(Table.tableINFO_Administratora.Operator.Operator);
 				EdittableINFO_Administratora_Informacja.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string draftINFO_Administratora_Informacja = Table.tableINFO_Administratora.Informacja;
-				EdittableINFO_Administratora_Informacja.SetTextIfDifferent(draftINFO_Administratora_Informacja);
+				EdittableINFO_Administratora_Informacja.SetTextIfDifferent(Table.tableINFO_Administratora.Informacja);
 				Visible = true;
 			} else {
 				Visible = false;

@@ -852,20 +852,16 @@ namespace ZENRIVAN.iBrows_1_76
                      // Fields are read-only in select mode. The IfDifferent setters leave
                      // unchanged values alone.
                      TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Typ_operacji.ReadOnly = executionControl.IsSelectMode;
-                    string valueINFO_Parametry_Typ_operacji = tableINFO_Parametry.Typ_operacji;
-                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Typ_operacji.SetTextIfDifferent( valueINFO_Parametry_Typ_operacji );
+                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Typ_operacji.SetTextIfDifferent( tableINFO_Parametry.Typ_operacji );
 
                      TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Licznik_rekordow.ReadOnly = executionControl.IsSelectMode;
-                    decimal valueINFO_Parametry_Licznik_rekordow = tableINFO_Parametry.Licznik_rekordow;
-                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Licznik_rekordow.SetValueIfDifferent( valueINFO_Parametry_Licznik_rekordow );
+                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Licznik_rekordow.SetValueIfDifferent( tableINFO_Parametry.Licznik_rekordow );
 
                      TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Max_il_rekordow.ReadOnly = executionControl.IsSelectMode;
-                    decimal valueINFO_Parametry_Max_il_rekordow = tableINFO_Parametry.Max_il_rekordow;
-                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Max_il_rekordow.SetValueIfDifferent( valueINFO_Parametry_Max_il_rekordow );
+                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Max_il_rekordow.SetValueIfDifferent( tableINFO_Parametry.Max_il_rekordow );
 
                      TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Po_uplywie_dni.ReadOnly = executionControl.IsSelectMode;
-                    decimal valueINFO_Parametry_Po_uplywie_dni = tableINFO_Parametry.Po_uplywie_dni;
-                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Po_uplywie_dni.SetValueIfDifferent( valueINFO_Parametry_Po_uplywie_dni );
+                     TableBrowse_INFO_Parametry.SelectedRow.EdittableINFO_Parametry_Po_uplywie_dni.SetValueIfDifferent( tableINFO_Parametry.Po_uplywie_dni );
             }
 
             Runtime.UpdateActiveControl(this);

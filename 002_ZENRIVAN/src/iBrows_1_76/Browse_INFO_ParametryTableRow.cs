@@ -103,16 +103,13 @@ namespace ZENRIVAN.iBrows_1_76
                 EdittableINFO_Parametry_Typ_operacji.SetTextIfDifferent(valueINFO_Parametry_Typ_operacji);
 
                 EdittableINFO_Parametry_Licznik_rekordow.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valueINFO_Parametry_Licznik_rekordow = (decimal)Table.tableINFO_Parametry.Licznik_rekordow;
-                EdittableINFO_Parametry_Licznik_rekordow.SetValueIfDifferent(valueINFO_Parametry_Licznik_rekordow);
+                EdittableINFO_Parametry_Licznik_rekordow.SetValueIfDifferent((decimal)Table.tableINFO_Parametry.Licznik_rekordow);
 
                 EdittableINFO_Parametry_Max_il_rekordow.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valueINFO_Parametry_Max_il_rekordow = (decimal)Table.tableINFO_Parametry.Max_il_rekordow;
-                EdittableINFO_Parametry_Max_il_rekordow.SetValueIfDifferent(valueINFO_Parametry_Max_il_rekordow);
+                EdittableINFO_Parametry_Max_il_rekordow.SetValueIfDifferent((decimal)Table.tableINFO_Parametry.Max_il_rekordow);
 
                 EdittableINFO_Parametry_Po_uplywie_dni.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valueINFO_Parametry_Po_uplywie_dni = (decimal)Table.tableINFO_Parametry.Po_uplywie_dni;
-                EdittableINFO_Parametry_Po_uplywie_dni.SetValueIfDifferent(valueINFO_Parametry_Po_uplywie_dni);
+                EdittableINFO_Parametry_Po_uplywie_dni.SetValueIfDifferent((decimal)Table.tableINFO_Parametry.Po_uplywie_dni);
 
 
                 Visible = true;

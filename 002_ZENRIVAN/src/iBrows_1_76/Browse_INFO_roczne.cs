@@ -760,8 +760,7 @@ namespace ZENRIVAN.iBrows_1_76
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Typ_operacji.SetTextIfDifferent(v_Typ_operacji);
 
                 ((TextEditor)TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Data).ReadOnly = executionControl.IsSelectMode;
-                DateTime v_Data = tableINFO_roczne.Data;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Data.SetValueIfDifferent(v_Data);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Data.SetValueIfDifferent(tableINFO_roczne.Data);
 
                 ((TextEditor)TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Czas).ReadOnly = executionControl.IsSelectMode;
                 TimeSpan v_Czas = tableINFO_roczne.Czas;

@@ -103,13 +103,11 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 				// Edit Typ_operacji
 				EdittableINFO_roczne_Typ_operacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string strINFO_roczne_Typ_operacji = Table.tableINFO_roczne.Typ_operacji;
-				EdittableINFO_roczne_Typ_operacji.SetTextIfDifferent(strINFO_roczne_Typ_operacji);
+				EdittableINFO_roczne_Typ_operacji.SetTextIfDifferent(Table.tableINFO_roczne.Typ_operacji);
 
 				// Edit Data
 				EdittableINFO_roczne_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime dtINFO_roczne_Data = Table.tableINFO_roczne.Data;
-				EdittableINFO_roczne_Data.SetValueIfDifferent(dtINFO_roczne_Data);
+				EdittableINFO_roczne_Data.SetValueIfDifferent(Table.tableINFO_roczne.Data);
 
 				// Edit Czas
 				EdittableINFO_roczne_Czas.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -120,33 +118,27 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittableINFO_roczne_Operator_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Operator is read through a nested field, so a null Operator part would throw
 				// here and in the matching Validated handler.
-				string strINFO_roczne_Operator_Operator = Table.tableINFO_roczne.Operator.Operator;
-				EdittableINFO_roczne_Operator_Operator.SetTextIfDifferent(strINFO_roczne_Operator_Operator);
+				EdittableINFO_roczne_Operator_Operator.SetTextIfDifferent(Table.tableINFO_roczne.Operator.Operator);
 
 				// Edit Klucz_1
 				EdittableINFO_roczne_Klucz_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string strINFO_roczne_Klucz_1 = Table.tableINFO_roczne.Klucz_1;
-				EdittableINFO_roczne_Klucz_1.SetTextIfDifferent(strINFO_roczne_Klucz_1);
+				EdittableINFO_roczne_Klucz_1.SetTextIfDifferent(Table.tableINFO_roczne.Klucz_1);
 
 				// Edit Klucz_2
 				EdittableINFO_roczne_Klucz_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string strINFO_roczne_Klucz_2 = Table.tableINFO_roczne.Klucz_2;
-				EdittableINFO_roczne_Klucz_2.SetTextIfDifferent(strINFO_roczne_Klucz_2);
+				EdittableINFO_roczne_Klucz_2.SetTextIfDifferent(Table.tableINFO_roczne.Klucz_2);
 
 				// Edit Stare_INFO
 				EdittableINFO_roczne_Stare_INFO.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string strINFO_roczne_Stare_INFO = Table.tableINFO_roczne.Stare_INFO;
-				EdittableINFO_roczne_Stare_INFO.SetTextIfDifferent(strINFO_roczne_Stare_INFO);
+				EdittableINFO_roczne_Stare_INFO.SetTextIfDifferent(Table.tableINFO_roczne.Stare_INFO);
 
 				// Edit Nowe_INFO
 				EdittableINFO_roczne_Nowe_INFO.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string strINFO_roczne_Nowe_INFO = Table.tableINFO_roczne.Nowe_INFO;
-				EdittableINFO_roczne_Nowe_INFO.SetTextIfDifferent(strINFO_roczne_Nowe_INFO);
+				EdittableINFO_roczne_Nowe_INFO.SetTextIfDifferent(Table.tableINFO_roczne.Nowe_INFO);
 
 				// Edit Akcja
 				EdittableINFO_roczne_Akcja.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string strINFO_roczne_Akcja = Table.tableINFO_roczne.Akcja;
-				EdittableINFO_roczne_Akcja.SetTextIfDifferent(strINFO_roczne_Akcja);
+				EdittableINFO_roczne_Akcja.SetTextIfDifferent(Table.tableINFO_roczne.Akcja);
 
 				// The row is made visible only after all fields are filled, so a half-filled row
 				// is never shown.

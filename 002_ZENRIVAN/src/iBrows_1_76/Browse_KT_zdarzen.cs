@@ -628,24 +628,19 @@ namespace ZENRIVAN.iBrows_1_76
 			if(TableBrowse_KT_zdarzen.SelectedRow != null)
 			{
 				((KMPRuntime.UI.TextEditor)TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Synt).ReadOnly = this.executionControl.IsSelectMode;
-				decimal value1 = this.tableKTZDARZ.Synt;
-				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Synt.SetValueIfDifferent(value1);
+				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Synt.SetValueIfDifferent(this.tableKTZDARZ.Synt);
 
 				((KMPRuntime.UI.TextEditor)TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Subs).ReadOnly = this.executionControl.IsSelectMode;
-				decimal value2 = this.tableKTZDARZ.Subs;
-				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Subs.SetValueIfDifferent(value2);
+				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Subs.SetValueIfDifferent(this.tableKTZDARZ.Subs);
 
 				((KMPRuntime.UI.TextEditor)TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Anal).ReadOnly = this.executionControl.IsSelectMode;
-				decimal value3 = this.tableKTZDARZ.Anal;
-				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Anal.SetValueIfDifferent(value3);
+				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_Anal.SetValueIfDifferent(this.tableKTZDARZ.Anal);
 
 				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_TPPola.ReadOnly = this.executionControl.IsSelectMode;
-				string value4 = this.tableKTZDARZ.TPPola;
-				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_TPPola.SetTextIfDifferent(value4);
+				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_TPPola.SetTextIfDifferent(this.tableKTZDARZ.TPPola);
 
 				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_SymbGRZ.ReadOnly = this.executionControl.IsSelectMode;
-				string value5 = this.tableKTZDARZ.SymbGRZ;
-				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_SymbGRZ.SetTextIfDifferent(value5);
+				TableBrowse_KT_zdarzen.SelectedRow.EdittableKTZDARZ_SymbGRZ.SetTextIfDifferent(this.tableKTZDARZ.SymbGRZ);
 
 			};
 

@@ -542,14 +542,11 @@ public class Browse_Kalendarze_rozklady : System.Windows.Forms.Form
 			if (TableBrowse_Kalendarze_rozklady.SelectedRow != null) {
 				// Cells are read-only in select mode.
 				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.ReadOnly = this.executionControl.IsSelectMode;
-				decimal ival = (decimal)tableKalendarze_rozklady.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy;
-				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.SetValueIfDifferent(ival);
+				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.SetValueIfDifferent((decimal)tableKalendarze_rozklady.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy);
 				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Data.ReadOnly = this.executionControl.IsSelectMode;
-				DateTime ival_1 = tableKalendarze_rozklady.Data;
-				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Data.SetValueIfDifferent(ival_1);
+				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Data.SetValueIfDifferent(tableKalendarze_rozklady.Data);
 				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Rodzaj_dnia.ReadOnly = this.executionControl.IsSelectMode;
-				string ival_2 = tableKalendarze_rozklady.Rodzaj_dnia;
-				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Rodzaj_dnia.SetTextIfDifferent(ival_2);
+				TableBrowse_Kalendarze_rozklady.SelectedRow.EdittableKalendarze_rozklady_Rodzaj_dnia.SetTextIfDifferent(tableKalendarze_rozklady.Rodzaj_dnia);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -81,14 +81,12 @@ namespace ZENRIVAN.iBrows_1_76
                 EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The key is widened to decimal for the NumberEditor. The designer limits this
                 // editor to 0..99.
-                decimal RozladTableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz = ((decimal)(Table.tableKalendarze_rozklady.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy));
-                EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.SetValueIfDifferent(RozladTableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz);
+                EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.SetValueIfDifferent(((decimal)(Table.tableKalendarze_rozklady.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy)));
                 EdittableKalendarze_rozklady_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
                 System.DateTime RozladTableKalendarze_rozklady_Data = Table.tableKalendarze_rozklady.Data;
                 EdittableKalendarze_rozklady_Data.SetValueIfDifferent(RozladTableKalendarze_rozklady_Data);
                 EdittableKalendarze_rozklady_Rodzaj_dnia.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string RozladTableKalendarze_rozklady_Rodzaj_dnia = Table.tableKalendarze_rozklady.Rodzaj_dnia;
-                EdittableKalendarze_rozklady_Rodzaj_dnia.SetTextIfDifferent(RozladTableKalendarze_rozklady_Rodzaj_dnia);
+                EdittableKalendarze_rozklady_Rodzaj_dnia.SetTextIfDifferent(Table.tableKalendarze_rozklady.Rodzaj_dnia);
                 this.Visible = true;
             }
             else

@@ -173,73 +173,53 @@ namespace ZENRIVAN.iBrows_1_76
 							// trip.
 							EdittableKartoteka_pozyczek_Nr_ewidencyjny_Konto_anal_.SetValueIfDifferent(Konto_anal__2);
 							EdittableKartoteka_pozyczek_Nr_archiwalny_K_Nr_archiwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal K_Nr_archiwa_3 = Table.tableKartoteka_pozyczek.Nr_archiwalny.K_Nr_archiwalny ;
-							EdittableKartoteka_pozyczek_Nr_archiwalny_K_Nr_archiwa.SetValueIfDifferent(K_Nr_archiwa_3);
+							EdittableKartoteka_pozyczek_Nr_archiwalny_K_Nr_archiwa.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Nr_archiwalny.K_Nr_archiwalny);
 							EdittableKartoteka_pozyczek_Znak.ReadOnly = parentTask.executionControl.IsSelectMode;
 							String Znak_4 = Table.tableKartoteka_pozyczek.Znak ;
 							EdittableKartoteka_pozyczek_Znak.SetTextIfDifferent(Znak_4);
 							EdittableKartoteka_pozyczek_Kwota_udzielona_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_5 = Table.tableKartoteka_pozyczek.Kwota_udzielona.Obroty;
-							EdittableKartoteka_pozyczek_Kwota_udzielona_Obroty.SetValueIfDifferent(Obroty_5);
+							EdittableKartoteka_pozyczek_Kwota_udzielona_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Kwota_udzielona.Obroty);
 							EdittableKartoteka_pozyczek_Naliczone_odsetki_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_6 = Table.tableKartoteka_pozyczek.Naliczone_odsetki.Obroty;
-							EdittableKartoteka_pozyczek_Naliczone_odsetki_Obroty.SetValueIfDifferent(Obroty_6);
+							EdittableKartoteka_pozyczek_Naliczone_odsetki_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Naliczone_odsetki.Obroty);
 							EdittableKartoteka_pozyczek_Data_rozp_splaty.ReadOnly = parentTask.executionControl.IsSelectMode;
 							// A DateTime is a value type, so the editor always receives some date.
 							// An empty date in the record reaches it as whatever default DateTime
 							// the record supplies.
-							DateTime Data_rozp_splaty_7 = Table.tableKartoteka_pozyczek.Data_rozp_splaty ;
-							EdittableKartoteka_pozyczek_Data_rozp_splaty.SetValueIfDifferent(Data_rozp_splaty_7);
+							EdittableKartoteka_pozyczek_Data_rozp_splaty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Data_rozp_splaty);
 							EdittableKartoteka_pozyczek_Splata_deklarowana_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_8 = Table.tableKartoteka_pozyczek.Splata_deklarowana.Obroty;
-							EdittableKartoteka_pozyczek_Splata_deklarowana_Obroty.SetValueIfDifferent(Obroty_8);
+							EdittableKartoteka_pozyczek_Splata_deklarowana_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Splata_deklarowana.Obroty);
 							EdittableKartoteka_pozyczek_Odsetki_deklarowane_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_9 = Table.tableKartoteka_pozyczek.Odsetki_deklarowane.Obroty;
-							EdittableKartoteka_pozyczek_Odsetki_deklarowane_Obroty.SetValueIfDifferent(Obroty_9);
+							EdittableKartoteka_pozyczek_Odsetki_deklarowane_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Odsetki_deklarowane.Obroty);
 							EdittableKartoteka_pozyczek_Skladka_deklarowana_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_10 = Table.tableKartoteka_pozyczek.Skladka_deklarowana.Obroty;
-							EdittableKartoteka_pozyczek_Skladka_deklarowana_Obroty.SetValueIfDifferent(Obroty_10);
+							EdittableKartoteka_pozyczek_Skladka_deklarowana_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Skladka_deklarowana.Obroty);
 							EdittableKartoteka_pozyczek_Zaliczka_deklarowana_Obrot.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_11 = Table.tableKartoteka_pozyczek.Zaliczka_deklarowana.Obroty;
-							EdittableKartoteka_pozyczek_Zaliczka_deklarowana_Obrot.SetValueIfDifferent(Obroty_11);
+							EdittableKartoteka_pozyczek_Zaliczka_deklarowana_Obrot.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Zaliczka_deklarowana.Obroty);
 							EdittableKartoteka_pozyczek_Wpisowe_deklarowane_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_12 = Table.tableKartoteka_pozyczek.Wpisowe_deklarowane.Obroty;
-							EdittableKartoteka_pozyczek_Wpisowe_deklarowane_Obroty.SetValueIfDifferent(Obroty_12);
+							EdittableKartoteka_pozyczek_Wpisowe_deklarowane_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Wpisowe_deklarowane.Obroty);
 							EdittableKartoteka_pozyczek_Rok_stanu_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
 							// Year, month and payroll list are ints in the record and are widened
 							// to decimal for the number editors. This widening never loses data.
-							decimal Rok_13 = Table.tableKartoteka_pozyczek.Rok_stanu.Rok ;
-							EdittableKartoteka_pozyczek_Rok_stanu_Rok.SetValueIfDifferent(Rok_13);
+							EdittableKartoteka_pozyczek_Rok_stanu_Rok.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Rok_stanu.Rok);
 							EdittableKartoteka_pozyczek_Miesiac_stanu_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Miesiac_14 = Table.tableKartoteka_pozyczek.Miesiac_stanu.Miesiac ;
-							EdittableKartoteka_pozyczek_Miesiac_stanu_Miesiac.SetValueIfDifferent(Miesiac_14);
+							EdittableKartoteka_pozyczek_Miesiac_stanu_Miesiac.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Miesiac_stanu.Miesiac);
 							EdittableKartoteka_pozyczek_lista_plac.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal lista_plac_15 = Table.tableKartoteka_pozyczek.lista_plac ;
-							EdittableKartoteka_pozyczek_lista_plac.SetValueIfDifferent(lista_plac_15);
+							EdittableKartoteka_pozyczek_lista_plac.SetValueIfDifferent(Table.tableKartoteka_pozyczek.lista_plac);
 							EdittableKartoteka_pozyczek_zadluzenie_pocz_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_16 = Table.tableKartoteka_pozyczek.zadluzenie_pocz_mc.Obroty;
-							EdittableKartoteka_pozyczek_zadluzenie_pocz_mc_Obroty.SetValueIfDifferent(Obroty_16);
+							EdittableKartoteka_pozyczek_zadluzenie_pocz_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.zadluzenie_pocz_mc.Obroty);
 							EdittableKartoteka_pozyczek_splata_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_17 = Table.tableKartoteka_pozyczek.splata_mc.Obroty;
-							EdittableKartoteka_pozyczek_splata_mc_Obroty.SetValueIfDifferent(Obroty_17);
+							EdittableKartoteka_pozyczek_splata_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.splata_mc.Obroty);
 							EdittableKartoteka_pozyczek_odsetki_pocz_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_18 = Table.tableKartoteka_pozyczek.odsetki_pocz_mc.Obroty;
-							EdittableKartoteka_pozyczek_odsetki_pocz_mc_Obroty.SetValueIfDifferent(Obroty_18);
+							EdittableKartoteka_pozyczek_odsetki_pocz_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.odsetki_pocz_mc.Obroty);
 							EdittableKartoteka_pozyczek_odsetki_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_19 = Table.tableKartoteka_pozyczek.odsetki_mc.Obroty;
-							EdittableKartoteka_pozyczek_odsetki_mc_Obroty.SetValueIfDifferent(Obroty_19);
+							EdittableKartoteka_pozyczek_odsetki_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.odsetki_mc.Obroty);
 							EdittableKartoteka_pozyczek_wklady_pocz_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_20 = Table.tableKartoteka_pozyczek.wklady_pocz_mc.Obroty;
-							EdittableKartoteka_pozyczek_wklady_pocz_mc_Obroty.SetValueIfDifferent(Obroty_20);
+							EdittableKartoteka_pozyczek_wklady_pocz_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.wklady_pocz_mc.Obroty);
 							EdittableKartoteka_pozyczek_skladka_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_21 = Table.tableKartoteka_pozyczek.skladka_mc.Obroty;
-							EdittableKartoteka_pozyczek_skladka_mc_Obroty.SetValueIfDifferent(Obroty_21);
+							EdittableKartoteka_pozyczek_skladka_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.skladka_mc.Obroty);
 							EdittableKartoteka_pozyczek_zaliczka_mc_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal Obroty_22 = Table.tableKartoteka_pozyczek.zaliczka_mc.Obroty;
-							EdittableKartoteka_pozyczek_zaliczka_mc_Obroty.SetValueIfDifferent(Obroty_22);
+							EdittableKartoteka_pozyczek_zaliczka_mc_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.zaliczka_mc.Obroty);
 							EdittableKartoteka_pozyczek_wpisowe_mc.ReadOnly = parentTask.executionControl.IsSelectMode;
-							decimal wpisowe_mc_23 = Table.tableKartoteka_pozyczek.wpisowe_mc ;
-							EdittableKartoteka_pozyczek_wpisowe_mc.SetValueIfDifferent(wpisowe_mc_23);
+							EdittableKartoteka_pozyczek_wpisowe_mc.SetValueIfDifferent(Table.tableKartoteka_pozyczek.wpisowe_mc);
 
 				// Reached only when DataInitialize succeeded.
 				this.Visible = true;

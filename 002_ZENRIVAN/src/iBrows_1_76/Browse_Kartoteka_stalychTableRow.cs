@@ -91,20 +91,15 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittableKartoteka_stalych_Nr_ewidencyjny_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The record field is cast to decimal because NumberEditor works in decimal, and
 				// the Validated handler casts it back to long.
-				decimal KartotekaStalychNrewidencyjnyKontoanal_ = (decimal)Table.tableKartoteka_stalych.Nr_ewidencyjny.Konto_anal_;
-				EdittableKartoteka_stalych_Nr_ewidencyjny_Konto_anal_.SetValueIfDifferent(KartotekaStalychNrewidencyjnyKontoanal_);
+				EdittableKartoteka_stalych_Nr_ewidencyjny_Konto_anal_.SetValueIfDifferent((decimal)Table.tableKartoteka_stalych.Nr_ewidencyjny.Konto_anal_);
 				EdittableKartoteka_stalych_Nr_archiwalny_K_Nr_archiwal.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal KartotekaStalychNrarchiwalnyKNrarchiwal = (decimal)Table.tableKartoteka_stalych.Nr_archiwalny.K_Nr_archiwalny;
-				EdittableKartoteka_stalych_Nr_archiwalny_K_Nr_archiwal.SetValueIfDifferent(KartotekaStalychNrarchiwalnyKNrarchiwal);
+				EdittableKartoteka_stalych_Nr_archiwalny_K_Nr_archiwal.SetValueIfDifferent((decimal)Table.tableKartoteka_stalych.Nr_archiwalny.K_Nr_archiwalny);
 				EdittableKartoteka_stalych_Nr_umowy_Lp_dziennika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal KartotekaStalychNrumowyLpdziennika = (decimal)Table.tableKartoteka_stalych.Nr_umowy.Lp_dziennika;
-				EdittableKartoteka_stalych_Nr_umowy_Lp_dziennika.SetValueIfDifferent(KartotekaStalychNrumowyLpdziennika);
+				EdittableKartoteka_stalych_Nr_umowy_Lp_dziennika.SetValueIfDifferent((decimal)Table.tableKartoteka_stalych.Nr_umowy.Lp_dziennika);
 				EdittableKartoteka_stalych_Kod_sladnika_K_Kod_ze_slown.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string KartotekaStalychKodsladnikaKKodzeslown = Table.tableKartoteka_stalych.Kod_sladnika.K_Kod_ze_slownika;
-				EdittableKartoteka_stalych_Kod_sladnika_K_Kod_ze_slown.SetTextIfDifferent(KartotekaStalychKodsladnikaKKodzeslown);
+				EdittableKartoteka_stalych_Kod_sladnika_K_Kod_ze_slown.SetTextIfDifferent(Table.tableKartoteka_stalych.Kod_sladnika.K_Kod_ze_slownika);
 				EdittableKartoteka_stalych_Wartosc_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal KartotekaStalychWartoscwartosc = Table.tableKartoteka_stalych.Wartosc.wartosc;
-				EdittableKartoteka_stalych_Wartosc_wartosc.SetValueIfDifferent(KartotekaStalychWartoscwartosc);
+				EdittableKartoteka_stalych_Wartosc_wartosc.SetValueIfDifferent(Table.tableKartoteka_stalych.Wartosc.wartosc);
 				EdittableKartoteka_stalych_Wazne_od.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.DateTime KartotekaStalychWazneod = Table.tableKartoteka_stalych.Wazne_od;
 				EdittableKartoteka_stalych_Wazne_od.SetValueIfDifferent(KartotekaStalychWazneod);

@@ -69,16 +69,13 @@ public class Browse_MakroTableRow : System.Windows.Forms.UserControl
         if (Table.DataInitialize(RowNumber))
         {
             EdittableMakro_Operator_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string _Operator_Operator = Table.tableMakro.Operator.Operator;
-            EdittableMakro_Operator_Operator.SetTextIfDifferent(_Operator_Operator);
+            EdittableMakro_Operator_Operator.SetTextIfDifferent(Table.tableMakro.Operator.Operator);
             EdittableMakro_Nr_kol_Nr_kolejny.ReadOnly = parentTask.executionControl.IsSelectMode;
             // The number editor works in decimal, so the int field is widened here and narrowed
             // back with an int cast on validation. The 0..9999 range fits in int.
-            decimal _Nr_kol_Nr_kolejny = (decimal)Table.tableMakro.Nr_kol.Nr_kolejny;
-            EdittableMakro_Nr_kol_Nr_kolejny.SetValueIfDifferent(_Nr_kol_Nr_kolejny);
+            EdittableMakro_Nr_kol_Nr_kolejny.SetValueIfDifferent((decimal)Table.tableMakro.Nr_kol.Nr_kolejny);
             EdittableMakro_Akcja_Znak.ReadOnly = parentTask.executionControl.IsSelectMode;
-            string _Akcja_Znak = Table.tableMakro.Akcja_Znak;
-            EdittableMakro_Akcja_Znak.SetTextIfDifferent(_Akcja_Znak);
+            EdittableMakro_Akcja_Znak.SetTextIfDifferent(Table.tableMakro.Akcja_Znak);
             this.Visible = true;
         }
         else

@@ -1220,238 +1220,180 @@ namespace ZENRIVAN.iBrows_1_76
 				// Fields are read-only in select mode. SetValueIfDifferent and SetTextIfDifferent
 				// leave a control untouched when it already shows the value.
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Rozklad_czasu_pracy_K_Rozkl.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_K_Rozklad_czasu_pracy = tableNormy_czasu_pracy.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Rozklad_czasu_pracy_K_Rozkl.SetValueIfDifferent(_qrow_K_Rozklad_czasu_pracy);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Rozklad_czasu_pracy_K_Rozkl.SetValueIfDifferent(tableNormy_czasu_pracy.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Nazwa_Tytul.ReadOnly = executionControl.IsSelectMode;	
-				string _qrow_Tytul = tableNormy_czasu_pracy.Nazwa.Tytul;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Nazwa_Tytul.SetTextIfDifferent(_qrow_Tytul);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Nazwa_Tytul.SetTextIfDifferent(tableNormy_czasu_pracy.Nazwa.Tytul);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Rok_kalendarzowy_Rok.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Rok = tableNormy_czasu_pracy.Rok_kalendarzowy.Rok;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Rok_kalendarzowy_Rok.SetValueIfDifferent(_qrow_Rok);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Rok_kalendarzowy_Rok.SetValueIfDifferent(tableNormy_czasu_pracy.Rok_kalendarzowy.Rok);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Jednostk_okresu_rozl.ReadOnly = executionControl.IsSelectMode;	
-				string _qrow_Jednostk_okresu_rozl = tableNormy_czasu_pracy.Jednostk_okresu_rozl;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Jednostk_okresu_rozl.SetTextIfDifferent(_qrow_Jednostk_okresu_rozl);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Jednostk_okresu_rozl.SetTextIfDifferent(tableNormy_czasu_pracy.Jednostk_okresu_rozl);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dlugosc_okresu_rozl.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dlugosc_okresu_rozl = tableNormy_czasu_pracy.Dlugosc_okresu_rozl;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dlugosc_okresu_rozl.SetValueIfDifferent(_qrow_Dlugosc_okresu_rozl);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dlugosc_okresu_rozl.SetValueIfDifferent(tableNormy_czasu_pracy.Dlugosc_okresu_rozl);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_poniedz_.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__poniedz_ = tableNormy_czasu_pracy.Wym_godz_poniedz_;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_poniedz_.SetValueIfDifferent(_qrow_Wym_godz__poniedz_);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_poniedz_.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_poniedz_);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_wtorek.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__wtorek = tableNormy_czasu_pracy.Wym_godz_wtorek;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_wtorek.SetValueIfDifferent(_qrow_Wym_godz__wtorek);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_wtorek.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_wtorek);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_sroda.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__sroda = tableNormy_czasu_pracy.Wym_godz_sroda;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_sroda.SetValueIfDifferent(_qrow_Wym_godz__sroda);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_sroda.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_sroda);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_czwartek.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__czwartek = tableNormy_czasu_pracy.Wym_godz_czwartek;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_czwartek.SetValueIfDifferent(_qrow_Wym_godz__czwartek);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_czwartek.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_czwartek);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_piatek.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__piatek = tableNormy_czasu_pracy.Wym_godz_piatek;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_piatek.SetValueIfDifferent(_qrow_Wym_godz__piatek);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_piatek.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_piatek);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_sobota.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__sobota = tableNormy_czasu_pracy.Wym_godz_sobota;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_sobota.SetValueIfDifferent(_qrow_Wym_godz__sobota);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_sobota.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_sobota);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_niedziela.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz__niedziela = tableNormy_czasu_pracy.Wym_godz_niedziela;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_niedziela.SetValueIfDifferent(_qrow_Wym_godz__niedziela);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_niedziela.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_niedziela);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Norma_godz_tydzien.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Norma_godz_tydzien = tableNormy_czasu_pracy.Norma_godz_tydzien;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Norma_godz_tydzien.SetValueIfDifferent(_qrow_Norma_godz_tydzien);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Norma_godz_tydzien.SetValueIfDifferent(tableNormy_czasu_pracy.Norma_godz_tydzien);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_po.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_po = tableNormy_czasu_pracy.Przerwa_po;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_po.SetValueIfDifferent(_qrow_Przerwa_po);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_po.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_po);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_wt.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_wt = tableNormy_czasu_pracy.Przerwa_wt;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_wt.SetValueIfDifferent(_qrow_Przerwa_wt);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_wt.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_wt);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_sr.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_sr = tableNormy_czasu_pracy.Przerwa_sr;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_sr.SetValueIfDifferent(_qrow_Przerwa_sr);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_sr.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_sr);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_cz.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_cz = tableNormy_czasu_pracy.Przerwa_cz;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_cz.SetValueIfDifferent(_qrow_Przerwa_cz);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_cz.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_cz);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_pt.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_pt = tableNormy_czasu_pracy.Przerwa_pt;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_pt.SetValueIfDifferent(_qrow_Przerwa_pt);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_pt.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_pt);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_so.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_so = tableNormy_czasu_pracy.Przerwa_so;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_so.SetValueIfDifferent(_qrow_Przerwa_so);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_so.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_so);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_nd.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Przerwa_nd = tableNormy_czasu_pracy.Przerwa_nd;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_nd.SetValueIfDifferent(_qrow_Przerwa_nd);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Przerwa_nd.SetValueIfDifferent(tableNormy_czasu_pracy.Przerwa_nd);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_po.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_po = tableNormy_czasu_pracy.Wym_godz_1_po;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_po.SetValueIfDifferent(_qrow_Wym_godz_1_po);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_po.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_po);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_wt.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_wt = tableNormy_czasu_pracy.Wym_godz_1_wt;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_wt.SetValueIfDifferent(_qrow_Wym_godz_1_wt);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_wt.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_wt);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_sr.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_sr = tableNormy_czasu_pracy.Wym_godz_1_sr;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_sr.SetValueIfDifferent(_qrow_Wym_godz_1_sr);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_sr.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_sr);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_cz.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_cz = tableNormy_czasu_pracy.Wym_godz_1_cz;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_cz.SetValueIfDifferent(_qrow_Wym_godz_1_cz);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_cz.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_cz);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_pt.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_pt = tableNormy_czasu_pracy.Wym_godz_1_pt;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_pt.SetValueIfDifferent(_qrow_Wym_godz_1_pt);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_pt.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_pt);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_so.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_so = tableNormy_czasu_pracy.Wym_godz_1_so;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_so.SetValueIfDifferent(_qrow_Wym_godz_1_so);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_so.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_so);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_nd.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_1_nd = tableNormy_czasu_pracy.Wym_godz_1_nd;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_nd.SetValueIfDifferent(_qrow_Wym_godz_1_nd);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_1_nd.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_1_nd);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_po.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_po = tableNormy_czasu_pracy.Wym_godz_2_po;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_po.SetValueIfDifferent(_qrow_Wym_godz_2_po);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_po.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_po);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_wt.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_wt = tableNormy_czasu_pracy.Wym_godz_2_wt;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_wt.SetValueIfDifferent(_qrow_Wym_godz_2_wt);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_wt.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_wt);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_sr.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_sr = tableNormy_czasu_pracy.Wym_godz_2_sr;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_sr.SetValueIfDifferent(_qrow_Wym_godz_2_sr);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_sr.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_sr);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_cz.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_cz = tableNormy_czasu_pracy.Wym_godz_2_cz;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_cz.SetValueIfDifferent(_qrow_Wym_godz_2_cz);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_cz.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_cz);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_pt.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_pt = tableNormy_czasu_pracy.Wym_godz_2_pt;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_pt.SetValueIfDifferent(_qrow_Wym_godz_2_pt);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_pt.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_pt);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_so.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_so = tableNormy_czasu_pracy.Wym_godz_2_so;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_so.SetValueIfDifferent(_qrow_Wym_godz_2_so);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_so.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_so);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_nd.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Wym_godz_2_nd = tableNormy_czasu_pracy.Wym_godz_2_nd;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_nd.SetValueIfDifferent(_qrow_Wym_godz_2_nd);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Wym_godz_2_nd.SetValueIfDifferent(tableNormy_czasu_pracy.Wym_godz_2_nd);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_I.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__I = tableNormy_czasu_pracy.Godz_nomin_I;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_I.SetValueIfDifferent(_qrow_Godz_nomin__I);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_I.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_I);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_II.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__II = tableNormy_czasu_pracy.Godz_nomin_II;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_II.SetValueIfDifferent(_qrow_Godz_nomin__II);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_II.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_II);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_III.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__III = tableNormy_czasu_pracy.Godz_nomin_III;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_III.SetValueIfDifferent(_qrow_Godz_nomin__III);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_III.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_III);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_IV.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__IV = tableNormy_czasu_pracy.Godz_nomin_IV;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_IV.SetValueIfDifferent(_qrow_Godz_nomin__IV);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_IV.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_IV);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_V.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__V = tableNormy_czasu_pracy.Godz_nomin_V;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_V.SetValueIfDifferent(_qrow_Godz_nomin__V);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_V.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_V);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VI.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__VI = tableNormy_czasu_pracy.Godz_nomin_VI;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VI.SetValueIfDifferent(_qrow_Godz_nomin__VI);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VI.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_VI);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VII.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__VII = tableNormy_czasu_pracy.Godz_nomin_VII;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VII.SetValueIfDifferent(_qrow_Godz_nomin__VII);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VII.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_VII);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VIII.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__VIII = tableNormy_czasu_pracy.Godz_nomin_VIII;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VIII.SetValueIfDifferent(_qrow_Godz_nomin__VIII);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_VIII.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_VIII);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_IX.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__IX = tableNormy_czasu_pracy.Godz_nomin_IX;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_IX.SetValueIfDifferent(_qrow_Godz_nomin__IX);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_IX.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_IX);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_X.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__X = tableNormy_czasu_pracy.Godz_nomin_X;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_X.SetValueIfDifferent(_qrow_Godz_nomin__X);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_X.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_X);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_XI.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__XI = tableNormy_czasu_pracy.Godz_nomin_XI;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_XI.SetValueIfDifferent(_qrow_Godz_nomin__XI);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_XI.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_XI);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_XII.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Godz_nomin__XII = tableNormy_czasu_pracy.Godz_nomin_XII;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_XII.SetValueIfDifferent(_qrow_Godz_nomin__XII);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Godz_nomin_XII.SetValueIfDifferent(tableNormy_czasu_pracy.Godz_nomin_XII);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_I.ReadOnly = executionControl.IsSelectMode;	
 				// The Dni_nomin values are not decimal, so they are cast for the numeric edit
 				// control.
-				decimal _qrow_Dni_nomin__I = (decimal)(tableNormy_czasu_pracy.Dni_nomin_I);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_I.SetValueIfDifferent(_qrow_Dni_nomin__I);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_I.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_I));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_II.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__II = (decimal)(tableNormy_czasu_pracy.Dni_nomin_II);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_II.SetValueIfDifferent(_qrow_Dni_nomin__II);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_II.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_II));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_III.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__III = (decimal)(tableNormy_czasu_pracy.Dni_nomin_III);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_III.SetValueIfDifferent(_qrow_Dni_nomin__III);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_III.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_III));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_IV.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__IV = (decimal)(tableNormy_czasu_pracy.Dni_nomin_IV);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_IV.SetValueIfDifferent(_qrow_Dni_nomin__IV);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_IV.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_IV));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_V.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__V = (decimal)(tableNormy_czasu_pracy.Dni_nomin_V);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_V.SetValueIfDifferent(_qrow_Dni_nomin__V);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_V.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_V));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VI.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__VI = (decimal)(tableNormy_czasu_pracy.Dni_nomin_VI);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VI.SetValueIfDifferent(_qrow_Dni_nomin__VI);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VI.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_VI));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VII.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__VII = (decimal)(tableNormy_czasu_pracy.Dni_nomin_VII);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VII.SetValueIfDifferent(_qrow_Dni_nomin__VII);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VII.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_VII));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VIII.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__VIII = (decimal)(tableNormy_czasu_pracy.Dni_nomin_VIII);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VIII.SetValueIfDifferent(_qrow_Dni_nomin__VIII);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_VIII.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_VIII));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_IX.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__IX = (decimal)(tableNormy_czasu_pracy.Dni_nomin_IX);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_IX.SetValueIfDifferent(_qrow_Dni_nomin__IX);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_IX.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_IX));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_X.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__X = (decimal)(tableNormy_czasu_pracy.Dni_nomin_X);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_X.SetValueIfDifferent(_qrow_Dni_nomin__X);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_X.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_X));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_XI.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__XI = (decimal)(tableNormy_czasu_pracy.Dni_nomin_XI);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_XI.SetValueIfDifferent(_qrow_Dni_nomin__XI);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_XI.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_XI));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_XII.ReadOnly = executionControl.IsSelectMode;	
-				decimal _qrow_Dni_nomin__XII = (decimal)(tableNormy_czasu_pracy.Dni_nomin_XII);
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_XII.SetValueIfDifferent(_qrow_Dni_nomin__XII);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Dni_nomin_XII.SetValueIfDifferent((decimal)(tableNormy_czasu_pracy.Dni_nomin_XII));
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Czas_rozp_1_zmiany.ReadOnly = executionControl.IsSelectMode;	
 				// Shift start times are bound as TimeSpan values.
@@ -1467,12 +1409,10 @@ namespace ZENRIVAN.iBrows_1_76
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Czas_rozp_3_zmiany.SetValueIfDifferent(_qrow_Czas_rozp_3_zmiany);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Data_zapisu.ReadOnly = executionControl.IsSelectMode;	
-				DateTime _qrow_Data_zapisu = tableNormy_czasu_pracy.Data_zapisu;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Data_zapisu.SetValueIfDifferent(_qrow_Data_zapisu);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Data_zapisu.SetValueIfDifferent(tableNormy_czasu_pracy.Data_zapisu);
 				
 				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Operator_Operator.ReadOnly = executionControl.IsSelectMode;	
-				string _qrow_Operator = tableNormy_czasu_pracy.Operator.Operator;
-				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Operator_Operator.SetTextIfDifferent(_qrow_Operator);
+				TableBrowse_Normy_czasu_pracy.SelectedRow.EdittableNormy_czasu_pracy_Operator_Operator.SetTextIfDifferent(tableNormy_czasu_pracy.Operator.Operator);
 				
 			}
 			// Runs even when no row is selected.

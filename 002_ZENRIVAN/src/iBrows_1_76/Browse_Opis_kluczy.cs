@@ -523,13 +523,11 @@ public class Browse_Opis_kluczy : System.Windows.Forms.Form
       {
         // The editors are read-only in select mode and editable otherwise.
         TableBrowse_Opis_kluczy.SelectedRow.EdittableOpis_kluczy_Klucz_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-        string sourceString = tableOpis_kluczy.Klucz.K_Kod_ze_slownika;
-        TableBrowse_Opis_kluczy.SelectedRow.EdittableOpis_kluczy_Klucz_K_Kod_ze_slownika.SetTextIfDifferent(sourceString);
+        TableBrowse_Opis_kluczy.SelectedRow.EdittableOpis_kluczy_Klucz_K_Kod_ze_slownika.SetTextIfDifferent(tableOpis_kluczy.Klucz.K_Kod_ze_slownika);
       }
       {
         TableBrowse_Opis_kluczy.SelectedRow.EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-        string sourceString = tableOpis_kluczy.Kod_skladnika.K_Kod_ze_slownika;
-        TableBrowse_Opis_kluczy.SelectedRow.EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownika.SetTextIfDifferent(sourceString);
+        TableBrowse_Opis_kluczy.SelectedRow.EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownika.SetTextIfDifferent(tableOpis_kluczy.Kod_skladnika.K_Kod_ze_slownika);
       }
     }
     Runtime.UpdateActiveControl(this);

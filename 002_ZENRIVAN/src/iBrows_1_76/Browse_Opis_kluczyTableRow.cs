@@ -72,11 +72,9 @@ namespace ZENRIVAN.iBrows_1_76
 			// Edits are locked in select mode; the text is only set when it differs, so the
 			// editor's content is not replaced needlessly.
 			EdittableOpis_kluczy_Klucz_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-			string EdittableOpis_kluczy_Klucz_K_Kod_ze_slownikaText = Table.tableOpis_kluczy.Klucz.K_Kod_ze_slownika;
-			EdittableOpis_kluczy_Klucz_K_Kod_ze_slownika.SetTextIfDifferent(EdittableOpis_kluczy_Klucz_K_Kod_ze_slownikaText);
+			EdittableOpis_kluczy_Klucz_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableOpis_kluczy.Klucz.K_Kod_ze_slownika);
 			EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-			string EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownikaText = Table.tableOpis_kluczy.Kod_skladnika.K_Kod_ze_slownika;
-			EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownika.SetTextIfDifferent(EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownikaText);
+			EdittableOpis_kluczy_Kod_skladnika_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableOpis_kluczy.Kod_skladnika.K_Kod_ze_slownika);
 			this.Visible = true;
 		}
 		else

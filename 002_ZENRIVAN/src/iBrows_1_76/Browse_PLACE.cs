@@ -1275,12 +1275,10 @@ namespace ZENRIVAN.iBrows_1_76
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Nr_umowy.SetValueIfDifferent(from_tablePLACE_Nr_umowy);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Typ_skladnika.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Typ_skladnika = tablePLACE.Typ_skladnika;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Typ_skladnika.SetTextIfDifferent(from_tablePLACE_Typ_skladnika);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Typ_skladnika.SetTextIfDifferent(tablePLACE.Typ_skladnika);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Kod_skladnika.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Kod_skladnika = tablePLACE.Kod_skladnika;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Kod_skladnika.SetTextIfDifferent(from_tablePLACE_Kod_skladnika);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Kod_skladnika.SetTextIfDifferent(tablePLACE.Kod_skladnika);
         
         DateTime from_tablePLACE_Data_przyznania_skl_ = tablePLACE.Data_przyznania_skl_;
         ((KMPRuntime.UI.TextEditor)TableBrowse_PLACE.SelectedRow.EdittablePLACE_Data_przyznania_skl_).ReadOnly = executionControl.IsSelectMode;
@@ -1315,12 +1313,10 @@ namespace ZENRIVAN.iBrows_1_76
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Wartosc_w_przelicz.SetValueIfDifferent(from_tablePLACE_Wartosc_w_przelicz);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Waluta_GL.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Waluta_GL = tablePLACE.Waluta_GL;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Waluta_GL.SetTextIfDifferent(from_tablePLACE_Waluta_GL);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Waluta_GL.SetTextIfDifferent(tablePLACE.Waluta_GL);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Rodzaj_zmiany.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Rodzaj_zmiany = tablePLACE.Rodzaj_zmiany;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Rodzaj_zmiany.SetTextIfDifferent(from_tablePLACE_Rodzaj_zmiany);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Rodzaj_zmiany.SetTextIfDifferent(tablePLACE.Rodzaj_zmiany);
         
         decimal from_tablePLACE_Wskaznik_regulacji = tablePLACE.Wskaznik_regulacji;
         ((KMPRuntime.UI.TextEditor)TableBrowse_PLACE.SelectedRow.EdittablePLACE_Wskaznik_regulacji).ReadOnly = executionControl.IsSelectMode;
@@ -1331,16 +1327,14 @@ namespace ZENRIVAN.iBrows_1_76
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Wartosc_przed_regul_.SetValueIfDifferent(from_tablePLACE_Wartosc_przed_regul_);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Kategoria_grupa_skl_.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Kategoria_grupa_skl_ = tablePLACE.Kategoria_grupa_skl_;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Kategoria_grupa_skl_.SetTextIfDifferent(from_tablePLACE_Kategoria_grupa_skl_);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Kategoria_grupa_skl_.SetTextIfDifferent(tablePLACE.Kategoria_grupa_skl_);
         
         decimal from_tablePLACE_Wartosc_symulowana = tablePLACE.Wartosc_symulowana;
         ((KMPRuntime.UI.TextEditor)TableBrowse_PLACE.SelectedRow.EdittablePLACE_Wartosc_symulowana).ReadOnly = executionControl.IsSelectMode;
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Wartosc_symulowana.SetValueIfDifferent(from_tablePLACE_Wartosc_symulowana);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Operator.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Operator = tablePLACE.Operator;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Operator.SetTextIfDifferent(from_tablePLACE_Operator);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Operator.SetTextIfDifferent(tablePLACE.Operator);
         
         DateTime from_tablePLACE_Data_zapisu = tablePLACE.Data_zapisu;
         ((KMPRuntime.UI.TextEditor)TableBrowse_PLACE.SelectedRow.EdittablePLACE_Data_zapisu).ReadOnly = executionControl.IsSelectMode;
@@ -1351,45 +1345,35 @@ namespace ZENRIVAN.iBrows_1_76
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Nr_archiwalny.SetValueIfDifferent(from_tablePLACE_Nr_archiwalny);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_22.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_22 = tablePLACE.Alpha_22;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_22.SetTextIfDifferent(from_tablePLACE_Alpha_22);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_22.SetTextIfDifferent(tablePLACE.Alpha_22);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_23.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_23 = tablePLACE.Alpha_23;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_23.SetTextIfDifferent(from_tablePLACE_Alpha_23);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_23.SetTextIfDifferent(tablePLACE.Alpha_23);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_24.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_24 = tablePLACE.Alpha_24;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_24.SetTextIfDifferent(from_tablePLACE_Alpha_24);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_24.SetTextIfDifferent(tablePLACE.Alpha_24);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_25.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_25 = tablePLACE.Alpha_25;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_25.SetTextIfDifferent(from_tablePLACE_Alpha_25);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_25.SetTextIfDifferent(tablePLACE.Alpha_25);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_26.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_26 = tablePLACE.Alpha_26;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_26.SetTextIfDifferent(from_tablePLACE_Alpha_26);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_26.SetTextIfDifferent(tablePLACE.Alpha_26);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_27.ReadOnly = executionControl.IsSelectMode;
         // Logical fields are shown through their _String text form, not as a bool value.
-        string from_tablePLACE_Logical_27 = tablePLACE.Logical_27_String;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_27.SetTextIfDifferent(from_tablePLACE_Logical_27);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_27.SetTextIfDifferent(tablePLACE.Logical_27_String);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_28.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Logical_28 = tablePLACE.Logical_28_String;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_28.SetTextIfDifferent(from_tablePLACE_Logical_28);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_28.SetTextIfDifferent(tablePLACE.Logical_28_String);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_29.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Logical_29 = tablePLACE.Logical_29_String;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_29.SetTextIfDifferent(from_tablePLACE_Logical_29);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_29.SetTextIfDifferent(tablePLACE.Logical_29_String);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_30.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Logical_30 = tablePLACE.Logical_30_String;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_30.SetTextIfDifferent(from_tablePLACE_Logical_30);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_30.SetTextIfDifferent(tablePLACE.Logical_30_String);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_31.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Logical_31 = tablePLACE.Logical_31_String;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_31.SetTextIfDifferent(from_tablePLACE_Logical_31);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Logical_31.SetTextIfDifferent(tablePLACE.Logical_31_String);
         
         DateTime from_tablePLACE_Date_32 = tablePLACE.Date_32;
         ((KMPRuntime.UI.TextEditor)TableBrowse_PLACE.SelectedRow.EdittablePLACE_Date_32).ReadOnly = executionControl.IsSelectMode;
@@ -1432,44 +1416,34 @@ namespace ZENRIVAN.iBrows_1_76
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Numeric_41.SetValueIfDifferent(from_tablePLACE_Numeric_41);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_42.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_42 = tablePLACE.Alpha_42;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_42.SetTextIfDifferent(from_tablePLACE_Alpha_42);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_42.SetTextIfDifferent(tablePLACE.Alpha_42);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_43.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_43 = tablePLACE.Alpha_43;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_43.SetTextIfDifferent(from_tablePLACE_Alpha_43);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_43.SetTextIfDifferent(tablePLACE.Alpha_43);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_44.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_44 = tablePLACE.Alpha_44;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_44.SetTextIfDifferent(from_tablePLACE_Alpha_44);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_44.SetTextIfDifferent(tablePLACE.Alpha_44);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_45.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_45 = tablePLACE.Alpha_45;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_45.SetTextIfDifferent(from_tablePLACE_Alpha_45);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_45.SetTextIfDifferent(tablePLACE.Alpha_45);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_46.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_46 = tablePLACE.Alpha_46;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_46.SetTextIfDifferent(from_tablePLACE_Alpha_46);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_46.SetTextIfDifferent(tablePLACE.Alpha_46);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_47.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_47 = tablePLACE.Alpha_47;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_47.SetTextIfDifferent(from_tablePLACE_Alpha_47);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_47.SetTextIfDifferent(tablePLACE.Alpha_47);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_48.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_48 = tablePLACE.Alpha_48;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_48.SetTextIfDifferent(from_tablePLACE_Alpha_48);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_48.SetTextIfDifferent(tablePLACE.Alpha_48);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_49.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_49 = tablePLACE.Alpha_49;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_49.SetTextIfDifferent(from_tablePLACE_Alpha_49);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_49.SetTextIfDifferent(tablePLACE.Alpha_49);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_50.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_50 = tablePLACE.Alpha_50;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_50.SetTextIfDifferent(from_tablePLACE_Alpha_50);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_50.SetTextIfDifferent(tablePLACE.Alpha_50);
         
         TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_51.ReadOnly = executionControl.IsSelectMode;
-        string from_tablePLACE_Alpha_51 = tablePLACE.Alpha_51;
-        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_51.SetTextIfDifferent(from_tablePLACE_Alpha_51);
+        TableBrowse_PLACE.SelectedRow.EdittablePLACE_Alpha_51.SetTextIfDifferent(tablePLACE.Alpha_51);
         
       }
       // Runs even when no row is selected.

@@ -210,206 +210,156 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittablePLACE_Nr_ewidencyjny.SetValueIfDifferent(v0);
 	
 				EdittablePLACE_Nr_umowy.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v1 = Table.tablePLACE.Nr_umowy;
-				EdittablePLACE_Nr_umowy.SetValueIfDifferent(v1);
+				EdittablePLACE_Nr_umowy.SetValueIfDifferent(Table.tablePLACE.Nr_umowy);
 	
 				EdittablePLACE_Typ_skladnika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v2 = Table.tablePLACE.Typ_skladnika;
-				EdittablePLACE_Typ_skladnika.SetTextIfDifferent(v2);
+				EdittablePLACE_Typ_skladnika.SetTextIfDifferent(Table.tablePLACE.Typ_skladnika);
 	
 				EdittablePLACE_Kod_skladnika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v3 = Table.tablePLACE.Kod_skladnika;
-				EdittablePLACE_Kod_skladnika.SetTextIfDifferent(v3);
+				EdittablePLACE_Kod_skladnika.SetTextIfDifferent(Table.tablePLACE.Kod_skladnika);
 	
 				EdittablePLACE_Data_przyznania_skl_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v4 = Table.tablePLACE.Data_przyznania_skl_;
-				EdittablePLACE_Data_przyznania_skl_.SetValueIfDifferent(v4);
+				EdittablePLACE_Data_przyznania_skl_.SetValueIfDifferent(Table.tablePLACE.Data_przyznania_skl_);
 	
 				EdittablePLACE_Data_waznosci.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v5 = Table.tablePLACE.Data_waznosci;
-				EdittablePLACE_Data_waznosci.SetValueIfDifferent(v5);
+				EdittablePLACE_Data_waznosci.SetValueIfDifferent(Table.tablePLACE.Data_waznosci);
 	
 				EdittablePLACE_Data_zmiany.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v6 = Table.tablePLACE.Data_zmiany;
-				EdittablePLACE_Data_zmiany.SetValueIfDifferent(v6);
+				EdittablePLACE_Data_zmiany.SetValueIfDifferent(Table.tablePLACE.Data_zmiany);
 	
 				EdittablePLACE_Stawka_bazowa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v7 = Table.tablePLACE.Stawka_bazowa;
-				EdittablePLACE_Stawka_bazowa.SetValueIfDifferent(v7);
+				EdittablePLACE_Stawka_bazowa.SetValueIfDifferent(Table.tablePLACE.Stawka_bazowa);
 	
 				EdittablePLACE_Wysokosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v8 = Table.tablePLACE.Wysokosc;
-				EdittablePLACE_Wysokosc.SetValueIfDifferent(v8);
+				EdittablePLACE_Wysokosc.SetValueIfDifferent(Table.tablePLACE.Wysokosc);
 	
 				EdittablePLACE_Wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v9 = Table.tablePLACE.Wartosc;
-				EdittablePLACE_Wartosc.SetValueIfDifferent(v9);
+				EdittablePLACE_Wartosc.SetValueIfDifferent(Table.tablePLACE.Wartosc);
 	
 				EdittablePLACE_Kurs_z_tabeli.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v10 = Table.tablePLACE.Kurs_z_tabeli;
-				EdittablePLACE_Kurs_z_tabeli.SetValueIfDifferent(v10);
+				EdittablePLACE_Kurs_z_tabeli.SetValueIfDifferent(Table.tablePLACE.Kurs_z_tabeli);
 	
 				EdittablePLACE_Wartosc_w_przelicz.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v11 = Table.tablePLACE.Wartosc_w_przelicz;
-				EdittablePLACE_Wartosc_w_przelicz.SetValueIfDifferent(v11);
+				EdittablePLACE_Wartosc_w_przelicz.SetValueIfDifferent(Table.tablePLACE.Wartosc_w_przelicz);
 	
 				EdittablePLACE_Waluta_GL.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v12 = Table.tablePLACE.Waluta_GL;
-				EdittablePLACE_Waluta_GL.SetTextIfDifferent(v12);
+				EdittablePLACE_Waluta_GL.SetTextIfDifferent(Table.tablePLACE.Waluta_GL);
 	
 				EdittablePLACE_Rodzaj_zmiany.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v13 = Table.tablePLACE.Rodzaj_zmiany;
-				EdittablePLACE_Rodzaj_zmiany.SetTextIfDifferent(v13);
+				EdittablePLACE_Rodzaj_zmiany.SetTextIfDifferent(Table.tablePLACE.Rodzaj_zmiany);
 	
 				EdittablePLACE_Wskaznik_regulacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v14 = Table.tablePLACE.Wskaznik_regulacji;
-				EdittablePLACE_Wskaznik_regulacji.SetValueIfDifferent(v14);
+				EdittablePLACE_Wskaznik_regulacji.SetValueIfDifferent(Table.tablePLACE.Wskaznik_regulacji);
 	
 				EdittablePLACE_Wartosc_przed_regul_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v15 = Table.tablePLACE.Wartosc_przed_regul_;
-				EdittablePLACE_Wartosc_przed_regul_.SetValueIfDifferent(v15);
+				EdittablePLACE_Wartosc_przed_regul_.SetValueIfDifferent(Table.tablePLACE.Wartosc_przed_regul_);
 	
 				EdittablePLACE_Kategoria_grupa_skl_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v16 = Table.tablePLACE.Kategoria_grupa_skl_;
-				EdittablePLACE_Kategoria_grupa_skl_.SetTextIfDifferent(v16);
+				EdittablePLACE_Kategoria_grupa_skl_.SetTextIfDifferent(Table.tablePLACE.Kategoria_grupa_skl_);
 	
 				EdittablePLACE_Wartosc_symulowana.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v17 = Table.tablePLACE.Wartosc_symulowana;
-				EdittablePLACE_Wartosc_symulowana.SetValueIfDifferent(v17);
+				EdittablePLACE_Wartosc_symulowana.SetValueIfDifferent(Table.tablePLACE.Wartosc_symulowana);
 	
 				EdittablePLACE_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v18 = Table.tablePLACE.Operator;
-				EdittablePLACE_Operator.SetTextIfDifferent(v18);
+				EdittablePLACE_Operator.SetTextIfDifferent(Table.tablePLACE.Operator);
 	
 				EdittablePLACE_Data_zapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v19 = Table.tablePLACE.Data_zapisu;
-				EdittablePLACE_Data_zapisu.SetValueIfDifferent(v19);
+				EdittablePLACE_Data_zapisu.SetValueIfDifferent(Table.tablePLACE.Data_zapisu);
 	
 				EdittablePLACE_Nr_archiwalny.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v20 = Table.tablePLACE.Nr_archiwalny;
-				EdittablePLACE_Nr_archiwalny.SetValueIfDifferent(v20);
+				EdittablePLACE_Nr_archiwalny.SetValueIfDifferent(Table.tablePLACE.Nr_archiwalny);
 	
 				EdittablePLACE_Alpha_22.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v21 = Table.tablePLACE.Alpha_22;
-				EdittablePLACE_Alpha_22.SetTextIfDifferent(v21);
+				EdittablePLACE_Alpha_22.SetTextIfDifferent(Table.tablePLACE.Alpha_22);
 	
 				EdittablePLACE_Alpha_23.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v22 = Table.tablePLACE.Alpha_23;
-				EdittablePLACE_Alpha_23.SetTextIfDifferent(v22);
+				EdittablePLACE_Alpha_23.SetTextIfDifferent(Table.tablePLACE.Alpha_23);
 	
 				EdittablePLACE_Alpha_24.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v23 = Table.tablePLACE.Alpha_24;
-				EdittablePLACE_Alpha_24.SetTextIfDifferent(v23);
+				EdittablePLACE_Alpha_24.SetTextIfDifferent(Table.tablePLACE.Alpha_24);
 	
 				EdittablePLACE_Alpha_25.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v24 = Table.tablePLACE.Alpha_25;
-				EdittablePLACE_Alpha_25.SetTextIfDifferent(v24);
+				EdittablePLACE_Alpha_25.SetTextIfDifferent(Table.tablePLACE.Alpha_25);
 	
 				EdittablePLACE_Alpha_26.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v25 = Table.tablePLACE.Alpha_26;
-				EdittablePLACE_Alpha_26.SetTextIfDifferent(v25);
+				EdittablePLACE_Alpha_26.SetTextIfDifferent(Table.tablePLACE.Alpha_26);
 	
 				EdittablePLACE_Logical_27.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The logical fields are read through their _String properties and shown in text
 				// editors, so the editor holds the string form, not a boolean.
-				string v26 = Table.tablePLACE.Logical_27_String;
-				EdittablePLACE_Logical_27.SetTextIfDifferent(v26);
+				EdittablePLACE_Logical_27.SetTextIfDifferent(Table.tablePLACE.Logical_27_String);
 	
 				EdittablePLACE_Logical_28.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v27 = Table.tablePLACE.Logical_28_String;
-				EdittablePLACE_Logical_28.SetTextIfDifferent(v27);
+				EdittablePLACE_Logical_28.SetTextIfDifferent(Table.tablePLACE.Logical_28_String);
 	
 				EdittablePLACE_Logical_29.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v28 = Table.tablePLACE.Logical_29_String;
-				EdittablePLACE_Logical_29.SetTextIfDifferent(v28);
+				EdittablePLACE_Logical_29.SetTextIfDifferent(Table.tablePLACE.Logical_29_String);
 	
 				EdittablePLACE_Logical_30.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v29 = Table.tablePLACE.Logical_30_String;
-				EdittablePLACE_Logical_30.SetTextIfDifferent(v29);
+				EdittablePLACE_Logical_30.SetTextIfDifferent(Table.tablePLACE.Logical_30_String);
 	
 				EdittablePLACE_Logical_31.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v30 = Table.tablePLACE.Logical_31_String;
-				EdittablePLACE_Logical_31.SetTextIfDifferent(v30);
+				EdittablePLACE_Logical_31.SetTextIfDifferent(Table.tablePLACE.Logical_31_String);
 	
 				EdittablePLACE_Date_32.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v31 = Table.tablePLACE.Date_32;
-				EdittablePLACE_Date_32.SetValueIfDifferent(v31);
+				EdittablePLACE_Date_32.SetValueIfDifferent(Table.tablePLACE.Date_32);
 	
 				EdittablePLACE_Date_33.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v32 = Table.tablePLACE.Date_33;
-				EdittablePLACE_Date_33.SetValueIfDifferent(v32);
+				EdittablePLACE_Date_33.SetValueIfDifferent(Table.tablePLACE.Date_33);
 	
 				EdittablePLACE_Date_34.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v33 = Table.tablePLACE.Date_34;
-				EdittablePLACE_Date_34.SetValueIfDifferent(v33);
+				EdittablePLACE_Date_34.SetValueIfDifferent(Table.tablePLACE.Date_34);
 	
 				EdittablePLACE_Date_35.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v34 = Table.tablePLACE.Date_35;
-				EdittablePLACE_Date_35.SetValueIfDifferent(v34);
+				EdittablePLACE_Date_35.SetValueIfDifferent(Table.tablePLACE.Date_35);
 	
 				EdittablePLACE_Date_36.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime v35 = Table.tablePLACE.Date_36;
-				EdittablePLACE_Date_36.SetValueIfDifferent(v35);
+				EdittablePLACE_Date_36.SetValueIfDifferent(Table.tablePLACE.Date_36);
 	
 				EdittablePLACE_Numeric_37.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v36 = Table.tablePLACE.Numeric_37;
-				EdittablePLACE_Numeric_37.SetValueIfDifferent(v36);
+				EdittablePLACE_Numeric_37.SetValueIfDifferent(Table.tablePLACE.Numeric_37);
 	
 				EdittablePLACE_Numeric_38.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v37 = Table.tablePLACE.Numeric_38;
-				EdittablePLACE_Numeric_38.SetValueIfDifferent(v37);
+				EdittablePLACE_Numeric_38.SetValueIfDifferent(Table.tablePLACE.Numeric_38);
 	
 				EdittablePLACE_Numeric_39.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v38 = Table.tablePLACE.Numeric_39;
-				EdittablePLACE_Numeric_39.SetValueIfDifferent(v38);
+				EdittablePLACE_Numeric_39.SetValueIfDifferent(Table.tablePLACE.Numeric_39);
 	
 				EdittablePLACE_Numeric_40.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v39 = Table.tablePLACE.Numeric_40;
-				EdittablePLACE_Numeric_40.SetValueIfDifferent(v39);
+				EdittablePLACE_Numeric_40.SetValueIfDifferent(Table.tablePLACE.Numeric_40);
 	
 				EdittablePLACE_Numeric_41.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v40 = Table.tablePLACE.Numeric_41;
-				EdittablePLACE_Numeric_41.SetValueIfDifferent(v40);
+				EdittablePLACE_Numeric_41.SetValueIfDifferent(Table.tablePLACE.Numeric_41);
 		
 				EdittablePLACE_Alpha_42.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v41 = Table.tablePLACE.Alpha_42;
-				EdittablePLACE_Alpha_42.SetTextIfDifferent(v41);
+				EdittablePLACE_Alpha_42.SetTextIfDifferent(Table.tablePLACE.Alpha_42);
 	
 				EdittablePLACE_Alpha_43.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v42 = Table.tablePLACE.Alpha_43;
-				EdittablePLACE_Alpha_43.SetTextIfDifferent(v42);
+				EdittablePLACE_Alpha_43.SetTextIfDifferent(Table.tablePLACE.Alpha_43);
 	
 				EdittablePLACE_Alpha_44.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v43 = Table.tablePLACE.Alpha_44;
-				EdittablePLACE_Alpha_44.SetTextIfDifferent(v43);
+				EdittablePLACE_Alpha_44.SetTextIfDifferent(Table.tablePLACE.Alpha_44);
 	
 				EdittablePLACE_Alpha_45.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v44 = Table.tablePLACE.Alpha_45;
-				EdittablePLACE_Alpha_45.SetTextIfDifferent(v44);
+				EdittablePLACE_Alpha_45.SetTextIfDifferent(Table.tablePLACE.Alpha_45);
 	
 				EdittablePLACE_Alpha_46.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v45 = Table.tablePLACE.Alpha_46;
-				EdittablePLACE_Alpha_46.SetTextIfDifferent(v45);
+				EdittablePLACE_Alpha_46.SetTextIfDifferent(Table.tablePLACE.Alpha_46);
 	
 				EdittablePLACE_Alpha_47.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v46 = Table.tablePLACE.Alpha_47;
-				EdittablePLACE_Alpha_47.SetTextIfDifferent(v46);
+				EdittablePLACE_Alpha_47.SetTextIfDifferent(Table.tablePLACE.Alpha_47);
 	
 				EdittablePLACE_Alpha_48.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v47 = Table.tablePLACE.Alpha_48;
-				EdittablePLACE_Alpha_48.SetTextIfDifferent(v47);
+				EdittablePLACE_Alpha_48.SetTextIfDifferent(Table.tablePLACE.Alpha_48);
 	
 				EdittablePLACE_Alpha_49.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v48 = Table.tablePLACE.Alpha_49;
-				EdittablePLACE_Alpha_49.SetTextIfDifferent(v48);
+				EdittablePLACE_Alpha_49.SetTextIfDifferent(Table.tablePLACE.Alpha_49);
 	
 				EdittablePLACE_Alpha_50.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v49 = Table.tablePLACE.Alpha_50;
-				EdittablePLACE_Alpha_50.SetTextIfDifferent(v49);
+				EdittablePLACE_Alpha_50.SetTextIfDifferent(Table.tablePLACE.Alpha_50);
 	
 				EdittablePLACE_Alpha_51.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string v50 = Table.tablePLACE.Alpha_51;
-				EdittablePLACE_Alpha_51.SetTextIfDifferent(v50);
+				EdittablePLACE_Alpha_51.SetTextIfDifferent(Table.tablePLACE.Alpha_51);
 	
 				// The row becomes visible only after every editor has been filled, so a row is
 				// never shown holding a mix of old and new record values.

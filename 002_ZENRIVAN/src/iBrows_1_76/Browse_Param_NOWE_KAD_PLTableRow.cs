@@ -103,31 +103,25 @@ namespace ZENRIVAN.iBrows_1_76 {
 				// redraw therefore does not disturb an editor whose content already matches.
 				this.EdittableParam_NOWE_KAD_PL_STAN.SetTextIfDifferent(value);
 				this.EdittableParam_NOWE_KAD_PL_Symbol.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value1 = this.Table.tableParam_NOWE_KAD_PL.Symbol;
-				this.EdittableParam_NOWE_KAD_PL_Symbol.SetTextIfDifferent(value1);
+				this.EdittableParam_NOWE_KAD_PL_Symbol.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Symbol);
 				this.EdittableParam_NOWE_KAD_PL_Opis_symbolu.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value2 = this.Table.tableParam_NOWE_KAD_PL.Opis_symbolu;
-				this.EdittableParam_NOWE_KAD_PL_Opis_symbolu.SetTextIfDifferent(value2);
+				this.EdittableParam_NOWE_KAD_PL_Opis_symbolu.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Opis_symbolu);
 				this.EdittableParam_NOWE_KAD_PL_Znak.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value3 = this.Table.tableParam_NOWE_KAD_PL.Znak;
-				this.EdittableParam_NOWE_KAD_PL_Znak.SetTextIfDifferent(value3);
+				this.EdittableParam_NOWE_KAD_PL_Znak.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Znak);
 				this.EdittableParam_NOWE_KAD_PL_String_100.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value4 = this.Table.tableParam_NOWE_KAD_PL.String_100;
-				this.EdittableParam_NOWE_KAD_PL_String_100.SetTextIfDifferent(value4);
+				this.EdittableParam_NOWE_KAD_PL_String_100.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.String_100);
 				this.EdittableParam_NOWE_KAD_PL_Logiczne.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				// The yes/no columns are loaded from the string form of the field, and their
 				// Validated handlers write that same string property. Loading and saving must stay
 				// on the same property.
-				string value5 = this.Table.tableParam_NOWE_KAD_PL.Logiczne_String;
-				this.EdittableParam_NOWE_KAD_PL_Logiczne.SetTextIfDifferent(value5);
+				this.EdittableParam_NOWE_KAD_PL_Logiczne.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Logiczne_String);
 				this.EdittableParam_NOWE_KAD_PL_Data.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				// Date and number columns use SetValueIfDifferent with typed values instead of
 				// text. Their Validated handlers write Value back, not Text.
 				System.DateTime value6 = this.Table.tableParam_NOWE_KAD_PL.Data;
 				this.EdittableParam_NOWE_KAD_PL_Data.SetValueIfDifferent(value6);
 				this.EdittableParam_NOWE_KAD_PL_Liczba.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				decimal value7 = this.Table.tableParam_NOWE_KAD_PL.Liczba;
-				this.EdittableParam_NOWE_KAD_PL_Liczba.SetValueIfDifferent(value7);
+				this.EdittableParam_NOWE_KAD_PL_Liczba.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Liczba);
 				this.EdittableParam_NOWE_KAD_PL_Data_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				System.DateTime value8 = this.Table.tableParam_NOWE_KAD_PL.Data_2;
 				this.EdittableParam_NOWE_KAD_PL_Data_2.SetValueIfDifferent(value8);
@@ -135,23 +129,17 @@ namespace ZENRIVAN.iBrows_1_76 {
 				System.DateTime value9 = this.Table.tableParam_NOWE_KAD_PL.Data_3;
 				this.EdittableParam_NOWE_KAD_PL_Data_3.SetValueIfDifferent(value9);
 				this.EdittableParam_NOWE_KAD_PL_Liczba_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				decimal value10 = this.Table.tableParam_NOWE_KAD_PL.Liczba_2;
-				this.EdittableParam_NOWE_KAD_PL_Liczba_2.SetValueIfDifferent(value10);
+				this.EdittableParam_NOWE_KAD_PL_Liczba_2.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Liczba_2);
 				this.EdittableParam_NOWE_KAD_PL_Liczba_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				decimal value11 = this.Table.tableParam_NOWE_KAD_PL.Liczba_3;
-				this.EdittableParam_NOWE_KAD_PL_Liczba_3.SetValueIfDifferent(value11);
+				this.EdittableParam_NOWE_KAD_PL_Liczba_3.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Liczba_3);
 				this.EdittableParam_NOWE_KAD_PL_Log_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value12 = this.Table.tableParam_NOWE_KAD_PL.Log_2_String;
-				this.EdittableParam_NOWE_KAD_PL_Log_2.SetTextIfDifferent(value12);
+				this.EdittableParam_NOWE_KAD_PL_Log_2.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Log_2_String);
 				this.EdittableParam_NOWE_KAD_PL_Log_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value13 = this.Table.tableParam_NOWE_KAD_PL.Log_3_String;
-				this.EdittableParam_NOWE_KAD_PL_Log_3.SetTextIfDifferent(value13);
+				this.EdittableParam_NOWE_KAD_PL_Log_3.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Log_3_String);
 				this.EdittableParam_NOWE_KAD_PL_Klucz_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value14 = this.Table.tableParam_NOWE_KAD_PL.Klucz_2;
-				this.EdittableParam_NOWE_KAD_PL_Klucz_2.SetTextIfDifferent(value14);
+				this.EdittableParam_NOWE_KAD_PL_Klucz_2.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Klucz_2);
 				this.EdittableParam_NOWE_KAD_PL_Klucz_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				string value15 = this.Table.tableParam_NOWE_KAD_PL.Klucz_3;
-				this.EdittableParam_NOWE_KAD_PL_Klucz_3.SetTextIfDifferent(value15);
+				this.EdittableParam_NOWE_KAD_PL_Klucz_3.SetTextIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Klucz_3);
 				// The row is made visible only after all editors are filled, so a partly refreshed
 				// row is never shown.
 				this.Visible = true;

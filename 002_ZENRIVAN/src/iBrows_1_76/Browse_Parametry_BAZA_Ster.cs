@@ -668,8 +668,7 @@ namespace ZENRIVAN.iBrows_1_76
             if (this.TableBrowse_Parametry_BAZA_Ster.SelectedRow != null)
             {
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.ReadOnly = this.executionControl.IsSelectMode;
-                string text = this.tableParametry_BAZA_Ster.Program;
-                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(text);
+                this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(this.tableParametry_BAZA_Ster.Program);
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.ReadOnly = this.executionControl.IsSelectMode;
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(this.tableParametry_BAZA_Ster.Symbol);
                 this.TableBrowse_Parametry_BAZA_Ster.SelectedRow.EdittableParametry_BAZA_Ster_Opis.ReadOnly = this.executionControl.IsSelectMode;

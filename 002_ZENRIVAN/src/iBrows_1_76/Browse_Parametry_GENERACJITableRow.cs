@@ -196,165 +196,126 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittableParametry_GENERACJI_Czy_opcja_kopia_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;{
 				// This column goes through Tak_Nie_String, a text form of the yes/no value. Every
 				// other column is a plain string property of the record.
-				string t = Table.tableParametry_GENERACJI.Czy_opcja_kopia.Tak_Nie_String;
-				EdittableParametry_GENERACJI_Czy_opcja_kopia_Tak_Nie.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Czy_opcja_kopia_Tak_Nie.SetTextIfDifferent(Table.tableParametry_GENERACJI.Czy_opcja_kopia.Tak_Nie_String);
 				}
 				EdittableParametry_GENERACJI_Sciezka_kopii_HD.ReadOnly = parentTask.executionControl.IsSelectMode;{
 				// Values are read here through Table.tableParametry_GENERACJI, while the Validated
 				// handlers write to parentTask.tableParametry_GENERACJI.
-				string t = Table.tableParametry_GENERACJI.Sciezka_kopii_HD;
-				EdittableParametry_GENERACJI_Sciezka_kopii_HD.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Sciezka_kopii_HD.SetTextIfDifferent(Table.tableParametry_GENERACJI.Sciezka_kopii_HD);
 				}
 				EdittableParametry_GENERACJI_Naped_DOS.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Naped_DOS;
-				EdittableParametry_GENERACJI_Naped_DOS.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Naped_DOS.SetTextIfDifferent(Table.tableParametry_GENERACJI.Naped_DOS);
 				}
 				// From Alpha_4 on, the columns carry no descriptive names. Each editor is paired
 				// only by its numeric suffix with the record property of the same suffix, and that
 				// suffix is the sole link between a screen column and a stored field.
 				EdittableParametry_GENERACJI_Alpha_4.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_4;
-				EdittableParametry_GENERACJI_Alpha_4.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_4.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_4);
 				}
 				EdittableParametry_GENERACJI_Alpha_5.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_5;
-				EdittableParametry_GENERACJI_Alpha_5.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_5.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_5);
 				}
 				EdittableParametry_GENERACJI_Alpha_6.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_6;
-				EdittableParametry_GENERACJI_Alpha_6.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_6.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_6);
 				}
 				EdittableParametry_GENERACJI_Alpha_7.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_7;
-				EdittableParametry_GENERACJI_Alpha_7.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_7.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_7);
 				}
 				EdittableParametry_GENERACJI_Alpha_8.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_8;
-				EdittableParametry_GENERACJI_Alpha_8.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_8.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_8);
 				}
 				EdittableParametry_GENERACJI_Alpha_9.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_9;
-				EdittableParametry_GENERACJI_Alpha_9.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_9.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_9);
 				}
 				EdittableParametry_GENERACJI_Alpha_10.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_10;
-				EdittableParametry_GENERACJI_Alpha_10.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_10.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_10);
 				}
 				EdittableParametry_GENERACJI_Alpha_11.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_11;
-				EdittableParametry_GENERACJI_Alpha_11.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_11.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_11);
 				}
 				EdittableParametry_GENERACJI_Alpha_12.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_12;
-				EdittableParametry_GENERACJI_Alpha_12.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_12.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_12);
 				}
 				EdittableParametry_GENERACJI_Alpha_13.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_13;
-				EdittableParametry_GENERACJI_Alpha_13.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_13.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_13);
 				}
 				EdittableParametry_GENERACJI_Alpha_14.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_14;
-				EdittableParametry_GENERACJI_Alpha_14.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_14.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_14);
 				}
 				EdittableParametry_GENERACJI_Alpha_15.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_15;
-				EdittableParametry_GENERACJI_Alpha_15.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_15.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_15);
 				}
 				EdittableParametry_GENERACJI_Alpha_16.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_16;
-				EdittableParametry_GENERACJI_Alpha_16.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_16.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_16);
 				}
 				EdittableParametry_GENERACJI_Alpha_17.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_17;
-				EdittableParametry_GENERACJI_Alpha_17.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_17.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_17);
 				}
 				EdittableParametry_GENERACJI_Alpha_18.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_18;
-				EdittableParametry_GENERACJI_Alpha_18.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_18.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_18);
 				}
 				EdittableParametry_GENERACJI_Alpha_19.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_19;
-				EdittableParametry_GENERACJI_Alpha_19.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_19.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_19);
 				}
 				EdittableParametry_GENERACJI_Alpha_20.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_20;
-				EdittableParametry_GENERACJI_Alpha_20.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_20.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_20);
 				}
 				EdittableParametry_GENERACJI_Alpha_21.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_21;
-				EdittableParametry_GENERACJI_Alpha_21.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_21.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_21);
 				}
 				EdittableParametry_GENERACJI_Alpha_22.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_22;
-				EdittableParametry_GENERACJI_Alpha_22.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_22.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_22);
 				}
 				EdittableParametry_GENERACJI_Alpha_23.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_23;
-				EdittableParametry_GENERACJI_Alpha_23.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_23.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_23);
 				}
 				EdittableParametry_GENERACJI_Alpha_24.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_24;
-				EdittableParametry_GENERACJI_Alpha_24.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_24.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_24);
 				}
 				EdittableParametry_GENERACJI_Alpha_25.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_25;
-				EdittableParametry_GENERACJI_Alpha_25.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_25.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_25);
 				}
 				EdittableParametry_GENERACJI_Alpha_26.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_26;
-				EdittableParametry_GENERACJI_Alpha_26.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_26.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_26);
 				}
 				EdittableParametry_GENERACJI_Alpha_27.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_27;
-				EdittableParametry_GENERACJI_Alpha_27.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_27.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_27);
 				}
 				EdittableParametry_GENERACJI_Alpha_28.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_28;
-				EdittableParametry_GENERACJI_Alpha_28.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_28.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_28);
 				}
 				EdittableParametry_GENERACJI_Alpha_29.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_29;
-				EdittableParametry_GENERACJI_Alpha_29.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_29.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_29);
 				}
 				EdittableParametry_GENERACJI_Alpha_30.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_30;
-				EdittableParametry_GENERACJI_Alpha_30.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_30.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_30);
 				}
 				EdittableParametry_GENERACJI_Alpha_31.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_31;
-				EdittableParametry_GENERACJI_Alpha_31.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_31.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_31);
 				}
 				EdittableParametry_GENERACJI_Alpha_32.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_32;
-				EdittableParametry_GENERACJI_Alpha_32.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_32.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_32);
 				}
 				EdittableParametry_GENERACJI_Alpha_33.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_33;
-				EdittableParametry_GENERACJI_Alpha_33.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_33.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_33);
 				}
 				EdittableParametry_GENERACJI_Alpha_34.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_34;
-				EdittableParametry_GENERACJI_Alpha_34.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_34.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_34);
 				}
 				EdittableParametry_GENERACJI_Alpha_35.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_35;
-				EdittableParametry_GENERACJI_Alpha_35.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_35.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_35);
 				}
 				EdittableParametry_GENERACJI_Alpha_36.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_36;
-				EdittableParametry_GENERACJI_Alpha_36.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_36.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_36);
 				}
 				EdittableParametry_GENERACJI_Alpha_37.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_37;
-				EdittableParametry_GENERACJI_Alpha_37.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_37.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_37);
 				}
 				EdittableParametry_GENERACJI_Alpha_38.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_38;
-				EdittableParametry_GENERACJI_Alpha_38.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_38.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_38);
 				}
 				EdittableParametry_GENERACJI_Alpha_39.ReadOnly = parentTask.executionControl.IsSelectMode;{
-				string t = Table.tableParametry_GENERACJI.Alpha_39;
-				EdittableParametry_GENERACJI_Alpha_39.SetTextIfDifferent(t);
+				EdittableParametry_GENERACJI_Alpha_39.SetTextIfDifferent(Table.tableParametry_GENERACJI.Alpha_39);
 				}
 				// A row hidden by an earlier failed load becomes visible again here, after all 39
 				// editors have been filled.

@@ -666,24 +666,19 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 				// Each editor is read-only in select mode and editable otherwise.
 				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_RD_Dokumentu_Symb_pary.ReadOnly = executionControl.IsSelectMode;
-				string symbPary = tableRodzaj_dok_.RD_Dokumentu.Symb_pary;
-				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_RD_Dokumentu_Symb_pary.SetTextIfDifferent(symbPary);
+				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_RD_Dokumentu_Symb_pary.SetTextIfDifferent(tableRodzaj_dok_.RD_Dokumentu.Symb_pary);
 
 				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_NZ_Dokumentu_Nazwa.ReadOnly = executionControl.IsSelectMode;
-				string nazwa = tableRodzaj_dok_.NZ_Dokumentu.Nazwa;
-				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_NZ_Dokumentu_Nazwa.SetTextIfDifferent(nazwa);
+				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_NZ_Dokumentu_Nazwa.SetTextIfDifferent(tableRodzaj_dok_.NZ_Dokumentu.Nazwa);
 
 				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Zaplata_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-				string takNie = tableRodzaj_dok_.Zaplata.Tak_Nie_String;
-				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Zaplata_Tak_Nie.SetTextIfDifferent(takNie);
+				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Zaplata_Tak_Nie.SetTextIfDifferent(tableRodzaj_dok_.Zaplata.Tak_Nie_String);
 
 				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Nal_Zob_.ReadOnly = executionControl.IsSelectMode;
-				string nalZob = tableRodzaj_dok_.Nal_Zob_;
-				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Nal_Zob_.SetTextIfDifferent(nalZob);
+				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Nal_Zob_.SetTextIfDifferent(tableRodzaj_dok_.Nal_Zob_);
 
 				((TextEditor)TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Ilosc_dni_Ilosc_dni).ReadOnly = executionControl.IsSelectMode;
-				decimal iloscDni = (decimal)tableRodzaj_dok_.Ilosc_dni.Ilosc_dni;
-				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Ilosc_dni_Ilosc_dni.SetValueIfDifferent(iloscDni);
+				TableBrowse_Rodzaj_dok_.SelectedRow.EdittableRodzaj_dok_Ilosc_dni_Ilosc_dni.SetValueIfDifferent((decimal)tableRodzaj_dok_.Ilosc_dni.Ilosc_dni);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

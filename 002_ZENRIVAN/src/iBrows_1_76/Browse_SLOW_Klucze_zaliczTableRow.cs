@@ -83,14 +83,11 @@ namespace ZENRIVAN.iBrows_1_76
 				// Every editor is read-only while the task is in select mode, so rows in a pick
 				// list cannot change the record.
 				EdittableSLOW_Klucze_zalicz_Klucz_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string LvK_Kod_ze_sowinika = Table.tableSLOW_Klucze_zalicz.Klucz.K_Kod_ze_slownika;
-				EdittableSLOW_Klucze_zalicz_Klucz_K_Kod_ze_slownika.SetTextIfDifferent(LvK_Kod_ze_sowinika);
+				EdittableSLOW_Klucze_zalicz_Klucz_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_Klucze_zalicz.Klucz.K_Kod_ze_slownika);
 				EdittableSLOW_Klucze_zalicz_Nazwa_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string LvNazwa = Table.tableSLOW_Klucze_zalicz.Nazwa.Nazwa;
-				EdittableSLOW_Klucze_zalicz_Nazwa_Nazwa.SetTextIfDifferent(LvNazwa);
+				EdittableSLOW_Klucze_zalicz_Nazwa_Nazwa.SetTextIfDifferent(Table.tableSLOW_Klucze_zalicz.Nazwa.Nazwa);
 				EdittableSLOW_Klucze_zalicz_Czy_kontrolny_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string LvTak_Nie_String = Table.tableSLOW_Klucze_zalicz.Czy_kontrolny.Tak_Nie_String;
-				EdittableSLOW_Klucze_zalicz_Czy_kontrolny_Tak_Nie.SetTextIfDifferent(LvTak_Nie_String);
+				EdittableSLOW_Klucze_zalicz_Czy_kontrolny_Tak_Nie.SetTextIfDifferent(Table.tableSLOW_Klucze_zalicz.Czy_kontrolny.Tak_Nie_String);
 				Visible = true;
 			}
 			else

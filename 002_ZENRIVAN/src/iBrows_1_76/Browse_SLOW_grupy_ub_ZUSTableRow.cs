@@ -153,156 +153,120 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittableSLOW_grupy_ub_ZUS_Kod_tytulu_ubezp_ZUS.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Kod_tytulu_ubezp_ZUS);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_2 = Table.tableSLOW_grupy_ub_ZUS.Alpha_2;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_2.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_2);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_2.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_2);
 
 				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_E_R.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_E_R = Table.tableSLOW_grupy_ub_ZUS.Klucz_podstawy_E_R;
-				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_E_R.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_E_R);
+				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_E_R.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Klucz_podstawy_E_R);
 
 				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_C_W.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_C_W = Table.tableSLOW_grupy_ub_ZUS.Klucz_podstawy_C_W;
-				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_C_W.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_C_W);
+				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_C_W.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Klucz_podstawy_C_W);
 
 				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_ZDROW.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_ZDROW = Table.tableSLOW_grupy_ub_ZUS.Klucz_podstawy_ZDROW;
-				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_ZDROW.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_ZDROW);
+				EdittableSLOW_grupy_ub_ZUS_Klucz_podstawy_ZDROW.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Klucz_podstawy_ZDROW);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UE_prac.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UE_prac = Table.tableSLOW_grupy_ub_ZUS.Skl_UE_prac;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UE_prac.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UE_prac);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UE_prac.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UE_prac);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UE_platnik.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UE_platnik = Table.tableSLOW_grupy_ub_ZUS.Skl_UE_platnik;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UE_platnik.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UE_platnik);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UE_platnik.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UE_platnik);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UR_prac.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UR_prac = Table.tableSLOW_grupy_ub_ZUS.Skl_UR_prac;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UR_prac.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UR_prac);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UR_prac.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UR_prac);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UR_platnik.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UR_platnik = Table.tableSLOW_grupy_ub_ZUS.Skl_UR_platnik;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UR_platnik.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UR_platnik);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UR_platnik.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UR_platnik);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UC.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UC = Table.tableSLOW_grupy_ub_ZUS.Skl_UC;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UC.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UC);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UC.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UC);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UW.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UW = Table.tableSLOW_grupy_ub_ZUS.Skl_UW;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UW.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UW);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UW.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UW);
 
 				EdittableSLOW_grupy_ub_ZUS_Skl_UZ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skl_UZ = Table.tableSLOW_grupy_ub_ZUS.Skl_UZ;
-				EdittableSLOW_grupy_ub_ZUS_Skl_UZ.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skl_UZ);
+				EdittableSLOW_grupy_ub_ZUS_Skl_UZ.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skl_UZ);
 
 				EdittableSLOW_grupy_ub_ZUS_Logical_13.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Flag fields are read through their string form, not as booleans. The editor is a
 				// one-character text box, and the Validated handler maps typed text back through
 				// the field's range.
-				string TempEdittableSLOW_grupy_ub_ZUS_Logical_13 = Table.tableSLOW_grupy_ub_ZUS.Logical_13_String;
-				EdittableSLOW_grupy_ub_ZUS_Logical_13.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Logical_13);
+				EdittableSLOW_grupy_ub_ZUS_Logical_13.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Logical_13_String);
 
 				EdittableSLOW_grupy_ub_ZUS_Logical_14.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Logical_14 = Table.tableSLOW_grupy_ub_ZUS.Logical_14_String;
-				EdittableSLOW_grupy_ub_ZUS_Logical_14.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Logical_14);
+				EdittableSLOW_grupy_ub_ZUS_Logical_14.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Logical_14_String);
 
 				EdittableSLOW_grupy_ub_ZUS_Logical_15.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Logical_15 = Table.tableSLOW_grupy_ub_ZUS.Logical_15_String;
-				EdittableSLOW_grupy_ub_ZUS_Logical_15.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Logical_15);
+				EdittableSLOW_grupy_ub_ZUS_Logical_15.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Logical_15_String);
 
 				EdittableSLOW_grupy_ub_ZUS_Logical_16.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Logical_16 = Table.tableSLOW_grupy_ub_ZUS.Logical_16_String;
-				EdittableSLOW_grupy_ub_ZUS_Logical_16.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Logical_16);
+				EdittableSLOW_grupy_ub_ZUS_Logical_16.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Logical_16_String);
 
 				EdittableSLOW_grupy_ub_ZUS_Logical_17.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Logical_17 = Table.tableSLOW_grupy_ub_ZUS.Logical_17_String;
-				EdittableSLOW_grupy_ub_ZUS_Logical_17.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Logical_17);
+				EdittableSLOW_grupy_ub_ZUS_Logical_17.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Logical_17_String);
 
 				EdittableSLOW_grupy_ub_ZUS_Date_18.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Date editors take a DateTime value directly rather than formatted text, so
 				// formatting is left to the editor.
-				DateTime TempEdittableSLOW_grupy_ub_ZUS_Date_18 = Table.tableSLOW_grupy_ub_ZUS.Date_18;
-				EdittableSLOW_grupy_ub_ZUS_Date_18.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Date_18);
+				EdittableSLOW_grupy_ub_ZUS_Date_18.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Date_18);
 
 				EdittableSLOW_grupy_ub_ZUS_Date_19.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime TempEdittableSLOW_grupy_ub_ZUS_Date_19 = Table.tableSLOW_grupy_ub_ZUS.Date_19;
-				EdittableSLOW_grupy_ub_ZUS_Date_19.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Date_19);
+				EdittableSLOW_grupy_ub_ZUS_Date_19.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Date_19);
 
 				EdittableSLOW_grupy_ub_ZUS_Date_20.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime TempEdittableSLOW_grupy_ub_ZUS_Date_20 = Table.tableSLOW_grupy_ub_ZUS.Date_20;
-				EdittableSLOW_grupy_ub_ZUS_Date_20.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Date_20);
+				EdittableSLOW_grupy_ub_ZUS_Date_20.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Date_20);
 
 				EdittableSLOW_grupy_ub_ZUS_Date_21.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime TempEdittableSLOW_grupy_ub_ZUS_Date_21 = Table.tableSLOW_grupy_ub_ZUS.Date_21;
-				EdittableSLOW_grupy_ub_ZUS_Date_21.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Date_21);
+				EdittableSLOW_grupy_ub_ZUS_Date_21.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Date_21);
 
 				EdittableSLOW_grupy_ub_ZUS_Date_22.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime TempEdittableSLOW_grupy_ub_ZUS_Date_22 = Table.tableSLOW_grupy_ub_ZUS.Date_22;
-				EdittableSLOW_grupy_ub_ZUS_Date_22.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Date_22);
+				EdittableSLOW_grupy_ub_ZUS_Date_22.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Date_22);
 
 				EdittableSLOW_grupy_ub_ZUS_Skladnik_dni_ubezp.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Skladnik_dni_ubezp = Table.tableSLOW_grupy_ub_ZUS.Skladnik_dni_ubezp;
-				EdittableSLOW_grupy_ub_ZUS_Skladnik_dni_ubezp.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Skladnik_dni_ubezp);
+				EdittableSLOW_grupy_ub_ZUS_Skladnik_dni_ubezp.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Skladnik_dni_ubezp);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_24.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_24 = Table.tableSLOW_grupy_ub_ZUS.Alpha_24;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_24.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_24);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_24.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_24);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_25.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_25 = Table.tableSLOW_grupy_ub_ZUS.Alpha_25;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_25.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_25);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_25.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_25);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_26.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_26 = Table.tableSLOW_grupy_ub_ZUS.Alpha_26;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_26.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_26);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_26.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_26);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_27.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_27 = Table.tableSLOW_grupy_ub_ZUS.Alpha_27;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_27.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_27);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_27.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_27);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_28.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_28 = Table.tableSLOW_grupy_ub_ZUS.Alpha_28;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_28.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_28);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_28.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_28);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_29.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_29 = Table.tableSLOW_grupy_ub_ZUS.Alpha_29;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_29.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_29);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_29.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_29);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_30.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_30 = Table.tableSLOW_grupy_ub_ZUS.Alpha_30;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_30.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_30);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_30.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_30);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_31.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_31 = Table.tableSLOW_grupy_ub_ZUS.Alpha_31;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_31.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_31);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_31.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_31);
 
 				EdittableSLOW_grupy_ub_ZUS_Alpha_32.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string TempEdittableSLOW_grupy_ub_ZUS_Alpha_32 = Table.tableSLOW_grupy_ub_ZUS.Alpha_32;
-				EdittableSLOW_grupy_ub_ZUS_Alpha_32.SetTextIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Alpha_32);
+				EdittableSLOW_grupy_ub_ZUS_Alpha_32.SetTextIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Alpha_32);
 
 				EdittableSLOW_grupy_ub_ZUS_Numeric_33.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Amounts are decimals. The editor is configured with two decimal places and a
 				// thousands separator, so a stored 1234.5 is shown as 1,234.50 under the current
 				// culture's separators.
-				decimal TempEdittableSLOW_grupy_ub_ZUS_Numeric_33 = Table.tableSLOW_grupy_ub_ZUS.Numeric_33;
-				EdittableSLOW_grupy_ub_ZUS_Numeric_33.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Numeric_33);
+				EdittableSLOW_grupy_ub_ZUS_Numeric_33.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Numeric_33);
 
 				EdittableSLOW_grupy_ub_ZUS_Numeric_34.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal TempEdittableSLOW_grupy_ub_ZUS_Numeric_34 = Table.tableSLOW_grupy_ub_ZUS.Numeric_34;
-				EdittableSLOW_grupy_ub_ZUS_Numeric_34.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Numeric_34);
+				EdittableSLOW_grupy_ub_ZUS_Numeric_34.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Numeric_34);
 
 				EdittableSLOW_grupy_ub_ZUS_Numeric_35.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal TempEdittableSLOW_grupy_ub_ZUS_Numeric_35 = Table.tableSLOW_grupy_ub_ZUS.Numeric_35;
-				EdittableSLOW_grupy_ub_ZUS_Numeric_35.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Numeric_35);
+				EdittableSLOW_grupy_ub_ZUS_Numeric_35.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Numeric_35);
 
 				EdittableSLOW_grupy_ub_ZUS_Numeric_36.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal TempEdittableSLOW_grupy_ub_ZUS_Numeric_36 = Table.tableSLOW_grupy_ub_ZUS.Numeric_36;
-				EdittableSLOW_grupy_ub_ZUS_Numeric_36.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Numeric_36);
+				EdittableSLOW_grupy_ub_ZUS_Numeric_36.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Numeric_36);
 
 				EdittableSLOW_grupy_ub_ZUS_Numeric_37.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal TempEdittableSLOW_grupy_ub_ZUS_Numeric_37 = Table.tableSLOW_grupy_ub_ZUS.Numeric_37;
-				EdittableSLOW_grupy_ub_ZUS_Numeric_37.SetValueIfDifferent(TempEdittableSLOW_grupy_ub_ZUS_Numeric_37);
+				EdittableSLOW_grupy_ub_ZUS_Numeric_37.SetValueIfDifferent(Table.tableSLOW_grupy_ub_ZUS.Numeric_37);
 
 				// The row becomes visible only after every editor holds the new record's values,
 				// so the user never sees a row that is half refreshed.

@@ -706,20 +706,16 @@ namespace ZENRIVAN.iBrows_1_76
 
             ((KMPRuntime.UI.TextEditor)this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Rozklad_czasu_pracy_K_Rozklad).ReadOnly = this.executionControl.IsSelectMode;
             // The numeric editor takes a decimal, so the schedule number is widened here.
-            decimal bindControlsSLOW_kalendarze_Rozklad_czasu_pracy_K_Rozklad = (decimal)this.tableSLOW_kalendarze.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy;
-            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Rozklad_czasu_pracy_K_Rozklad.SetValueIfDifferent(bindControlsSLOW_kalendarze_Rozklad_czasu_pracy_K_Rozklad);
+            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Rozklad_czasu_pracy_K_Rozklad.SetValueIfDifferent((decimal)this.tableSLOW_kalendarze.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy);
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Nazwa_Tytul.ReadOnly = this.executionControl.IsSelectMode;
-            string bindControlsSLOW_kalendarze_Nazwa_Tytul = this.tableSLOW_kalendarze.Nazwa.Tytul;
-            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Nazwa_Tytul.SetTextIfDifferent(bindControlsSLOW_kalendarze_Nazwa_Tytul);
+            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Nazwa_Tytul.SetTextIfDifferent(this.tableSLOW_kalendarze.Nazwa.Tytul);
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_System_czasu_pracy.ReadOnly = this.executionControl.IsSelectMode;
-            string bindControlsSLOW_kalendarze_System_czasu_pracy = this.tableSLOW_kalendarze.System_czasu_pracy;
-            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_System_czasu_pracy.SetTextIfDifferent(bindControlsSLOW_kalendarze_System_czasu_pracy);
+            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_System_czasu_pracy.SetTextIfDifferent(this.tableSLOW_kalendarze.System_czasu_pracy);
             ((KMPRuntime.UI.TextEditor)this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Data_zapisu).ReadOnly = this.executionControl.IsSelectMode;
             System.DateTime bindControlsSLOW_kalendarze_Data_zapisu = this.tableSLOW_kalendarze.Data_zapisu;
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Data_zapisu.SetValueIfDifferent(bindControlsSLOW_kalendarze_Data_zapisu);
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Operator_Operator.ReadOnly = this.executionControl.IsSelectMode;
-            string bindControlsSLOW_kalendarze_Operator_Operator = this.tableSLOW_kalendarze.Operator.Operator;
-            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Operator_Operator.SetTextIfDifferent(bindControlsSLOW_kalendarze_Operator_Operator);
+            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Operator_Operator.SetTextIfDifferent(this.tableSLOW_kalendarze.Operator.Operator);
 
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -86,20 +86,16 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittableSLOW_kalendarze_Rozklad_czasu_pracy_K_Rozklad.SetValueIfDifferent(newValue0);
 
 				EdittableSLOW_kalendarze_Nazwa_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValue1 = Table.tableSLOW_kalendarze.Nazwa.Tytul;
-				EdittableSLOW_kalendarze_Nazwa_Tytul.SetTextIfDifferent(newValue1);
+				EdittableSLOW_kalendarze_Nazwa_Tytul.SetTextIfDifferent(Table.tableSLOW_kalendarze.Nazwa.Tytul);
 
 				EdittableSLOW_kalendarze_System_czasu_pracy.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValue2 = Table.tableSLOW_kalendarze.System_czasu_pracy;
-				EdittableSLOW_kalendarze_System_czasu_pracy.SetTextIfDifferent(newValue2);
+				EdittableSLOW_kalendarze_System_czasu_pracy.SetTextIfDifferent(Table.tableSLOW_kalendarze.System_czasu_pracy);
 
 				EdittableSLOW_kalendarze_Data_zapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime newValue3 = Table.tableSLOW_kalendarze.Data_zapisu;
-				EdittableSLOW_kalendarze_Data_zapisu.SetValueIfDifferent(newValue3);
+				EdittableSLOW_kalendarze_Data_zapisu.SetValueIfDifferent(Table.tableSLOW_kalendarze.Data_zapisu);
 
 				EdittableSLOW_kalendarze_Operator_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValue4 = Table.tableSLOW_kalendarze.Operator.Operator;
-				EdittableSLOW_kalendarze_Operator_Operator.SetTextIfDifferent(newValue4);
+				EdittableSLOW_kalendarze_Operator_Operator.SetTextIfDifferent(Table.tableSLOW_kalendarze.Operator.Operator);
 
 				this.Visible = true;
 			}

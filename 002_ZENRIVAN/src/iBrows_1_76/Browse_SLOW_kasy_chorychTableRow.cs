@@ -74,11 +74,9 @@ namespace ZENRIVAN.iBrows_1_76
 				// Both editors are read-only in select mode, so the Validated handlers write
 				// nothing back there.
 				EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownikaText = Table.tableSLOW_kasy_chorych.KOD.K_Kod_ze_slownika;
-				EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownika.SetTextIfDifferent(EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownikaText);
+				EdittableSLOW_kasy_chorych_KOD_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_kasy_chorych.KOD.K_Kod_ze_slownika);
 				EdittableSLOW_kasy_chorych_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLOW_kasy_chorych_NAZWA_NazwaText = Table.tableSLOW_kasy_chorych.NAZWA.Nazwa;
-				EdittableSLOW_kasy_chorych_NAZWA_Nazwa.SetTextIfDifferent(EdittableSLOW_kasy_chorych_NAZWA_NazwaText);
+				EdittableSLOW_kasy_chorych_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_kasy_chorych.NAZWA.Nazwa);
 					
 				this.Visible = true;
 				return;

@@ -614,17 +614,14 @@ namespace ZENRIVAN.iBrows_1_76 {
             {
                 //Bind Bank with Control EdittableSLOW_konta_bankowe
                 this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Bank_Bank.ReadOnly = this.executionControl.IsSelectMode;
-                string tableSLOW_konta_bankowe_Bank_Bank_TextValue = this.tableSLOW_konta_bankowe.Bank.Bank;
-                this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Bank_Bank.SetTextIfDifferent(tableSLOW_konta_bankowe_Bank_Bank_TextValue);
+                this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Bank_Bank.SetTextIfDifferent(this.tableSLOW_konta_bankowe.Bank.Bank);
                 //Bind Konto with Control EdittableSLOW_konta_bankowe
                 this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Konto_Konto.ReadOnly = this.executionControl.IsSelectMode;
-                string tableSLOW_konta_bankowe_Konto_Konto_TextValue = this.tableSLOW_konta_bankowe.Konto.Konto;
-                this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Konto_Konto.SetTextIfDifferent(tableSLOW_konta_bankowe_Konto_Konto_TextValue);
+                this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Konto_Konto.SetTextIfDifferent(this.tableSLOW_konta_bankowe.Konto.Konto);
                 //Bind Wyroznik_wzorca with Control EdittableSLOW_konta_bankowe
                 this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Wyroznik_wzorca_Tak_Nie.ReadOnly = this.executionControl.IsSelectMode;
                 // The flag is shown through its text form, Tak_Nie_String.
-                string tableSLOW_konta_bankowe_Wyroznik_wzorca_Tak_Nie_TextValue = this.tableSLOW_konta_bankowe.Wyroznik_wzorca.Tak_Nie_String;
-                this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Wyroznik_wzorca_Tak_Nie.SetTextIfDifferent(tableSLOW_konta_bankowe_Wyroznik_wzorca_Tak_Nie_TextValue);
+                this.TableBrowse_SLOW_konta_bankowe.SelectedRow.EdittableSLOW_konta_bankowe_Wyroznik_wzorca_Tak_Nie.SetTextIfDifferent(this.tableSLOW_konta_bankowe.Wyroznik_wzorca.Tak_Nie_String);
             }
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -806,8 +806,7 @@ namespace ZENRIVAN.iBrows_1_76 {
 				textIfDifferent = this.tableSLOW_rozne_dane.Kraj.Tytul;
 				this.TableBrowse_SLOW_rozne_dane.SelectedRow.EdittableSLOW_rozne_dane_Kraj_Tytul.SetTextIfDifferent(textIfDifferent);
 				((TextEditor)this.TableBrowse_SLOW_rozne_dane.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc).ReadOnly = this.executionControl.IsSelectMode;
-				decimal valueIfDifferent = this.tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc;
-				this.TableBrowse_SLOW_rozne_dane.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(valueIfDifferent);
+				this.TableBrowse_SLOW_rozne_dane.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(this.tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc);
 				this.TableBrowse_SLOW_rozne_dane.SelectedRow.EdittableSLOW_rozne_dane_Logical_9.ReadOnly = this.executionControl.IsSelectMode;
 				textIfDifferent = this.tableSLOW_rozne_dane.Logical_9_String;
 				this.TableBrowse_SLOW_rozne_dane.SelectedRow.EdittableSLOW_rozne_dane_Logical_9.SetTextIfDifferent(textIfDifferent);

@@ -180,49 +180,37 @@ using KMPRuntime.Flow;
           EdittableSLOW_rozne_dane_Kod_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
           // Nested field: the code lives under Kod, so Kod must be non-null on the record for this
           // read to succeed.
-          string newValueEdittableSLOW_rozne_dane_Kod_K_Kod_ze_slownika = Table.tableSLOW_rozne_dane.Kod.K_Kod_ze_slownika;
-          EdittableSLOW_rozne_dane_Kod_K_Kod_ze_slownika.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Kod_K_Kod_ze_slownika);
+          EdittableSLOW_rozne_dane_Kod_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Kod.K_Kod_ze_slownika);
           EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_ = Table.tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
-          EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_);
+          EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_);
           EdittableSLOW_rozne_dane_Gmina_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
           // Gmina, Powiat, Wojewodztwo and Kraj are each read through a nested Tytul, so each
           // nested object must exist on the record.
-          string newValueEdittableSLOW_rozne_dane_Gmina_Tytul = Table.tableSLOW_rozne_dane.Gmina.Tytul;
-          EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Gmina_Tytul);
+          EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Gmina.Tytul);
           EdittableSLOW_rozne_dane_Powiat_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Powiat_Tytul = Table.tableSLOW_rozne_dane.Powiat.Tytul;
-          EdittableSLOW_rozne_dane_Powiat_Tytul.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Powiat_Tytul);
+          EdittableSLOW_rozne_dane_Powiat_Tytul.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Powiat.Tytul);
           EdittableSLOW_rozne_dane_Wojewodztwo_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Wojewodztwo_Tytul = Table.tableSLOW_rozne_dane.Wojewodztwo.Tytul;
-          EdittableSLOW_rozne_dane_Wojewodztwo_Tytul.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Wojewodztwo_Tytul);
+          EdittableSLOW_rozne_dane_Wojewodztwo_Tytul.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Wojewodztwo.Tytul);
           EdittableSLOW_rozne_dane_Kraj_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Kraj_Tytul = Table.tableSLOW_rozne_dane.Kraj.Tytul;
-          EdittableSLOW_rozne_dane_Kraj_Tytul.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Kraj_Tytul);
+          EdittableSLOW_rozne_dane_Kraj_Tytul.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Kraj.Tytul);
         EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Numeric fields are passed to the number editor as decimal through SetValueIfDifferent.
         // This editor is set to 3 decimal places in InitializeComponent, so finer fractions are
         // not shown there.
-        decimal newValueEdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc = Table.tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc;
-        EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc);
+        EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc);
         EdittableSLOW_rozne_dane_Logical_9.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Logical_9 to Logical_13 are shown and edited as their string form (the _String members)
         // in one-character text editors, not as booleans. Conversion is left to the record's
         // properties.
-        string newValueEdittableSLOW_rozne_dane_Logical_9 = Table.tableSLOW_rozne_dane.Logical_9_String;
-        EdittableSLOW_rozne_dane_Logical_9.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Logical_9);
+        EdittableSLOW_rozne_dane_Logical_9.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Logical_9_String);
         EdittableSLOW_rozne_dane_Logical_10.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string newValueEdittableSLOW_rozne_dane_Logical_10 = Table.tableSLOW_rozne_dane.Logical_10_String;
-        EdittableSLOW_rozne_dane_Logical_10.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Logical_10);
+        EdittableSLOW_rozne_dane_Logical_10.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Logical_10_String);
         EdittableSLOW_rozne_dane_Logical_11.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string newValueEdittableSLOW_rozne_dane_Logical_11 = Table.tableSLOW_rozne_dane.Logical_11_String;
-        EdittableSLOW_rozne_dane_Logical_11.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Logical_11);
+        EdittableSLOW_rozne_dane_Logical_11.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Logical_11_String);
         EdittableSLOW_rozne_dane_Logical_12.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string newValueEdittableSLOW_rozne_dane_Logical_12 = Table.tableSLOW_rozne_dane.Logical_12_String;
-        EdittableSLOW_rozne_dane_Logical_12.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Logical_12);
+        EdittableSLOW_rozne_dane_Logical_12.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Logical_12_String);
         EdittableSLOW_rozne_dane_Logical_13.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string newValueEdittableSLOW_rozne_dane_Logical_13 = Table.tableSLOW_rozne_dane.Logical_13_String;
-        EdittableSLOW_rozne_dane_Logical_13.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Logical_13);
+        EdittableSLOW_rozne_dane_Logical_13.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Logical_13_String);
         EdittableSLOW_rozne_dane_Date_14.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Dates are plain System.DateTime values handed to the date editors; this code does no
         // empty-date handling.
@@ -243,62 +231,44 @@ using KMPRuntime.Flow;
         EdittableSLOW_rozne_dane_Numeric_19_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Numeric_19 to Numeric_23 each read Obroty from a nested member, so each nested member
         // must be non-null. Their editors show 2 decimal places.
-        decimal newValueEdittableSLOW_rozne_dane_Numeric_19_Obroty = Table.tableSLOW_rozne_dane.Numeric_19.Obroty;
-        EdittableSLOW_rozne_dane_Numeric_19_Obroty.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Numeric_19_Obroty);
+        EdittableSLOW_rozne_dane_Numeric_19_Obroty.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Numeric_19.Obroty);
         EdittableSLOW_rozne_dane_Numeric_20_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal newValueEdittableSLOW_rozne_dane_Numeric_20_Obroty = Table.tableSLOW_rozne_dane.Numeric_20.Obroty;
-        EdittableSLOW_rozne_dane_Numeric_20_Obroty.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Numeric_20_Obroty);
+        EdittableSLOW_rozne_dane_Numeric_20_Obroty.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Numeric_20.Obroty);
         EdittableSLOW_rozne_dane_Numeric_21_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal newValueEdittableSLOW_rozne_dane_Numeric_21_Obroty = Table.tableSLOW_rozne_dane.Numeric_21.Obroty;
-        EdittableSLOW_rozne_dane_Numeric_21_Obroty.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Numeric_21_Obroty);
+        EdittableSLOW_rozne_dane_Numeric_21_Obroty.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Numeric_21.Obroty);
         EdittableSLOW_rozne_dane_Numeric_22_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal newValueEdittableSLOW_rozne_dane_Numeric_22_Obroty = Table.tableSLOW_rozne_dane.Numeric_22.Obroty;
-        EdittableSLOW_rozne_dane_Numeric_22_Obroty.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Numeric_22_Obroty);
+        EdittableSLOW_rozne_dane_Numeric_22_Obroty.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Numeric_22.Obroty);
         EdittableSLOW_rozne_dane_Numeric_23_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal newValueEdittableSLOW_rozne_dane_Numeric_23_Obroty = Table.tableSLOW_rozne_dane.Numeric_23.Obroty;
-        EdittableSLOW_rozne_dane_Numeric_23_Obroty.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Numeric_23_Obroty);
+        EdittableSLOW_rozne_dane_Numeric_23_Obroty.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Numeric_23.Obroty);
           EdittableSLOW_rozne_dane_Alpha_24_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
           // Alpha_24 to Alpha_28 hold codes through a nested K_Kod_ze_slownika, and Alpha_29 to
           // Alpha_33 hold names through a nested Nazwa. Alpha_34 to Alpha_36 are plain strings on
           // the record.
-          string newValueEdittableSLOW_rozne_dane_Alpha_24_K_Kod_ze_slownika = Table.tableSLOW_rozne_dane.Alpha_24.K_Kod_ze_slownika;
-          EdittableSLOW_rozne_dane_Alpha_24_K_Kod_ze_slownika.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_24_K_Kod_ze_slownika);
+          EdittableSLOW_rozne_dane_Alpha_24_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_24.K_Kod_ze_slownika);
           EdittableSLOW_rozne_dane_Alpha_25_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_25_K_Kod_ze_slownika = Table.tableSLOW_rozne_dane.Alpha_25.K_Kod_ze_slownika;
-          EdittableSLOW_rozne_dane_Alpha_25_K_Kod_ze_slownika.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_25_K_Kod_ze_slownika);
+          EdittableSLOW_rozne_dane_Alpha_25_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_25.K_Kod_ze_slownika);
           EdittableSLOW_rozne_dane_Alpha_26_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_26_K_Kod_ze_slownika = Table.tableSLOW_rozne_dane.Alpha_26.K_Kod_ze_slownika;
-          EdittableSLOW_rozne_dane_Alpha_26_K_Kod_ze_slownika.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_26_K_Kod_ze_slownika);
+          EdittableSLOW_rozne_dane_Alpha_26_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_26.K_Kod_ze_slownika);
           EdittableSLOW_rozne_dane_Alpha_27_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_27_K_Kod_ze_slownika = Table.tableSLOW_rozne_dane.Alpha_27.K_Kod_ze_slownika;
-          EdittableSLOW_rozne_dane_Alpha_27_K_Kod_ze_slownika.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_27_K_Kod_ze_slownika);
+          EdittableSLOW_rozne_dane_Alpha_27_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_27.K_Kod_ze_slownika);
           EdittableSLOW_rozne_dane_Alpha_28_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_28_K_Kod_ze_slownika = Table.tableSLOW_rozne_dane.Alpha_28.K_Kod_ze_slownika;
-          EdittableSLOW_rozne_dane_Alpha_28_K_Kod_ze_slownika.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_28_K_Kod_ze_slownika);
+          EdittableSLOW_rozne_dane_Alpha_28_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_28.K_Kod_ze_slownika);
           EdittableSLOW_rozne_dane_Alpha_29_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_29_Nazwa = Table.tableSLOW_rozne_dane.Alpha_29.Nazwa;
-          EdittableSLOW_rozne_dane_Alpha_29_Nazwa.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_29_Nazwa);
+          EdittableSLOW_rozne_dane_Alpha_29_Nazwa.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_29.Nazwa);
           EdittableSLOW_rozne_dane_Alpha_30_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_30_Nazwa = Table.tableSLOW_rozne_dane.Alpha_30.Nazwa;
-          EdittableSLOW_rozne_dane_Alpha_30_Nazwa.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_30_Nazwa);
+          EdittableSLOW_rozne_dane_Alpha_30_Nazwa.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_30.Nazwa);
           EdittableSLOW_rozne_dane_Alpha_31_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_31_Nazwa = Table.tableSLOW_rozne_dane.Alpha_31.Nazwa;
-          EdittableSLOW_rozne_dane_Alpha_31_Nazwa.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_31_Nazwa);
+          EdittableSLOW_rozne_dane_Alpha_31_Nazwa.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_31.Nazwa);
           EdittableSLOW_rozne_dane_Alpha_32_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_32_Nazwa = Table.tableSLOW_rozne_dane.Alpha_32.Nazwa;
-          EdittableSLOW_rozne_dane_Alpha_32_Nazwa.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_32_Nazwa);
+          EdittableSLOW_rozne_dane_Alpha_32_Nazwa.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_32.Nazwa);
           EdittableSLOW_rozne_dane_Alpha_33_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_33_Nazwa = Table.tableSLOW_rozne_dane.Alpha_33.Nazwa;
-          EdittableSLOW_rozne_dane_Alpha_33_Nazwa.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_33_Nazwa);
+          EdittableSLOW_rozne_dane_Alpha_33_Nazwa.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_33.Nazwa);
           EdittableSLOW_rozne_dane_Alpha_34.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_34 = Table.tableSLOW_rozne_dane.Alpha_34;
-          EdittableSLOW_rozne_dane_Alpha_34.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_34);
+          EdittableSLOW_rozne_dane_Alpha_34.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_34);
           EdittableSLOW_rozne_dane_Alpha_35.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_35 = Table.tableSLOW_rozne_dane.Alpha_35;
-          EdittableSLOW_rozne_dane_Alpha_35.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_35);
+          EdittableSLOW_rozne_dane_Alpha_35.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_35);
           EdittableSLOW_rozne_dane_Alpha_36.ReadOnly = parentTask.executionControl.IsSelectMode;
-          string newValueEdittableSLOW_rozne_dane_Alpha_36 = Table.tableSLOW_rozne_dane.Alpha_36;
-          EdittableSLOW_rozne_dane_Alpha_36.SetTextIfDifferent(newValueEdittableSLOW_rozne_dane_Alpha_36);
+          EdittableSLOW_rozne_dane_Alpha_36.SetTextIfDifferent(Table.tableSLOW_rozne_dane.Alpha_36);
         // Shown only after every editor has been filled, so a reused row never appears with the
         // previous record's values.
         this.Visible = true;

@@ -599,18 +599,15 @@ virtual public void BindControls(object sender, EventArgs e)
             // avoids needless change events.
             TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Symbol_slownika.ReadOnly =
                 executionControl.IsSelectMode;
-            string Symbol_slownika = tableSLOW_rozne_nazwy.Symbol_slownika;
-            TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Symbol_slownika.SetTextIfDifferent(Symbol_slownika); 
+            TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Symbol_slownika.SetTextIfDifferent(tableSLOW_rozne_nazwy.Symbol_slownika); 
 
             TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Tytul_slownika_Tytul.ReadOnly =
                 executionControl.IsSelectMode;
-            string Tytul = tableSLOW_rozne_nazwy.Tytul_slownika.Tytul;
-            TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Tytul_slownika_Tytul.SetTextIfDifferent(Tytul); 
+            TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Tytul_slownika_Tytul.SetTextIfDifferent(tableSLOW_rozne_nazwy.Tytul_slownika.Tytul); 
 
             TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Typ_klucza_dostepu.ReadOnly =
                 executionControl.IsSelectMode;
-            string Typ_klucza_dostepu = tableSLOW_rozne_nazwy.Typ_klucza_dostepu;
-            TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Typ_klucza_dostepu.SetTextIfDifferent(Typ_klucza_dostepu); 
+            TableBrowse_SLOW_rozne_nazwy.SelectedRow.EdittableSLOW_rozne_nazwy_Typ_klucza_dostepu.SetTextIfDifferent(tableSLOW_rozne_nazwy.Typ_klucza_dostepu); 
         }
         Runtime.UpdateActiveControl(this);
     }

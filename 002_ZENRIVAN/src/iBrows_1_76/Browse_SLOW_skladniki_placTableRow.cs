@@ -464,8 +464,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_NAZWA.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.NAZWA;
-                    EdittableSLOW_skladniki_plac_NAZWA.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_NAZWA.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.NAZWA);
                 }
                 
                 
@@ -473,8 +472,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_NAZWA_SKROCONA.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.NAZWA_SKROCONA;
-                    EdittableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.NAZWA_SKROCONA);
                 }
                 
                 
@@ -482,8 +480,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Rodzaj_skladnika.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Rodzaj_skladnika;
-                    EdittableSLOW_skladniki_plac_Rodzaj_skladnika.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Rodzaj_skladnika.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Rodzaj_skladnika);
                 }
                 
                 
@@ -491,8 +488,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Typ_skladnika.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Typ_skladnika;
-                    EdittableSLOW_skladniki_plac_Typ_skladnika.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Typ_skladnika.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Typ_skladnika);
                 }
                 
                 
@@ -500,8 +496,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Jednostka_monetarna.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Jednostka_monetarna;
-                    EdittableSLOW_skladniki_plac_Jednostka_monetarna.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Jednostka_monetarna.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Jednostka_monetarna);
                 }
                 
                 
@@ -512,8 +507,7 @@ namespace ZENRIVAN.iBrows_1_76
                     // Flag columns are shown through their _String form in a text editor. The flag
                     // fields below use the same form, so the editor always receives text and never
                     // a boolean.
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Czy_druk_na_angazu_String;
-                    EdittableSLOW_skladniki_plac_Czy_druk_na_angazu.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Czy_druk_na_angazu.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Czy_druk_na_angazu_String);
                 }
                 
                 
@@ -521,8 +515,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Czy_pisac_slownie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Czy_pisac_slownie_String;
-                    EdittableSLOW_skladniki_plac_Czy_pisac_slownie.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Czy_pisac_slownie.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Czy_pisac_slownie_String);
                 }
                 
                 
@@ -530,8 +523,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Czy_brutto_wolne_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Czy_brutto_wolne__String;
-                    EdittableSLOW_skladniki_plac_Czy_brutto_wolne_.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Czy_brutto_wolne_.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Czy_brutto_wolne__String);
                 }
                 
                 
@@ -539,8 +531,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Czy_wylacznosc_KADR.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String;
-                    EdittableSLOW_skladniki_plac_Czy_wylacznosc_KADR.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Czy_wylacznosc_KADR.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String);
                 }
                 
                 
@@ -561,8 +552,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Kolumna_paska.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Kolumna_paska;
-                    EdittableSLOW_skladniki_plac_Kolumna_paska.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Kolumna_paska.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Kolumna_paska);
                 }
                 
                 
@@ -570,8 +560,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Rodzaj_przychodu.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Rodzaj_przychodu;
-                    EdittableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Rodzaj_przychodu);
                 }
                 
                 
@@ -579,8 +568,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Kod_skrocony.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Kod_skrocony;
-                    EdittableSLOW_skladniki_plac_Kod_skrocony.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Kod_skrocony.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Kod_skrocony);
                 }
                 
                 
@@ -588,8 +576,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Typ_absencji.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Typ_absencji;
-                    EdittableSLOW_skladniki_plac_Typ_absencji.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Typ_absencji.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Typ_absencji);
                 }
                 
                 
@@ -597,8 +584,7 @@ namespace ZENRIVAN.iBrows_1_76
                 // with no range check or rounding in this row.
                 this.EdittableSLOW_skladniki_plac_Limit_na_rok.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Limit_na_rok;
-                    EdittableSLOW_skladniki_plac_Limit_na_rok.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Limit_na_rok.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Limit_na_rok);
                 }
 
                 
@@ -606,8 +592,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Wzorzec_ciaglosci.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Wzorzec_ciaglosci;
-                    EdittableSLOW_skladniki_plac_Wzorzec_ciaglosci.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Wzorzec_ciaglosci.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Wzorzec_ciaglosci);
                 }
                 
                 
@@ -615,8 +600,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Zaliczac_swieta.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Zaliczac_swieta_String;
-                    EdittableSLOW_skladniki_plac_Zaliczac_swieta.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Zaliczac_swieta.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Zaliczac_swieta_String);
                 }
                 
                 
@@ -624,8 +608,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Moze_zawieszac_umowe.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Moze_zawieszac_umowe_String;
-                    EdittableSLOW_skladniki_plac_Moze_zawieszac_umowe.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Moze_zawieszac_umowe.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Moze_zawieszac_umowe_String);
                 }
                 
                 
@@ -633,8 +616,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Bilans_czasu_pracy.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Bilans_czasu_pracy_String;
-                    EdittableSLOW_skladniki_plac_Bilans_czasu_pracy.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Bilans_czasu_pracy.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Bilans_czasu_pracy_String);
                 }
                 
                 
@@ -642,8 +624,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_ZUS;
-                    EdittableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Symbol_ZUS);
                 }
                 
                 
@@ -651,8 +632,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Korekta_o_term_umowy.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Korekta_o_term_umowy;
-                    EdittableSLOW_skladniki_plac_Korekta_o_term_umowy.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Korekta_o_term_umowy.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Korekta_o_term_umowy);
                 }
                 
                 
@@ -660,8 +640,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_KOD_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.KOD_2;
-                    EdittableSLOW_skladniki_plac_KOD_2.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_KOD_2.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.KOD_2);
                 }
                 
                 
@@ -669,8 +648,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Kwartalny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Kwartalny_String;
-                    EdittableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Kwartalny_String);
                 }
                 
                 
@@ -678,8 +656,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Roczny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Roczny_String;
-                    EdittableSLOW_skladniki_plac_Roczny.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Roczny.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Roczny_String);
                 }
                 
                 
@@ -687,8 +664,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Czy_potr_sadowe_TN_3_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3__String;
-                    EdittableSLOW_skladniki_plac_Czy_potr_sadowe_TN_3_.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Czy_potr_sadowe_TN_3_.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3__String);
                 }
                 
                 
@@ -696,8 +672,7 @@ namespace ZENRIVAN.iBrows_1_76
                 // before it is shown.
                 this.EdittableSLOW_skladniki_plac_Tabela_wysok_zasilk.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Tabela_wysok_zasilk;
-                    EdittableSLOW_skladniki_plac_Tabela_wysok_zasilk.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Tabela_wysok_zasilk.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Tabela_wysok_zasilk);
                 }
 
                 
@@ -705,8 +680,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_28.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_28;
-                    EdittableSLOW_skladniki_plac_Alpha_28.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_28.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_28);
                 }
                 
                 
@@ -714,8 +688,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_29.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_29;
-                    EdittableSLOW_skladniki_plac_Alpha_29.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_29.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_29);
                 }
                 
                 
@@ -723,8 +696,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_30.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_30;
-                    EdittableSLOW_skladniki_plac_Alpha_30.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_30.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_30);
                 }
                 
                 
@@ -732,8 +704,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_31.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_31;
-                    EdittableSLOW_skladniki_plac_Alpha_31.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_31.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_31);
                 }
                 
                 
@@ -741,8 +712,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_32.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_32;
-                    EdittableSLOW_skladniki_plac_Alpha_32.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_32.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_32);
                 }
                 
                 
@@ -750,8 +720,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
-                    EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Symbol_ZUS_korekta);
                 }
                 
                 
@@ -759,8 +728,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
-                    EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat);
                 }
                 
                 
@@ -768,8 +736,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_35.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_35;
-                    EdittableSLOW_skladniki_plac_Alpha_35.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_35.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_35);
                 }
                 
                 
@@ -777,8 +744,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_36.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_36;
-                    EdittableSLOW_skladniki_plac_Alpha_36.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_36.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_36);
                 }
                 
                 
@@ -786,8 +752,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Alpha_37.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Alpha_37;
-                    EdittableSLOW_skladniki_plac_Alpha_37.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Alpha_37.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Alpha_37);
                 }
                 
                 
@@ -796,40 +761,35 @@ namespace ZENRIVAN.iBrows_1_76
                 this.EdittableSLOW_skladniki_plac_Numeric_38.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Numeric_38;
-                    EdittableSLOW_skladniki_plac_Numeric_38.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Numeric_38.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Numeric_38);
                 }
                 
                 
                 this.EdittableSLOW_skladniki_plac_Numeric_39.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Numeric_39;
-                    EdittableSLOW_skladniki_plac_Numeric_39.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Numeric_39.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Numeric_39);
                 }
                 
                 
                 this.EdittableSLOW_skladniki_plac_Numeric_40.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Numeric_40;
-                    EdittableSLOW_skladniki_plac_Numeric_40.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Numeric_40.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Numeric_40);
                 }
                 
                 
                 this.EdittableSLOW_skladniki_plac_Numeric_41.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Numeric_41;
-                    EdittableSLOW_skladniki_plac_Numeric_41.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Numeric_41.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Numeric_41);
                 }
                 
                 
                 this.EdittableSLOW_skladniki_plac_Numeric_42.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 
                 {
-                    decimal temp = (decimal)Table.tableSLOW_skladniki_plac.Numeric_42;
-                    EdittableSLOW_skladniki_plac_Numeric_42.SetValueIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Numeric_42.SetValueIfDifferent((decimal)Table.tableSLOW_skladniki_plac.Numeric_42);
                 }
                 
                 
@@ -839,8 +799,7 @@ namespace ZENRIVAN.iBrows_1_76
                 // flag fields.
                 this.EdittableSLOW_skladniki_plac_Logical_43.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Logical_43_String;
-                    EdittableSLOW_skladniki_plac_Logical_43.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Logical_43.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Logical_43_String);
                 }
                 
                 
@@ -848,8 +807,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Logical_44.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Logical_44_String;
-                    EdittableSLOW_skladniki_plac_Logical_44.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Logical_44.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Logical_44_String);
                 }
                 
                 
@@ -857,8 +815,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Logical_45.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Logical_45_String;
-                    EdittableSLOW_skladniki_plac_Logical_45.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Logical_45.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Logical_45_String);
                 }
                 
                 
@@ -866,8 +823,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Logical_46.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Logical_46_String;
-                    EdittableSLOW_skladniki_plac_Logical_46.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Logical_46.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Logical_46_String);
                 }
                 
                 
@@ -875,8 +831,7 @@ namespace ZENRIVAN.iBrows_1_76
                                 
                 this.EdittableSLOW_skladniki_plac_Logical_47.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 {
-                    string temp = (string)Table.tableSLOW_skladniki_plac.Logical_47_String;
-                    EdittableSLOW_skladniki_plac_Logical_47.SetTextIfDifferent(temp);
+                    EdittableSLOW_skladniki_plac_Logical_47.SetTextIfDifferent((string)Table.tableSLOW_skladniki_plac.Logical_47_String);
                 }
                 
 

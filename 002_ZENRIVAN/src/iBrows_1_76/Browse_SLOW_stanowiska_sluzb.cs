@@ -667,14 +667,11 @@ namespace ZENRIVAN.iBrows_1_76
             {
                 // The edit fields are read-only in select mode and editable in the other modes.
                 TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_KOD.ReadOnly = executionControl.IsSelectMode;
-                string text = tableSLSTANPR.KOD;
-                TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_KOD.SetTextIfDifferent(text);
+                TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_KOD.SetTextIfDifferent(tableSLSTANPR.KOD);
                 TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_NazwaStanowiska.ReadOnly = executionControl.IsSelectMode;
-                string text_1 = tableSLSTANPR.NazwaStanowiska;
-                TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_NazwaStanowiska.SetTextIfDifferent(text_1);
+                TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_NazwaStanowiska.SetTextIfDifferent(tableSLSTANPR.NazwaStanowiska);
                 TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_RodzajStanowiska.ReadOnly = executionControl.IsSelectMode;
-                string text_2 = tableSLSTANPR.RodzajStanowiska;
-                TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_RodzajStanowiska.SetTextIfDifferent(text_2);
+                TableBrowse_SLOW_stanowiska_sluzb.SelectedRow.EdittableSLSTANPR_RodzajStanowiska.SetTextIfDifferent(tableSLSTANPR.RodzajStanowiska);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -72,16 +72,13 @@ namespace ZENRIVAN.iBrows_1_76
 
 				// Editors are read-only in select mode and editable in every other mode.
 				EdittableSLSTANPR_KOD.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLSTANPR_KODRef = Table.tableSLSTANPR.KOD;
-				EdittableSLSTANPR_KOD.SetTextIfDifferent(EdittableSLSTANPR_KODRef);
+				EdittableSLSTANPR_KOD.SetTextIfDifferent(Table.tableSLSTANPR.KOD);
 
 				EdittableSLSTANPR_NazwaStanowiska.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLSTANPR_NazwaStanowiskaRef = Table.tableSLSTANPR.NazwaStanowiska;
-				EdittableSLSTANPR_NazwaStanowiska.SetTextIfDifferent(EdittableSLSTANPR_NazwaStanowiskaRef);
+				EdittableSLSTANPR_NazwaStanowiska.SetTextIfDifferent(Table.tableSLSTANPR.NazwaStanowiska);
 
 				EdittableSLSTANPR_RodzajStanowiska.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSLSTANPR_RodzajStanowiskaRef = Table.tableSLSTANPR.RodzajStanowiska;
-				EdittableSLSTANPR_RodzajStanowiska.SetTextIfDifferent(EdittableSLSTANPR_RodzajStanowiskaRef);
+				EdittableSLSTANPR_RodzajStanowiska.SetTextIfDifferent(Table.tableSLSTANPR.RodzajStanowiska);
 
 				Visible = true;
 			}

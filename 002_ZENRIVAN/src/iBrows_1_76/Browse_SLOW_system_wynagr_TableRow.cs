@@ -83,12 +83,10 @@ namespace ZENRIVAN.iBrows_1_76
 			this.EdittableSLOW_system_wynagr_KOD_K_Kod_ze_slownika.SetTextIfDifferent(tempEditExpr); }
 			this.EdittableSLOW_system_wynagr_NAZWA_Nazwa.ReadOnly = this.parentTask.executionControl.IsSelectMode; 
 			{
-			string tempEditExpr = Table.tableSLOW_system_wynagr_.NAZWA.Nazwa;
-			this.EdittableSLOW_system_wynagr_NAZWA_Nazwa.SetTextIfDifferent(tempEditExpr); }
+			this.EdittableSLOW_system_wynagr_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_system_wynagr_.NAZWA.Nazwa); }
 			this.EdittableSLOW_system_wynagr_Kod_zasadniczej_K_Kod_ze_.ReadOnly = this.parentTask.executionControl.IsSelectMode; 
 			{
-			string tempEditExpr = Table.tableSLOW_system_wynagr_.Kod_zasadniczej.K_Kod_ze_slownika;
-			this.EdittableSLOW_system_wynagr_Kod_zasadniczej_K_Kod_ze_.SetTextIfDifferent(tempEditExpr); }
+			this.EdittableSLOW_system_wynagr_Kod_zasadniczej_K_Kod_ze_.SetTextIfDifferent(Table.tableSLOW_system_wynagr_.Kod_zasadniczej.K_Kod_ze_slownika); }
 				this.Visible = true;
 			}
 			else

@@ -813,12 +813,10 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 					
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Typ.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Typ = tableSLOW_typy_absencji.Typ;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Typ.SetTextIfDifferent(SLOW_typy_absencji_Typ) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Typ.SetTextIfDifferent(tableSLOW_typy_absencji.Typ) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Nazwa.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Nazwa = tableSLOW_typy_absencji.Nazwa;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Nazwa.SetTextIfDifferent(SLOW_typy_absencji_Nazwa) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Nazwa.SetTextIfDifferent(tableSLOW_typy_absencji.Nazwa) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Limit.ReadOnly = executionControl.IsSelectMode;
 				decimal SLOW_typy_absencji_Limit = tableSLOW_typy_absencji.Limit; // Cast from int to a decimal field
@@ -826,56 +824,43 @@ namespace ZENRIVAN.iBrows_1_76
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni.ReadOnly = executionControl.IsSelectMode;
 				// Yes/no fields are shown through their string form, not the bool.
-				string SLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni = tableSLOW_typy_absencji.Czy_zaliczac_swieta.Tak_Nie_String;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni.SetTextIfDifferent(SLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Czy_zaliczac_swieta_Tak_Ni.SetTextIfDifferent(tableSLOW_typy_absencji.Czy_zaliczac_swieta.Tak_Nie_String) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_5.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Alpha_5 = tableSLOW_typy_absencji.Alpha_5;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_5.SetTextIfDifferent(SLOW_typy_absencji_Alpha_5) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_5.SetTextIfDifferent(tableSLOW_typy_absencji.Alpha_5) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_6.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Alpha_6 = tableSLOW_typy_absencji.Alpha_6;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_6.SetTextIfDifferent(SLOW_typy_absencji_Alpha_6) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_6.SetTextIfDifferent(tableSLOW_typy_absencji.Alpha_6) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_7.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Alpha_7 = tableSLOW_typy_absencji.Alpha_7;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_7.SetTextIfDifferent(SLOW_typy_absencji_Alpha_7) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Alpha_7.SetTextIfDifferent(tableSLOW_typy_absencji.Alpha_7) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_8_Obroty.ReadOnly = executionControl.IsSelectMode;
-				decimal SLOW_typy_absencji_Numeric_8_Obroty = tableSLOW_typy_absencji.Numeric_8.Obroty;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_8_Obroty.SetValueIfDifferent(SLOW_typy_absencji_Numeric_8_Obroty) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_8_Obroty.SetValueIfDifferent(tableSLOW_typy_absencji.Numeric_8.Obroty) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_9_Obroty.ReadOnly = executionControl.IsSelectMode;
-				decimal SLOW_typy_absencji_Numeric_9_Obroty = tableSLOW_typy_absencji.Numeric_9.Obroty;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_9_Obroty.SetValueIfDifferent(SLOW_typy_absencji_Numeric_9_Obroty) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_9_Obroty.SetValueIfDifferent(tableSLOW_typy_absencji.Numeric_9.Obroty) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_10_Obroty.ReadOnly = executionControl.IsSelectMode;
-				decimal SLOW_typy_absencji_Numeric_10_Obroty = tableSLOW_typy_absencji.Numeric_10.Obroty;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_10_Obroty.SetValueIfDifferent(SLOW_typy_absencji_Numeric_10_Obroty) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Numeric_10_Obroty.SetValueIfDifferent(tableSLOW_typy_absencji.Numeric_10.Obroty) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_11.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Logical_11 = tableSLOW_typy_absencji.Logical_11_String;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_11.SetTextIfDifferent(SLOW_typy_absencji_Logical_11) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_11.SetTextIfDifferent(tableSLOW_typy_absencji.Logical_11_String) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_12.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Logical_12 = tableSLOW_typy_absencji.Logical_12_String;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_12.SetTextIfDifferent(SLOW_typy_absencji_Logical_12) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_12.SetTextIfDifferent(tableSLOW_typy_absencji.Logical_12_String) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_13.ReadOnly = executionControl.IsSelectMode;
-				string SLOW_typy_absencji_Logical_13 = tableSLOW_typy_absencji.Logical_13_String;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_13.SetTextIfDifferent(SLOW_typy_absencji_Logical_13) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Logical_13.SetTextIfDifferent(tableSLOW_typy_absencji.Logical_13_String) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_14.ReadOnly = executionControl.IsSelectMode;
-				DateTime SLOW_typy_absencji_Date_14 = tableSLOW_typy_absencji.Date_14;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_14.SetValueIfDifferent(SLOW_typy_absencji_Date_14) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_14.SetValueIfDifferent(tableSLOW_typy_absencji.Date_14) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_15.ReadOnly = executionControl.IsSelectMode;
-				DateTime SLOW_typy_absencji_Date_15 = tableSLOW_typy_absencji.Date_15;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_15.SetValueIfDifferent(SLOW_typy_absencji_Date_15) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_15.SetValueIfDifferent(tableSLOW_typy_absencji.Date_15) ;
 				
 				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_16.ReadOnly = executionControl.IsSelectMode;
-				DateTime SLOW_typy_absencji_Date_16 = tableSLOW_typy_absencji.Date_16;
-				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_16.SetValueIfDifferent(SLOW_typy_absencji_Date_16) ;
+				TableBrowse_SLOW_typy_absencji.SelectedRow.EdittableSLOW_typy_absencji_Date_16.SetValueIfDifferent(tableSLOW_typy_absencji.Date_16) ;
 				
 			}
 			Runtime.UpdateActiveControl(this);

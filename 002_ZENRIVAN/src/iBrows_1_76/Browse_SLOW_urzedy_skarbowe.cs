@@ -705,8 +705,7 @@ namespace ZENRIVAN.iBrows_1_76
 					// Each editor is read-only in select mode. SetTextIfDifferent avoids rewriting
 					// text that already matches the field.
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-					string text = tableSLOW_urzedy_skarbowe.Kod.K_Kod_ze_slownika;
-					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.SetTextIfDifferent(text);
+					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Kod_K_Kod_ze_slownika.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Kod.K_Kod_ze_slownika);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Nazwa_Nazwa.SetTextIfDifferent(tableSLOW_urzedy_skarbowe.Nazwa.Nazwa);
 					TableBrowse_SLOW_urzedy_skarbowe.SelectedRow.EdittableSLOW_urzedy_skarbowe_Miasto_Miasto.ReadOnly = executionControl.IsSelectMode;

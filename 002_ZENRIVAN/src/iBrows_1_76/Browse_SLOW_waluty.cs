@@ -451,18 +451,14 @@ namespace ZENRIVAN.iBrows_1_76 {
 			if( !executionControl.BindControls ) return;
 			if( TableBrowse_SLOW_waluty.SelectedRow != null){
 				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Waluta.ReadOnly = executionControl.IsSelectMode;
-				string message = tableSLOW_waluty.Waluta;
-				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Waluta.SetTextIfDifferent(message);
+				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Waluta.SetTextIfDifferent(tableSLOW_waluty.Waluta);
 				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Jednostka_monetarna.ReadOnly = executionControl.IsSelectMode;
 				// Cast to decimal because the unit control takes a decimal value.
-				decimal messageon = (decimal)tableSLOW_waluty.Jednostka_monetarna;
-				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Jednostka_monetarna.SetValueIfDifferent(messageon);
+				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Jednostka_monetarna.SetValueIfDifferent((decimal)tableSLOW_waluty.Jednostka_monetarna);
 				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Symbol_wlasny.ReadOnly = executionControl.IsSelectMode;
-				string message1 = tableSLOW_waluty.Symbol_wlasny;
-				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Symbol_wlasny.SetTextIfDifferent(message1);
+				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Symbol_wlasny.SetTextIfDifferent(tableSLOW_waluty.Symbol_wlasny);
 				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Wyroznik_glowny.ReadOnly = executionControl.IsSelectMode;
-				string print = tableSLOW_waluty.Wyroznik_glowny_String;
-				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Wyroznik_glowny.SetTextIfDifferent(print);
+				TableBrowse_SLOW_waluty.SelectedRow.EdittableSLOW_waluty_Wyroznik_glowny.SetTextIfDifferent(tableSLOW_waluty.Wyroznik_glowny_String);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

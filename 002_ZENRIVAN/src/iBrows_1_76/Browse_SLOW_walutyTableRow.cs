@@ -82,16 +82,13 @@ namespace ZENRIVAN.iBrows_1_76
 				 EdittableSLOW_waluty_Jednostka_monetarna.ReadOnly = parentTask.executionControl.IsSelectMode;
 					// The unit is read as decimal for the editor but written back as int in the
 					// Validated handler, so any fraction typed is cut off (12.7 is stored as 12).
-					decimal _tableSLOW_waluty_Jednostka_monetarna_val = Table.tableSLOW_waluty.Jednostka_monetarna;
-					EdittableSLOW_waluty_Jednostka_monetarna.SetValueIfDifferent(_tableSLOW_waluty_Jednostka_monetarna_val);
+					EdittableSLOW_waluty_Jednostka_monetarna.SetValueIfDifferent(Table.tableSLOW_waluty.Jednostka_monetarna);
 				 EdittableSLOW_waluty_Symbol_wlasny.ReadOnly = parentTask.executionControl.IsSelectMode;
-					string _tableSLOW_waluty_Symbol_wlasny_val = Table.tableSLOW_waluty.Symbol_wlasny;
-					EdittableSLOW_waluty_Symbol_wlasny.SetTextIfDifferent(_tableSLOW_waluty_Symbol_wlasny_val);
+					EdittableSLOW_waluty_Symbol_wlasny.SetTextIfDifferent(Table.tableSLOW_waluty.Symbol_wlasny);
 				 EdittableSLOW_waluty_Wyroznik_glowny.ReadOnly = parentTask.executionControl.IsSelectMode;
 					// The flag travels as its string form, matching the single-character mask of
 					// its editor.
-					string _tableSLOW_waluty_Wyroznik_glowny_val = Table.tableSLOW_waluty.Wyroznik_glowny_String;
-					EdittableSLOW_waluty_Wyroznik_glowny.SetTextIfDifferent(_tableSLOW_waluty_Wyroznik_glowny_val);
+					EdittableSLOW_waluty_Wyroznik_glowny.SetTextIfDifferent(Table.tableSLOW_waluty.Wyroznik_glowny_String);
 			   this.Visible = true;
 			}
 		   else

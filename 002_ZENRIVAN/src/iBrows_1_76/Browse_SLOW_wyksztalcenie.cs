@@ -571,11 +571,9 @@ namespace ZENRIVAN.iBrows_1_76
 			if (this.TableBrowse_SLOW_wyksztalcenie.SelectedRow != null)
 			{
 				this.TableBrowse_SLOW_wyksztalcenie.SelectedRow.EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.ReadOnly = this.executionControl.IsSelectMode;
-				string k_Kod_ze_slownika = this.tableSLOW_wyksztalcenie.KOD.K_Kod_ze_slownika;
-				this.TableBrowse_SLOW_wyksztalcenie.SelectedRow.EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent(k_Kod_ze_slownika);
+				this.TableBrowse_SLOW_wyksztalcenie.SelectedRow.EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent(this.tableSLOW_wyksztalcenie.KOD.K_Kod_ze_slownika);
 				this.TableBrowse_SLOW_wyksztalcenie.SelectedRow.EdittableSLOW_wyksztalcenie_NAZWA_Tytul.ReadOnly = this.executionControl.IsSelectMode;
-				string tytul = this.tableSLOW_wyksztalcenie.NAZWA.Tytul;
-				this.TableBrowse_SLOW_wyksztalcenie.SelectedRow.EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent(tytul);
+				this.TableBrowse_SLOW_wyksztalcenie.SelectedRow.EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent(this.tableSLOW_wyksztalcenie.NAZWA.Tytul);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

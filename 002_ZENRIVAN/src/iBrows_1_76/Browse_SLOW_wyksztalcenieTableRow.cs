@@ -68,13 +68,11 @@ namespace ZENRIVAN.iBrows_1_76
 		{
 			EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode ;
 			{
-				string temp1 = Table.tableSLOW_wyksztalcenie.KOD.K_Kod_ze_slownika;
-				EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent( temp1 );
+				EdittableSLOW_wyksztalcenie_KOD_K_Kod_ze_slownika.SetTextIfDifferent( Table.tableSLOW_wyksztalcenie.KOD.K_Kod_ze_slownika );
 			}
 			EdittableSLOW_wyksztalcenie_NAZWA_Tytul.ReadOnly = parentTask.executionControl.IsSelectMode ;
 			{
-				string temp1 = Table.tableSLOW_wyksztalcenie.NAZWA.Tytul;
-				EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent( temp1 );
+				EdittableSLOW_wyksztalcenie_NAZWA_Tytul.SetTextIfDifferent( Table.tableSLOW_wyksztalcenie.NAZWA.Tytul );
 			}
 			Visible = true;
 		}

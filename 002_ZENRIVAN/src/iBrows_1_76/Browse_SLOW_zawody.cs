@@ -563,14 +563,11 @@ namespace ZENRIVAN.iBrows_1_76
                 // Fields are read-only in select (query) mode and editable in update and create
                 // mode.
                 TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-                string kOD_K_Kod_ze_slownika = (string)tableSLOW_zawody.KOD.K_Kod_ze_slownika;
-                TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.SetTextIfDifferent(kOD_K_Kod_ze_slownika);
+                TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.SetTextIfDifferent((string)tableSLOW_zawody.KOD.K_Kod_ze_slownika);
                 TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_NAZWA_Nazwa.ReadOnly = executionControl.IsSelectMode;
-                string nAZWA_Nazwa = (string)tableSLOW_zawody.NAZWA.Nazwa;
-                TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent(nAZWA_Nazwa);
+                TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent((string)tableSLOW_zawody.NAZWA.Nazwa);
                 TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-                string sYMBOL_GUS_K_Kod_ze_slownika = (string)tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika;
-                TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent(sYMBOL_GUS_K_Kod_ze_slownika);
+                TableBrowse_SLOW_zawody.SelectedRow.EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent((string)tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -69,11 +69,9 @@ namespace ZENRIVAN.iBrows_1_76
                 // SetTextIfDifferent leaves the editor untouched when the value matches.
                 EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.SetTextIfDifferent(edittableSLOW_zawody_KOD_K_Kod_ze_slownikaText);
                 EdittableSLOW_zawody_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string edittableSLOW_zawody_NAZWA_NazwaText = Table.tableSLOW_zawody.NAZWA.Nazwa;
-                EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent(edittableSLOW_zawody_NAZWA_NazwaText);
+                EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_zawody.NAZWA.Nazwa);
                 EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string edittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownikaText = Table.tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika;
-                EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent(edittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownikaText);
+                EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika);
                 this.Visible = true;
             }
             else

@@ -669,16 +669,13 @@ public partial class Browse_SL_Podz_kontrahenta : Form
 		if (this.TableBrowse_SL_Podz_kontrahenta.SelectedRow != null)
 		{
 			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_Symbol_GR_Symb_GR_podz_ko.ReadOnly = executionControl.IsSelectMode;
-			string value1 = tableSL_Podz_kontrahenta.Symbol_GR.Symb_GR_podz_kontrah;
-			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_Symbol_GR_Symb_GR_podz_ko.SetTextIfDifferent(value1);
+			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_Symbol_GR_Symb_GR_podz_ko.SetTextIfDifferent(tableSL_Podz_kontrahenta.Symbol_GR.Symb_GR_podz_kontrah);
 			
 			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.ReadOnly = executionControl.IsSelectMode;
-			string value2 = tableSL_Podz_kontrahenta.RD_Analityk.RD_analityk_P;
-			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.SetTextIfDifferent(value2);
+			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.SetTextIfDifferent(tableSL_Podz_kontrahenta.RD_Analityk.RD_analityk_P);
 			
 			((TextEditor)TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_).ReadOnly = executionControl.IsSelectMode;
-			decimal value3 = tableSL_Podz_kontrahenta.Analityka.Konto_anal_;
-			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.SetValueIfDifferent(value3);
+			TableBrowse_SL_Podz_kontrahenta.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.SetValueIfDifferent(tableSL_Podz_kontrahenta.Analityka.Konto_anal_);
 		};
 		
 		Runtime.UpdateActiveControl(this);

@@ -710,41 +710,29 @@ namespace ZENRIVAN.iBrows_1_76
             if (TableBrowse_SL_masek.SelectedRow != null) {
                 // Every editor becomes read-only in select mode and editable otherwise.
                 TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Symbol_Symbol_MASKI.ReadOnly = executionControl.IsSelectMode;
-                string value_Symbol_MASKI = tableSL_masek.Symbol.Symbol_MASKI;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Symbol_Symbol_MASKI.SetTextIfDifferent(value_Symbol_MASKI);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Symbol_Symbol_MASKI.SetTextIfDifferent(tableSL_masek.Symbol.Symbol_MASKI);
                 TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-                string value_Nazwa = tableSL_masek.Nazwa.Nazwa;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Nazwa_Nazwa.SetTextIfDifferent(value_Nazwa);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Nazwa_Nazwa.SetTextIfDifferent(tableSL_masek.Nazwa.Nazwa);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Ilosc_zakresow).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Ilosc_zakresow = (decimal)tableSL_masek.Ilosc_zakresow;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Ilosc_zakresow.SetValueIfDifferent(value_Ilosc_zakresow);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Ilosc_zakresow.SetValueIfDifferent((decimal)tableSL_masek.Ilosc_zakresow);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_1).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Od_1 = (decimal)tableSL_masek.Od_1;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_1.SetValueIfDifferent(value_Od_1);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_1.SetValueIfDifferent((decimal)tableSL_masek.Od_1);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_1).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Do_1 = (decimal)tableSL_masek.Do_1;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_1.SetValueIfDifferent(value_Do_1);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_1.SetValueIfDifferent((decimal)tableSL_masek.Do_1);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_2).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Od_2 = (decimal)tableSL_masek.Od_2;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_2.SetValueIfDifferent(value_Od_2);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_2.SetValueIfDifferent((decimal)tableSL_masek.Od_2);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_2).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Do_2 = (decimal)tableSL_masek.Do_2;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_2.SetValueIfDifferent(value_Do_2);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_2.SetValueIfDifferent((decimal)tableSL_masek.Do_2);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_3).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Od_3 = (decimal)tableSL_masek.Od_3;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_3.SetValueIfDifferent(value_Od_3);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Od_3.SetValueIfDifferent((decimal)tableSL_masek.Od_3);
                 ((TextEditor)TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_3).ReadOnly = executionControl.IsSelectMode;
-                decimal value_Do_3 = (decimal)tableSL_masek.Do_3;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_3.SetValueIfDifferent(value_Do_3);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Do_3.SetValueIfDifferent((decimal)tableSL_masek.Do_3);
                 TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_1.ReadOnly = executionControl.IsSelectMode;
-                string value_Maska_1 = tableSL_masek.Maska_1;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_1.SetTextIfDifferent(value_Maska_1);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_1.SetTextIfDifferent(tableSL_masek.Maska_1);
                 TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_2.ReadOnly = executionControl.IsSelectMode;
-                string value_Maska_2 = tableSL_masek.Maska_2;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_2.SetTextIfDifferent(value_Maska_2);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_2.SetTextIfDifferent(tableSL_masek.Maska_2);
                 TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_3.ReadOnly = executionControl.IsSelectMode;
-                string value_Maska_3 = tableSL_masek.Maska_3;
-                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_3.SetTextIfDifferent(value_Maska_3);
+                TableBrowse_SL_masek.SelectedRow.EdittableSL_masek_Maska_3.SetTextIfDifferent(tableSL_masek.Maska_3);
             }
             Runtime.UpdateActiveControl(this);
         }

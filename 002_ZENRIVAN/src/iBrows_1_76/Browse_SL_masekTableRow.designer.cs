@@ -75,52 +75,40 @@ namespace ZENRIVAN.iBrows_1_76
 			if (Table.DataInitialize(RowNumber))
             {
 	            this.EdittableSL_masek_Symbol_Symbol_MASKI.ReadOnly	= parentTask.executionControl.IsSelectMode;
-	            string textEdittableSL_masek_Symbol_Symbol_MASKI = Table.tableSL_masek.Symbol.Symbol_MASKI;
-	            this.EdittableSL_masek_Symbol_Symbol_MASKI.SetTextIfDifferent(textEdittableSL_masek_Symbol_Symbol_MASKI);
+	            this.EdittableSL_masek_Symbol_Symbol_MASKI.SetTextIfDifferent(Table.tableSL_masek.Symbol.Symbol_MASKI);
 	
 	            this.EdittableSL_masek_Nazwa_Nazwa.ReadOnly	= parentTask.executionControl.IsSelectMode;
-	            string textEdittableSL_masek_Nazwa_Nazwa = Table.tableSL_masek.Nazwa.Nazwa;
-	            this.EdittableSL_masek_Nazwa_Nazwa.SetTextIfDifferent(textEdittableSL_masek_Nazwa_Nazwa);
+	            this.EdittableSL_masek_Nazwa_Nazwa.SetTextIfDifferent(Table.tableSL_masek.Nazwa.Nazwa);
 	
 	            this.EdittableSL_masek_Ilosc_zakresow.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Ilosc_zakresow = Table.tableSL_masek.Ilosc_zakresow;
-	            this.EdittableSL_masek_Ilosc_zakresow.SetValueIfDifferent(numberEdittableSL_masek_Ilosc_zakresow);
+	            this.EdittableSL_masek_Ilosc_zakresow.SetValueIfDifferent(Table.tableSL_masek.Ilosc_zakresow);
 	
 	            this.EdittableSL_masek_Od_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Od_1 = Table.tableSL_masek.Od_1;
-	            this.EdittableSL_masek_Od_1.SetValueIfDifferent(numberEdittableSL_masek_Od_1);
+	            this.EdittableSL_masek_Od_1.SetValueIfDifferent(Table.tableSL_masek.Od_1);
 	
 	            this.EdittableSL_masek_Do_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Do_1 = Table.tableSL_masek.Do_1;
-	            this.EdittableSL_masek_Do_1.SetValueIfDifferent(numberEdittableSL_masek_Do_1);
+	            this.EdittableSL_masek_Do_1.SetValueIfDifferent(Table.tableSL_masek.Do_1);
 	
 	            this.EdittableSL_masek_Od_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Od_2 = Table.tableSL_masek.Od_2;
-	            this.EdittableSL_masek_Od_2.SetValueIfDifferent(numberEdittableSL_masek_Od_2);
+	            this.EdittableSL_masek_Od_2.SetValueIfDifferent(Table.tableSL_masek.Od_2);
 	
 	            this.EdittableSL_masek_Do_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Do_2 = Table.tableSL_masek.Do_2;
-	            this.EdittableSL_masek_Do_2.SetValueIfDifferent(numberEdittableSL_masek_Do_2);
+	            this.EdittableSL_masek_Do_2.SetValueIfDifferent(Table.tableSL_masek.Do_2);
 	
 	            this.EdittableSL_masek_Od_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Od_3 = Table.tableSL_masek.Od_3;
-	            this.EdittableSL_masek_Od_3.SetValueIfDifferent(numberEdittableSL_masek_Od_3);
+	            this.EdittableSL_masek_Od_3.SetValueIfDifferent(Table.tableSL_masek.Od_3);
 	
 	            this.EdittableSL_masek_Do_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            decimal numberEdittableSL_masek_Do_3 = Table.tableSL_masek.Do_3;
-	            this.EdittableSL_masek_Do_3.SetValueIfDifferent(numberEdittableSL_masek_Do_3);
+	            this.EdittableSL_masek_Do_3.SetValueIfDifferent(Table.tableSL_masek.Do_3);
 	
 	            this.EdittableSL_masek_Maska_1.ReadOnly	= parentTask.executionControl.IsSelectMode;
-	            string textEdittableSL_masek_Maska_1 = Table.tableSL_masek.Maska_1;
-	            this.EdittableSL_masek_Maska_1.SetTextIfDifferent(textEdittableSL_masek_Maska_1);
+	            this.EdittableSL_masek_Maska_1.SetTextIfDifferent(Table.tableSL_masek.Maska_1);
 	
 	            this.EdittableSL_masek_Maska_2.ReadOnly	= parentTask.executionControl.IsSelectMode;
-	            string textEdittableSL_masek_Maska_2 = Table.tableSL_masek.Maska_2;
-	            this.EdittableSL_masek_Maska_2.SetTextIfDifferent(textEdittableSL_masek_Maska_2);
+	            this.EdittableSL_masek_Maska_2.SetTextIfDifferent(Table.tableSL_masek.Maska_2);
 	
 	            this.EdittableSL_masek_Maska_3.ReadOnly	= parentTask.executionControl.IsSelectMode;
-	            string textEdittableSL_masek_Maska_3 = Table.tableSL_masek.Maska_3;
-	            this.EdittableSL_masek_Maska_3.SetTextIfDifferent(textEdittableSL_masek_Maska_3);
+	            this.EdittableSL_masek_Maska_3.SetTextIfDifferent(Table.tableSL_masek.Maska_3);
 	
 	            this.Visible = true;
 	        }

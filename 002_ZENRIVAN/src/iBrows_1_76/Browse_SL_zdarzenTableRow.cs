@@ -216,20 +216,15 @@ namespace ZENRIVAN.iBrows_1_76
             EdittableSLZDARZ_Logical8.SetTextIfDifferent(SLZDARZ_Logical8);
             EdittableSLZDARZ_Date9.ReadOnly = parentTask.executionControl.IsSelectMode;
             // Dates are passed as DateTime and set by value, not as formatted text.
-            DateTime SLZDARZ_Date9 = Table.tableSLZDARZ.Date9;
-            EdittableSLZDARZ_Date9.SetValueIfDifferent(SLZDARZ_Date9);
+            EdittableSLZDARZ_Date9.SetValueIfDifferent(Table.tableSLZDARZ.Date9);
             EdittableSLZDARZ_Date10.ReadOnly = parentTask.executionControl.IsSelectMode;
-            DateTime SLZDARZ_Date10 = Table.tableSLZDARZ.Date10;
-            EdittableSLZDARZ_Date10.SetValueIfDifferent(SLZDARZ_Date10);
+            EdittableSLZDARZ_Date10.SetValueIfDifferent(Table.tableSLZDARZ.Date10);
             EdittableSLZDARZ_Date11.ReadOnly = parentTask.executionControl.IsSelectMode;
-            DateTime SLZDARZ_Date11 = Table.tableSLZDARZ.Date11;
-            EdittableSLZDARZ_Date11.SetValueIfDifferent(SLZDARZ_Date11);
+            EdittableSLZDARZ_Date11.SetValueIfDifferent(Table.tableSLZDARZ.Date11);
             EdittableSLZDARZ_Date12.ReadOnly = parentTask.executionControl.IsSelectMode;
-            DateTime SLZDARZ_Date12 = Table.tableSLZDARZ.Date12;
-            EdittableSLZDARZ_Date12.SetValueIfDifferent(SLZDARZ_Date12);
+            EdittableSLZDARZ_Date12.SetValueIfDifferent(Table.tableSLZDARZ.Date12);
             EdittableSLZDARZ_Date13.ReadOnly = parentTask.executionControl.IsSelectMode;
-            DateTime SLZDARZ_Date13 = Table.tableSLZDARZ.Date13;
-            EdittableSLZDARZ_Date13.SetValueIfDifferent(SLZDARZ_Date13);
+            EdittableSLZDARZ_Date13.SetValueIfDifferent(Table.tableSLZDARZ.Date13);
             EdittableSLZDARZ_Alpha14.ReadOnly = parentTask.executionControl.IsSelectMode;
             String SLZDARZ_Alpha14 = Table.tableSLZDARZ.Alpha14;
             EdittableSLZDARZ_Alpha14.SetTextIfDifferent(SLZDARZ_Alpha14);

@@ -112,70 +112,59 @@ namespace ZENRIVAN.iBrows_1_76
 				// The integer column is widened to decimal for the number editor. The Validated
 				// handler narrows it back with an (int) cast. For example, 42 shows as 42m and is
 				// stored again as 42. The editor's 0–999 range keeps the value inside int.
-				decimal EdittableSTRUKORG_ZakladValue = (decimal)(Table.tableSTRUKORG.Zaklad);
-				EdittableSTRUKORG_Zaklad.SetValueIfDifferent(EdittableSTRUKORG_ZakladValue);
+				EdittableSTRUKORG_Zaklad.SetValueIfDifferent((decimal)(Table.tableSTRUKORG.Zaklad));
 				//End of EdittableSTRUKORG_Zaklad
 
 				//EdittableSTRUKORG_Pion
 				this.EdittableSTRUKORG_Pion.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_PionText = Table.tableSTRUKORG.Pion;
-				EdittableSTRUKORG_Pion.SetTextIfDifferent(EdittableSTRUKORG_PionText);
+				EdittableSTRUKORG_Pion.SetTextIfDifferent(Table.tableSTRUKORG.Pion);
 				//End of EdittableSTRUKORG_Pion
 
 				//EdittableSTRUKORG_Komorka
 				this.EdittableSTRUKORG_Komorka.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_KomorkaText = Table.tableSTRUKORG.Komorka;
-				EdittableSTRUKORG_Komorka.SetTextIfDifferent(EdittableSTRUKORG_KomorkaText);
+				EdittableSTRUKORG_Komorka.SetTextIfDifferent(Table.tableSTRUKORG.Komorka);
 				//End of EdittableSTRUKORG_Komorka
 
 				//EdittableSTRUKORG_Stanowisko
 				this.EdittableSTRUKORG_Stanowisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_StanowiskoText = Table.tableSTRUKORG.Stanowisko;
-				EdittableSTRUKORG_Stanowisko.SetTextIfDifferent(EdittableSTRUKORG_StanowiskoText);
+				EdittableSTRUKORG_Stanowisko.SetTextIfDifferent(Table.tableSTRUKORG.Stanowisko);
 				//End of EdittableSTRUKORG_Stanowisko
 
 				//EdittableSTRUKORG_DataZmiany
 				this.EdittableSTRUKORG_DataZmiany.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime EdittableSTRUKORG_DataZmianyValue = Table.tableSTRUKORG.DataZmiany;
-				EdittableSTRUKORG_DataZmiany.SetValueIfDifferent(EdittableSTRUKORG_DataZmianyValue);
+				EdittableSTRUKORG_DataZmiany.SetValueIfDifferent(Table.tableSTRUKORG.DataZmiany);
 				//End of EdittableSTRUKORG_DataZmiany
 
 				//EdittableSTRUKORG_DataWaznosci
 				this.EdittableSTRUKORG_DataWaznosci.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime EdittableSTRUKORG_DataWaznosciValue = Table.tableSTRUKORG.DataWaznosci;
-				EdittableSTRUKORG_DataWaznosci.SetValueIfDifferent(EdittableSTRUKORG_DataWaznosciValue);
+				EdittableSTRUKORG_DataWaznosci.SetValueIfDifferent(Table.tableSTRUKORG.DataWaznosci);
 				//End of EdittableSTRUKORG_DataWaznosci
 
 				//EdittableSTRUKORG_IloscEtatowPlan
 				this.EdittableSTRUKORG_IloscEtatowPlan.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// This value is already decimal, so no cast is needed. The editor shows it with
 				// three decimal places and a thousands separator.
-				decimal EdittableSTRUKORG_IloscEtatowPlanValue = Table.tableSTRUKORG.IloscEtatowPlan;
-				EdittableSTRUKORG_IloscEtatowPlan.SetValueIfDifferent(EdittableSTRUKORG_IloscEtatowPlanValue);
+				EdittableSTRUKORG_IloscEtatowPlan.SetValueIfDifferent(Table.tableSTRUKORG.IloscEtatowPlan);
 				//End of EdittableSTRUKORG_IloscEtatowPlan
 
 				//EdittableSTRUKORG_ZnakPrzedZak
 				this.EdittableSTRUKORG_ZnakPrzedZak.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_ZnakPrzedZakText = Table.tableSTRUKORG.ZnakPrzedZak;
-				EdittableSTRUKORG_ZnakPrzedZak.SetTextIfDifferent(EdittableSTRUKORG_ZnakPrzedZakText);
+				EdittableSTRUKORG_ZnakPrzedZak.SetTextIfDifferent(Table.tableSTRUKORG.ZnakPrzedZak);
 				//End of EdittableSTRUKORG_ZnakPrzedZak
 
 				//EdittableSTRUKORG_ZnakPrzedPion
 				this.EdittableSTRUKORG_ZnakPrzedPion.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_ZnakPrzedPionText = Table.tableSTRUKORG.ZnakPrzedPion;
-				EdittableSTRUKORG_ZnakPrzedPion.SetTextIfDifferent(EdittableSTRUKORG_ZnakPrzedPionText);
+				EdittableSTRUKORG_ZnakPrzedPion.SetTextIfDifferent(Table.tableSTRUKORG.ZnakPrzedPion);
 				//End of EdittableSTRUKORG_ZnakPrzedPion
 
 				//EdittableSTRUKORG_ZnakPrzedKom
 				this.EdittableSTRUKORG_ZnakPrzedKom.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_ZnakPrzedKomText = Table.tableSTRUKORG.ZnakPrzedKom;
-				EdittableSTRUKORG_ZnakPrzedKom.SetTextIfDifferent(EdittableSTRUKORG_ZnakPrzedKomText);
+				EdittableSTRUKORG_ZnakPrzedKom.SetTextIfDifferent(Table.tableSTRUKORG.ZnakPrzedKom);
 				//End of EdittableSTRUKORG_ZnakPrzedKom
 
 				//EdittableSTRUKORG_ZnakPrzedStan
 				this.EdittableSTRUKORG_ZnakPrzedStan.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_ZnakPrzedStanText = Table.tableSTRUKORG.ZnakPrzedStan;
-				EdittableSTRUKORG_ZnakPrzedStan.SetTextIfDifferent(EdittableSTRUKORG_ZnakPrzedStanText);
+				EdittableSTRUKORG_ZnakPrzedStan.SetTextIfDifferent(Table.tableSTRUKORG.ZnakPrzedStan);
 				//End of EdittableSTRUKORG_ZnakPrzedStan
 
 				//EdittableSTRUKORG_YesZaklad
@@ -183,33 +172,28 @@ namespace ZENRIVAN.iBrows_1_76
 				// The yes/no flags travel as their string form, not the underlying value. Each
 				// editor has a one-character mask, and the text is written back through the same
 				// _String property.
-				string EdittableSTRUKORG_YesZakladText = Table.tableSTRUKORG.YesZaklad_String;
-				EdittableSTRUKORG_YesZaklad.SetTextIfDifferent(EdittableSTRUKORG_YesZakladText);
+				EdittableSTRUKORG_YesZaklad.SetTextIfDifferent(Table.tableSTRUKORG.YesZaklad_String);
 				//End of EdittableSTRUKORG_YesZaklad
 
 				//EdittableSTRUKORG_YesPion
 				this.EdittableSTRUKORG_YesPion.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_YesPionText = Table.tableSTRUKORG.YesPion_String;
-				EdittableSTRUKORG_YesPion.SetTextIfDifferent(EdittableSTRUKORG_YesPionText);
+				EdittableSTRUKORG_YesPion.SetTextIfDifferent(Table.tableSTRUKORG.YesPion_String);
 				//End of EdittableSTRUKORG_YesPion
 
 				//EdittableSTRUKORG_YesKomorka
 				this.EdittableSTRUKORG_YesKomorka.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_YesKomorkaText = Table.tableSTRUKORG.YesKomorka_String;
-				EdittableSTRUKORG_YesKomorka.SetTextIfDifferent(EdittableSTRUKORG_YesKomorkaText);
+				EdittableSTRUKORG_YesKomorka.SetTextIfDifferent(Table.tableSTRUKORG.YesKomorka_String);
 				//End of EdittableSTRUKORG_YesKomorka
 
 				//EdittableSTRUKORG_YesStanowisko
 				this.EdittableSTRUKORG_YesStanowisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableSTRUKORG_YesStanowiskoText = Table.tableSTRUKORG.YesStanowisko_String;
-				EdittableSTRUKORG_YesStanowisko.SetTextIfDifferent(EdittableSTRUKORG_YesStanowiskoText);
+				EdittableSTRUKORG_YesStanowisko.SetTextIfDifferent(Table.tableSTRUKORG.YesStanowisko_String);
 				//End of EdittableSTRUKORG_YesStanowisko
 
 				//EdittableSTRUKORG_NumKol
 				this.EdittableSTRUKORG_NumKol.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// This follows the same int-to-decimal widening as Zaklad, within the 0–999 range.
-				decimal EdittableSTRUKORG_NumKolValue = (decimal)(Table.tableSTRUKORG.NumKol);
-				EdittableSTRUKORG_NumKol.SetValueIfDifferent(EdittableSTRUKORG_NumKolValue);
+				EdittableSTRUKORG_NumKol.SetValueIfDifferent((decimal)(Table.tableSTRUKORG.NumKol));
 				//End of EdittableSTRUKORG_NumKol
 
 

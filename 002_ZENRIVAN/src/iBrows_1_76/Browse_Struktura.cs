@@ -527,8 +527,7 @@ namespace ZENRIVAN.iBrows_1_76 {
                 browseRow.EdittableStruktura_Wersja_Programu.SetValueIfDifferent(viewStruktura_Wersja_Programu);
                 
                 browseRow.EdittableStruktura_Data_zmiany.ReadOnly = this.executionControl.IsSelectMode;
-                DateTime viewStruktura_Data_zmiany = this.tableStruktura.Data_zmiany;
-                browseRow.EdittableStruktura_Data_zmiany.SetValueIfDifferent(viewStruktura_Data_zmiany);
+                browseRow.EdittableStruktura_Data_zmiany.SetValueIfDifferent(this.tableStruktura.Data_zmiany);
                 
                 browseRow.EdittableStruktura_Czas.ReadOnly = this.executionControl.IsSelectMode;
                 TimeSpan viewStruktura_Czas = this.tableStruktura.Czas;

@@ -107,31 +107,26 @@ namespace ZENRIVAN.iBrows_1_76
 				// ReadOnly is refreshed on every load because select mode can change between
 				// loads; the designer starts every editor as read-only.
 				EdittableStruktura_Program.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string stmp1 = Table.tableStruktura.Program;
-				EdittableStruktura_Program.SetTextIfDifferent(stmp1);
+				EdittableStruktura_Program.SetTextIfDifferent(Table.tableStruktura.Program);
 
 				((TextEditor)EdittableStruktura_Wersja_Baz).ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The record field is cast to decimal for the editor; on write-back the editor
 				// value is cast to int, which is safe because the designer limits these editors to
 				// 0..99999.
-				decimal dtmp1 = (decimal) Table.tableStruktura.Wersja_Baz;
-				EdittableStruktura_Wersja_Baz.SetValueIfDifferent(dtmp1);
+				EdittableStruktura_Wersja_Baz.SetValueIfDifferent((decimal) Table.tableStruktura.Wersja_Baz);
 
 				((TextEditor)EdittableStruktura_Wersja_Programu).ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal dtmp2 = (decimal) Table.tableStruktura.Wersja_Programu;
-				EdittableStruktura_Wersja_Programu.SetValueIfDifferent(dtmp2);
+				EdittableStruktura_Wersja_Programu.SetValueIfDifferent((decimal) Table.tableStruktura.Wersja_Programu);
 
 				((TextEditor)EdittableStruktura_Data_zmiany).ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime dttmp1 = Table.tableStruktura.Data_zmiany;
-				EdittableStruktura_Data_zmiany.SetValueIfDifferent(dttmp1);
+				EdittableStruktura_Data_zmiany.SetValueIfDifferent(Table.tableStruktura.Data_zmiany);
 
 				((TextEditor)EdittableStruktura_Czas).ReadOnly = parentTask.executionControl.IsSelectMode;
 				TimeSpan tstmp1 = Table.tableStruktura.Czas;
 				EdittableStruktura_Czas.SetValueIfDifferent(tstmp1);
 
 				EdittableStruktura_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string stmp2 = Table.tableStruktura.Operator;
-				EdittableStruktura_Operator.SetTextIfDifferent(stmp2);
+				EdittableStruktura_Operator.SetTextIfDifferent(Table.tableStruktura.Operator);
 
 				// The row is shown only after all six editors hold the new record's values.
 				this.Visible = true;

@@ -80,8 +80,7 @@ namespace ZENRIVAN.iBrows_1_76
                 // Editing is blocked in select mode. SetValueIfDifferent leaves the editor alone
                 // when the date is unchanged.
                 EdittableSwieta_data.ReadOnly = parentTask.executionControl.IsSelectMode;
-                DateTime tempPropData_0 = Table.tableSwieta.data;
-                EdittableSwieta_data.SetValueIfDifferent(tempPropData_0);
+                EdittableSwieta_data.SetValueIfDifferent(Table.tableSwieta.data);
                 this.Visible = true;
             }
             else

@@ -51,8 +51,7 @@ namespace ZENRIVAN.iBrows_1_76 {
     public virtual void InitializeData(int RowNumber) {
       if (Table.DataInitialize(RowNumber)) {
         EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string Temp1 = Table.tableTabele_sklad_plac.Kod_skladnika.K_Kod_ze_slownika;
-        EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.SetTextIfDifferent(Temp1);
+        EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.SetTextIfDifferent(Table.tableTabele_sklad_plac.Kod_skladnika.K_Kod_ze_slownika);
         EdittableTabele_sklad_plac_Data_zmiany.ReadOnly = parentTask.executionControl.IsSelectMode;
         System.DateTime Temp2 = Table.tableTabele_sklad_plac.Data_zmiany;
         EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(Temp2);

@@ -582,20 +582,15 @@ namespace ZENRIVAN.iBrows_1_76
 				// Each cell is read-only in select mode, and SetValueIfDifferent leaves unchanged
 				// values alone.
 				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy.ReadOnly = executionControl.IsSelectMode;
-				decimal v0 = tableUklady_Zmian.Kalendarz.K_Rozklad_czasu_pracy;
-				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy.SetValueIfDifferent(v0);
+				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy.SetValueIfDifferent(tableUklady_Zmian.Kalendarz.K_Rozklad_czasu_pracy);
 				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Data_od.ReadOnly = executionControl.IsSelectMode;
-				DateTime v1 = tableUklady_Zmian.Data_od;
-				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Data_od.SetValueIfDifferent(v1);
+				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Data_od.SetValueIfDifferent(tableUklady_Zmian.Data_od);
 				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Data_do.ReadOnly = executionControl.IsSelectMode;
-				DateTime v2 = tableUklady_Zmian.Data_do;
-				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Data_do.SetValueIfDifferent(v2);
+				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Data_do.SetValueIfDifferent(tableUklady_Zmian.Data_do);
 				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Zmiana.ReadOnly = executionControl.IsSelectMode;
-				decimal v3 = tableUklady_Zmian.Zmiana;
-				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Zmiana.SetValueIfDifferent(v3);
+				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Zmiana.SetValueIfDifferent(tableUklady_Zmian.Zmiana);
 				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Zastosowane_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-				string v4 = tableUklady_Zmian.Zastosowane.Tak_Nie_String;
-				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Zastosowane_Tak_Nie.SetTextIfDifferent(v4);
+				TableBrowse_Uklady_Zmian.SelectedRow.EdittableUklady_Zmian_Zastosowane_Tak_Nie.SetTextIfDifferent(tableUklady_Zmian.Zastosowane.Tak_Nie_String);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -61,20 +61,15 @@ namespace ZENRIVAN.iBrows_1_76 {
         // Each editor is read-only while the task is in select mode, and SetValueIfDifferent
         // leaves unchanged editors alone.
         EdittableUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal VVUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy = Table.tableUklady_Zmian.Kalendarz.K_Rozklad_czasu_pracy;
-        EdittableUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy.SetValueIfDifferent(VVUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy);
+        EdittableUklady_Zmian_Kalendarz_K_Rozklad_czasu_pracy.SetValueIfDifferent(Table.tableUklady_Zmian.Kalendarz.K_Rozklad_czasu_pracy);
         EdittableUklady_Zmian_Data_od.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime VVUklady_Zmian_Data_od = Table.tableUklady_Zmian.Data_od;
-        EdittableUklady_Zmian_Data_od.SetValueIfDifferent(VVUklady_Zmian_Data_od);
+        EdittableUklady_Zmian_Data_od.SetValueIfDifferent(Table.tableUklady_Zmian.Data_od);
         EdittableUklady_Zmian_Data_do.ReadOnly = parentTask.executionControl.IsSelectMode;
-        DateTime VVUklady_Zmian_Data_do = Table.tableUklady_Zmian.Data_do;
-        EdittableUklady_Zmian_Data_do.SetValueIfDifferent(VVUklady_Zmian_Data_do);
+        EdittableUklady_Zmian_Data_do.SetValueIfDifferent(Table.tableUklady_Zmian.Data_do);
         EdittableUklady_Zmian_Zmiana.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal VVUklady_Zmian_Zmiana = Table.tableUklady_Zmian.Zmiana;
-        EdittableUklady_Zmian_Zmiana.SetValueIfDifferent(VVUklady_Zmian_Zmiana);
+        EdittableUklady_Zmian_Zmiana.SetValueIfDifferent(Table.tableUklady_Zmian.Zmiana);
         EdittableUklady_Zmian_Zastosowane_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string VVUklady_Zmian_Zastosowane_Tak_Nie = Table.tableUklady_Zmian.Zastosowane.Tak_Nie_String;
-        EdittableUklady_Zmian_Zastosowane_Tak_Nie.SetTextIfDifferent(VVUklady_Zmian_Zastosowane_Tak_Nie);
+        EdittableUklady_Zmian_Zastosowane_Tak_Nie.SetTextIfDifferent(Table.tableUklady_Zmian.Zastosowane.Tak_Nie_String);
         this.Visible = true;
       }
       else {

@@ -704,11 +704,9 @@ namespace ZENRIVAN.iBrows_1_76
             if (TableBrowse_Variables.SelectedRow != null)
             {
                 ((TextEditor)TableBrowse_Variables.SelectedRow.EdittableVariables_Variable_No).ReadOnly = executionControl.IsSelectMode;
-                decimal variableToBeSet = (decimal)tableVariables.Variable_No;
-                TableBrowse_Variables.SelectedRow.EdittableVariables_Variable_No.SetValueIfDifferent(variableToBeSet);
+                TableBrowse_Variables.SelectedRow.EdittableVariables_Variable_No.SetValueIfDifferent((decimal)tableVariables.Variable_No);
                 ((TextEditor)TableBrowse_Variables.SelectedRow.EdittableVariables_Watch).ReadOnly = executionControl.IsSelectMode;
-                string stringToBeSet = (string)tableVariables.Watch_String;
-                TableBrowse_Variables.SelectedRow.EdittableVariables_Watch.SetTextIfDifferent(stringToBeSet);
+                TableBrowse_Variables.SelectedRow.EdittableVariables_Watch.SetTextIfDifferent((string)tableVariables.Watch_String);
             }
 
             Runtime.UpdateActiveControl(this);

@@ -72,8 +72,7 @@ namespace ZENRIVAN.iBrows_1_76
 				this.EdittableVariables_Variable_No.SetValueIfDifferent(value);
 
                 this.EdittableVariables_Watch.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string text = Table.tableVariables.Watch_String;
-				this.EdittableVariables_Watch.SetTextIfDifferent(text);
+				this.EdittableVariables_Watch.SetTextIfDifferent(Table.tableVariables.Watch_String);
 
 				this.Visible = true;
 			}

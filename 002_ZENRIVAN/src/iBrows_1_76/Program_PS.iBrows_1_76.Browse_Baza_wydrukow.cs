@@ -829,17 +829,13 @@ namespace ZENRIVAN.iBrows_1_76
 				// In select mode every editor is read-only. In other modes all of them are
 				// editable.
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Operator.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v275 = tableBaza_wydrukow.Operator;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Operator.SetTextIfDifferent(v275);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Operator.SetTextIfDifferent(tableBaza_wydrukow.Operator);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v276 = tableBaza_wydrukow.Nazwa_pliku.Krotki_plik;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik.SetTextIfDifferent(v276);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik.SetTextIfDifferent(tableBaza_wydrukow.Nazwa_pliku.Krotki_plik);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Pelna_sciezka_pliku.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v277 = tableBaza_wydrukow.Pelna_sciezka_pliku;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Pelna_sciezka_pliku.SetTextIfDifferent(v277);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Pelna_sciezka_pliku.SetTextIfDifferent(tableBaza_wydrukow.Pelna_sciezka_pliku);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Komentarz.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v278 = tableBaza_wydrukow.Komentarz;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Komentarz.SetTextIfDifferent(v278);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Komentarz.SetTextIfDifferent(tableBaza_wydrukow.Komentarz);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Data_utworzenia).ReadOnly = executionControl.IsSelectMode ? true : false;
 				System.DateTime v279 = tableBaza_wydrukow.Data_utworzenia;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Data_utworzenia.SetValueIfDifferent(v279);
@@ -848,26 +844,19 @@ namespace ZENRIVAN.iBrows_1_76
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Godzina.SetValueIfDifferent(v280);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Wielkosc_pliku).ReadOnly = executionControl.IsSelectMode ? true : false;
 				// The editor takes a decimal, so the file size is widened here.
-				decimal v281 = (decimal)tableBaza_wydrukow.Wielkosc_pliku;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Wielkosc_pliku.SetValueIfDifferent(v281);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Wielkosc_pliku.SetValueIfDifferent((decimal)tableBaza_wydrukow.Wielkosc_pliku);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_8_Tak_Nie.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v282 = tableBaza_wydrukow.Logical_8.Tak_Nie_String;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_8_Tak_Nie.SetTextIfDifferent(v282);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_8_Tak_Nie.SetTextIfDifferent(tableBaza_wydrukow.Logical_8.Tak_Nie_String);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_9_Tak_Nie.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v283 = tableBaza_wydrukow.Logical_9.Tak_Nie_String;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_9_Tak_Nie.SetTextIfDifferent(v283);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_9_Tak_Nie.SetTextIfDifferent(tableBaza_wydrukow.Logical_9.Tak_Nie_String);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_10_Tak_Nie.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v284 = tableBaza_wydrukow.Logical_10.Tak_Nie_String;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_10_Tak_Nie.SetTextIfDifferent(v284);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Logical_10_Tak_Nie.SetTextIfDifferent(tableBaza_wydrukow.Logical_10.Tak_Nie_String);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_11_Obroty).ReadOnly = executionControl.IsSelectMode ? true : false;
-				decimal v285 = tableBaza_wydrukow.Numeric_11.Obroty;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_11_Obroty.SetValueIfDifferent(v285);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_11_Obroty.SetValueIfDifferent(tableBaza_wydrukow.Numeric_11.Obroty);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_12_Obroty).ReadOnly = executionControl.IsSelectMode ? true : false;
-				decimal v286 = tableBaza_wydrukow.Numeric_12.Obroty;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_12_Obroty.SetValueIfDifferent(v286);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_12_Obroty.SetValueIfDifferent(tableBaza_wydrukow.Numeric_12.Obroty);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_13_Obroty).ReadOnly = executionControl.IsSelectMode ? true : false;
-				decimal v287 = tableBaza_wydrukow.Numeric_13.Obroty;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_13_Obroty.SetValueIfDifferent(v287);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_13_Obroty.SetValueIfDifferent(tableBaza_wydrukow.Numeric_13.Obroty);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_14).ReadOnly = executionControl.IsSelectMode ? true : false;
 				System.DateTime v288 = tableBaza_wydrukow.Date_14;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_14.SetValueIfDifferent(v288);
@@ -878,23 +867,17 @@ namespace ZENRIVAN.iBrows_1_76
 				System.DateTime v290 = tableBaza_wydrukow.Date_16;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_16.SetValueIfDifferent(v290);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_17.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v291 = tableBaza_wydrukow.Alpha_17;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_17.SetTextIfDifferent(v291);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_17.SetTextIfDifferent(tableBaza_wydrukow.Alpha_17);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_18.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v292 = tableBaza_wydrukow.Alpha_18;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_18.SetTextIfDifferent(v292);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_18.SetTextIfDifferent(tableBaza_wydrukow.Alpha_18);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_19.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v293 = tableBaza_wydrukow.Alpha_19;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_19.SetTextIfDifferent(v293);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_19.SetTextIfDifferent(tableBaza_wydrukow.Alpha_19);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_20.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v294 = tableBaza_wydrukow.Alpha_20;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_20.SetTextIfDifferent(v294);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_20.SetTextIfDifferent(tableBaza_wydrukow.Alpha_20);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_21.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v295 = tableBaza_wydrukow.Alpha_21;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_21.SetTextIfDifferent(v295);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_21.SetTextIfDifferent(tableBaza_wydrukow.Alpha_21);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_22.ReadOnly = executionControl.IsSelectMode ? true : false;
-				string v296 = tableBaza_wydrukow.Alpha_22;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_22.SetTextIfDifferent(v296);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_22.SetTextIfDifferent(tableBaza_wydrukow.Alpha_22);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -873,8 +873,7 @@ namespace ZENRIVAN.iBrows_1_76
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_Operator_Operator.SetTextIfDifferent(tableIniOper.Operator.Operator);
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_NrLinii_Nr_kolejny.ReadOnly = executionControl.IsSelectMode;
     // The numeric cell takes a decimal, so the line number is converted before comparing.
-    decimal ecar1 = (decimal)tableIniOper.NrLinii.Nr_kolejny;
-    TableBrowse_IniOper.SelectedRow.EdittableIniOper_NrLinii_Nr_kolejny.SetValueIfDifferent(ecar1);
+    TableBrowse_IniOper.SelectedRow.EdittableIniOper_NrLinii_Nr_kolejny.SetValueIfDifferent((decimal)tableIniOper.NrLinii.Nr_kolejny);
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_Linia.ReadOnly = executionControl.IsSelectMode;
     TableBrowse_IniOper.SelectedRow.EdittableIniOper_Linia.SetTextIfDifferent(tableIniOper.Linia);
             }

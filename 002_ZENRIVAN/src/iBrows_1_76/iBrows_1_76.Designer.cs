@@ -653,11 +653,9 @@ namespace ZENRIVAN.iBrows_1_76
 			if(Table.DataInitialize(RowNumber))
 			{
 				EdittableDniSpecjalne_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime Data_Data = Table.tableDniSpecjalne.Data;
-				EdittableDniSpecjalne_Data.SetValueIfDifferent(Data_Data);
+				EdittableDniSpecjalne_Data.SetValueIfDifferent(Table.tableDniSpecjalne.Data);
 				EdittableDniSpecjalne_RodzajDnia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string RodzajDnia_Data = Table.tableDniSpecjalne.RodzajDnia;
-				EdittableDniSpecjalne_RodzajDnia.SetTextIfDifferent(RodzajDnia_Data);
+				EdittableDniSpecjalne_RodzajDnia.SetTextIfDifferent(Table.tableDniSpecjalne.RodzajDnia);
 
 				Visible = true;
 			}

@@ -834,8 +834,7 @@ public class Browse_DEF_Budzet : Form {
 			String valueOper = tableDEF_Budzet.Oper;
 			TableBrowse_DEF_Budzet.SelectedRow.EdittableDEF_Budzet_Oper.SetTextIfDifferent(valueOper);
 			TableBrowse_DEF_Budzet.SelectedRow.EdittableDEF_Budzet_DataCzas.ReadOnly = executionControl.IsSelectMode;
-			DateTime valueDataCzas = tableDEF_Budzet.DataCzas;
-			TableBrowse_DEF_Budzet.SelectedRow.EdittableDEF_Budzet_DataCzas.SetValueIfDifferent(valueDataCzas);
+			TableBrowse_DEF_Budzet.SelectedRow.EdittableDEF_Budzet_DataCzas.SetValueIfDifferent(tableDEF_Budzet.DataCzas);
 		}
 		Runtime.UpdateActiveControl(this);
 	}

@@ -1086,417 +1086,335 @@ namespace ZENRIVAN.iBrows_251_286 {
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpZapisu.ReadOnly = executionControl.IsSelectMode;
                 // Long fields widen implicitly to decimal for the numeric editors, and the
                 // conversion is exact: 123456789012 stays 123456789012.
-                decimal __LpZapisu = tableHIST_UdzieloneSwiadczenia.LpZapisu;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpZapisu.SetValueIfDifferent(__LpZapisu);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpZapisu.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.LpZapisu);
 
 				// Bind NrEwid
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrEwid.ReadOnly = executionControl.IsSelectMode;
-                decimal __NrEwid = tableHIST_UdzieloneSwiadczenia.NrEwid;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrEwid.SetValueIfDifferent(__NrEwid);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrEwid.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.NrEwid);
 
 				// Bind LpCZR
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpCZR.ReadOnly = executionControl.IsSelectMode;
-                decimal __LpCZR = tableHIST_UdzieloneSwiadczenia.LpCZR;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpCZR.SetValueIfDifferent(__LpCZR);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpCZR.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.LpCZR);
 
 				// Bind NrWniosku
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrWniosku.ReadOnly = executionControl.IsSelectMode;
-				string __NrWniosku = tableHIST_UdzieloneSwiadczenia.NrWniosku;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrWniosku.SetTextIfDifferent(__NrWniosku);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrWniosku.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.NrWniosku);
 
 				// Bind DataWniosku
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataWniosku.ReadOnly = executionControl.IsSelectMode;
-				string __DataWniosku = tableHIST_UdzieloneSwiadczenia.DataWniosku;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(__DataWniosku);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.DataWniosku);
 
 				// Bind KodSwiadczenia
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				string __KodSwiadczenia = tableHIST_UdzieloneSwiadczenia.KodSwiadczenia;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(__KodSwiadczenia);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.KodSwiadczenia);
 
 				// Bind Nazwisko_Imie_Uprawnionego
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Nazwisko_Imie_Upraw.ReadOnly = executionControl.IsSelectMode;
-				string __Nazwisko_Imie_Uprawnionego = tableHIST_UdzieloneSwiadczenia.Nazwisko_Imie_Uprawnionego;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Nazwisko_Imie_Upraw.SetTextIfDifferent(__Nazwisko_Imie_Uprawnionego);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Nazwisko_Imie_Upraw.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.Nazwisko_Imie_Uprawnionego);
 
 				// Bind EmerytRencista
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_EmerytRencista.ReadOnly = executionControl.IsSelectMode;
-				string __EmerytRencista = tableHIST_UdzieloneSwiadczenia.EmerytRencista;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_EmerytRencista.SetTextIfDifferent(__EmerytRencista);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_EmerytRencista.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.EmerytRencista);
 
 				// Bind Uwagi
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Uwagi.ReadOnly = executionControl.IsSelectMode;
-				string __Uwagi = tableHIST_UdzieloneSwiadczenia.Uwagi;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Uwagi.SetTextIfDifferent(__Uwagi);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Uwagi.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.Uwagi);
 
 				// Bind CZR_KodPokrew
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CZR_KodPokrew.ReadOnly = executionControl.IsSelectMode;
-				string __CZR_KodPokrew = tableHIST_UdzieloneSwiadczenia.CZR_KodPokrew;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CZR_KodPokrew.SetTextIfDifferent(__CZR_KodPokrew);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CZR_KodPokrew.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.CZR_KodPokrew);
 
 				// Bind TerminWyplaty
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TerminWyplaty.ReadOnly = executionControl.IsSelectMode;
-				string __TerminWyplaty = tableHIST_UdzieloneSwiadczenia.TerminWyplaty;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TerminWyplaty.SetTextIfDifferent(__TerminWyplaty);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TerminWyplaty.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.TerminWyplaty);
 
 				// Bind CenaSwiadczenia
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CenaSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-                decimal __CenaSwiadczenia = tableHIST_UdzieloneSwiadczenia.CenaSwiadczenia;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CenaSwiadczenia.SetValueIfDifferent(__CenaSwiadczenia);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CenaSwiadczenia.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.CenaSwiadczenia);
 
 				// Bind CenaPracownika
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CenaPracownika.ReadOnly = executionControl.IsSelectMode;
-                decimal __CenaPracownika = tableHIST_UdzieloneSwiadczenia.CenaPracownika;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CenaPracownika.SetValueIfDifferent(__CenaPracownika);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CenaPracownika.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.CenaPracownika);
 
 				// Bind ProcentDofinansowania
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_ProcentDofinansowan.ReadOnly = executionControl.IsSelectMode;
-                decimal __ProcentDofinansowania = tableHIST_UdzieloneSwiadczenia.ProcentDofinansowania;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_ProcentDofinansowan.SetValueIfDifferent(__ProcentDofinansowania);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_ProcentDofinansowan.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.ProcentDofinansowania);
 
 				// Bind KwotaDofinansowania
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaDofinansowania = tableHIST_UdzieloneSwiadczenia.KwotaDofinansowania;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(__KwotaDofinansowania);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaDofinansowania);
 
 				// Bind KwotaIKS
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaIKS.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaIKS = tableHIST_UdzieloneSwiadczenia.KwotaIKS;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(__KwotaIKS);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaIKS);
 
 				// Bind KwotaPodatkuIKS
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPodatkuIKS.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaPodatkuIKS = tableHIST_UdzieloneSwiadczenia.KwotaPodatkuIKS;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(__KwotaPodatkuIKS);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaPodatkuIKS);
 
 				// Bind KwotaPracownika
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaPracownika = tableHIST_UdzieloneSwiadczenia.KwotaPracownika;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(__KwotaPracownika);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaPracownika);
 
 				// Bind KwotaPodatkuPracownika
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPodatkuPracown.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaPodatkuPracownika = tableHIST_UdzieloneSwiadczenia.KwotaPodatkuPracownika;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPodatkuPracown.SetValueIfDifferent(__KwotaPodatkuPracownika);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaPodatkuPracown.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaPodatkuPracownika);
 
 				// Bind KwotaWolnaOdPodatku
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaWolnaOdPodatku.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaWolnaOdPodatku = tableHIST_UdzieloneSwiadczenia.KwotaWolnaOdPodatku;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaWolnaOdPodatku.SetValueIfDifferent(__KwotaWolnaOdPodatku);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaWolnaOdPodatku.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaWolnaOdPodatku);
 
 				// Bind OgolemKwotaFSS
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaFSS.ReadOnly = executionControl.IsSelectMode;
-                decimal __OgolemKwotaFSS = tableHIST_UdzieloneSwiadczenia.OgolemKwotaFSS;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaFSS.SetValueIfDifferent(__OgolemKwotaFSS);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaFSS.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.OgolemKwotaFSS);
 
 				// Bind OgolemKwotaIKS
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaIKS.ReadOnly = executionControl.IsSelectMode;
-                decimal __OgolemKwotaIKS = tableHIST_UdzieloneSwiadczenia.OgolemKwotaIKS;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaIKS.SetValueIfDifferent(__OgolemKwotaIKS);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaIKS.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.OgolemKwotaIKS);
 
 				// Bind OgolemKwotaPracownika
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaPracowni.ReadOnly = executionControl.IsSelectMode;
-                decimal __OgolemKwotaPracownika = tableHIST_UdzieloneSwiadczenia.OgolemKwotaPracownika;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaPracowni.SetValueIfDifferent(__OgolemKwotaPracownika);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OgolemKwotaPracowni.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.OgolemKwotaPracownika);
 
 				// Bind KwotaZaliczki
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZaliczki.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaZaliczki = tableHIST_UdzieloneSwiadczenia.KwotaZaliczki;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZaliczki.SetValueIfDifferent(__KwotaZaliczki);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZaliczki.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaZaliczki);
 
 				// Bind NrFaktury
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrFaktury.ReadOnly = executionControl.IsSelectMode;
-				string __NrFaktury = tableHIST_UdzieloneSwiadczenia.NrFaktury;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrFaktury.SetTextIfDifferent(__NrFaktury);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrFaktury.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.NrFaktury);
 
 				// Bind TerminWplatPracownika
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TerminWplatPracowni.ReadOnly = executionControl.IsSelectMode;
-				string __TerminWplatPracownika = tableHIST_UdzieloneSwiadczenia.TerminWplatPracownika;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TerminWplatPracowni.SetTextIfDifferent(__TerminWplatPracownika);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TerminWplatPracowni.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.TerminWplatPracownika);
 
 				// Bind IloscRat
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_IloscRat.ReadOnly = executionControl.IsSelectMode;
                 // int to decimal is exact too; the explicit cast behaves like the implicit
                 // widening used for the long fields.
-                decimal __IloscRat = (decimal) tableHIST_UdzieloneSwiadczenia.IloscRat;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_IloscRat.SetValueIfDifferent(__IloscRat);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_IloscRat.SetValueIfDifferent((decimal) tableHIST_UdzieloneSwiadczenia.IloscRat);
 
 				// Bind DataZatwDoWyplaty
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataZatwDoWyplaty.ReadOnly = executionControl.IsSelectMode;
-				string __DataZatwDoWyplaty = tableHIST_UdzieloneSwiadczenia.DataZatwDoWyplaty;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataZatwDoWyplaty.SetTextIfDifferent(__DataZatwDoWyplaty);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataZatwDoWyplaty.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.DataZatwDoWyplaty);
 
 				// Bind GrAnal
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_GrAnal.ReadOnly = executionControl.IsSelectMode;
-				string __GrAnal = tableHIST_UdzieloneSwiadczenia.GrAnal;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_GrAnal.SetTextIfDifferent(__GrAnal);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_GrAnal.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.GrAnal);
 
 				// Bind NrKthPodmSwiadczacy
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrKthPodmSwiadczacy.ReadOnly = executionControl.IsSelectMode;
-                decimal __NrKthPodmSwiadczacy = tableHIST_UdzieloneSwiadczenia.NrKthPodmSwiadczacy;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrKthPodmSwiadczacy.SetValueIfDifferent(__NrKthPodmSwiadczacy);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrKthPodmSwiadczacy.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.NrKthPodmSwiadczacy);
 
 				// Bind NazwaPodmSwiadczacy
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NazwaPodmSwiadczacy.ReadOnly = executionControl.IsSelectMode;
-				string __NazwaPodmSwiadczacy = tableHIST_UdzieloneSwiadczenia.NazwaPodmSwiadczacy;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NazwaPodmSwiadczacy.SetTextIfDifferent(__NazwaPodmSwiadczacy);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NazwaPodmSwiadczacy.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.NazwaPodmSwiadczacy);
 
 				// Bind OkresSwiadczeniaOd
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OkresSwiadczeniaOd.ReadOnly = executionControl.IsSelectMode;
-				string __OkresSwiadczeniaOd = tableHIST_UdzieloneSwiadczenia.OkresSwiadczeniaOd;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OkresSwiadczeniaOd.SetTextIfDifferent(__OkresSwiadczeniaOd);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OkresSwiadczeniaOd.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.OkresSwiadczeniaOd);
 
 				// Bind OkresSwiadczeniaDo
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OkresSwiadczeniaDo.ReadOnly = executionControl.IsSelectMode;
-				string __OkresSwiadczeniaDo = tableHIST_UdzieloneSwiadczenia.OkresSwiadczeniaDo;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OkresSwiadczeniaDo.SetTextIfDifferent(__OkresSwiadczeniaDo);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OkresSwiadczeniaDo.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.OkresSwiadczeniaDo);
 
 				// Bind MiejsceSwiadczenia
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_MiejsceSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				string __MiejsceSwiadczenia = tableHIST_UdzieloneSwiadczenia.MiejsceSwiadczenia;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_MiejsceSwiadczenia.SetTextIfDifferent(__MiejsceSwiadczenia);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_MiejsceSwiadczenia.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.MiejsceSwiadczenia);
 
 				// Bind DataRezygnacji
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataRezygnacji.ReadOnly = executionControl.IsSelectMode;
-				string __DataRezygnacji = tableHIST_UdzieloneSwiadczenia.DataRezygnacji;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataRezygnacji.SetTextIfDifferent(__DataRezygnacji);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataRezygnacji.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.DataRezygnacji);
 
 				// Bind KwotaZwrotu
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZwrotu.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaZwrotu = tableHIST_UdzieloneSwiadczenia.KwotaZwrotu;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZwrotu.SetValueIfDifferent(__KwotaZwrotu);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZwrotu.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaZwrotu);
 
 				// Bind IleRatZwrotu
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_IleRatZwrotu.ReadOnly = executionControl.IsSelectMode;
-                decimal __IleRatZwrotu = (decimal) tableHIST_UdzieloneSwiadczenia.IleRatZwrotu;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_IleRatZwrotu.SetValueIfDifferent(__IleRatZwrotu);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_IleRatZwrotu.SetValueIfDifferent((decimal) tableHIST_UdzieloneSwiadczenia.IleRatZwrotu);
 
 				// Bind LpKategorii
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpKategorii.ReadOnly = executionControl.IsSelectMode;
-                decimal __LpKategorii = tableHIST_UdzieloneSwiadczenia.LpKategorii;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpKategorii.SetValueIfDifferent(__LpKategorii);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpKategorii.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.LpKategorii);
 
 				// Bind CzyIKS
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CzyIKS.ReadOnly = executionControl.IsSelectMode;
 				// Boolean fields are bound through their _String form into a text editor.
-				string __CzyIKS = tableHIST_UdzieloneSwiadczenia.CzyIKS_String; 
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CzyIKS.SetTextIfDifferent(__CzyIKS);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CzyIKS.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.CzyIKS_String);
 
 				// Bind OperatorProwadzacy
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OperatorProwadzacy.ReadOnly = executionControl.IsSelectMode;
-				string __OperatorProwadzacy = tableHIST_UdzieloneSwiadczenia.OperatorProwadzacy;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OperatorProwadzacy.SetTextIfDifferent(__OperatorProwadzacy);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OperatorProwadzacy.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.OperatorProwadzacy);
 
 				// Bind Akceptacja
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Akceptacja.ReadOnly = executionControl.IsSelectMode;
-				string __Akceptacja = tableHIST_UdzieloneSwiadczenia.Akceptacja_String;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Akceptacja.SetTextIfDifferent(__Akceptacja);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Akceptacja.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.Akceptacja_String);
 
 				// Bind OperatorAkceptujacy
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OperatorAkceptujacy.ReadOnly = executionControl.IsSelectMode;
-				string __OperatorAkceptujacy = tableHIST_UdzieloneSwiadczenia.OperatorAkceptujacy;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OperatorAkceptujacy.SetTextIfDifferent(__OperatorAkceptujacy);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_OperatorAkceptujacy.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.OperatorAkceptujacy);
 
 				// Bind DataAkceptacji
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataAkceptacji.ReadOnly = executionControl.IsSelectMode;
-				string __DataAkceptacji = tableHIST_UdzieloneSwiadczenia.DataAkceptacji;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataAkceptacji.SetTextIfDifferent(__DataAkceptacji);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataAkceptacji.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.DataAkceptacji);
 
 				// Bind CzasAkceptacji
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CzasAkceptacji.ReadOnly = executionControl.IsSelectMode;
-				string __CzasAkceptacji = tableHIST_UdzieloneSwiadczenia.CzasAkceptacji;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CzasAkceptacji.SetTextIfDifferent(__CzasAkceptacji);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_CzasAkceptacji.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.CzasAkceptacji);
 
 				// Bind TypZapisu
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TypZapisu.ReadOnly = executionControl.IsSelectMode;
-				string __TypZapisu = tableHIST_UdzieloneSwiadczenia.TypZapisu;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TypZapisu.SetTextIfDifferent(__TypZapisu);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_TypZapisu.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.TypZapisu);
 
 				// Bind NrRozliczenia
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrRozliczenia.ReadOnly = executionControl.IsSelectMode;
-                decimal __NrRozliczenia = tableHIST_UdzieloneSwiadczenia.NrRozliczenia;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrRozliczenia.SetValueIfDifferent(__NrRozliczenia);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_NrRozliczenia.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.NrRozliczenia);
 
 				// Bind DataRozliczenia
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataRozliczenia.ReadOnly = executionControl.IsSelectMode;
-				string __DataRozliczenia = tableHIST_UdzieloneSwiadczenia.DataRozliczenia;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataRozliczenia.SetTextIfDifferent(__DataRozliczenia);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataRozliczenia.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.DataRozliczenia);
 
 				// Bind Rozliczone_w_KP
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Rozliczone_w_KP.ReadOnly = executionControl.IsSelectMode;
-				string __Rozliczone_w_KP = tableHIST_UdzieloneSwiadczenia.Rozliczone_w_KP;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Rozliczone_w_KP.SetTextIfDifferent(__Rozliczone_w_KP);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Rozliczone_w_KP.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.Rozliczone_w_KP);
 
 				// Bind A1
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A1.ReadOnly = executionControl.IsSelectMode;
-				string __A1 = tableHIST_UdzieloneSwiadczenia.A1;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A1.SetTextIfDifferent(__A1);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A1.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A1);
 
 				// Bind A2
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A2.ReadOnly = executionControl.IsSelectMode;
-				string __A2 = tableHIST_UdzieloneSwiadczenia.A2;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A2.SetTextIfDifferent(__A2);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A2.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A2);
 
 				// Bind A3
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A3.ReadOnly = executionControl.IsSelectMode;
-				string __A3 = tableHIST_UdzieloneSwiadczenia.A3;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A3.SetTextIfDifferent(__A3);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A3.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A3);
 
 				// Bind A4
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A4.ReadOnly = executionControl.IsSelectMode;
-				string __A4 = tableHIST_UdzieloneSwiadczenia.A4;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A4.SetTextIfDifferent(__A4);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A4.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A4);
 
 				// Bind A5
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5.ReadOnly = executionControl.IsSelectMode;
-				string __A5 = tableHIST_UdzieloneSwiadczenia.A5;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5.SetTextIfDifferent(__A5);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A5);
 
 				// Bind A5_1
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_1.ReadOnly = executionControl.IsSelectMode;
-				string __A5_1 = tableHIST_UdzieloneSwiadczenia.A5_1;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_1.SetTextIfDifferent(__A5_1);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_1.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A5_1);
 
 				// Bind A5_2
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_2.ReadOnly = executionControl.IsSelectMode;
-				string __A5_2 = tableHIST_UdzieloneSwiadczenia.A5_2;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_2.SetTextIfDifferent(__A5_2);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_2.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A5_2);
 
 				// Bind A5_3
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_3.ReadOnly = executionControl.IsSelectMode;
-				string __A5_3 = tableHIST_UdzieloneSwiadczenia.A5_3;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_3.SetTextIfDifferent(__A5_3);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_3.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A5_3);
 
 				// Bind A5_4
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_4.ReadOnly = executionControl.IsSelectMode;
-				string __A5_4 = tableHIST_UdzieloneSwiadczenia.A5_4;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_4.SetTextIfDifferent(__A5_4);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_4.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A5_4);
 
 				// Bind A5_5
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_5.ReadOnly = executionControl.IsSelectMode;
-				string __A5_5 = tableHIST_UdzieloneSwiadczenia.A5_5;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_5.SetTextIfDifferent(__A5_5);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A5_5.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A5_5);
 
 				// Bind K1
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K1.ReadOnly = executionControl.IsSelectMode;
-				string __K1 = tableHIST_UdzieloneSwiadczenia.K1;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K1.SetTextIfDifferent(__K1);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K1.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.K1);
 
 				// Bind K2
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K2.ReadOnly = executionControl.IsSelectMode;
-				string __K2 = tableHIST_UdzieloneSwiadczenia.K2;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K2.SetTextIfDifferent(__K2);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K2.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.K2);
 
 				// Bind K3
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K3.ReadOnly = executionControl.IsSelectMode;
-				string __K3 = tableHIST_UdzieloneSwiadczenia.K3;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K3.SetTextIfDifferent(__K3);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_K3.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.K3);
 
 				// Bind L1
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L1.ReadOnly = executionControl.IsSelectMode;
-				string __L1 = tableHIST_UdzieloneSwiadczenia.L1_String;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L1.SetTextIfDifferent(__L1);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L1.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.L1_String);
 
 				// Bind L2
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L2.ReadOnly = executionControl.IsSelectMode;
-				string __L2 = tableHIST_UdzieloneSwiadczenia.L2_String;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L2.SetTextIfDifferent(__L2);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L2.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.L2_String);
 
 				// Bind L3
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L3.ReadOnly = executionControl.IsSelectMode;
-				string __L3 = tableHIST_UdzieloneSwiadczenia.L3_String;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L3.SetTextIfDifferent(__L3);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L3.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.L3_String);
 
 				// Bind L4
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L4.ReadOnly = executionControl.IsSelectMode;
-				string __L4 = tableHIST_UdzieloneSwiadczenia.L4_String;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L4.SetTextIfDifferent(__L4);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L4.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.L4_String);
 
 				// Bind L5
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L5.ReadOnly = executionControl.IsSelectMode;
-				string __L5 = tableHIST_UdzieloneSwiadczenia.L5_String;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L5.SetTextIfDifferent(__L5);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_L5.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.L5_String);
 
 				// Bind D1
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D1.ReadOnly = executionControl.IsSelectMode;
-				string __D1 = tableHIST_UdzieloneSwiadczenia.D1;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D1.SetTextIfDifferent(__D1);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D1.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.D1);
 
 				// Bind D2
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D2.ReadOnly = executionControl.IsSelectMode;
-				string __D2 = tableHIST_UdzieloneSwiadczenia.D2;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D2.SetTextIfDifferent(__D2);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D2.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.D2);
 
 				// Bind D3
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D3.ReadOnly = executionControl.IsSelectMode;
-				string __D3 = tableHIST_UdzieloneSwiadczenia.D3;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D3.SetTextIfDifferent(__D3);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D3.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.D3);
 
 				// Bind D4
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D4.ReadOnly = executionControl.IsSelectMode;
-				string __D4 = tableHIST_UdzieloneSwiadczenia.D4;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D4.SetTextIfDifferent(__D4);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D4.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.D4);
 
 				// Bind D5
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D5.ReadOnly = executionControl.IsSelectMode;
-				string __D5 = tableHIST_UdzieloneSwiadczenia.D5;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D5.SetTextIfDifferent(__D5);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_D5.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.D5);
 
 				// Bind ProcZajecieSadowe
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_ProcZajecieSadowe.ReadOnly = executionControl.IsSelectMode;
-                decimal __ProcZajecieSadowe = tableHIST_UdzieloneSwiadczenia.ProcZajecieSadowe;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_ProcZajecieSadowe.SetValueIfDifferent(__ProcZajecieSadowe);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_ProcZajecieSadowe.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.ProcZajecieSadowe);
 
 				// Bind KwotaZajecieSadoweIKS
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZajecieSadoweI.ReadOnly = executionControl.IsSelectMode;
-                decimal __KwotaZajecieSadoweIKS = tableHIST_UdzieloneSwiadczenia.KwotaZajecieSadoweIKS;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZajecieSadoweI.SetValueIfDifferent(__KwotaZajecieSadoweIKS);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_KwotaZajecieSadoweI.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.KwotaZajecieSadoweIKS);
 
 				// Bind N3
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N3.ReadOnly = executionControl.IsSelectMode;
-                decimal __N3 = tableHIST_UdzieloneSwiadczenia.N3;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N3.SetValueIfDifferent(__N3);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N3.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.N3);
 
 				// Bind N4
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N4.ReadOnly = executionControl.IsSelectMode;
-                decimal __N4 = tableHIST_UdzieloneSwiadczenia.N4;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N4.SetValueIfDifferent(__N4);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N4.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.N4);
 
 				// Bind N5
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N5.ReadOnly = executionControl.IsSelectMode;
-                decimal __N5 = tableHIST_UdzieloneSwiadczenia.N5;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N5.SetValueIfDifferent(__N5);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_N5.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.N5);
 
 				// Bind A30_1
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A30_1.ReadOnly = executionControl.IsSelectMode;
-				string __A30_1 = tableHIST_UdzieloneSwiadczenia.A30_1;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A30_1.SetTextIfDifferent(__A30_1);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A30_1.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A30_1);
 
 				// Bind A30_2
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A30_2.ReadOnly = executionControl.IsSelectMode;
-				string __A30_2 = tableHIST_UdzieloneSwiadczenia.A30_2;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A30_2.SetTextIfDifferent(__A30_2);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A30_2.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A30_2);
 
 				// Bind A50
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A50.ReadOnly = executionControl.IsSelectMode;
-				string __A50 = tableHIST_UdzieloneSwiadczenia.A50;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A50.SetTextIfDifferent(__A50);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_A50.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.A50);
 
 				// Bind LpZapisuZrodla
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpZapisuZrodla.ReadOnly = executionControl.IsSelectMode;
-                decimal __LpZapisuZrodla = tableHIST_UdzieloneSwiadczenia.LpZapisuZrodla;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpZapisuZrodla.SetValueIfDifferent(__LpZapisuZrodla);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_LpZapisuZrodla.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.LpZapisuZrodla);
 
 				// Bind Oper
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Oper.ReadOnly = executionControl.IsSelectMode;
-				string __Oper = tableHIST_UdzieloneSwiadczenia.Oper;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Oper.SetTextIfDifferent(__Oper);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Oper.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.Oper);
 
 				// Bind DataCzas
 				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataCzas.ReadOnly = executionControl.IsSelectMode;
                 // DataCzas is the only field bound as a DateTime.
-                DateTime __DataCzas = tableHIST_UdzieloneSwiadczenia.DataCzas;
-				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataCzas.SetValueIfDifferent(__DataCzas);
+				TableBrowse_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataCzas.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.DataCzas);
 			}
 			// Runs even when no row is selected.
 			Runtime.UpdateActiveControl(this);

@@ -974,8 +974,7 @@ namespace ZENRIVAN.iBrows_251_286
 				String EdittableK_Udzielone_pozyczki_Oper_localvariable = tableK_Udzielone_pozyczki.Oper;
 				TableBrowse_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_Oper.SetTextIfDifferent(EdittableK_Udzielone_pozyczki_Oper_localvariable);
 				TableBrowse_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				DateTime EdittableK_Udzielone_pozyczki_DataCzas_localvariable = tableK_Udzielone_pozyczki.DataCzas;
-				TableBrowse_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(EdittableK_Udzielone_pozyczki_DataCzas_localvariable);
+				TableBrowse_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(tableK_Udzielone_pozyczki.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -199,8 +199,7 @@ namespace ZENRIVAN.iBrows_251_286
 				String EdittableK_Udzielone_pozyczki_Oper_localvariable = Table.tableK_Udzielone_pozyczki.Oper;
 				EdittableK_Udzielone_pozyczki_Oper.SetTextIfDifferent(EdittableK_Udzielone_pozyczki_Oper_localvariable);
 				EdittableK_Udzielone_pozyczki_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				DateTime EdittableK_Udzielone_pozyczki_DataCzas_localvariable = Table.tableK_Udzielone_pozyczki.DataCzas;
-				EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(EdittableK_Udzielone_pozyczki_DataCzas_localvariable);
+				EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(Table.tableK_Udzielone_pozyczki.DataCzas);
 				this.Visible = true;
 			}
 			else {

@@ -840,8 +840,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				String Ex_40 = this.tableK_Zyranci.Oper;
 				TableBrowse_K_Zyranci.SelectedRow.EdittableK_Zyranci_Oper.SetTextIfDifferent(Ex_40);
 				TableBrowse_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				DateTime Ex_41 = this.tableK_Zyranci.DataCzas;
-				TableBrowse_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas.SetValueIfDifferent(Ex_41);
+				TableBrowse_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas.SetValueIfDifferent(this.tableK_Zyranci.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 			} finally { } }

@@ -203,114 +203,81 @@ namespace ZENRIVAN.iBrows_251_286
 				// same value back.
 				EdittableSLOW_GrupySwiadczen_KodGrupy_K_Kod_ze_slownik.SetTextIfDifferent(ValKOD_GRUPY_KO_TEKST);
 				EdittableSLOW_GrupySwiadczen_NazwaGrupy.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValNAZWA_GRUPY = Table.tableSLOW_GrupySwiadczen.NazwaGrupy;
-				EdittableSLOW_GrupySwiadczen_NazwaGrupy.SetTextIfDifferent(ValNAZWA_GRUPY);
+				EdittableSLOW_GrupySwiadczen_NazwaGrupy.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.NazwaGrupy);
 				EdittableSLOW_GrupySwiadczen_Rozlaczna.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The flag is shown and written back through its string form Rozlaczna_String, not
 				// through a typed value, so what goes into the buffer is exactly the text in the
 				// editor.
-				string ValROZLACZNA = Table.tableSLOW_GrupySwiadczen.Rozlaczna_String;
-				EdittableSLOW_GrupySwiadczen_Rozlaczna.SetTextIfDifferent(ValROZLACZNA);
+				EdittableSLOW_GrupySwiadczen_Rozlaczna.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.Rozlaczna_String);
 				EdittableSLOW_GrupySwiadczen_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA1 = Table.tableSLOW_GrupySwiadczen.A1;
-				EdittableSLOW_GrupySwiadczen_A1.SetTextIfDifferent(ValA1);
+				EdittableSLOW_GrupySwiadczen_A1.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A1);
 				EdittableSLOW_GrupySwiadczen_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA2 = Table.tableSLOW_GrupySwiadczen.A2;
-				EdittableSLOW_GrupySwiadczen_A2.SetTextIfDifferent(ValA2);
+				EdittableSLOW_GrupySwiadczen_A2.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A2);
 				EdittableSLOW_GrupySwiadczen_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA3 = Table.tableSLOW_GrupySwiadczen.A3;
-				EdittableSLOW_GrupySwiadczen_A3.SetTextIfDifferent(ValA3);
+				EdittableSLOW_GrupySwiadczen_A3.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A3);
 				EdittableSLOW_GrupySwiadczen_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA4 = Table.tableSLOW_GrupySwiadczen.A4;
-				EdittableSLOW_GrupySwiadczen_A4.SetTextIfDifferent(ValA4);
+				EdittableSLOW_GrupySwiadczen_A4.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A4);
 				EdittableSLOW_GrupySwiadczen_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA5 = Table.tableSLOW_GrupySwiadczen.A5;
-				EdittableSLOW_GrupySwiadczen_A5.SetTextIfDifferent(ValA5);
+				EdittableSLOW_GrupySwiadczen_A5.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A5);
 				EdittableSLOW_GrupySwiadczen_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA5_PI_STOPIEN_PILNOSCI = Table.tableSLOW_GrupySwiadczen.A5_1;
-				EdittableSLOW_GrupySwiadczen_A5_1.SetTextIfDifferent(ValA5_PI_STOPIEN_PILNOSCI);
+				EdittableSLOW_GrupySwiadczen_A5_1.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A5_1);
 				EdittableSLOW_GrupySwiadczen_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA5_PI_MIEJSCE_BADANIA = Table.tableSLOW_GrupySwiadczen.A5_2;
-				EdittableSLOW_GrupySwiadczen_A5_2.SetTextIfDifferent(ValA5_PI_MIEJSCE_BADANIA);
+				EdittableSLOW_GrupySwiadczen_A5_2.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A5_2);
 				EdittableSLOW_GrupySwiadczen_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA5_PI_NAJCZESTSZE_WSKAZANIA = Table.tableSLOW_GrupySwiadczen.A5_3;
-				EdittableSLOW_GrupySwiadczen_A5_3.SetTextIfDifferent(ValA5_PI_NAJCZESTSZE_WSKAZANIA);
+				EdittableSLOW_GrupySwiadczen_A5_3.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A5_3);
 				EdittableSLOW_GrupySwiadczen_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA5_PI_WYMAGANY_TEST_OBCIAZENIA = Table.tableSLOW_GrupySwiadczen.A5_4;
-				EdittableSLOW_GrupySwiadczen_A5_4.SetTextIfDifferent(ValA5_PI_WYMAGANY_TEST_OBCIAZENIA);
+				EdittableSLOW_GrupySwiadczen_A5_4.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A5_4);
 				EdittableSLOW_GrupySwiadczen_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA5_PI_LICZBA_PROBEK_HISTOPATOLOGICZNYCH = Table.tableSLOW_GrupySwiadczen.A5_5;
-				EdittableSLOW_GrupySwiadczen_A5_5.SetTextIfDifferent(ValA5_PI_LICZBA_PROBEK_HISTOPATOLOGICZNYCH);
+				EdittableSLOW_GrupySwiadczen_A5_5.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A5_5);
 				EdittableSLOW_GrupySwiadczen_K1_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValK1_KO_TEKST = Table.tableSLOW_GrupySwiadczen.K1.K_Kod_ze_slownika;
-				EdittableSLOW_GrupySwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(ValK1_KO_TEKST);
+				EdittableSLOW_GrupySwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.K1.K_Kod_ze_slownika);
 				EdittableSLOW_GrupySwiadczen_K2_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValK2_KO_TEKST = Table.tableSLOW_GrupySwiadczen.K2.K_Kod_ze_slownika;
-				EdittableSLOW_GrupySwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(ValK2_KO_TEKST);
+				EdittableSLOW_GrupySwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.K2.K_Kod_ze_slownika);
 				EdittableSLOW_GrupySwiadczen_K3_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValK3_KO_TEKST = Table.tableSLOW_GrupySwiadczen.K3.K_Kod_ze_slownika;
-				EdittableSLOW_GrupySwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(ValK3_KO_TEKST);
+				EdittableSLOW_GrupySwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.K3.K_Kod_ze_slownika);
 				EdittableSLOW_GrupySwiadczen_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The list columns use the _String forms too. L1 to L5 are read here and written
 				// back in their Validated handlers through the same property.
-				string ValLISTA1 = Table.tableSLOW_GrupySwiadczen.L1_String;
-				EdittableSLOW_GrupySwiadczen_L1.SetTextIfDifferent(ValLISTA1);
+				EdittableSLOW_GrupySwiadczen_L1.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.L1_String);
 				EdittableSLOW_GrupySwiadczen_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValLISTA2 = Table.tableSLOW_GrupySwiadczen.L2_String;
-				EdittableSLOW_GrupySwiadczen_L2.SetTextIfDifferent(ValLISTA2);
+				EdittableSLOW_GrupySwiadczen_L2.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.L2_String);
 				EdittableSLOW_GrupySwiadczen_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValLISTA3 = Table.tableSLOW_GrupySwiadczen.L3_String;
-				EdittableSLOW_GrupySwiadczen_L3.SetTextIfDifferent(ValLISTA3);
+				EdittableSLOW_GrupySwiadczen_L3.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.L3_String);
 				EdittableSLOW_GrupySwiadczen_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValLISTA4 = Table.tableSLOW_GrupySwiadczen.L4_String;
-				EdittableSLOW_GrupySwiadczen_L4.SetTextIfDifferent(ValLISTA4);
+				EdittableSLOW_GrupySwiadczen_L4.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.L4_String);
 				EdittableSLOW_GrupySwiadczen_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValLISTA5 = Table.tableSLOW_GrupySwiadczen.L5_String;
-				EdittableSLOW_GrupySwiadczen_L5.SetTextIfDifferent(ValLISTA5);
+				EdittableSLOW_GrupySwiadczen_L5.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.L5_String);
 				EdittableSLOW_GrupySwiadczen_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Dates travel as Data_STRING text. The editors' mask "####/##/##" governs what
 				// can be typed, and the buffer receives the masked text unchanged.
-				string ValD1_DATA = Table.tableSLOW_GrupySwiadczen.D1.Data_STRING;
-				EdittableSLOW_GrupySwiadczen_D1_Data_STRING.SetTextIfDifferent(ValD1_DATA);
+				EdittableSLOW_GrupySwiadczen_D1_Data_STRING.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.D1.Data_STRING);
 				EdittableSLOW_GrupySwiadczen_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValD2_DATA = Table.tableSLOW_GrupySwiadczen.D2.Data_STRING;
-				EdittableSLOW_GrupySwiadczen_D2_Data_STRING.SetTextIfDifferent(ValD2_DATA);
+				EdittableSLOW_GrupySwiadczen_D2_Data_STRING.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.D2.Data_STRING);
 				EdittableSLOW_GrupySwiadczen_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValD3_DATA = Table.tableSLOW_GrupySwiadczen.D3.Data_STRING;
-				EdittableSLOW_GrupySwiadczen_D3_Data_STRING.SetTextIfDifferent(ValD3_DATA);
+				EdittableSLOW_GrupySwiadczen_D3_Data_STRING.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.D3.Data_STRING);
 				EdittableSLOW_GrupySwiadczen_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValD4_DATA = Table.tableSLOW_GrupySwiadczen.D4.Data_STRING;
-				EdittableSLOW_GrupySwiadczen_D4_Data_STRING.SetTextIfDifferent(ValD4_DATA);
+				EdittableSLOW_GrupySwiadczen_D4_Data_STRING.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.D4.Data_STRING);
 				EdittableSLOW_GrupySwiadczen_D5_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValD5_DATA = Table.tableSLOW_GrupySwiadczen.D5.Data_STRING;
-				EdittableSLOW_GrupySwiadczen_D5_Data_STRING.SetTextIfDifferent(ValD5_DATA);
+				EdittableSLOW_GrupySwiadczen_D5_Data_STRING.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.D5.Data_STRING);
 				EdittableSLOW_GrupySwiadczen_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The numeric answers are decimals held by NumberEditor, which is set to two
 				// decimal places. SetValueIfDifferent avoids rewriting a value that is already
 				// equal.
-				decimal ValODPOWIEDZ_INTEGER = Table.tableSLOW_GrupySwiadczen.N1;
-				EdittableSLOW_GrupySwiadczen_N1.SetValueIfDifferent(ValODPOWIEDZ_INTEGER);
+				EdittableSLOW_GrupySwiadczen_N1.SetValueIfDifferent(Table.tableSLOW_GrupySwiadczen.N1);
 				EdittableSLOW_GrupySwiadczen_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal ValODPOWIEDZ_INTEGER1 = Table.tableSLOW_GrupySwiadczen.N2;
-				EdittableSLOW_GrupySwiadczen_N2.SetValueIfDifferent(ValODPOWIEDZ_INTEGER1);
+				EdittableSLOW_GrupySwiadczen_N2.SetValueIfDifferent(Table.tableSLOW_GrupySwiadczen.N2);
 				EdittableSLOW_GrupySwiadczen_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal ValODPOWIEDZ_INTEGER2 = Table.tableSLOW_GrupySwiadczen.N3;
-				EdittableSLOW_GrupySwiadczen_N3.SetValueIfDifferent(ValODPOWIEDZ_INTEGER2);
+				EdittableSLOW_GrupySwiadczen_N3.SetValueIfDifferent(Table.tableSLOW_GrupySwiadczen.N3);
 				EdittableSLOW_GrupySwiadczen_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal ValODPOWIEDZ_INTEGER3 = Table.tableSLOW_GrupySwiadczen.N4;
-				EdittableSLOW_GrupySwiadczen_N4.SetValueIfDifferent(ValODPOWIEDZ_INTEGER3);
+				EdittableSLOW_GrupySwiadczen_N4.SetValueIfDifferent(Table.tableSLOW_GrupySwiadczen.N4);
 				EdittableSLOW_GrupySwiadczen_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal ValODPOWIEDZ_INTEGER4 = Table.tableSLOW_GrupySwiadczen.N5;
-				EdittableSLOW_GrupySwiadczen_N5.SetValueIfDifferent(ValODPOWIEDZ_INTEGER4);
+				EdittableSLOW_GrupySwiadczen_N5.SetValueIfDifferent(Table.tableSLOW_GrupySwiadczen.N5);
 				EdittableSLOW_GrupySwiadczen_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA30_1 = Table.tableSLOW_GrupySwiadczen.A30_1;
-				EdittableSLOW_GrupySwiadczen_A30_1.SetTextIfDifferent(ValA30_1);
+				EdittableSLOW_GrupySwiadczen_A30_1.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A30_1);
 				EdittableSLOW_GrupySwiadczen_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA30_2 = Table.tableSLOW_GrupySwiadczen.A30_2;
-				EdittableSLOW_GrupySwiadczen_A30_2.SetTextIfDifferent(ValA30_2);
+				EdittableSLOW_GrupySwiadczen_A30_2.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A30_2);
 				EdittableSLOW_GrupySwiadczen_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string ValA50 = Table.tableSLOW_GrupySwiadczen.A50;
-				EdittableSLOW_GrupySwiadczen_A50.SetTextIfDifferent(ValA50);
+				EdittableSLOW_GrupySwiadczen_A50.SetTextIfDifferent(Table.tableSLOW_GrupySwiadczen.A50);
 				//ustaw widocznoœæ wiersza na true
 				this.Visible = true;
 			}

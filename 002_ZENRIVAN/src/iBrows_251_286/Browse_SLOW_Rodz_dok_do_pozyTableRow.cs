@@ -106,47 +106,37 @@ namespace ZENRIVAN.iBrows_251_286
 				// starts every editor read-only. In select mode the editors stay read-only, so the
 				// Validated handlers never write back.
 				EdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data1 = Table.tableSLOW_Rodz_dok_do_pozyczki.RodzajDokumentu.K_Kod_ze_slownika;
-				EdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K.SetTextIfDifferent(data1);
+				EdittableSLOW_Rodz_dok_do_pozyczki_RodzajDokumentu_K_K.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.RodzajDokumentu.K_Kod_ze_slownika);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data2 = Table.tableSLOW_Rodz_dok_do_pozyczki.NazwaDokumentu;
-				EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.SetTextIfDifferent(data2);
+				EdittableSLOW_Rodz_dok_do_pozyczki_NazwaDokumentu.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.NazwaDokumentu);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_CzyPotwierdzony.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The confirmation flag and L1–L3 go through their _String forms, so the editors
 				// show and return text rather than the underlying values. Their Validated handlers
 				// write back through the same _String properties.
-				string data3 = Table.tableSLOW_Rodz_dok_do_pozyczki.CzyPotwierdzony_String;
-				EdittableSLOW_Rodz_dok_do_pozyczki_CzyPotwierdzony.SetTextIfDifferent(data3);
+				EdittableSLOW_Rodz_dok_do_pozyczki_CzyPotwierdzony.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.CzyPotwierdzony_String);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data4 = Table.tableSLOW_Rodz_dok_do_pozyczki.A5_1;
-				EdittableSLOW_Rodz_dok_do_pozyczki_A5_1.SetTextIfDifferent(data4);
+				EdittableSLOW_Rodz_dok_do_pozyczki_A5_1.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.A5_1);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data5 = Table.tableSLOW_Rodz_dok_do_pozyczki.A5_2;
-				EdittableSLOW_Rodz_dok_do_pozyczki_A5_2.SetTextIfDifferent(data5);
+				EdittableSLOW_Rodz_dok_do_pozyczki_A5_2.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.A5_2);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data6 = Table.tableSLOW_Rodz_dok_do_pozyczki.A5_3;
-				EdittableSLOW_Rodz_dok_do_pozyczki_A5_3.SetTextIfDifferent(data6);
+				EdittableSLOW_Rodz_dok_do_pozyczki_A5_3.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.A5_3);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data7 = Table.tableSLOW_Rodz_dok_do_pozyczki.L1_String;
-				EdittableSLOW_Rodz_dok_do_pozyczki_L1.SetTextIfDifferent(data7);
+				EdittableSLOW_Rodz_dok_do_pozyczki_L1.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.L1_String);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data8 = Table.tableSLOW_Rodz_dok_do_pozyczki.L2_String;
-				EdittableSLOW_Rodz_dok_do_pozyczki_L2.SetTextIfDifferent(data8);
+				EdittableSLOW_Rodz_dok_do_pozyczki_L2.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.L2_String);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data9 = Table.tableSLOW_Rodz_dok_do_pozyczki.L3_String;
-				EdittableSLOW_Rodz_dok_do_pozyczki_L3.SetTextIfDifferent(data9);
+				EdittableSLOW_Rodz_dok_do_pozyczki_L3.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.L3_String);
 
 				EdittableSLOW_Rodz_dok_do_pozyczki_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string data10 = Table.tableSLOW_Rodz_dok_do_pozyczki.Oper;
-				EdittableSLOW_Rodz_dok_do_pozyczki_Oper.SetTextIfDifferent(data10);
+				EdittableSLOW_Rodz_dok_do_pozyczki_Oper.SetTextIfDifferent(Table.tableSLOW_Rodz_dok_do_pozyczki.Oper);
 
 				((KMPRuntime.UI.TextEditor)EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas).ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.DateTime data11 = Table.tableSLOW_Rodz_dok_do_pozyczki.DataCzas;

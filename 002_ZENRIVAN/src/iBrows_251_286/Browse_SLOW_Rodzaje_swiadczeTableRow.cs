@@ -176,161 +176,124 @@ namespace ZENRIVAN.iBrows_251_286
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(kodSwiadczenia);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string nazwaSwiadczenia = this.Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(nazwaSwiadczenia);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The yes/no flags are shown through their string forms. The editor therefore
                 // holds text, not a boolean, and only the code field is written back in this
                 // class.
-                string czyPodatekDoch = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(czyPodatekDoch);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyPodatekDoch.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyZUS = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(czyZUS);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyZUS.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyZUS_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyIKS = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(czyIKS);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyIKS.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyLimitWgKategorii = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor.SetTextIfDifferent(czyLimitWgKategorii);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyLimitWgKategor.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyKwotaWolna = this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna.SetTextIfDifferent(czyKwotaWolna);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_CzyKwotaWolna.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a1 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A1;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A1.SetTextIfDifferent(a1);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A1.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A1);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a2 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A2;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A2.SetTextIfDifferent(a2);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A2.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A2);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a3 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A3;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A3.SetTextIfDifferent(a3);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A3.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A3);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a4 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A4;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A4.SetTextIfDifferent(a4);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A4.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A4);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a5 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5.SetTextIfDifferent(a5);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string w1StatusUprawnionego = this.Table.tableSLOW_Rodzaje_swiadczen_socj.W1_StatusUprawnionego;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio.SetTextIfDifferent(w1StatusUprawnionego);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_W1_StatusUprawnio.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.W1_StatusUprawnionego);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string w2KodPokrewienstwa = this.Table.tableSLOW_Rodzaje_swiadczen_socj.W2_KodPokrewienstwa;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst.SetTextIfDifferent(w2KodPokrewienstwa);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_W2_KodPokrewienst.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.W2_KodPokrewienstwa);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A5_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a5_3 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5_3;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5_3.SetTextIfDifferent(a5_3);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5_3.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5_3);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A5_4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a5_4 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5_4;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5_4.SetTextIfDifferent(a5_4);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5_4.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5_4);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A5_5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a5_5 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5_5;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5_5.SetTextIfDifferent(a5_5);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A5_5.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A5_5);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The three dictionary codes come from nested sub-records K1 to K3. Each of those
                 // must be present on the record when this runs.
-                string k1KodZeSlownika = this.Table.tableSLOW_Rodzaje_swiadczen_socj.K1.K_Kod_ze_slownika;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown.SetTextIfDifferent(k1KodZeSlownika);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_K1_K_Kod_ze_slown.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.K1.K_Kod_ze_slownika);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string k2KodZeSlownika = this.Table.tableSLOW_Rodzaje_swiadczen_socj.K2.K_Kod_ze_slownika;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown.SetTextIfDifferent(k2KodZeSlownika);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_K2_K_Kod_ze_slown.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.K2.K_Kod_ze_slownika);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string k3KodZeSlownika = this.Table.tableSLOW_Rodzaje_swiadczen_socj.K3.K_Kod_ze_slownika;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown.SetTextIfDifferent(k3KodZeSlownika);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_K3_K_Kod_ze_slown.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.K3.K_Kod_ze_slownika);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyPodstawowe = this.Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe.SetTextIfDifferent(czyPodstawowe);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_Czy_podstawowe.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tylkoKwotowe = this.Table.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe.SetTextIfDifferent(tylkoKwotowe);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_Tylko_kwotowe.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyZapomoga = this.Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga.SetTextIfDifferent(czyZapomoga);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_Czy_zapomoga.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string czyWyplata = this.Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_wyplata_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata.SetTextIfDifferent(czyWyplata);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_Czy_wyplata.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_wyplata_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_L5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string l5 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.L5_String;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_L5.SetTextIfDifferent(l5);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_L5.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.L5_String);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // Dates are displayed through their string form. The fifth date slot supplies a
                 // pair number instead of a date.
-                string d1Data = this.Table.tableSLOW_Rodzaje_swiadczen_socj.D1.Data_STRING;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING.SetTextIfDifferent(d1Data);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_D1_Data_STRING.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.D1.Data_STRING);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string d2Data = this.Table.tableSLOW_Rodzaje_swiadczen_socj.D2.Data_STRING;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING.SetTextIfDifferent(d2Data);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_D2_Data_STRING.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.D2.Data_STRING);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string d3Data = this.Table.tableSLOW_Rodzaje_swiadczen_socj.D3.Data_STRING;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING.SetTextIfDifferent(d3Data);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_D3_Data_STRING.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.D3.Data_STRING);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string d4Data = this.Table.tableSLOW_Rodzaje_swiadczen_socj.D4.Data_STRING;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING.SetTextIfDifferent(d4Data);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_D4_Data_STRING.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.D4.Data_STRING);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string d5NrPary = this.Table.tableSLOW_Rodzaje_swiadczen_socj.D5.Nr_pary;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary.SetTextIfDifferent(d5NrPary);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_D5_Nr_pary.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.D5.Nr_pary);
 
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_N1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The five amounts use number editors and are compared as decimals, so they are
                 // refreshed only when the numeric value changes.
-                decimal n1 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.N1;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_N1.SetValueIfDifferent(n1);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_N1.SetValueIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.N1);
 
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_N2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal n2 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.N2;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_N2.SetValueIfDifferent(n2);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_N2.SetValueIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.N2);
 
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_N3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal n3 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.N3;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_N3.SetValueIfDifferent(n3);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_N3.SetValueIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.N3);
 
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_N4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal n4 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.N4;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_N4.SetValueIfDifferent(n4);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_N4.SetValueIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.N4);
 
                 this.EdittableSLOW_Rodzaje_swiadczen_socj_N5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal n5 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.N5;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_N5.SetValueIfDifferent(n5);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_N5.SetValueIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.N5);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string nazwaSkrocona20zn = this.Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSkrocona20zn;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn.SetTextIfDifferent(nazwaSkrocona20zn);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSkrocona20zn.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSkrocona20zn);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A30_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a30_2 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A30_2;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A30_2.SetTextIfDifferent(a30_2);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A30_2.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A30_2);
 
                 EdittableSLOW_Rodzaje_swiadczen_socj_A50.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string a50 = this.Table.tableSLOW_Rodzaje_swiadczen_socj.A50;
-                this.EdittableSLOW_Rodzaje_swiadczen_socj_A50.SetTextIfDifferent(a50);
+                this.EdittableSLOW_Rodzaje_swiadczen_socj_A50.SetTextIfDifferent(this.Table.tableSLOW_Rodzaje_swiadczen_socj.A50);
                 // The row is shown only after every field has been filled, so it never appears
                 // half populated.
                 this.Visible = true;

@@ -188,63 +188,46 @@ namespace ZENRIVAN.iBrows_251_286
                 // record. Unchanged fields are therefore not rewritten on every refresh.
                 EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(email7);
                 EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email8 = Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow;
-                EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(email8);
+                EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow);
                 EdittableSLOW_Rodzaje_zobowiazan_Instalacja.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Instalacja is shown through its string form, Instalacja_String. The Validated
                 // handler writes back through the same property.
-                string email9 = Table.tableSLOW_Rodzaje_zobowiazan.Instalacja_String;
-                EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(email9);
+                EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Instalacja_String);
                 EdittableSLOW_Rodzaje_zobowiazan_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email10 = Table.tableSLOW_Rodzaje_zobowiazan.A1;
-                EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(email10);
+                EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A1);
                 EdittableSLOW_Rodzaje_zobowiazan_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email11 = Table.tableSLOW_Rodzaje_zobowiazan.A2;
-                EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(email11);
+                EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A2);
                 EdittableSLOW_Rodzaje_zobowiazan_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email12 = Table.tableSLOW_Rodzaje_zobowiazan.A3;
-                EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(email12);
+                EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A3);
                 EdittableSLOW_Rodzaje_zobowiazan_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email13 = Table.tableSLOW_Rodzaje_zobowiazan.A4;
-                EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(email13);
+                EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A4);
                 EdittableSLOW_Rodzaje_zobowiazan_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email14 = Table.tableSLOW_Rodzaje_zobowiazan.A5;
-                EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(email14);
+                EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5);
                 EdittableSLOW_Rodzaje_zobowiazan_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email15 = Table.tableSLOW_Rodzaje_zobowiazan.A5_1;
-                EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(email15);
+                EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_1);
                 EdittableSLOW_Rodzaje_zobowiazan_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email16 = Table.tableSLOW_Rodzaje_zobowiazan.A5_2;
-                EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(email16);
+                EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_2);
                 EdittableSLOW_Rodzaje_zobowiazan_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email17 = Table.tableSLOW_Rodzaje_zobowiazan.A5_3;
-                EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(email17);
+                EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_3);
                 EdittableSLOW_Rodzaje_zobowiazan_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email18 = Table.tableSLOW_Rodzaje_zobowiazan.A20_1;
-                EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(email18);
+                EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A20_1);
                 EdittableSLOW_Rodzaje_zobowiazan_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email19 = Table.tableSLOW_Rodzaje_zobowiazan.A20_2;
-                EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(email19);
+                EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A20_2);
                 EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The three dates D1, D2 and D3 are edited as text through Data_STRING. Their
                 // editors use the mask "####/##/##", which is four digits, a slash, two digits, a
                 // slash and two digits, ten characters in all.
-                string email20 = Table.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING;
-                EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(email20);
+                EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING);
                 EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email21 = Table.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING;
-                EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(email21);
+                EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING);
                 EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email22 = Table.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING;
-                EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(email22);
+                EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING);
                 EdittableSLOW_Rodzaje_zobowiazan_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string email23 = Table.tableSLOW_Rodzaje_zobowiazan.Oper;
-                EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(email23);
+                EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Oper);
                 EdittableSLOW_Rodzaje_zobowiazan_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // DataCzas is a DateTime, not a string. It goes to a DateEditor through
                 // SetValueIfDifferent instead of SetTextIfDifferent.
-                DateTime email24 = Table.tableSLOW_Rodzaje_zobowiazan.DataCzas;
-                EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(email24);
+                EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.DataCzas);
                 // A row is visible only while it has a record behind it.
                 this.Visible = true;
             }

@@ -104,17 +104,13 @@ namespace ZENRIVAN.iBrows_251_286 {
 				String tmpSLOW_cel_pozyczki_WymogSplatyInnych = Table.tableSLOW_cel_pozyczki.WymogSplatyInnych_String;
 				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.SetTextIfDifferent(tmpSLOW_cel_pozyczki_WymogSplatyInnych);
 				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_IloscWOkresieZatrudn = Table.tableSLOW_cel_pozyczki.IloscWOkresieZatrudn;
-				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.SetValueIfDifferent(tmpSLOW_cel_pozyczki_IloscWOkresieZatrudn);
+				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.IloscWOkresieZatrudn);
 				EdittableSLOW_cel_pozyczki_CoIleLat.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_CoIleLat = Table.tableSLOW_cel_pozyczki.CoIleLat;
-				EdittableSLOW_cel_pozyczki_CoIleLat.SetValueIfDifferent(tmpSLOW_cel_pozyczki_CoIleLat);
+				EdittableSLOW_cel_pozyczki_CoIleLat.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.CoIleLat);
 				EdittableSLOW_cel_pozyczki_MaxLataSplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_MaxLataSplaty = Table.tableSLOW_cel_pozyczki.MaxLataSplaty;
-				EdittableSLOW_cel_pozyczki_MaxLataSplaty.SetValueIfDifferent(tmpSLOW_cel_pozyczki_MaxLataSplaty);
+				EdittableSLOW_cel_pozyczki_MaxLataSplaty.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.MaxLataSplaty);
 				EdittableSLOW_cel_pozyczki_IleMcyKarencji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_IleMcyKarencji = Table.tableSLOW_cel_pozyczki.IleMcyKarencji;
-				EdittableSLOW_cel_pozyczki_IleMcyKarencji.SetValueIfDifferent(tmpSLOW_cel_pozyczki_IleMcyKarencji);
+				EdittableSLOW_cel_pozyczki_IleMcyKarencji.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.IleMcyKarencji);
 				EdittableSLOW_cel_pozyczki_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				String tmpSLOW_cel_pozyczki_L1 = Table.tableSLOW_cel_pozyczki.L1_String;
 				EdittableSLOW_cel_pozyczki_L1.SetTextIfDifferent(tmpSLOW_cel_pozyczki_L1);
@@ -125,14 +121,11 @@ namespace ZENRIVAN.iBrows_251_286 {
 				String tmpSLOW_cel_pozyczki_L3 = Table.tableSLOW_cel_pozyczki.L3_String;
 				EdittableSLOW_cel_pozyczki_L3.SetTextIfDifferent(tmpSLOW_cel_pozyczki_L3);
 				EdittableSLOW_cel_pozyczki_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_N1 = Table.tableSLOW_cel_pozyczki.N1;
-				EdittableSLOW_cel_pozyczki_N1.SetValueIfDifferent(tmpSLOW_cel_pozyczki_N1);
+				EdittableSLOW_cel_pozyczki_N1.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.N1);
 				EdittableSLOW_cel_pozyczki_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_N2 = Table.tableSLOW_cel_pozyczki.N2;
-				EdittableSLOW_cel_pozyczki_N2.SetValueIfDifferent(tmpSLOW_cel_pozyczki_N2);
+				EdittableSLOW_cel_pozyczki_N2.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.N2);
 				EdittableSLOW_cel_pozyczki_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpSLOW_cel_pozyczki_N3 = Table.tableSLOW_cel_pozyczki.N3;
-				EdittableSLOW_cel_pozyczki_N3.SetValueIfDifferent(tmpSLOW_cel_pozyczki_N3);
+				EdittableSLOW_cel_pozyczki_N3.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.N3);
 				EdittableSLOW_cel_pozyczki_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				String tmpSLOW_cel_pozyczki_A30_1 = Table.tableSLOW_cel_pozyczki.A30_1;
 				EdittableSLOW_cel_pozyczki_A30_1.SetTextIfDifferent(tmpSLOW_cel_pozyczki_A30_1);
@@ -146,8 +139,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				String tmpSLOW_cel_pozyczki_Oper = Table.tableSLOW_cel_pozyczki.Oper;
 				EdittableSLOW_cel_pozyczki_Oper.SetTextIfDifferent(tmpSLOW_cel_pozyczki_Oper);
 				EdittableSLOW_cel_pozyczki_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime tmpSLOW_cel_pozyczki_DataCzas = Table.tableSLOW_cel_pozyczki.DataCzas;
-				EdittableSLOW_cel_pozyczki_DataCzas.SetValueIfDifferent(tmpSLOW_cel_pozyczki_DataCzas);
+				EdittableSLOW_cel_pozyczki_DataCzas.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.DataCzas);
 				// Visibility is set last, after all values are loaded, so the row only appears
 				// once it is filled.
 				this.Visible = true;

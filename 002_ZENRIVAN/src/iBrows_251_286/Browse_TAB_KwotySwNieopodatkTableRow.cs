@@ -191,142 +191,109 @@ namespace ZENRIVAN.iBrows_251_286
 				// Reads the string form of this column rather than the raw value, and writes back
 				// through the same string property in its Validated handler, so both directions
 				// agree on the format.
-				string EdittableTAB_KwotySwNieopodatkowane_CzyEmerytRencista_text = Table.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista_String;
-				EdittableTAB_KwotySwNieopodatkowane_CzyEmerytRencista.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_CzyEmerytRencista_text);
+				EdittableTAB_KwotySwNieopodatkowane_CzyEmerytRencista.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista_String);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Two decimal places are shown by the editor; a stored value with more digits is
 				// displayed rounded by the editor, not changed here.
-				decimal EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk_value = Table.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku;
-				EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk_value);
+				EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A1_text = Table.tableTAB_KwotySwNieopodatkowane.A1;
-				EdittableTAB_KwotySwNieopodatkowane_A1.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A1_text);
+				EdittableTAB_KwotySwNieopodatkowane_A1.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A1);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A2_text = Table.tableTAB_KwotySwNieopodatkowane.A2;
-				EdittableTAB_KwotySwNieopodatkowane_A2.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A2_text);
+				EdittableTAB_KwotySwNieopodatkowane_A2.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A2);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A3_text = Table.tableTAB_KwotySwNieopodatkowane.A3;
-				EdittableTAB_KwotySwNieopodatkowane_A3.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A3_text);
+				EdittableTAB_KwotySwNieopodatkowane_A3.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A3);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A4_text = Table.tableTAB_KwotySwNieopodatkowane.A4;
-				EdittableTAB_KwotySwNieopodatkowane_A4.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A4_text);
+				EdittableTAB_KwotySwNieopodatkowane_A4.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A4);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A5_text = Table.tableTAB_KwotySwNieopodatkowane.A5;
-				EdittableTAB_KwotySwNieopodatkowane_A5.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A5_text);
+				EdittableTAB_KwotySwNieopodatkowane_A5.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A5);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A5_1_text = Table.tableTAB_KwotySwNieopodatkowane.A5_1;
-				EdittableTAB_KwotySwNieopodatkowane_A5_1.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A5_1_text);
+				EdittableTAB_KwotySwNieopodatkowane_A5_1.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A5_1);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A5_2_text = Table.tableTAB_KwotySwNieopodatkowane.A5_2;
-				EdittableTAB_KwotySwNieopodatkowane_A5_2.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A5_2_text);
+				EdittableTAB_KwotySwNieopodatkowane_A5_2.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A5_2);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A5_3_text = Table.tableTAB_KwotySwNieopodatkowane.A5_3;
-				EdittableTAB_KwotySwNieopodatkowane_A5_3.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A5_3_text);
+				EdittableTAB_KwotySwNieopodatkowane_A5_3.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A5_3);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A5_4_text = Table.tableTAB_KwotySwNieopodatkowane.A5_4;
-				EdittableTAB_KwotySwNieopodatkowane_A5_4.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A5_4_text);
+				EdittableTAB_KwotySwNieopodatkowane_A5_4.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A5_4);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A5_5_text = Table.tableTAB_KwotySwNieopodatkowane.A5_5;
-				EdittableTAB_KwotySwNieopodatkowane_A5_5.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A5_5_text);
+				EdittableTAB_KwotySwNieopodatkowane_A5_5.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A5_5);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_K1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_K1_text = Table.tableTAB_KwotySwNieopodatkowane.K1;
-				EdittableTAB_KwotySwNieopodatkowane_K1.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_K1_text);
+				EdittableTAB_KwotySwNieopodatkowane_K1.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.K1);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_K2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_K2_text = Table.tableTAB_KwotySwNieopodatkowane.K2;
-				EdittableTAB_KwotySwNieopodatkowane_K2.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_K2_text);
+				EdittableTAB_KwotySwNieopodatkowane_K2.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.K2);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_K3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_K3_text = Table.tableTAB_KwotySwNieopodatkowane.K3;
-				EdittableTAB_KwotySwNieopodatkowane_K3.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_K3_text);
+				EdittableTAB_KwotySwNieopodatkowane_K3.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.K3);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The L1 to L5 columns, like the pensioner flag, are read and written through
 				// their _String properties.
-				string EdittableTAB_KwotySwNieopodatkowane_L1_text = Table.tableTAB_KwotySwNieopodatkowane.L1_String;
-				EdittableTAB_KwotySwNieopodatkowane_L1.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_L1_text);
+				EdittableTAB_KwotySwNieopodatkowane_L1.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.L1_String);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_L2_text = Table.tableTAB_KwotySwNieopodatkowane.L2_String;
-				EdittableTAB_KwotySwNieopodatkowane_L2.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_L2_text);
+				EdittableTAB_KwotySwNieopodatkowane_L2.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.L2_String);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_L3_text = Table.tableTAB_KwotySwNieopodatkowane.L3_String;
-				EdittableTAB_KwotySwNieopodatkowane_L3.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_L3_text);
+				EdittableTAB_KwotySwNieopodatkowane_L3.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.L3_String);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_L4_text = Table.tableTAB_KwotySwNieopodatkowane.L4_String;
-				EdittableTAB_KwotySwNieopodatkowane_L4.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_L4_text);
+				EdittableTAB_KwotySwNieopodatkowane_L4.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.L4_String);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_L5_text = Table.tableTAB_KwotySwNieopodatkowane.L5_String;
-				EdittableTAB_KwotySwNieopodatkowane_L5.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_L5_text);
+				EdittableTAB_KwotySwNieopodatkowane_L5.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.L5_String);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_D1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// D1 to D5 are stored as text and edited through a ####/##/## mask, so the record
 				// holds whatever the mask produced. No date parsing happens in this class.
-				string EdittableTAB_KwotySwNieopodatkowane_D1_text = Table.tableTAB_KwotySwNieopodatkowane.D1;
-				EdittableTAB_KwotySwNieopodatkowane_D1.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_D1_text);
+				EdittableTAB_KwotySwNieopodatkowane_D1.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.D1);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_D2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_D2_text = Table.tableTAB_KwotySwNieopodatkowane.D2;
-				EdittableTAB_KwotySwNieopodatkowane_D2.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_D2_text);
+				EdittableTAB_KwotySwNieopodatkowane_D2.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.D2);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_D3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_D3_text = Table.tableTAB_KwotySwNieopodatkowane.D3;
-				EdittableTAB_KwotySwNieopodatkowane_D3.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_D3_text);
+				EdittableTAB_KwotySwNieopodatkowane_D3.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.D3);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_D4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_D4_text = Table.tableTAB_KwotySwNieopodatkowane.D4;
-				EdittableTAB_KwotySwNieopodatkowane_D4.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_D4_text);
+				EdittableTAB_KwotySwNieopodatkowane_D4.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.D4);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_D5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_D5_text = Table.tableTAB_KwotySwNieopodatkowane.D5;
-				EdittableTAB_KwotySwNieopodatkowane_D5.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_D5_text);
+				EdittableTAB_KwotySwNieopodatkowane_D5.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.D5);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableTAB_KwotySwNieopodatkowane_N1_value = Table.tableTAB_KwotySwNieopodatkowane.N1;
-				EdittableTAB_KwotySwNieopodatkowane_N1.SetValueIfDifferent(EdittableTAB_KwotySwNieopodatkowane_N1_value);
+				EdittableTAB_KwotySwNieopodatkowane_N1.SetValueIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.N1);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableTAB_KwotySwNieopodatkowane_N2_value = Table.tableTAB_KwotySwNieopodatkowane.N2;
-				EdittableTAB_KwotySwNieopodatkowane_N2.SetValueIfDifferent(EdittableTAB_KwotySwNieopodatkowane_N2_value);
+				EdittableTAB_KwotySwNieopodatkowane_N2.SetValueIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.N2);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableTAB_KwotySwNieopodatkowane_N3_value = Table.tableTAB_KwotySwNieopodatkowane.N3;
-				EdittableTAB_KwotySwNieopodatkowane_N3.SetValueIfDifferent(EdittableTAB_KwotySwNieopodatkowane_N3_value);
+				EdittableTAB_KwotySwNieopodatkowane_N3.SetValueIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.N3);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableTAB_KwotySwNieopodatkowane_N4_value = Table.tableTAB_KwotySwNieopodatkowane.N4;
-				EdittableTAB_KwotySwNieopodatkowane_N4.SetValueIfDifferent(EdittableTAB_KwotySwNieopodatkowane_N4_value);
+				EdittableTAB_KwotySwNieopodatkowane_N4.SetValueIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.N4);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableTAB_KwotySwNieopodatkowane_N5_value = Table.tableTAB_KwotySwNieopodatkowane.N5;
-				EdittableTAB_KwotySwNieopodatkowane_N5.SetValueIfDifferent(EdittableTAB_KwotySwNieopodatkowane_N5_value);
+				EdittableTAB_KwotySwNieopodatkowane_N5.SetValueIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.N5);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A30_1_text = Table.tableTAB_KwotySwNieopodatkowane.A30_1;
-				EdittableTAB_KwotySwNieopodatkowane_A30_1.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A30_1_text);
+				EdittableTAB_KwotySwNieopodatkowane_A30_1.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A30_1);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A30_2_text = Table.tableTAB_KwotySwNieopodatkowane.A30_2;
-				EdittableTAB_KwotySwNieopodatkowane_A30_2.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A30_2_text);
+				EdittableTAB_KwotySwNieopodatkowane_A30_2.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A30_2);
 
 				this.EdittableTAB_KwotySwNieopodatkowane_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableTAB_KwotySwNieopodatkowane_A50_text = Table.tableTAB_KwotySwNieopodatkowane.A50;
-				EdittableTAB_KwotySwNieopodatkowane_A50.SetTextIfDifferent(EdittableTAB_KwotySwNieopodatkowane_A50_text);
+				EdittableTAB_KwotySwNieopodatkowane_A50.SetTextIfDifferent(Table.tableTAB_KwotySwNieopodatkowane.A50);
 
 				// Shown only after all fields are filled, so a reused row never flashes values
 				// from its previous record.

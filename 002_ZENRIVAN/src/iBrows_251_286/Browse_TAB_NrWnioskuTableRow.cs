@@ -132,110 +132,89 @@ namespace ZENRIVAN.iBrows_251_286 {
         {
           // Integer columns are widened to decimal because NumberEditor works in decimal. The
           // Validated handlers narrow them back with a cast.
-          decimal sourceValue15 = ((decimal)(this.Table.tableTAB_NrWniosku.NrEwid));
-          this.EdittableTAB_NrWniosku_NrEwid.SetValueIfDifferent(sourceValue15);
+          this.EdittableTAB_NrWniosku_NrEwid.SetValueIfDifferent(((decimal)(this.Table.tableTAB_NrWniosku.NrEwid)));
         }
         this.EdittableTAB_NrWniosku_Rok.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          decimal sourceValue16 = ((decimal)(this.Table.tableTAB_NrWniosku.Rok));
-          this.EdittableTAB_NrWniosku_Rok.SetValueIfDifferent(sourceValue16);
+          this.EdittableTAB_NrWniosku_Rok.SetValueIfDifferent(((decimal)(this.Table.tableTAB_NrWniosku.Rok)));
         }
         this.EdittableTAB_NrWniosku_NrKolejny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          decimal sourceValue17 = ((decimal)(this.Table.tableTAB_NrWniosku.NrKolejny));
-          this.EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent(sourceValue17);
+          this.EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent(((decimal)(this.Table.tableTAB_NrWniosku.NrKolejny)));
         }
         this.EdittableTAB_NrWniosku_A1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue18 = this.Table.tableTAB_NrWniosku.A1;
-          this.EdittableTAB_NrWniosku_A1.SetTextIfDifferent(sourceValue18);
+          this.EdittableTAB_NrWniosku_A1.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A1);
         }
         this.EdittableTAB_NrWniosku_A2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue19 = this.Table.tableTAB_NrWniosku.A2;
-          this.EdittableTAB_NrWniosku_A2.SetTextIfDifferent(sourceValue19);
+          this.EdittableTAB_NrWniosku_A2.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A2);
         }
         this.EdittableTAB_NrWniosku_A3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue20 = this.Table.tableTAB_NrWniosku.A3;
-          this.EdittableTAB_NrWniosku_A3.SetTextIfDifferent(sourceValue20);
+          this.EdittableTAB_NrWniosku_A3.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A3);
         }
         this.EdittableTAB_NrWniosku_A5_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue21 = this.Table.tableTAB_NrWniosku.A5_1;
-          this.EdittableTAB_NrWniosku_A5_1.SetTextIfDifferent(sourceValue21);
+          this.EdittableTAB_NrWniosku_A5_1.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A5_1);
         }
         this.EdittableTAB_NrWniosku_A5_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue22 = this.Table.tableTAB_NrWniosku.A5_2;
-          this.EdittableTAB_NrWniosku_A5_2.SetTextIfDifferent(sourceValue22);
+          this.EdittableTAB_NrWniosku_A5_2.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A5_2);
         }
         this.EdittableTAB_NrWniosku_A5_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue23 = this.Table.tableTAB_NrWniosku.A5_3;
-          this.EdittableTAB_NrWniosku_A5_3.SetTextIfDifferent(sourceValue23);
+          this.EdittableTAB_NrWniosku_A5_3.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A5_3);
         }
         this.EdittableTAB_NrWniosku_A20_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue24 = this.Table.tableTAB_NrWniosku.A20_1;
-          this.EdittableTAB_NrWniosku_A20_1.SetTextIfDifferent(sourceValue24);
+          this.EdittableTAB_NrWniosku_A20_1.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A20_1);
         }
         this.EdittableTAB_NrWniosku_A20_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue25 = this.Table.tableTAB_NrWniosku.A20_2;
-          this.EdittableTAB_NrWniosku_A20_2.SetTextIfDifferent(sourceValue25);
+          this.EdittableTAB_NrWniosku_A20_2.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.A20_2);
         }
         this.EdittableTAB_NrWniosku_L1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue26 = this.Table.tableTAB_NrWniosku.L1_String;
-          this.EdittableTAB_NrWniosku_L1.SetTextIfDifferent(sourceValue26);
+          this.EdittableTAB_NrWniosku_L1.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.L1_String);
         }
         this.EdittableTAB_NrWniosku_L2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue27 = this.Table.tableTAB_NrWniosku.L2_String;
-          this.EdittableTAB_NrWniosku_L2.SetTextIfDifferent(sourceValue27);
+          this.EdittableTAB_NrWniosku_L2.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.L2_String);
         }
         this.EdittableTAB_NrWniosku_L3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue28 = this.Table.tableTAB_NrWniosku.L3_String;
-          this.EdittableTAB_NrWniosku_L3.SetTextIfDifferent(sourceValue28);
+          this.EdittableTAB_NrWniosku_L3.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.L3_String);
         }
         this.EdittableTAB_NrWniosku_L4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue29 = this.Table.tableTAB_NrWniosku.L4_String;
-          this.EdittableTAB_NrWniosku_L4.SetTextIfDifferent(sourceValue29);
+          this.EdittableTAB_NrWniosku_L4.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.L4_String);
         }
         this.EdittableTAB_NrWniosku_L5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue30 = this.Table.tableTAB_NrWniosku.L5_String;
-          this.EdittableTAB_NrWniosku_L5.SetTextIfDifferent(sourceValue30);
+          this.EdittableTAB_NrWniosku_L5.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.L5_String);
         }
         this.EdittableTAB_NrWniosku_D1_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
           // The date column is shown through its string form so the text editor's ####/##/## mask
           // applies.
-          string sourceValue31 = this.Table.tableTAB_NrWniosku.D1.Data_STRING;
-          this.EdittableTAB_NrWniosku_D1_Data_STRING.SetTextIfDifferent(sourceValue31);
+          this.EdittableTAB_NrWniosku_D1_Data_STRING.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.D1.Data_STRING);
         }
         this.EdittableTAB_NrWniosku_D2_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue32 = this.Table.tableTAB_NrWniosku.D2.Data_STRING;
-          this.EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent(sourceValue32);
+          this.EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.D2.Data_STRING);
         }
         this.EdittableTAB_NrWniosku_N1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          decimal sourceValue33 = this.Table.tableTAB_NrWniosku.N1;
-          this.EdittableTAB_NrWniosku_N1.SetValueIfDifferent(sourceValue33);
+          this.EdittableTAB_NrWniosku_N1.SetValueIfDifferent(this.Table.tableTAB_NrWniosku.N1);
         }
         this.EdittableTAB_NrWniosku_N2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          decimal sourceValue34 = this.Table.tableTAB_NrWniosku.N2;
-          this.EdittableTAB_NrWniosku_N2.SetValueIfDifferent(sourceValue34);
+          this.EdittableTAB_NrWniosku_N2.SetValueIfDifferent(this.Table.tableTAB_NrWniosku.N2);
         }
         this.EdittableTAB_NrWniosku_Oper.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {
-          string sourceValue35 = this.Table.tableTAB_NrWniosku.Oper;
-          this.EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(sourceValue35);
+          this.EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(this.Table.tableTAB_NrWniosku.Oper);
         }
         this.EdittableTAB_NrWniosku_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         {

@@ -320,8 +320,7 @@ namespace ZENRIVAN.iBrows_251_286
 				// DataCzas is the only field with a date editor. It is filled through
 				// SetValueIfDifferent with a DateTime rather than text.
 				EdittableTAB_Powiaz_PM_LP_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				DateTime TAB_Powiaz_PM_LP_DataCzas_tmp = Table.tableTAB_Powiaz_PM_LP.DataCzas;
-				EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(TAB_Powiaz_PM_LP_DataCzas_tmp);
+				EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(Table.tableTAB_Powiaz_PM_LP.DataCzas);
 				// The row is shown only after all fields are loaded, so a partly filled row is
 				// never visible.
 				this.Visible = true;

@@ -109,52 +109,40 @@ public class Browse_TAB_Wysokosci_pozyczeTableRow : System.Windows.Forms.UserCon
 			EdittableTAB_Wysokosci_pozyczek_Rok.SetValueIfDifferent(val_Rok);
 			EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			string val_KodCelu_K_Kod_ze_slown = Table.tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika;
-			EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.SetTextIfDifferent(val_KodCelu_K_Kod_ze_slown);
+			EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika);
 			EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			decimal val_MaxLimitKwoty = Table.tableTAB_Wysokosci_pozyczek.MaxLimitKwoty;
-			EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.SetValueIfDifferent(val_MaxLimitKwoty);
+			EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.MaxLimitKwoty);
 			EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			decimal val_MaxProcKosztow = Table.tableTAB_Wysokosci_pozyczek.MaxProcKosztow;
-			EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.SetValueIfDifferent(val_MaxProcKosztow);
+			EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.MaxProcKosztow);
 			EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			decimal val_StopaOdsetekRok = Table.tableTAB_Wysokosci_pozyczek.StopaOdsetekRok;
-			EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.SetValueIfDifferent(val_StopaOdsetekRok);
+			EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.StopaOdsetekRok);
 			EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			decimal val_MinProcWkladWlasny = Table.tableTAB_Wysokosci_pozyczek.MinProcWkladWlasny;
-			EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.SetValueIfDifferent(val_MinProcWkladWlasny);
+			EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.MinProcWkladWlasny);
 			EdittableTAB_Wysokosci_pozyczek_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			string val_D1_Data_STRING = Table.tableTAB_Wysokosci_pozyczek.D1.Data_STRING;
-			EdittableTAB_Wysokosci_pozyczek_D1_Data_STRING.SetTextIfDifferent(val_D1_Data_STRING);
+			EdittableTAB_Wysokosci_pozyczek_D1_Data_STRING.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.D1.Data_STRING);
 			EdittableTAB_Wysokosci_pozyczek_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			string val_D2_Data_STRING = Table.tableTAB_Wysokosci_pozyczek.D2.Data_STRING;
-			EdittableTAB_Wysokosci_pozyczek_D2_Data_STRING.SetTextIfDifferent(val_D2_Data_STRING);
+			EdittableTAB_Wysokosci_pozyczek_D2_Data_STRING.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.D2.Data_STRING);
 			EdittableTAB_Wysokosci_pozyczek_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			string val_L1 = Table.tableTAB_Wysokosci_pozyczek.L1_String;
-			EdittableTAB_Wysokosci_pozyczek_L1.SetTextIfDifferent(val_L1);
+			EdittableTAB_Wysokosci_pozyczek_L1.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.L1_String);
 			EdittableTAB_Wysokosci_pozyczek_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			string val_L2 = Table.tableTAB_Wysokosci_pozyczek.L2_String;
-			EdittableTAB_Wysokosci_pozyczek_L2.SetTextIfDifferent(val_L2);
+			EdittableTAB_Wysokosci_pozyczek_L2.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.L2_String);
 			EdittableTAB_Wysokosci_pozyczek_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			decimal val_N1 = Table.tableTAB_Wysokosci_pozyczek.N1;
-			EdittableTAB_Wysokosci_pozyczek_N1.SetValueIfDifferent(val_N1);
+			EdittableTAB_Wysokosci_pozyczek_N1.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.N1);
 			EdittableTAB_Wysokosci_pozyczek_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			decimal val_N2 = Table.tableTAB_Wysokosci_pozyczek.N2;
-			EdittableTAB_Wysokosci_pozyczek_N2.SetValueIfDifferent(val_N2);
+			EdittableTAB_Wysokosci_pozyczek_N2.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.N2);
 			EdittableTAB_Wysokosci_pozyczek_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			string val_Oper = Table.tableTAB_Wysokosci_pozyczek.Oper;
-			EdittableTAB_Wysokosci_pozyczek_Oper.SetTextIfDifferent(val_Oper);
+			EdittableTAB_Wysokosci_pozyczek_Oper.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.Oper);
 			EdittableTAB_Wysokosci_pozyczek_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
 			System.DateTime val_DataCzas = Table.tableTAB_Wysokosci_pozyczek.DataCzas;

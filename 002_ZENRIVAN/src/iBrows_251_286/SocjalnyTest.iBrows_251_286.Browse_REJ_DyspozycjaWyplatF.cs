@@ -902,117 +902,89 @@ namespace ZENRIVAN.iBrows_251_286
 			if (this.TableBrowse_REJ_DyspozycjaWyplatF.SelectedRow != null)
 			{
 				((TextEditor)table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Rok).ReadOnly = executionControl.IsSelectMode;
-				decimal Rok = this.tableREJ_DyspozycjaWyplatFS.Rok;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Rok.SetValueIfDifferent(Rok);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Rok.SetValueIfDifferent(this.tableREJ_DyspozycjaWyplatFS.Rok);
 			
 				((TextEditor)table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji).ReadOnly = executionControl.IsSelectMode;
-				decimal NrDyspozycji = this.tableREJ_DyspozycjaWyplatFS.NrDyspozycji;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.SetValueIfDifferent(NrDyspozycji);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.SetValueIfDifferent(this.tableREJ_DyspozycjaWyplatFS.NrDyspozycji);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.ReadOnly = executionControl.IsSelectMode;
-				string TerminWyplatyOd_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.SetTextIfDifferent(TerminWyplatyOd_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.ReadOnly = executionControl.IsSelectMode;
-				string TerminWyplatyDo_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.SetTextIfDifferent(TerminWyplatyDo_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.ReadOnly = executionControl.IsSelectMode;
-				string EmerytRencista = this.tableREJ_DyspozycjaWyplatFS.EmerytRencista;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.SetTextIfDifferent(EmerytRencista);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.EmerytRencista);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.ReadOnly = executionControl.IsSelectMode;
 				// The boolean fields are shown through their text form.
-				string CzyZrodloDanych1_String = this.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.SetTextIfDifferent(CzyZrodloDanych1_String);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.ReadOnly = executionControl.IsSelectMode;
-				string CzyZrodloDanych2_String = this.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.SetTextIfDifferent(CzyZrodloDanych2_String);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.ReadOnly = executionControl.IsSelectMode;
-				string SposobPrzekazKP_ZD1 = this.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.SetTextIfDifferent(SposobPrzekazKP_ZD1);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.ReadOnly = executionControl.IsSelectMode;
-				string SposobPrzekazKP_ZD2 = this.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.SetTextIfDifferent(SposobPrzekazKP_ZD2);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.ReadOnly = executionControl.IsSelectMode;
-				string DataUtworzenia_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.SetTextIfDifferent(DataUtworzenia_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.ReadOnly = executionControl.IsSelectMode;
-				string OperatorUtworzyl = this.tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.SetTextIfDifferent(OperatorUtworzyl);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.ReadOnly = executionControl.IsSelectMode;
-				string DataAkceptacji_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.SetTextIfDifferent(DataAkceptacji_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.ReadOnly = executionControl.IsSelectMode;
-				string OperatorAkceptujacy = this.tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.SetTextIfDifferent(OperatorAkceptujacy);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1.ReadOnly = executionControl.IsSelectMode;
-				string A1 = this.tableREJ_DyspozycjaWyplatFS.A1;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1.SetTextIfDifferent(A1);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A1);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2.ReadOnly = executionControl.IsSelectMode;
-				string A2 = this.tableREJ_DyspozycjaWyplatFS.A2;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2.SetTextIfDifferent(A2);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A2);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3.ReadOnly = executionControl.IsSelectMode;
-				string A3 = this.tableREJ_DyspozycjaWyplatFS.A3;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3.SetTextIfDifferent(A3);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A3);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4.ReadOnly = executionControl.IsSelectMode;
-				string A4 = this.tableREJ_DyspozycjaWyplatFS.A4;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4.SetTextIfDifferent(A4);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A4);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5.ReadOnly = executionControl.IsSelectMode;
-				string A5 = this.tableREJ_DyspozycjaWyplatFS.A5;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5.SetTextIfDifferent(A5);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A5);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1.ReadOnly = executionControl.IsSelectMode;
-				string A10_1 = this.tableREJ_DyspozycjaWyplatFS.A10_1;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1.SetTextIfDifferent(A10_1);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A10_1);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2.ReadOnly = executionControl.IsSelectMode;
-				string A10_2 = this.tableREJ_DyspozycjaWyplatFS.A10_2;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2.SetTextIfDifferent(A10_2);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A10_2);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3.ReadOnly = executionControl.IsSelectMode;
-				string A10_3 = this.tableREJ_DyspozycjaWyplatFS.A10_3;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3.SetTextIfDifferent(A10_3);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A10_3);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4.ReadOnly = executionControl.IsSelectMode;
-				string A10_4 = this.tableREJ_DyspozycjaWyplatFS.A10_4;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4.SetTextIfDifferent(A10_4);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A10_4);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5.ReadOnly = executionControl.IsSelectMode;
-				string A10_5 = this.tableREJ_DyspozycjaWyplatFS.A10_5;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5.SetTextIfDifferent(A10_5);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.A10_5);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D1_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.D1.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.SetTextIfDifferent(D1_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.D1.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D2_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.D2.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.SetTextIfDifferent(D2_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.D2.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D3_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.D3.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.SetTextIfDifferent(D3_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.D3.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D4_Data_STRING = this.tableREJ_DyspozycjaWyplatFS.D4.Data_STRING;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.SetTextIfDifferent(D4_Data_STRING);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.D4.Data_STRING);
 			
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.ReadOnly = executionControl.IsSelectMode;
-				string Oper = this.tableREJ_DyspozycjaWyplatFS.Oper;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(Oper);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.Oper);
 			
 				((TextEditor)table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas).ReadOnly = executionControl.IsSelectMode;
 				System.DateTime DataCzas = this.tableREJ_DyspozycjaWyplatFS.DataCzas;

@@ -1070,16 +1070,14 @@ namespace ZENRIVAN.iBrows_STER_SQL
 
 			{
 				this.Editv_Nazwa.ReadOnly = executionControl.IsSelectMode;
-				string Editv_Nazwa_LastValue = (v_Nazwa);
-				Editv_Nazwa.SetTextIfDifferent(Editv_Nazwa_LastValue);
+				Editv_Nazwa.SetTextIfDifferent((v_Nazwa));
 			}
 
 			{
 				this.Editv_Wielkosc.ReadOnly = executionControl.IsSelectMode;
 				// NumberEditor works in decimal, so the long row count is widened for display.
 				// Validated narrows it back to long.
-				decimal Editv_Wielkosc_LastValue = (decimal)(v_Wielkosc);
-				Editv_Wielkosc.SetValueIfDifferent(Editv_Wielkosc_LastValue);
+				Editv_Wielkosc.SetValueIfDifferent((decimal)(v_Wielkosc));
 			}
 
 			//BindControlsEnd:

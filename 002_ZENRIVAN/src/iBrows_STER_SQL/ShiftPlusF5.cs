@@ -436,8 +436,7 @@ namespace ZENRIVAN.iBrows_STER_SQL
             }
             // In select mode the mask is display-only.
             Editv_maska.ReadOnly = executionControl.IsSelectMode;
-            string Stringv_maska = this.v_maska;
-            Editv_maska.SetTextIfDifferent(Stringv_maska);
+            Editv_maska.SetTextIfDifferent(this.v_maska);
             Runtime.UpdateActiveControl(this);
         }
 

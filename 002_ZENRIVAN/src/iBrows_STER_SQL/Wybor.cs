@@ -643,8 +643,7 @@ namespace ZENRIVAN.iBrows_STER_SQL
 			}
 			Text = "WYKAZ WSZYSTKICH BAZ" + (parent.parent.v_Czy_SQL_ ? " - SQL" : "");
 			if (TableWybor.SelectedRow != null) {
-				string mark = Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 200, 1), "T") ? "==>" : "   ";
-				TableWybor.SelectedRow.EditEmpty_Name.SetTextIfDifferent(mark);
+				TableWybor.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 200, 1), "T") ? "==>" : "   ");
 				TableWybor.SelectedRow.Editv_NR_BAZY.ReadOnly = executionControl.IsSelectMode;
 				TableWybor.SelectedRow.Editv_NR_BAZY.SetValueIfDifferent((decimal)v_NR_BAZY);
 				int colour = Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 1, 3), "ROB") ? 1 : 2;

@@ -62,12 +62,10 @@ namespace ZENRIVAN.iBrows_STER_SQL {
         // Character 200 of the print line marks the current database; "T" there shows "==>",
         // anything else shows three spaces to keep the column width.
         string ast1 = Strings.SSubstring(Table.tableROB_Ed_AK.LINIA.Linia_wydruku, 200, 1);
-        string v1 = (Strings.StrEquals(ast1, "T") ? "==>" : "   ");
-        EditEmpty_Name.SetTextIfDifferent(v1);
+        EditEmpty_Name.SetTextIfDifferent((Strings.StrEquals(ast1, "T") ? "==>" : "   "));
         ((KMPRuntime.UI.TextEditor)Editv_NR_BAZY).ReadOnly = parentTask.executionControl.IsSelectMode;
         int v2 = Table.v_NR_BAZY;
-        decimal v3 = (decimal) v2;
-        Editv_NR_BAZY.SetValueIfDifferent(v3);
+        Editv_NR_BAZY.SetValueIfDifferent((decimal) v2);
         // A print line starting with "ROB" gets colour pair 1 and any other gets pair 2; fore and
         // back colours use the same test, so change both together.
         string ast2 = Strings.SSubstring(Table.tableROB_Ed_AK.LINIA.Linia_wydruku, 1, 3);
@@ -75,14 +73,11 @@ namespace ZENRIVAN.iBrows_STER_SQL {
         string ast3 = Strings.SSubstring(Table.tableROB_Ed_AK.LINIA.Linia_wydruku, 1, 3);
         EdittableROB_Ed_AK_LINIA_Linia_wydruku.BackColor = AppConstants.BackColor((Strings.StrEquals(ast3, "ROB") ? 1 : 2));
         EdittableROB_Ed_AK_LINIA_Linia_wydruku.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string ast4 = Table.tableROB_Ed_AK.LINIA.Linia_wydruku;
-        EdittableROB_Ed_AK_LINIA_Linia_wydruku.SetTextIfDifferent(ast4);
-        string v4 = Databases.TableName(Table.v_NR_BAZY);
-        EditEmpty_Name_1.SetTextIfDifferent(v4);
+        EdittableROB_Ed_AK_LINIA_Linia_wydruku.SetTextIfDifferent(Table.tableROB_Ed_AK.LINIA.Linia_wydruku);
+        EditEmpty_Name_1.SetTextIfDifferent(Databases.TableName(Table.v_NR_BAZY));
         // Four spaces when the file exists, "brak" otherwise, matching the four-character mask of
         // that editor.
-        string v5 = (Table.v_JEST_PLIK ? "    " : "brak");
-        EditEmpty_Name_2.SetTextIfDifferent(v5);
+        EditEmpty_Name_2.SetTextIfDifferent((Table.v_JEST_PLIK ? "    " : "brak"));
         this.Visible = true;
       } else {
         this.Visible = false;

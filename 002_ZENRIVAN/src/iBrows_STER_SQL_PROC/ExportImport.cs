@@ -890,14 +890,12 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC {
             {
                 // Reindex asks about keeping OLD copies, Import about deleting bases, and Export
                 // shows no text.
-                string __tmp = KMPRuntime.Lang.Strings.StrEquals(v_Tryb,"R") ? "Czy tworzyć OLDy  ?" : KMPRuntime.Lang.Strings.StrEquals(v_Tryb,"I") ? "Czy kasować bazy ?" : "";
-                EditEmpty_Name.SetTextIfDifferent(__tmp);
+                EditEmpty_Name.SetTextIfDifferent(KMPRuntime.Lang.Strings.StrEquals(v_Tryb,"R") ? "Czy tworzyć OLDy  ?" : KMPRuntime.Lang.Strings.StrEquals(v_Tryb,"I") ? "Czy kasować bazy ?" : "");
             }
             
             Editv_Sciezka_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
             {
-                string __tmp = v_Sciezka.Pelny_plik;
-                Editv_Sciezka_Pelny_plik.SetTextIfDifferent(__tmp);
+                Editv_Sciezka_Pelny_plik.SetTextIfDifferent(v_Sciezka.Pelny_plik);
             }
             // Both format lists are locked in Reindex and for users with the CSHARP right.
             ComboBoxv_Tr_z_formatu.Enabled = ! KMPRuntime.Lang.Strings.StrEquals(v_Tryb,"R") && ! KMPRuntime.Auth.Users.HasRight(AccessRights.CSHARP);

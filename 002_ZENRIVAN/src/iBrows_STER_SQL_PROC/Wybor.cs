@@ -1390,48 +1390,40 @@ namespace ZENRIVAN.iBrows_STER_SQL_PROC
 				TableWybor.SelectedRow.EditEmpty_Name.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
 				// The character at position 200 of the line set to "T" shows the "==>" marker. Any
 				// other value shows three blanks, which keeps the column width.
-				string __calcstrEditEmpty_Name = Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 200, 1), "T")? "==>" : "   ";
-				TableWybor.SelectedRow.EditEmpty_Name.SetTextIfDifferent(__calcstrEditEmpty_Name);
+				TableWybor.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 200, 1), "T")? "==>" : "   ");
 				TableWybor.SelectedRow.Editv_NR_BAZY.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_NR_BAZY.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_NR_BAZY.ReadOnly = executionControl.IsSelectMode;
-				decimal __calcv_NR_BAZY = (decimal)(v_NR_BAZY);
-				TableWybor.SelectedRow.Editv_NR_BAZY.SetValueIfDifferent(__calcv_NR_BAZY);
+				TableWybor.SelectedRow.Editv_NR_BAZY.SetValueIfDifferent((decimal)(v_NR_BAZY));
 				// Outside ODBC, the line is coloured one way when it begins with "ROB" and another
 				// way otherwise.
 				TableWybor.SelectedRow.EdittableROB_Ed_AK_LINIA_Linia_wydruku.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : (Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 1, 3), "ROB") ? 1 : 2));
 				TableWybor.SelectedRow.EdittableROB_Ed_AK_LINIA_Linia_wydruku.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : (Strings.StrEquals(Strings.SSubstring(tableROB_Ed_AK.LINIA.Linia_wydruku, 1, 3), "ROB") ? 1 : 2));
 				TableWybor.SelectedRow.EdittableROB_Ed_AK_LINIA_Linia_wydruku.ReadOnly = executionControl.IsSelectMode;
-				string __calctableROB_Ed_AK_LINIA_Linia_wydruku = tableROB_Ed_AK.LINIA.Linia_wydruku;
-				TableWybor.SelectedRow.EdittableROB_Ed_AK_LINIA_Linia_wydruku.SetTextIfDifferent(__calctableROB_Ed_AK_LINIA_Linia_wydruku);
+				TableWybor.SelectedRow.EdittableROB_Ed_AK_LINIA_Linia_wydruku.SetTextIfDifferent(tableROB_Ed_AK.LINIA.Linia_wydruku);
 				TableWybor.SelectedRow.EditEmpty_Name_1.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.EditEmpty_Name_1.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
-				string __calcstrEditEmpty_Name_1 = Databases.TableName(v_NR_BAZY);
-				TableWybor.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(__calcstrEditEmpty_Name_1);
+				TableWybor.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(Databases.TableName(v_NR_BAZY));
 				TableWybor.SelectedRow.EditEmpty_Name_2.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.EditEmpty_Name_2.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
 				// The status column shows blank for an existing file, "ODBC" when there is no file
 				// but rows were counted, and "brak" when there is neither.
-				string __calcstrEditEmpty_Name_2 = v_JEST_PLIK ? "    " : v_Il_Rek > 0 ? "ODBC" : "brak";
-				TableWybor.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(__calcstrEditEmpty_Name_2);
+				TableWybor.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(v_JEST_PLIK ? "    " : v_Il_Rek > 0 ? "ODBC" : "brak");
 				// The record count column is shown only in SQL mode, matching when v_Il_Rek is
 				// actually read.
 				TableWybor.SelectedRow.Editv_Il_Rek.Visible = parent.parent.v_Czy_SQL_;
 				TableWybor.SelectedRow.Editv_Il_Rek.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_Il_Rek.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_Il_Rek.ReadOnly = executionControl.IsSelectMode;
-				decimal __calcv_Il_Rek = (decimal)(v_Il_Rek);
-				TableWybor.SelectedRow.Editv_Il_Rek.SetValueIfDifferent(__calcv_Il_Rek);
+				TableWybor.SelectedRow.Editv_Il_Rek.SetValueIfDifferent((decimal)(v_Il_Rek));
 				TableWybor.SelectedRow.Editv_KOMENTARZ.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_KOMENTARZ.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_KOMENTARZ.ReadOnly = executionControl.IsSelectMode;
-				string __calcv_KOMENTARZ = v_KOMENTARZ;
-				TableWybor.SelectedRow.Editv_KOMENTARZ.SetTextIfDifferent(__calcv_KOMENTARZ);
+				TableWybor.SelectedRow.Editv_KOMENTARZ.SetTextIfDifferent(v_KOMENTARZ);
 				TableWybor.SelectedRow.Editv_DBNAME.ForeColor = AppConstants.ForeColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_DBNAME.BackColor = AppConstants.BackColor(v_CZY_ODBC_ == true ? 103 : 1);
 				TableWybor.SelectedRow.Editv_DBNAME.ReadOnly = executionControl.IsSelectMode;
-				string __calcv_DBNAME = v_DBNAME;
-				TableWybor.SelectedRow.Editv_DBNAME.SetTextIfDifferent(__calcv_DBNAME);
+				TableWybor.SelectedRow.Editv_DBNAME.SetTextIfDifferent(v_DBNAME);
 			}
 			Button_9.Text = Language.Str("F7 Import", "XXXXXXXXX");
 			Button_9_1.Text = Language.Str("F8 Export", "XXXXXXXXX");

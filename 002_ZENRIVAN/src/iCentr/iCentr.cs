@@ -572,8 +572,7 @@ namespace ZENRIVAN.iCentr {
 			// same bitmap as K.
 			ImageEmpty_Name.Image = External.LoadBitmap("@INFRA." + (Strings.StrEquals(P_Ikonka.ToUpper(), "D") ? "DRUK" : Strings.StrEquals(P_Ikonka.ToUpper(), "O") ? "LICZE" : Strings.StrEquals(P_Ikonka.ToUpper(), "K") ? "CZEKAJ" : "CZEKAJ"));
 			EditP_Tekst_ESC.ReadOnly = executionControl.IsSelectMode;
-			string EditP_Tekst_ESC_template = P_Tekst_ESC;
-			EditP_Tekst_ESC.SetTextIfDifferent(EditP_Tekst_ESC_template);
+			EditP_Tekst_ESC.SetTextIfDifferent(P_Tekst_ESC);
 			// Update file data if necessary.
 			Runtime.UpdateActiveControl(this);
 		}

@@ -91,8 +91,7 @@ namespace ZENRIVAN.iDrukarki_PRF5
       // SetTextIfDifferent leaves the editor untouched when the text already matches.
       EdittableDrukarki_Operator_Symbol_dr_Operator.SetTextIfDifferent(s0);
       EdittableDrukarki_Opis_definicji.ReadOnly = parentTask.executionControl.IsSelectMode;
-      string s1 = Table.tableDrukarki.Opis_definicji;
-      EdittableDrukarki_Opis_definicji.SetTextIfDifferent(s1);
+      EdittableDrukarki_Opis_definicji.SetTextIfDifferent(Table.tableDrukarki.Opis_definicji);
       Visible = true;
     }
     else

@@ -598,8 +598,7 @@ namespace ZENRIVAN.iED_AK_PROC {
             TableED_Nowy.SelectedRow.Editv_LINIA_EKR.BackColor = AppConstants.BackColor((tableROB_Ed_AK.Nr_lini == (parent.parent.parent).Nr_lini_PODSWIETLON_) ? 3 : ((tableROB_Ed_AK.Nr_lini >= (parent.parent.parent).v_Od_X_BLOK && tableROB_Ed_AK.Nr_lini <= (parent.parent.parent).v_Do_X_BLOK) && ((parent.parent.parent).v_Do_X_BLOK != 0 && (parent.parent.parent).v_Od_X_BLOK != 0) ? 51 : 1));
             // In select mode the line cannot be edited.
             TableED_Nowy.SelectedRow.Editv_LINIA_EKR.ReadOnly = executionControl.IsSelectMode;
-            string str_v_LINIA_EKR = v_LINIA_EKR;
-            TableED_Nowy.SelectedRow.Editv_LINIA_EKR.SetTextIfDifferent(str_v_LINIA_EKR);
+            TableED_Nowy.SelectedRow.Editv_LINIA_EKR.SetTextIfDifferent(v_LINIA_EKR);
           }
           Runtime.UpdateActiveControl(this);
         }

@@ -767,8 +767,7 @@ namespace ZENRIVAN.iED_AK_PROC
             }
             ControlBox = false;
             // The read-only editor shows the loop's iteration count.
-            decimal c = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(c);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -407,8 +407,7 @@ namespace ZENRIVAN.iED_AK_PROC
                 return;
             // In select mode the field can be viewed but not edited.
             Editv_Linia.ReadOnly = executionControl.IsSelectMode;
-            string s_v_Linia = v_Linia;
-            Editv_Linia.SetTextIfDifferent(s_v_Linia);
+            Editv_Linia.SetTextIfDifferent(v_Linia);
             Runtime.UpdateActiveControl(this);
         }
                 

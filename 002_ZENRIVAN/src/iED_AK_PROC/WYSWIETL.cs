@@ -1328,8 +1328,7 @@ namespace ZENRIVAN.iED_AK_PROC
             EditEmpty_Name_1.SetValueIfDifferent(variablePosition);
             /// Editv_POM
             Editv_POM.ReadOnly = this.executionControl.IsSelectMode;
-            string rowTitle = v_POM;
-            Editv_POM.SetTextIfDifferent(rowTitle);
+            Editv_POM.SetTextIfDifferent(v_POM);
             // Uses the same blank-after-trim test as EventCustomActivationUser_Action_11_4, so the
             // button appears only when pressing it can do something.
             ButtonNastepny.Visible = !Strings.StrEquals(Strings.STrim(parent.parent.v_Co_SZUKAC), "");

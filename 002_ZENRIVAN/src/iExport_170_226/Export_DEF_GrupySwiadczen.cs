@@ -698,8 +698,7 @@ namespace ZENRIVAN.iExport_170_226
       // This is the only value the form displays. It is shown read-only beside the "Rekord:"
       // label. The early return above covers calls made before Run creates executionControl, and
       // calls made while loading has binding switched off.
-      decimal valueEmpty_Name = (decimal)Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(valueEmpty_Name);
+      EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
       Runtime.UpdateActiveControl(this);
     }

@@ -778,8 +778,7 @@ namespace ZENRIVAN.iExport_170_226
             {
                 // This is the value shown beside the Rekord label. SetValueIfDifferent leaves the
                 // editor untouched when the count has not changed.
-                decimal Empty_Name = Runtime.IterCount(this, 0);
-                EditEmpty_Name.SetValueIfDifferent(Empty_Name);
+                EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
                 KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
             }
         }

@@ -1199,8 +1199,7 @@ namespace ZENRIVAN.iExport_170_226
             if (this.executionControl == null || !this.executionControl.BindControls)
                 return;
 
-            decimal tmpEmpty = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(tmpEmpty);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
             Runtime.UpdateActiveControl(this);
         }

@@ -677,8 +677,7 @@ namespace ZENRIVAN.iExport_170_226
             if(executionControl == null || !executionControl.BindControls) return;
             // The iteration count is the record number shown in EditEmpty_Name beside the Rekord
             // label.
-            decimal iterCount = (decimal) Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(iterCount);
+            EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

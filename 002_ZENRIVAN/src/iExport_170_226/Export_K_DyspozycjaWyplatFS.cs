@@ -787,8 +787,7 @@ namespace ZENRIVAN.iExport_170_226
 			}
 			// Shows the running record count from Runtime.IterCount. The editor is disabled and
 			// read-only, so it only displays the value.
-			decimal edit_v_EmptyName = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(edit_v_EmptyName);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		

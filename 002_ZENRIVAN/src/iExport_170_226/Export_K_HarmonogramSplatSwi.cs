@@ -778,8 +778,7 @@ namespace ZENRIVAN.iExport_170_226 {
         return;
       }
       // Written only when the value has changed.
-      decimal recordCount = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(recordCount);
+      EditEmpty_Name.SetValueIfDifferent((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0));
       KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
     }
 

@@ -643,8 +643,7 @@ namespace ZENRIVAN.iExport_170_226
             }
             // The read-only number box shows the runtime's iteration count, which is the running
             // record counter. It is only set when the value changed.
-            decimal EmptyVal = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(EmptyVal);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

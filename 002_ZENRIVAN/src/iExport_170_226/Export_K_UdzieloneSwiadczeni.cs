@@ -940,8 +940,7 @@ namespace ZENRIVAN.iExport_170_226
 			{
 				return;
 			}
-			decimal iteration = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(iteration);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

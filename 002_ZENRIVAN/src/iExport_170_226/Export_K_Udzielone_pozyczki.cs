@@ -1058,8 +1058,7 @@ namespace ZENRIVAN.iExport_170_226
 			// The counter shows IterCount, clamped by the editor's range. The minimum is 0 and the
 			// maximum is 9,999,999,999, built from the designer's decimal bits as 2 ×
 			// 4,294,967,296 + 1,410,065,407.
-			decimal value = (decimal) Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(value);
+			EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 			
 			Runtime.UpdateActiveControl(this);
 		}

@@ -608,8 +608,7 @@ public class Export_K_Zlozone_dokumenty_d : System.Windows.Forms.Form
         if (executionControl is null || executionControl.BindControls == false) {
             return;
         }
-        decimal EditEmpty_Name_Value = Runtime.IterCount(this, 0);
-        this.EditEmpty_Name.SetValueIfDifferent(EditEmpty_Name_Value);
+        this.EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
         //Update active control that represents data source field
         Runtime.UpdateActiveControl(this);
         //%%BIND_CONTROLS_END%%

@@ -527,8 +527,7 @@ namespace ZENRIVAN.iExport_170_226 {
 			if ( executionControl == null || (!executionControl.BindControls) )
 				return;
 			// Shows the current iteration count in the read-only counter.
-			decimal bindIterCount = Runtime.IterCount((Form) this,0);
-			EditEmpty_Name.SetValueIfDifferent(bindIterCount);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount((Form) this,0));
 			Runtime.UpdateActiveControl(this);
 		}
 		

@@ -534,8 +534,7 @@ tableROB_DRUK_RA.RegisterKwota_Pracownika(reflect);
 
             // The counter editor shows Runtime.IterCount. SetValueIfDifferent leaves the control
             // alone when the value has not changed.
-            decimal iterCount = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(iterCount);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
             Runtime.UpdateActiveControl(this);
 		}

@@ -375,8 +375,7 @@ namespace ZENRIVAN.iExport_170_226
 			if (executionControl == null || !executionControl.BindControls)
 				return;
 
-			decimal wb_identyfikator = KMPRuntime.Lang.Runtime.IterCount(this, dataIndex);
-			EditEmpty_Name.SetValueIfDifferent(wb_identyfikator);
+			EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, dataIndex));
 			
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}

@@ -739,8 +739,7 @@ namespace ZENRIVAN.iExport_170_226
 
 			// IterCount is converted because the NumberEditor holds a decimal. SetValueIfDifferent
 			// skips a redraw when the count has not changed.
-			decimal counter = (decimal)Runtime.IterCount (this,0);
-			EditEmpty_Name.SetValueIfDifferent(counter);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount (this,0));
 			
 			Runtime.UpdateActiveControl(this);
 

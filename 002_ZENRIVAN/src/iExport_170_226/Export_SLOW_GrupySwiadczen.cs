@@ -672,8 +672,7 @@ namespace ZENRIVAN.iExport_170_226 {
 			}
 			// The counter control shows Runtime.IterCount for this form, which is the current
 			// record number.
-			decimal bWEmptyName = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(bWEmptyName);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

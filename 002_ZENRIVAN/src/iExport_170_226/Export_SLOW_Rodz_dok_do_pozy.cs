@@ -431,8 +431,7 @@ namespace ZENRIVAN.iExport_170_226 {
             }
             // The counter shows the value from Runtime.IterCount. Its editor is read-only, with a
             // range of 0 to 9999999999.
-            decimal value_EditEmpty_Name = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(value_EditEmpty_Name);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         void EditEmpty_Name_Enter(object sender, EventArgs e) {

@@ -571,8 +571,7 @@ namespace ZENRIVAN.iExport_170_226
 		
 		// The iteration count is what the read-only box next to "Rekord:" shows while the export
 		// runs.
-		decimal expressionResult = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(expressionResult);
+		EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0));
 		KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}
 

@@ -471,8 +471,7 @@ namespace ZENRIVAN.iExport_170_226 {
 		
 						{
 				// The counter shows the iteration count, not a field of the record.
-				decimal dataField = (decimal)Runtime.IterCount(this, 0 /*Licznik wierszy@2(null)*/);
-				this.EditEmpty_Name.SetValueIfDifferent(dataField);
+				this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0 /*Licznik wierszy@2(null)*/));
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -615,8 +615,7 @@ namespace ZENRIVAN.iExport_170_226 {
             if (executionControl == null || !executionControl.BindControls) return;
             // The read-only editor shows the runtime's iteration count for this form as the
             // current record number.
-            decimal _EditEmpty_Name = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(_EditEmpty_Name);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -666,8 +666,7 @@ namespace ZENRIVAN.iExport_170_226
             if (executionControl == null || !executionControl.BindControls) return;
 
             // The record counter shown in the form comes from Runtime.IterCount for this form.
-            decimal key1_Export_TAB_OsobyUprawnione = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(key1_Export_TAB_OsobyUprawnione);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 #region EditEmpty_Name

@@ -510,8 +510,7 @@ namespace ZENRIVAN.iExport_170_226 {
       }
 
       // The "Rekord:" counter shows the iteration count at level 0.
-      decimal recordNumber = Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(recordNumber);
+      EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
       
       Runtime.UpdateActiveControl(this);
     }

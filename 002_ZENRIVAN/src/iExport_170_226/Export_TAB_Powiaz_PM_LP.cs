@@ -690,8 +690,7 @@ namespace ZENRIVAN.iExport_170_226
 			}
 			// IterCount supplies the running iteration count. SetValueIfDifferent avoids a redraw
 			// when the number has not changed.
-			decimal _EditEmpty_Name_Value = (decimal) KMPRuntime.Lang.Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(_EditEmpty_Name_Value);
+			EditEmpty_Name.SetValueIfDifferent((decimal) KMPRuntime.Lang.Runtime.IterCount(this, 0));
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 		

@@ -623,8 +623,7 @@ namespace ZENRIVAN.iExport_170_226
 				return;
 			}
 			// The shown number is the iteration counter, not a field of the record.
-			decimal tableTAB_Wysokosci_pozyczekEmpty_Name = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(tableTAB_Wysokosci_pozyczekEmpty_Name);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

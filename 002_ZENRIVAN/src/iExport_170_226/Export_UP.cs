@@ -678,8 +678,7 @@ namespace ZENRIVAN.iExport_170_226
                 return;
             }
             // The record counter is shown as a decimal because EditEmpty_Name is a NumberEditor.
-            decimal iContr = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(iContr);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -408,8 +408,7 @@ namespace ZENRIVAN.iExport_170_226
 				return;
 			// The counter shows the iteration count at level 0. The guard skips binding before Run
 			// has created executionControl and while RowLoadData has binding switched off.
-			decimal IterCount0 = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(IterCount0);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

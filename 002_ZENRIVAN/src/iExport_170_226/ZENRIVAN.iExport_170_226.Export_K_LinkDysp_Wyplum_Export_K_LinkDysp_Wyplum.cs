@@ -707,8 +707,7 @@ namespace ZENRIVAN.iExport_170_226
 				return;
 
 			// The counter shows the runtime's iteration count for this form, not RowNumber.
-			decimal iterCount = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(iterCount);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

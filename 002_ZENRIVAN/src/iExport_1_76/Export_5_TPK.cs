@@ -792,8 +792,7 @@ namespace ZENRIVAN.iExport_1_76
 			{
 				// The record counter shows IterCount for this form. The editor only accepts values
 				// from 0 to 9999999999.
-				decimal value = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-				EditEmpty_Name.SetValueIfDifferent(value);
+				EditEmpty_Name.SetValueIfDifferent((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0));
 				KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 			}
 		}

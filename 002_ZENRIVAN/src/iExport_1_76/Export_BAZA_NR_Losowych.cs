@@ -439,8 +439,7 @@ namespace ZENRIVAN.iExport_1_76
 			if (!executionControl.BindControls)
 				return;
 
-					decimal __EditEmpty_Name__IterCount__ = Runtime.IterCount( this, 0 );
-					EditEmpty_Name.SetValueIfDifferent(__EditEmpty_Name__IterCount__);
+					EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount( this, 0 ));
 
 			Runtime.UpdateActiveControl(this);
 

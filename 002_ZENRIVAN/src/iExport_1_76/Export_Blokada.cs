@@ -670,8 +670,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			if (executionControl == null) return ;
 			if (!executionControl.BindControls) return ;
-			decimal TempSystemIndex = (decimal) Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(TempSystemIndex);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

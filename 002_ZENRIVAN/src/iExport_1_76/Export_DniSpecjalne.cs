@@ -394,8 +394,7 @@ namespace ZENRIVAN.iExport_1_76 {
                 return;
             }
             // The counter shows the current iteration count of this form.
-            decimal ___tmpValue = ((Decimal)(Runtime.IterCount(this, 0)));
-            this.EditEmpty_Name.SetValueIfDifferent(___tmpValue);
+            this.EditEmpty_Name.SetValueIfDifferent(((Decimal)(Runtime.IterCount(this, 0))));
             
             Runtime.UpdateActiveControl(this);
         }

@@ -477,8 +477,7 @@ namespace ZENRIVAN.iExport_1_76
                 return;
             }
             // The counter shows the runtime iteration count for this form, not the row index.
-            decimal d = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(d);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -663,8 +663,7 @@ namespace ZENRIVAN.iExport_1_76
 			
 			// The factor 1 leaves the iteration count unchanged. The value is compared before it
 			// is set, so a refresh with no change does not rewrite the control.
-			decimal value_EditEmpty_Name = 1 * Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(value_EditEmpty_Name);
+			EditEmpty_Name.SetValueIfDifferent(1 * Runtime.IterCount(this, 0));
 			
 			Runtime.UpdateActiveControl(this);
 		}

@@ -501,8 +501,7 @@ namespace ZENRIVAN.iExport_1_76
 			{
 				// The counter shows how many records have been passed so far, not a value from the
 				// table.
-				decimal var_EditEmpty_Name = (decimal)Runtime.IterCount(this, 0);
-				EditEmpty_Name.SetValueIfDifferent(var_EditEmpty_Name);
+				EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 				Runtime.UpdateActiveControl(this);
 				return;
 			}

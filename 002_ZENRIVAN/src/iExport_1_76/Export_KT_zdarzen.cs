@@ -465,8 +465,7 @@ namespace ZENRIVAN.iExport_1_76
 
 			// The record counter shows the iteration count. Its editor caps at 9,999,999,999,
 			// which comes from the int parts {1410065407, 2}: 2 × 2^32 + 1410065407.
-			decimal EditEmpty_Name_value = (decimal) Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_Name_value);
+			EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 
 			Runtime.UpdateActiveControl((ContainerControl) this);
 		}

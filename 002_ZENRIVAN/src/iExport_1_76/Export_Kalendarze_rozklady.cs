@@ -366,8 +366,7 @@ public class Export_Kalendarze_rozklady : Form {
 		}
 		// The iteration count is what the read-only number field shows as the current record
 		// count.
-		decimal vIterCount = Runtime.IterCount(this, 0);
-		this.EditEmpty_Name.SetValueIfDifferent(vIterCount);
+		this.EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 		Runtime.UpdateActiveControl(this);
 	}
 

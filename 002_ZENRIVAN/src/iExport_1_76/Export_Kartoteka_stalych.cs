@@ -442,8 +442,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			if (executionControl == null || !executionControl.BindControls) return;
 			// Converted to decimal because the counter is shown in a NumberEditor.
-			decimal val100 = ((decimal)RT.IterCount(this, 0));
-			EditEmpty_Name.SetValueIfDifferent(val100);
+			EditEmpty_Name.SetValueIfDifferent(((decimal)RT.IterCount(this, 0)));
 			RT.UpdateActiveControl(this);
 
 		}

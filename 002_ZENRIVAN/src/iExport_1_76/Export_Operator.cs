@@ -682,8 +682,7 @@ namespace ZENRIVAN.iExport_1_76 {
     return;
    } //if
    // The record counter shown in EditEmpty_Name is refreshed only when the value changes.
-   decimal iterCount = Runtime.IterCount(this, 0);
-   EditEmpty_Name.SetValueIfDifferent(iterCount);
+   EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
    Runtime.UpdateActiveControl(this);
   } // BindControls
 

@@ -361,8 +361,7 @@ namespace ZENRIVAN.iExport_1_76
 			// reading a row.
 			if (executionControl == null || !executionControl.BindControls) return ;
 
-			decimal numberEmpty_Name = (decimal) Runtime.IterCount(this, 0) ;
-			EditEmpty_Name.SetValueIfDifferent(numberEmpty_Name) ;
+			EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0)) ;
 			
 			Runtime.UpdateActiveControl(this) ;
 		}

@@ -480,8 +480,7 @@ namespace ZENRIVAN.iExport_1_76 {
       if ( executionControl == null || !executionControl.BindControls ) return;
 
       // The counter shows the value of Runtime.IterCount for this form.
-      decimal valueEmpty_Name = Runtime.IterCount( this, 0 );
-      EditEmpty_Name.SetValueIfDifferent( valueEmpty_Name );
+      EditEmpty_Name.SetValueIfDifferent( Runtime.IterCount( this, 0 ) );
       Runtime.UpdateActiveControl( this );
       }
 

@@ -716,8 +716,7 @@ namespace ZENRIVAN.iExport_1_76 {
       if (executionControl == null || !executionControl.BindControls)
         return;
 
-      decimal NumberOfRows = Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(NumberOfRows);
+      EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 
       Runtime.UpdateActiveControl(this);
       }

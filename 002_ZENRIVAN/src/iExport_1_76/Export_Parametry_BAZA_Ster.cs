@@ -456,8 +456,7 @@ namespace ZENRIVAN.iExport_1_76
 					return;
 			}
 			// The read-only editor shows the value of Runtime.IterCount as the record count.
-			decimal viewValueEditEmpty_Name = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(viewValueEditEmpty_Name);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 				
 			Runtime.UpdateActiveControl((System.Windows.Forms.ContainerControl)this);
 		}

@@ -455,8 +455,7 @@ namespace ZENRIVAN.iExport_1_76
 		{
 			if (executionControl != null && executionControl.BindControls)
 			{
-				decimal value = (decimal)Runtime.IterCount(this, 0);
-				EditEmpty_Name.SetValueIfDifferent(value);
+				EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 				Runtime.UpdateActiveControl(this);
 			}
 		}

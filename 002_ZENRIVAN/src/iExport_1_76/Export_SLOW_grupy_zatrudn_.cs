@@ -376,8 +376,7 @@ namespace ZENRIVAN.iExport_1_76
             // binding is disabled.
             if (this.executionControl == null || !this.executionControl.BindControls ) return;
             // The counter shows Runtime.IterCount, not a field of the row.
-            decimal temporary00000 = (decimal) Runtime.IterCount(this,0);
-            this.EditEmpty_Name.SetValueIfDifferent(temporary00000);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this,0));
             Runtime.UpdateActiveControl(this);
             }
 

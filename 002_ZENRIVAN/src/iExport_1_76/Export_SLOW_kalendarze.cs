@@ -425,8 +425,7 @@ namespace ZENRIVAN.iExport_1_76
                 return;
 
             // The record counter shown on the form is the current iteration count.
-            decimal IterCount = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(IterCount);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -461,8 +461,7 @@ namespace ZENRIVAN.iExport_1_76
 			if ((executionControl == null) || !executionControl.BindControls)
 				return;
 
-			decimal currentRow = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(currentRow);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 
 			Runtime.UpdateActiveControl(this);
 		} //BindControls

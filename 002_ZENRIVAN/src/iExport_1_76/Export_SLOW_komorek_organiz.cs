@@ -394,8 +394,7 @@ namespace ZENRIVAN.iExport_1_76
       if (executionControl == null || !executionControl.BindControls)
         return;
       // Shows the running iteration count as the record counter.
-      decimal LocalNumber = (decimal)Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(LocalNumber);
+      EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
       
       Runtime.UpdateActiveControl(this);
     }

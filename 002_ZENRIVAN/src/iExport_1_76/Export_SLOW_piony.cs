@@ -441,8 +441,7 @@ namespace ZENRIVAN.iExport_1_76
 				return;
 			}
 			// Shows the current iteration count as the record number.
-			decimal d = (decimal)Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(d);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -490,8 +490,7 @@ namespace ZENRIVAN.iExport_1_76
             if ( executionControl == null || !executionControl.BindControls ) return;
             // This shows the value of Runtime.IterCount(this, 0) in the read-only field beside the
             // "Rekord:" label. SetValueIfDifferent avoids redundant repaints.
-            decimal EmptyTemplate_Iteration = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(EmptyTemplate_Iteration);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         } // BindControls()
 

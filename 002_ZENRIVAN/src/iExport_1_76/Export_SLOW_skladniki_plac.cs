@@ -835,8 +835,7 @@ namespace ZENRIVAN.iExport_1_76
        { return;}
        // The counter shows the runtime's iteration count for this form. It is converted to decimal
        // because the editor is numeric with a minimum of 0.
-       decimal ExitRecordCounter = (decimal) Runtime.IterCount(this, 0);
-       EditEmpty_Name.SetValueIfDifferent(ExitRecordCounter);
+       EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
        Runtime.UpdateActiveControl(this);
      } 
 

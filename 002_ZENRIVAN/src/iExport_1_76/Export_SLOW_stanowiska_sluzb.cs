@@ -539,8 +539,7 @@ namespace ZENRIVAN.iExport_1_76
 				return;
 
 			// The record counter shown beside "Rekord:" comes from the runtime iteration count.
-			decimal lvalue_EditEmpty_Name = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(lvalue_EditEmpty_Name);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 		    Runtime.UpdateActiveControl(this);
 		}
 

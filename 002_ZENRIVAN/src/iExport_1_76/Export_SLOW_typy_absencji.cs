@@ -564,8 +564,7 @@ namespace ZENRIVAN.iExport_1_76
 			}
 			// The counter shows how many records have been processed. Its editor allows at most
 			// 9,999,999,999, set in InitializeComponent as 2 × 2^32 + 1,410,065,407.
-			decimal d = (decimal)Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(d);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -424,8 +424,7 @@ namespace ZENRIVAN.iExport_1_76
 			}
 			// The record counter shown in the window comes from the runtime's iteration count, not
 			// from the row index.
-			decimal newValue = (decimal)Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(newValue);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)

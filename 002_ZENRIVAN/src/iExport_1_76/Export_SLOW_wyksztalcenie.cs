@@ -465,8 +465,7 @@ namespace ZENRIVAN.iExport_1_76
 		 			if (executionControl == null || !executionControl.BindControls)
 				return ;
 			// The displayed value is the current iteration count, shown as the record number.
-			decimal iteratorTextNumeric1 = (decimal)Runtime.IterCount(this, 0) ;
-			this.EditEmpty_Name.SetValueIfDifferent(iteratorTextNumeric1);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this) ;
 		}
 

@@ -1053,8 +1053,7 @@ Language.Str(tableSZAKL.WSprS12, "N############.##C")}, new object[0]);
 			
 			// The counter shows the iteration count. Writing it only when it differs avoids
 			// needless repaints for each row.
-			decimal value_EditEmpty_Name = Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(value_EditEmpty_Name);
+			this.EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			
 			
 			Runtime.UpdateActiveControl(this);

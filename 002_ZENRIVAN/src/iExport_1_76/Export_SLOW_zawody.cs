@@ -489,8 +489,7 @@ namespace ZENRIVAN.iExport_1_76
 				return;
 
 			// The editor accepts 0 to 9,999,999,999, from the decimal parts 1410065407 + 2 × 2^32.
-			decimal EditEmpty_Name_iterCount_tableSLOW_zawody_iterCount = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_Name_iterCount_tableSLOW_zawody_iterCount);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
 			Runtime.UpdateActiveControl(this);
 		}

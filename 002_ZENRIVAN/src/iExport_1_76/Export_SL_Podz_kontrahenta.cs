@@ -333,8 +333,7 @@ public class Export_SL_Podz_kontrahenta: System.Windows.Forms.Form {
 		}
 		// The editor shows the value from IterCount. SetValueIfDifferent skips the update when it
 		// is unchanged.
-		decimal TabAsNumber = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(TabAsNumber);
+		EditEmpty_Name.SetValueIfDifferent((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0));
 		KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}
 	private void EditEmpty_Name_Enter(object sender, System.EventArgs e) {

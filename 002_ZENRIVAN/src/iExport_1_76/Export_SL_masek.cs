@@ -552,8 +552,7 @@ namespace ZENRIVAN.iExport_1_76
             if (executionControl    == null || !executionControl.BindControls) return;
             // The counter shown in EditEmpty_Name is recomputed on each bind, and is written only
             // when it differs.
-            decimal RowNumber = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(RowNumber);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         #endregion

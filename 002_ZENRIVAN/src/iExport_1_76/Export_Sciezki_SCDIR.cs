@@ -977,8 +977,7 @@ namespace ZENRIVAN.iExport_1_76
 
             // The record counter shows the current iteration count. SetValueIfDifferent avoids
             // redundant updates when it has not changed.
-            decimal number_Empty_Name = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(number_Empty_Name);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
             Runtime.UpdateActiveControl(this);
         }

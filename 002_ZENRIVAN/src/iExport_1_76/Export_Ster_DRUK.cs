@@ -527,8 +527,7 @@ public class Export_Ster_DRUK: System.Windows.Forms.Form {
 		if (executionControl == null || !executionControl.BindControls) {
 			return;
 		}
-		decimal iterCount = Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(iterCount);
+		EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 		Runtime.UpdateActiveControl(this);
 	}
 		

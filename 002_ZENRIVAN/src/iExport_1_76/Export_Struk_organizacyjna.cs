@@ -570,8 +570,7 @@ namespace ZENRIVAN.iExport_1_76 {
 			if (executionControl == null || ! executionControl.BindControls)
 				return;
 			// The counter shows the iteration count that Runtime keeps for this form.
-			decimal EmptyName = Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(EmptyName);
+			this.EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		

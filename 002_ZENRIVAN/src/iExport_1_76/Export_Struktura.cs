@@ -432,8 +432,7 @@ namespace ZENRIVAN.iExport_1_76 {
 			}
 			// The row counter shown in the read-only EditEmpty_Name comes from Runtime.IterCount.
 			// It is set only when it differs from the value already shown.
-			decimal value0 = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(value0);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e) {

@@ -445,8 +445,7 @@ public class Export_Swieta : System.Windows.Forms.Form
         }
 
         // This is the record counter shown beside the "Rekord:" label.
-        decimal EditEmpty_NameValue = Runtime.IterCount(this, 0);
-        EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+        EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
         Runtime.UpdateActiveControl(this);
     }
 

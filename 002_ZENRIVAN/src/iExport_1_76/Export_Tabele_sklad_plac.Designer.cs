@@ -361,8 +361,7 @@ namespace ZENRIVAN.iExport_1_76
 		private void BindControls()
 		{ if (executionControl == null) return;
 			if (executionControl.BindControls == false) return;
-			decimal _EMPTY_Name = ((decimal) Runtime.IterCount(this, 0));
-			EditEmpty_Name.SetValueIfDifferent(_EMPTY_Name);
+			EditEmpty_Name.SetValueIfDifferent(((decimal) Runtime.IterCount(this, 0)));
 			Runtime.UpdateActiveControl(this);
 		}
 

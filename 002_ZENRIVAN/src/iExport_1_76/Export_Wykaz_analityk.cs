@@ -679,8 +679,7 @@ namespace ZENRIVAN.iExport_1_76
 			if (executionControl != null && executionControl.BindControls)
 			{
 				// Shows the iteration count in the read-only counter next to the "Rekord:" label.
-				decimal value = Runtime.IterCount(this, 0);
-				EditEmpty_Name.SetValueIfDifferent(value);
+				EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 				Runtime.UpdateActiveControl(this);
 			}
 		}

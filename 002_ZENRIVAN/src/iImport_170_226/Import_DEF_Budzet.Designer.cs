@@ -618,8 +618,7 @@ namespace ZENRIVAN.iImport_170_226
             {
                 return;
             }
-            decimal Result_Bind1 = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(Result_Bind1);
+            EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0));
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

@@ -626,8 +626,7 @@ namespace ZENRIVAN.iImport_170_226
             }
             // The record counter shows the runtime's iteration count for this form, cast to
             // decimal for the number editor.
-            decimal k_EmptyName = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(k_EmptyName);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

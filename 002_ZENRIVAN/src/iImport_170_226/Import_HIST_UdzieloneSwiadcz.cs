@@ -949,8 +949,7 @@ namespace ZENRIVAN.iImport_170_226
                 return;
             }
             // IterCount is converted to decimal because the counter is a NumberEditor.
-            decimal reflectiterCount = ((decimal)(Runtime.IterCount(this, 0)));
-            this.EditEmpty_Name.SetValueIfDifferent(reflectiterCount);
+            this.EditEmpty_Name.SetValueIfDifferent(((decimal)(Runtime.IterCount(this, 0))));
             Runtime.UpdateActiveControl(this);
         }
         

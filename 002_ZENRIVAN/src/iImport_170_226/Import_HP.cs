@@ -567,8 +567,7 @@ namespace ZENRIVAN.iImport_170_226 {
 				return;
 			// Shows the runtime's iteration count as the record number. The editor's Maximum in
 			// InitializeComponent works out to 2 × 4,294,967,296 + 1,410,065,407 = 9,999,999,999.
-			decimal EditEmpty_Name__Value = (decimal) Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_Name__Value);
+			EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

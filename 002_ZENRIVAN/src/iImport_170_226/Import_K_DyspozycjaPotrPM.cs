@@ -710,8 +710,7 @@ namespace ZENRIVAN.iImport_170_226
 			    return;
 			// This is the running record counter shown in the window. It is written only when the
 			// value changed.
-			decimal RowCount = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(RowCount);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

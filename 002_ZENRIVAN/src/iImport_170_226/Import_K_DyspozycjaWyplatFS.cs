@@ -720,8 +720,7 @@ namespace ZENRIVAN.iImport_170_226 {
             }
             // Shows the iteration count in the read-only editor next to "Rekord:", which is the
             // running record counter.
-            decimal EmpCount = (decimal)Runtime.IterCount(this,0);
-            EditEmpty_Name.SetValueIfDifferent(EmpCount);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this,0));
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
         

@@ -515,8 +515,7 @@ textDataImport_K_LinkDysp_Wyplum_Import_K_LinkDysp_Wyplum_1 = new Report_Import_
       if (!executionControl.BindControls) return;
       // The editor shows the iteration count, which is the record number displayed during the
       // import. SetValueIfDifferent avoids rewriting an unchanged value.
-      decimal _resIterCount = (decimal)Runtime.IterCount(this, 0); 
-      EditEmpty_Name.SetValueIfDifferent(_resIterCount);
+      EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
       Runtime.UpdateActiveControl(this);
     }
     private void EditEmpty_Name_Enter(object sender, EventArgs e)

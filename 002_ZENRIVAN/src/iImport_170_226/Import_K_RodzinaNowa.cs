@@ -602,8 +602,7 @@ namespace ZENRIVAN.iImport_170_226
 			if (!executionControl.BindControls) return;
 			// The row counter is cast to decimal for the number editor. SetValueIfDifferent skips
 			// the update when the value is unchanged.
-			decimal EditEmpty_NameValue = (decimal)Runtime.IterCount(this,0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this,0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -828,8 +828,7 @@ namespace ZENRIVAN.iImport_170_226 {
         private void BindControls() {
             if ( executionControl == null ) {return;}
             if ( !executionControl.BindControls ) {return;}
-            decimal IterCount = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(      IterCount);
+            EditEmpty_Name.SetValueIfDifferent(      Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         /// <summary>

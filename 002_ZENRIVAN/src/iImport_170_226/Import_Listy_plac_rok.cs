@@ -598,8 +598,7 @@ tableListy_plac_rok.GetKey(1, true));
 				return;
 			}
 			
-			decimal value = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(value);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			
 			Runtime.UpdateActiveControl(this);
 		}

@@ -465,8 +465,7 @@ namespace ZENRIVAN.iImport_170_226 {
             // binding turned off.
             if (executionControl == null || !executionControl.BindControls) return;
             // The editor shows the current iteration count as the record number.
-            decimal br_value = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(br_value);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

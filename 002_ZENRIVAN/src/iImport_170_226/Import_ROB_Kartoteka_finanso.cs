@@ -579,8 +579,7 @@ public iImport_170_226 parent;
 			return;
 			// The counter shows the runtime's iteration count, not a table value.
 			// SetValueIfDifferent skips redundant repaints.
-			decimal EditEmpty_Name_value = Runtime.IterCount(this,0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_Name_value);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this,0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -888,8 +888,7 @@ namespace ZENRIVAN.iImport_170_226
             }
             // The displayed record number comes from the runtime iteration count, not from
             // CurrentDataRow.
-            decimal iterCount = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(iterCount);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

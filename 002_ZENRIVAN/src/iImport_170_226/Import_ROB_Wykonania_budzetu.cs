@@ -386,8 +386,7 @@ namespace ZENRIVAN.iImport_170_226 {
 				return;
 			}
 			// The read-only editor shows the running record count.
-			decimal EditEmpty_Name_Value = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_Name_Value);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		

@@ -625,8 +625,7 @@ public CursorParkControl recordFinalizeControl;
 			}
 		// Shows the record counter from Runtime.IterCount. SetValueIfDifferent skips the update
 		// when the value has not changed.
-		decimal IterCount = Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(IterCount);
+		EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 		Runtime.UpdateActiveControl(this);
 		}
 	private void EditEmpty_Name_Enter(object sender, EventArgs e)

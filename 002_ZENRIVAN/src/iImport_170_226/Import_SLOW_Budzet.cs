@@ -682,8 +682,7 @@ namespace ZENRIVAN.iImport_170_226
             }
             // The read-only editor shows the runtime's iteration count, which acts as the record
             // counter.
-            decimal EmptyNameMask = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(EmptyNameMask);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -447,8 +447,7 @@ public class Import_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form {
 		}
 		// The iteration count is the running record counter shown in the read-only number box. It
 		// is only written when the value differs.
-		decimal var_Value = Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(var_Value);
+		EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 		Runtime.UpdateActiveControl(this);
 	}
 	

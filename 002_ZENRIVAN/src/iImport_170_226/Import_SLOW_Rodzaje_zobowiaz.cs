@@ -574,8 +574,7 @@ namespace ZENRIVAN.iImport_170_226
 			}
 			
 			// The counter shows the loop iteration number.
-			decimal TempDecimal0 = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(TempDecimal0);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			
 			Runtime.UpdateActiveControl(this);
 		}

@@ -540,8 +540,7 @@ namespace ZENRIVAN.iImport_170_226
                 return;
             }
             // Shows the iteration count, not the table data, as the current record number.
-            decimal rowNumber = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent( rowNumber );
+            EditEmpty_Name.SetValueIfDifferent( (decimal)Runtime.IterCount(this, 0) );
             Runtime.UpdateActiveControl( this );
         }
 

@@ -599,8 +599,7 @@ namespace ZENRIVAN.iImport_170_226
             }
             // The editor shows the current iteration count, the record number displayed beside
             // "Rekord:". The value is only pushed when it differs.
-            decimal NumberEditor_1 = System.Convert.ToDecimal(KMPRuntime.Lang.Runtime.IterCount(this, 0));
-            EditEmpty_Name.SetValueIfDifferent(NumberEditor_1);
+            EditEmpty_Name.SetValueIfDifferent(System.Convert.ToDecimal(KMPRuntime.Lang.Runtime.IterCount(this, 0)));
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
 

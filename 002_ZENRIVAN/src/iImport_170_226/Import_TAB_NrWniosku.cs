@@ -515,8 +515,7 @@ executionControl.BindControls=true;
 				return;
 			}
 			// The iteration count is written to the read-only counter box.
-			decimal result0 = (decimal)(Runtime.IterCount(this, 0));
-			EditEmpty_Name.SetValueIfDifferent(result0);
+			EditEmpty_Name.SetValueIfDifferent((decimal)(Runtime.IterCount(this, 0)));
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)

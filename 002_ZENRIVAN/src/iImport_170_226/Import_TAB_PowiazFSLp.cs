@@ -568,8 +568,7 @@ namespace ZENRIVAN.iImport_170_226
       if (this.executionControl == null || !this.executionControl.BindControls) return;
       // The counter shows Runtime.IterCount for this form, converted to decimal for the number
       // editor.
-      decimal EmptyText2 = (decimal)Runtime.IterCount(this,0);
-      EditEmpty_Name.SetValueIfDifferent(EmptyText2);
+      EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this,0));
       Runtime.UpdateActiveControl(this);
     }
 

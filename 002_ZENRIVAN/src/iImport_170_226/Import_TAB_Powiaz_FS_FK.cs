@@ -497,8 +497,7 @@ namespace ZENRIVAN.iImport_170_226
 				return;
 			// The counter shows IterCount for this form. SetValueIfDifferent skips writes when the
 			// value has not changed.
-			decimal empty = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(empty);
+			EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0));
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 

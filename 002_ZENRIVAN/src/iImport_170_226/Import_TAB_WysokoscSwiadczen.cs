@@ -581,8 +581,7 @@ public class Import_TAB_WysokoscSwiadczen : Form {
             (!executionControl.BindControls))
                 return;
         
-        decimal EditEmpty_NameValue = Runtime.IterCount(this, 0);
-        EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+        EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
         Runtime.UpdateActiveControl(this);
 
     } //BindControls

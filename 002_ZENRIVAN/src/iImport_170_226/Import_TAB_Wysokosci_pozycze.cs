@@ -608,8 +608,7 @@ namespace ZENRIVAN.iImport_170_226
 
             // The displayed record number comes from the runtime iteration counter, not from
             // recCounter in InitializeForm.
-            decimal m_NumeratorValue = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(m_NumeratorValue);
+            EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0));
 
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

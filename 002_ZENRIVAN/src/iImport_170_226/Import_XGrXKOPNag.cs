@@ -527,8 +527,7 @@ namespace ZENRIVAN.iImport_170_226
             if (executionControl == null || !executionControl.BindControls)
                 return;
 
-            decimal EmptyNumberEditorForcingFocus = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(EmptyNumberEditorForcingFocus); 
+            this.EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0)); 
 
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -687,8 +687,7 @@ namespace ZENRIVAN.iImport_170_226
             }
             // The iteration count is shown as the record counter. SetValueIfDifferent leaves the
             // control alone when the number is unchanged.
-            decimal LiczbaPustych = (decimal) Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(LiczbaPustych);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 
             Runtime.UpdateActiveControl(this);
         }

@@ -524,8 +524,7 @@ namespace ZENRIVAN.iImport_1_76
 				return;
 			}
 			// The on-screen number is the current iteration count.
-			decimal iterCount = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(iterCount);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -530,8 +530,7 @@ namespace ZENRIVAN.iImport_1_76
 			if (executionControl == null || !executionControl.BindControls)
 				return;
 			
-			decimal _0_itercount = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(_0_itercount);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		

@@ -663,8 +663,7 @@ namespace ZENRIVAN.iImport_1_76
 			}
 
 
-			decimal limitname_112_control = (decimal) Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(limitname_112_control);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 
 			Runtime.UpdateActiveControl(this);
 		}

@@ -680,8 +680,7 @@ namespace ZENRIVAN.iImport_1_76
                 return;
 
             // The field shows the running record count from Runtime.IterCount.
-            decimal rowCount = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(rowCount);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 
             // --------------------------------------
             // Activate active input in the viewport

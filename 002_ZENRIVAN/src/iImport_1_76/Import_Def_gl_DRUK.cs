@@ -507,8 +507,7 @@ namespace ZENRIVAN.iImport_1_76
 			}
 		
 			// SetValueIfDifferent leaves the record counter untouched when it has not changed.
-			decimal EditEmpty_NameText = new decimal(Runtime.IterCount(this, 0));
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameText);
+			EditEmpty_Name.SetValueIfDifferent(new decimal(Runtime.IterCount(this, 0)));
 			
 			Runtime.UpdateActiveControl(this);
 		}

@@ -394,8 +394,7 @@ namespace ZENRIVAN.iImport_1_76
         {
             if (executionControl == null || !executionControl.BindControls) return;
             // The iteration count fills the read-only "Rekord:" counter shown on screen.
-            decimal value = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(value);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

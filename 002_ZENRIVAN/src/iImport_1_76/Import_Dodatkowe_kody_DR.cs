@@ -766,8 +766,7 @@ namespace ZENRIVAN.iImport_1_76 {
             }
             // The read-only editor shows the runtime's iteration count, which serves as the record
             // counter beside the "Rekord:" label.
-            decimal tRecord = Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(tRecord);
+            EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -579,8 +579,7 @@ public class Import_Drukarki: Form
 		}
 		// The counter shows the iteration count of this form, which is the number of records
 		// reached so far.
-		decimal iterCount = ( decimal ) Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(iterCount);
+		EditEmpty_Name.SetValueIfDifferent(( decimal ) Runtime.IterCount(this, 0));
 		Runtime.UpdateActiveControl(this);
 	}
 	

@@ -358,8 +358,7 @@ namespace ZENRIVAN.iImport_1_76
                         || (this.executionControl.BindControls == false))) {
                 return;
             }
-            decimal LocalEditEmpty_Nameworkvar = ((decimal)(KMPRuntime.Lang.Runtime.IterCount(this, 0)));
-            this.EditEmpty_Name.SetValueIfDifferent(LocalEditEmpty_Nameworkvar);
+            this.EditEmpty_Name.SetValueIfDifferent(((decimal)(KMPRuntime.Lang.Runtime.IterCount(this, 0))));
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
         

@@ -470,8 +470,7 @@ namespace ZENRIVAN.iImport_1_76 {
 
 			// The counter shows the iteration count of the running loop. It is refreshed only
 			// while binding is enabled.
-			decimal EditEmpty_NameValue = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
 			Runtime.UpdateActiveControl(this);
 		}

@@ -363,8 +363,7 @@ namespace ZENRIVAN.iImport_1_76 {
       }
       // Shows the current iteration count as the record number. SetValueIfDifferent avoids
       // repainting an unchanged value.
-      decimal writer = (decimal)Runtime.IterCount(this, 0);
-      this.EditEmpty_Name.SetValueIfDifferent(writer);
+      this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
       Runtime.UpdateActiveControl(this);
     }
 

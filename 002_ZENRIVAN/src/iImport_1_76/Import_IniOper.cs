@@ -460,8 +460,7 @@ public class Import_IniOper : System.Windows.Forms.Form
 		}
 		
 		// Shows the current iteration count as the record number.
-		decimal number = (decimal) KMPRuntime.Lang.Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(number);
+		EditEmpty_Name.SetValueIfDifferent((decimal) KMPRuntime.Lang.Runtime.IterCount(this, 0));
 		
 		KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}

@@ -403,8 +403,7 @@ namespace ZENRIVAN.iImport_1_76
                 return;
             }
             // The running record count shown in the window.
-            decimal num = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(num);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -393,8 +393,7 @@ namespace ZENRIVAN.iImport_1_76
 			if (executionControl==null) return;
 			if (!executionControl.BindControls) return;
 			// The current iteration count is shown as the record number.
-			decimal temp_1 = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(temp_1);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)

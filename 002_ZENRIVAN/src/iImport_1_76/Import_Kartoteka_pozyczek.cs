@@ -683,8 +683,7 @@ namespace ZENRIVAN.iImport_1_76
 
             // The record counter comes from the runtime's iteration count; the editor is disabled
             // and read-only, so this is its only value source.
-            decimal EditEmpty_NameValue = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+            EditEmpty_Name.SetValueIfDifferent((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0));
             // <rPlusUserBlockStart BindControls/>
             // <rPlusUserBlockEnd>
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

@@ -454,8 +454,7 @@ namespace ZENRIVAN.iImport_1_76
 				return;
 			}
 			// The counter shows the runtime's iteration count for this form.
-			decimal iCnt = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(iCnt);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

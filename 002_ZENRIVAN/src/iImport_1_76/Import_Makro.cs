@@ -433,8 +433,7 @@ namespace ZENRIVAN.iImport_1_76
 				return;
 			}
 			// Shows the iteration count as the record number beside the "Rekord:" label.
-			decimal EditEmpty_NameValue = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -751,8 +751,7 @@ public class Import_Normy_czasu_pracy : System.Windows.Forms.Form
 			return;
 
 		// SetValueIfDifferent leaves the editor untouched when the count has not changed.
-		decimal FieldI = Runtime.IterCount(this, 0);
-		EditEmpty_Name.SetValueIfDifferent(FieldI);
+		EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 		Runtime.UpdateActiveControl(this);
 	}
 	#endregion

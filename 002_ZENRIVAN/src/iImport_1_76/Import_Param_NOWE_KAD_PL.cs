@@ -449,8 +449,7 @@ namespace ZENRIVAN.iImport_1_76 {
         return;
       }
       // The counter shows the current iteration count, not the row index passed to RowLoadData.
-      decimal iteration_number = (decimal)Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(iteration_number);
+      EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
       Runtime.UpdateActiveControl(this);
     }
 

@@ -519,8 +519,7 @@ namespace ZENRIVAN.iImport_1_76
 			}
 			// The counter shows the runtime's iteration count, which is the current record number.
 			// It does not show any table field.
-			decimal v = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(v);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

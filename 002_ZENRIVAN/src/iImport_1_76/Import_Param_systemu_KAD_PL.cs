@@ -580,8 +580,7 @@ namespace ZENRIVAN.iImport_1_76
 			if ((null == executionControl) || !(executionControl.BindControls)) {
 				return;
 			}
-			decimal EditEmpty_VALUE = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_VALUE);
+			EditEmpty_Name.SetValueIfDifferent((decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0));
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 		

@@ -548,8 +548,7 @@ namespace ZENRIVAN.iImport_1_76
 			{
 				// Shows the current record count in the read-only counter. SetValueIfDifferent
 				// leaves the editor untouched when the value has not changed.
-				decimal Value = Runtime.IterCount(this, 0) + 0;
-				EditEmpty_Name.SetValueIfDifferent(Value);
+				EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0) + 0);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -688,8 +688,7 @@ namespace ZENRIVAN.iImport_1_76
 				return;
 
 			// The record counter shows the iteration count of level 0.
-			decimal textbox1 = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(textbox1);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
 			Runtime.UpdateActiveControl(this);
 		}

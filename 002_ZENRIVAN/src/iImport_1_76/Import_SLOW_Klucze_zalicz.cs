@@ -439,8 +439,7 @@ namespace ZENRIVAN.iImport_1_76
 				return;
 			}
 			// The record counter shown is the runtime iteration count.
-			decimal dLabelRekord = (decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(dLabelRekord);
+			EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -531,8 +531,7 @@ namespace ZENRIVAN.iImport_1_76
       if(executionControl == null || !executionControl.BindControls) {
         return;
       }
-      decimal initVal = Runtime.IterCount(this, 0);
-      EditEmpty_Name.SetValueIfDifferent(initVal);
+      EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
       Runtime.UpdateActiveControl(this);
 
     }

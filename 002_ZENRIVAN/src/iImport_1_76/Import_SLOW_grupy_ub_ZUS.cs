@@ -592,8 +592,7 @@ namespace ZENRIVAN.iImport_1_76 {
 			}
 			// The counter shows the number of records processed so far. SetValueIfDifferent avoids
 			// rewriting the same value on every field event.
-			decimal mirrorCount = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(mirrorCount);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 

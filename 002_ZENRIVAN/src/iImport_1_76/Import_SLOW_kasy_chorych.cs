@@ -410,8 +410,7 @@ namespace ZENRIVAN.iImport_1_76
                 return;
             }
             // The counter shows the iteration count, clamped by the editor to its Minimum of 0.
-            decimal recordCount = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(recordCount);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

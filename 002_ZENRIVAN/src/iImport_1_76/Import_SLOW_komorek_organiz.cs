@@ -399,8 +399,7 @@ namespace ZENRIVAN.iImport_1_76
 		{
 			if (executionControl == null || !executionControl.BindControls)
 				return;
-			decimal value = (decimal)(Runtime.IterCount(this, 0));
-			EditEmpty_Name.SetValueIfDifferent(value);
+			EditEmpty_Name.SetValueIfDifferent((decimal)(Runtime.IterCount(this, 0)));
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)

@@ -444,8 +444,7 @@ namespace ZENRIVAN.iImport_1_76
                 return;
 
             // IterCount supplies the running record counter shown in EditEmpty_Name.
-            decimal _localNumber = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(_localNumber);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
 
         }

@@ -407,8 +407,7 @@ namespace ZENRIVAN.iImport_1_76
                                                                  }
                                                                  // The counter shows the runtime's iteration count,
                                                                  // so it advances once per imported line.
-                                                                 decimal EmptyNumber = (decimal)Runtime.IterCount(this, 0);
-                                                                 EditEmpty_Name.SetValueIfDifferent(EmptyNumber);
+                                                                 EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
                                                                  Runtime.UpdateActiveControl(this);
                                                                  #pragma warning restore 0162
         }

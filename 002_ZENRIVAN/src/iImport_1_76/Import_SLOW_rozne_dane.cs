@@ -713,8 +713,7 @@ return;
 }
 
 // Odświeżenie pola edycyjnego Empty_Name wyrażeniem "IterCount(Import_SLOW_rozne_dane,0)".
-decimal Empty_NameValue = (decimal) Runtime.IterCount(this, 0);
-EditEmpty_Name.SetValueIfDifferent(Empty_NameValue);
+EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 
 Runtime.UpdateActiveControl(this);
 }

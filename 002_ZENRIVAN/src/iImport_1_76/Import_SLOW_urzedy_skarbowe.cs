@@ -791,8 +791,7 @@ namespace ZENRIVAN.iImport_1_76
          }
          // The counter editor is disabled and read-only in the designer, so this value is display
          // only. SetValueIfDifferent leaves it untouched when the count is unchanged.
-         decimal R = (decimal) Runtime.IterCount(this, 0);
-         EditEmpty_Name.SetValueIfDifferent(R);
+         EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
          Runtime.UpdateActiveControl(this);
       }
 

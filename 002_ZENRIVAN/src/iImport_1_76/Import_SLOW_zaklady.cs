@@ -1116,8 +1116,7 @@ namespace ZENRIVAN.iImport_1_76
 		return;
 		}
 
-		decimal IterCount = (decimal) KMPRuntime.Lang.Runtime.IterCount( this, /* ScreenIdx */ 0);
-		EditEmpty_Name.SetValueIfDifferent(IterCount);
+		EditEmpty_Name.SetValueIfDifferent((decimal) KMPRuntime.Lang.Runtime.IterCount( this, /* ScreenIdx */ 0));
 
 		KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}

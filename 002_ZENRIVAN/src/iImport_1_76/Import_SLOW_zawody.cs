@@ -417,8 +417,7 @@ namespace ZENRIVAN.iImport_1_76 {
 				return;
 			// The counter shows the runtime iteration count. The editor's Maximum bits
 			// {1410065407, 2} give 2·2^32 + 1410065407 = 9,999,999,999.
-			decimal SourceEditEmpty_Name = Convert.ToDecimal(Runtime.IterCount(this, 0));
-			EditEmpty_Name.SetValueIfDifferent(SourceEditEmpty_Name);
+			EditEmpty_Name.SetValueIfDifferent(Convert.ToDecimal(Runtime.IterCount(this, 0)));
 			//
 			Runtime.UpdateActiveControl(this);
 		}

@@ -420,8 +420,7 @@ namespace ZENRIVAN.iImport_1_76
 		{
 			if (this.executionControl == null || !this.executionControl.BindControls) return;
 			// Bind to EditEmpty_Name
-			decimal EditEmpty_NameSet = (decimal)Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameSet);
+			this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)

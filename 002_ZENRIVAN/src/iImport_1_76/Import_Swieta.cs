@@ -504,8 +504,7 @@ namespace ZENRIVAN.iImport_1_76
          
             // The counter shows Runtime.IterCount for level 0, converted to decimal for the
             // NumberEditor.
-            decimal control_5 = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(control_5);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
 
 
          Runtime.UpdateActiveControl(this);

@@ -326,8 +326,7 @@ namespace ZENRIVAN.iImport_1_76
 			if (this.executionControl == null || this.executionControl.BindControls == false) return;
 			// Shows the record counter. The editor accepts 0 to 9,999,999,999 (Maximum = 2 ×
 			// 4,294,967,296 + 1,410,065,407).
-			decimal Empty_Name_Expr = (decimal) Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(Empty_Name_Expr);
+			EditEmpty_Name.SetValueIfDifferent((decimal) Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 	private void EditEmpty_Name_Enter(object sender, EventArgs e)

@@ -696,8 +696,7 @@ namespace ZENRIVAN.iImport_1_76
 
             // The counter shows Runtime.IterCount for this form, which is the value the "Rekord:"
             // label refers to.
-            decimal dEmpty_Name = (decimal)Runtime.IterCount( this, 0 );
-            this.EditEmpty_Name.SetValueIfDifferent( dEmpty_Name );
+            this.EditEmpty_Name.SetValueIfDifferent( (decimal)Runtime.IterCount( this, 0 ) );
 
             Runtime.UpdateActiveControl( this );
         }

@@ -196,8 +196,7 @@ namespace ZENRIVAN.iImport_251_286
 				// record therefore leaves editors whose values match untouched.
 				EdittableK_HarmonogramSplatSwiadczen_LpZapisu.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_LpZapisu);
 				EdittableK_HarmonogramSplatSwiadczen_NrEwid.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_NrEwid = (decimal)Table.tableK_HarmonogramSplatSwiadczen.NrEwid;
-				EdittableK_HarmonogramSplatSwiadczen_NrEwid.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_NrEwid);
+				EdittableK_HarmonogramSplatSwiadczen_NrEwid.SetValueIfDifferent((decimal)Table.tableK_HarmonogramSplatSwiadczen.NrEwid);
 				EdittableK_HarmonogramSplatSwiadczen_NrWniosku.ReadOnly = parentTask.executionControl.IsSelectMode;
 				string newValueK_HarmonogramSplatSwiadczen_NrWniosku = Table.tableK_HarmonogramSplatSwiadczen.NrWniosku;
 				// Text fields use SetTextIfDifferent, numeric fields SetValueIfDifferent. Keep
@@ -206,174 +205,123 @@ namespace ZENRIVAN.iImport_251_286
 				EdittableK_HarmonogramSplatSwiadczen_RodzajZobowiazani.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The editor name is shorter than the record property: RodzajZobowiazani shows
 				// RodzajZobowiazania. Search by property name when tracing a field.
-				string newValueK_HarmonogramSplatSwiadczen_RodzajZobowiazani = Table.tableK_HarmonogramSplatSwiadczen.RodzajZobowiazania;
-				EdittableK_HarmonogramSplatSwiadczen_RodzajZobowiazani.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_RodzajZobowiazani);
+				EdittableK_HarmonogramSplatSwiadczen_RodzajZobowiazani.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.RodzajZobowiazania);
 				EdittableK_HarmonogramSplatSwiadczen_DataRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// DataRaty is shown in a TextEditor with its string value, not in a DateEditor.
 				// Nothing here validates or formats it as a date. DataAkceptacji is handled the
 				// same way.
-				string newValueK_HarmonogramSplatSwiadczen_DataRaty = Table.tableK_HarmonogramSplatSwiadczen.DataRaty;
-				EdittableK_HarmonogramSplatSwiadczen_DataRaty.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_DataRaty);
+				EdittableK_HarmonogramSplatSwiadczen_DataRaty.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.DataRaty);
 				EdittableK_HarmonogramSplatSwiadczen_NrAneksu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_NrAneksu = (decimal)Table.tableK_HarmonogramSplatSwiadczen.NrAneksu;
-				EdittableK_HarmonogramSplatSwiadczen_NrAneksu.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_NrAneksu);
+				EdittableK_HarmonogramSplatSwiadczen_NrAneksu.SetValueIfDifferent((decimal)Table.tableK_HarmonogramSplatSwiadczen.NrAneksu);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaRaty = Table.tableK_HarmonogramSplatSwiadczen.KwotaRaty;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaRaty);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaRaty);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaPodstawy.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaPodstawy = Table.tableK_HarmonogramSplatSwiadczen.KwotaPodstawy;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaPodstawy.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaPodstawy);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaPodstawy.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaPodstawy);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaOdsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaOdsetek = Table.tableK_HarmonogramSplatSwiadczen.KwotaOdsetek;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaOdsetek.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaOdsetek);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaOdsetek.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaOdsetek);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaSplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaSplaty = Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaSplaty.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaSplaty);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaSplaty.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaSplaty);
 				EdittableK_HarmonogramSplatSwiadczen_KorektaOdsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KorektaOdsetek = Table.tableK_HarmonogramSplatSwiadczen.KorektaOdsetek;
-				EdittableK_HarmonogramSplatSwiadczen_KorektaOdsetek.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KorektaOdsetek);
+				EdittableK_HarmonogramSplatSwiadczen_KorektaOdsetek.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KorektaOdsetek);
 				EdittableK_HarmonogramSplatSwiadczen_StopaOdsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_StopaOdsetek = Table.tableK_HarmonogramSplatSwiadczen.StopaOdsetek;
-				EdittableK_HarmonogramSplatSwiadczen_StopaOdsetek.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_StopaOdsetek);
+				EdittableK_HarmonogramSplatSwiadczen_StopaOdsetek.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.StopaOdsetek);
 				EdittableK_HarmonogramSplatSwiadczen_SposobZaplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_SposobZaplaty = Table.tableK_HarmonogramSplatSwiadczen.SposobZaplaty;
-				EdittableK_HarmonogramSplatSwiadczen_SposobZaplaty.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_SposobZaplaty);
+				EdittableK_HarmonogramSplatSwiadczen_SposobZaplaty.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.SposobZaplaty);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaZobowiazania.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The editor KwotaZobowiazania shows KwotaZobowiazaniaOgolem, the overall amount,
 				// not a per-instalment figure. KwotaPodstawyOgol and KwotaOdsetekOgole below
 				// likewise show the ...Ogolem totals.
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaZobowiazania = Table.tableK_HarmonogramSplatSwiadczen.KwotaZobowiazaniaOgolem;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaZobowiazania.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaZobowiazania);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaZobowiazania.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaZobowiazaniaOgolem);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaPodstawyOgol.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaPodstawyOgol = Table.tableK_HarmonogramSplatSwiadczen.KwotaPodstawyOgolem;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaPodstawyOgol.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaPodstawyOgol);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaPodstawyOgol.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaPodstawyOgolem);
 				EdittableK_HarmonogramSplatSwiadczen_KwotaOdsetekOgole.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_KwotaOdsetekOgole = Table.tableK_HarmonogramSplatSwiadczen.KwotaOdsetekOgolem;
-				EdittableK_HarmonogramSplatSwiadczen_KwotaOdsetekOgole.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_KwotaOdsetekOgole);
+				EdittableK_HarmonogramSplatSwiadczen_KwotaOdsetekOgole.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.KwotaOdsetekOgolem);
 				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_SaldoPoOperacji = Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacji;
-				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacji.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_SaldoPoOperacji);
+				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacji.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacji);
 				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacjiPo.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// SaldoPoOperacjiPo shows SaldoPoOperacjiPodstawy. On the next field,
 				// SaldoPoOperacjiOd shows SaldoPoOperacjiOdsetek. The two short names differ only
 				// in their last letters, so check the mapping before swapping them.
-				decimal newValueK_HarmonogramSplatSwiadczen_SaldoPoOperacjiPo = Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacjiPodstawy;
-				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacjiPo.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_SaldoPoOperacjiPo);
+				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacjiPo.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacjiPodstawy);
 				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacjiOd.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_SaldoPoOperacjiOd = Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacjiOdsetek;
-				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacjiOd.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_SaldoPoOperacjiOd);
+				EdittableK_HarmonogramSplatSwiadczen_SaldoPoOperacjiOd.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.SaldoPoOperacjiOdsetek);
 				EdittableK_HarmonogramSplatSwiadczen_DataAkceptacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_DataAkceptacji = Table.tableK_HarmonogramSplatSwiadczen.DataAkceptacji;
-				EdittableK_HarmonogramSplatSwiadczen_DataAkceptacji.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_DataAkceptacji);
+				EdittableK_HarmonogramSplatSwiadczen_DataAkceptacji.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.DataAkceptacji);
 				EdittableK_HarmonogramSplatSwiadczen_OperatorAkceptuja.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// OperatorAkceptuja shows OperatorAkceptujacy, kept as text.
-				string newValueK_HarmonogramSplatSwiadczen_OperatorAkceptuja = Table.tableK_HarmonogramSplatSwiadczen.OperatorAkceptujacy;
-				EdittableK_HarmonogramSplatSwiadczen_OperatorAkceptuja.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_OperatorAkceptuja);
+				EdittableK_HarmonogramSplatSwiadczen_OperatorAkceptuja.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.OperatorAkceptujacy);
 				EdittableK_HarmonogramSplatSwiadczen_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A1 = Table.tableK_HarmonogramSplatSwiadczen.A1;
-				EdittableK_HarmonogramSplatSwiadczen_A1.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A1);
+				EdittableK_HarmonogramSplatSwiadczen_A1.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A1);
 				EdittableK_HarmonogramSplatSwiadczen_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A2 = Table.tableK_HarmonogramSplatSwiadczen.A2;
-				EdittableK_HarmonogramSplatSwiadczen_A2.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A2);
+				EdittableK_HarmonogramSplatSwiadczen_A2.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A2);
 				EdittableK_HarmonogramSplatSwiadczen_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A3 = Table.tableK_HarmonogramSplatSwiadczen.A3;
-				EdittableK_HarmonogramSplatSwiadczen_A3.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A3);
+				EdittableK_HarmonogramSplatSwiadczen_A3.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A3);
 				EdittableK_HarmonogramSplatSwiadczen_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A4 = Table.tableK_HarmonogramSplatSwiadczen.A4;
-				EdittableK_HarmonogramSplatSwiadczen_A4.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A4);
+				EdittableK_HarmonogramSplatSwiadczen_A4.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A4);
 				EdittableK_HarmonogramSplatSwiadczen_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A5 = Table.tableK_HarmonogramSplatSwiadczen.A5;
-				EdittableK_HarmonogramSplatSwiadczen_A5.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A5);
+				EdittableK_HarmonogramSplatSwiadczen_A5.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A5);
 				EdittableK_HarmonogramSplatSwiadczen_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A5_1 = Table.tableK_HarmonogramSplatSwiadczen.A5_1;
-				EdittableK_HarmonogramSplatSwiadczen_A5_1.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A5_1);
+				EdittableK_HarmonogramSplatSwiadczen_A5_1.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A5_1);
 				EdittableK_HarmonogramSplatSwiadczen_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A5_2 = Table.tableK_HarmonogramSplatSwiadczen.A5_2;
-				EdittableK_HarmonogramSplatSwiadczen_A5_2.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A5_2);
+				EdittableK_HarmonogramSplatSwiadczen_A5_2.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A5_2);
 				EdittableK_HarmonogramSplatSwiadczen_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A5_3 = Table.tableK_HarmonogramSplatSwiadczen.A5_3;
-				EdittableK_HarmonogramSplatSwiadczen_A5_3.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A5_3);
+				EdittableK_HarmonogramSplatSwiadczen_A5_3.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A5_3);
 				EdittableK_HarmonogramSplatSwiadczen_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A5_4 = Table.tableK_HarmonogramSplatSwiadczen.A5_4;
-				EdittableK_HarmonogramSplatSwiadczen_A5_4.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A5_4);
+				EdittableK_HarmonogramSplatSwiadczen_A5_4.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A5_4);
 				EdittableK_HarmonogramSplatSwiadczen_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A5_5 = Table.tableK_HarmonogramSplatSwiadczen.A5_5;
-				EdittableK_HarmonogramSplatSwiadczen_A5_5.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A5_5);
+				EdittableK_HarmonogramSplatSwiadczen_A5_5.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A5_5);
 				EdittableK_HarmonogramSplatSwiadczen_K1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_K1 = Table.tableK_HarmonogramSplatSwiadczen.K1;
-				EdittableK_HarmonogramSplatSwiadczen_K1.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_K1);
+				EdittableK_HarmonogramSplatSwiadczen_K1.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.K1);
 				EdittableK_HarmonogramSplatSwiadczen_K2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_K2 = Table.tableK_HarmonogramSplatSwiadczen.K2;
-				EdittableK_HarmonogramSplatSwiadczen_K2.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_K2);
+				EdittableK_HarmonogramSplatSwiadczen_K2.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.K2);
 				EdittableK_HarmonogramSplatSwiadczen_K3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_K3 = Table.tableK_HarmonogramSplatSwiadczen.K3;
-				EdittableK_HarmonogramSplatSwiadczen_K3.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_K3);
+				EdittableK_HarmonogramSplatSwiadczen_K3.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.K3);
 				EdittableK_HarmonogramSplatSwiadczen_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// L1 to L5 are shown through the record's ..._String properties in text editors,
 				// not through L1 to L5 directly.
-				string newValueK_HarmonogramSplatSwiadczen_L1 = Table.tableK_HarmonogramSplatSwiadczen.L1_String;
-				EdittableK_HarmonogramSplatSwiadczen_L1.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_L1);
+				EdittableK_HarmonogramSplatSwiadczen_L1.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.L1_String);
 				EdittableK_HarmonogramSplatSwiadczen_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_L2 = Table.tableK_HarmonogramSplatSwiadczen.L2_String;
-				EdittableK_HarmonogramSplatSwiadczen_L2.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_L2);
+				EdittableK_HarmonogramSplatSwiadczen_L2.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.L2_String);
 				EdittableK_HarmonogramSplatSwiadczen_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_L3 = Table.tableK_HarmonogramSplatSwiadczen.L3_String;
-				EdittableK_HarmonogramSplatSwiadczen_L3.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_L3);
+				EdittableK_HarmonogramSplatSwiadczen_L3.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.L3_String);
 				EdittableK_HarmonogramSplatSwiadczen_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_L4 = Table.tableK_HarmonogramSplatSwiadczen.L4_String;
-				EdittableK_HarmonogramSplatSwiadczen_L4.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_L4);
+				EdittableK_HarmonogramSplatSwiadczen_L4.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.L4_String);
 				EdittableK_HarmonogramSplatSwiadczen_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_L5 = Table.tableK_HarmonogramSplatSwiadczen.L5_String;
-				EdittableK_HarmonogramSplatSwiadczen_L5.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_L5);
+				EdittableK_HarmonogramSplatSwiadczen_L5.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.L5_String);
 				EdittableK_HarmonogramSplatSwiadczen_D1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_D1 = Table.tableK_HarmonogramSplatSwiadczen.D1;
-				EdittableK_HarmonogramSplatSwiadczen_D1.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_D1);
+				EdittableK_HarmonogramSplatSwiadczen_D1.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.D1);
 				EdittableK_HarmonogramSplatSwiadczen_D2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_D2 = Table.tableK_HarmonogramSplatSwiadczen.D2;
-				EdittableK_HarmonogramSplatSwiadczen_D2.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_D2);
+				EdittableK_HarmonogramSplatSwiadczen_D2.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.D2);
 				EdittableK_HarmonogramSplatSwiadczen_D3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_D3 = Table.tableK_HarmonogramSplatSwiadczen.D3;
-				EdittableK_HarmonogramSplatSwiadczen_D3.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_D3);
+				EdittableK_HarmonogramSplatSwiadczen_D3.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.D3);
 				EdittableK_HarmonogramSplatSwiadczen_D4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_D4 = Table.tableK_HarmonogramSplatSwiadczen.D4;
-				EdittableK_HarmonogramSplatSwiadczen_D4.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_D4);
+				EdittableK_HarmonogramSplatSwiadczen_D4.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.D4);
 				EdittableK_HarmonogramSplatSwiadczen_D5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_D5 = Table.tableK_HarmonogramSplatSwiadczen.D5;
-				EdittableK_HarmonogramSplatSwiadczen_D5.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_D5);
+				EdittableK_HarmonogramSplatSwiadczen_D5.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.D5);
 				EdittableK_HarmonogramSplatSwiadczen_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// N1 to N5 are assigned to decimal without a cast, unlike LpZapisu, NrEwid and
 				// NrAneksu.
-				decimal newValueK_HarmonogramSplatSwiadczen_N1 = Table.tableK_HarmonogramSplatSwiadczen.N1;
-				EdittableK_HarmonogramSplatSwiadczen_N1.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_N1);
+				EdittableK_HarmonogramSplatSwiadczen_N1.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.N1);
 				EdittableK_HarmonogramSplatSwiadczen_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_N2 = Table.tableK_HarmonogramSplatSwiadczen.N2;
-				EdittableK_HarmonogramSplatSwiadczen_N2.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_N2);
+				EdittableK_HarmonogramSplatSwiadczen_N2.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.N2);
 				EdittableK_HarmonogramSplatSwiadczen_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_N3 = Table.tableK_HarmonogramSplatSwiadczen.N3;
-				EdittableK_HarmonogramSplatSwiadczen_N3.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_N3);
+				EdittableK_HarmonogramSplatSwiadczen_N3.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.N3);
 				EdittableK_HarmonogramSplatSwiadczen_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_N4 = Table.tableK_HarmonogramSplatSwiadczen.N4;
-				EdittableK_HarmonogramSplatSwiadczen_N4.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_N4);
+				EdittableK_HarmonogramSplatSwiadczen_N4.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.N4);
 				EdittableK_HarmonogramSplatSwiadczen_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal newValueK_HarmonogramSplatSwiadczen_N5 = Table.tableK_HarmonogramSplatSwiadczen.N5;
-				EdittableK_HarmonogramSplatSwiadczen_N5.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_N5);
+				EdittableK_HarmonogramSplatSwiadczen_N5.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.N5);
 				EdittableK_HarmonogramSplatSwiadczen_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A30_1 = Table.tableK_HarmonogramSplatSwiadczen.A30_1;
-				EdittableK_HarmonogramSplatSwiadczen_A30_1.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A30_1);
+				EdittableK_HarmonogramSplatSwiadczen_A30_1.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A30_1);
 				EdittableK_HarmonogramSplatSwiadczen_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A30_2 = Table.tableK_HarmonogramSplatSwiadczen.A30_2;
-				EdittableK_HarmonogramSplatSwiadczen_A30_2.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A30_2);
+				EdittableK_HarmonogramSplatSwiadczen_A30_2.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A30_2);
 				EdittableK_HarmonogramSplatSwiadczen_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_A50 = Table.tableK_HarmonogramSplatSwiadczen.A50;
-				EdittableK_HarmonogramSplatSwiadczen_A50.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_A50);
+				EdittableK_HarmonogramSplatSwiadczen_A50.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.A50);
 				EdittableK_HarmonogramSplatSwiadczen_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string newValueK_HarmonogramSplatSwiadczen_Oper = Table.tableK_HarmonogramSplatSwiadczen.Oper;
-				EdittableK_HarmonogramSplatSwiadczen_Oper.SetTextIfDifferent(newValueK_HarmonogramSplatSwiadczen_Oper);
+				EdittableK_HarmonogramSplatSwiadczen_Oper.SetTextIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.Oper);
 				EdittableK_HarmonogramSplatSwiadczen_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// DataCzas is the only DateTime field and the only one in a DateEditor. DateEditor
 				// gets the value through SetValueIfDifferent, as the number editors do.
-				DateTime newValueK_HarmonogramSplatSwiadczen_DataCzas = Table.tableK_HarmonogramSplatSwiadczen.DataCzas;
-				EdittableK_HarmonogramSplatSwiadczen_DataCzas.SetValueIfDifferent(newValueK_HarmonogramSplatSwiadczen_DataCzas);
+				EdittableK_HarmonogramSplatSwiadczen_DataCzas.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczen.DataCzas);
 				// Widoczna
 				Visible = true;
 			}

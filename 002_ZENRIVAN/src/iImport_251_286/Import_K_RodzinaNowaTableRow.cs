@@ -162,177 +162,144 @@ namespace ZENRIVAN.iImport_251_286
                 // NrEwid and LpCzR are widened to decimal for NumberEditor and cast back to long
                 // on write, so a fractional value typed in the editor loses its fraction when
                 // stored.
-                decimal K_RodzinaNowa_NrEwidTemp = (decimal)(Table.tableK_RodzinaNowa.NrEwid);
-                EdittableK_RodzinaNowa_NrEwid.SetValueIfDifferent(K_RodzinaNowa_NrEwidTemp);
+                EdittableK_RodzinaNowa_NrEwid.SetValueIfDifferent((decimal)(Table.tableK_RodzinaNowa.NrEwid));
 
                 EdittableK_RodzinaNowa_LpCzR.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                decimal K_RodzinaNowa_LpCzRTemp = (decimal)(Table.tableK_RodzinaNowa.LpCzR);
-                EdittableK_RodzinaNowa_LpCzR.SetValueIfDifferent(K_RodzinaNowa_LpCzRTemp);
+                EdittableK_RodzinaNowa_LpCzR.SetValueIfDifferent((decimal)(Table.tableK_RodzinaNowa.LpCzR));
 
                 EdittableK_RodzinaNowa_KodPokrew.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_KodPokrewTemp = Table.tableK_RodzinaNowa.KodPokrew;
-                EdittableK_RodzinaNowa_KodPokrew.SetTextIfDifferent(K_RodzinaNowa_KodPokrewTemp);
+                EdittableK_RodzinaNowa_KodPokrew.SetTextIfDifferent(Table.tableK_RodzinaNowa.KodPokrew);
 
                 EdittableK_RodzinaNowa_Nazwisko.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_NazwiskoTemp = Table.tableK_RodzinaNowa.Nazwisko;
-                EdittableK_RodzinaNowa_Nazwisko.SetTextIfDifferent(K_RodzinaNowa_NazwiskoTemp);
+                EdittableK_RodzinaNowa_Nazwisko.SetTextIfDifferent(Table.tableK_RodzinaNowa.Nazwisko);
 
                 EdittableK_RodzinaNowa_Imie1.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_Imie1Temp = Table.tableK_RodzinaNowa.Imie1;
-                EdittableK_RodzinaNowa_Imie1.SetTextIfDifferent(K_RodzinaNowa_Imie1Temp);
+                EdittableK_RodzinaNowa_Imie1.SetTextIfDifferent(Table.tableK_RodzinaNowa.Imie1);
 
                 EdittableK_RodzinaNowa_Imie2.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_Imie2Temp = Table.tableK_RodzinaNowa.Imie2;
-                EdittableK_RodzinaNowa_Imie2.SetTextIfDifferent(K_RodzinaNowa_Imie2Temp);
+                EdittableK_RodzinaNowa_Imie2.SetTextIfDifferent(Table.tableK_RodzinaNowa.Imie2);
 
                 EdittableK_RodzinaNowa_PESEL.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_PESELTemp = Table.tableK_RodzinaNowa.PESEL;
-                EdittableK_RodzinaNowa_PESEL.SetTextIfDifferent(K_RodzinaNowa_PESELTemp);
+                EdittableK_RodzinaNowa_PESEL.SetTextIfDifferent(Table.tableK_RodzinaNowa.PESEL);
 
                 EdittableK_RodzinaNowa_NIP.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_NIPTemp = Table.tableK_RodzinaNowa.NIP;
-                EdittableK_RodzinaNowa_NIP.SetTextIfDifferent(K_RodzinaNowa_NIPTemp);
+                EdittableK_RodzinaNowa_NIP.SetTextIfDifferent(Table.tableK_RodzinaNowa.NIP);
 
                 EdittableK_RodzinaNowa_Data_urodzenia_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                 // Dates go through their Data_STRING text form, matching the "####/##/##" mask of
                 // these editors; the record's date object parses the text on write.
-                string K_RodzinaNowa_Data_urodzenia_Data_STRINGTemp = Table.tableK_RodzinaNowa.Data_urodzenia.Data_STRING;
-                EdittableK_RodzinaNowa_Data_urodzenia_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_Data_urodzenia_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_Data_urodzenia_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.Data_urodzenia.Data_STRING);
 
                 EdittableK_RodzinaNowa_TypDokum.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_TypDokumTemp = Table.tableK_RodzinaNowa.TypDokum;
-                EdittableK_RodzinaNowa_TypDokum.SetTextIfDifferent(K_RodzinaNowa_TypDokumTemp);
+                EdittableK_RodzinaNowa_TypDokum.SetTextIfDifferent(Table.tableK_RodzinaNowa.TypDokum);
 
                 EdittableK_RodzinaNowa_NrDokum.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_NrDokumTemp = Table.tableK_RodzinaNowa.NrDokum;
-                EdittableK_RodzinaNowa_NrDokum.SetTextIfDifferent(K_RodzinaNowa_NrDokumTemp);
+                EdittableK_RodzinaNowa_NrDokum.SetTextIfDifferent(Table.tableK_RodzinaNowa.NrDokum);
 
                 EdittableK_RodzinaNowa_InnyAdresZamieszkania_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                 // Yes/no fields are shown through Tak_Nie_String, the same text form the Validated
                 // handler normalises with FindRangedText.
-                string K_RodzinaNowa_InnyAdresZamieszkania_Tak_NieTemp = Table.tableK_RodzinaNowa.InnyAdresZamieszkania.Tak_Nie_String;
-                EdittableK_RodzinaNowa_InnyAdresZamieszkania_Tak_Nie.SetTextIfDifferent(K_RodzinaNowa_InnyAdresZamieszkania_Tak_NieTemp);
+                EdittableK_RodzinaNowa_InnyAdresZamieszkania_Tak_Nie.SetTextIfDifferent(Table.tableK_RodzinaNowa.InnyAdresZamieszkania.Tak_Nie_String);
 
                 EdittableK_RodzinaNowa_AdStKraj.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_AdStKrajTemp = Table.tableK_RodzinaNowa.AdStKraj;
-                EdittableK_RodzinaNowa_AdStKraj.SetTextIfDifferent(K_RodzinaNowa_AdStKrajTemp);
+                EdittableK_RodzinaNowa_AdStKraj.SetTextIfDifferent(Table.tableK_RodzinaNowa.AdStKraj);
 
                 EdittableK_RodzinaNowa_AdStNrMiasta.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                 // AdStNrMiasta and AdStNrPoczta are int on the record; their editors are capped at
                 // 9999999 in InitializeComponent, which fits in int, so the cast back on write
                 // cannot overflow.
-                decimal K_RodzinaNowa_AdStNrMiastaTemp = (decimal)(Table.tableK_RodzinaNowa.AdStNrMiasta);
-                EdittableK_RodzinaNowa_AdStNrMiasta.SetValueIfDifferent(K_RodzinaNowa_AdStNrMiastaTemp);
+                EdittableK_RodzinaNowa_AdStNrMiasta.SetValueIfDifferent((decimal)(Table.tableK_RodzinaNowa.AdStNrMiasta));
 
                 EdittableK_RodzinaNowa_AdStNrPoczta.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                decimal K_RodzinaNowa_AdStNrPocztaTemp = (decimal)(Table.tableK_RodzinaNowa.AdStNrPoczta);
-                EdittableK_RodzinaNowa_AdStNrPoczta.SetValueIfDifferent(K_RodzinaNowa_AdStNrPocztaTemp);
+                EdittableK_RodzinaNowa_AdStNrPoczta.SetValueIfDifferent((decimal)(Table.tableK_RodzinaNowa.AdStNrPoczta));
 
                 EdittableK_RodzinaNowa_AdStKod.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_AdStKodTemp = Table.tableK_RodzinaNowa.AdStKod;
-                EdittableK_RodzinaNowa_AdStKod.SetTextIfDifferent(K_RodzinaNowa_AdStKodTemp);
+                EdittableK_RodzinaNowa_AdStKod.SetTextIfDifferent(Table.tableK_RodzinaNowa.AdStKod);
 
                 EdittableK_RodzinaNowa_AdStUlica.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_AdStUlicaTemp = Table.tableK_RodzinaNowa.AdStUlica;
-                EdittableK_RodzinaNowa_AdStUlica.SetTextIfDifferent(K_RodzinaNowa_AdStUlicaTemp);
+                EdittableK_RodzinaNowa_AdStUlica.SetTextIfDifferent(Table.tableK_RodzinaNowa.AdStUlica);
 
                 EdittableK_RodzinaNowa_AdStNrDomu.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_AdStNrDomuTemp = Table.tableK_RodzinaNowa.AdStNrDomu;
-                EdittableK_RodzinaNowa_AdStNrDomu.SetTextIfDifferent(K_RodzinaNowa_AdStNrDomuTemp);
+                EdittableK_RodzinaNowa_AdStNrDomu.SetTextIfDifferent(Table.tableK_RodzinaNowa.AdStNrDomu);
 
                 EdittableK_RodzinaNowa_AdStNrMiesz.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_AdStNrMieszTemp = Table.tableK_RodzinaNowa.AdStNrMiesz;
-                EdittableK_RodzinaNowa_AdStNrMiesz.SetTextIfDifferent(K_RodzinaNowa_AdStNrMieszTemp);
+                EdittableK_RodzinaNowa_AdStNrMiesz.SetTextIfDifferent(Table.tableK_RodzinaNowa.AdStNrMiesz);
 
                 EdittableK_RodzinaNowa_CzyUtrzymOsUbezp_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_CzyUtrzymOsUbezp_Tak_NieTemp = Table.tableK_RodzinaNowa.CzyUtrzymOsUbezp.Tak_Nie_String;
-                EdittableK_RodzinaNowa_CzyUtrzymOsUbezp_Tak_Nie.SetTextIfDifferent(K_RodzinaNowa_CzyUtrzymOsUbezp_Tak_NieTemp);
+                EdittableK_RodzinaNowa_CzyUtrzymOsUbezp_Tak_Nie.SetTextIfDifferent(Table.tableK_RodzinaNowa.CzyUtrzymOsUbezp.Tak_Nie_String);
 
                 EdittableK_RodzinaNowa_CzyWspGospDom_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_CzyWspGospDom_Tak_NieTemp = Table.tableK_RodzinaNowa.CzyWspGospDom.Tak_Nie_String;
-                EdittableK_RodzinaNowa_CzyWspGospDom_Tak_Nie.SetTextIfDifferent(K_RodzinaNowa_CzyWspGospDom_Tak_NieTemp);
+                EdittableK_RodzinaNowa_CzyWspGospDom_Tak_Nie.SetTextIfDifferent(Table.tableK_RodzinaNowa.CzyWspGospDom.Tak_Nie_String);
 
                 EdittableK_RodzinaNowa_KodStNiepelnospr.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_KodStNiepelnosprTemp = Table.tableK_RodzinaNowa.KodStNiepelnospr;
-                EdittableK_RodzinaNowa_KodStNiepelnospr.SetTextIfDifferent(K_RodzinaNowa_KodStNiepelnosprTemp);
+                EdittableK_RodzinaNowa_KodStNiepelnospr.SetTextIfDifferent(Table.tableK_RodzinaNowa.KodStNiepelnospr);
 
                 EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataOdniepelnospr_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING;
-                EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataOdniepelnospr_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_DataOdniepelnospr_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.DataOdniepelnospr.Data_STRING);
 
                 EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataDoNiepelnospr_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING;
-                EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDoNiepelnospr_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_DataDoNiepelnospr_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.DataDoNiepelnospr.Data_STRING);
 
                 EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp = Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String;
-                EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(K_RodzinaNowa_CzyUbezpZUS_Tak_NieTemp);
+                EdittableK_RodzinaNowa_CzyUbezpZUS_Tak_Nie.SetTextIfDifferent(Table.tableK_RodzinaNowa.CzyUbezpZUS.Tak_Nie_String);
 
                 EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataOdZUS_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING;
-                EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataOdZUS_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_DataOdZUS_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.DataOdZUS.Data_STRING);
 
                 EdittableK_RodzinaNowa_DataDoZus_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataDoZus_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDoZus.Data_STRING;
-                EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDoZus_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_DataDoZus_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.DataDoZus.Data_STRING);
 
                 EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataDokZglosz_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDokZglosz.Data_STRING;
-                EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDokZglosz_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_DataDokZglosz_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.DataDokZglosz.Data_STRING);
 
                 EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_DataDokWyrej_Data_STRINGTemp = Table.tableK_RodzinaNowa.DataDokWyrej.Data_STRING;
-                EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING.SetTextIfDifferent(K_RodzinaNowa_DataDokWyrej_Data_STRINGTemp);
+                EdittableK_RodzinaNowa_DataDokWyrej_Data_STRING.SetTextIfDifferent(Table.tableK_RodzinaNowa.DataDokWyrej.Data_STRING);
 
                 EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STRTemp = Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING;
-                EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR.SetTextIfDifferent(K_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STRTemp);
+                EdittableK_RodzinaNowa_OkresNaukiSzkDziennaOd_Data_STR.SetTextIfDifferent(Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaOd.Data_STRING);
 
                 EdittableK_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STR.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STRTemp = Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.Data_STRING;
-                EdittableK_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STR.SetTextIfDifferent(K_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STRTemp);
+                EdittableK_RodzinaNowa_OkresNaukiSzkDziennaDo_Data_STR.SetTextIfDifferent(Table.tableK_RodzinaNowa.OkresNaukiSzkDziennaDo.Data_STRING);
 
                 EdittableK_RodzinaNowa_Oper_Operator.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-                string K_RodzinaNowa_Oper_OperatorTemp = Table.tableK_RodzinaNowa.Oper.Operator;
-                EdittableK_RodzinaNowa_Oper_Operator.SetTextIfDifferent(K_RodzinaNowa_Oper_OperatorTemp);
+                EdittableK_RodzinaNowa_Oper_Operator.SetTextIfDifferent(Table.tableK_RodzinaNowa.Oper.Operator);
 
                 EdittableK_RodzinaNowa_DataCzas_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
 
                 // DataCzas is the only field bound to a DateEditor, so its value passes as
                 // DateTime with no text conversion.
-                DateTime K_RodzinaNowa_DataCzas_DataTemp = Table.tableK_RodzinaNowa.DataCzas.Data;
-                EdittableK_RodzinaNowa_DataCzas_Data.SetValueIfDifferent(K_RodzinaNowa_DataCzas_DataTemp);
+                EdittableK_RodzinaNowa_DataCzas_Data.SetValueIfDifferent(Table.tableK_RodzinaNowa.DataCzas.Data);
 
                 // Shown only once every editor holds this record's values, so the user never sees
                 // a half-filled row.

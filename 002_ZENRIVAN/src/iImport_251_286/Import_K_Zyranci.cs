@@ -777,16 +777,13 @@ private void BindControls()
 		((TextEditor)TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_LpZapisuPM).ReadOnly = executionControl.IsSelectMode;
 		// Numeric fields and DataCzas are set through typed values, and the rest are set as text.
 		// Every editor becomes read-only in select mode.
-		decimal tableK_ZyranciLpZapisuPM_DecimalValue = tableK_Zyranci.LpZapisuPM;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_LpZapisuPM.SetValueIfDifferent(tableK_ZyranciLpZapisuPM_DecimalValue);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_LpZapisuPM.SetValueIfDifferent(tableK_Zyranci.LpZapisuPM);
 
 		((TextEditor)TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_LpZyranta).ReadOnly = executionControl.IsSelectMode;
-		decimal tableK_ZyranciLpZyranta_DecimalValue = tableK_Zyranci.LpZyranta;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_LpZyranta.SetValueIfDifferent(tableK_ZyranciLpZyranta_DecimalValue);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_LpZyranta.SetValueIfDifferent(tableK_Zyranci.LpZyranta);
 
 		((TextEditor)TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrEwidZyranta).ReadOnly = executionControl.IsSelectMode;
-		decimal tableK_ZyranciNrEwidZyranta_DecimalValue = tableK_Zyranci.NrEwidZyranta;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrEwidZyranta.SetValueIfDifferent(tableK_ZyranciNrEwidZyranta_DecimalValue);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrEwidZyranta.SetValueIfDifferent(tableK_Zyranci.NrEwidZyranta);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_SySlowZyranta.ReadOnly = executionControl.IsSelectMode;
 		String tableK_ZyranciSySlowZyranta_String = tableK_Zyranci.SySlowZyranta;
@@ -938,8 +935,7 @@ private void BindControls()
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Oper.SetTextIfDifferent(tableK_ZyranciOper_String);
 
 		((TextEditor)TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas).ReadOnly = executionControl.IsSelectMode;
-		DateTime tableK_ZyranciDataCzas_DateValue = tableK_Zyranci.DataCzas;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas.SetValueIfDifferent(tableK_ZyranciDataCzas_DateValue);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas.SetValueIfDifferent(tableK_Zyranci.DataCzas);
 
 	}
 

@@ -975,8 +975,7 @@ namespace ZENRIVAN.iImport_251_286
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				DateTime REJ_DyspozycjaWyplatFS_DataCzas = tableREJ_DyspozycjaWyplatFS.DataCzas;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(REJ_DyspozycjaWyplatFS_DataCzas);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(tableREJ_DyspozycjaWyplatFS.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -151,98 +151,70 @@ namespace ZENRIVAN.iImport_251_286
                 // The record holds the year as int, and the NumberEditor works in decimal. The
                 // editor's range of 0 to 9999 keeps the cast back to int in the handler from
                 // overflowing.
-                decimal tempEdittableREJ_DyspozycjaWyplatFS_Rok = (decimal) Table.tableREJ_DyspozycjaWyplatFS.Rok;
-                this.EdittableREJ_DyspozycjaWyplatFS_Rok.SetValueIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_Rok);
+                this.EdittableREJ_DyspozycjaWyplatFS_Rok.SetValueIfDifferent((decimal) Table.tableREJ_DyspozycjaWyplatFS.Rok);
                 EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The number is stored as long. The editor allows -999999999 to 999999999 (the
                 // fourth int of the Minimum constructor sets the sign bit), so the later cast back
                 // to long always fits.
-                decimal tempEdittableREJ_DyspozycjaWyplatFS_NrDyspozycji = (decimal) Table.tableREJ_DyspozycjaWyplatFS.NrDyspozycji;
-                this.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.SetValueIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_NrDyspozycji);
+                this.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.SetValueIfDifferent((decimal) Table.tableREJ_DyspozycjaWyplatFS.NrDyspozycji);
                 EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Date columns are edited as text through their Data_STRING form, using the mask
                 // ####/##/##. Parsing back into a date is left to the record's date object when
                 // the Validated handler assigns the text.
-                string tempEdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S = (string) (Table.tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S);
+                this.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S = (string) (Table.tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S);
+                this.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_EmerytRencista = (string) (Table.tableREJ_DyspozycjaWyplatFS.EmerytRencista);
-                this.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_EmerytRencista);
+                this.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.EmerytRencista));
                 EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The two data-source flags are shown through their _String forms. The handler
                 // writes text back the same way, so the record does the conversion in both
                 // directions.
-                string tempEdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1 = (string) (Table.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String);
-                this.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1);
+                this.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String));
                 EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2 = (string) (Table.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String);
-                this.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2);
+                this.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String));
                 EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1 = (string) (Table.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1);
-                this.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1);
+                this.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1));
                 EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2 = (string) (Table.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2);
-                this.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2);
+                this.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2));
                 EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST = (string) (Table.tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST);
+                this.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl = (string) (Table.tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl);
-                this.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl);
+                this.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl));
                 EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST = (string) (Table.tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST);
+                this.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy = (string) (Table.tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy);
-                this.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy);
+                this.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy));
                 EdittableREJ_DyspozycjaWyplatFS_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A1 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A1);
-                this.EdittableREJ_DyspozycjaWyplatFS_A1.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A1);
+                this.EdittableREJ_DyspozycjaWyplatFS_A1.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A1));
                 EdittableREJ_DyspozycjaWyplatFS_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A2 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A2);
-                this.EdittableREJ_DyspozycjaWyplatFS_A2.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A2);
+                this.EdittableREJ_DyspozycjaWyplatFS_A2.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A2));
                 EdittableREJ_DyspozycjaWyplatFS_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A3 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A3);
-                this.EdittableREJ_DyspozycjaWyplatFS_A3.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A3);
+                this.EdittableREJ_DyspozycjaWyplatFS_A3.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A3));
                 EdittableREJ_DyspozycjaWyplatFS_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A4 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A4);
-                this.EdittableREJ_DyspozycjaWyplatFS_A4.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A4);
+                this.EdittableREJ_DyspozycjaWyplatFS_A4.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A4));
                 EdittableREJ_DyspozycjaWyplatFS_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A5 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A5);
-                this.EdittableREJ_DyspozycjaWyplatFS_A5.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A5);
+                this.EdittableREJ_DyspozycjaWyplatFS_A5.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A5));
                 EdittableREJ_DyspozycjaWyplatFS_A10_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A10_1 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A10_1);
-                this.EdittableREJ_DyspozycjaWyplatFS_A10_1.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A10_1);
+                this.EdittableREJ_DyspozycjaWyplatFS_A10_1.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A10_1));
                 EdittableREJ_DyspozycjaWyplatFS_A10_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A10_2 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A10_2);
-                this.EdittableREJ_DyspozycjaWyplatFS_A10_2.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A10_2);
+                this.EdittableREJ_DyspozycjaWyplatFS_A10_2.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A10_2));
                 EdittableREJ_DyspozycjaWyplatFS_A10_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A10_3 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A10_3);
-                this.EdittableREJ_DyspozycjaWyplatFS_A10_3.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A10_3);
+                this.EdittableREJ_DyspozycjaWyplatFS_A10_3.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A10_3));
                 EdittableREJ_DyspozycjaWyplatFS_A10_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A10_4 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A10_4);
-                this.EdittableREJ_DyspozycjaWyplatFS_A10_4.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A10_4);
+                this.EdittableREJ_DyspozycjaWyplatFS_A10_4.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A10_4));
                 EdittableREJ_DyspozycjaWyplatFS_A10_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_A10_5 = (string) (Table.tableREJ_DyspozycjaWyplatFS.A10_5);
-                this.EdittableREJ_DyspozycjaWyplatFS_A10_5.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_A10_5);
+                this.EdittableREJ_DyspozycjaWyplatFS_A10_5.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.A10_5));
                 EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING = (string) (Table.tableREJ_DyspozycjaWyplatFS.D1.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING);
+                this.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.D1.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING = (string) (Table.tableREJ_DyspozycjaWyplatFS.D2.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING);
+                this.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.D2.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING = (string) (Table.tableREJ_DyspozycjaWyplatFS.D3.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING);
+                this.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.D3.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING = (string) (Table.tableREJ_DyspozycjaWyplatFS.D4.Data_STRING);
-                this.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING);
+                this.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.D4.Data_STRING));
                 EdittableREJ_DyspozycjaWyplatFS_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tempEdittableREJ_DyspozycjaWyplatFS_Oper = (string) (Table.tableREJ_DyspozycjaWyplatFS.Oper);
-                this.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_Oper);
+                this.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent((string) (Table.tableREJ_DyspozycjaWyplatFS.Oper));
                 EdittableREJ_DyspozycjaWyplatFS_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // DataCzas is the only field using a DateEditor, so it moves as a DateTime rather
                 // than as text.

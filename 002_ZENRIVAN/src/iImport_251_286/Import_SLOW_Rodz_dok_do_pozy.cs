@@ -674,8 +674,7 @@ namespace ZENRIVAN.iImport_251_286
                 TableImport_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_Oper.ReadOnly = executionControl.IsSelectMode;
                 TableImport_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_Oper.SetTextIfDifferent(tableSLOW_Rodz_dok_do_pozyczki.Oper);
                 ((TextEditor)TableImport_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas).ReadOnly = executionControl.IsSelectMode;
-                DateTime Data = tableSLOW_Rodz_dok_do_pozyczki.DataCzas;
-                TableImport_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas.SetValueIfDifferent(Data);
+                TableImport_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas.SetValueIfDifferent(tableSLOW_Rodz_dok_do_pozyczki.DataCzas);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -614,8 +614,7 @@ namespace ZENRIVAN.iImport_251_286
 			if (TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow != null)
 			{
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.ReadOnly = executionControl.IsSelectMode;
-				string text = tableSLOW_Rodzaje_zobowiazan.RodzajZobowiazania;
-				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(text);
+				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_RodzajZobowiazania.SetTextIfDifferent(tableSLOW_Rodzaje_zobowiazan.RodzajZobowiazania);
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.ReadOnly = executionControl.IsSelectMode;
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow);
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Instalacja.ReadOnly = executionControl.IsSelectMode;
@@ -649,8 +648,7 @@ namespace ZENRIVAN.iImport_251_286
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Oper.ReadOnly = executionControl.IsSelectMode;
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(tableSLOW_Rodzaje_zobowiazan.Oper);
 				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				DateTime dateTime = tableSLOW_Rodzaje_zobowiazan.DataCzas;
-				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(dateTime);
+				TableImport_SLOW_Rodzaje_zobowiaz.SelectedRow.EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(tableSLOW_Rodzaje_zobowiazan.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

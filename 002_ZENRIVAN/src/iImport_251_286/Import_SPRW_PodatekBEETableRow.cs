@@ -59,8 +59,7 @@ if( Table.DataInitialize( RowNumber ) )
 {
 // Initialize EdittableSPRW_PodatekBEE_LpZapisu
 EdittableSPRW_PodatekBEE_LpZapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_LpZapisu_Value = Table.tableSPRW_PodatekBEE.LpZapisu;
-EdittableSPRW_PodatekBEE_LpZapisu.SetValueIfDifferent( EdittableSPRW_PodatekBEE_LpZapisu_Value );
+EdittableSPRW_PodatekBEE_LpZapisu.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.LpZapisu );
 
 
 // Initialize EdittableSPRW_PodatekBEE_TYP
@@ -71,8 +70,7 @@ EdittableSPRW_PodatekBEE_TYP.SetTextIfDifferent( EdittableSPRW_PodatekBEE_TYP_Te
 
 // Initialize EdittableSPRW_PodatekBEE_K_NrEwidencyjny
 EdittableSPRW_PodatekBEE_K_NrEwidencyjny.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_K_NrEwidencyjny_Value = Table.tableSPRW_PodatekBEE.K_NrEwidencyjny;
-EdittableSPRW_PodatekBEE_K_NrEwidencyjny.SetValueIfDifferent( EdittableSPRW_PodatekBEE_K_NrEwidencyjny_Value );
+EdittableSPRW_PodatekBEE_K_NrEwidencyjny.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.K_NrEwidencyjny );
 
 
 // Initialize EdittableSPRW_PodatekBEE_K_Wniosku
@@ -89,20 +87,17 @@ EdittableSPRW_PodatekBEE_K_TerminWyplaty.SetTextIfDifferent( EdittableSPRW_Podat
 
 // Initialize EdittableSPRW_PodatekBEE_K_LpZapisu
 EdittableSPRW_PodatekBEE_K_LpZapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_K_LpZapisu_Value = Table.tableSPRW_PodatekBEE.K_LpZapisu;
-EdittableSPRW_PodatekBEE_K_LpZapisu.SetValueIfDifferent( EdittableSPRW_PodatekBEE_K_LpZapisu_Value );
+EdittableSPRW_PodatekBEE_K_LpZapisu.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.K_LpZapisu );
 
 
 // Initialize EdittableSPRW_PodatekBEE_StPodOblicz
 EdittableSPRW_PodatekBEE_StPodOblicz.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_StPodOblicz_Value = Table.tableSPRW_PodatekBEE.StPodOblicz;
-EdittableSPRW_PodatekBEE_StPodOblicz.SetValueIfDifferent( EdittableSPRW_PodatekBEE_StPodOblicz_Value );
+EdittableSPRW_PodatekBEE_StPodOblicz.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.StPodOblicz );
 
 
 // Initialize EdittableSPRW_PodatekBEE_StPodNalezna
 EdittableSPRW_PodatekBEE_StPodNalezna.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_StPodNalezna_Value = Table.tableSPRW_PodatekBEE.StPodNalezna;
-EdittableSPRW_PodatekBEE_StPodNalezna.SetValueIfDifferent( EdittableSPRW_PodatekBEE_StPodNalezna_Value );
+EdittableSPRW_PodatekBEE_StPodNalezna.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.StPodNalezna );
 
 
 // Initialize EdittableSPRW_PodatekBEE_KluczDod
@@ -113,26 +108,22 @@ EdittableSPRW_PodatekBEE_KluczDod.SetTextIfDifferent( EdittableSPRW_PodatekBEE_K
 
 // Initialize EdittableSPRW_PodatekBEE_Kwota1
 EdittableSPRW_PodatekBEE_Kwota1.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_Kwota1_Value = Table.tableSPRW_PodatekBEE.Kwota1;
-EdittableSPRW_PodatekBEE_Kwota1.SetValueIfDifferent( EdittableSPRW_PodatekBEE_Kwota1_Value );
+EdittableSPRW_PodatekBEE_Kwota1.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.Kwota1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kwota2
 EdittableSPRW_PodatekBEE_Kwota2.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_Kwota2_Value = Table.tableSPRW_PodatekBEE.Kwota2;
-EdittableSPRW_PodatekBEE_Kwota2.SetValueIfDifferent( EdittableSPRW_PodatekBEE_Kwota2_Value );
+EdittableSPRW_PodatekBEE_Kwota2.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.Kwota2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kwota3
 EdittableSPRW_PodatekBEE_Kwota3.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_Kwota3_Value = Table.tableSPRW_PodatekBEE.Kwota3;
-EdittableSPRW_PodatekBEE_Kwota3.SetValueIfDifferent( EdittableSPRW_PodatekBEE_Kwota3_Value );
+EdittableSPRW_PodatekBEE_Kwota3.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.Kwota3 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kwota4
 EdittableSPRW_PodatekBEE_Kwota4.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_Kwota4_Value = Table.tableSPRW_PodatekBEE.Kwota4;
-EdittableSPRW_PodatekBEE_Kwota4.SetValueIfDifferent( EdittableSPRW_PodatekBEE_Kwota4_Value );
+EdittableSPRW_PodatekBEE_Kwota4.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.Kwota4 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kod1
@@ -257,38 +248,32 @@ EdittableSPRW_PodatekBEE_A50_2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A50_
 
 // Initialize EdittableSPRW_PodatekBEE_N1
 EdittableSPRW_PodatekBEE_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_N1_Value = Table.tableSPRW_PodatekBEE.N1;
-EdittableSPRW_PodatekBEE_N1.SetValueIfDifferent( EdittableSPRW_PodatekBEE_N1_Value );
+EdittableSPRW_PodatekBEE_N1.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_N2
 EdittableSPRW_PodatekBEE_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_N2_Value = Table.tableSPRW_PodatekBEE.N2;
-EdittableSPRW_PodatekBEE_N2.SetValueIfDifferent( EdittableSPRW_PodatekBEE_N2_Value );
+EdittableSPRW_PodatekBEE_N2.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_N3
 EdittableSPRW_PodatekBEE_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_N3_Value = Table.tableSPRW_PodatekBEE.N3;
-EdittableSPRW_PodatekBEE_N3.SetValueIfDifferent( EdittableSPRW_PodatekBEE_N3_Value );
+EdittableSPRW_PodatekBEE_N3.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N3 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_N4
 EdittableSPRW_PodatekBEE_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_N4_Value = Table.tableSPRW_PodatekBEE.N4;
-EdittableSPRW_PodatekBEE_N4.SetValueIfDifferent( EdittableSPRW_PodatekBEE_N4_Value );
+EdittableSPRW_PodatekBEE_N4.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N4 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_N5
 EdittableSPRW_PodatekBEE_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_N5_Value = Table.tableSPRW_PodatekBEE.N5;
-EdittableSPRW_PodatekBEE_N5.SetValueIfDifferent( EdittableSPRW_PodatekBEE_N5_Value );
+EdittableSPRW_PodatekBEE_N5.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N5 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_N6
 EdittableSPRW_PodatekBEE_N6.ReadOnly = parentTask.executionControl.IsSelectMode;
-decimal EdittableSPRW_PodatekBEE_N6_Value = Table.tableSPRW_PodatekBEE.N6;
-EdittableSPRW_PodatekBEE_N6.SetValueIfDifferent( EdittableSPRW_PodatekBEE_N6_Value );
+EdittableSPRW_PodatekBEE_N6.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N6 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Oper
@@ -299,8 +284,7 @@ EdittableSPRW_PodatekBEE_Oper.SetTextIfDifferent( EdittableSPRW_PodatekBEE_Oper_
 
 // Initialize EdittableSPRW_PodatekBEE_DataCzas
 EdittableSPRW_PodatekBEE_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-DateTime EdittableSPRW_PodatekBEE_DataCzas_Value = Table.tableSPRW_PodatekBEE.DataCzas;
-EdittableSPRW_PodatekBEE_DataCzas.SetValueIfDifferent( EdittableSPRW_PodatekBEE_DataCzas_Value );
+EdittableSPRW_PodatekBEE_DataCzas.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.DataCzas );
 
 
 // Make row visible

@@ -172,136 +172,103 @@ namespace ZENRIVAN.iImport_251_286
               	
               	// This flag and the L1..L5 fields are bound through their _String forms, so the
               	// editor shows and returns the record's text form, not the underlying typed value.
-              	string tmpTAB_KwotySwNieopodatkowane_CzyEmerytRencista = (String)Table.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista_String;
-              	EdittableTAB_KwotySwNieopodatkowane_CzyEmerytRencista.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_CzyEmerytRencista);
+              	EdittableTAB_KwotySwNieopodatkowane_CzyEmerytRencista.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.CzyEmerytRencista_String);
 				EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	decimal tmpTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk = (decimal)Table.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku;
-              	EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent(tmpTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk);
+              	EdittableTAB_KwotySwNieopodatkowane_KwotaWolnaOdPodatk.SetValueIfDifferent((decimal)Table.tableTAB_KwotySwNieopodatkowane.KwotaWolnaOdPodatku);
 				EdittableTAB_KwotySwNieopodatkowane_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A1 = (String)Table.tableTAB_KwotySwNieopodatkowane.A1;
-              	EdittableTAB_KwotySwNieopodatkowane_A1.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A1);
+              	EdittableTAB_KwotySwNieopodatkowane_A1.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A1);
 				EdittableTAB_KwotySwNieopodatkowane_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A2 = (String)Table.tableTAB_KwotySwNieopodatkowane.A2;
-              	EdittableTAB_KwotySwNieopodatkowane_A2.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A2);
+              	EdittableTAB_KwotySwNieopodatkowane_A2.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A2);
 				EdittableTAB_KwotySwNieopodatkowane_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A3 = (String)Table.tableTAB_KwotySwNieopodatkowane.A3;
-              	EdittableTAB_KwotySwNieopodatkowane_A3.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A3);
+              	EdittableTAB_KwotySwNieopodatkowane_A3.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A3);
 				EdittableTAB_KwotySwNieopodatkowane_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A4 = (String)Table.tableTAB_KwotySwNieopodatkowane.A4;
-              	EdittableTAB_KwotySwNieopodatkowane_A4.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A4);
+              	EdittableTAB_KwotySwNieopodatkowane_A4.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A4);
 				EdittableTAB_KwotySwNieopodatkowane_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A5 = (String)Table.tableTAB_KwotySwNieopodatkowane.A5;
-              	EdittableTAB_KwotySwNieopodatkowane_A5.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A5);
+              	EdittableTAB_KwotySwNieopodatkowane_A5.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A5);
 				EdittableTAB_KwotySwNieopodatkowane_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A5_1 = (String)Table.tableTAB_KwotySwNieopodatkowane.A5_1;
-              	EdittableTAB_KwotySwNieopodatkowane_A5_1.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A5_1);
+              	EdittableTAB_KwotySwNieopodatkowane_A5_1.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A5_1);
 				EdittableTAB_KwotySwNieopodatkowane_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A5_2 = (String)Table.tableTAB_KwotySwNieopodatkowane.A5_2;
-              	EdittableTAB_KwotySwNieopodatkowane_A5_2.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A5_2);
+              	EdittableTAB_KwotySwNieopodatkowane_A5_2.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A5_2);
 				EdittableTAB_KwotySwNieopodatkowane_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A5_3 = (String)Table.tableTAB_KwotySwNieopodatkowane.A5_3;
-              	EdittableTAB_KwotySwNieopodatkowane_A5_3.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A5_3);
+              	EdittableTAB_KwotySwNieopodatkowane_A5_3.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A5_3);
 				EdittableTAB_KwotySwNieopodatkowane_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A5_4 = (String)Table.tableTAB_KwotySwNieopodatkowane.A5_4;
-              	EdittableTAB_KwotySwNieopodatkowane_A5_4.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A5_4);
+              	EdittableTAB_KwotySwNieopodatkowane_A5_4.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A5_4);
 				EdittableTAB_KwotySwNieopodatkowane_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A5_5 = (String)Table.tableTAB_KwotySwNieopodatkowane.A5_5;
-              	EdittableTAB_KwotySwNieopodatkowane_A5_5.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A5_5);
+              	EdittableTAB_KwotySwNieopodatkowane_A5_5.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A5_5);
 				EdittableTAB_KwotySwNieopodatkowane_K1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_K1 = (String)Table.tableTAB_KwotySwNieopodatkowane.K1;
-              	EdittableTAB_KwotySwNieopodatkowane_K1.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_K1);
+              	EdittableTAB_KwotySwNieopodatkowane_K1.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.K1);
 				EdittableTAB_KwotySwNieopodatkowane_K2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_K2 = (String)Table.tableTAB_KwotySwNieopodatkowane.K2;
-              	EdittableTAB_KwotySwNieopodatkowane_K2.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_K2);
+              	EdittableTAB_KwotySwNieopodatkowane_K2.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.K2);
 				EdittableTAB_KwotySwNieopodatkowane_K3.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_K3 = (String)Table.tableTAB_KwotySwNieopodatkowane.K3;
-              	EdittableTAB_KwotySwNieopodatkowane_K3.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_K3);
+              	EdittableTAB_KwotySwNieopodatkowane_K3.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.K3);
 				EdittableTAB_KwotySwNieopodatkowane_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_L1 = (String)Table.tableTAB_KwotySwNieopodatkowane.L1_String;
-              	EdittableTAB_KwotySwNieopodatkowane_L1.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_L1);
+              	EdittableTAB_KwotySwNieopodatkowane_L1.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.L1_String);
 				EdittableTAB_KwotySwNieopodatkowane_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_L2 = (String)Table.tableTAB_KwotySwNieopodatkowane.L2_String;
-              	EdittableTAB_KwotySwNieopodatkowane_L2.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_L2);
+              	EdittableTAB_KwotySwNieopodatkowane_L2.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.L2_String);
 				EdittableTAB_KwotySwNieopodatkowane_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_L3 = (String)Table.tableTAB_KwotySwNieopodatkowane.L3_String;
-              	EdittableTAB_KwotySwNieopodatkowane_L3.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_L3);
+              	EdittableTAB_KwotySwNieopodatkowane_L3.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.L3_String);
 				EdittableTAB_KwotySwNieopodatkowane_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_L4 = (String)Table.tableTAB_KwotySwNieopodatkowane.L4_String;
-              	EdittableTAB_KwotySwNieopodatkowane_L4.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_L4);
+              	EdittableTAB_KwotySwNieopodatkowane_L4.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.L4_String);
 				EdittableTAB_KwotySwNieopodatkowane_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_L5 = (String)Table.tableTAB_KwotySwNieopodatkowane.L5_String;
-              	EdittableTAB_KwotySwNieopodatkowane_L5.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_L5);
+              	EdittableTAB_KwotySwNieopodatkowane_L5.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.L5_String);
 				EdittableTAB_KwotySwNieopodatkowane_D1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_D1 = (String)Table.tableTAB_KwotySwNieopodatkowane.D1;
-              	EdittableTAB_KwotySwNieopodatkowane_D1.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_D1);
+              	EdittableTAB_KwotySwNieopodatkowane_D1.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.D1);
 				EdittableTAB_KwotySwNieopodatkowane_D2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_D2 = (String)Table.tableTAB_KwotySwNieopodatkowane.D2;
-              	EdittableTAB_KwotySwNieopodatkowane_D2.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_D2);
+              	EdittableTAB_KwotySwNieopodatkowane_D2.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.D2);
 				EdittableTAB_KwotySwNieopodatkowane_D3.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_D3 = (String)Table.tableTAB_KwotySwNieopodatkowane.D3;
-              	EdittableTAB_KwotySwNieopodatkowane_D3.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_D3);
+              	EdittableTAB_KwotySwNieopodatkowane_D3.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.D3);
 				EdittableTAB_KwotySwNieopodatkowane_D4.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_D4 = (String)Table.tableTAB_KwotySwNieopodatkowane.D4;
-              	EdittableTAB_KwotySwNieopodatkowane_D4.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_D4);
+              	EdittableTAB_KwotySwNieopodatkowane_D4.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.D4);
 				EdittableTAB_KwotySwNieopodatkowane_D5.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_D5 = (String)Table.tableTAB_KwotySwNieopodatkowane.D5;
-              	EdittableTAB_KwotySwNieopodatkowane_D5.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_D5);
+              	EdittableTAB_KwotySwNieopodatkowane_D5.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.D5);
 				EdittableTAB_KwotySwNieopodatkowane_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	decimal tmpTAB_KwotySwNieopodatkowane_N1 = (decimal)Table.tableTAB_KwotySwNieopodatkowane.N1;
-              	EdittableTAB_KwotySwNieopodatkowane_N1.SetValueIfDifferent(tmpTAB_KwotySwNieopodatkowane_N1);
+              	EdittableTAB_KwotySwNieopodatkowane_N1.SetValueIfDifferent((decimal)Table.tableTAB_KwotySwNieopodatkowane.N1);
 				EdittableTAB_KwotySwNieopodatkowane_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	decimal tmpTAB_KwotySwNieopodatkowane_N2 = (decimal)Table.tableTAB_KwotySwNieopodatkowane.N2;
-              	EdittableTAB_KwotySwNieopodatkowane_N2.SetValueIfDifferent(tmpTAB_KwotySwNieopodatkowane_N2);
+              	EdittableTAB_KwotySwNieopodatkowane_N2.SetValueIfDifferent((decimal)Table.tableTAB_KwotySwNieopodatkowane.N2);
 				EdittableTAB_KwotySwNieopodatkowane_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	decimal tmpTAB_KwotySwNieopodatkowane_N3 = (decimal)Table.tableTAB_KwotySwNieopodatkowane.N3;
-              	EdittableTAB_KwotySwNieopodatkowane_N3.SetValueIfDifferent(tmpTAB_KwotySwNieopodatkowane_N3);
+              	EdittableTAB_KwotySwNieopodatkowane_N3.SetValueIfDifferent((decimal)Table.tableTAB_KwotySwNieopodatkowane.N3);
 				EdittableTAB_KwotySwNieopodatkowane_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	decimal tmpTAB_KwotySwNieopodatkowane_N4 = (decimal)Table.tableTAB_KwotySwNieopodatkowane.N4;
-              	EdittableTAB_KwotySwNieopodatkowane_N4.SetValueIfDifferent(tmpTAB_KwotySwNieopodatkowane_N4);
+              	EdittableTAB_KwotySwNieopodatkowane_N4.SetValueIfDifferent((decimal)Table.tableTAB_KwotySwNieopodatkowane.N4);
 				EdittableTAB_KwotySwNieopodatkowane_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	decimal tmpTAB_KwotySwNieopodatkowane_N5 = (decimal)Table.tableTAB_KwotySwNieopodatkowane.N5;
-              	EdittableTAB_KwotySwNieopodatkowane_N5.SetValueIfDifferent(tmpTAB_KwotySwNieopodatkowane_N5);
+              	EdittableTAB_KwotySwNieopodatkowane_N5.SetValueIfDifferent((decimal)Table.tableTAB_KwotySwNieopodatkowane.N5);
 				EdittableTAB_KwotySwNieopodatkowane_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A30_1 = (String)Table.tableTAB_KwotySwNieopodatkowane.A30_1;
-              	EdittableTAB_KwotySwNieopodatkowane_A30_1.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A30_1);
+              	EdittableTAB_KwotySwNieopodatkowane_A30_1.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A30_1);
 				EdittableTAB_KwotySwNieopodatkowane_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
               	
-              	string tmpTAB_KwotySwNieopodatkowane_A30_2 = (String)Table.tableTAB_KwotySwNieopodatkowane.A30_2;
-              	EdittableTAB_KwotySwNieopodatkowane_A30_2.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A30_2);
+              	EdittableTAB_KwotySwNieopodatkowane_A30_2.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A30_2);
 				EdittableTAB_KwotySwNieopodatkowane_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-              	string tmpTAB_KwotySwNieopodatkowane_A50 = (String)Table.tableTAB_KwotySwNieopodatkowane.A50;
-              	EdittableTAB_KwotySwNieopodatkowane_A50.SetTextIfDifferent(tmpTAB_KwotySwNieopodatkowane_A50);
+              	EdittableTAB_KwotySwNieopodatkowane_A50.SetTextIfDifferent((String)Table.tableTAB_KwotySwNieopodatkowane.A50);
 
 				// Shown only after all editors are filled, so a reused row never appears with the
 				// previous record's values.

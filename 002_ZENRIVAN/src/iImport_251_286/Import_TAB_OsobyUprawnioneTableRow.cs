@@ -90,166 +90,126 @@ namespace ZENRIVAN.iImport_251_286
                 this.EdittableTAB_OsobyUprawnione_Rok.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_RokData);
 
                 this.EdittableTAB_OsobyUprawnione_NrEwid.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_NrEwidData = this.Table.tableTAB_OsobyUprawnione.NrEwid;
-                this.EdittableTAB_OsobyUprawnione_NrEwid.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_NrEwidData);
+                this.EdittableTAB_OsobyUprawnione_NrEwid.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.NrEwid);
 
                 this.EdittableTAB_OsobyUprawnione_Nazwisko_Imie.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_Nazwisko_ImieData = this.Table.tableTAB_OsobyUprawnione.Nazwisko_Imie;
-                this.EdittableTAB_OsobyUprawnione_Nazwisko_Imie.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_Nazwisko_ImieData);
+                this.EdittableTAB_OsobyUprawnione_Nazwisko_Imie.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.Nazwisko_Imie);
 
                 this.EdittableTAB_OsobyUprawnione_EmerytRencista.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_EmerytRencistaData = this.Table.tableTAB_OsobyUprawnione.EmerytRencista;
-                this.EdittableTAB_OsobyUprawnione_EmerytRencista.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_EmerytRencistaData);
+                this.EdittableTAB_OsobyUprawnione_EmerytRencista.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.EmerytRencista);
 
                 this.EdittableTAB_OsobyUprawnione_Kategoria.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_KategoriaData = this.Table.tableTAB_OsobyUprawnione.Kategoria;
-                this.EdittableTAB_OsobyUprawnione_Kategoria.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_KategoriaData);
+                this.EdittableTAB_OsobyUprawnione_Kategoria.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.Kategoria);
 
                 this.EdittableTAB_OsobyUprawnione_LimitIKS_ROK.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_LimitIKS_ROKData = this.Table.tableTAB_OsobyUprawnione.LimitIKS_ROK;
-                this.EdittableTAB_OsobyUprawnione_LimitIKS_ROK.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_LimitIKS_ROKData);
+                this.EdittableTAB_OsobyUprawnione_LimitIKS_ROK.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.LimitIKS_ROK);
 
                 this.EdittableTAB_OsobyUprawnione_LimitIKS_BO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_LimitIKS_BOData = this.Table.tableTAB_OsobyUprawnione.LimitIKS_BO;
-                this.EdittableTAB_OsobyUprawnione_LimitIKS_BO.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_LimitIKS_BOData);
+                this.EdittableTAB_OsobyUprawnione_LimitIKS_BO.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.LimitIKS_BO);
 
                 this.EdittableTAB_OsobyUprawnione_LimitIKS_SUMA.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_LimitIKS_SUMAData = this.Table.tableTAB_OsobyUprawnione.LimitIKS_SUMA;
-                this.EdittableTAB_OsobyUprawnione_LimitIKS_SUMA.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_LimitIKS_SUMAData);
+                this.EdittableTAB_OsobyUprawnione_LimitIKS_SUMA.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.LimitIKS_SUMA);
 
                 this.EdittableTAB_OsobyUprawnione_DataUprOd.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_DataUprOdData = this.Table.tableTAB_OsobyUprawnione.DataUprOd;
-                this.EdittableTAB_OsobyUprawnione_DataUprOd.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_DataUprOdData);
+                this.EdittableTAB_OsobyUprawnione_DataUprOd.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.DataUprOd);
 
                 this.EdittableTAB_OsobyUprawnione_DataUprDo.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_DataUprDoData = this.Table.tableTAB_OsobyUprawnione.DataUprDo;
-                this.EdittableTAB_OsobyUprawnione_DataUprDo.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_DataUprDoData);
+                this.EdittableTAB_OsobyUprawnione_DataUprDo.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.DataUprDo);
 
                 this.EdittableTAB_OsobyUprawnione_A1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A1Data = this.Table.tableTAB_OsobyUprawnione.A1;
-                this.EdittableTAB_OsobyUprawnione_A1.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A1Data);
+                this.EdittableTAB_OsobyUprawnione_A1.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A1);
 
                 this.EdittableTAB_OsobyUprawnione_A2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A2Data = this.Table.tableTAB_OsobyUprawnione.A2;
-                this.EdittableTAB_OsobyUprawnione_A2.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A2Data);
+                this.EdittableTAB_OsobyUprawnione_A2.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A2);
 
                 this.EdittableTAB_OsobyUprawnione_A3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A3Data = this.Table.tableTAB_OsobyUprawnione.A3;
-                this.EdittableTAB_OsobyUprawnione_A3.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A3Data);
+                this.EdittableTAB_OsobyUprawnione_A3.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A3);
 
                 this.EdittableTAB_OsobyUprawnione_A4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A4Data = this.Table.tableTAB_OsobyUprawnione.A4;
-                this.EdittableTAB_OsobyUprawnione_A4.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A4Data);
+                this.EdittableTAB_OsobyUprawnione_A4.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A4);
 
                 this.EdittableTAB_OsobyUprawnione_A5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A5Data = this.Table.tableTAB_OsobyUprawnione.A5;
-                this.EdittableTAB_OsobyUprawnione_A5.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A5Data);
+                this.EdittableTAB_OsobyUprawnione_A5.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A5);
 
                 this.EdittableTAB_OsobyUprawnione_A5_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A5_1Data = this.Table.tableTAB_OsobyUprawnione.A5_1;
-                this.EdittableTAB_OsobyUprawnione_A5_1.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A5_1Data);
+                this.EdittableTAB_OsobyUprawnione_A5_1.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A5_1);
 
                 this.EdittableTAB_OsobyUprawnione_A5_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A5_2Data = this.Table.tableTAB_OsobyUprawnione.A5_2;
-                this.EdittableTAB_OsobyUprawnione_A5_2.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A5_2Data);
+                this.EdittableTAB_OsobyUprawnione_A5_2.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A5_2);
 
                 this.EdittableTAB_OsobyUprawnione_A5_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A5_3Data = this.Table.tableTAB_OsobyUprawnione.A5_3;
-                this.EdittableTAB_OsobyUprawnione_A5_3.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A5_3Data);
+                this.EdittableTAB_OsobyUprawnione_A5_3.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A5_3);
 
                 this.EdittableTAB_OsobyUprawnione_A5_4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A5_4Data = this.Table.tableTAB_OsobyUprawnione.A5_4;
-                this.EdittableTAB_OsobyUprawnione_A5_4.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A5_4Data);
+                this.EdittableTAB_OsobyUprawnione_A5_4.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A5_4);
 
                 this.EdittableTAB_OsobyUprawnione_A5_5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A5_5Data = this.Table.tableTAB_OsobyUprawnione.A5_5;
-                this.EdittableTAB_OsobyUprawnione_A5_5.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A5_5Data);
+                this.EdittableTAB_OsobyUprawnione_A5_5.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A5_5);
 
                 this.EdittableTAB_OsobyUprawnione_K1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_K1Data = this.Table.tableTAB_OsobyUprawnione.K1;
-                this.EdittableTAB_OsobyUprawnione_K1.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_K1Data);
+                this.EdittableTAB_OsobyUprawnione_K1.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.K1);
 
                 this.EdittableTAB_OsobyUprawnione_K2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_K2Data = this.Table.tableTAB_OsobyUprawnione.K2;
-                this.EdittableTAB_OsobyUprawnione_K2.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_K2Data);
+                this.EdittableTAB_OsobyUprawnione_K2.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.K2);
 
                 this.EdittableTAB_OsobyUprawnione_K3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_K3Data = this.Table.tableTAB_OsobyUprawnione.K3;
-                this.EdittableTAB_OsobyUprawnione_K3.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_K3Data);
+                this.EdittableTAB_OsobyUprawnione_K3.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.K3);
 
                 this.EdittableTAB_OsobyUprawnione_CzyProcPodatkuStaly.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // CzyProcPodatkuStaly and L2..L5 are read and written through their _String forms.
                 // These editors are five-character text fields, not checkboxes.
-                string EdittableTAB_OsobyUprawnione_CzyProcPodatkuStalyData = this.Table.tableTAB_OsobyUprawnione.CzyProcPodatkuStaly_String;
-                this.EdittableTAB_OsobyUprawnione_CzyProcPodatkuStaly.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_CzyProcPodatkuStalyData);
+                this.EdittableTAB_OsobyUprawnione_CzyProcPodatkuStaly.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.CzyProcPodatkuStaly_String);
 
                 this.EdittableTAB_OsobyUprawnione_L2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_L2Data = this.Table.tableTAB_OsobyUprawnione.L2_String;
-                this.EdittableTAB_OsobyUprawnione_L2.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_L2Data);
+                this.EdittableTAB_OsobyUprawnione_L2.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.L2_String);
 
                 this.EdittableTAB_OsobyUprawnione_L3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_L3Data = this.Table.tableTAB_OsobyUprawnione.L3_String;
-                this.EdittableTAB_OsobyUprawnione_L3.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_L3Data);
+                this.EdittableTAB_OsobyUprawnione_L3.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.L3_String);
 
                 this.EdittableTAB_OsobyUprawnione_L4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_L4Data = this.Table.tableTAB_OsobyUprawnione.L4_String;
-                this.EdittableTAB_OsobyUprawnione_L4.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_L4Data);
+                this.EdittableTAB_OsobyUprawnione_L4.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.L4_String);
 
                 this.EdittableTAB_OsobyUprawnione_L5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_L5Data = this.Table.tableTAB_OsobyUprawnione.L5_String;
-                this.EdittableTAB_OsobyUprawnione_L5.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_L5Data);
+                this.EdittableTAB_OsobyUprawnione_L5.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.L5_String);
 
                 this.EdittableTAB_OsobyUprawnione_DataWazProcPodStaly.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_DataWazProcPodStalyData = this.Table.tableTAB_OsobyUprawnione.DataWazProcPodStaly;
-                this.EdittableTAB_OsobyUprawnione_DataWazProcPodStaly.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_DataWazProcPodStalyData);
+                this.EdittableTAB_OsobyUprawnione_DataWazProcPodStaly.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.DataWazProcPodStaly);
 
                 this.EdittableTAB_OsobyUprawnione_D2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_D2Data = this.Table.tableTAB_OsobyUprawnione.D2;
-                this.EdittableTAB_OsobyUprawnione_D2.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_D2Data);
+                this.EdittableTAB_OsobyUprawnione_D2.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.D2);
 
                 this.EdittableTAB_OsobyUprawnione_D3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_D3Data = this.Table.tableTAB_OsobyUprawnione.D3;
-                this.EdittableTAB_OsobyUprawnione_D3.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_D3Data);
+                this.EdittableTAB_OsobyUprawnione_D3.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.D3);
 
                 this.EdittableTAB_OsobyUprawnione_D4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_D4Data = this.Table.tableTAB_OsobyUprawnione.D4;
-                this.EdittableTAB_OsobyUprawnione_D4.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_D4Data);
+                this.EdittableTAB_OsobyUprawnione_D4.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.D4);
 
                 this.EdittableTAB_OsobyUprawnione_D5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_D5Data = this.Table.tableTAB_OsobyUprawnione.D5;
-                this.EdittableTAB_OsobyUprawnione_D5.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_D5Data);
+                this.EdittableTAB_OsobyUprawnione_D5.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.D5);
 
                 this.EdittableTAB_OsobyUprawnione_KwotaWolna_BO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_KwotaWolna_BOData = this.Table.tableTAB_OsobyUprawnione.KwotaWolna_BO;
-                this.EdittableTAB_OsobyUprawnione_KwotaWolna_BO.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_KwotaWolna_BOData);
+                this.EdittableTAB_OsobyUprawnione_KwotaWolna_BO.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.KwotaWolna_BO);
 
                 this.EdittableTAB_OsobyUprawnione_ProcPodatkuStaly.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_ProcPodatkuStalyData = this.Table.tableTAB_OsobyUprawnione.ProcPodatkuStaly;
-                this.EdittableTAB_OsobyUprawnione_ProcPodatkuStaly.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_ProcPodatkuStalyData);
+                this.EdittableTAB_OsobyUprawnione_ProcPodatkuStaly.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.ProcPodatkuStaly);
 
                 this.EdittableTAB_OsobyUprawnione_N3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_N3Data = this.Table.tableTAB_OsobyUprawnione.N3;
-                this.EdittableTAB_OsobyUprawnione_N3.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_N3Data);
+                this.EdittableTAB_OsobyUprawnione_N3.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.N3);
 
                 this.EdittableTAB_OsobyUprawnione_N4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_N4Data = this.Table.tableTAB_OsobyUprawnione.N4;
-                this.EdittableTAB_OsobyUprawnione_N4.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_N4Data);
+                this.EdittableTAB_OsobyUprawnione_N4.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.N4);
 
                 this.EdittableTAB_OsobyUprawnione_N5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal EdittableTAB_OsobyUprawnione_N5Data = this.Table.tableTAB_OsobyUprawnione.N5;
-                this.EdittableTAB_OsobyUprawnione_N5.SetValueIfDifferent(EdittableTAB_OsobyUprawnione_N5Data);
+                this.EdittableTAB_OsobyUprawnione_N5.SetValueIfDifferent(this.Table.tableTAB_OsobyUprawnione.N5);
 
                 this.EdittableTAB_OsobyUprawnione_A30_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A30_1Data = this.Table.tableTAB_OsobyUprawnione.A30_1;
-                this.EdittableTAB_OsobyUprawnione_A30_1.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A30_1Data);
+                this.EdittableTAB_OsobyUprawnione_A30_1.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A30_1);
 
                 this.EdittableTAB_OsobyUprawnione_A30_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A30_2Data = this.Table.tableTAB_OsobyUprawnione.A30_2;
-                this.EdittableTAB_OsobyUprawnione_A30_2.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A30_2Data);
+                this.EdittableTAB_OsobyUprawnione_A30_2.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A30_2);
 
                 this.EdittableTAB_OsobyUprawnione_A50.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string EdittableTAB_OsobyUprawnione_A50Data = this.Table.tableTAB_OsobyUprawnione.A50;
-                this.EdittableTAB_OsobyUprawnione_A50.SetTextIfDifferent(EdittableTAB_OsobyUprawnione_A50Data);
+                this.EdittableTAB_OsobyUprawnione_A50.SetTextIfDifferent(this.Table.tableTAB_OsobyUprawnione.A50);
                 // The row becomes visible only after every field is filled, so it never shows
                 // half-loaded.
                 this.Visible = true;

@@ -200,8 +200,7 @@ namespace ZENRIVAN.iImport_251_286
                 EdittableTAB_Podmioty_NrKth.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The record's NrKth is widened to decimal for display. On the way back it is cast
                 // to long. The editor's range of 0 to 999999 keeps that cast in bounds.
-                decimal NrKth_decimal = Table.tableTAB_Podmioty.NrKth;
-                EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(NrKth_decimal);
+                EdittableTAB_Podmioty_NrKth.SetValueIfDifferent(Table.tableTAB_Podmioty.NrKth);
                 EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.ReadOnly = parentTask.executionControl.IsSelectMode;
                 String NazwaPodmiotuSkrocona_string = Table.tableTAB_Podmioty.NazwaPodmiotuSkrocona;
                 EdittableTAB_Podmioty_NazwaPodmiotuSkrocona.SetTextIfDifferent(NazwaPodmiotuSkrocona_string);
@@ -284,20 +283,15 @@ namespace ZENRIVAN.iImport_251_286
                 // N1 to N5 go to editors with two decimal places and are written back as decimal
                 // without a cast. A value with more digits is shown in the editor's two-place
                 // form.
-                decimal N1_decimal = Table.tableTAB_Podmioty.N1;
-                EdittableTAB_Podmioty_N1.SetValueIfDifferent(N1_decimal);
+                EdittableTAB_Podmioty_N1.SetValueIfDifferent(Table.tableTAB_Podmioty.N1);
                 EdittableTAB_Podmioty_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal N2_decimal = Table.tableTAB_Podmioty.N2;
-                EdittableTAB_Podmioty_N2.SetValueIfDifferent(N2_decimal);
+                EdittableTAB_Podmioty_N2.SetValueIfDifferent(Table.tableTAB_Podmioty.N2);
                 EdittableTAB_Podmioty_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal N3_decimal = Table.tableTAB_Podmioty.N3;
-                EdittableTAB_Podmioty_N3.SetValueIfDifferent(N3_decimal);
+                EdittableTAB_Podmioty_N3.SetValueIfDifferent(Table.tableTAB_Podmioty.N3);
                 EdittableTAB_Podmioty_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal N4_decimal = Table.tableTAB_Podmioty.N4;
-                EdittableTAB_Podmioty_N4.SetValueIfDifferent(N4_decimal);
+                EdittableTAB_Podmioty_N4.SetValueIfDifferent(Table.tableTAB_Podmioty.N4);
                 EdittableTAB_Podmioty_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal N5_decimal = Table.tableTAB_Podmioty.N5;
-                EdittableTAB_Podmioty_N5.SetValueIfDifferent(N5_decimal);
+                EdittableTAB_Podmioty_N5.SetValueIfDifferent(Table.tableTAB_Podmioty.N5);
                 EdittableTAB_Podmioty_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
                 String A30_1_string = Table.tableTAB_Podmioty.A30_1;
                 EdittableTAB_Podmioty_A30_1.SetTextIfDifferent(A30_1_string);

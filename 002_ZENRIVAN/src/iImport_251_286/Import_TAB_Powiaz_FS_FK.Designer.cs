@@ -561,8 +561,7 @@ public class Import_TAB_Powiaz_FS_FK : System.Windows.Forms.Form {
       String Oper = tableTAB_Powiaz_FS_FK.Oper;
       TableImport_TAB_Powiaz_FS_FK.SelectedRow.EdittableTAB_Powiaz_FS_FK_Oper.SetTextIfDifferent(Oper);
 		  TableImport_TAB_Powiaz_FS_FK.SelectedRow.EdittableTAB_Powiaz_FS_FK_DataCzas.ReadOnly = executionControl.IsSelectMode;
-      DateTime DataCzas = tableTAB_Powiaz_FS_FK.DataCzas;
-      TableImport_TAB_Powiaz_FS_FK.SelectedRow.EdittableTAB_Powiaz_FS_FK_DataCzas.SetValueIfDifferent(DataCzas);
+      TableImport_TAB_Powiaz_FS_FK.SelectedRow.EdittableTAB_Powiaz_FS_FK_DataCzas.SetValueIfDifferent(tableTAB_Powiaz_FS_FK.DataCzas);
     }
 	    Runtime.UpdateActiveControl(this);
 	}

@@ -195,11 +195,9 @@ namespace ZENRIVAN.iImport_251_286 {
         // to 99999.
         EdittableTAB_WysokoscSwiadczen_KategoriaOd.SetValueIfDifferent(fld_KategoriaOd);
         EdittableTAB_WysokoscSwiadczen_KategoriaDo.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal fld_KategoriaDo = Table.tableTAB_WysokoscSwiadczen.KategoriaDo;
-        EdittableTAB_WysokoscSwiadczen_KategoriaDo.SetValueIfDifferent(fld_KategoriaDo);
+        EdittableTAB_WysokoscSwiadczen_KategoriaDo.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.KategoriaDo);
         EdittableTAB_WysokoscSwiadczen_Kategoria.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal fld_Kategoria = Table.tableTAB_WysokoscSwiadczen.Kategoria;
-        EdittableTAB_WysokoscSwiadczen_Kategoria.SetValueIfDifferent(fld_Kategoria);
+        EdittableTAB_WysokoscSwiadczen_Kategoria.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.Kategoria);
         EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
         decimal fld_MaxProcDofinansowania = Table.tableTAB_WysokoscSwiadczen.MaxProcDofinansowania;
         // The percentage editor shows two decimal places within -999.99 to 999.99. A stored 12.5
@@ -289,20 +287,15 @@ namespace ZENRIVAN.iImport_251_286 {
         EdittableTAB_WysokoscSwiadczen_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The N fields are plain decimals, loaded without conversion and written back without a
         // cast.
-        decimal fld_N1 = Table.tableTAB_WysokoscSwiadczen.N1;
-        EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(fld_N1);
+        EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N1);
         EdittableTAB_WysokoscSwiadczen_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal fld_N2 = Table.tableTAB_WysokoscSwiadczen.N2;
-        EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(fld_N2);
+        EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N2);
         EdittableTAB_WysokoscSwiadczen_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal fld_N3 = Table.tableTAB_WysokoscSwiadczen.N3;
-        EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(fld_N3);
+        EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N3);
         EdittableTAB_WysokoscSwiadczen_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal fld_N4 = Table.tableTAB_WysokoscSwiadczen.N4;
-        EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(fld_N4);
+        EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N4);
         EdittableTAB_WysokoscSwiadczen_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        decimal fld_N5 = Table.tableTAB_WysokoscSwiadczen.N5;
-        EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(fld_N5);
+        EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N5);
         EdittableTAB_WysokoscSwiadczen_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
         String fld_A30_1 = Table.tableTAB_WysokoscSwiadczen.A30_1;
         EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(fld_A30_1);

@@ -144,92 +144,71 @@ namespace ZENRIVAN.iImport_251_286
 				// The record holds integer fields, but the number editor works in decimal, so the
 				// value is widened here. The editor limits are ±999,999,999, so a stored value
 				// outside that range may not be accepted by the editor.
-				decimal value4 = (decimal)Table.tableTAB_NrWniosku.NrEwid;
-				EdittableTAB_NrWniosku_NrEwid.SetValueIfDifferent(value4);
+				EdittableTAB_NrWniosku_NrEwid.SetValueIfDifferent((decimal)Table.tableTAB_NrWniosku.NrEwid);
 				this.EdittableTAB_NrWniosku_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				decimal value5 = (decimal)Table.tableTAB_NrWniosku.Rok;
-				EdittableTAB_NrWniosku_Rok.SetValueIfDifferent(value5);
+				EdittableTAB_NrWniosku_Rok.SetValueIfDifferent((decimal)Table.tableTAB_NrWniosku.Rok);
 				this.EdittableTAB_NrWniosku_NrKolejny.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				decimal value6 = (decimal)Table.tableTAB_NrWniosku.NrKolejny;
-				EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent(value6);
+				EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent((decimal)Table.tableTAB_NrWniosku.NrKolejny);
 				this.EdittableTAB_NrWniosku_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value7 = Table.tableTAB_NrWniosku.A1;
-				EdittableTAB_NrWniosku_A1.SetTextIfDifferent(value7);
+				EdittableTAB_NrWniosku_A1.SetTextIfDifferent(Table.tableTAB_NrWniosku.A1);
 				this.EdittableTAB_NrWniosku_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value8 = Table.tableTAB_NrWniosku.A2;
-				EdittableTAB_NrWniosku_A2.SetTextIfDifferent(value8);
+				EdittableTAB_NrWniosku_A2.SetTextIfDifferent(Table.tableTAB_NrWniosku.A2);
 				this.EdittableTAB_NrWniosku_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value9 = Table.tableTAB_NrWniosku.A3;
-				EdittableTAB_NrWniosku_A3.SetTextIfDifferent(value9);
+				EdittableTAB_NrWniosku_A3.SetTextIfDifferent(Table.tableTAB_NrWniosku.A3);
 				this.EdittableTAB_NrWniosku_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value10 = Table.tableTAB_NrWniosku.A5_1;
-				EdittableTAB_NrWniosku_A5_1.SetTextIfDifferent(value10);
+				EdittableTAB_NrWniosku_A5_1.SetTextIfDifferent(Table.tableTAB_NrWniosku.A5_1);
 				this.EdittableTAB_NrWniosku_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value11 = Table.tableTAB_NrWniosku.A5_2;
-				EdittableTAB_NrWniosku_A5_2.SetTextIfDifferent(value11);
+				EdittableTAB_NrWniosku_A5_2.SetTextIfDifferent(Table.tableTAB_NrWniosku.A5_2);
 				this.EdittableTAB_NrWniosku_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value12 = Table.tableTAB_NrWniosku.A5_3;
-				EdittableTAB_NrWniosku_A5_3.SetTextIfDifferent(value12);
+				EdittableTAB_NrWniosku_A5_3.SetTextIfDifferent(Table.tableTAB_NrWniosku.A5_3);
 				this.EdittableTAB_NrWniosku_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value13 = Table.tableTAB_NrWniosku.A20_1;
-				EdittableTAB_NrWniosku_A20_1.SetTextIfDifferent(value13);
+				EdittableTAB_NrWniosku_A20_1.SetTextIfDifferent(Table.tableTAB_NrWniosku.A20_1);
 				this.EdittableTAB_NrWniosku_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value14 = Table.tableTAB_NrWniosku.A20_2;
-				EdittableTAB_NrWniosku_A20_2.SetTextIfDifferent(value14);
+				EdittableTAB_NrWniosku_A20_2.SetTextIfDifferent(Table.tableTAB_NrWniosku.A20_2);
 				this.EdittableTAB_NrWniosku_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
 				// The L fields are shown and edited through their string forms, so the conversion
 				// to and from the stored type happens in the record class.
-				string value15 = Table.tableTAB_NrWniosku.L1_String;
-				EdittableTAB_NrWniosku_L1.SetTextIfDifferent(value15);
+				EdittableTAB_NrWniosku_L1.SetTextIfDifferent(Table.tableTAB_NrWniosku.L1_String);
 				this.EdittableTAB_NrWniosku_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value16 = Table.tableTAB_NrWniosku.L2_String;
-				EdittableTAB_NrWniosku_L2.SetTextIfDifferent(value16);
+				EdittableTAB_NrWniosku_L2.SetTextIfDifferent(Table.tableTAB_NrWniosku.L2_String);
 				this.EdittableTAB_NrWniosku_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value17 = Table.tableTAB_NrWniosku.L3_String;
-				EdittableTAB_NrWniosku_L3.SetTextIfDifferent(value17);
+				EdittableTAB_NrWniosku_L3.SetTextIfDifferent(Table.tableTAB_NrWniosku.L3_String);
 				this.EdittableTAB_NrWniosku_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value18 = Table.tableTAB_NrWniosku.L4_String;
-				EdittableTAB_NrWniosku_L4.SetTextIfDifferent(value18);
+				EdittableTAB_NrWniosku_L4.SetTextIfDifferent(Table.tableTAB_NrWniosku.L4_String);
 				this.EdittableTAB_NrWniosku_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value19 = Table.tableTAB_NrWniosku.L5_String;
-				EdittableTAB_NrWniosku_L5.SetTextIfDifferent(value19);
+				EdittableTAB_NrWniosku_L5.SetTextIfDifferent(Table.tableTAB_NrWniosku.L5_String);
 				this.EdittableTAB_NrWniosku_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
 				// Both dates are edited as text under the mask ####/##/## and stored through
 				// Data_STRING. Parsing the text into a date is left to the D1 and D2 objects.
-				string value20 = Table.tableTAB_NrWniosku.D1.Data_STRING;
-				EdittableTAB_NrWniosku_D1_Data_STRING.SetTextIfDifferent(value20);
+				EdittableTAB_NrWniosku_D1_Data_STRING.SetTextIfDifferent(Table.tableTAB_NrWniosku.D1.Data_STRING);
 				this.EdittableTAB_NrWniosku_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value21 = Table.tableTAB_NrWniosku.D2.Data_STRING;
-				EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent(value21);
+				EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent(Table.tableTAB_NrWniosku.D2.Data_STRING);
 				this.EdittableTAB_NrWniosku_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				decimal value22 = Table.tableTAB_NrWniosku.N1;
-				EdittableTAB_NrWniosku_N1.SetValueIfDifferent(value22);
+				EdittableTAB_NrWniosku_N1.SetValueIfDifferent(Table.tableTAB_NrWniosku.N1);
 				this.EdittableTAB_NrWniosku_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				decimal value23 = Table.tableTAB_NrWniosku.N2;
-				EdittableTAB_NrWniosku_N2.SetValueIfDifferent(value23);
+				EdittableTAB_NrWniosku_N2.SetValueIfDifferent(Table.tableTAB_NrWniosku.N2);
 				this.EdittableTAB_NrWniosku_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				string value24 = Table.tableTAB_NrWniosku.Oper;
-				EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(value24);
+				EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(Table.tableTAB_NrWniosku.Oper);
 				this.EdittableTAB_NrWniosku_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
 				System.DateTime value25 = Table.tableTAB_NrWniosku.DataCzas;

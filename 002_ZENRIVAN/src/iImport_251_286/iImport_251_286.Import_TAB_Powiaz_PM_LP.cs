@@ -772,159 +772,121 @@ namespace ZENRIVAN.iImport_251_286
 			{
 				// Zapisz wartość TAB-Powiaz_PM_LP.TypPozyczki_PLACE w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.ReadOnly = executionControl.IsSelectMode;
-				string TypPozyczki_PLACEvalue = tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(TypPozyczki_PLACEvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE);
 				// Zapisz wartość TAB-Powiaz_PM_LP.NazwaTyp w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.ReadOnly = executionControl.IsSelectMode;
-				string NazwaTypvalue = tableTAB_Powiaz_PM_LP.NazwaTyp;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(NazwaTypvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.NazwaTyp);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklRaty w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.ReadOnly = executionControl.IsSelectMode;
-				string KodSklRatyvalue = tableTAB_Powiaz_PM_LP.KodSklRaty;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(KodSklRatyvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklRaty);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklOdsetki w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.ReadOnly = executionControl.IsSelectMode;
-				string KodSklOdsetkivalue = tableTAB_Powiaz_PM_LP.KodSklOdsetki;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(KodSklOdsetkivalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklOdsetki);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklZaliczka w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.ReadOnly = executionControl.IsSelectMode;
-				string KodSklZaliczkavalue = tableTAB_Powiaz_PM_LP.KodSklZaliczka;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(KodSklZaliczkavalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklZaliczka);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklWpisowe w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.ReadOnly = executionControl.IsSelectMode;
-				string KodSklWpisowevalue = tableTAB_Powiaz_PM_LP.KodSklWpisowe;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(KodSklWpisowevalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklWpisowe);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklWklady w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.ReadOnly = executionControl.IsSelectMode;
-				string KodSklWkladyvalue = tableTAB_Powiaz_PM_LP.KodSklWklady;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(KodSklWkladyvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklWklady);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklSALDOPozyczki w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.ReadOnly = executionControl.IsSelectMode;
-				string KodSklSALDOPozyczkivalue = tableTAB_Powiaz_PM_LP.KodSklSALDOPozyczki;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.SetTextIfDifferent(KodSklSALDOPozyczkivalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOPozyczki.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklSALDOPozyczki);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklSALDOWklady w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.ReadOnly = executionControl.IsSelectMode;
-				string KodSklSALDOWkladyvalue = tableTAB_Powiaz_PM_LP.KodSklSALDOWklady;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.SetTextIfDifferent(KodSklSALDOWkladyvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOWklady.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklSALDOWklady);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSklUdzialy w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.ReadOnly = executionControl.IsSelectMode;
-				string KodSklUdzialyvalue = tableTAB_Powiaz_PM_LP.KodSklUdzialy;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.SetTextIfDifferent(KodSklUdzialyvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklUdzialy.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklUdzialy);
 				// Zapisz wartość TAB-Powiaz_PM_LP.KodSkl_SALDOUdzialy w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.ReadOnly = executionControl.IsSelectMode;
 				// The property is KodSklSALDOUdzialy, while the database column in InitDatabase is
 				// KodSkl_SALDOUdzialy.
-				string KodSkl_SALDOUdzialyvalue = tableTAB_Powiaz_PM_LP.KodSklSALDOUdzialy;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.SetTextIfDifferent(KodSkl_SALDOUdzialyvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklSALDOUdzialy.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.KodSklSALDOUdzialy);
 				// Zapisz wartość TAB-Powiaz_PM_LP.CzyPKZP w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP.ReadOnly = executionControl.IsSelectMode;
 				// Boolean fields are shown through their _String properties, not as bool values.
-				string CzyPKZPvalue = tableTAB_Powiaz_PM_LP.CzyPKZP_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP.SetTextIfDifferent(CzyPKZPvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyPKZP.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.CzyPKZP_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.CzyUdzialy w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy.ReadOnly = executionControl.IsSelectMode;
-				string CzyUdzialyvalue = tableTAB_Powiaz_PM_LP.CzyUdzialy_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy.SetTextIfDifferent(CzyUdzialyvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_CzyUdzialy.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.CzyUdzialy_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A8_4 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4.ReadOnly = executionControl.IsSelectMode;
-				string A8_4value = tableTAB_Powiaz_PM_LP.A8_4;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4.SetTextIfDifferent(A8_4value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_4.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A8_4);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A8_5 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5.ReadOnly = executionControl.IsSelectMode;
-				string A8_5value = tableTAB_Powiaz_PM_LP.A8_5;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5.SetTextIfDifferent(A8_5value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_5.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A8_5);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A8_6 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6.ReadOnly = executionControl.IsSelectMode;
-				string A8_6value = tableTAB_Powiaz_PM_LP.A8_6;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6.SetTextIfDifferent(A8_6value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A8_6.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A8_6);
 				// Zapisz wartość TAB-Powiaz_PM_LP.K1.K_Kod_ze_slownika w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-				string K1value = tableTAB_Powiaz_PM_LP.K1.K_Kod_ze_slownika;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.SetTextIfDifferent(K1value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K1_K_Kod_ze_slownika.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.K1.K_Kod_ze_slownika);
 				// Zapisz wartość TAB-Powiaz_PM_LP.K2.K_Kod_ze_slownika w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-				string K2value = tableTAB_Powiaz_PM_LP.K2.K_Kod_ze_slownika;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.SetTextIfDifferent(K2value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K2_K_Kod_ze_slownika.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.K2.K_Kod_ze_slownika);
 				// Zapisz wartość TAB-Powiaz_PM_LP.K3.K_Kod_ze_slownika w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-				string K3value = tableTAB_Powiaz_PM_LP.K3.K_Kod_ze_slownika;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.SetTextIfDifferent(K3value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_K3_K_Kod_ze_slownika.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.K3.K_Kod_ze_slownika);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A1 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1.ReadOnly = executionControl.IsSelectMode;
-				string A1value = tableTAB_Powiaz_PM_LP.A1;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1.SetTextIfDifferent(A1value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A1.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A1);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A2 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2.ReadOnly = executionControl.IsSelectMode;
-				string A2value = tableTAB_Powiaz_PM_LP.A2;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2.SetTextIfDifferent(A2value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A2.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A2);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A3 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3.ReadOnly = executionControl.IsSelectMode;
-				string A3value = tableTAB_Powiaz_PM_LP.A3;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3.SetTextIfDifferent(A3value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A3.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A3);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A4 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4.ReadOnly = executionControl.IsSelectMode;
-				string A4value = tableTAB_Powiaz_PM_LP.A4;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4.SetTextIfDifferent(A4value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A4.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A4);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A5 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5.ReadOnly = executionControl.IsSelectMode;
-				string A5value = tableTAB_Powiaz_PM_LP.A5;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5.SetTextIfDifferent(A5value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A5.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A5);
 				// Zapisz wartość TAB-Powiaz_PM_LP.D1.Data_STRING w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D1value = tableTAB_Powiaz_PM_LP.D1.Data_STRING;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.SetTextIfDifferent(D1value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D1_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D1.Data_STRING);
 				// Zapisz wartość TAB-Powiaz_PM_LP.D2.Data_STRING w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D2value = tableTAB_Powiaz_PM_LP.D2.Data_STRING;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.SetTextIfDifferent(D2value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D2_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D2.Data_STRING);
 				// Zapisz wartość TAB-Powiaz_PM_LP.D3.Data_STRING w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D3value = tableTAB_Powiaz_PM_LP.D3.Data_STRING;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.SetTextIfDifferent(D3value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D3_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D3.Data_STRING);
 				// Zapisz wartość TAB-Powiaz_PM_LP.D4.Data_STRING w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D4value = tableTAB_Powiaz_PM_LP.D4.Data_STRING;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.SetTextIfDifferent(D4value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D4_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D4.Data_STRING);
 				// Zapisz wartość TAB-Powiaz_PM_LP.D5.Data_STRING w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				string D5value = tableTAB_Powiaz_PM_LP.D5.Data_STRING;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.SetTextIfDifferent(D5value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_D5_Data_STRING.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.D5.Data_STRING);
 				// Zapisz wartość TAB-Powiaz_PM_LP.L1 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1.ReadOnly = executionControl.IsSelectMode;
-				string L1value = tableTAB_Powiaz_PM_LP.L1_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1.SetTextIfDifferent(L1value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L1.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L1_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.L2 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2.ReadOnly = executionControl.IsSelectMode;
-				string L2value = tableTAB_Powiaz_PM_LP.L2_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2.SetTextIfDifferent(L2value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L2.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L2_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.L3 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3.ReadOnly = executionControl.IsSelectMode;
-				string L3value = tableTAB_Powiaz_PM_LP.L3_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3.SetTextIfDifferent(L3value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L3.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L3_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.L4 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4.ReadOnly = executionControl.IsSelectMode;
-				string L4value = tableTAB_Powiaz_PM_LP.L4_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4.SetTextIfDifferent(L4value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L4.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L4_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.L5 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5.ReadOnly = executionControl.IsSelectMode;
-				string L5value = tableTAB_Powiaz_PM_LP.L5_String;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5.SetTextIfDifferent(L5value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_L5.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.L5_String);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A30_1 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1.ReadOnly = executionControl.IsSelectMode;
-				string A30_1value = tableTAB_Powiaz_PM_LP.A30_1;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1.SetTextIfDifferent(A30_1value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_1.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A30_1);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A30_2 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2.ReadOnly = executionControl.IsSelectMode;
-				string A30_2value = tableTAB_Powiaz_PM_LP.A30_2;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2.SetTextIfDifferent(A30_2value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A30_2.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A30_2);
 				// Zapisz wartość TAB-Powiaz_PM_LP.A50 w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50.ReadOnly = executionControl.IsSelectMode;
-				string A50value = tableTAB_Powiaz_PM_LP.A50;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50.SetTextIfDifferent(A50value);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_A50.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.A50);
 				// Zapisz wartość TAB-Powiaz_PM_LP.Oper w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.ReadOnly = executionControl.IsSelectMode;
-				string Opervalue = tableTAB_Powiaz_PM_LP.Oper;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(Opervalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.Oper);
 				// Zapisz wartość TAB-Powiaz_PM_LP.DataCzas w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas
 				((TextEditor)TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas).ReadOnly = executionControl.IsSelectMode;
 				System.DateTime DataCzasvalue = tableTAB_Powiaz_PM_LP.DataCzas;

@@ -372,8 +372,7 @@ namespace ZENRIVAN.iKomunikatVerify_PROC
 			// 99 gives 20, and 100 or more gives 1. A 40-character message gets 20. The text shown
 			// comes from Pytania_sep_, not from P_Komunikat.
 			Editparent_Pytania_sep_.Font = AppConstants.Font(Strings.SLength(Strings.STrim(parent.P_Komunikat)) < 23 ? 5 : Strings.SLength(Strings.STrim(parent.P_Komunikat)) < 100 ? 20 : 1);
-			string preparedText = Common.PrepareMultilineText(parent.Pytania_sep_);
-			Editparent_Pytania_sep_.SetValueIfDifferent(preparedText);
+			Editparent_Pytania_sep_.SetValueIfDifferent(Common.PrepareMultilineText(parent.Pytania_sep_));
 			ButtonOK.Text = Language.Str(klawisz_ok, "&OK");
 
 			Runtime.UpdateActiveControl(this);

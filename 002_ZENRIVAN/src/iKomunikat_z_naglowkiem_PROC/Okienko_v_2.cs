@@ -530,8 +530,7 @@ namespace ZENRIVAN.iKomunikat_z_naglowkiem_PROC
 			// more gives UsualTextLarge_Font. For example, a 40-character message gets
 			// MessagePascal_Font.
 			Editparent_Pytania_sep_.Font = AppConstants.Font( ( ( Strings.SLength( Strings.STrim( parent.P_Pytanie ) ) < 23) ? ( (int)AppConstants.FontPoints.Quote_Font) : ( ( ( Strings.SLength( Strings.STrim( parent.P_Pytanie ) ) < 100) ? ( (int)AppConstants.FontPoints.MessagePascal_Font) : ( ( (int)AppConstants.FontPoints.UsualTextLarge_Font) ) ) )));   
-			string Editparent_Pytania_sep__prep = Common.PrepareMultilineText( parent.Pytania_sep_ );
-			Editparent_Pytania_sep_.SetValueIfDifferent( Editparent_Pytania_sep__prep );
+			Editparent_Pytania_sep_.SetValueIfDifferent( Common.PrepareMultilineText( parent.Pytania_sep_ ) );
 			ImageEmpty_Name.Image = External.LoadBitmap( "@infra."+( ( (Strings.StrEquals( parent.P_Ikonka, "X" ) || Strings.StrEquals( parent.P_Ikonka, "W" ) || Strings.StrEquals( parent.P_Ikonka, "U" )) ) ? ( "UWAGA") : ( ( (Strings.StrEquals( parent.P_Ikonka, "I" ) || Strings.StrEquals( parent.P_Ikonka, "A" )) ) ? ( "INFO") : ( ( (Strings.StrEquals( parent.P_Ikonka, "Q" ) || Strings.StrEquals( parent.P_Ikonka, "P" )) ) ? ( "PYTANIE") : ( ( (Strings.StrEquals( parent.P_Ikonka, "S" ) || Strings.StrEquals( parent.P_Ikonka, "E" ) || Strings.StrEquals( parent.P_Ikonka, "H" )) ) ? ( "STOP") : ( "UWAGA") ) ) )) );
 			ButtonOK.Text = Language.Str( klawisz_ok, "&OK" );
 			Runtime.UpdateActiveControl( this );

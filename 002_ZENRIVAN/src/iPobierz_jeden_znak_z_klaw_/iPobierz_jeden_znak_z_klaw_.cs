@@ -373,8 +373,7 @@ namespace ZENRIVAN.iPobierz_jeden_znak_z_klaw_ {
         return;
 
       Editv_POM.ReadOnly = executionControl.IsSelectMode;
-      string v_POMDatum = v_POM;
-      this.Editv_POM.SetTextIfDifferent(v_POMDatum);
+      this.Editv_POM.SetTextIfDifferent(v_POM);
 
       KMPRuntime.Lang.Runtime.UpdateActiveControl( this);
     }

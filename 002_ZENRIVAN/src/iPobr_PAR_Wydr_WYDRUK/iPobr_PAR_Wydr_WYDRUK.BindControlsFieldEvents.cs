@@ -25,35 +25,30 @@ namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 			}
 			
 			EditR_szerokosc_wydruku.ReadOnly = executionControl.IsSelectMode;
-			decimal value1 = R_szerokosc_wydruku;
-			EditR_szerokosc_wydruku.SetValueIfDifferent(value1);
+			EditR_szerokosc_wydruku.SetValueIfDifferent(R_szerokosc_wydruku);
 			
 			// Widths map to a density on a fixed scale: up to 80 gives "1: 10 cpi", 81 to 96 gives
 			// 12 cpi, 97 to 137 gives 17 cpi, and anything wider gives 20 cpi. For example, a
 			// width of 100 shows "3: 17 cpi".
-			string value2 = R_szerokosc_wydruku <= 80 ? "1: 10 cpi" : (R_szerokosc_wydruku <= 96 ? "2: 12 cpi" : (R_szerokosc_wydruku <= 137 ? "3: 17 cpi" : "4: 20 cpi"));
-			EditEmpty_Name.SetTextIfDifferent(value2);
+			EditEmpty_Name.SetTextIfDifferent(R_szerokosc_wydruku <= 80 ? "1: 10 cpi" : (R_szerokosc_wydruku <= 96 ? "2: 12 cpi" : (R_szerokosc_wydruku <= 137 ? "3: 17 cpi" : "4: 20 cpi")));
 			
 			// This is a second fixed scale with limits 136, 163 and 233. A width of 150 shows "2:
 			// 12 cpi", and a width of 240 shows "4: 20 cpi".
-			string value3 = R_szerokosc_wydruku <= 136 ? "1: 10 cpi" : (R_szerokosc_wydruku <= 163 ? "2: 12 cpi" : (R_szerokosc_wydruku <= 233 ? "3: 17 cpi" : "4: 20 cpi"));
-			EditEmpty_Name_1.SetTextIfDifferent(value3);
+			EditEmpty_Name_1.SetTextIfDifferent(R_szerokosc_wydruku <= 136 ? "1: 10 cpi" : (R_szerokosc_wydruku <= 163 ? "2: 12 cpi" : (R_szerokosc_wydruku <= 233 ? "3: 17 cpi" : "4: 20 cpi")));
 			
 			// The fore and back colours share one index, so they always switch together on the "3"
 			// default printer.
 			EditEmpty_Name_2.ForeColor = AppConstants.ForeColor(Strings.StrEquals(v_domyslna_drukarka.Domyslna_drukarka, "3") ? 13 : 95);
 			EditEmpty_Name_2.BackColor = AppConstants.BackColor(Strings.StrEquals(v_domyslna_drukarka.Domyslna_drukarka, "3") ? 13 : 95);
 			// The label shows DEF_Szer_C_Elite in the same format as the width field.
-			string value4 = "DEF drukarka (MAX " + Language.Str(tableADM_Parametry.DEF_Szer_C_Elite, format_R_szerokosc_wydruku) + ")";
-			EditEmpty_Name_2.SetTextIfDifferent(value4);
+			EditEmpty_Name_2.SetTextIfDifferent("DEF drukarka (MAX " + Language.Str(tableADM_Parametry.DEF_Szer_C_Elite, format_R_szerokosc_wydruku) + ")");
 			
 			EditEmpty_Name_3.ForeColor = AppConstants.ForeColor(Strings.StrEquals(v_domyslna_drukarka.Domyslna_drukarka, "3") ? 14 : 95);
 			EditEmpty_Name_3.BackColor = AppConstants.BackColor(Strings.StrEquals(v_domyslna_drukarka.Domyslna_drukarka, "3") ? 14 : 95);
 			// This scale uses the limits stored in tableADM_Parametry. It only yields all four
 			// densities when DEF_Szer_Pica <= DEF_Szer_Elite <= DEF_Szer_C_Pica. If a later limit
 			// is smaller, its branch can never be reached.
-			string value5 = R_szerokosc_wydruku <= tableADM_Parametry.DEF_Szer_Pica ? "1: 10 cpi" : (R_szerokosc_wydruku <= tableADM_Parametry.DEF_Szer_Elite ? "2: 12 cpi" : (R_szerokosc_wydruku <= tableADM_Parametry.DEF_Szer_C_Pica ? "3: 17 cpi" : "4: 20 cpi"));
-			EditEmpty_Name_3.SetTextIfDifferent(value5);
+			EditEmpty_Name_3.SetTextIfDifferent(R_szerokosc_wydruku <= tableADM_Parametry.DEF_Szer_Pica ? "1: 10 cpi" : (R_szerokosc_wydruku <= tableADM_Parametry.DEF_Szer_Elite ? "2: 12 cpi" : (R_szerokosc_wydruku <= tableADM_Parametry.DEF_Szer_C_Pica ? "3: 17 cpi" : "4: 20 cpi")));
 			
 			// The printer symbol is editable only when defined printers exist and "I" is chosen.
 			// TabStop follows Enabled, so tabbing skips the field when it is off.
@@ -61,36 +56,31 @@ namespace ZENRIVAN.iPobr_PAR_Wydr_WYDRUK
 			Editv_Symb_drukarki.TabStop = v_Sa_zdef_def_DRUK && (v_Sa_zdef_def_DRUK && Strings.StrEquals(v_drukarka_WinInne, "I"));
 			Editv_Symb_drukarki.EnabledLook = v_Sa_zdef_def_DRUK && Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_Symb_drukarki.ReadOnly = executionControl.IsSelectMode;
-			string value6 = v_Symb_drukarki;
-			Editv_Symb_drukarki.SetTextIfDifferent(value6);
+			Editv_Symb_drukarki.SetTextIfDifferent(v_Symb_drukarki);
 			
 			// Density, page length and the file name can only be edited for the "I" printer type.
 			Editv_Gestosc_wydruku_Gestosc_wydruku.Enabled = Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_Gestosc_wydruku_Gestosc_wydruku.TabStop = Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_Gestosc_wydruku_Gestosc_wydruku.EnabledLook = Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_Gestosc_wydruku_Gestosc_wydruku.ReadOnly = executionControl.IsSelectMode;
-			string value7 = v_Gestosc_wydruku.Gestosc_wydruku;
-			Editv_Gestosc_wydruku_Gestosc_wydruku.SetTextIfDifferent(value7);
+			Editv_Gestosc_wydruku_Gestosc_wydruku.SetTextIfDifferent(v_Gestosc_wydruku.Gestosc_wydruku);
 			
 			Editv_DL_strony_wydruku_DL_strony_wydruku.Enabled = Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_DL_strony_wydruku_DL_strony_wydruku.TabStop = Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_DL_strony_wydruku_DL_strony_wydruku.EnabledLook = Strings.StrEquals(v_drukarka_WinInne, "I");
 			Editv_DL_strony_wydruku_DL_strony_wydruku.ReadOnly = executionControl.IsSelectMode;
-			decimal value8 = v_DL_strony_wydruku.DL_strony_wydruku;
-			Editv_DL_strony_wydruku_DL_strony_wydruku.SetValueIfDifferent(value8);
+			Editv_DL_strony_wydruku_DL_strony_wydruku.SetValueIfDifferent(v_DL_strony_wydruku.DL_strony_wydruku);
 			
 			// The file name label and field are shown only for output mode "P".
 			EditEmpty_Name_4.Visible = Strings.StrEquals(v_PrnPlikView, "P");
-			string value9 = "Nazwa pliku";
-			EditEmpty_Name_4.SetTextIfDifferent(value9);
+			EditEmpty_Name_4.SetTextIfDifferent("Nazwa pliku");
 			
 			EditKrotki_plik_wydruku_Krotki_plik.Enabled = Strings.StrEquals(v_PrnPlikView, "P") && Strings.StrEquals(v_drukarka_WinInne, "I");
 			EditKrotki_plik_wydruku_Krotki_plik.TabStop = Strings.StrEquals(v_PrnPlikView, "P") && Strings.StrEquals(v_drukarka_WinInne, "I");
 			EditKrotki_plik_wydruku_Krotki_plik.Visible = Strings.StrEquals(v_PrnPlikView, "P");
 			EditKrotki_plik_wydruku_Krotki_plik.EnabledLook = Strings.StrEquals(v_drukarka_WinInne, "I");
 			EditKrotki_plik_wydruku_Krotki_plik.ReadOnly = executionControl.IsSelectMode;
-			string value10 = Krotki_plik_wydruku.Krotki_plik;
-			EditKrotki_plik_wydruku_Krotki_plik.SetTextIfDifferent(value10);
+			EditKrotki_plik_wydruku_Krotki_plik.SetTextIfDifferent(Krotki_plik_wydruku.Krotki_plik);
 			
 			
 			// The printer type can be changed only when P_CzyDrukarkaWin is set.

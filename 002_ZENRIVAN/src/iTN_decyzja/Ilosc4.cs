@@ -681,17 +681,13 @@ namespace ZENRIVAN.iTN_decyzja
       // The editors are read-only in select mode. SetTextIfDifferent leaves the text alone when it
       // already matches.
       Editparent_parent_P1.ReadOnly = executionControl.IsSelectMode;
-      string Editparent_parent_P1Text = parent.parent.P1;
-        Editparent_parent_P1.SetTextIfDifferent(Editparent_parent_P1Text);
+        Editparent_parent_P1.SetTextIfDifferent(parent.parent.P1);
       Editparent_parent_P2.ReadOnly = executionControl.IsSelectMode;
-      string Editparent_parent_P2Text = parent.parent.P2;
-        Editparent_parent_P2.SetTextIfDifferent(Editparent_parent_P2Text);
+        Editparent_parent_P2.SetTextIfDifferent(parent.parent.P2);
       Editparent_parent_P3.ReadOnly = executionControl.IsSelectMode;
-      string Editparent_parent_P3Text = parent.parent.P3;
-        Editparent_parent_P3.SetTextIfDifferent(Editparent_parent_P3Text);
+        Editparent_parent_P3.SetTextIfDifferent(parent.parent.P3);
       Editparent_parent_P4.ReadOnly = executionControl.IsSelectMode;
-      string Editparent_parent_P4Text = parent.parent.P4;
-        Editparent_parent_P4.SetTextIfDifferent(Editparent_parent_P4Text);
+        Editparent_parent_P4.SetTextIfDifferent(parent.parent.P4);
       ButtonEmpty_Name.Text = Language.Str(K_Tak, "XXXXX");
       ButtonEmpty_Name_1.Text = Language.Str(K_Nie, "XXXXX");
 
