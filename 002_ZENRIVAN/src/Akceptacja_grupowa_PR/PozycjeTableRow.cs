@@ -104,13 +104,11 @@ public virtual void InitializeData(int RowNumber)
         // Each editable field's ReadOnly follows the task's select mode on every load, overriding
         // the ReadOnly = true set at design time. The code is then loaded from Table's record.
         EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String startValue697685 = Table.tableK_UdzieloneSwiadczenia.KodSwiadczenia;
-        EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(startValue697685);
+        EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.KodSwiadczenia);
         // The relation label comes from CZR_KodPokrew after trimming, so a padded " W" still
         // counts: "W" shows "małżonek", "D" shows "dziecko", and any other value, including an
         // empty one, falls through to "pracownik".
-        String startValue830131 = (Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "W") ? "małżonek" : Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "D") ? "dziecko" : "pracownik");
-        EditEmpty_Name.SetTextIfDifferent(startValue830131);
+        EditEmpty_Name.SetTextIfDifferent((Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "W") ? "małżonek" : Strings.StrEquals(Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "D") ? "dziecko" : "pracownik"));
         EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
         EdittableK_UdzieloneSwiadczenia_KwotaIKS.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -122,8 +120,7 @@ public virtual void InitializeData(int RowNumber)
         EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPracownika);
         EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String startValue452056 = Table.tableSLOW_Rodzaje_swiadczen_socjLink18.NazwaSwiadczenia;
-        EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.SetTextIfDifferent(startValue452056);
+        EdittableSLOW_Rodzaje_swiadczen_socjLink18_NazwaSwiadc.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socjLink18.NazwaSwiadczenia);
         // The row becomes visible only after all fields are filled from the current record.
         this.Visible = true;
     }

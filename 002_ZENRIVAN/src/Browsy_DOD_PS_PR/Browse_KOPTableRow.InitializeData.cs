@@ -57,15 +57,13 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableKOP_Data_urodzenia.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // Date fields carry a System.DateTime, which cannot be null. How an unset date is
                 // stored and shown is decided by the record and the control, not here.
-                System.DateTime edittableKOP_Data_urodzeniaValue = this.Table.tableKOP.Data_urodzenia;
-                this.EdittableKOP_Data_urodzenia.SetValueIfDifferent(edittableKOP_Data_urodzeniaValue);
+                this.EdittableKOP_Data_urodzenia.SetValueIfDifferent(this.Table.tableKOP.Data_urodzenia);
                 this.EdittableKOP_Miejsce_urodzenia.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Miejsce_urodzenia.SetTextIfDifferent(this.Table.tableKOP.Miejsce_urodzenia);
                 this.EdittableKOP_Plec.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Plec.SetTextIfDifferent(this.Table.tableKOP.Plec);
                 this.EdittableKOP_Adres_staly_data.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Adres_staly_dataValue = this.Table.tableKOP.Adres_staly_data;
-                this.EdittableKOP_Adres_staly_data.SetValueIfDifferent(edittableKOP_Adres_staly_dataValue);
+                this.EdittableKOP_Adres_staly_data.SetValueIfDifferent(this.Table.tableKOP.Adres_staly_data);
                 this.EdittableKOP_Adres_staly_kraj.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Adres_staly_kraj.SetTextIfDifferent(this.Table.tableKOP.Adres_staly_kraj);
                 this.EdittableKOP_Adres_staly_wojew_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
@@ -95,8 +93,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 // The temporary address block repeats the permanent address block field for field,
                 // in the same order. A field added to one address usually needs its twin added to
                 // the other.
-                System.DateTime edittableKOP_Adres_tymcz_dataValue = this.Table.tableKOP.Adres_tymcz_data;
-                this.EdittableKOP_Adres_tymcz_data.SetValueIfDifferent(edittableKOP_Adres_tymcz_dataValue);
+                this.EdittableKOP_Adres_tymcz_data.SetValueIfDifferent(this.Table.tableKOP.Adres_tymcz_data);
                 this.EdittableKOP_Adres_tymcz_kraj.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Adres_tymcz_kraj.SetTextIfDifferent(this.Table.tableKOP.Adres_tymcz_kraj);
                 this.EdittableKOP_Adres_tymcz_wojew.ReadOnly = this.parentTask.executionControl.IsSelectMode;
@@ -132,8 +129,7 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableKOP_Organ_wydajacy_DO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Organ_wydajacy_DO.SetTextIfDifferent(this.Table.tableKOP.Organ_wydajacy_DO);
                 this.EdittableKOP_Data_wydania_DO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_wydania_DOValue = this.Table.tableKOP.Data_wydania_DO;
-                this.EdittableKOP_Data_wydania_DO.SetValueIfDifferent(edittableKOP_Data_wydania_DOValue);
+                this.EdittableKOP_Data_wydania_DO.SetValueIfDifferent(this.Table.tableKOP.Data_wydania_DO);
                 this.EdittableKOP_Miejsce_wydania.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Miejsce_wydania.SetTextIfDifferent(this.Table.tableKOP.Miejsce_wydania);
                 this.EdittableKOP_Paszport.ReadOnly = this.parentTask.executionControl.IsSelectMode;
@@ -183,19 +179,15 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableKOP_STATUS_kartoteki.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_STATUS_kartoteki.SetTextIfDifferent(this.Table.tableKOP.STATUS_kartoteki);
                 this.EdittableKOP_Data_zawiesz_OD.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_zawiesz_ODValue = this.Table.tableKOP.Data_zawiesz_OD;
-                this.EdittableKOP_Data_zawiesz_OD.SetValueIfDifferent(edittableKOP_Data_zawiesz_ODValue);
+                this.EdittableKOP_Data_zawiesz_OD.SetValueIfDifferent(this.Table.tableKOP.Data_zawiesz_OD);
                 this.EdittableKOP_Data_zawiesz_DO.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_zawiesz_DOValue = this.Table.tableKOP.Data_zawiesz_DO;
-                this.EdittableKOP_Data_zawiesz_DO.SetValueIfDifferent(edittableKOP_Data_zawiesz_DOValue);
+                this.EdittableKOP_Data_zawiesz_DO.SetValueIfDifferent(this.Table.tableKOP.Data_zawiesz_DO);
                 // Date_64 and Date_65 are filled like the named date fields. Their position in the
                 // sequence follows the record's field order, and the fill does not depend on it.
                 this.EdittableKOP_Date_64.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Date_64Value = this.Table.tableKOP.Date_64;
-                this.EdittableKOP_Date_64.SetValueIfDifferent(edittableKOP_Date_64Value);
+                this.EdittableKOP_Date_64.SetValueIfDifferent(this.Table.tableKOP.Date_64);
                 this.EdittableKOP_Date_65.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Date_65Value = this.Table.tableKOP.Date_65;
-                this.EdittableKOP_Date_65.SetValueIfDifferent(edittableKOP_Date_65Value);
+                this.EdittableKOP_Date_65.SetValueIfDifferent(this.Table.tableKOP.Date_65);
                 this.EdittableKOP_Kadrowiec.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Kadrowiec.SetTextIfDifferent(this.Table.tableKOP.Kadrowiec);
                 this.EdittableKOP_Rachmistrz.ReadOnly = this.parentTask.executionControl.IsSelectMode;
@@ -225,20 +217,15 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableKOP_Logical_78.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableKOP_Logical_78.SetTextIfDifferent(this.Table.tableKOP.Logical_78_String);
                 this.EdittableKOP_Data_um_z_kasa_chor.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_um_z_kasa_chorValue = this.Table.tableKOP.Data_um_z_kasa_chor;
-                this.EdittableKOP_Data_um_z_kasa_chor.SetValueIfDifferent(edittableKOP_Data_um_z_kasa_chorValue);
+                this.EdittableKOP_Data_um_z_kasa_chor.SetValueIfDifferent(this.Table.tableKOP.Data_um_z_kasa_chor);
                 this.EdittableKOP_Data_wydania_PASZP.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_wydania_PASZPValue = this.Table.tableKOP.Data_wydania_PASZP;
-                this.EdittableKOP_Data_wydania_PASZP.SetValueIfDifferent(edittableKOP_Data_wydania_PASZPValue);
+                this.EdittableKOP_Data_wydania_PASZP.SetValueIfDifferent(this.Table.tableKOP.Data_wydania_PASZP);
                 this.EdittableKOP_Data_waznosci_PASZP.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_waznosci_PASZPValue = this.Table.tableKOP.Data_waznosci_PASZP;
-                this.EdittableKOP_Data_waznosci_PASZP.SetValueIfDifferent(edittableKOP_Data_waznosci_PASZPValue);
+                this.EdittableKOP_Data_waznosci_PASZP.SetValueIfDifferent(this.Table.tableKOP.Data_waznosci_PASZP);
                 this.EdittableKOP_Data_uprawn_emer_re.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Data_uprawn_emer_reValue = this.Table.tableKOP.Data_uprawn_emer_re;
-                this.EdittableKOP_Data_uprawn_emer_re.SetValueIfDifferent(edittableKOP_Data_uprawn_emer_reValue);
+                this.EdittableKOP_Data_uprawn_emer_re.SetValueIfDifferent(this.Table.tableKOP.Data_uprawn_emer_re);
                 this.EdittableKOP_Date_83.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime edittableKOP_Date_83Value = this.Table.tableKOP.Date_83;
-                this.EdittableKOP_Date_83.SetValueIfDifferent(edittableKOP_Date_83Value);
+                this.EdittableKOP_Date_83.SetValueIfDifferent(this.Table.tableKOP.Date_83);
                 this.EdittableKOP_Numeric_84.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // Unlike the earlier numeric fields, the Numeric fields are assigned with no cast.
                 // The record property must therefore already be a decimal, and changing its type

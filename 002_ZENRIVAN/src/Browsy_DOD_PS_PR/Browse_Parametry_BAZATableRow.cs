@@ -147,11 +147,9 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 // casts it back to int.
                 this.EdittableParametry_BAZA_Nr_dla_symb_1_2_3_.SetValueIfDifferent(this.Table.tableParametry_BAZA.Nr_dla_symb_1_2_3_);
                 this.EdittableParametry_BAZA_Nazwa_par_skr_.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_Nazwa_par_skr__tableParametry_BAZA_Nazwa_par_skr__value = this.Table.tableParametry_BAZA.Nazwa_par_skr_;
-                this.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(EdittableParametry_BAZA_Nazwa_par_skr__tableParametry_BAZA_Nazwa_par_skr__value);
+                this.EdittableParametry_BAZA_Nazwa_par_skr_.SetTextIfDifferent(this.Table.tableParametry_BAZA.Nazwa_par_skr_);
                 this.EdittableParametry_BAZA_Nazwa_pelna.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_Nazwa_pelna_tableParametry_BAZA_Nazwa_pelna_value = this.Table.tableParametry_BAZA.Nazwa_pelna;
-                this.EdittableParametry_BAZA_Nazwa_pelna.SetTextIfDifferent(EdittableParametry_BAZA_Nazwa_pelna_tableParametry_BAZA_Nazwa_pelna_value);
+                this.EdittableParametry_BAZA_Nazwa_pelna.SetTextIfDifferent(this.Table.tableParametry_BAZA.Nazwa_pelna);
                 this.EdittableParametry_BAZA_Logiczny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The logical field is shown through its text form, Logiczny_String, not a bool.
                 // Validated writes back the same text property.
@@ -159,11 +157,9 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableParametry_BAZA_Numeryczny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableParametry_BAZA_Numeryczny.SetValueIfDifferent(this.Table.tableParametry_BAZA.Numeryczny);
                 this.EdittableParametry_BAZA_Char.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_Char_tableParametry_BAZA_Char_value = this.Table.tableParametry_BAZA.Char;
-                this.EdittableParametry_BAZA_Char.SetTextIfDifferent(EdittableParametry_BAZA_Char_tableParametry_BAZA_Char_value);
+                this.EdittableParametry_BAZA_Char.SetTextIfDifferent(this.Table.tableParametry_BAZA.Char);
                 this.EdittableParametry_BAZA_String.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_String_tableParametry_BAZA_String_value = this.Table.tableParametry_BAZA.String;
-                this.EdittableParametry_BAZA_String.SetTextIfDifferent(EdittableParametry_BAZA_String_tableParametry_BAZA_String_value);
+                this.EdittableParametry_BAZA_String.SetTextIfDifferent(this.Table.tableParametry_BAZA.String);
                 this.EdittableParametry_BAZA_Synt.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableParametry_BAZA_Synt.SetValueIfDifferent(this.Table.tableParametry_BAZA.Synt);
                 this.EdittableParametry_BAZA_Subs.ReadOnly = this.parentTask.executionControl.IsSelectMode;
@@ -171,20 +167,15 @@ namespace ZENRIVAN.Browsy_DOD_PS_PR
                 this.EdittableParametry_BAZA_Anal.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableParametry_BAZA_Anal.SetValueIfDifferent(this.Table.tableParametry_BAZA.Anal);
                 this.EdittableParametry_BAZA_TP_Pola.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_TP_Pola_tableParametry_BAZA_TP_Pola_value = this.Table.tableParametry_BAZA.TP_Pola;
-                this.EdittableParametry_BAZA_TP_Pola.SetTextIfDifferent(EdittableParametry_BAZA_TP_Pola_tableParametry_BAZA_TP_Pola_value);
+                this.EdittableParametry_BAZA_TP_Pola.SetTextIfDifferent(this.Table.tableParametry_BAZA.TP_Pola);
                 this.EdittableParametry_BAZA_GRZ.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_GRZ_tableParametry_BAZA_GRZ_value = this.Table.tableParametry_BAZA.GRZ;
-                this.EdittableParametry_BAZA_GRZ.SetTextIfDifferent(EdittableParametry_BAZA_GRZ_tableParametry_BAZA_GRZ_value);
+                this.EdittableParametry_BAZA_GRZ.SetTextIfDifferent(this.Table.tableParametry_BAZA.GRZ);
                 this.EdittableParametry_BAZA_Zdarz.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_Zdarz_tableParametry_BAZA_Zdarz_value = this.Table.tableParametry_BAZA.Zdarz;
-                this.EdittableParametry_BAZA_Zdarz.SetTextIfDifferent(EdittableParametry_BAZA_Zdarz_tableParametry_BAZA_Zdarz_value);
+                this.EdittableParametry_BAZA_Zdarz.SetTextIfDifferent(this.Table.tableParametry_BAZA.Zdarz);
                 this.EdittableParametry_BAZA_Typ_parametru.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_Typ_parametru_tableParametry_BAZA_Typ_parametru_value = this.Table.tableParametry_BAZA.Typ_parametru;
-                this.EdittableParametry_BAZA_Typ_parametru.SetTextIfDifferent(EdittableParametry_BAZA_Typ_parametru_tableParametry_BAZA_Typ_parametru_value);
+                this.EdittableParametry_BAZA_Typ_parametru.SetTextIfDifferent(this.Table.tableParametry_BAZA.Typ_parametru);
                 this.EdittableParametry_BAZA_Picture.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String EdittableParametry_BAZA_Picture_tableParametry_BAZA_Picture_value = this.Table.tableParametry_BAZA.Picture;
-                this.EdittableParametry_BAZA_Picture.SetTextIfDifferent(EdittableParametry_BAZA_Picture_tableParametry_BAZA_Picture_value);
+                this.EdittableParametry_BAZA_Picture.SetTextIfDifferent(this.Table.tableParametry_BAZA.Picture);
                 // Visible is set only after every editor is filled, so a row is never shown with a
                 // mix of old and new values.
                 this.Visible = true;

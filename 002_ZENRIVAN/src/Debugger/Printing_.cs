@@ -1113,8 +1113,7 @@ namespace ZENRIVAN.Debugger
             {
                 return;
             }
-            Decimal iterationCount = ((Decimal)(Runtime.IterCount(this, 0)));
-            this.EditEmpty_Name.SetValueIfDifferent(iterationCount);
+            this.EditEmpty_Name.SetValueIfDifferent(((Decimal)(Runtime.IterCount(this, 0))));
             Runtime.UpdateActiveControl(this);
         }
         

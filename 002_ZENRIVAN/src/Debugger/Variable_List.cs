@@ -1480,31 +1480,24 @@ namespace ZENRIVAN.Debugger
                 // eventUpdate_Watch is wired to BindControls.
                 TableVariable_List.SelectedRow.EditEmpty_Name.ForeColor = AppConstants.ForeColor( tableVariables.Watch?(16):(56) ) ; 
                 TableVariable_List.SelectedRow.EditEmpty_Name.BackColor = AppConstants.BackColor( tableVariables.Watch?(16):(56) ) ; 
-                String EditEmpty_NameText =  (tableVariables.Watch)?(">"):("")  ;
-                TableVariable_List.SelectedRow.EditEmpty_Name.SetTextIfDifferent( EditEmpty_NameText );
+                TableVariable_List.SelectedRow.EditEmpty_Name.SetTextIfDifferent( (tableVariables.Watch)?(">"):("") );
                 // Builds a letter label from Variable_No. 1 gives "A" and 26 gives "Z"; from 27
                 // on, a leading letter from (Variable_No-1)/26 is added, so 27 gives "BA" and 53
                 // gives "CA".
-                String EditEmpty_Name_1Text =  ((tableVariables.Variable_No < 27)?(""):(Language.ToChar( (int)Language.NumberPart( Numbers.div( tableVariables.Variable_No - 1, 26 ) , 4,0)+65 )))+Language.ToChar( (tableVariables.Variable_No - 1)%26+65 )  ;
-                TableVariable_List.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent( EditEmpty_Name_1Text );
+                TableVariable_List.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent( ((tableVariables.Variable_No < 27)?(""):(Language.ToChar( (int)Language.NumberPart( Numbers.div( tableVariables.Variable_No - 1, 26 ) , 4,0)+65 )))+Language.ToChar( (tableVariables.Variable_No - 1)%26+65 ) );
                 // Editors become read-only in select mode and are re-evaluated on every bind, so a
                 // mode switch takes effect only after a bind.
                 TableVariable_List.SelectedRow.EditFile_Name.ReadOnly = executionControl.IsSelectMode;
-                String EditFile_NameText =  File_Name  ;
-                TableVariable_List.SelectedRow.EditFile_Name.SetTextIfDifferent( EditFile_NameText );
+                TableVariable_List.SelectedRow.EditFile_Name.SetTextIfDifferent( File_Name );
                 TableVariable_List.SelectedRow.EditField_Name.ReadOnly = executionControl.IsSelectMode;
-                String EditField_NameText =  Field_Name  ;
-                TableVariable_List.SelectedRow.EditField_Name.SetTextIfDifferent( EditField_NameText );
+                TableVariable_List.SelectedRow.EditField_Name.SetTextIfDifferent( Field_Name );
                 TableVariable_List.SelectedRow.EditValue.ReadOnly = executionControl.IsSelectMode;
-                String EditValueText =  Value  ;
-                TableVariable_List.SelectedRow.EditValue.SetTextIfDifferent( EditValueText );
+                TableVariable_List.SelectedRow.EditValue.SetTextIfDifferent( Value );
             } // end if
             EditAttribute.ReadOnly = executionControl.IsSelectMode;
-            String EditAttributeText =  Attribute  ;
-            EditAttribute.SetTextIfDifferent( EditAttributeText );
+            EditAttribute.SetTextIfDifferent( Attribute );
             EditModified.ReadOnly = executionControl.IsSelectMode;
-            String EditModifiedText =  Modified_String  ;
-            EditModified.SetTextIfDifferent( EditModifiedText );
+            EditModified.SetTextIfDifferent( Modified_String );
             Editv_Licznik_ZMIENNYCH.ReadOnly = executionControl.IsSelectMode;
             Editv_Licznik_ZMIENNYCH.SetValueIfDifferent( v_Licznik_ZMIENNYCH );
             ButtonEmpty_Name.Text =  Language.Str( BWatch, format_BWatch)  ; 

@@ -1030,29 +1030,23 @@ namespace ZENRIVAN.Debugger
             if (TableWatches.SelectedRow != null)
             {
                 TableWatches.SelectedRow.EditField_Name.ReadOnly = executionControl.IsSelectMode;
-                String v_Field_Name = Field_Name;
-                TableWatches.SelectedRow.EditField_Name.SetTextIfDifferent(v_Field_Name);
+                TableWatches.SelectedRow.EditField_Name.SetTextIfDifferent(Field_Name);
                 // Builds the column label from Variable_No as letters. Below 27 it is one letter:
                 // (Variable_No - 1) % 26 added to 65 ('A'), so 1 gives "A" and 26 gives "Z". From
                 // 27 on, a leading letter is put in front, taken from the integer part of
                 // (Variable_No - 1) / 26 plus 65.
-                String v_Empty_Name = (tableVariables.Variable_No < 27 ? "" : Language.ToChar((int)Language.NumberPart(Numbers.div(tableVariables.Variable_No - 1, 26), 4, 0) + 65)) + Language.ToChar((tableVariables.Variable_No - 1) % 26 + 65);
-                TableWatches.SelectedRow.EditEmpty_Name.SetTextIfDifferent(v_Empty_Name);
+                TableWatches.SelectedRow.EditEmpty_Name.SetTextIfDifferent((tableVariables.Variable_No < 27 ? "" : Language.ToChar((int)Language.NumberPart(Numbers.div(tableVariables.Variable_No - 1, 26), 4, 0) + 65)) + Language.ToChar((tableVariables.Variable_No - 1) % 26 + 65));
                 TableWatches.SelectedRow.EditFile_Name.ReadOnly = executionControl.IsSelectMode;
-                String v_File_Name = File_Name;
-                TableWatches.SelectedRow.EditFile_Name.SetTextIfDifferent(v_File_Name);
+                TableWatches.SelectedRow.EditFile_Name.SetTextIfDifferent(File_Name);
                 TableWatches.SelectedRow.EditValue.ReadOnly = executionControl.IsSelectMode;
-                String v_Value = Value;
-                TableWatches.SelectedRow.EditValue.SetTextIfDifferent(v_Value);
+                TableWatches.SelectedRow.EditValue.SetTextIfDifferent(Value);
             }
             
             EditAttribute.ReadOnly = executionControl.IsSelectMode;
-            String v_Attribute = Attribute;
-            EditAttribute.SetTextIfDifferent(v_Attribute);
+            EditAttribute.SetTextIfDifferent(Attribute);
             
             EditModified.ReadOnly = executionControl.IsSelectMode;
-            String v_Modified_String = Modified_String;
-            EditModified.SetTextIfDifferent(v_Modified_String);
+            EditModified.SetTextIfDifferent(Modified_String);
             
             Runtime.UpdateActiveControl(this);
         }

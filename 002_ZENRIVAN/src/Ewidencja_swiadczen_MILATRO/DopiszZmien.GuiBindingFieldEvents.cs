@@ -366,8 +366,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			Editv_Wniosek_Nr.ReadOnly = executionControl.IsSelectMode;
 			Editv_Wniosek_Nr.SetValueIfDifferent( v_Wniosek_Nr );
 			Editv_Data_wniosku_Data.ReadOnly = executionControl.IsSelectMode;
-			System.DateTime fv_Editv_Data_wniosku_Data_Value = v_Data_wniosku.Data;
-			Editv_Data_wniosku_Data.SetValueIfDifferent( fv_Editv_Data_wniosku_Data_Value );
+			Editv_Data_wniosku_Data.SetValueIfDifferent( v_Data_wniosku.Data );
 			Editv_Kod_swiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 			var lv_Editv_Kod_swiadczenia_K_Kod_ze_slownika_TextBefore = v_Kod_swiadczenia.K_Kod_ze_slownika;
 			Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(lv_Editv_Kod_swiadczenia_K_Kod_ze_slownika_TextBefore);
@@ -380,8 +379,7 @@ namespace ZENRIVAN.Ewidencja_swiadczen_MILATRO
 			LabelKwota_z_IKS.Visible =  !parent.parent.v_UprRegulamin;
 			LabelSwiadczenie_ogolem.Visible =  !parent.parent.v_UprRegulamin;
 			Editv_Termin_wyplaty_Data.ReadOnly = executionControl.IsSelectMode;
-			System.DateTime fv_Editv_Termin_wyplaty_Data_Value = v_Termin_wyplaty.Data;
-			Editv_Termin_wyplaty_Data.SetValueIfDifferent( fv_Editv_Termin_wyplaty_Data_Value );
+			Editv_Termin_wyplaty_Data.SetValueIfDifferent( v_Termin_wyplaty.Data );
 			Editv_Kwota_dofinansowania_wartosc.Visible =  !parent.parent.v_UprRegulamin;
 			Editv_Kwota_dofinansowania_wartosc.ReadOnly = executionControl.IsSelectMode;
 			Editv_Kwota_dofinansowania_wartosc.SetValueIfDifferent( v_Kwota_dofinansowania.wartosc );

@@ -636,19 +636,15 @@ namespace ZENRIVAN.Grupy_analityk_ALL_F5
             {
                 // Cells are read-only in select mode.
                 TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_RDAnalityk.ReadOnly = executionControl.IsSelectMode;
-                String Edit_WYKANAL_RDAnalityk = tableWYKANAL.RDAnalityk;
-                TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_RDAnalityk.SetTextIfDifferent(Edit_WYKANAL_RDAnalityk);
+                TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_RDAnalityk.SetTextIfDifferent(tableWYKANAL.RDAnalityk);
                 TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_NZGrupy.ReadOnly = executionControl.IsSelectMode;
-                String Edit_WYKANAL_NZGrupy = tableWYKANAL.NZGrupy;
-                TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_NZGrupy.SetTextIfDifferent(Edit_WYKANAL_NZGrupy);
+                TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_NZGrupy.SetTextIfDifferent(tableWYKANAL.NZGrupy);
                 TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_TPGrupyP.ReadOnly = executionControl.IsSelectMode;
-                String Edit_WYKANAL_TPGrupyP = tableWYKANAL.TPGrupyP;
-                TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_TPGrupyP.SetTextIfDifferent(Edit_WYKANAL_TPGrupyP);
+                TableGrupy_analityk_obs.SelectedRow.EdittableWYKANAL_TPGrupyP.SetTextIfDifferent(tableWYKANAL.TPGrupyP);
                 // Maps the character SSubstring takes from KGNRIDl2KS4J5: "N" gives " Nip ", "R"
                 // gives "Regon", "I" gives "Inny ", and any other value gives "-----". Every label
                 // is five characters wide.
-                String Edit_Empty_Name = Strings.StrEquals(Strings.SSubstring(tableWYKANAL.KGNRIDl2KS4J5, 1, 1), "N") ? " Nip " : Strings.StrEquals(Strings.SSubstring(tableWYKANAL.KGNRIDl2KS4J5, 1, 1), "R") ? "Regon" : Strings.StrEquals(Strings.SSubstring(tableWYKANAL.KGNRIDl2KS4J5, 1, 1), "I") ? "Inny " : "-----";
-                TableGrupy_analityk_obs.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Edit_Empty_Name);
+                TableGrupy_analityk_obs.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(Strings.SSubstring(tableWYKANAL.KGNRIDl2KS4J5, 1, 1), "N") ? " Nip " : Strings.StrEquals(Strings.SSubstring(tableWYKANAL.KGNRIDl2KS4J5, 1, 1), "R") ? "Regon" : Strings.StrEquals(Strings.SSubstring(tableWYKANAL.KGNRIDl2KS4J5, 1, 1), "I") ? "Inny " : "-----");
             }
             // The pick button shows only in picking mode.
             ButtonEmpty_Name.Visible = parent.P_Czy_F5_;

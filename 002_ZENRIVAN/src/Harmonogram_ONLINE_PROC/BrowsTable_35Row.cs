@@ -78,8 +78,7 @@ namespace ZENRIVAN.Harmonogram_ONLINE_PROC
 			{
 				// The instalment date is kept as a YYYYMMDD string and parsed here for the date
 				// editor.
-				System.DateTime EmptyDate_0 = KMPRuntime.Lang.Language.DVal(Table.tableK_HarmonogramSplatSwiadczen.DataRaty, "YYYYMMDD");
-				EditEmpty_Name_2.SetValueIfDifferent(EmptyDate_0);
+				EditEmpty_Name_2.SetValueIfDifferent(KMPRuntime.Lang.Language.DVal(Table.tableK_HarmonogramSplatSwiadczen.DataRaty, "YYYYMMDD"));
 				// ReadOnly is set again on every refresh from the select mode, so the designer's
 				// ReadOnly = true is only the starting state.
 				EdittableK_HarmonogramSplatSwiadczen_KwotaRaty.ReadOnly = parentTask.executionControl.IsSelectMode;

@@ -745,17 +745,13 @@ namespace ZENRIVAN.K_SwiadczDoUlgiER_Wydruk_PR {
       // In select mode the editors become read-only; the Validated handlers then skip writing
       // their values back.
       this.Editv_OD_Mc_Miesiac.ReadOnly = executionControl.IsSelectMode;
-      Decimal NML_Editv_OD_Mc_Miesiac = (decimal)v_OD_Mc.Miesiac;
-      this.Editv_OD_Mc_Miesiac.SetValueIfDifferent(NML_Editv_OD_Mc_Miesiac);
+      this.Editv_OD_Mc_Miesiac.SetValueIfDifferent((decimal)v_OD_Mc.Miesiac);
       this.Editv_OD_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-      Decimal NML_Editv_OD_Rok_Rok = (decimal)v_OD_Rok.Rok;
-      this.Editv_OD_Rok_Rok.SetValueIfDifferent(NML_Editv_OD_Rok_Rok);
+      this.Editv_OD_Rok_Rok.SetValueIfDifferent((decimal)v_OD_Rok.Rok);
       this.Editv_DO_Mc_Miesiac.ReadOnly = executionControl.IsSelectMode;
-      Decimal NML_Editv_DO_Mc_Miesiac = (decimal)v_DO_Mc.Miesiac;
-      this.Editv_DO_Mc_Miesiac.SetValueIfDifferent(NML_Editv_DO_Mc_Miesiac);
+      this.Editv_DO_Mc_Miesiac.SetValueIfDifferent((decimal)v_DO_Mc.Miesiac);
       this.Editv_DO_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-      Decimal NML_Editv_DO_Rok_Rok = (decimal)v_DO_Rok.Rok;
-      this.Editv_DO_Rok_Rok.SetValueIfDifferent(NML_Editv_DO_Rok_Rok);
+      this.Editv_DO_Rok_Rok.SetValueIfDifferent((decimal)v_DO_Rok.Rok);
       this.RadioPanelv_Indeks.Value
           = v_Indeks_String;
       this.ButtonOK.Text

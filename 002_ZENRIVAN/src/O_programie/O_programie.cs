@@ -478,31 +478,25 @@ namespace ZENRIVAN.O_programie {
         private void BindControls() {
             if (executionControl == null || !executionControl.BindControls) return;
             Editv_Wersja.ReadOnly = executionControl.IsSelectMode;
-            String text_Editv_Wersja = v_Wersja;
-            Editv_Wersja.SetTextIfDifferent(text_Editv_Wersja);
+            Editv_Wersja.SetTextIfDifferent(v_Wersja);
             EdittableADM_ParametryLink2_Firma_1.ReadOnly = executionControl.IsSelectMode;
-            String text_EdittableADM_ParametryLink2_Firma_1 = tableADM_ParametryLink2.Firma_1;
-            EdittableADM_ParametryLink2_Firma_1.SetTextIfDifferent(text_EdittableADM_ParametryLink2_Firma_1);
+            EdittableADM_ParametryLink2_Firma_1.SetTextIfDifferent(tableADM_ParametryLink2.Firma_1);
             EdittableADM_ParametryLink2_Firma_2.ReadOnly = executionControl.IsSelectMode;
-            String text_EdittableADM_ParametryLink2_Firma_2 = tableADM_ParametryLink2.Firma_2;
-            EdittableADM_ParametryLink2_Firma_2.SetTextIfDifferent(text_EdittableADM_ParametryLink2_Firma_2);
+            EdittableADM_ParametryLink2_Firma_2.SetTextIfDifferent(tableADM_ParametryLink2.Firma_2);
             EdittableADM_ParametryLink2_Firma_3.ReadOnly = executionControl.IsSelectMode;
-            String text_EdittableADM_ParametryLink2_Firma_3 = tableADM_ParametryLink2.Firma_3;
-            EdittableADM_ParametryLink2_Firma_3.SetTextIfDifferent(text_EdittableADM_ParametryLink2_Firma_3);
+            EdittableADM_ParametryLink2_Firma_3.SetTextIfDifferent(tableADM_ParametryLink2.Firma_3);
             // Shifts the city line up when Firma_3 trims to empty, so no blank row is left.
             // Normal: 14.25 × 13 = 185.25, truncated by the int cast to 185, the designer's Y.
             // With Firma_3 blank: 12.75 × 13 = 165.75, giving 165.
             EdittableADM_ParametryLink2_Miasto.Top = (int)((14.25M - (Strings.StrEquals(Strings.STrim(tableADM_ParametryLink2.Firma_3), "") ? 1.5M : 0M)) * 13M);
             EdittableADM_ParametryLink2_Miasto.ReadOnly = executionControl.IsSelectMode;
-            String text_EdittableADM_ParametryLink2_Miasto = tableADM_ParametryLink2.Miasto;
-            EdittableADM_ParametryLink2_Miasto.SetTextIfDifferent(text_EdittableADM_ParametryLink2_Miasto);
+            EdittableADM_ParametryLink2_Miasto.SetTextIfDifferent(tableADM_ParametryLink2.Miasto);
             // Same shift for the street line. Normal: 15.5 × 13 = 201.5, giving 201. With Firma_3
             // blank: 14 × 13 = 182. Both lines move whenever BindControls runs, so a change to
             // Firma_3 relays them out.
             EdittableADM_ParametryLink2_Ulica.Top = (int)((15.5M - (Strings.StrEquals(Strings.STrim(tableADM_ParametryLink2.Firma_3), "") ? 1.5M : 0M)) * 13M);
             EdittableADM_ParametryLink2_Ulica.ReadOnly = executionControl.IsSelectMode;
-            String text_EdittableADM_ParametryLink2_Ulica = tableADM_ParametryLink2.Ulica;
-            EdittableADM_ParametryLink2_Ulica.SetTextIfDifferent(text_EdittableADM_ParametryLink2_Ulica);
+            EdittableADM_ParametryLink2_Ulica.SetTextIfDifferent(tableADM_ParametryLink2.Ulica);
             // Caption comes from v_OK through Language.Str, with "&OK" as the second argument.
             ButtonOK.Text = Language.Str(v_OK, "&OK");
             Runtime.UpdateActiveControl(this);

@@ -568,19 +568,15 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 		    if (TableDokumenty.SelectedRow != null) {
 		        // All row editors are read-only in select mode.
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Nrdokumentu.ReadOnly = executionControl.IsSelectMode;
-		        String p_tableRDEKRETY_Nrdokumentu = tableRDEKRETY.Nrdokumentu;
-		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Nrdokumentu.SetTextIfDifferent(p_tableRDEKRETY_Nrdokumentu);
+		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Nrdokumentu.SetTextIfDifferent(tableRDEKRETY.Nrdokumentu);
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Datawystawienia.ReadOnly = executionControl.IsSelectMode;
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_Datawystawienia.SetValueIfDifferent(tableRDEKRETY.Datawystawienia);
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyWN.ReadOnly = executionControl.IsSelectMode;
-		        Decimal v_tableRDEKRETY_ObrotyWN = tableRDEKRETY.ObrotyWN;
-		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyWN.SetValueIfDifferent(v_tableRDEKRETY_ObrotyWN);
+		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyWN.SetValueIfDifferent(tableRDEKRETY.ObrotyWN);
 		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyMA.ReadOnly = executionControl.IsSelectMode;
-		        Decimal p_tableRDEKRETY_ObrotyMA = tableRDEKRETY.ObrotyMA;
-		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyMA.SetValueIfDifferent(p_tableRDEKRETY_ObrotyMA);
+		        TableDokumenty.SelectedRow.EdittableRDEKRETY_ObrotyMA.SetValueIfDifferent(tableRDEKRETY.ObrotyMA);
 		        TableDokumenty.SelectedRow.Editv_Saldo_Obroty.ReadOnly = executionControl.IsSelectMode;
-		        Decimal pp_v_Saldo_Obroty = v_Saldo.Obroty;
-		        TableDokumenty.SelectedRow.Editv_Saldo_Obroty.SetValueIfDifferent(pp_v_Saldo_Obroty);
+		        TableDokumenty.SelectedRow.Editv_Saldo_Obroty.SetValueIfDifferent(v_Saldo.Obroty);
 		    }
 		    Runtime.UpdateActiveControl(this);
 		}

@@ -74,22 +74,17 @@ namespace ZENRIVAN.Obroty_FK_ONLINE_Magic_PROC
 				// between refreshes; the designer default alone would leave edits open in select
 				// mode.
 				EdittableRDEKRETY_Nrdokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String v_0 = Table.tableRDEKRETY.Nrdokumentu;
-				EdittableRDEKRETY_Nrdokumentu.SetTextIfDifferent(v_0);
+				EdittableRDEKRETY_Nrdokumentu.SetTextIfDifferent(Table.tableRDEKRETY.Nrdokumentu);
 				EdittableRDEKRETY_Datawystawienia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime v_1 = Table.tableRDEKRETY.Datawystawienia;
-				EdittableRDEKRETY_Datawystawienia.SetValueIfDifferent(v_1);
+				EdittableRDEKRETY_Datawystawienia.SetValueIfDifferent(Table.tableRDEKRETY.Datawystawienia);
 				EdittableRDEKRETY_ObrotyWN.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal v_2 = Table.tableRDEKRETY.ObrotyWN;
-				EdittableRDEKRETY_ObrotyWN.SetValueIfDifferent(v_2);
+				EdittableRDEKRETY_ObrotyWN.SetValueIfDifferent(Table.tableRDEKRETY.ObrotyWN);
 				EdittableRDEKRETY_ObrotyMA.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal v_3 = Table.tableRDEKRETY.ObrotyMA;
-				EdittableRDEKRETY_ObrotyMA.SetValueIfDifferent(v_3);
+				EdittableRDEKRETY_ObrotyMA.SetValueIfDifferent(Table.tableRDEKRETY.ObrotyMA);
 				Editv_Saldo_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The balance column comes from the table's v_Saldo, not from tableRDEKRETY, so it
 				// is a value held beside the posting record.
-				System.Decimal v_4 = Table.v_Saldo.Obroty;
-				Editv_Saldo_Obroty.SetValueIfDifferent(v_4);
+				Editv_Saldo_Obroty.SetValueIfDifferent(Table.v_Saldo.Obroty);
 				this.Visible = true;
 			}
 			else

@@ -363,16 +363,13 @@ public partial class Wyswietl : System.Windows.Forms.Form
         EditEmpty_Name.SetTextIfDifferent(_localVar);
 
         this.Editparent_tableTAB_OsobyUprawnioneLink7_Nazwisko_Imie.ReadOnly = executionControl.IsSelectMode;
-        String bna0 = parent.tableTAB_OsobyUprawnioneLink7.Nazwisko_Imie;
-        this.Editparent_tableTAB_OsobyUprawnioneLink7_Nazwisko_Imie.SetTextIfDifferent(bna0);
+        this.Editparent_tableTAB_OsobyUprawnioneLink7_Nazwisko_Imie.SetTextIfDifferent(parent.tableTAB_OsobyUprawnioneLink7.Nazwisko_Imie);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_0_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna1 = tableROB_Kartoteka_finansowaLink5.WN_0.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_0_wartosc.SetValueIfDifferent(bna1);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_0_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_0.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_0_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna2 = tableROB_Kartoteka_finansowaLink5.MA_0.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_0_wartosc.SetValueIfDifferent(bna2);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_0_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_0.wartosc);
 
         // A balance is debit minus credit and is computed here, not stored. For example, WN 150.00
         // and MA 40.00 show 110.00.
@@ -381,12 +378,10 @@ public partial class Wyswietl : System.Windows.Forms.Form
         this.EditEmpty_Name_1.SetValueIfDifferent(bna3);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_1_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna4 = tableROB_Kartoteka_finansowaLink5.WN_1.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_1_wartosc.SetValueIfDifferent(bna4);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_1_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_1.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_1_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna5 = tableROB_Kartoteka_finansowaLink5.MA_1.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_1_wartosc.SetValueIfDifferent(bna5);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_1_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_1.wartosc);
 
         System.Decimal bna6 = tableROB_Kartoteka_finansowaLink5.WN_1.wartosc - tableROB_Kartoteka_finansowaLink5.MA_1.wartosc;
 
@@ -394,13 +389,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_2_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 1;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_2_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna7 = tableROB_Kartoteka_finansowaLink5.WN_2.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_2_wartosc.SetValueIfDifferent(bna7);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_2_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_2.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_2_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 1;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_2_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna8 = tableROB_Kartoteka_finansowaLink5.MA_2.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_2_wartosc.SetValueIfDifferent(bna8);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_2_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_2.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_3).EnabledLook = parent.P_Miesiac.Miesiac > 1;
         // The balance cell of each month follows the same shading rule as its WN and MA cells.
@@ -410,13 +403,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_3_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 2;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_3_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna10 = tableROB_Kartoteka_finansowaLink5.WN_3.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_3_wartosc.SetValueIfDifferent(bna10);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_3_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_3.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_3_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 2;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_3_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna11 = tableROB_Kartoteka_finansowaLink5.MA_3.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_3_wartosc.SetValueIfDifferent(bna11);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_3_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_3.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_4).EnabledLook = parent.P_Miesiac.Miesiac > 2;
         System.Decimal bna12 = tableROB_Kartoteka_finansowaLink5.WN_3.wartosc - tableROB_Kartoteka_finansowaLink5.MA_3.wartosc;
@@ -425,13 +416,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_4_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 3;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_4_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna13 = tableROB_Kartoteka_finansowaLink5.WN_4.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_4_wartosc.SetValueIfDifferent(bna13);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_4_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_4.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_4_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 3;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_4_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna14 = tableROB_Kartoteka_finansowaLink5.MA_4.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_4_wartosc.SetValueIfDifferent(bna14);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_4_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_4.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_5).EnabledLook = parent.P_Miesiac.Miesiac > 3;
         System.Decimal bna15 = tableROB_Kartoteka_finansowaLink5.WN_4.wartosc - tableROB_Kartoteka_finansowaLink5.MA_4.wartosc;
@@ -440,13 +429,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_5_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 4;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_5_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna16 = tableROB_Kartoteka_finansowaLink5.WN_5.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_5_wartosc.SetValueIfDifferent(bna16);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_5_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_5.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_5_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 4;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_5_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna17 = tableROB_Kartoteka_finansowaLink5.MA_5.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_5_wartosc.SetValueIfDifferent(bna17);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_5_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_5.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_6).EnabledLook = parent.P_Miesiac.Miesiac > 4;
         System.Decimal bna18 = tableROB_Kartoteka_finansowaLink5.WN_5.wartosc - tableROB_Kartoteka_finansowaLink5.MA_5.wartosc;
@@ -455,13 +442,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_6_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 5;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_6_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna19 = tableROB_Kartoteka_finansowaLink5.WN_6.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_6_wartosc.SetValueIfDifferent(bna19);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_6_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_6.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_6_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 5;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_6_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna20 = tableROB_Kartoteka_finansowaLink5.MA_6.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_6_wartosc.SetValueIfDifferent(bna20);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_6_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_6.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_7).EnabledLook = parent.P_Miesiac.Miesiac > 5;
         System.Decimal bna21 = tableROB_Kartoteka_finansowaLink5.WN_6.wartosc - tableROB_Kartoteka_finansowaLink5.MA_6.wartosc;
@@ -470,13 +455,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_7_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 6;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_7_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna22 = tableROB_Kartoteka_finansowaLink5.WN_7.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_7_wartosc.SetValueIfDifferent(bna22);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_7_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_7.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_7_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 6;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_7_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna23 = tableROB_Kartoteka_finansowaLink5.MA_7.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_7_wartosc.SetValueIfDifferent(bna23);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_7_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_7.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_8).EnabledLook = parent.P_Miesiac.Miesiac > 6;
         System.Decimal bna24 = tableROB_Kartoteka_finansowaLink5.WN_7.wartosc - tableROB_Kartoteka_finansowaLink5.MA_7.wartosc;
@@ -485,13 +468,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_8_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 7;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_8_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna25 = tableROB_Kartoteka_finansowaLink5.WN_8.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_8_wartosc.SetValueIfDifferent(bna25);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_8_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_8.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_8_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 7;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_8_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna26 = tableROB_Kartoteka_finansowaLink5.MA_8.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_8_wartosc.SetValueIfDifferent(bna26);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_8_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_8.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_9).EnabledLook = parent.P_Miesiac.Miesiac > 7;
         System.Decimal bna27 = tableROB_Kartoteka_finansowaLink5.WN_8.wartosc - tableROB_Kartoteka_finansowaLink5.MA_8.wartosc;
@@ -500,13 +481,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_9_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 8;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_9_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna28 = tableROB_Kartoteka_finansowaLink5.WN_9.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_9_wartosc.SetValueIfDifferent(bna28);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_9_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_9.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_9_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 8;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_9_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna29 = tableROB_Kartoteka_finansowaLink5.MA_9.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_9_wartosc.SetValueIfDifferent(bna29);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_9_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_9.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_10).EnabledLook = parent.P_Miesiac.Miesiac > 8;
         System.Decimal bna30 = tableROB_Kartoteka_finansowaLink5.WN_9.wartosc - tableROB_Kartoteka_finansowaLink5.MA_9.wartosc;
@@ -515,13 +494,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_10_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 9;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_10_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna31 = tableROB_Kartoteka_finansowaLink5.WN_10.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_10_wartosc.SetValueIfDifferent(bna31);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_10_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_10.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_10_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 9;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_10_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna32 = tableROB_Kartoteka_finansowaLink5.MA_10.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_10_wartosc.SetValueIfDifferent(bna32);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_10_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_10.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_11).EnabledLook = parent.P_Miesiac.Miesiac > 9;
         System.Decimal bna33 = tableROB_Kartoteka_finansowaLink5.WN_10.wartosc - tableROB_Kartoteka_finansowaLink5.MA_10.wartosc;
@@ -530,13 +507,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_11_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 10;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_11_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna34 = tableROB_Kartoteka_finansowaLink5.WN_11.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_11_wartosc.SetValueIfDifferent(bna34);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_11_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_11.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_11_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 10;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_11_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna35 = tableROB_Kartoteka_finansowaLink5.MA_11.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_11_wartosc.SetValueIfDifferent(bna35);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_11_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_11.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_12).EnabledLook = parent.P_Miesiac.Miesiac > 10;
         System.Decimal bna36 = tableROB_Kartoteka_finansowaLink5.WN_11.wartosc - tableROB_Kartoteka_finansowaLink5.MA_11.wartosc;
@@ -545,13 +520,11 @@ public partial class Wyswietl : System.Windows.Forms.Form
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_12_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 11;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_WN_12_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna37 = tableROB_Kartoteka_finansowaLink5.WN_12.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_WN_12_wartosc.SetValueIfDifferent(bna37);
+        this.EdittableROB_Kartoteka_finansowaLink5_WN_12_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.WN_12.wartosc);
 
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_12_wartosc).EnabledLook = parent.P_Miesiac.Miesiac > 11;
         ((TextEditor)this.EdittableROB_Kartoteka_finansowaLink5_MA_12_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna38 = tableROB_Kartoteka_finansowaLink5.MA_12.wartosc;
-        this.EdittableROB_Kartoteka_finansowaLink5_MA_12_wartosc.SetValueIfDifferent(bna38);
+        this.EdittableROB_Kartoteka_finansowaLink5_MA_12_wartosc.SetValueIfDifferent(tableROB_Kartoteka_finansowaLink5.MA_12.wartosc);
 
         ((TextEditor)this.EditEmpty_Name_13).EnabledLook = parent.P_Miesiac.Miesiac > 11;
         System.Decimal bna39 = tableROB_Kartoteka_finansowaLink5.WN_12.wartosc - tableROB_Kartoteka_finansowaLink5.MA_12.wartosc;
@@ -561,12 +534,10 @@ public partial class Wyswietl : System.Windows.Forms.Form
         ((TextEditor)this.Editv_Suma_WN_wartosc).ReadOnly = executionControl.IsSelectMode;
         // The yearly totals come from v_Suma_WN and v_Suma_MA, not from adding up the monthly
         // fields here. The total balance is their difference.
-        System.Decimal bna40 = v_Suma_WN.wartosc;
-        this.Editv_Suma_WN_wartosc.SetValueIfDifferent(bna40);
+        this.Editv_Suma_WN_wartosc.SetValueIfDifferent(v_Suma_WN.wartosc);
 
         ((TextEditor)this.Editv_Suma_MA_wartosc).ReadOnly = executionControl.IsSelectMode;
-        System.Decimal bna41 = v_Suma_MA.wartosc;
-        this.Editv_Suma_MA_wartosc.SetValueIfDifferent(bna41);
+        this.Editv_Suma_MA_wartosc.SetValueIfDifferent(v_Suma_MA.wartosc);
 
         System.Decimal bna42 = v_Suma_WN.wartosc - v_Suma_MA.wartosc;
 

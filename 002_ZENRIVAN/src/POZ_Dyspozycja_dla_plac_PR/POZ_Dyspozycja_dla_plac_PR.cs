@@ -910,16 +910,12 @@ public class POZ_Dyspozycja_dla_plac_PR : Form
 		if (this.executionControl == null || !this.executionControl.BindControls) { return; };
 		this.Text = "Dyspozycja potrąceń rat pożyczek mieszkaniowych";
 		this.Editv_Rok_Rok.ReadOnly = (executionControl.IsSelectMode);
-		System.Decimal ContolVal1 = this.v_Rok.Rok;
-		this.Editv_Rok_Rok.SetValueIfDifferent(ContolVal1);
+		this.Editv_Rok_Rok.SetValueIfDifferent(this.v_Rok.Rok);
 		this.Editv_NrDyspozycji.ReadOnly = (executionControl.IsSelectMode);
-		System.Decimal ContolVal2 = this.v_NrDyspozycji;
-		this.Editv_NrDyspozycji.SetValueIfDifferent(ContolVal2);
+		this.Editv_NrDyspozycji.SetValueIfDifferent(this.v_NrDyspozycji);
 		this.Editv_Mc_Miesiac.ReadOnly = (executionControl.IsSelectMode);
-		System.Decimal ContolVal3 = this.v_Mc.Miesiac;
-		this.Editv_Mc_Miesiac.SetValueIfDifferent(ContolVal3);
-		System.String ContolVal4 = KMPRuntime.Lang.Language.Str(this.v_Rok.Rok,"####");
-		this.EditEmpty_Name.SetTextIfDifferent(ContolVal4);
+		this.Editv_Mc_Miesiac.SetValueIfDifferent(this.v_Mc.Miesiac);
+		this.EditEmpty_Name.SetTextIfDifferent(KMPRuntime.Lang.Language.Str(this.v_Rok.Rok,"####"));
 		this.RadioPanelv_Typ_pozyczki.Value = this.v_Typ_pozyczki;
 		// The checkbox is always hidden, so v_Weryfikacja_Harmonogramu changes only through code
 		// or the field stack. It still decides whether the schedule step runs in TaskFinalize.

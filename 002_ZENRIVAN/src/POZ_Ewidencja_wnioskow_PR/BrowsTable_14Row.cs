@@ -90,31 +90,26 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 				EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The account is stored as an integer and shown through a decimal editor. The
 				// Validated handler turns it back into a long.
-				Decimal SetDecimal0 = (Decimal)Table.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_;
-				EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.SetValueIfDifferent( SetDecimal0  );
+				EdittableK_Udzielone_pozyczki_NrEwid_Konto_anal_.SetValueIfDifferent( (Decimal)Table.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_  );
 				EdittableK_Udzielone_pozyczki_Nazwisko_imie.Enabled = parentTask.parent.v_POCZ_Klucz == 3 ? true :false;
 				EdittableK_Udzielone_pozyczki_Nazwisko_imie.TabStop = parentTask.parent.v_POCZ_Klucz == 3 ? true :false;
 				EdittableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String SetString1 = Table.tableK_Udzielone_pozyczki.Nazwisko_imie;
-				EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent( SetString1  );
+				EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent( Table.tableK_Udzielone_pozyczki.Nazwisko_imie  );
 				// The date is kept as text in YYYYMMDD form and parsed for display, so "20240115"
 				// shows as 15 January 2024. This editor has no write-back.
 				EditEmpty_Name.SetValueIfDifferent( Language.DVal(Table.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING,"YYYYMMDD")  );
 				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.Enabled = parentTask.parent.v_POCZ_Klucz == 4 ? true :false;
 				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.TabStop = parentTask.parent.v_POCZ_Klucz == 4 ? true :false;
 				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String SetString2 = Table.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika;
-				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.SetTextIfDifferent( SetString2  );
+				EdittableK_Udzielone_pozyczki_CelPozyczkiPodstawowej_K.SetTextIfDifferent( Table.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika  );
 				// Only ReadOnly is set for the purpose name. It stays disabled as the designer
 				// leaves it.
 				EdittableSLOW_cel_pozyczkiLink19_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String SetString3 = Table.tableSLOW_cel_pozyczkiLink19.Nazwa;
-				EdittableSLOW_cel_pozyczkiLink19_Nazwa.SetTextIfDifferent( SetString3  );
+				EdittableSLOW_cel_pozyczkiLink19_Nazwa.SetTextIfDifferent( Table.tableSLOW_cel_pozyczkiLink19.Nazwa  );
 				// "TAK" shows only when another loan is flagged and that loan's LpZapisu differs
 				// from this row's. This keeps the row's own record from counting as "another"
 				// loan. In every other case the cell is empty.
-				String SetString4 = Table.v_Jest_inna_pozyczka && Table.tableK_Udzielone_pozyczki.LpZapisu != Table.tableK_Udzielone_pozyczkiLink24.LpZapisu ? "TAK" :"";
-				EditEmpty_Name_1.SetTextIfDifferent( SetString4  );
+				EditEmpty_Name_1.SetTextIfDifferent( Table.v_Jest_inna_pozyczka && Table.tableK_Udzielone_pozyczki.LpZapisu != Table.tableK_Udzielone_pozyczkiLink24.LpZapisu ? "TAK" :""  );
 				// Colour index 1 marks an application with an accepting operator, and 10 marks one
 				// without. The value is trimmed first, so an operator made only of spaces counts
 				// as none.
@@ -122,8 +117,7 @@ namespace ZENRIVAN.POZ_Ewidencja_wnioskow_PR
 				EditEmpty_Name_2.BackColor = AppConstants.BackColor(!Strings.StrEquals(Strings.STrim(Table.tableK_Udzielone_pozyczki.OperAkceptujacyWniosek), "") ? 1 : 10);
 				// Status "2" shows "zaakceptowany" and "3" shows "zawarta umowa". Any other
 				// status, empty included, leaves the cell blank.
-				String SetString5 = Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, "2") ? "zaakceptowany" :Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, "3") ? "zawarta umowa" :"";
-				EditEmpty_Name_2.SetTextIfDifferent( SetString5  );
+				EditEmpty_Name_2.SetTextIfDifferent( Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, "2") ? "zaakceptowany" :Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, "3") ? "zawarta umowa" :""  );
 				Visible = true;
 				   }
 			else

@@ -17,58 +17,45 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     ((KMPRuntime.UI.TextEditor)Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal).ReadOnly = this.executionControl.IsSelectMode;
     Editparent_tableK_Udzielone_pozyczki_NrEwid_Konto_anal.SetValueIfDifferent(((decimal)(this.parent.tableK_Udzielone_pozyczki.NrEwid.Konto_anal_)));
     Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = this.executionControl.IsSelectMode;
-    System.String nazwiskoImie = this.parent.tableK_Udzielone_pozyczki.Nazwisko_imie;
-    Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(nazwiskoImie);
+    Editparent_tableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(this.parent.tableK_Udzielone_pozyczki.Nazwisko_imie);
     // The application number is split across two display fields. This one shows the part that
     // starts at position 1 and is 4 characters long, as passed to SSubstring.
-    System.String nrWnioskuRok = KMPRuntime.Lang.Strings.SSubstring(this.parent.tableK_Udzielone_pozyczki.NrWniosku, 1, 4);
-    EditEmpty_Name.SetTextIfDifferent(nrWnioskuRok);
-    System.String separatorWniosku = "/";
-    EditEmpty_Name_1.SetTextIfDifferent(separatorWniosku);
+    EditEmpty_Name.SetTextIfDifferent(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableK_Udzielone_pozyczki.NrWniosku, 1, 4));
+    EditEmpty_Name_1.SetTextIfDifferent("/");
     // This is the second part of the application number, starting at position 6 and 5 characters
     // long. Position 5 is not read from the record; the "/" shown between the two parts is a
     // literal in its own field.
-    System.String nrWnioskuNr = KMPRuntime.Lang.Strings.SSubstring(this.parent.tableK_Udzielone_pozyczki.NrWniosku, 6, 5);
-    EditEmpty_Name_2.SetTextIfDifferent(nrWnioskuNr);
+    EditEmpty_Name_2.SetTextIfDifferent(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableK_Udzielone_pozyczki.NrWniosku, 6, 5));
     // The stored application date is text that is parsed with the "YYYYMMDD" pattern, so the
     // record must keep that layout for the date to show.
-    System.DateTime dataWniosku = KMPRuntime.Lang.Language.DVal(this.parent.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING, "YYYYMMDD");
-    EditEmpty_Name_3.SetValueIfDifferent(dataWniosku);
+    EditEmpty_Name_3.SetValueIfDifferent(KMPRuntime.Lang.Language.DVal(this.parent.tableK_Udzielone_pozyczki.DataWniosku.Data_STRING, "YYYYMMDD"));
     // The application type is derived rather than stored. It shows "P" when the additional-purpose
     // code is blank after trimming, and "R" otherwise. The same blank test drives the enabled look
     // of the additional-purpose fields below, so the type and those fields always agree.
-    System.String typWniosku = (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "P" : "R");
-    EditEmpty_Name_4.SetTextIfDifferent(typWniosku);
+    EditEmpty_Name_4.SetTextIfDifferent((KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") ? "P" : "R"));
     ((KMPRuntime.UI.TextEditor)Editv_NrUmowy_ROK).ReadOnly = this.executionControl.IsSelectMode;
     Editv_NrUmowy_ROK.SetValueIfDifferent(((decimal)(this.v_NrUmowy_ROK)));
-    System.String separatorUmowy = "/";
-    EditEmpty_Name_5.SetTextIfDifferent(separatorUmowy);
+    EditEmpty_Name_5.SetTextIfDifferent("/");
     ((KMPRuntime.UI.TextEditor)Editv_NrUmowy_NR).ReadOnly = this.executionControl.IsSelectMode;
     Editv_NrUmowy_NR.SetValueIfDifferent(((decimal)(this.v_NrUmowy_NR)));
     ((KMPRuntime.UI.TextEditor)Editv_Data_umowy_Data).ReadOnly = this.executionControl.IsSelectMode;
-    System.DateTime dataUmowy = this.v_Data_umowy.Data;
-    Editv_Data_umowy_Data.SetValueIfDifferent(dataUmowy);
+    Editv_Data_umowy_Data.SetValueIfDifferent(this.v_Data_umowy.Data);
     Editv_NrPary_FK.ReadOnly = this.executionControl.IsSelectMode;
-    System.String nrParyFK = this.v_NrPary_FK;
-    Editv_NrPary_FK.SetTextIfDifferent(nrParyFK);
+    Editv_NrPary_FK.SetTextIfDifferent(this.v_NrPary_FK);
     Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.ReadOnly = this.executionControl.IsSelectMode;
-    System.String celPodstawowy = this.parent.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika;
-    Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.SetTextIfDifferent(celPodstawowy);
+    Editparent_tableK_Udzielone_pozyczki_CelPozyczkiPodsta.SetTextIfDifferent(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiPodstawowej.K_Kod_ze_slownika);
     EdittableSLOW_cel_pozyczkiLink6_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-    System.String celPodstawowyNazwa = this.tableSLOW_cel_pozyczkiLink6.Nazwa;
-    EdittableSLOW_cel_pozyczkiLink6_Nazwa.SetTextIfDifferent(celPodstawowyNazwa);
+    EdittableSLOW_cel_pozyczkiLink6_Nazwa.SetTextIfDifferent(this.tableSLOW_cel_pozyczkiLink6.Nazwa);
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_wartosc).ReadOnly = this.executionControl.IsSelectMode;
     Editv_Kwota_pozyczki_wartosc.SetValueIfDifferent(this.v_Kwota_pozyczki.wartosc);
     // The additional-purpose code only looks enabled when a code is present. Read-only is still
     // set by select mode alone, so the field stays editable even when it looks disabled.
     Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.EnabledLook = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
     Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.ReadOnly = this.executionControl.IsSelectMode;
-    System.String celDodatkowy = this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika;
-    Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.SetTextIfDifferent(celDodatkowy);
+    Editparent_tableK_Udzielone_pozyczki_CelPozyczkiDodatk.SetTextIfDifferent(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika);
     EdittableSLOW_cel_pozyczkiLink43_Nazwa.EnabledLook = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
     EdittableSLOW_cel_pozyczkiLink43_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-    System.String celDodatkowyNazwa = this.tableSLOW_cel_pozyczkiLink43.Nazwa;
-    EdittableSLOW_cel_pozyczkiLink43_Nazwa.SetTextIfDifferent(celDodatkowyNazwa);
+    EdittableSLOW_cel_pozyczkiLink43_Nazwa.SetTextIfDifferent(this.tableSLOW_cel_pozyczkiLink43.Nazwa);
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_DOD_wartosc).Enabled = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_DOD_wartosc).TabStop = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
     ((KMPRuntime.UI.TextEditor)Editv_Kwota_pozyczki_DOD_wartosc).EnabledLook = !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableK_Udzielone_pozyczki.CelPozyczkiDodatkowej.K_Kod_ze_slownika), "");
@@ -81,16 +68,14 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     Editv_Rachunek_bankowy_P.TabStop = KMPRuntime.Lang.Strings.StrEquals(this.v_Spsoob_wyplaty, "P");
     Editv_Rachunek_bankowy_P.EnabledLook = KMPRuntime.Lang.Strings.StrEquals(this.v_Spsoob_wyplaty, "P");
     Editv_Rachunek_bankowy_P.ReadOnly = this.executionControl.IsSelectMode;
-    System.String rachunekP = this.v_Rachunek_bankowy_P;
-    Editv_Rachunek_bankowy_P.SetTextIfDifferent(rachunekP);
+    Editv_Rachunek_bankowy_P.SetTextIfDifferent(this.v_Rachunek_bankowy_P);
     // The account for the additional amount is enabled only when the additional amount is above
     // zero. A zero or negative amount disables it, whatever the additional-purpose code holds.
     Editv_Rachunek_bankowy_D.Enabled = (this.v_Kwota_pozyczki_DOD.wartosc > 0m);
     Editv_Rachunek_bankowy_D.TabStop = (this.v_Kwota_pozyczki_DOD.wartosc > 0m);
     Editv_Rachunek_bankowy_D.EnabledLook = (this.v_Kwota_pozyczki_DOD.wartosc > 0m);
     Editv_Rachunek_bankowy_D.ReadOnly = this.executionControl.IsSelectMode;
-    System.String rachunekD = this.v_Rachunek_bankowy_D;
-    Editv_Rachunek_bankowy_D.SetTextIfDifferent(rachunekD);
+    Editv_Rachunek_bankowy_D.SetTextIfDifferent(this.v_Rachunek_bankowy_D);
     ((KMPRuntime.UI.TextEditor)Editv_Okres_splaty).ReadOnly = this.executionControl.IsSelectMode;
     Editv_Okres_splaty.SetValueIfDifferent(((decimal)(this.v_Okres_splaty)));
     ((KMPRuntime.UI.TextEditor)Editv_Ilosc_mc_karencji).ReadOnly = this.executionControl.IsSelectMode;
@@ -107,17 +92,13 @@ public partial class Zawarcie_umowy : System.Windows.Forms.Form
     ((KMPRuntime.UI.TextEditor)Editv_Ustalony_dzien_splaty).ReadOnly = this.executionControl.IsSelectMode;
     Editv_Ustalony_dzien_splaty.SetValueIfDifferent(((decimal)(this.v_Ustalony_dzien_splaty)));
     ((KMPRuntime.UI.TextEditor)Editv_Data_1_raty_Data).ReadOnly = this.executionControl.IsSelectMode;
-    System.DateTime dataPierwszejRaty = this.v_Data_1_raty.Data;
-    Editv_Data_1_raty_Data.SetValueIfDifferent(dataPierwszejRaty);
+    Editv_Data_1_raty_Data.SetValueIfDifferent(this.v_Data_1_raty.Data);
     ((KMPRuntime.UI.TextEditor)Editv_Data_calkowitej_splaty_Data).ReadOnly = this.executionControl.IsSelectMode;
-    System.DateTime dataCalkowitejSplaty = this.v_Data_calkowitej_splaty.Data;
-    Editv_Data_calkowitej_splaty_Data.SetValueIfDifferent(dataCalkowitejSplaty);
+    Editv_Data_calkowitej_splaty_Data.SetValueIfDifferent(this.v_Data_calkowitej_splaty.Data);
     Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.ReadOnly = this.executionControl.IsSelectMode;
-    System.String operProwadzacy = this.parent.tableK_Udzielone_pozyczki.OperProwadzacy;
-    Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.SetTextIfDifferent(operProwadzacy);
+    Editparent_tableK_Udzielone_pozyczki_OperProwadzacy.SetTextIfDifferent(this.parent.tableK_Udzielone_pozyczki.OperProwadzacy);
     Editparent_tableK_Udzielone_pozyczki_OperAkceptujacyWn.ReadOnly = this.executionControl.IsSelectMode;
-    System.String operAkceptujacy = this.parent.tableK_Udzielone_pozyczki.OperAkceptujacyWniosek;
-    Editparent_tableK_Udzielone_pozyczki_OperAkceptujacyWn.SetTextIfDifferent(operAkceptujacy);
+    Editparent_tableK_Udzielone_pozyczki_OperAkceptujacyWn.SetTextIfDifferent(this.parent.tableK_Udzielone_pozyczki.OperAkceptujacyWniosek);
     // The radio panels take their values directly and have no select-mode read-only switch here,
     // unlike the text editors.
     RadioPanelv_Typ_pozyczki.Value = this.v_Typ_pozyczki;

@@ -97,35 +97,29 @@ namespace ZENRIVAN.POZ_Kartotek_finansowa_PR
         EdittableK_Udzielone_pozyczki_Nazwisko_imie.Enabled = (parentTask.parent.v_POCZ_Klucz == 3);
         EdittableK_Udzielone_pozyczki_Nazwisko_imie.TabStop = (parentTask.parent.v_POCZ_Klucz == 3);
         EdittableK_Udzielone_pozyczki_Nazwisko_imie.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String xEdittableK_Udzielone_pozyczki_Nazwisko_imie = Table.tableK_Udzielone_pozyczki.Nazwisko_imie;
-        EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(xEdittableK_Udzielone_pozyczki_Nazwisko_imie);
+        EdittableK_Udzielone_pozyczki_Nazwisko_imie.SetTextIfDifferent(Table.tableK_Udzielone_pozyczki.Nazwisko_imie);
         EdittableK_Udzielone_pozyczki_NrUmowy.Enabled = (parentTask.parent.v_POCZ_Klucz == 2);
         EdittableK_Udzielone_pozyczki_NrUmowy.TabStop = (parentTask.parent.v_POCZ_Klucz == 2);
         EdittableK_Udzielone_pozyczki_NrUmowy.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String StrEdittableK_Udzielone_pozyczki_NrUmowy = Table.tableK_Udzielone_pozyczki.NrUmowy;
-        EdittableK_Udzielone_pozyczki_NrUmowy.SetTextIfDifferent(StrEdittableK_Udzielone_pozyczki_NrUmowy);
+        EdittableK_Udzielone_pozyczki_NrUmowy.SetTextIfDifferent(Table.tableK_Udzielone_pozyczki.NrUmowy);
         EdittableK_Udzielone_pozyczki_NumerParyFK.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String StrEdittableK_Udzielone_pozyczki_NumerParyFK = Table.tableK_Udzielone_pozyczki.NumerParyFK;
-        EdittableK_Udzielone_pozyczki_NumerParyFK.SetTextIfDifferent(StrEdittableK_Udzielone_pozyczki_NumerParyFK);
+        EdittableK_Udzielone_pozyczki_NumerParyFK.SetTextIfDifferent(Table.tableK_Udzielone_pozyczki.NumerParyFK);
         // Builds the contract period as "start - end", with both dates parsed as YYYYMMDD and
         // shown as DD/MM/YYYY. It fills 23 characters, which fits the 25-character mask of
         // EditEmpty_Name.
-        String xEditEmpty_Name = Dates.DateToString(Language.DVal(Table.tableK_Udzielone_pozyczki.DataUmowy.Data_STRING, (String)"YYYYMMDD"), "DD/MM/YYYY") + " - " + Dates.DateToString(Language.DVal(Table.tableK_Udzielone_pozyczki.DataCalkSplaty.Data_STRING, (String)"YYYYMMDD"), "DD/MM/YYYY");
-        EditEmpty_Name.SetTextIfDifferent(xEditEmpty_Name);
+        EditEmpty_Name.SetTextIfDifferent(Dates.DateToString(Language.DVal(Table.tableK_Udzielone_pozyczki.DataUmowy.Data_STRING, (String)"YYYYMMDD"), "DD/MM/YYYY") + " - " + Dates.DateToString(Language.DVal(Table.tableK_Udzielone_pozyczki.DataCalkSplaty.Data_STRING, (String)"YYYYMMDD"), "DD/MM/YYYY"));
         // Shows the full loan amount as the sum of both parts. For example, KwotaPozyczkiP 1000.00
         // plus KwotaPozyczkiD 500.00 displays 1500.00.
         EditEmpty_Name_1.SetValueIfDifferent(Table.tableK_Udzielone_pozyczki.KwotaPozyczkiP + Table.tableK_Udzielone_pozyczki.KwotaPozyczkiD);
         // The instalment counter is the current instalment over the number of repayment months,
         // each formatted with "##". Values up to 99 keep it within the 5-character mask, so 3 of
         // 12 shows as 3/12.
-        String xEditEmpty_Name_2 = Language.Str(Table.v_Ktora_rata, (String)"##") + "/" + Language.Str(Table.tableK_Udzielone_pozyczki.IloscMiesiecySplaty, (String)"##");
-        EditEmpty_Name_2.SetTextIfDifferent(xEditEmpty_Name_2);
+        EditEmpty_Name_2.SetTextIfDifferent(Language.Str(Table.v_Ktora_rata, (String)"##") + "/" + Language.Str(Table.tableK_Udzielone_pozyczki.IloscMiesiecySplaty, (String)"##"));
         EdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableK_HarmonogramSplatSwiadczenLink30_KwotaRaty.SetValueIfDifferent(Table.tableK_HarmonogramSplatSwiadczenLink30.KwotaRaty);
         // Only statuses "4" and "5" have a label. Any other status, including an empty one, leaves
         // the field blank.
-        String xEditEmpty_Name_3 = Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, (String)"4") ? "realizacja" : Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, (String)"5") ? "zakończona" : "";
-        EditEmpty_Name_3.SetTextIfDifferent(xEditEmpty_Name_3);
+        EditEmpty_Name_3.SetTextIfDifferent(Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, (String)"4") ? "realizacja" : Strings.StrEquals(Table.tableK_Udzielone_pozyczki.Status, (String)"5") ? "zakończona" : "");
         // Before the first instalment falls due, the balance shown is the full loan total (P + D),
         // not the schedule's SaldoPoOperacji. This works as a plain string comparison, so it
         // follows date order only while both values use the same fixed-width year-first layout, as

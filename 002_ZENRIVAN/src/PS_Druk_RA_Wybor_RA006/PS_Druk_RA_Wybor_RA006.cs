@@ -1402,14 +1402,12 @@ namespace ZENRIVAN.PS_Druk_RA_Wybor_RA006
 			Editv_Grupa_swiadczen_K_Kod_ze_slownika.TabStop = Strings.StrEquals(v_Wg_GrupyKodu, "G");
 			Editv_Grupa_swiadczen_K_Kod_ze_slownika.EnabledLook = Strings.StrEquals(v_Wg_GrupyKodu, "G");
 			Editv_Grupa_swiadczen_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			String Editv_Grupa_swiadczen_K_Kod_ze_slownika_value = v_Grupa_swiadczen.K_Kod_ze_slownika;
-			Editv_Grupa_swiadczen_K_Kod_ze_slownika.SetTextIfDifferent(Editv_Grupa_swiadczen_K_Kod_ze_slownika_value);
+			Editv_Grupa_swiadczen_K_Kod_ze_slownika.SetTextIfDifferent(v_Grupa_swiadczen.K_Kod_ze_slownika);
 			Editv_Kod_swiadczenia_K_Kod_ze_slownika.Enabled = Strings.StrEquals(v_Wg_GrupyKodu, "K");
 			Editv_Kod_swiadczenia_K_Kod_ze_slownika.TabStop = Strings.StrEquals(v_Wg_GrupyKodu, "K");
 			Editv_Kod_swiadczenia_K_Kod_ze_slownika.EnabledLook = Strings.StrEquals(v_Wg_GrupyKodu, "K");
 			Editv_Kod_swiadczenia_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			String Editv_Kod_swiadczenia_K_Kod_ze_slownika_value = v_Kod_swiadczenia.K_Kod_ze_slownika;
-			Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(Editv_Kod_swiadczenia_K_Kod_ze_slownika_value);
+			Editv_Kod_swiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(v_Kod_swiadczenia.K_Kod_ze_slownika);
 			RadioPanelv_Wg_GrupyKodu.Value = v_Wg_GrupyKodu;
 			Button_.Enabled = Strings.StrEquals(v_Wg_GrupyKodu, "G");
 			Button__1.Enabled = Strings.StrEquals(Strings.STrim(v_Grupa_swiadczen.K_Kod_ze_slownika), "");

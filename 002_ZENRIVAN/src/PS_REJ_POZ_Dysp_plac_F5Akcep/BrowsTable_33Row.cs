@@ -85,13 +85,11 @@ namespace ZENRIVAN.PS_REJ_POZ_Dysp_plac_F5Akcep {
                 // Wczytywanie wiersza z tabeli
                 //-----------------------------------------
                 Editv_RokNrDysp.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String pomVariable10 = Table.v_RokNrDysp;
-                Editv_RokNrDysp.SetTextIfDifferent(pomVariable10);
+                Editv_RokNrDysp.SetTextIfDifferent(Table.v_RokNrDysp);
                     // The loan type code is trimmed, so padded values still match. "B" shows
                     // "udzielone", "C" shows "nowe", and any other code, including blank, shows an
                     // empty field.
-                    String pomVariable11 = ((Strings.StrEquals(Strings.STrim(Table.tableREJ_DyspozycjaPotrPM.TypPozyczkiPlace), "B")) ? ("udzielone") : (((Strings.StrEquals(Strings.STrim(Table.tableREJ_DyspozycjaPotrPM.TypPozyczkiPlace), "C")) ? ("nowe") : (""))));
-                EditEmpty_Name.SetTextIfDifferent(pomVariable11);
+                EditEmpty_Name.SetTextIfDifferent(((Strings.StrEquals(Strings.STrim(Table.tableREJ_DyspozycjaPotrPM.TypPozyczkiPlace), "B")) ? ("udzielone") : (((Strings.StrEquals(Strings.STrim(Table.tableREJ_DyspozycjaPotrPM.TypPozyczkiPlace), "C")) ? ("nowe") : ("")))));
                     // Dates are stored as YYYYMMDD strings and parsed with that mask before going
                     // into the date editors.
                 EditEmpty_Name_1.SetValueIfDifferent(Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataSplatyOd.Data_STRING, "YYYYMMDD"));
@@ -101,12 +99,10 @@ namespace ZENRIVAN.PS_REJ_POZ_Dysp_plac_F5Akcep {
                     // than DateTime(0). An empty or zero acceptance date shows blank.
                     // AkceptOdakcept uses the same test to choose between accepting and
                     // withdrawing acceptance.
-                    String pomVariable15 = ((Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataAkceptacji.Data_STRING, "YYYYMMDD") != new DateTime(0)) ? ("TAK") : (""));
-                EditEmpty_Name_4.SetTextIfDifferent(pomVariable15);
+                EditEmpty_Name_4.SetTextIfDifferent(((Language.DVal(Table.tableREJ_DyspozycjaPotrPM.DataAkceptacji.Data_STRING, "YYYYMMDD") != new DateTime(0)) ? ("TAK") : ("")));
                     // Only a true flag shows "Tak". Acceptance can be withdrawn only while this
                     // field is blank.
-                    String pomVariable16 = ((Table.v_czy_sa_listy_plac) ? ("Tak") : (""));
-                EditEmpty_Name_5.SetTextIfDifferent(pomVariable16);
+                EditEmpty_Name_5.SetTextIfDifferent(((Table.v_czy_sa_listy_plac) ? ("Tak") : ("")));
 
                 // A row only stays visible while Table.DataInitialize finds data for it. Rows past
                 // the end of the data are hidden.

@@ -70,23 +70,17 @@ namespace ZENRIVAN.PS_Tab_Wysokosci_pozyczek_PR
             if (Table.DataInitialize(RowNumber))
             {
                 this.EdittableTAB_Wysokosci_pozyczek_Rok.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                Decimal TAB_Wysokosci_pozyczek_Rok_loc = Table.tableTAB_Wysokosci_pozyczek.Rok;
-                this.EdittableTAB_Wysokosci_pozyczek_Rok.SetValueIfDifferent(TAB_Wysokosci_pozyczek_Rok_loc);
+                this.EdittableTAB_Wysokosci_pozyczek_Rok.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.Rok);
                 this.EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String TAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown_loc = Table.tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika;
-                this.EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.SetTextIfDifferent(TAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown_loc);
+                this.EdittableTAB_Wysokosci_pozyczek_KodCelu_K_Kod_ze_slown.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.KodCelu.K_Kod_ze_slownika);
                 this.EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                Decimal TAB_Wysokosci_pozyczek_MaxLimitKwoty_loc = Table.tableTAB_Wysokosci_pozyczek.MaxLimitKwoty;
-                this.EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.SetValueIfDifferent(TAB_Wysokosci_pozyczek_MaxLimitKwoty_loc);
+                this.EdittableTAB_Wysokosci_pozyczek_MaxLimitKwoty.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.MaxLimitKwoty);
                 this.EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                Decimal TAB_Wysokosci_pozyczek_MaxProcKosztow_loc = Table.tableTAB_Wysokosci_pozyczek.MaxProcKosztow;
-                this.EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.SetValueIfDifferent(TAB_Wysokosci_pozyczek_MaxProcKosztow_loc);
+                this.EdittableTAB_Wysokosci_pozyczek_MaxProcKosztow.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.MaxProcKosztow);
                 this.EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                Decimal TAB_Wysokosci_pozyczek_StopaOdsetekRok_loc = Table.tableTAB_Wysokosci_pozyczek.StopaOdsetekRok;
-                this.EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.SetValueIfDifferent(TAB_Wysokosci_pozyczek_StopaOdsetekRok_loc);
+                this.EdittableTAB_Wysokosci_pozyczek_StopaOdsetekRok.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.StopaOdsetekRok);
                 this.EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                Decimal TAB_Wysokosci_pozyczek_MinProcWkladWlasny_loc = Table.tableTAB_Wysokosci_pozyczek.MinProcWkladWlasny;
-                this.EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.SetValueIfDifferent(TAB_Wysokosci_pozyczek_MinProcWkladWlasny_loc);
+                this.EdittableTAB_Wysokosci_pozyczek_MinProcWkladWlasny.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.MinProcWkladWlasny);
                 this.Visible = true;
             }
             else

@@ -867,8 +867,7 @@ namespace ZENRIVAN.Pobranie_z_SAP_a_PR
             this.ControlBox = false;
 
             // The only visible field shows Runtime.IterCount for this form.
-            System.Decimal __val_EditEmpty_Name = (System.Decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(__val_EditEmpty_Name);
+            this.EditEmpty_Name.SetValueIfDifferent((System.Decimal)Runtime.IterCount(this, 0));
 
             Runtime.UpdateActiveControl(this);
         }

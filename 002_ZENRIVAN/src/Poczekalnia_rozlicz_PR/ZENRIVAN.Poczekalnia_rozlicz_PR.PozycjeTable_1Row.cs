@@ -102,17 +102,13 @@ namespace ZENRIVAN.Poczekalnia_rozlicz_PR {
                 // "D" gives "dziecko", and any other value, including empty, gives "pracownik".
                 // For example " W " and "W" both show as spouse. The field is display only and
                 // never written back, since EditEmpty_Name_Validated has no write step.
-                System.String empty_Name_local = (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "W") ? "małżonek" : (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "D") ? "dziecko" : "pracownik"));
-                EditEmpty_Name.SetTextIfDifferent(empty_Name_local);
+                EditEmpty_Name.SetTextIfDifferent((KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "W") ? "małżonek" : (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew), "D") ? "dziecko" : "pracownik")));
                 EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaDofinansowania_local = Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-                EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaDofinansowania_local);
+                EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
                 EdittableK_UdzieloneSwiadczenia_KwotaPracownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaPracownika_local = Table.tableK_UdzieloneSwiadczenia.KwotaPracownika;
-                EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaPracownika_local);
+                EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPracownika);
                 EdittableSLOW_Rodzaje_swiadczen_socjLink14_NazwaSwiadc.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String SLOW_Rodzaje_swiadczen_socNazwaSwiadczenia_local = Table.tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia;
-                EdittableSLOW_Rodzaje_swiadczen_socjLink14_NazwaSwiadc.SetTextIfDifferent(SLOW_Rodzaje_swiadczen_socNazwaSwiadczenia_local);
+                EdittableSLOW_Rodzaje_swiadczen_socjLink14_NazwaSwiadc.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socjLink14.NazwaSwiadczenia);
                 this.Visible = true;
             }
             else {

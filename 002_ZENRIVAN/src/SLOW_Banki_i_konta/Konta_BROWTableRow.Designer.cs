@@ -143,12 +143,10 @@ public partial class Konta_BROWTableRow
 			{
 				// Pola zwykłe
 				EdittableSLOW_konta_bankowe_Konto_Konto.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String current_EdittableSLOW_konta_bankowe_Konto_Konto = Table.tableSLOW_konta_bankowe.Konto.Konto;
-					EdittableSLOW_konta_bankowe_Konto_Konto.SetTextIfDifferent(current_EdittableSLOW_konta_bankowe_Konto_Konto);
+					EdittableSLOW_konta_bankowe_Konto_Konto.SetTextIfDifferent(Table.tableSLOW_konta_bankowe.Konto.Konto);
 				// Pola stale
 				{
-					String current_EditEmpty_Name = Table.tableSLOW_konta_bankowe.Wyroznik_wzorca.Tak_Nie ? "wzór" : "";
-					EditEmpty_Name.SetTextIfDifferent(current_EditEmpty_Name);
+					EditEmpty_Name.SetTextIfDifferent(Table.tableSLOW_konta_bankowe.Wyroznik_wzorca.Tak_Nie ? "wzór" : "");
 				}
 				Visible = true;
 			} else {

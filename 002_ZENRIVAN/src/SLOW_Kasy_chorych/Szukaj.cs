@@ -565,8 +565,7 @@ namespace ZENRIVAN.SLOW_Kasy_chorych
 
             // VE_Nazwa.Nazwa
             this.EditVE_Nazwa_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-            String Szukaj_Nazwa = VE_Nazwa.Nazwa;
-            this.EditVE_Nazwa_Nazwa.SetTextIfDifferent(Szukaj_Nazwa);
+            this.EditVE_Nazwa_Nazwa.SetTextIfDifferent(VE_Nazwa.Nazwa);
             Runtime.UpdateActiveControl(this);
 
         }

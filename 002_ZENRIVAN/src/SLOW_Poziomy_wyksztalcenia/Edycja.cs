@@ -925,11 +925,9 @@ namespace ZENRIVAN.SLOW_Poziomy_wyksztalcenia
             EditV_Symbol_K_Kod_ze_slownika.TabStop = !P_Modyfikacja && !(P_Modyfikacja);
             EditV_Symbol_K_Kod_ze_slownika.EnabledLook = !P_Modyfikacja;
             EditV_Symbol_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-            String EditV_Symbol_K_Kod_ze_slownika_text = V_Symbol.K_Kod_ze_slownika;
-            EditV_Symbol_K_Kod_ze_slownika.SetTextIfDifferent(EditV_Symbol_K_Kod_ze_slownika_text);
+            EditV_Symbol_K_Kod_ze_slownika.SetTextIfDifferent(V_Symbol.K_Kod_ze_slownika);
             EditV_Nazwa_Tytul.ReadOnly = executionControl.IsSelectMode;
-            String EditV_Nazwa_Tytul_text = V_Nazwa.Tytul;
-            EditV_Nazwa_Tytul.SetTextIfDifferent(EditV_Nazwa_Tytul_text);
+            EditV_Nazwa_Tytul.SetTextIfDifferent(V_Nazwa.Tytul);
             ButtonOK.Text = Language.Str(v_kl_ok, @"&OK");
             Runtime.UpdateActiveControl(this);
         }

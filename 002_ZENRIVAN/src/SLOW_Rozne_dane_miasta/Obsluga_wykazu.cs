@@ -1127,24 +1127,19 @@ namespace ZENRIVAN.SLOW_Rozne_dane_miasta {
       if (TableObsluga_wykazu.SelectedRow != null) {
         // The row editors are read-only in select mode.
         TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.ReadOnly = executionControl.IsSelectMode;
-        String suggestion_for_v_Nazwa_pozycji_w_sl_ = tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_;
-        TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.SetTextIfDifferent(suggestion_for_v_Nazwa_pozycji_w_sl_);
+        TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Nazwa_pozycji_w_sl_.SetTextIfDifferent(tableSLOW_rozne_dane.Nazwa_pozycji_w_sl_);
         TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Gmina_Tytul.ReadOnly = executionControl.IsSelectMode;
-        String suggestion_for_v_Kolumna_18 = tableSLOW_rozne_dane.Gmina.Tytul;
-        TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(suggestion_for_v_Kolumna_18);
+        TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Gmina_Tytul.SetTextIfDifferent(tableSLOW_rozne_dane.Gmina.Tytul);
         TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.ReadOnly = executionControl.IsSelectMode;
         TableObsluga_wykazu.SelectedRow.EdittableSLOW_rozne_dane_Odleglosc_w_km_ilosc.SetValueIfDifferent(tableSLOW_rozne_dane.Odleglosc_w_km_.ilosc);
       }
       // Right-aligns the trimmed title in 20 characters, the width of the editor's mask. For
       // example, a 5-character title gets 15 leading spaces.
-      String suggestion_for_v_Spec_Item54 = Strings.Repeat(" ", 20 - Strings.SLength(Strings.STrim(tableSLOW_rozne_dane.Powiat.Tytul))) + Strings.STrim(tableSLOW_rozne_dane.Powiat.Tytul);
-      EditEmpty_Name.SetTextIfDifferent(suggestion_for_v_Spec_Item54);
+      EditEmpty_Name.SetTextIfDifferent(Strings.Repeat(" ", 20 - Strings.SLength(Strings.STrim(tableSLOW_rozne_dane.Powiat.Tytul))) + Strings.STrim(tableSLOW_rozne_dane.Powiat.Tytul));
       
-      String suggestion_for_v_Spec_Item55 = Strings.Repeat(" ", 20 - Strings.SLength(Strings.STrim(tableSLOW_rozne_dane.Wojewodztwo.Tytul))) + Strings.STrim(tableSLOW_rozne_dane.Wojewodztwo.Tytul);
-      EditEmpty_Name_1.SetTextIfDifferent(suggestion_for_v_Spec_Item55);
+      EditEmpty_Name_1.SetTextIfDifferent(Strings.Repeat(" ", 20 - Strings.SLength(Strings.STrim(tableSLOW_rozne_dane.Wojewodztwo.Tytul))) + Strings.STrim(tableSLOW_rozne_dane.Wojewodztwo.Tytul));
       
-      String suggestion_for_v_Spec_Item56 = Strings.Repeat(" ", 20 - Strings.SLength(Strings.STrim(tableSLOW_rozne_dane.Kraj.Tytul))) + Strings.STrim(tableSLOW_rozne_dane.Kraj.Tytul);
-      EditEmpty_Name_2.SetTextIfDifferent(suggestion_for_v_Spec_Item56);
+      EditEmpty_Name_2.SetTextIfDifferent(Strings.Repeat(" ", 20 - Strings.SLength(Strings.STrim(tableSLOW_rozne_dane.Kraj.Tytul))) + Strings.STrim(tableSLOW_rozne_dane.Kraj.Tytul));
       
       // OK is shown only when the list was opened to pick an item.
       ButtonOK.Visible = parent.v_czy_slownik_PAR;

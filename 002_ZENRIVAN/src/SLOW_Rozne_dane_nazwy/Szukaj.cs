@@ -652,8 +652,7 @@ namespace ZENRIVAN.SLOW_Rozne_dane_nazwy
 			// In select mode the editor is read-only, so the Validated handler never copies text
 			// back.
 			Editv_Nazwa_Tytul.ReadOnly = executionControl.IsSelectMode;
-			String vEditv_Nazwa_Tytul = v_Nazwa.Tytul;
-			Editv_Nazwa_Tytul.SetTextIfDifferent(vEditv_Nazwa_Tytul);
+			Editv_Nazwa_Tytul.SetTextIfDifferent(v_Nazwa.Tytul);
 			Runtime.UpdateActiveControl(this);
 		}
 		

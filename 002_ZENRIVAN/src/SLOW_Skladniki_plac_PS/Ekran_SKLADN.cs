@@ -544,97 +544,81 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS
             // Bind Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.
 
                 Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA_source = parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA;
-                Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA_source);
+                Editparent_tableSLOW_skladniki_plac_NAZWA_SKROCONA.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.NAZWA_SKROCONA);
 
             // Bind EditEmpty_Name.
 
-                String EditEmpty_Name_source = Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "I") ? "Ilościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "W") ? "Wartościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "P") ? "Pozostałe" : "";
-                EditEmpty_Name.SetTextIfDifferent(EditEmpty_Name_source);
+                EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "I") ? "Ilościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "W") ? "Wartościowy" : Strings.StrEquals(parent.tableSLOW_skladniki_plac.Rodzaj_skladnika, "P") ? "Pozostałe" : "");
 
             // Bind Editparent_tableSLOW_skladniki_plac_Typ_skladnika.
 
                 Editparent_tableSLOW_skladniki_plac_Typ_skladnika.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Typ_skladnika_source = parent.tableSLOW_skladniki_plac.Typ_skladnika;
-                Editparent_tableSLOW_skladniki_plac_Typ_skladnika.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Typ_skladnika_source);
+                Editparent_tableSLOW_skladniki_plac_Typ_skladnika.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Typ_skladnika);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.
 
                 Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn_source = parent.tableSLOW_skladniki_plac.Jednostka_monetarna;
-                Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn_source);
+                Editparent_tableSLOW_skladniki_plac_Jednostka_monetarn.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Jednostka_monetarna);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.
 
                 Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu_source = parent.tableSLOW_skladniki_plac.Czy_druk_na_angazu_String;
-                Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu_source);
+                Editparent_tableSLOW_skladniki_plac_Czy_druk_na_angazu.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_druk_na_angazu_String);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.
 
                 Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie_source = parent.tableSLOW_skladniki_plac.Czy_pisac_slownie_String;
-                Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie_source);
+                Editparent_tableSLOW_skladniki_plac_Czy_pisac_slownie.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_pisac_slownie_String);
 
             // Bind Editparent_v_Skladnik_BRUTTO_Tak_Nie.
 
                 Editparent_v_Skladnik_BRUTTO_Tak_Nie.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_v_Skladnik_BRUTTO_Tak_Nie_source = parent.v_Skladnik_BRUTTO.Tak_Nie_String;
-                Editparent_v_Skladnik_BRUTTO_Tak_Nie.SetTextIfDifferent(Editparent_v_Skladnik_BRUTTO_Tak_Nie_source);
+                Editparent_v_Skladnik_BRUTTO_Tak_Nie.SetTextIfDifferent(parent.v_Skladnik_BRUTTO.Tak_Nie_String);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.
 
                 Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD_source = parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String;
-                Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD_source);
+                Editparent_tableSLOW_skladniki_plac_Czy_wylacznosc_KAD.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_wylacznosc_KADR_String);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.
 
                 Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.ReadOnly = executionControl.IsSelectMode;
-                Decimal Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan_source = parent.tableSLOW_skladniki_plac.Kolejnosc_obliczania;
-                Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.SetValueIfDifferent(Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan_source);
+                Editparent_tableSLOW_skladniki_plac_Kolejnosc_obliczan.SetValueIfDifferent(parent.tableSLOW_skladniki_plac.Kolejnosc_obliczania);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.
 
                 Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_source = parent.tableSLOW_skladniki_plac.Rodzaj_przychodu;
-                Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu_source);
+                Editparent_tableSLOW_skladniki_plac_Rodzaj_przychodu.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Rodzaj_przychodu);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.
 
                 Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_source = parent.tableSLOW_skladniki_plac.Symbol_ZUS;
-                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_source);
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Symbol_ZUS);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.
 
                 Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_source = parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta;
-                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta_source);
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_korekta.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Symbol_ZUS_korekta);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.
 
                 Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_source = parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat;
-                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat_source);
+                Editparent_tableSLOW_skladniki_plac_Symbol_ZUS_nieplat.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Symbol_ZUS_nieplat);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Kwartalny.
 
                 Editparent_tableSLOW_skladniki_plac_Kwartalny.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Kwartalny_source = parent.tableSLOW_skladniki_plac.Kwartalny_String;
-                Editparent_tableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Kwartalny_source);
+                Editparent_tableSLOW_skladniki_plac_Kwartalny.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Kwartalny_String);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Roczny.
 
                 Editparent_tableSLOW_skladniki_plac_Roczny.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Roczny_source = parent.tableSLOW_skladniki_plac.Roczny_String;
-                Editparent_tableSLOW_skladniki_plac_Roczny.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Roczny_source);
+                Editparent_tableSLOW_skladniki_plac_Roczny.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Roczny_String);
 
             // Bind Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.
 
                 Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.ReadOnly = executionControl.IsSelectMode;
-                String Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN_source = parent.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3__String;
-                Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.SetTextIfDifferent(Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN_source);
+                Editparent_tableSLOW_skladniki_plac_Czy_potr_sadowe_TN.SetTextIfDifferent(parent.tableSLOW_skladniki_plac.Czy_potr_sadowe_TN_3__String);
 
             // Finalize bindings.
             Runtime.UpdateActiveControl(this);

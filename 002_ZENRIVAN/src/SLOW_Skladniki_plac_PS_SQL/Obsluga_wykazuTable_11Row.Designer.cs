@@ -63,11 +63,9 @@ namespace ZENRIVAN.SLOW_Skladniki_plac_PS_SQL
             if (Table.DataInitialize(RowNumber))
             {
                 EdittableSLOW_skladniki_plac_KOD.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String value1 = Table.tableSLOW_skladniki_plac.KOD;
-                EdittableSLOW_skladniki_plac_KOD.SetTextIfDifferent(value1);
+                EdittableSLOW_skladniki_plac_KOD.SetTextIfDifferent(Table.tableSLOW_skladniki_plac.KOD);
                 EdittableSLOW_skladniki_plac_NAZWA.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String value2 = Table.tableSLOW_skladniki_plac.NAZWA;
-                EdittableSLOW_skladniki_plac_NAZWA.SetTextIfDifferent(value2);
+                EdittableSLOW_skladniki_plac_NAZWA.SetTextIfDifferent(Table.tableSLOW_skladniki_plac.NAZWA);
                 this.Visible = true;
             }
             else

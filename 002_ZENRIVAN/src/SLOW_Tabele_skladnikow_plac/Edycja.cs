@@ -826,8 +826,7 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
             Editv_Data_waznosci.ForeColor = AppConstants.ForeColor(P_Modyfikacja?32:5);
             Editv_Data_waznosci.BackColor = AppConstants.BackColor(P_Modyfikacja?32:5);
             Editv_Data_waznosci.ReadOnly = executionControl.IsSelectMode;
-            System.DateTime dummyCounter20 = v_Data_waznosci;
-            Editv_Data_waznosci.SetValueIfDifferent(dummyCounter20);
+            Editv_Data_waznosci.SetValueIfDifferent(v_Data_waznosci);
             Editv_Wartosc_wartosc.ReadOnly = executionControl.IsSelectMode;
             Editv_Wartosc_wartosc.SetValueIfDifferent(v_Wartosc.wartosc);
             ButtonOK.Text = Str(v_OK, "&OK");

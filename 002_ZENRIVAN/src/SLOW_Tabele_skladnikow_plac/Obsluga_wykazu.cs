@@ -1060,14 +1060,12 @@ namespace ZENRIVAN.SLOW_Tabele_skladnikow_plac
       if (this.executionControl == null || !this.executionControl.BindControls) return;
       this.Text = this.parent.v_Naglowek;
       // For example, a currency unit of "PLN " gives the column header "Wartość PLN".
-      String s_LOCSubVarEditEmpty_Name = "Wartość " + Strings.STrim(this.parent.tableSLOW_skladniki_placLink8.Jednostka_monetarna);
-      TableObsluga_wykazu.EditEmpty_Name.SetTextIfDifferent(s_LOCSubVarEditEmpty_Name);
+      TableObsluga_wykazu.EditEmpty_Name.SetTextIfDifferent("Wartość " + Strings.STrim(this.parent.tableSLOW_skladniki_placLink8.Jednostka_monetarna));
       // Editors are read-only in select mode, so a value picked for the caller cannot be changed
       // here.
       if (TableObsluga_wykazu.SelectedRow != null) {
         ((KMPRuntime.UI.TextEditor)TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany).ReadOnly = executionControl.IsSelectMode;
-        System.DateTime e_LOCSubVarEdittableTabele_sklad_plac_Data_zmiany = tableTabele_sklad_plac.Data_zmiany;
-        TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(e_LOCSubVarEdittableTabele_sklad_plac_Data_zmiany);
+        TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(tableTabele_sklad_plac.Data_zmiany);
         ((KMPRuntime.UI.TextEditor)TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc).ReadOnly = executionControl.IsSelectMode;
         TableObsluga_wykazu.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(tableTabele_sklad_plac.Wartosc.wartosc);
       }

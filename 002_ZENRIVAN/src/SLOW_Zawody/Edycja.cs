@@ -914,16 +914,13 @@ namespace ZENRIVAN.SLOW_Zawody
 			EditV_Symbol_K_Kod_ze_slownika.TabStop = EditV_Symbol_K_Kod_ze_slownika.Enabled;
 			EditV_Symbol_K_Kod_ze_slownika.EnabledLook = !P_Modyfikacja;
 			EditV_Symbol_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			String EditV_Symbol_K_Kod_ze_slownikaText = V_Symbol.K_Kod_ze_slownika;
-			EditV_Symbol_K_Kod_ze_slownika.SetTextIfDifferent(EditV_Symbol_K_Kod_ze_slownikaText);
+			EditV_Symbol_K_Kod_ze_slownika.SetTextIfDifferent(V_Symbol.K_Kod_ze_slownika);
 			
 			EditV_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-			String EditV_Nazwa_NazwaText = V_Nazwa.Nazwa;
-			EditV_Nazwa_Nazwa.SetTextIfDifferent(EditV_Nazwa_NazwaText);
+			EditV_Nazwa_Nazwa.SetTextIfDifferent(V_Nazwa.Nazwa);
 			
 			EditV_Symbol_GUS_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-			String EditV_Symbol_GUS_K_Kod_ze_slownikaText = V_Symbol_GUS.K_Kod_ze_slownika;
-			EditV_Symbol_GUS_K_Kod_ze_slownika.SetTextIfDifferent(EditV_Symbol_GUS_K_Kod_ze_slownikaText);
+			EditV_Symbol_GUS_K_Kod_ze_slownika.SetTextIfDifferent(V_Symbol_GUS.K_Kod_ze_slownika);
 			
 			ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
 			

@@ -1191,18 +1191,15 @@ namespace ZENRIVAN.SLOW_Zawody {
 				// In select mode all three columns are read-only.
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 
-				String updateSLOW_zawody_KOD_K_Kod_ze_slownika = tableSLOW_zawody.KOD.K_Kod_ze_slownika;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.SetTextIfDifferent( updateSLOW_zawody_KOD_K_Kod_ze_slownika );
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_KOD_K_Kod_ze_slownika.SetTextIfDifferent( tableSLOW_zawody.KOD.K_Kod_ze_slownika );
 
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_NAZWA_Nazwa.ReadOnly = executionControl.IsSelectMode;
 
-				String updateSLOW_zawody_NAZWA_Nazwa = tableSLOW_zawody.NAZWA.Nazwa;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent( updateSLOW_zawody_NAZWA_Nazwa );
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_NAZWA_Nazwa.SetTextIfDifferent( tableSLOW_zawody.NAZWA.Nazwa );
 
 				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 
-				String updateSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika = tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika;
-				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent( updateSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika );
+				TableObsluga_wykazu.SelectedRow.EdittableSLOW_zawody_SYMBOL_GUS_K_Kod_ze_slownika.SetTextIfDifferent( tableSLOW_zawody.SYMBOL_GUS.K_Kod_ze_slownika );
 			}
 
 			ButtonOK.Visible = this.parent.P_Czy_slownik;

@@ -480,14 +480,10 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5
 			{
 				TableBrows.SelectedRow.EdittableSLOW_BudzetOkresy_LpOkresu.ReadOnly = this.executionControl.IsSelectMode;
 				TableBrows.SelectedRow.EdittableSLOW_BudzetOkresy_LpOkresu.SetValueIfDifferent((decimal)this.tableSLOW_BudzetOkresy.LpOkresu);
-				String v2 = Dates.DateToString(Language.DVal(this.tableSLOW_BudzetOkresy.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
-				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(v2);
-				String v3 = Dates.DateToString(Language.DVal(this.tableSLOW_BudzetOkresy.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
-				TableBrows.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(v3);
-				String v4 = this.tableSLOW_BudzetOkresy.AkceptacjaBudzetu ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(v4);
-				String v5 = this.tableSLOW_BudzetOkresy.Zamkniety ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(v5);
+				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Dates.DateToString(Language.DVal(this.tableSLOW_BudzetOkresy.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
+				TableBrows.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(Dates.DateToString(Language.DVal(this.tableSLOW_BudzetOkresy.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
+				TableBrows.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(this.tableSLOW_BudzetOkresy.AkceptacjaBudzetu ? "TAK" : "");
+				TableBrows.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(this.tableSLOW_BudzetOkresy.Zamkniety ? "TAK" : "");
 			}
 			ButtonWybor.Visible = parent.P_czy_slownik_;
 			{

@@ -66,19 +66,15 @@ namespace ZENRIVAN.SL_BudzetOkresy_PRF5 {
 				
 				// Dates are stored as YYYYMMDD strings and shown as DD/MM/YYYY, e.g. "20240131"
 				// becomes "31/01/2024", which fits the 10-character mask.
-				String v2 = Dates.DateToString(Language.DVal(Table.tableSLOW_BudzetOkresy.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
-				EditEmpty_Name.SetTextIfDifferent(v2);
+				EditEmpty_Name.SetTextIfDifferent(Dates.DateToString(Language.DVal(Table.tableSLOW_BudzetOkresy.OdDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
 				
-				String v3 = Dates.DateToString(Language.DVal(Table.tableSLOW_BudzetOkresy.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY");
-				EditEmpty_Name_1.SetTextIfDifferent(v3);
+				EditEmpty_Name_1.SetTextIfDifferent(Dates.DateToString(Language.DVal(Table.tableSLOW_BudzetOkresy.DoDnia.Data_STRING, "YYYYMMDD"), "DD/MM/YYYY"));
 				
 				// A true flag shows "TAK" and false shows an empty cell, matching the 3-character
 				// mask.
-				String v4 = Table.tableSLOW_BudzetOkresy.AkceptacjaBudzetu ? "TAK" : "";
-				EditEmpty_Name_2.SetTextIfDifferent(v4);
+				EditEmpty_Name_2.SetTextIfDifferent(Table.tableSLOW_BudzetOkresy.AkceptacjaBudzetu ? "TAK" : "");
 				
-				String v5 = Table.tableSLOW_BudzetOkresy.Zamkniety ? "TAK" : "";
-				EditEmpty_Name_3.SetTextIfDifferent(v5);
+				EditEmpty_Name_3.SetTextIfDifferent(Table.tableSLOW_BudzetOkresy.Zamkniety ? "TAK" : "");
 				Visible = true;
 			} else {
 				Visible = false;

@@ -709,16 +709,13 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
 				return;
 			}
 			
-			System.String ValueNazwaGrupy = parent.parent.tableSLOW_GrupySwiadczen.NazwaGrupy;
-			EditEmpty_Name.SetTextIfDifferent(ValueNazwaGrupy);
+			EditEmpty_Name.SetTextIfDifferent(parent.parent.tableSLOW_GrupySwiadczen.NazwaGrupy);
 			if (TableDefinicja.SelectedRow != null) {
 				// The fields are read-only in select mode.
 				TableDefinicja.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				System.String ValueKodSwiadczenia = tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				TableDefinicja.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(ValueKodSwiadczenia);
+				TableDefinicja.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				TableDefinicja.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = executionControl.IsSelectMode;
-				System.String ValueNazwaSwiadczenia = tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-				TableDefinicja.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(ValueNazwaSwiadczenia);
+				TableDefinicja.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 				TableDefinicja.SelectedRow.ButtonEmpty_Name.Enabled = !KMPRuntime.Auth.Users.HasRight(ZENRIVAN.Const.AccessRights.PSM_SWSOC);
 				// The button shows "X" when the benefit type belongs to the group.
 				TableDefinicja.SelectedRow.ButtonEmpty_Name.Text = v_Jest ? "X" : "";

@@ -502,25 +502,16 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 			if (TableBrows.SelectedRow != null)
 			{
 				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = this.executionControl.IsSelectMode;
-				String s7 = this.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(s7);
+				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = this.executionControl.IsSelectMode;
-				String s8 = this.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(s8);
-				String s9 = this.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe == true ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(s9);
-				String s10 = this.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe == true ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(s10);
-				String s11 = this.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga == true ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(s11);
-				String s12 = this.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch == true ? "TAK" : "-----";
-				TableBrows.SelectedRow.EditEmpty_Name_4.SetTextIfDifferent(s12);
-				String s13 = this.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS == true ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_5.SetTextIfDifferent(s13);
-				String s14 = this.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz == true ? "TAK" : "-----";
-				TableBrows.SelectedRow.EditEmpty_Name_6.SetTextIfDifferent(s14);
-				String s15 = this.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna == true ? "TAK" : "";
-				TableBrows.SelectedRow.EditEmpty_Name_7.SetTextIfDifferent(s15);
+				TableBrows.SelectedRow.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
+				TableBrows.SelectedRow.EditEmpty_Name_1.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe == true ? "TAK" : "");
+				TableBrows.SelectedRow.EditEmpty_Name_2.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe == true ? "TAK" : "");
+				TableBrows.SelectedRow.EditEmpty_Name_3.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga == true ? "TAK" : "");
+				TableBrows.SelectedRow.EditEmpty_Name_4.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch == true ? "TAK" : "-----");
+				TableBrows.SelectedRow.EditEmpty_Name_5.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS == true ? "TAK" : "");
+				TableBrows.SelectedRow.EditEmpty_Name_6.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz == true ? "TAK" : "-----");
+				TableBrows.SelectedRow.EditEmpty_Name_7.SetTextIfDifferent(this.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna == true ? "TAK" : "");
 			}
 			ButtonWybor.Visible = parent.P_czy_slownik_;
 			{

@@ -103,30 +103,21 @@ namespace ZENRIVAN.SL_RodzSwEdycja_PRF5
 				// handlers from writing them back, because those handlers require ReadOnly to be
 				// false.
 				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String s7 = Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(s7);
+				EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String s8 = Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(s8);
+				EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.NazwaSwiadczenia);
 				// A flag shows "TAK" only when it equals true; any other value shows an empty
 				// field. The "== true" comparison is kept so that a value that is not true still
 				// maps to the empty text.
-				String s9 = Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe == true ? "TAK" : "";
-				EditEmpty_Name_1.SetTextIfDifferent(s9);
-				String s10 = Table.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe == true ? "TAK" : "";
-				EditEmpty_Name_2.SetTextIfDifferent(s10);
-				String s11 = Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga == true ? "TAK" : "";
-				EditEmpty_Name_3.SetTextIfDifferent(s11);
+				EditEmpty_Name_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_podstawowe == true ? "TAK" : "");
+				EditEmpty_Name_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Tylko_kwotowe == true ? "TAK" : "");
+				EditEmpty_Name_3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.Czy_zapomoga == true ? "TAK" : "");
 				// Unlike the other flags, this one and CzyLimitWgKategoriiZasz show "-----" when
 				// not true. The mask "XXXXX" on their fields allows those five characters.
-				String s12 = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch == true ? "TAK" : "-----";
-				EditEmpty_Name_4.SetTextIfDifferent(s12);
-				String s13 = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS == true ? "TAK" : "";
-				EditEmpty_Name_5.SetTextIfDifferent(s13);
-				String s14 = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz == true ? "TAK" : "-----";
-				EditEmpty_Name_6.SetTextIfDifferent(s14);
-				String s15 = Table.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna == true ? "TAK" : "";
-				EditEmpty_Name_7.SetTextIfDifferent(s15);
+				EditEmpty_Name_4.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch == true ? "TAK" : "-----");
+				EditEmpty_Name_5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyIKS == true ? "TAK" : "");
+				EditEmpty_Name_6.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyLimitWgKategoriiZasz == true ? "TAK" : "-----");
+				EditEmpty_Name_7.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.CzyKwotaWolna == true ? "TAK" : "");
 				this.Visible = true;
 			}
 			else

@@ -359,8 +359,7 @@ namespace ZENRIVAN.Sciezki_Logiczne_nazwy_PROC_F5
 			if (TableBrows.SelectedRow != null)
 			{
 				TableBrows.SelectedRow.EdittableROB_sciezki_F5_Nazwa_Krotki_plik.ReadOnly = this.executionControl.IsSelectMode;
-				String strEdittableROB_sciezki_F5_Nazwa_Krotki_plik = this.tableROB_sciezki_F5.Nazwa.Krotki_plik;
-				TableBrows.SelectedRow.EdittableROB_sciezki_F5_Nazwa_Krotki_plik.SetTextIfDifferent(strEdittableROB_sciezki_F5_Nazwa_Krotki_plik);
+				TableBrows.SelectedRow.EdittableROB_sciezki_F5_Nazwa_Krotki_plik.SetTextIfDifferent(this.tableROB_sciezki_F5.Nazwa.Krotki_plik);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

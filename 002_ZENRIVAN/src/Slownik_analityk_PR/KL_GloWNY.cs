@@ -584,8 +584,7 @@ namespace ZENRIVAN.Slownik_analityk_PR
 				return;
 			}
 			Editv_Klucz_GL.ReadOnly = executionControl.IsSelectMode;
-			String Editv_Klucz_GL_v_Klucz_GLtemp = v_Klucz_GL;
-			Editv_Klucz_GL.SetTextIfDifferent(Editv_Klucz_GL_v_Klucz_GLtemp);
+			Editv_Klucz_GL.SetTextIfDifferent(v_Klucz_GL);
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -497,8 +497,7 @@ namespace ZENRIVAN.Slownik_analityk_PR {
       }
       // In select mode the code can be seen but not edited.
       Editv_Nazwa_konto_Konto.ReadOnly = executionControl.IsSelectMode;
-      String val1 = v_Nazwa_konto.Konto;
-      Editv_Nazwa_konto_Konto.SetTextIfDifferent(val1);
+      Editv_Nazwa_konto_Konto.SetTextIfDifferent(v_Nazwa_konto.Konto);
       KMPRuntime.Lang.Runtime.UpdateActiveControl(this );
     }
     

@@ -383,8 +383,7 @@ namespace ZENRIVAN.Slownik_analityk_PR {
             this.Editv_Data_oswidczenia_Data.Visible = !v_Czy_zbiorczy.Tak_Nie;
             Editv_Data_oswidczenia_Data.EnabledLook = true;
             Editv_Data_oswidczenia_Data.ReadOnly = executionControl.IsSelectMode;
-            System.DateTime vat_od = v_Data_oswidczenia.Data;
-            Editv_Data_oswidczenia_Data.SetValueIfDifferent(vat_od);
+            Editv_Data_oswidczenia_Data.SetValueIfDifferent(v_Data_oswidczenia.Data);
 
             
             this.EditEmpty_Name_9.Visible = !v_Czy_zbiorczy.Tak_Nie;

@@ -860,8 +860,7 @@ namespace ZENRIVAN.Szukanie_inne_POM {
 
         // set field P_v Szukaj from BUFF.
         this.EditP_v_Szukaj.ReadOnly = executionControl.IsSelectMode;
-        System.String EditP_v_SzukajText = this.P_v_Szukaj;
-        this.EditP_v_Szukaj.SetTextIfDifferent(EditP_v_SzukajText);
+        this.EditP_v_Szukaj.SetTextIfDifferent(this.P_v_Szukaj);
         KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
     }
     private void EditP_v_Szukaj_Enter(object sender, System.EventArgs e) {

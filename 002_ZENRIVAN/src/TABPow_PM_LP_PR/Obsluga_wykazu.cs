@@ -476,26 +476,19 @@ namespace ZENRIVAN.TABPow_PM_LP_PR
 			if (TableObsluga_wykazu.SelectedRow != null)
 			{
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACEValue = this.tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACEValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.TypPozyczki_PLACE);
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_NazwaTypValue = this.tableTAB_Powiaz_PM_LP.NazwaTyp;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_NazwaTypValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.NazwaTyp);
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklRatyValue = this.tableTAB_Powiaz_PM_LP.KodSklRaty;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklRatyValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.KodSklRaty);
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklOdsetkiValue = this.tableTAB_Powiaz_PM_LP.KodSklOdsetki;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklOdsetkiValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.KodSklOdsetki);
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklWpisoweValue = this.tableTAB_Powiaz_PM_LP.KodSklWpisowe;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklWpisoweValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.KodSklWpisowe);
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklWkladyValue = this.tableTAB_Powiaz_PM_LP.KodSklWklady;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklWkladyValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.KodSklWklady);
 				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.ReadOnly = this.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklZaliczkaValue = this.tableTAB_Powiaz_PM_LP.KodSklZaliczka;
-				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklZaliczkaValue);
+				TableObsluga_wykazu.SelectedRow.EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(this.tableTAB_Powiaz_PM_LP.KodSklZaliczka);
 			}
 			ButtonWybor.Visible = parent.PAR_Czy_F5.Tak_Nie;
 			{

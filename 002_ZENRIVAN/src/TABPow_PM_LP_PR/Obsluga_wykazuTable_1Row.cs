@@ -100,23 +100,17 @@ namespace ZENRIVAN.TABPow_PM_LP_PR {
 				// editor alone; user edits are written back only when IsUserModified is set.
 				EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACE.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_TypPozyczki_PLACEValue);
 				EdittableTAB_Powiaz_PM_LP_NazwaTyp.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_NazwaTypValue = Table.tableTAB_Powiaz_PM_LP.NazwaTyp;
-				EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_NazwaTypValue);
+				EdittableTAB_Powiaz_PM_LP_NazwaTyp.SetTextIfDifferent(Table.tableTAB_Powiaz_PM_LP.NazwaTyp);
 				EdittableTAB_Powiaz_PM_LP_KodSklRaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklRatyValue = Table.tableTAB_Powiaz_PM_LP.KodSklRaty;
-				EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklRatyValue);
+				EdittableTAB_Powiaz_PM_LP_KodSklRaty.SetTextIfDifferent(Table.tableTAB_Powiaz_PM_LP.KodSklRaty);
 				EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklOdsetkiValue = Table.tableTAB_Powiaz_PM_LP.KodSklOdsetki;
-				EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklOdsetkiValue);
+				EdittableTAB_Powiaz_PM_LP_KodSklOdsetki.SetTextIfDifferent(Table.tableTAB_Powiaz_PM_LP.KodSklOdsetki);
 				EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklWpisoweValue = Table.tableTAB_Powiaz_PM_LP.KodSklWpisowe;
-				EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklWpisoweValue);
+				EdittableTAB_Powiaz_PM_LP_KodSklWpisowe.SetTextIfDifferent(Table.tableTAB_Powiaz_PM_LP.KodSklWpisowe);
 				EdittableTAB_Powiaz_PM_LP_KodSklWklady.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklWkladyValue = Table.tableTAB_Powiaz_PM_LP.KodSklWklady;
-				EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklWkladyValue);
+				EdittableTAB_Powiaz_PM_LP_KodSklWklady.SetTextIfDifferent(Table.tableTAB_Powiaz_PM_LP.KodSklWklady);
 				EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableTAB_Powiaz_PM_LP_KodSklZaliczkaValue = Table.tableTAB_Powiaz_PM_LP.KodSklZaliczka;
-				EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(EdittableTAB_Powiaz_PM_LP_KodSklZaliczkaValue);
+				EdittableTAB_Powiaz_PM_LP_KodSklZaliczka.SetTextIfDifferent(Table.tableTAB_Powiaz_PM_LP.KodSklZaliczka);
 				Visible = true;
 				return;
 			}

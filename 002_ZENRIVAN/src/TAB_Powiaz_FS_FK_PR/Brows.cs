@@ -467,11 +467,9 @@ namespace ZENRIVAN.TAB_Powiaz_FS_FK_PR
 				return;
 			if (TableBrows.SelectedRow != null)
 			{
-				String Value = Strings.StrEquals(this.parent.parent.parent.v_BazaFK,"M")? Strings.SSubstring(this.tableTAB_Powiaz_FS_FK.KontoFK,1,3) + "/" + Strings.SSubstring(this.tableTAB_Powiaz_FS_FK.KontoFK,4,4) : this.tableTAB_Powiaz_FS_FK.KontoFK;
-				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Value);
+				TableBrows.SelectedRow.EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(this.parent.parent.parent.v_BazaFK,"M")? Strings.SSubstring(this.tableTAB_Powiaz_FS_FK.KontoFK,1,3) + "/" + Strings.SSubstring(this.tableTAB_Powiaz_FS_FK.KontoFK,4,4) : this.tableTAB_Powiaz_FS_FK.KontoFK);
 				TableBrows.SelectedRow.EdittableTAB_Powiaz_FS_FK_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-				String Value1 = this.tableTAB_Powiaz_FS_FK.Nazwa;
-				TableBrows.SelectedRow.EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent(Value1);
+				TableBrows.SelectedRow.EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent(this.tableTAB_Powiaz_FS_FK.Nazwa);
 			}
 			ButtonWybor.Visible = false;
 			{

@@ -598,13 +598,11 @@ public class BrowsTable_20Row : System.Windows.Forms.UserControl
     {
       // Under the "M" backend the account is shown split as xxx/xxxx; the search value in
       // RegisterSearchableControls builds the same text.
-      String Value = Strings.StrEquals(parentTask.parent.parent.parent.v_BazaFK,"M")? Strings.SSubstring(Table.tableTAB_Powiaz_FS_FK.KontoFK,1,3) + "/" + Strings.SSubstring(Table.tableTAB_Powiaz_FS_FK.KontoFK,4,4) : Table.tableTAB_Powiaz_FS_FK.KontoFK;
-      EditEmpty_Name.SetTextIfDifferent(Value);
+      EditEmpty_Name.SetTextIfDifferent(Strings.StrEquals(parentTask.parent.parent.parent.v_BazaFK,"M")? Strings.SSubstring(Table.tableTAB_Powiaz_FS_FK.KontoFK,1,3) + "/" + Strings.SSubstring(Table.tableTAB_Powiaz_FS_FK.KontoFK,4,4) : Table.tableTAB_Powiaz_FS_FK.KontoFK);
       // The name is editable except in select mode.
       EdittableTAB_Powiaz_FS_FK_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-      String Value1 = Table.tableTAB_Powiaz_FS_FK.Nazwa;
-      EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent(Value1);
+      EdittableTAB_Powiaz_FS_FK_Nazwa.SetTextIfDifferent(Table.tableTAB_Powiaz_FS_FK.Nazwa);
       // A row with no data is hidden rather than shown empty.
       Visible = true;
     }

@@ -119,40 +119,32 @@ namespace ZENRIVAN.TAB_Powiazania_FS_i_LP_N
 				// This avoids needless redraws when the same row is initialized again.
 				this.EdittableSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia.SetTextIfDifferent(valSLOW_Rodzaje_swiadczen_socj_NazwaSwiadczenia);
 				this.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia = Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia;
-				this.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(valSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia);
+				this.EdittableSLOW_Rodzaje_swiadczen_socj_KodSwiadczenia.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socj.KodSwiadczenia);
 				// This column is display only: true shows "TAK", false shows the dashes. Its
 				// Validated handler has no write-back, so editing the text never changes
 				// CzyPodatekDoch.
-				System.String valEditEmpty_Name = ((Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch?"TAK":"-----")) ;
-				this.EditEmpty_Name.SetTextIfDifferent(valEditEmpty_Name);
+				this.EditEmpty_Name.SetTextIfDifferent(((Table.tableSLOW_Rodzaje_swiadczen_socj.CzyPodatekDoch?"TAK":"-----")));
 				// Each pay-component editor gets its tooltip from its own lookup table: Link24,
 				// 30, 36, 42, 48 and 54, in editor order. If the pairs are reordered, the tooltips
 				// will show the wrong component name.
 				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychodZw.SetToolTipText(Table.tableSLOW_skladniki_placLink24.NAZWA);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychodZw.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valEdittableTAB_PowiazFSLpLink12_KodSklPrzychodZw = Table.tableTAB_PowiazFSLpLink12.KodSklPrzychodZw;
-				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychodZw.SetTextIfDifferent(valEdittableTAB_PowiazFSLpLink12_KodSklPrzychodZw);
+				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychodZw.SetTextIfDifferent(Table.tableTAB_PowiazFSLpLink12.KodSklPrzychodZw);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychod.SetToolTipText(Table.tableSLOW_skladniki_placLink30.NAZWA);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychod.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valEdittableTAB_PowiazFSLpLink12_KodSklPrzychod = Table.tableTAB_PowiazFSLpLink12.KodSklPrzychod;
-				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychod.SetTextIfDifferent(valEdittableTAB_PowiazFSLpLink12_KodSklPrzychod);
+				this.EdittableTAB_PowiazFSLpLink12_KodSklPrzychod.SetTextIfDifferent(Table.tableTAB_PowiazFSLpLink12.KodSklPrzychod);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklProcPodatku.SetToolTipText(Table.tableSLOW_skladniki_placLink36.NAZWA);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklProcPodatku.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valEdittableTAB_PowiazFSLpLink12_KodSklProcPodatku = Table.tableTAB_PowiazFSLpLink12.KodSklProcPodatku;
-				this.EdittableTAB_PowiazFSLpLink12_KodSklProcPodatku.SetTextIfDifferent(valEdittableTAB_PowiazFSLpLink12_KodSklProcPodatku);
+				this.EdittableTAB_PowiazFSLpLink12_KodSklProcPodatku.SetTextIfDifferent(Table.tableTAB_PowiazFSLpLink12.KodSklProcPodatku);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklPodatek.SetToolTipText(Table.tableSLOW_skladniki_placLink42.NAZWA);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklPodatek.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valEdittableTAB_PowiazFSLpLink12_KodSklPodatek = Table.tableTAB_PowiazFSLpLink12.KodSklPodatek;
-				this.EdittableTAB_PowiazFSLpLink12_KodSklPodatek.SetTextIfDifferent(valEdittableTAB_PowiazFSLpLink12_KodSklPodatek);
+				this.EdittableTAB_PowiazFSLpLink12_KodSklPodatek.SetTextIfDifferent(Table.tableTAB_PowiazFSLpLink12.KodSklPodatek);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS1.SetToolTipText(Table.tableSLOW_skladniki_placLink48.NAZWA);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valEdittableTAB_PowiazFSLpLink12_KodSklRataS1 = Table.tableTAB_PowiazFSLpLink12.KodSklRataS1;
-				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS1.SetTextIfDifferent(valEdittableTAB_PowiazFSLpLink12_KodSklRataS1);
+				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS1.SetTextIfDifferent(Table.tableTAB_PowiazFSLpLink12.KodSklRataS1);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS2.SetToolTipText(Table.tableSLOW_skladniki_placLink54.NAZWA);
 				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String valEdittableTAB_PowiazFSLpLink12_KodSklRataS2 = Table.tableTAB_PowiazFSLpLink12.KodSklRataS2;
-				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS2.SetTextIfDifferent(valEdittableTAB_PowiazFSLpLink12_KodSklRataS2);
+				this.EdittableTAB_PowiazFSLpLink12_KodSklRataS2.SetTextIfDifferent(Table.tableTAB_PowiazFSLpLink12.KodSklRataS2);
 				// The row is made visible only after every field has been filled, so a row is
 				// never shown with stale values.
 				Visible = true;

@@ -1037,14 +1037,11 @@ namespace ZENRIVAN.Tworzenie_budzetu_PR
 			Editv_Nr_PozGL.TabStop = !P_Czy_modyfikacja_ && !P_Czy_modyfikacja_;
 			Editv_Nr_PozGL.EnabledLook = !P_Czy_modyfikacja_;
 			Editv_Nr_PozGL.ReadOnly = this.executionControl.IsSelectMode;
-			Decimal v13 = new Decimal(this.v_Nr_PozGL);
-			this.Editv_Nr_PozGL.SetValueIfDifferent(v13);
+			this.Editv_Nr_PozGL.SetValueIfDifferent(new Decimal(this.v_Nr_PozGL));
 			Editv_Nazwa.ReadOnly = this.executionControl.IsSelectMode;
-			String v17 = this.v_Nazwa;
-			this.Editv_Nazwa.SetTextIfDifferent(v17);
+			this.Editv_Nazwa.SetTextIfDifferent(this.v_Nazwa);
 			Editv_Kwota_budzetu_wartosc.ReadOnly = this.executionControl.IsSelectMode;
-			Decimal v20 = this.v_Kwota_budzetu.wartosc;
-			this.Editv_Kwota_budzetu_wartosc.SetValueIfDifferent(v20);
+			this.Editv_Kwota_budzetu_wartosc.SetValueIfDifferent(this.v_Kwota_budzetu.wartosc);
 			ButtonOK.Text = Language.Str(this.v_kl_ok, "&OK");
 			Runtime.UpdateActiveControl(this);
 		}

@@ -74,28 +74,23 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC {
 					EdittableROB_Ogolny_z_Typem_Data_1_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
 					// The date editors take the Data member of each Data_ group as a DateTime. D1
 					// to D5 further down do the same.
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.Data_1.Data;
-					EdittableROB_Ogolny_z_Typem_Data_1_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_Data_1_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_1.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_Data_2_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.Data_2.Data;
-					EdittableROB_Ogolny_z_Typem_Data_2_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_Data_2_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_2.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_Data_3_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.Data_3.Data;
-					EdittableROB_Ogolny_z_Typem_Data_3_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_Data_3_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_3.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_Data_4_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.Data_4.Data;
-					EdittableROB_Ogolny_z_Typem_Data_4_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_Data_4_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_4.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_Data_5_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.Data_5.Data;
-					EdittableROB_Ogolny_z_Typem_Data_5_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_Data_5_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.Data_5.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_Log_1.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -272,28 +267,23 @@ namespace ZENRIVAN.WYD_ListaWyplat_PROC {
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_D1_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.D1.Data;
-					EdittableROB_Ogolny_z_Typem_D1_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_D1_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D1.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_D2_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.D2.Data;
-					EdittableROB_Ogolny_z_Typem_D2_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_D2_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D2.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_D3_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.D3.Data;
-					EdittableROB_Ogolny_z_Typem_D3_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_D3_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D3.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_D4_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.D4.Data;
-					EdittableROB_Ogolny_z_Typem_D4_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_D4_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D4.Data);
 				}
 				{
 					EdittableROB_Ogolny_z_Typem_D5_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime temp_date = Table.tableROB_Ogolny_z_Typem.D5.Data;
-					EdittableROB_Ogolny_z_Typem_D5_Data.SetValueIfDifferent(temp_date);
+					EdittableROB_Ogolny_z_Typem_D5_Data.SetValueIfDifferent(Table.tableROB_Ogolny_z_Typem.D5.Data);
 				}
 				{
 					// L1 to L5 follow the same rule as Log_1 to Log_5. Their text form feeds a

@@ -80,22 +80,18 @@ namespace ZENRIVAN.Wprowadzanie_BO_IKS_PR
 				// Every editor is read-only in select mode. ReadOnly is set before the value on
 				// each pass, so a reused row never keeps the state of an earlier mode.
 				EdittableTAB_OsobyUprawnione_NrEwid.ReadOnly = parentTask.executionControl.IsSelectMode;
-				Decimal value1 = Table.tableTAB_OsobyUprawnione.NrEwid;
-				EdittableTAB_OsobyUprawnione_NrEwid.SetValueIfDifferent(value1);
+				EdittableTAB_OsobyUprawnione_NrEwid.SetValueIfDifferent(Table.tableTAB_OsobyUprawnione.NrEwid);
 				EdittableTAB_OsobyUprawnione_Nazwisko_Imie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String value2 = Table.tableTAB_OsobyUprawnione.Nazwisko_Imie;
-				EdittableTAB_OsobyUprawnione_Nazwisko_Imie.SetTextIfDifferent(value2);
+				EdittableTAB_OsobyUprawnione_Nazwisko_Imie.SetTextIfDifferent(Table.tableTAB_OsobyUprawnione.Nazwisko_Imie);
 				EdittableTAB_OsobyUprawnione_Kategoria.ReadOnly = parentTask.executionControl.IsSelectMode;
-				Decimal value3 = Table.tableTAB_OsobyUprawnione.Kategoria;
-				EdittableTAB_OsobyUprawnione_Kategoria.SetValueIfDifferent(value3);
+				EdittableTAB_OsobyUprawnione_Kategoria.SetValueIfDifferent(Table.tableTAB_OsobyUprawnione.Kategoria);
 				// A zero limit takes colour index 12 and any other limit takes index 1. Both
 				// colours are set again on every load, so a row reused for a non-zero record loses
 				// the warning colour.
 				EdittableTAB_OsobyUprawnione_LimitIKS_BO.ForeColor = ZENRIVAN.Const.AppConstants.ForeColor(Table.tableTAB_OsobyUprawnione.LimitIKS_BO == 0 ? 12 : 1);
 				EdittableTAB_OsobyUprawnione_LimitIKS_BO.BackColor = ZENRIVAN.Const.AppConstants.BackColor(Table.tableTAB_OsobyUprawnione.LimitIKS_BO == 0 ? 12 : 1);
 				EdittableTAB_OsobyUprawnione_LimitIKS_BO.ReadOnly = parentTask.executionControl.IsSelectMode;
-				Decimal value4 = Table.tableTAB_OsobyUprawnione.LimitIKS_BO;
-				EdittableTAB_OsobyUprawnione_LimitIKS_BO.SetValueIfDifferent(value4);
+				EdittableTAB_OsobyUprawnione_LimitIKS_BO.SetValueIfDifferent(Table.tableTAB_OsobyUprawnione.LimitIKS_BO);
 				this.Visible = true;
 			}
 			else

@@ -675,8 +675,7 @@ namespace ZENRIVAN.Wprowadzanie_BO_IKS_PR
 
 			this.Editv_POM_Nazwisko.Visible = Strings.StrEquals(Strings.SSubstring(this.v_POM_Ind, 1, 1), "N");
 			this.Editv_POM_Nazwisko.ReadOnly = this.executionControl.IsSelectMode;
-			String tmpEditv_POM_Nazwisko = this.v_POM_Nazwisko;
-			this.Editv_POM_Nazwisko.SetTextIfDifferent(tmpEditv_POM_Nazwisko);
+			this.Editv_POM_Nazwisko.SetTextIfDifferent(this.v_POM_Nazwisko);
 			this.RadioPanelv_POM_Ind.Value = this.v_POM_Ind;
 			this.ButtonOK.Text = Language.Str(this.v_kl_ok, "&OK");
 			Runtime.UpdateActiveControl(this);

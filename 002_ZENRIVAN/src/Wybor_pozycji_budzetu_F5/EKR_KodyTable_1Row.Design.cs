@@ -60,12 +60,10 @@ namespace ZENRIVAN.Wybor_pozycji_budzetu_F5 {
 				// Editors are read-only in select mode so picking a row cannot alter the budget
 				// item.
 				EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownikaTemp = Table.tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika;
-				EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownikaTemp);
+				EdittableDEF_Budzet_KodSwiadczenia_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableDEF_Budzet.KodSwiadczenia.K_Kod_ze_slownika);
 				
 				EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadczTemp = Table.tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia;
-				EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadczTemp);
+				EdittableSLOW_Rodzaje_swiadczen_socjLink5_NazwaSwiadcz.SetTextIfDifferent(Table.tableSLOW_Rodzaje_swiadczen_socjLink5.NazwaSwiadczenia);
 				
 				// Rows without data stay hidden, so the row is made visible only once both fields
 				// are filled.

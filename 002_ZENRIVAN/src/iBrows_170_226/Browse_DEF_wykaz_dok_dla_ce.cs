@@ -501,32 +501,23 @@ namespace ZENRIVAN.iBrows_170_226
 			}
 			if (TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow != null) {
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.ReadOnly = executionControl.IsSelectMode;
-				String K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s = tableDEF_wykaz_dok_dla_celu_poz.KodCelu.K_Kod_ze_slownika;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.SetTextIfDifferent(K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.KodCelu.K_Kod_ze_slownika);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.ReadOnly = executionControl.IsSelectMode;
-				String K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_ = tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent(K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.ReadOnly = executionControl.IsSelectMode;
-				String A5_1 = tableDEF_wykaz_dok_dla_celu_poz.A5_1;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent(A5_1);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.A5_1);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.ReadOnly = executionControl.IsSelectMode;
-				String A5_2 = tableDEF_wykaz_dok_dla_celu_poz.A5_2;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.SetTextIfDifferent(A5_2);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.A5_2);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.ReadOnly = executionControl.IsSelectMode;
-				String A5_3 = tableDEF_wykaz_dok_dla_celu_poz.A5_3;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.SetTextIfDifferent(A5_3);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.A5_3);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L1.ReadOnly = executionControl.IsSelectMode;
-				String L1_String = tableDEF_wykaz_dok_dla_celu_poz.L1_String;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L1.SetTextIfDifferent(L1_String);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L1.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.L1_String);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L2.ReadOnly = executionControl.IsSelectMode;
-				String L2_String = tableDEF_wykaz_dok_dla_celu_poz.L2_String;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L2.SetTextIfDifferent(L2_String);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L2.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.L2_String);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L3.ReadOnly = executionControl.IsSelectMode;
-				String L3_String = tableDEF_wykaz_dok_dla_celu_poz.L3_String;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L3.SetTextIfDifferent(L3_String);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_L3.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.L3_String);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.ReadOnly = executionControl.IsSelectMode;
-				String Oper = tableDEF_wykaz_dok_dla_celu_poz.Oper;
-				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent(Oper);
+				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.Oper);
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.ReadOnly = executionControl.IsSelectMode;
 				TableBrowse_DEF_wykaz_dok_dla_ce.SelectedRow.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent(tableDEF_wykaz_dok_dla_celu_poz.DataCzas);
 			}

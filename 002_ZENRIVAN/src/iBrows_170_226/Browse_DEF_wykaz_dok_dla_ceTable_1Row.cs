@@ -525,8 +525,7 @@ namespace ZENRIVAN
 				// values leave the editor untouched on a refill.
 				EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.SetTextIfDifferent(K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s);
 				EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_ = Table.tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika;
-				EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent(K_Kod_ze_slownika_EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_);
+				EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika);
 				EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				String A5_1 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_1;
 				EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent(A5_1);

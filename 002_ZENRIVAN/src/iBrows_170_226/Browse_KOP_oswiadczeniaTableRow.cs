@@ -201,38 +201,32 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 				EdittableKOP_oswiadczenia_Nr_archiwalny.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Nr_archiwalny = (Decimal)Table.tableKOP_oswiadczenia.Nr_archiwalny;
-				EdittableKOP_oswiadczenia_Nr_archiwalny.SetValueIfDifferent(KOP_oswiadczenia_Nr_archiwalny);
+				EdittableKOP_oswiadczenia_Nr_archiwalny.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Nr_archiwalny);
 
 				EdittableKOP_oswiadczenia_Rok_podatkowy.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Rok_podatkowy = (Decimal)Table.tableKOP_oswiadczenia.Rok_podatkowy;
-				EdittableKOP_oswiadczenia_Rok_podatkowy.SetValueIfDifferent(KOP_oswiadczenia_Rok_podatkowy);
+				EdittableKOP_oswiadczenia_Rok_podatkowy.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Rok_podatkowy);
 
 				EdittableKOP_oswiadczenia_Ktory_adres.ReadOnly = parentTask.executionControl.IsSelectMode;
 
 				// Plain text columns go to the editor as stored. SetTextIfDifferent receives
 				// whatever string the record holds, including an empty one.
-				String KOP_oswiadczenia_Ktory_adres = Table.tableKOP_oswiadczenia.Ktory_adres;
-				EdittableKOP_oswiadczenia_Ktory_adres.SetTextIfDifferent(KOP_oswiadczenia_Ktory_adres);
+				EdittableKOP_oswiadczenia_Ktory_adres.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Ktory_adres);
 
 				EdittableKOP_oswiadczenia_Opozniac_progi.ReadOnly = parentTask.executionControl.IsSelectMode;
 
 				// Logical columns are shown through their _String form, as text in a TextEditor,
 				// not as a Boolean. The same applies to Rozlicza_zaklad, Logical_15 to Logical_18
 				// and ImportSAP.
-				String KOP_oswiadczenia_Opozniac_progi = Table.tableKOP_oswiadczenia.Opozniac_progi_String;
-				EdittableKOP_oswiadczenia_Opozniac_progi.SetTextIfDifferent(KOP_oswiadczenia_Opozniac_progi);
+				EdittableKOP_oswiadczenia_Opozniac_progi.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Opozniac_progi_String);
 
 				EdittableKOP_oswiadczenia_Rozlicza_zaklad.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Rozlicza_zaklad = Table.tableKOP_oswiadczenia.Rozlicza_zaklad_String;
-				EdittableKOP_oswiadczenia_Rozlicza_zaklad.SetTextIfDifferent(KOP_oswiadczenia_Rozlicza_zaklad);
+				EdittableKOP_oswiadczenia_Rozlicza_zaklad.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Rozlicza_zaklad_String);
 
 				EdittableKOP_oswiadczenia_Kwota_zaniechania.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Kwota_zaniechania = (Decimal)Table.tableKOP_oswiadczenia.Kwota_zaniechania;
-				EdittableKOP_oswiadczenia_Kwota_zaniechania.SetValueIfDifferent(KOP_oswiadczenia_Kwota_zaniechania);
+				EdittableKOP_oswiadczenia_Kwota_zaniechania.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Kwota_zaniechania);
 
 				EdittableKOP_oswiadczenia_Data_od_zaniechania.ReadOnly = parentTask.executionControl.IsSelectMode;
 
@@ -242,85 +236,69 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 				EdittableKOP_oswiadczenia_Kwota_odliczen_obow.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Kwota_odliczen_obow = (Decimal)Table.tableKOP_oswiadczenia.Kwota_odliczen_obow;
-				EdittableKOP_oswiadczenia_Kwota_odliczen_obow.SetValueIfDifferent(KOP_oswiadczenia_Kwota_odliczen_obow);
+				EdittableKOP_oswiadczenia_Kwota_odliczen_obow.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Kwota_odliczen_obow);
 
 				EdittableKOP_oswiadczenia_Alpha_10.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_10 = Table.tableKOP_oswiadczenia.Alpha_10;
-				EdittableKOP_oswiadczenia_Alpha_10.SetTextIfDifferent(KOP_oswiadczenia_Alpha_10);
+				EdittableKOP_oswiadczenia_Alpha_10.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_10);
 
 				EdittableKOP_oswiadczenia_Alpha_11.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_11 = Table.tableKOP_oswiadczenia.Alpha_11;
-				EdittableKOP_oswiadczenia_Alpha_11.SetTextIfDifferent(KOP_oswiadczenia_Alpha_11);
+				EdittableKOP_oswiadczenia_Alpha_11.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_11);
 
 				EdittableKOP_oswiadczenia_Alpha_12.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_12 = Table.tableKOP_oswiadczenia.Alpha_12;
-				EdittableKOP_oswiadczenia_Alpha_12.SetTextIfDifferent(KOP_oswiadczenia_Alpha_12);
+				EdittableKOP_oswiadczenia_Alpha_12.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_12);
 
 				EdittableKOP_oswiadczenia_Alpha_13.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_13 = Table.tableKOP_oswiadczenia.Alpha_13;
-				EdittableKOP_oswiadczenia_Alpha_13.SetTextIfDifferent(KOP_oswiadczenia_Alpha_13);
+				EdittableKOP_oswiadczenia_Alpha_13.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_13);
 
 				EdittableKOP_oswiadczenia_Alpha_14.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_14 = Table.tableKOP_oswiadczenia.Alpha_14;
-				EdittableKOP_oswiadczenia_Alpha_14.SetTextIfDifferent(KOP_oswiadczenia_Alpha_14);
+				EdittableKOP_oswiadczenia_Alpha_14.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_14);
 
 				EdittableKOP_oswiadczenia_Logical_15.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Logical_15 = Table.tableKOP_oswiadczenia.Logical_15_String;
-				EdittableKOP_oswiadczenia_Logical_15.SetTextIfDifferent(KOP_oswiadczenia_Logical_15);
+				EdittableKOP_oswiadczenia_Logical_15.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Logical_15_String);
 
 				EdittableKOP_oswiadczenia_Logical_16.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Logical_16 = Table.tableKOP_oswiadczenia.Logical_16_String;
-				EdittableKOP_oswiadczenia_Logical_16.SetTextIfDifferent(KOP_oswiadczenia_Logical_16);
+				EdittableKOP_oswiadczenia_Logical_16.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Logical_16_String);
 
 				EdittableKOP_oswiadczenia_Logical_17.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Logical_17 = Table.tableKOP_oswiadczenia.Logical_17_String;
-				EdittableKOP_oswiadczenia_Logical_17.SetTextIfDifferent(KOP_oswiadczenia_Logical_17);
+				EdittableKOP_oswiadczenia_Logical_17.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Logical_17_String);
 
 				EdittableKOP_oswiadczenia_Logical_18.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Logical_18 = Table.tableKOP_oswiadczenia.Logical_18_String;
-				EdittableKOP_oswiadczenia_Logical_18.SetTextIfDifferent(KOP_oswiadczenia_Logical_18);
+				EdittableKOP_oswiadczenia_Logical_18.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Logical_18_String);
 
 				EdittableKOP_oswiadczenia_ImportSAP.ReadOnly = parentTask.executionControl.IsSelectMode;
 
 				// ImportSAP is read through its _String form, like the other logical columns,
 				// while DataImportuSAP below is read as a DateTime.
-				String KOP_oswiadczenia_ImportSAP = Table.tableKOP_oswiadczenia.ImportSAP_String;
-				EdittableKOP_oswiadczenia_ImportSAP.SetTextIfDifferent(KOP_oswiadczenia_ImportSAP);
+				EdittableKOP_oswiadczenia_ImportSAP.SetTextIfDifferent(Table.tableKOP_oswiadczenia.ImportSAP_String);
 
 				EdittableKOP_oswiadczenia_Numeric_20.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Numeric_20 = (Decimal)Table.tableKOP_oswiadczenia.Numeric_20;
-				EdittableKOP_oswiadczenia_Numeric_20.SetValueIfDifferent(KOP_oswiadczenia_Numeric_20);
+				EdittableKOP_oswiadczenia_Numeric_20.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Numeric_20);
 
 				EdittableKOP_oswiadczenia_Numeric_21.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Numeric_21 = (Decimal)Table.tableKOP_oswiadczenia.Numeric_21;
-				EdittableKOP_oswiadczenia_Numeric_21.SetValueIfDifferent(KOP_oswiadczenia_Numeric_21);
+				EdittableKOP_oswiadczenia_Numeric_21.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Numeric_21);
 
 				EdittableKOP_oswiadczenia_Numeric_22.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Numeric_22 = (Decimal)Table.tableKOP_oswiadczenia.Numeric_22;
-				EdittableKOP_oswiadczenia_Numeric_22.SetValueIfDifferent(KOP_oswiadczenia_Numeric_22);
+				EdittableKOP_oswiadczenia_Numeric_22.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Numeric_22);
 
 				EdittableKOP_oswiadczenia_Numeric_23.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Numeric_23 = (Decimal)Table.tableKOP_oswiadczenia.Numeric_23;
-				EdittableKOP_oswiadczenia_Numeric_23.SetValueIfDifferent(KOP_oswiadczenia_Numeric_23);
+				EdittableKOP_oswiadczenia_Numeric_23.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Numeric_23);
 
 				EdittableKOP_oswiadczenia_Numeric_24.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				Decimal KOP_oswiadczenia_Numeric_24 = (Decimal)Table.tableKOP_oswiadczenia.Numeric_24;
-				EdittableKOP_oswiadczenia_Numeric_24.SetValueIfDifferent(KOP_oswiadczenia_Numeric_24);
+				EdittableKOP_oswiadczenia_Numeric_24.SetValueIfDifferent((Decimal)Table.tableKOP_oswiadczenia.Numeric_24);
 
 				EdittableKOP_oswiadczenia_Data_przekr_UER.ReadOnly = parentTask.executionControl.IsSelectMode;
 
@@ -344,103 +322,83 @@ namespace ZENRIVAN.iBrows_170_226 {
 
 				EdittableKOP_oswiadczenia_Kto_poinf_przekr_UER.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Kto_poinf_przekr_UER = Table.tableKOP_oswiadczenia.Kto_poinf_przekr_UER;
-				EdittableKOP_oswiadczenia_Kto_poinf_przekr_UER.SetTextIfDifferent(KOP_oswiadczenia_Kto_poinf_przekr_UER);
+				EdittableKOP_oswiadczenia_Kto_poinf_przekr_UER.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Kto_poinf_przekr_UER);
 
 				EdittableKOP_oswiadczenia_Alpha_31.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_31 = Table.tableKOP_oswiadczenia.Alpha_31;
-				EdittableKOP_oswiadczenia_Alpha_31.SetTextIfDifferent(KOP_oswiadczenia_Alpha_31);
+				EdittableKOP_oswiadczenia_Alpha_31.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_31);
 
 				EdittableKOP_oswiadczenia_Alpha_32.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_32 = Table.tableKOP_oswiadczenia.Alpha_32;
-				EdittableKOP_oswiadczenia_Alpha_32.SetTextIfDifferent(KOP_oswiadczenia_Alpha_32);
+				EdittableKOP_oswiadczenia_Alpha_32.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_32);
 
 				EdittableKOP_oswiadczenia_Alpha_33.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_33 = Table.tableKOP_oswiadczenia.Alpha_33;
-				EdittableKOP_oswiadczenia_Alpha_33.SetTextIfDifferent(KOP_oswiadczenia_Alpha_33);
+				EdittableKOP_oswiadczenia_Alpha_33.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_33);
 
 				EdittableKOP_oswiadczenia_Alpha_34.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_34 = Table.tableKOP_oswiadczenia.Alpha_34;
-				EdittableKOP_oswiadczenia_Alpha_34.SetTextIfDifferent(KOP_oswiadczenia_Alpha_34);
+				EdittableKOP_oswiadczenia_Alpha_34.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_34);
 
 				EdittableKOP_oswiadczenia_Alpha_35.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_35 = Table.tableKOP_oswiadczenia.Alpha_35;
-				EdittableKOP_oswiadczenia_Alpha_35.SetTextIfDifferent(KOP_oswiadczenia_Alpha_35);
+				EdittableKOP_oswiadczenia_Alpha_35.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_35);
 
 				EdittableKOP_oswiadczenia_Alpha_36.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_36 = Table.tableKOP_oswiadczenia.Alpha_36;
-				EdittableKOP_oswiadczenia_Alpha_36.SetTextIfDifferent(KOP_oswiadczenia_Alpha_36);
+				EdittableKOP_oswiadczenia_Alpha_36.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_36);
 
 				EdittableKOP_oswiadczenia_Alpha_37.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_37 = Table.tableKOP_oswiadczenia.Alpha_37;
-				EdittableKOP_oswiadczenia_Alpha_37.SetTextIfDifferent(KOP_oswiadczenia_Alpha_37);
+				EdittableKOP_oswiadczenia_Alpha_37.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_37);
 
 				EdittableKOP_oswiadczenia_Alpha_38.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_38 = Table.tableKOP_oswiadczenia.Alpha_38;
-				EdittableKOP_oswiadczenia_Alpha_38.SetTextIfDifferent(KOP_oswiadczenia_Alpha_38);
+				EdittableKOP_oswiadczenia_Alpha_38.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_38);
 
 				EdittableKOP_oswiadczenia_Alpha_39.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_39 = Table.tableKOP_oswiadczenia.Alpha_39;
-				EdittableKOP_oswiadczenia_Alpha_39.SetTextIfDifferent(KOP_oswiadczenia_Alpha_39);
+				EdittableKOP_oswiadczenia_Alpha_39.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_39);
 
 				EdittableKOP_oswiadczenia_Alpha_40.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_40 = Table.tableKOP_oswiadczenia.Alpha_40;
-				EdittableKOP_oswiadczenia_Alpha_40.SetTextIfDifferent(KOP_oswiadczenia_Alpha_40);
+				EdittableKOP_oswiadczenia_Alpha_40.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_40);
 
 				EdittableKOP_oswiadczenia_Alpha_41.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_41 = Table.tableKOP_oswiadczenia.Alpha_41;
-				EdittableKOP_oswiadczenia_Alpha_41.SetTextIfDifferent(KOP_oswiadczenia_Alpha_41);
+				EdittableKOP_oswiadczenia_Alpha_41.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_41);
 
 				EdittableKOP_oswiadczenia_Alpha_42.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_42 = Table.tableKOP_oswiadczenia.Alpha_42;
-				EdittableKOP_oswiadczenia_Alpha_42.SetTextIfDifferent(KOP_oswiadczenia_Alpha_42);
+				EdittableKOP_oswiadczenia_Alpha_42.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_42);
 
 				EdittableKOP_oswiadczenia_Alpha_43.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_43 = Table.tableKOP_oswiadczenia.Alpha_43;
-				EdittableKOP_oswiadczenia_Alpha_43.SetTextIfDifferent(KOP_oswiadczenia_Alpha_43);
+				EdittableKOP_oswiadczenia_Alpha_43.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_43);
 
 				EdittableKOP_oswiadczenia_Alpha_44.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_44 = Table.tableKOP_oswiadczenia.Alpha_44;
-				EdittableKOP_oswiadczenia_Alpha_44.SetTextIfDifferent(KOP_oswiadczenia_Alpha_44);
+				EdittableKOP_oswiadczenia_Alpha_44.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_44);
 
 				EdittableKOP_oswiadczenia_Alpha_45.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_45 = Table.tableKOP_oswiadczenia.Alpha_45;
-				EdittableKOP_oswiadczenia_Alpha_45.SetTextIfDifferent(KOP_oswiadczenia_Alpha_45);
+				EdittableKOP_oswiadczenia_Alpha_45.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_45);
 
 				EdittableKOP_oswiadczenia_Alpha_46.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_46 = Table.tableKOP_oswiadczenia.Alpha_46;
-				EdittableKOP_oswiadczenia_Alpha_46.SetTextIfDifferent(KOP_oswiadczenia_Alpha_46);
+				EdittableKOP_oswiadczenia_Alpha_46.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_46);
 
 				EdittableKOP_oswiadczenia_Alpha_47.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_47 = Table.tableKOP_oswiadczenia.Alpha_47;
-				EdittableKOP_oswiadczenia_Alpha_47.SetTextIfDifferent(KOP_oswiadczenia_Alpha_47);
+				EdittableKOP_oswiadczenia_Alpha_47.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_47);
 
 				EdittableKOP_oswiadczenia_Alpha_48.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_48 = Table.tableKOP_oswiadczenia.Alpha_48;
-				EdittableKOP_oswiadczenia_Alpha_48.SetTextIfDifferent(KOP_oswiadczenia_Alpha_48);
+				EdittableKOP_oswiadczenia_Alpha_48.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_48);
 
 				EdittableKOP_oswiadczenia_Alpha_49.ReadOnly = parentTask.executionControl.IsSelectMode;
 
-				String KOP_oswiadczenia_Alpha_49 = Table.tableKOP_oswiadczenia.Alpha_49;
-				EdittableKOP_oswiadczenia_Alpha_49.SetTextIfDifferent(KOP_oswiadczenia_Alpha_49);
+				EdittableKOP_oswiadczenia_Alpha_49.SetTextIfDifferent(Table.tableKOP_oswiadczenia.Alpha_49);
 
                 // The row becomes visible only after every editor has been filled. If one of the
                 // casts above throws, the row keeps its earlier visibility and a partly updated

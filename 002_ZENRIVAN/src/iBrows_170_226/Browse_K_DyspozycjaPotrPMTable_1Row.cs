@@ -527,8 +527,7 @@ public virtual void InitializeData(int RowNumber)
 		EdittableK_DyspozycjaPotrPM_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 		// DataCzas is the only date field and the only DateEditor; it takes the DateTime as it
 		// stands, with no string conversion.
-		System.DateTime tableValue53 = Table.tableK_DyspozycjaPotrPM.DataCzas;
-		EdittableK_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(tableValue53);
+		EdittableK_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(Table.tableK_DyspozycjaPotrPM.DataCzas);
 		// The row becomes visible only after every field has been written, so it never shows with
 		// some values left from a previous record.
 		Visible = true;

@@ -1113,8 +1113,7 @@ namespace ZENRIVAN.iBrows_170_226
 				TableBrowse_K_HarmonogramSplatSwi.SelectedRow.EdittableK_HarmonogramSplatSwiadczen_Oper.ReadOnly = executionControl.IsSelectMode;
 				TableBrowse_K_HarmonogramSplatSwi.SelectedRow.EdittableK_HarmonogramSplatSwiadczen_Oper.SetTextIfDifferent(tableK_HarmonogramSplatSwiadczen.Oper);
 				TableBrowse_K_HarmonogramSplatSwi.SelectedRow.EdittableK_HarmonogramSplatSwiadczen_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				System.DateTime v_DataCzas = tableK_HarmonogramSplatSwiadczen.DataCzas;
-				TableBrowse_K_HarmonogramSplatSwi.SelectedRow.EdittableK_HarmonogramSplatSwiadczen_DataCzas.SetValueIfDifferent(v_DataCzas);
+				TableBrowse_K_HarmonogramSplatSwi.SelectedRow.EdittableK_HarmonogramSplatSwiadczen_DataCzas.SetValueIfDifferent(tableK_HarmonogramSplatSwiadczen.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -249,8 +249,7 @@ namespace ZENRIVAN.iBrows_170_226
                 this.EdittableK_RodzinaNowa_DataCzas_Data.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // DataCzas is the only column bound to a DateEditor, so it travels as a DateTime
                 // rather than as masked text.
-                System.DateTime DataCzas_Data = this.Table.tableK_RodzinaNowa.DataCzas.Data;
-                this.EdittableK_RodzinaNowa_DataCzas_Data.SetValueIfDifferent(DataCzas_Data);
+                this.EdittableK_RodzinaNowa_DataCzas_Data.SetValueIfDifferent(this.Table.tableK_RodzinaNowa.DataCzas.Data);
                 // A row becomes visible only after all editors hold the new record's values, so a
                 // half-filled row is never shown.
                 this.Visible = true;

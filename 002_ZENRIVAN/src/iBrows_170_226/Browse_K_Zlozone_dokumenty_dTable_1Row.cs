@@ -176,8 +176,7 @@ namespace ZENRIVAN.iBrows_170_226
 		        EdittableK_Zlozone_dokumenty_do_poz_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 		        // DataCzas is the only DateTime column, so it goes through
 		        // DateEditor.SetValueIfDifferent rather than a text setter.
-		        System.DateTime EdittableK_Zlozone_dokumenty_do_poz_DataCzasValue = Table.tableK_Zlozone_dokumenty_do_poz.DataCzas;
-		        EdittableK_Zlozone_dokumenty_do_poz_DataCzas.SetValueIfDifferent(EdittableK_Zlozone_dokumenty_do_poz_DataCzasValue);
+		        EdittableK_Zlozone_dokumenty_do_poz_DataCzas.SetValueIfDifferent(Table.tableK_Zlozone_dokumenty_do_poz.DataCzas);
 		        // A row is shown only after all 21 editors hold this record's values, so it never
 		        // appears with a previous record's data.
 		        this.Visible = true;

@@ -150,75 +150,61 @@ if (Table.DataInitialize(RowNumber))
     }
     EdittableParametry_Symbol.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Symbol;
-        EdittableParametry_Symbol.SetTextIfDifferent(___temp);
+        EdittableParametry_Symbol.SetTextIfDifferent((System.String) Table.tableParametry.Symbol);
     }
     EdittableParametry_OpisSymbolu.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.OpisSymbolu;
-        EdittableParametry_OpisSymbolu.SetTextIfDifferent(___temp);
+        EdittableParametry_OpisSymbolu.SetTextIfDifferent((System.String) Table.tableParametry.OpisSymbolu);
     }
     EdittableParametry_String1.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.String1;
-        EdittableParametry_String1.SetTextIfDifferent(___temp);
+        EdittableParametry_String1.SetTextIfDifferent((System.String) Table.tableParametry.String1);
     }
     EdittableParametry_String2.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.String2;
-        EdittableParametry_String2.SetTextIfDifferent(___temp);
+        EdittableParametry_String2.SetTextIfDifferent((System.String) Table.tableParametry.String2);
     }
     EdittableParametry_String3.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.String3;
-        EdittableParametry_String3.SetTextIfDifferent(___temp);
+        EdittableParametry_String3.SetTextIfDifferent((System.String) Table.tableParametry.String3);
     }
     EdittableParametry_Kod1.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Kod1;
-        EdittableParametry_Kod1.SetTextIfDifferent(___temp);
+        EdittableParametry_Kod1.SetTextIfDifferent((System.String) Table.tableParametry.Kod1);
     }
     EdittableParametry_Kod2.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Kod2;
-        EdittableParametry_Kod2.SetTextIfDifferent(___temp);
+        EdittableParametry_Kod2.SetTextIfDifferent((System.String) Table.tableParametry.Kod2);
     }
     EdittableParametry_Kod3.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Kod3;
-        EdittableParametry_Kod3.SetTextIfDifferent(___temp);
+        EdittableParametry_Kod3.SetTextIfDifferent((System.String) Table.tableParametry.Kod3);
     }
     EdittableParametry_Znak1.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Znak1;
-        EdittableParametry_Znak1.SetTextIfDifferent(___temp);
+        EdittableParametry_Znak1.SetTextIfDifferent((System.String) Table.tableParametry.Znak1);
     }
     EdittableParametry_Znak2.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Znak2;
-        EdittableParametry_Znak2.SetTextIfDifferent(___temp);
+        EdittableParametry_Znak2.SetTextIfDifferent((System.String) Table.tableParametry.Znak2);
     }
     EdittableParametry_Znak3.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Znak3;
-        EdittableParametry_Znak3.SetTextIfDifferent(___temp);
+        EdittableParametry_Znak3.SetTextIfDifferent((System.String) Table.tableParametry.Znak3);
     }
     EdittableParametry_Log1.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
         // The yes/no columns are loaded and saved through their string form (Log1_String), not a
         // bool, so the text editor shows and accepts the record's own string for it.
-        System.String ___temp = (System.String) Table.tableParametry.Log1_String;
-        EdittableParametry_Log1.SetTextIfDifferent(___temp);
+        EdittableParametry_Log1.SetTextIfDifferent((System.String) Table.tableParametry.Log1_String);
     }
     EdittableParametry_Log2.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Log2_String;
-        EdittableParametry_Log2.SetTextIfDifferent(___temp);
+        EdittableParametry_Log2.SetTextIfDifferent((System.String) Table.tableParametry.Log2_String);
     }
     EdittableParametry_Log3.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Log3_String;
-        EdittableParametry_Log3.SetTextIfDifferent(___temp);
+        EdittableParametry_Log3.SetTextIfDifferent((System.String) Table.tableParametry.Log3_String);
     }
     EdittableParametry_Num1.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
@@ -232,19 +218,16 @@ if (Table.DataInitialize(RowNumber))
     }
     EdittableParametry_Num3.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        decimal ___temp = (Decimal) Table.tableParametry.Num3;
-        EdittableParametry_Num3.SetValueIfDifferent(___temp);
+        EdittableParametry_Num3.SetValueIfDifferent((Decimal) Table.tableParametry.Num3);
     }
     EdittableParametry_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
-        System.String ___temp = (System.String) Table.tableParametry.Oper;
-        EdittableParametry_Oper.SetTextIfDifferent(___temp);
+        EdittableParametry_Oper.SetTextIfDifferent((System.String) Table.tableParametry.Oper);
     }
     EdittableParametry_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
     {
         // A cast to DateTime, not a nullable type, so the record must supply a value here.
-        System.DateTime ___temp = (System.DateTime) Table.tableParametry.DataCzas;
-        EdittableParametry_DataCzas.SetValueIfDifferent(___temp);
+        EdittableParametry_DataCzas.SetValueIfDifferent((System.DateTime) Table.tableParametry.DataCzas);
     }
     // Made visible only after every editor holds the new values, so a re-shown row never flashes
     // the previous record.

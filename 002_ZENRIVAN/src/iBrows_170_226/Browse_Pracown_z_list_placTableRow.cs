@@ -180,61 +180,48 @@ namespace ZENRIVAN.iBrows_170_226
         EdittablePracown_z_list_plac_Miejsce_wyplaty.SetValueIfDifferent(Table.tablePracown_z_list_plac.Miejsce_wyplaty);
 
         EdittablePracown_z_list_plac_Nazwisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_NazwiskoText = Table.tablePracown_z_list_plac.Nazwisko;
-        EdittablePracown_z_list_plac_Nazwisko.SetTextIfDifferent(edittablePracown_z_list_plac_NazwiskoText);
+        EdittablePracown_z_list_plac_Nazwisko.SetTextIfDifferent(Table.tablePracown_z_list_plac.Nazwisko);
 
         EdittablePracown_z_list_plac_Imie1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Imie1Text = Table.tablePracown_z_list_plac.Imie1;
-        EdittablePracown_z_list_plac_Imie1.SetTextIfDifferent(edittablePracown_z_list_plac_Imie1Text);
+        EdittablePracown_z_list_plac_Imie1.SetTextIfDifferent(Table.tablePracown_z_list_plac.Imie1);
 
         EdittablePracown_z_list_plac_Imie2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Imie2Text = Table.tablePracown_z_list_plac.Imie2;
-        EdittablePracown_z_list_plac_Imie2.SetTextIfDifferent(edittablePracown_z_list_plac_Imie2Text);
+        EdittablePracown_z_list_plac_Imie2.SetTextIfDifferent(Table.tablePracown_z_list_plac.Imie2);
 
         EdittablePracown_z_list_plac_Kadrowiec.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_KadrowiecText = Table.tablePracown_z_list_plac.Kadrowiec;
-        EdittablePracown_z_list_plac_Kadrowiec.SetTextIfDifferent(edittablePracown_z_list_plac_KadrowiecText);
+        EdittablePracown_z_list_plac_Kadrowiec.SetTextIfDifferent(Table.tablePracown_z_list_plac.Kadrowiec);
 
         EdittablePracown_z_list_plac_Rachmistrz.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_RachmistrzText = Table.tablePracown_z_list_plac.Rachmistrz;
-        EdittablePracown_z_list_plac_Rachmistrz.SetTextIfDifferent(edittablePracown_z_list_plac_RachmistrzText);
+        EdittablePracown_z_list_plac_Rachmistrz.SetTextIfDifferent(Table.tablePracown_z_list_plac.Rachmistrz);
 
         EdittablePracown_z_list_plac_Zaklad.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittablePracown_z_list_plac_Zaklad.SetValueIfDifferent(Table.tablePracown_z_list_plac.Zaklad);
 
         EdittablePracown_z_list_plac_Pion.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_PionText = Table.tablePracown_z_list_plac.Pion;
-        EdittablePracown_z_list_plac_Pion.SetTextIfDifferent(edittablePracown_z_list_plac_PionText);
+        EdittablePracown_z_list_plac_Pion.SetTextIfDifferent(Table.tablePracown_z_list_plac.Pion);
 
         EdittablePracown_z_list_plac_Komorka.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_KomorkaText = Table.tablePracown_z_list_plac.Komorka;
-        EdittablePracown_z_list_plac_Komorka.SetTextIfDifferent(edittablePracown_z_list_plac_KomorkaText);
+        EdittablePracown_z_list_plac_Komorka.SetTextIfDifferent(Table.tablePracown_z_list_plac.Komorka);
 
         EdittablePracown_z_list_plac_Stanowisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_StanowiskoText = Table.tablePracown_z_list_plac.Stanowisko;
-        EdittablePracown_z_list_plac_Stanowisko.SetTextIfDifferent(edittablePracown_z_list_plac_StanowiskoText);
+        EdittablePracown_z_list_plac_Stanowisko.SetTextIfDifferent(Table.tablePracown_z_list_plac.Stanowisko);
 
         EdittablePracown_z_list_plac_ImportSAP.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Flag fields are shown and written through their _String form, so the one-character
         // editor exchanges text, not a bool.
-        String edittablePracown_z_list_plac_ImportSAPText = Table.tablePracown_z_list_plac.ImportSAP_String;
-        EdittablePracown_z_list_plac_ImportSAP.SetTextIfDifferent(edittablePracown_z_list_plac_ImportSAPText);
+        EdittablePracown_z_list_plac_ImportSAP.SetTextIfDifferent(Table.tablePracown_z_list_plac.ImportSAP_String);
 
         EdittablePracown_z_list_plac_Logical_18.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Logical_18Text = Table.tablePracown_z_list_plac.Logical_18_String;
-        EdittablePracown_z_list_plac_Logical_18.SetTextIfDifferent(edittablePracown_z_list_plac_Logical_18Text);
+        EdittablePracown_z_list_plac_Logical_18.SetTextIfDifferent(Table.tablePracown_z_list_plac.Logical_18_String);
 
         EdittablePracown_z_list_plac_Logical_19.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Logical_19Text = Table.tablePracown_z_list_plac.Logical_19_String;
-        EdittablePracown_z_list_plac_Logical_19.SetTextIfDifferent(edittablePracown_z_list_plac_Logical_19Text);
+        EdittablePracown_z_list_plac_Logical_19.SetTextIfDifferent(Table.tablePracown_z_list_plac.Logical_19_String);
 
         EdittablePracown_z_list_plac_Logical_20.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Logical_20Text = Table.tablePracown_z_list_plac.Logical_20_String;
-        EdittablePracown_z_list_plac_Logical_20.SetTextIfDifferent(edittablePracown_z_list_plac_Logical_20Text);
+        EdittablePracown_z_list_plac_Logical_20.SetTextIfDifferent(Table.tablePracown_z_list_plac.Logical_20_String);
 
         EdittablePracown_z_list_plac_Logical_21.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Logical_21Text = Table.tablePracown_z_list_plac.Logical_21_String;
-        EdittablePracown_z_list_plac_Logical_21.SetTextIfDifferent(edittablePracown_z_list_plac_Logical_21Text);
+        EdittablePracown_z_list_plac_Logical_21.SetTextIfDifferent(Table.tablePracown_z_list_plac.Logical_21_String);
 
         EdittablePracown_z_list_plac_Numeric_22.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittablePracown_z_list_plac_Numeric_22.SetValueIfDifferent(Table.tablePracown_z_list_plac.Numeric_22);
@@ -267,24 +254,19 @@ namespace ZENRIVAN.iBrows_170_226
         EdittablePracown_z_list_plac_Date_31.SetValueIfDifferent(Table.tablePracown_z_list_plac.Date_31);
 
         EdittablePracown_z_list_plac_Alpha_32.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Alpha_32Text = Table.tablePracown_z_list_plac.Alpha_32;
-        EdittablePracown_z_list_plac_Alpha_32.SetTextIfDifferent(edittablePracown_z_list_plac_Alpha_32Text);
+        EdittablePracown_z_list_plac_Alpha_32.SetTextIfDifferent(Table.tablePracown_z_list_plac.Alpha_32);
 
         EdittablePracown_z_list_plac_Alpha_33.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Alpha_33Text = Table.tablePracown_z_list_plac.Alpha_33;
-        EdittablePracown_z_list_plac_Alpha_33.SetTextIfDifferent(edittablePracown_z_list_plac_Alpha_33Text);
+        EdittablePracown_z_list_plac_Alpha_33.SetTextIfDifferent(Table.tablePracown_z_list_plac.Alpha_33);
 
         EdittablePracown_z_list_plac_Alpha_34.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Alpha_34Text = Table.tablePracown_z_list_plac.Alpha_34;
-        EdittablePracown_z_list_plac_Alpha_34.SetTextIfDifferent(edittablePracown_z_list_plac_Alpha_34Text);
+        EdittablePracown_z_list_plac_Alpha_34.SetTextIfDifferent(Table.tablePracown_z_list_plac.Alpha_34);
 
         EdittablePracown_z_list_plac_Alpha_35.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Alpha_35Text = Table.tablePracown_z_list_plac.Alpha_35;
-        EdittablePracown_z_list_plac_Alpha_35.SetTextIfDifferent(edittablePracown_z_list_plac_Alpha_35Text);
+        EdittablePracown_z_list_plac_Alpha_35.SetTextIfDifferent(Table.tablePracown_z_list_plac.Alpha_35);
 
         EdittablePracown_z_list_plac_Alpha_36.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String edittablePracown_z_list_plac_Alpha_36Text = Table.tablePracown_z_list_plac.Alpha_36;
-        EdittablePracown_z_list_plac_Alpha_36.SetTextIfDifferent(edittablePracown_z_list_plac_Alpha_36Text);
+        EdittablePracown_z_list_plac_Alpha_36.SetTextIfDifferent(Table.tablePracown_z_list_plac.Alpha_36);
 
         Visible = true;
       }

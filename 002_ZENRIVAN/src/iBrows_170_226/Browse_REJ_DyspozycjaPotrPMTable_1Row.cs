@@ -222,8 +222,7 @@ public class Browse_REJ_DyspozycjaPotrPMTable_1Row : UserControl
 			EdittableREJ_DyspozycjaPotrPM_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
 			EdittableREJ_DyspozycjaPotrPM_Oper.SetTextIfDifferent(Table.tableREJ_DyspozycjaPotrPM.Oper);
 			EdittableREJ_DyspozycjaPotrPM_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.DateTime v24 = Table.tableREJ_DyspozycjaPotrPM.DataCzas;
-			EdittableREJ_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(v24);
+			EdittableREJ_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(Table.tableREJ_DyspozycjaPotrPM.DataCzas);
 			Visible = true;
 		}
 		else

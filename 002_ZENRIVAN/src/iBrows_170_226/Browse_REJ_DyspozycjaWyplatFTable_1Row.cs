@@ -217,8 +217,7 @@ public class Browse_REJ_DyspozycjaWyplatFTable_1Row : UserControl {
             EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(Table.tableREJ_DyspozycjaWyplatFS.Oper);
             EdittableREJ_DyspozycjaWyplatFS_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
             // The timestamp is the only field bound as a DateTime rather than text or a number.
-            System.DateTime REJ_DyspozycjaWyplatFS_DataCzasEdit = Table.tableREJ_DyspozycjaWyplatFS.DataCzas;
-            EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(REJ_DyspozycjaWyplatFS_DataCzasEdit);
+            EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(Table.tableREJ_DyspozycjaWyplatFS.DataCzas);
             // The row is made visible only after every editor holds the new record's values.
             Visible = true;
         } else {

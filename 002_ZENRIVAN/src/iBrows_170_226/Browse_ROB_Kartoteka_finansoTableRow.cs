@@ -181,138 +181,106 @@ namespace ZENRIVAN.iBrows_170_226
 				// the Validated handlers skip write-back. Every editor below follows the same
 				// rule.
 				EdittableROB_Kartoteka_finansowa_Rodzaj_zobowiazania.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String Rodzaj_zobowiazaniaLoopVar = Table.tableROB_Kartoteka_finansowa.Rodzaj_zobowiazania;
-				EdittableROB_Kartoteka_finansowa_Rodzaj_zobowiazania.SetTextIfDifferent(Rodzaj_zobowiazaniaLoopVar);
+				EdittableROB_Kartoteka_finansowa_Rodzaj_zobowiazania.SetTextIfDifferent(Table.tableROB_Kartoteka_finansowa.Rodzaj_zobowiazania);
 				
 				EdittableROB_Kartoteka_finansowa_Konto_FK.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String Konto_FKLoopVar = Table.tableROB_Kartoteka_finansowa.Konto_FK;
-				EdittableROB_Kartoteka_finansowa_Konto_FK.SetTextIfDifferent(Konto_FKLoopVar);
+				EdittableROB_Kartoteka_finansowa_Konto_FK.SetTextIfDifferent(Table.tableROB_Kartoteka_finansowa.Konto_FK);
 				
 				EdittableROB_Kartoteka_finansowa_NrPary_Nr_pary.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String Nr_paryLoopVar = Table.tableROB_Kartoteka_finansowa.NrPary.Nr_pary;
-				EdittableROB_Kartoteka_finansowa_NrPary_Nr_pary.SetTextIfDifferent(Nr_paryLoopVar);
+				EdittableROB_Kartoteka_finansowa_NrPary_Nr_pary.SetTextIfDifferent(Table.tableROB_Kartoteka_finansowa.NrPary.Nr_pary);
 				
 				EdittableROB_Kartoteka_finansowa_Nazwa_Konta.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String Nazwa_KontaLoopVar = Table.tableROB_Kartoteka_finansowa.Nazwa_Konta;
-				EdittableROB_Kartoteka_finansowa_Nazwa_Konta.SetTextIfDifferent(Nazwa_KontaLoopVar);
+				EdittableROB_Kartoteka_finansowa_Nazwa_Konta.SetTextIfDifferent(Table.tableROB_Kartoteka_finansowa.Nazwa_Konta);
 				
 				EdittableROB_Kartoteka_finansowa_Rok_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Rok and Miesiac are converted to decimal here for the number editor, and their
 				// Validated handlers convert back with (Int32).
-				System.Decimal RokLoopVar = (System.Decimal) Table.tableROB_Kartoteka_finansowa.Rok.Rok;
-				EdittableROB_Kartoteka_finansowa_Rok_Rok.SetValueIfDifferent(RokLoopVar);
+				EdittableROB_Kartoteka_finansowa_Rok_Rok.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.Rok.Rok);
 				
 				EdittableROB_Kartoteka_finansowa_Miesiac_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal MiesiacLoopVar = (System.Decimal) Table.tableROB_Kartoteka_finansowa.Miesiac.Miesiac;
-				EdittableROB_Kartoteka_finansowa_Miesiac_Miesiac.SetValueIfDifferent(MiesiacLoopVar);
+				EdittableROB_Kartoteka_finansowa_Miesiac_Miesiac.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.Miesiac.Miesiac);
 				
 				EdittableROB_Kartoteka_finansowa_WN_0_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Thirteen WN_ amounts follow, indexes 0 to 12, then thirteen MA_ amounts in the
 				// same order. Each block pairs one local, one editor and one record field with the
 				// same index. A new column needs its own block here, an editor, a border label,
 				// both entries in SelectRow and a pair of handlers.
-				System.Decimal wartoscLoopVar = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_0.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_0_wartosc.SetValueIfDifferent(wartoscLoopVar);
+				EdittableROB_Kartoteka_finansowa_WN_0_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_0.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_1_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar2 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_1.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_1_wartosc.SetValueIfDifferent(wartoscLoopVar2);
+				EdittableROB_Kartoteka_finansowa_WN_1_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_1.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_2_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar3 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_2.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_2_wartosc.SetValueIfDifferent(wartoscLoopVar3);
+				EdittableROB_Kartoteka_finansowa_WN_2_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_2.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_3_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar4 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_3.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_3_wartosc.SetValueIfDifferent(wartoscLoopVar4);
+				EdittableROB_Kartoteka_finansowa_WN_3_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_3.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_4_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar5 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_4.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_4_wartosc.SetValueIfDifferent(wartoscLoopVar5);
+				EdittableROB_Kartoteka_finansowa_WN_4_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_4.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_5_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar6 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_5.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_5_wartosc.SetValueIfDifferent(wartoscLoopVar6);
+				EdittableROB_Kartoteka_finansowa_WN_5_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_5.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_6_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar7 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_6.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_6_wartosc.SetValueIfDifferent(wartoscLoopVar7);
+				EdittableROB_Kartoteka_finansowa_WN_6_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_6.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_7_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar8 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_7.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_7_wartosc.SetValueIfDifferent(wartoscLoopVar8);
+				EdittableROB_Kartoteka_finansowa_WN_7_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_7.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_8_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar9 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_8.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_8_wartosc.SetValueIfDifferent(wartoscLoopVar9);
+				EdittableROB_Kartoteka_finansowa_WN_8_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_8.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_9_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar10 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_9.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_9_wartosc.SetValueIfDifferent(wartoscLoopVar10);
+				EdittableROB_Kartoteka_finansowa_WN_9_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_9.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_10_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar11 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_10.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_10_wartosc.SetValueIfDifferent(wartoscLoopVar11);
+				EdittableROB_Kartoteka_finansowa_WN_10_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_10.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_11_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar12 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_11.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_11_wartosc.SetValueIfDifferent(wartoscLoopVar12);
+				EdittableROB_Kartoteka_finansowa_WN_11_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_11.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_WN_12_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar13 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_12.wartosc;
-				EdittableROB_Kartoteka_finansowa_WN_12_wartosc.SetValueIfDifferent(wartoscLoopVar13);
+				EdittableROB_Kartoteka_finansowa_WN_12_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.WN_12.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_0_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar14 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_0.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_0_wartosc.SetValueIfDifferent(wartoscLoopVar14);
+				EdittableROB_Kartoteka_finansowa_MA_0_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_0.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_1_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar15 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_1.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_1_wartosc.SetValueIfDifferent(wartoscLoopVar15);
+				EdittableROB_Kartoteka_finansowa_MA_1_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_1.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_2_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar16 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_2.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_2_wartosc.SetValueIfDifferent(wartoscLoopVar16);
+				EdittableROB_Kartoteka_finansowa_MA_2_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_2.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_3_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar17 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_3.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_3_wartosc.SetValueIfDifferent(wartoscLoopVar17);
+				EdittableROB_Kartoteka_finansowa_MA_3_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_3.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_4_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar18 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_4.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_4_wartosc.SetValueIfDifferent(wartoscLoopVar18);
+				EdittableROB_Kartoteka_finansowa_MA_4_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_4.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_5_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar19 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_5.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_5_wartosc.SetValueIfDifferent(wartoscLoopVar19);
+				EdittableROB_Kartoteka_finansowa_MA_5_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_5.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_6_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar20 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_6.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_6_wartosc.SetValueIfDifferent(wartoscLoopVar20);
+				EdittableROB_Kartoteka_finansowa_MA_6_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_6.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_7_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar21 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_7.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_7_wartosc.SetValueIfDifferent(wartoscLoopVar21);
+				EdittableROB_Kartoteka_finansowa_MA_7_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_7.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_8_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar22 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_8.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_8_wartosc.SetValueIfDifferent(wartoscLoopVar22);
+				EdittableROB_Kartoteka_finansowa_MA_8_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_8.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_9_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar23 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_9.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_9_wartosc.SetValueIfDifferent(wartoscLoopVar23);
+				EdittableROB_Kartoteka_finansowa_MA_9_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_9.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_10_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar24 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_10.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_10_wartosc.SetValueIfDifferent(wartoscLoopVar24);
+				EdittableROB_Kartoteka_finansowa_MA_10_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_10.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_11_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar25 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_11.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_11_wartosc.SetValueIfDifferent(wartoscLoopVar25);
+				EdittableROB_Kartoteka_finansowa_MA_11_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_11.wartosc);
 				
 				EdittableROB_Kartoteka_finansowa_MA_12_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal wartoscLoopVar26 = (System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_12.wartosc;
-				EdittableROB_Kartoteka_finansowa_MA_12_wartosc.SetValueIfDifferent(wartoscLoopVar26);
+				EdittableROB_Kartoteka_finansowa_MA_12_wartosc.SetValueIfDifferent((System.Decimal) Table.tableROB_Kartoteka_finansowa.MA_12.wartosc);
 				// The row becomes visible only after all 32 editors hold the new record.
 				this.Visible = true;
 			}

@@ -979,8 +979,7 @@ namespace ZENRIVAN.iBrows_170_226
                     TableBrowse_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_Oper.ReadOnly = executionControl.IsSelectMode;
                     TableBrowse_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_Oper.SetTextIfDifferent(tableSLOW_Budzet.Oper);
                     TableBrowse_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_DataCzas.ReadOnly = executionControl.IsSelectMode;
-                    System.DateTime DataCzas = tableSLOW_Budzet.DataCzas;
-                    TableBrowse_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_DataCzas.SetValueIfDifferent(DataCzas);
+                    TableBrowse_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_DataCzas.SetValueIfDifferent(tableSLOW_Budzet.DataCzas);
                 }
                 Runtime.UpdateActiveControl(this);
             }

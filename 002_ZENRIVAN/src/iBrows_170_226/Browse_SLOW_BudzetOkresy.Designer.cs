@@ -1051,8 +1051,7 @@ namespace ZENRIVAN.iBrows_170_226
 				TableBrowse_SLOW_BudzetOkresy.SelectedRow.EdittableSLOW_BudzetOkresy_Oper.ReadOnly = executionControl.IsSelectMode;
 				TableBrowse_SLOW_BudzetOkresy.SelectedRow.EdittableSLOW_BudzetOkresy_Oper.SetTextIfDifferent((string) tableSLOW_BudzetOkresy.Oper);
 				TableBrowse_SLOW_BudzetOkresy.SelectedRow.EdittableSLOW_BudzetOkresy_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				System.DateTime val42 = (System.DateTime) tableSLOW_BudzetOkresy.DataCzas;
-				TableBrowse_SLOW_BudzetOkresy.SelectedRow.EdittableSLOW_BudzetOkresy_DataCzas.SetValueIfDifferent(val42);
+				TableBrowse_SLOW_BudzetOkresy.SelectedRow.EdittableSLOW_BudzetOkresy_DataCzas.SetValueIfDifferent((System.DateTime) tableSLOW_BudzetOkresy.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -192,8 +192,7 @@ namespace ZENRIVAN.iBrows_170_226
             EdittableSLOW_Rodzaje_zobowiazan_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
             // DataCzas is the only field bound as a DateTime. It uses a DateEditor and
             // SetValueIfDifferent in place of the text calls used for the other fields.
-            System.DateTime EdittableSLOW_Rodzaje_zobowiazan_DataCzasValue = Table.tableSLOW_Rodzaje_zobowiazan.DataCzas;
-            EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(EdittableSLOW_Rodzaje_zobowiazan_DataCzasValue);                this.Visible = true;                
+            EdittableSLOW_Rodzaje_zobowiazan_DataCzas.SetValueIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.DataCzas);                this.Visible = true;                
             }
             else
             {

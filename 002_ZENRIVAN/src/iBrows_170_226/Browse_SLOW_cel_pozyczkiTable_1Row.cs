@@ -181,8 +181,7 @@ namespace ZENRIVAN.iBrows_170_226
 				EdittableSLOW_cel_pozyczki_Oper.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.Oper);
 
 				EdittableSLOW_cel_pozyczki_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime Kol24 = Table.tableSLOW_cel_pozyczki.DataCzas;
-				EdittableSLOW_cel_pozyczki_DataCzas.SetValueIfDifferent(Kol24);
+				EdittableSLOW_cel_pozyczki_DataCzas.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.DataCzas);
 
 				// Making the row visible again is needed because an earlier fill with no data may
 				// have hidden it.

@@ -634,20 +634,15 @@ namespace ZENRIVAN.iBrows_170_226
                 // Fields are read-only in select mode. SetTextIfDifferent leaves unchanged text
                 // alone.
                 this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_KOD_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
-                String K_Kod_ze_slownika = this.tableSLOW_tryb_zwoln.KOD.K_Kod_ze_slownika;
-                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_KOD_K_Kod_ze_slownika.SetTextIfDifferent(K_Kod_ze_slownika);
+                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_KOD_K_Kod_ze_slownika.SetTextIfDifferent(this.tableSLOW_tryb_zwoln.KOD.K_Kod_ze_slownika);
                 this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_NAZWA_Nazwa.ReadOnly = executionControl.IsSelectMode;
-                String Nazwa = this.tableSLOW_tryb_zwoln.NAZWA.Nazwa;
-                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_NAZWA_Nazwa.SetTextIfDifferent(Nazwa);
+                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_NAZWA_Nazwa.SetTextIfDifferent(this.tableSLOW_tryb_zwoln.NAZWA.Nazwa);
                 this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_TRESC_1.ReadOnly = executionControl.IsSelectMode;
-                String TRESC_1 = this.tableSLOW_tryb_zwoln.TRESC_1;
-                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_TRESC_1.SetTextIfDifferent(TRESC_1);
+                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_TRESC_1.SetTextIfDifferent(this.tableSLOW_tryb_zwoln.TRESC_1);
                 this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_TRESC_2.ReadOnly = executionControl.IsSelectMode;
-                String TRESC_2 = this.tableSLOW_tryb_zwoln.TRESC_2;
-                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_TRESC_2.SetTextIfDifferent(TRESC_2);
+                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_TRESC_2.SetTextIfDifferent(this.tableSLOW_tryb_zwoln.TRESC_2);
                 this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_Wzorzec_stazu.ReadOnly = executionControl.IsSelectMode;
-                String Wzorzec_stazu = this.tableSLOW_tryb_zwoln.Wzorzec_stazu;
-                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_Wzorzec_stazu.SetTextIfDifferent(Wzorzec_stazu);
+                this.TableBrowse_SLOW_tryb_zwoln.SelectedRow.EdittableSLOW_tryb_zwoln_Wzorzec_stazu.SetTextIfDifferent(this.tableSLOW_tryb_zwoln.Wzorzec_stazu);
             }
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -85,17 +85,13 @@ namespace ZENRIVAN.iBrows_170_226
 				// not touch text that already matches.
 				EdittableSLOW_tryb_zwoln_KOD_K_Kod_ze_slownika.SetTextIfDifferent(EdittableSLOW_tryb_zwoln_KOD_K_Kod_ze_slownikaText);
 				EdittableSLOW_tryb_zwoln_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String EdittableSLOW_tryb_zwoln_NAZWA_NazwaText = Table.tableSLOW_tryb_zwoln.NAZWA.Nazwa;
-				EdittableSLOW_tryb_zwoln_NAZWA_Nazwa.SetTextIfDifferent(EdittableSLOW_tryb_zwoln_NAZWA_NazwaText);
+				EdittableSLOW_tryb_zwoln_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_tryb_zwoln.NAZWA.Nazwa);
 				EdittableSLOW_tryb_zwoln_TRESC_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String EdittableSLOW_tryb_zwoln_TRESC_1Text = Table.tableSLOW_tryb_zwoln.TRESC_1;
-				EdittableSLOW_tryb_zwoln_TRESC_1.SetTextIfDifferent(EdittableSLOW_tryb_zwoln_TRESC_1Text);
+				EdittableSLOW_tryb_zwoln_TRESC_1.SetTextIfDifferent(Table.tableSLOW_tryb_zwoln.TRESC_1);
 				EdittableSLOW_tryb_zwoln_TRESC_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String EdittableSLOW_tryb_zwoln_TRESC_2Text = Table.tableSLOW_tryb_zwoln.TRESC_2;
-				EdittableSLOW_tryb_zwoln_TRESC_2.SetTextIfDifferent(EdittableSLOW_tryb_zwoln_TRESC_2Text);
+				EdittableSLOW_tryb_zwoln_TRESC_2.SetTextIfDifferent(Table.tableSLOW_tryb_zwoln.TRESC_2);
 				EdittableSLOW_tryb_zwoln_Wzorzec_stazu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String EdittableSLOW_tryb_zwoln_Wzorzec_stazuText = Table.tableSLOW_tryb_zwoln.Wzorzec_stazu;
-				EdittableSLOW_tryb_zwoln_Wzorzec_stazu.SetTextIfDifferent(EdittableSLOW_tryb_zwoln_Wzorzec_stazuText);
+				EdittableSLOW_tryb_zwoln_Wzorzec_stazu.SetTextIfDifferent(Table.tableSLOW_tryb_zwoln.Wzorzec_stazu);
 				Visible = true;
 			}
 			else

@@ -891,8 +891,7 @@ namespace ZENRIVAN.iBrows_170_226
                 TableBrowse_SPRW_PodatekBEE.SelectedRow.EdittableSPRW_PodatekBEE_Oper.ReadOnly = executionControl.IsSelectMode;
                 TableBrowse_SPRW_PodatekBEE.SelectedRow.EdittableSPRW_PodatekBEE_Oper.SetTextIfDifferent(tableSPRW_PodatekBEE.Oper);
                 TableBrowse_SPRW_PodatekBEE.SelectedRow.EdittableSPRW_PodatekBEE_DataCzas.ReadOnly = executionControl.IsSelectMode;
-                System.DateTime tableSPRW_PodatekBEE_DataCzas_Value = tableSPRW_PodatekBEE.DataCzas;
-                TableBrowse_SPRW_PodatekBEE.SelectedRow.EdittableSPRW_PodatekBEE_DataCzas.SetValueIfDifferent(tableSPRW_PodatekBEE_DataCzas_Value);
+                TableBrowse_SPRW_PodatekBEE.SelectedRow.EdittableSPRW_PodatekBEE_DataCzas.SetValueIfDifferent(tableSPRW_PodatekBEE.DataCzas);
             }
             // Runs even when no row is selected.
             Runtime.UpdateActiveControl(this);

@@ -81,62 +81,46 @@ namespace ZENRIVAN.iBrows_170_226 {
         EdittableTAB_NrWniosku_NrKolejny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         EdittableTAB_NrWniosku_NrKolejny.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.NrKolejny));
         EdittableTAB_NrWniosku_A1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A1_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A1);
-        EdittableTAB_NrWniosku_A1.SetTextIfDifferent(EdittableTAB_NrWniosku_A1_NEW_VALUE);
+        EdittableTAB_NrWniosku_A1.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A1));
         EdittableTAB_NrWniosku_A2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A2_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A2);
-        EdittableTAB_NrWniosku_A2.SetTextIfDifferent(EdittableTAB_NrWniosku_A2_NEW_VALUE);
+        EdittableTAB_NrWniosku_A2.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A2));
         EdittableTAB_NrWniosku_A3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A3_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A3);
-        EdittableTAB_NrWniosku_A3.SetTextIfDifferent(EdittableTAB_NrWniosku_A3_NEW_VALUE);
+        EdittableTAB_NrWniosku_A3.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A3));
         EdittableTAB_NrWniosku_A5_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A5_1_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A5_1);
-        EdittableTAB_NrWniosku_A5_1.SetTextIfDifferent(EdittableTAB_NrWniosku_A5_1_NEW_VALUE);
+        EdittableTAB_NrWniosku_A5_1.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A5_1));
         EdittableTAB_NrWniosku_A5_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A5_2_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A5_2);
-        EdittableTAB_NrWniosku_A5_2.SetTextIfDifferent(EdittableTAB_NrWniosku_A5_2_NEW_VALUE);
+        EdittableTAB_NrWniosku_A5_2.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A5_2));
         EdittableTAB_NrWniosku_A5_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A5_3_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A5_3);
-        EdittableTAB_NrWniosku_A5_3.SetTextIfDifferent(EdittableTAB_NrWniosku_A5_3_NEW_VALUE);
+        EdittableTAB_NrWniosku_A5_3.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A5_3));
         EdittableTAB_NrWniosku_A20_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A20_1_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A20_1);
-        EdittableTAB_NrWniosku_A20_1.SetTextIfDifferent(EdittableTAB_NrWniosku_A20_1_NEW_VALUE);
+        EdittableTAB_NrWniosku_A20_1.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A20_1));
         EdittableTAB_NrWniosku_A20_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_A20_2_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.A20_2);
-        EdittableTAB_NrWniosku_A20_2.SetTextIfDifferent(EdittableTAB_NrWniosku_A20_2_NEW_VALUE);
+        EdittableTAB_NrWniosku_A20_2.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.A20_2));
         EdittableTAB_NrWniosku_L1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         // The L fields are shown and saved through their L1_String..L5_String text form, not
         // through the underlying values.
-        String EdittableTAB_NrWniosku_L1_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.L1_String);
-        EdittableTAB_NrWniosku_L1.SetTextIfDifferent(EdittableTAB_NrWniosku_L1_NEW_VALUE);
+        EdittableTAB_NrWniosku_L1.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.L1_String));
         EdittableTAB_NrWniosku_L2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_L2_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.L2_String);
-        EdittableTAB_NrWniosku_L2.SetTextIfDifferent(EdittableTAB_NrWniosku_L2_NEW_VALUE);
+        EdittableTAB_NrWniosku_L2.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.L2_String));
         EdittableTAB_NrWniosku_L3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_L3_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.L3_String);
-        EdittableTAB_NrWniosku_L3.SetTextIfDifferent(EdittableTAB_NrWniosku_L3_NEW_VALUE);
+        EdittableTAB_NrWniosku_L3.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.L3_String));
         EdittableTAB_NrWniosku_L4.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_L4_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.L4_String);
-        EdittableTAB_NrWniosku_L4.SetTextIfDifferent(EdittableTAB_NrWniosku_L4_NEW_VALUE);
+        EdittableTAB_NrWniosku_L4.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.L4_String));
         EdittableTAB_NrWniosku_L5.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_L5_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.L5_String);
-        EdittableTAB_NrWniosku_L5.SetTextIfDifferent(EdittableTAB_NrWniosku_L5_NEW_VALUE);
+        EdittableTAB_NrWniosku_L5.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.L5_String));
         EdittableTAB_NrWniosku_D1_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         // Dates D1 and D2 are edited as text through Data_STRING with a ####/##/## mask. What
         // reaches the record is the typed string, and any conversion happens inside the record's
         // own property.
-        String EdittableTAB_NrWniosku_D1_Data_STRING_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.D1.Data_STRING);
-        EdittableTAB_NrWniosku_D1_Data_STRING.SetTextIfDifferent(EdittableTAB_NrWniosku_D1_Data_STRING_NEW_VALUE);
+        EdittableTAB_NrWniosku_D1_Data_STRING.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.D1.Data_STRING));
         EdittableTAB_NrWniosku_D2_Data_STRING.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_D2_Data_STRING_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.D2.Data_STRING);
-        EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent(EdittableTAB_NrWniosku_D2_Data_STRING_NEW_VALUE);
+        EdittableTAB_NrWniosku_D2_Data_STRING.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.D2.Data_STRING));
         EdittableTAB_NrWniosku_N1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         EdittableTAB_NrWniosku_N1.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.N1));
         EdittableTAB_NrWniosku_N2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         EdittableTAB_NrWniosku_N2.SetValueIfDifferent((decimal)(this.Table.tableTAB_NrWniosku.N2));
         EdittableTAB_NrWniosku_Oper.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableTAB_NrWniosku_Oper_NEW_VALUE = (string)(this.Table.tableTAB_NrWniosku.Oper);
-        EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(EdittableTAB_NrWniosku_Oper_NEW_VALUE);
+        EdittableTAB_NrWniosku_Oper.SetTextIfDifferent((string)(this.Table.tableTAB_NrWniosku.Oper));
         EdittableTAB_NrWniosku_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         // DataCzas is the only field using a DateEditor. Its value is cast straight to DateTime,
         // so the record must always hold a value that can be cast.

@@ -248,8 +248,7 @@ namespace ZENRIVAN.iBrows_170_226
 				// DataCzas is the only field that uses a DateEditor, so it is compared and written
 				// as a DateTime value rather than as text.
 				EdittableTAB_PowiazFSLp_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime vEdittableTAB_PowiazFSLp_DataCzas = Table.tableTAB_PowiazFSLp.DataCzas;
-				EdittableTAB_PowiazFSLp_DataCzas.SetValueIfDifferent(vEdittableTAB_PowiazFSLp_DataCzas);
+				EdittableTAB_PowiazFSLp_DataCzas.SetValueIfDifferent(Table.tableTAB_PowiazFSLp.DataCzas);
 
 				// Shown only when data exists for this index. The else branch hides empty rows.
 				this.Visible = true;

@@ -209,8 +209,7 @@ namespace ZENRIVAN.iBrows_170_226 {
                 // SetValueIfDifferent and a DateTime, and its Validated handler writes back Value
                 // rather than Text.
                 EdittableTAB_Powiaz_FS_FK_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime tempDateTime_DataCzas = Table.tableTAB_Powiaz_FS_FK.DataCzas;
-                EdittableTAB_Powiaz_FS_FK_DataCzas.SetValueIfDifferent(tempDateTime_DataCzas);
+                EdittableTAB_Powiaz_FS_FK_DataCzas.SetValueIfDifferent(Table.tableTAB_Powiaz_FS_FK.DataCzas);
                 // The row becomes visible only after every field has been filled, so a partly
                 // filled row is never shown.
                 this.Visible = true;

@@ -971,8 +971,7 @@ namespace ZENRIVAN.iBrows_170_226
 			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.Oper);
 
 	            TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas.ReadOnly = executionControl.IsSelectMode;
-			    System.DateTime TAB_Powiaz_PM_LP_DataCzasContent = tableTAB_Powiaz_PM_LP.DataCzas;
-			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(TAB_Powiaz_PM_LP_DataCzasContent);
+			    TableBrowse_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(tableTAB_Powiaz_PM_LP.DataCzas);
 
 			}                                                            
             Runtime.UpdateActiveControl(this);

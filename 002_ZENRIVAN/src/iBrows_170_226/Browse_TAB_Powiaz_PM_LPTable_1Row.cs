@@ -336,8 +336,7 @@ namespace ZENRIVAN.iBrows_170_226
 				// type cannot be null, so there is no null check, and SetValueIfDifferent replaces
 				// the text comparison.
 				EdittableTAB_Powiaz_PM_LP_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime tmpvalTAB_Powiaz_PM_LP_DataCzas = Table.tableTAB_Powiaz_PM_LP.DataCzas;
-				EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(tmpvalTAB_Powiaz_PM_LP_DataCzas);
+				EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(Table.tableTAB_Powiaz_PM_LP.DataCzas);
 				
 				(this).Visible = true;
 			}

@@ -765,8 +765,7 @@ namespace ZENRIVAN.iBrows_170_226
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_Oper.SetTextIfDifferent(tableTAB_Wysokosci_pozyczek.Oper);
 
         TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_DataCzas.ReadOnly = executionControl.IsSelectMode;
-        System.DateTime otableTAB_Wysokosci_pozyczek_DataCzas = tableTAB_Wysokosci_pozyczek.DataCzas;
-        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_DataCzas.SetValueIfDifferent(otableTAB_Wysokosci_pozyczek_DataCzas);
+        TableBrowse_TAB_Wysokosci_pozycze.SelectedRow.EdittableTAB_Wysokosci_pozyczek_DataCzas.SetValueIfDifferent(tableTAB_Wysokosci_pozyczek.DataCzas);
 
       }
       KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

@@ -642,8 +642,7 @@ namespace ZENRIVAN.iBrows_170_226
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_SyGrupy2.ReadOnly = executionControl.IsSelectMode;
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_SyGrupy2.SetTextIfDifferent(tableXGrXKOP.SyGrupy2);
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataPrzystapienia.ReadOnly = executionControl.IsSelectMode;
-                System.DateTime synthesized5 = tableXGrXKOP.DataPrzystapienia;
-                TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataPrzystapienia.SetValueIfDifferent(synthesized5);
+                TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataPrzystapienia.SetValueIfDifferent(tableXGrXKOP.DataPrzystapienia);
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_KwotaWpisowa.ReadOnly = executionControl.IsSelectMode;
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_KwotaWpisowa.SetValueIfDifferent(tableXGrXKOP.KwotaWpisowa);
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_ProcSkladki.ReadOnly = executionControl.IsSelectMode;
@@ -656,13 +655,11 @@ namespace ZENRIVAN.iBrows_170_226
                 // The owner flag is bound as text through its string form, not as a bool.
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_CzyWlasciciel.SetTextIfDifferent(tableXGrXKOP.CzyWlasciciel_String);
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataWystapienia.ReadOnly = executionControl.IsSelectMode;
-                System.DateTime synthesized11 = tableXGrXKOP.DataWystapienia;
-                TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataWystapienia.SetValueIfDifferent(synthesized11);
+                TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataWystapienia.SetValueIfDifferent(tableXGrXKOP.DataWystapienia);
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_Oper.ReadOnly = executionControl.IsSelectMode;
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_Oper.SetTextIfDifferent(tableXGrXKOP.Oper);
                 TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataCzas.ReadOnly = executionControl.IsSelectMode;
-                System.DateTime synthesized13 = tableXGrXKOP.DataCzas;
-                TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataCzas.SetValueIfDifferent(synthesized13);
+                TableBrowse_XGrXKOP.SelectedRow.EdittableXGrXKOP_DataCzas.SetValueIfDifferent(tableXGrXKOP.DataCzas);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -655,36 +655,26 @@ result_0 = result_0 || this.tableXGrXKOPNag.IsDirty();
                             // In select mode every field is read-only; in other modes it is
                             // editable.
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Kategoria.ReadOnly = executionControl.IsSelectMode;
-                            String value_0 = this.tableXGrXKOPNag.Kategoria;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Kategoria.SetTextIfDifferent(value_0);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Kategoria.SetTextIfDifferent(this.tableXGrXKOPNag.Kategoria);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_SyGrupy.ReadOnly = executionControl.IsSelectMode;
-                            String value_1 = this.tableXGrXKOPNag.SyGrupy;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_SyGrupy.SetTextIfDifferent(value_1);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_SyGrupy.SetTextIfDifferent(this.tableXGrXKOPNag.SyGrupy);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_SyGrupy2.ReadOnly = executionControl.IsSelectMode;
-                            String value_2 = this.tableXGrXKOPNag.SyGrupy2;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_SyGrupy2.SetTextIfDifferent(value_2);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_SyGrupy2.SetTextIfDifferent(this.tableXGrXKOPNag.SyGrupy2);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_NzGrupy.ReadOnly = executionControl.IsSelectMode;
-                            String value_3 = this.tableXGrXKOPNag.NzGrupy;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_NzGrupy.SetTextIfDifferent(value_3);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_NzGrupy.SetTextIfDifferent(this.tableXGrXKOPNag.NzGrupy);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_OpisGrupy.ReadOnly = executionControl.IsSelectMode;
-                            String value_4 = this.tableXGrXKOPNag.OpisGrupy;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_OpisGrupy.SetTextIfDifferent(value_4);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_OpisGrupy.SetTextIfDifferent(this.tableXGrXKOPNag.OpisGrupy);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Czy2Poziomy.ReadOnly = executionControl.IsSelectMode;
                             // The three yes/no flags are shown through their string forms.
-                            String value_5 = this.tableXGrXKOPNag.Czy2Poziomy_String;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Czy2Poziomy.SetTextIfDifferent(value_5);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Czy2Poziomy.SetTextIfDifferent(this.tableXGrXKOPNag.Czy2Poziomy_String);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_CzySkladki.ReadOnly = executionControl.IsSelectMode;
-                            String value_6 = this.tableXGrXKOPNag.CzySkladki_String;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_CzySkladki.SetTextIfDifferent(value_6);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_CzySkladki.SetTextIfDifferent(this.tableXGrXKOPNag.CzySkladki_String);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_CzyUdzialy.ReadOnly = executionControl.IsSelectMode;
-                            String value_7 = this.tableXGrXKOPNag.CzyUdzialy_String;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_CzyUdzialy.SetTextIfDifferent(value_7);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_CzyUdzialy.SetTextIfDifferent(this.tableXGrXKOPNag.CzyUdzialy_String);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Oper.ReadOnly = executionControl.IsSelectMode;
-                            String value_8 = this.tableXGrXKOPNag.Oper;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Oper.SetTextIfDifferent(value_8);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_Oper.SetTextIfDifferent(this.tableXGrXKOPNag.Oper);
                             this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_DataCzas.ReadOnly = executionControl.IsSelectMode;
-                            String value_9 = this.tableXGrXKOPNag.DataCzas;
-                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_DataCzas.SetTextIfDifferent(value_9);
+                            this.TableBrowse_XGrXKOPNag.SelectedRow.EdittableXGrXKOPNag_DataCzas.SetTextIfDifferent(this.tableXGrXKOPNag.DataCzas);
                 }
                 Runtime.UpdateActiveControl(this);
         }

@@ -104,44 +104,31 @@ namespace ZENRIVAN.iBrows_170_226 {
             if (Table.DataInitialize(RowNumber))
             {
               EdittableXGrXKOP_Syslow.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.String EdittableXGrXKOP_Syslow_tmp = Table.tableXGrXKOP.Syslow;
-              EdittableXGrXKOP_Syslow.SetTextIfDifferent(EdittableXGrXKOP_Syslow_tmp);
+              EdittableXGrXKOP_Syslow.SetTextIfDifferent(Table.tableXGrXKOP.Syslow);
               EdittableXGrXKOP_NrEwid.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.Decimal EdittableXGrXKOP_NrEwid_tmp = Table.tableXGrXKOP.NrEwid;
-              EdittableXGrXKOP_NrEwid.SetValueIfDifferent(EdittableXGrXKOP_NrEwid_tmp);
+              EdittableXGrXKOP_NrEwid.SetValueIfDifferent(Table.tableXGrXKOP.NrEwid);
               EdittableXGrXKOP_SyGrupy.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.String EdittableXGrXKOP_SyGrupy_tmp = Table.tableXGrXKOP.SyGrupy;
-              EdittableXGrXKOP_SyGrupy.SetTextIfDifferent(EdittableXGrXKOP_SyGrupy_tmp);
+              EdittableXGrXKOP_SyGrupy.SetTextIfDifferent(Table.tableXGrXKOP.SyGrupy);
               EdittableXGrXKOP_SyGrupy2.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.String EdittableXGrXKOP_SyGrupy2_tmp = Table.tableXGrXKOP.SyGrupy2;
-              EdittableXGrXKOP_SyGrupy2.SetTextIfDifferent(EdittableXGrXKOP_SyGrupy2_tmp);
+              EdittableXGrXKOP_SyGrupy2.SetTextIfDifferent(Table.tableXGrXKOP.SyGrupy2);
               EdittableXGrXKOP_DataPrzystapienia.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.DateTime EdittableXGrXKOP_DataPrzystapienia_tmp = Table.tableXGrXKOP.DataPrzystapienia;
-              EdittableXGrXKOP_DataPrzystapienia.SetValueIfDifferent(EdittableXGrXKOP_DataPrzystapienia_tmp);
+              EdittableXGrXKOP_DataPrzystapienia.SetValueIfDifferent(Table.tableXGrXKOP.DataPrzystapienia);
               EdittableXGrXKOP_KwotaWpisowa.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.Decimal EdittableXGrXKOP_KwotaWpisowa_tmp = Table.tableXGrXKOP.KwotaWpisowa;
-              EdittableXGrXKOP_KwotaWpisowa.SetValueIfDifferent(EdittableXGrXKOP_KwotaWpisowa_tmp);
+              EdittableXGrXKOP_KwotaWpisowa.SetValueIfDifferent(Table.tableXGrXKOP.KwotaWpisowa);
               EdittableXGrXKOP_ProcSkladki.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.Decimal EdittableXGrXKOP_ProcSkladki_tmp = Table.tableXGrXKOP.ProcSkladki;
-              EdittableXGrXKOP_ProcSkladki.SetValueIfDifferent(EdittableXGrXKOP_ProcSkladki_tmp);
+              EdittableXGrXKOP_ProcSkladki.SetValueIfDifferent(Table.tableXGrXKOP.ProcSkladki);
               EdittableXGrXKOP_KwotaSkladki.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.Decimal EdittableXGrXKOP_KwotaSkladki_tmp = Table.tableXGrXKOP.KwotaSkladki;
-              EdittableXGrXKOP_KwotaSkladki.SetValueIfDifferent(EdittableXGrXKOP_KwotaSkladki_tmp);
+              EdittableXGrXKOP_KwotaSkladki.SetValueIfDifferent(Table.tableXGrXKOP.KwotaSkladki);
               EdittableXGrXKOP_ProcUdzialow.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.Decimal EdittableXGrXKOP_ProcUdzialow_tmp = Table.tableXGrXKOP.ProcUdzialow;
-              EdittableXGrXKOP_ProcUdzialow.SetValueIfDifferent(EdittableXGrXKOP_ProcUdzialow_tmp);
+              EdittableXGrXKOP_ProcUdzialow.SetValueIfDifferent(Table.tableXGrXKOP.ProcUdzialow);
               EdittableXGrXKOP_CzyWlasciciel.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.String EdittableXGrXKOP_CzyWlasciciel_tmp = Table.tableXGrXKOP.CzyWlasciciel_String;
-              EdittableXGrXKOP_CzyWlasciciel.SetTextIfDifferent(EdittableXGrXKOP_CzyWlasciciel_tmp);
+              EdittableXGrXKOP_CzyWlasciciel.SetTextIfDifferent(Table.tableXGrXKOP.CzyWlasciciel_String);
               EdittableXGrXKOP_DataWystapienia.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.DateTime EdittableXGrXKOP_DataWystapienia_tmp = Table.tableXGrXKOP.DataWystapienia;
-              EdittableXGrXKOP_DataWystapienia.SetValueIfDifferent(EdittableXGrXKOP_DataWystapienia_tmp);
+              EdittableXGrXKOP_DataWystapienia.SetValueIfDifferent(Table.tableXGrXKOP.DataWystapienia);
               EdittableXGrXKOP_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.String EdittableXGrXKOP_Oper_tmp = Table.tableXGrXKOP.Oper;
-              EdittableXGrXKOP_Oper.SetTextIfDifferent(EdittableXGrXKOP_Oper_tmp);
+              EdittableXGrXKOP_Oper.SetTextIfDifferent(Table.tableXGrXKOP.Oper);
               EdittableXGrXKOP_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-              System.DateTime EdittableXGrXKOP_DataCzas_tmp = Table.tableXGrXKOP.DataCzas;
-              EdittableXGrXKOP_DataCzas.SetValueIfDifferent(EdittableXGrXKOP_DataCzas_tmp);
+              EdittableXGrXKOP_DataCzas.SetValueIfDifferent(Table.tableXGrXKOP.DataCzas);
 
                 this.Visible = true;
             }

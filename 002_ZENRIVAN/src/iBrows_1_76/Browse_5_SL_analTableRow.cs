@@ -197,220 +197,168 @@ public partial class Browse_5_SL_analTableRow: System.Windows.Forms.UserControl
 		{
 			// Properties initialize
 			Edittable_5_SL_anal_RD_Analityk.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String RD_Analityk = Table.table_5_SL_anal.RD_Analityk;
-			Edittable_5_SL_anal_RD_Analityk.SetTextIfDifferent(RD_Analityk);
+			Edittable_5_SL_anal_RD_Analityk.SetTextIfDifferent(Table.table_5_SL_anal.RD_Analityk);
 			
 			((KMPRuntime.UI.TextEditor)Edittable_5_SL_anal_Anal).ReadOnly = parentTask.executionControl.IsSelectMode;
 			// The record value is cast to Decimal because the numeric editor takes a Decimal. The
 			// same conversion is applied to the payment-term field.
-			System.Decimal Anal = (System.Decimal)Table.table_5_SL_anal.Anal;
-			Edittable_5_SL_anal_Anal.SetValueIfDifferent(Anal);
+			Edittable_5_SL_anal_Anal.SetValueIfDifferent((System.Decimal)Table.table_5_SL_anal.Anal);
 			
 			Edittable_5_SL_anal_NZ_Skr_.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String NZ_Skr_ = Table.table_5_SL_anal.NZ_Skr_;
-			Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(NZ_Skr_);
+			Edittable_5_SL_anal_NZ_Skr_.SetTextIfDifferent(Table.table_5_SL_anal.NZ_Skr_);
 			
 			Edittable_5_SL_anal_NZ_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String NZ_1 = Table.table_5_SL_anal.NZ_1;
-			Edittable_5_SL_anal_NZ_1.SetTextIfDifferent(NZ_1);
+			Edittable_5_SL_anal_NZ_1.SetTextIfDifferent(Table.table_5_SL_anal.NZ_1);
 			
 			Edittable_5_SL_anal_NZ_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String NZ_2 = Table.table_5_SL_anal.NZ_2;
-			Edittable_5_SL_anal_NZ_2.SetTextIfDifferent(NZ_2);
+			Edittable_5_SL_anal_NZ_2.SetTextIfDifferent(Table.table_5_SL_anal.NZ_2);
 			
 			Edittable_5_SL_anal_NZ_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String NZ_3 = Table.table_5_SL_anal.NZ_3;
-			Edittable_5_SL_anal_NZ_3.SetTextIfDifferent(NZ_3);
+			Edittable_5_SL_anal_NZ_3.SetTextIfDifferent(Table.table_5_SL_anal.NZ_3);
 			
 			Edittable_5_SL_anal_Miasto.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Miasto = Table.table_5_SL_anal.Miasto;
-			Edittable_5_SL_anal_Miasto.SetTextIfDifferent(Miasto);
+			Edittable_5_SL_anal_Miasto.SetTextIfDifferent(Table.table_5_SL_anal.Miasto);
 			
 			Edittable_5_SL_anal_Kod_pocztowy.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Kod_pocztowy = Table.table_5_SL_anal.Kod_pocztowy;
-			Edittable_5_SL_anal_Kod_pocztowy.SetTextIfDifferent(Kod_pocztowy);
+			Edittable_5_SL_anal_Kod_pocztowy.SetTextIfDifferent(Table.table_5_SL_anal.Kod_pocztowy);
 			
 			Edittable_5_SL_anal_Poczta.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Poczta = Table.table_5_SL_anal.Poczta;
-			Edittable_5_SL_anal_Poczta.SetTextIfDifferent(Poczta);
+			Edittable_5_SL_anal_Poczta.SetTextIfDifferent(Table.table_5_SL_anal.Poczta);
 			
 			Edittable_5_SL_anal_Ulica.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Ulica = Table.table_5_SL_anal.Ulica;
-			Edittable_5_SL_anal_Ulica.SetTextIfDifferent(Ulica);
+			Edittable_5_SL_anal_Ulica.SetTextIfDifferent(Table.table_5_SL_anal.Ulica);
 			
 			Edittable_5_SL_anal_Bank_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Bank_1 = Table.table_5_SL_anal.Bank_1;
-			Edittable_5_SL_anal_Bank_1.SetTextIfDifferent(Bank_1);
+			Edittable_5_SL_anal_Bank_1.SetTextIfDifferent(Table.table_5_SL_anal.Bank_1);
 			
 			Edittable_5_SL_anal_Bank_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Bank_2 = Table.table_5_SL_anal.Bank_2;
-			Edittable_5_SL_anal_Bank_2.SetTextIfDifferent(Bank_2);
+			Edittable_5_SL_anal_Bank_2.SetTextIfDifferent(Table.table_5_SL_anal.Bank_2);
 			
 			Edittable_5_SL_anal_Konto.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Konto = Table.table_5_SL_anal.Konto;
-			Edittable_5_SL_anal_Konto.SetTextIfDifferent(Konto);
+			Edittable_5_SL_anal_Konto.SetTextIfDifferent(Table.table_5_SL_anal.Konto);
 			
 			Edittable_5_SL_anal_Regon.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Regon = Table.table_5_SL_anal.Regon;
-			Edittable_5_SL_anal_Regon.SetTextIfDifferent(Regon);
+			Edittable_5_SL_anal_Regon.SetTextIfDifferent(Table.table_5_SL_anal.Regon);
 			
 			Edittable_5_SL_anal_Telefon_C.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Telefon_C = Table.table_5_SL_anal.Telefon_C;
-			Edittable_5_SL_anal_Telefon_C.SetTextIfDifferent(Telefon_C);
+			Edittable_5_SL_anal_Telefon_C.SetTextIfDifferent(Table.table_5_SL_anal.Telefon_C);
 			
 			Edittable_5_SL_anal_Telefon_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Telefon_1 = Table.table_5_SL_anal.Telefon_1;
-			Edittable_5_SL_anal_Telefon_1.SetTextIfDifferent(Telefon_1);
+			Edittable_5_SL_anal_Telefon_1.SetTextIfDifferent(Table.table_5_SL_anal.Telefon_1);
 			
 			Edittable_5_SL_anal_Wyst_kompensaty.ReadOnly = parentTask.executionControl.IsSelectMode;
 			// Flag fields are shown through their _String form of the record value, not the raw
 			// value, so these editors always receive text.
-			System.String Wyst_kompensaty = Table.table_5_SL_anal.Wyst_kompensaty_String;
-			Edittable_5_SL_anal_Wyst_kompensaty.SetTextIfDifferent(Wyst_kompensaty);
+			Edittable_5_SL_anal_Wyst_kompensaty.SetTextIfDifferent(Table.table_5_SL_anal.Wyst_kompensaty_String);
 			
 			Edittable_5_SL_anal_Dr_wez_do_zaplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Dr_wez_do_zaplaty = Table.table_5_SL_anal.Dr_wez_do_zaplaty_String;
-			Edittable_5_SL_anal_Dr_wez_do_zaplaty.SetTextIfDifferent(Dr_wez_do_zaplaty);
+			Edittable_5_SL_anal_Dr_wez_do_zaplaty.SetTextIfDifferent(Table.table_5_SL_anal.Dr_wez_do_zaplaty_String);
 			
 			((KMPRuntime.UI.TextEditor)Edittable_5_SL_anal_Termin_zapl_dni_).ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.Decimal Termin_zapl_dni_ = (System.Decimal)Table.table_5_SL_anal.Termin_zapl_dni_;
-			Edittable_5_SL_anal_Termin_zapl_dni_.SetValueIfDifferent(Termin_zapl_dni_);
+			Edittable_5_SL_anal_Termin_zapl_dni_.SetValueIfDifferent((System.Decimal)Table.table_5_SL_anal.Termin_zapl_dni_);
 			
 			Edittable_5_SL_anal_Czy_liczyc_noty_ods_.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Czy_liczyc_noty_ods_ = Table.table_5_SL_anal.Czy_liczyc_noty_ods__String;
-			Edittable_5_SL_anal_Czy_liczyc_noty_ods_.SetTextIfDifferent(Czy_liczyc_noty_ods_);
+			Edittable_5_SL_anal_Czy_liczyc_noty_ods_.SetTextIfDifferent(Table.table_5_SL_anal.Czy_liczyc_noty_ods__String);
 			
 			((KMPRuntime.UI.TextEditor)Edittable_5_SL_anal_Indywid_odsetek).ReadOnly = parentTask.executionControl.IsSelectMode;
 			// This value is passed to the numeric editor without the explicit Decimal cast used
 			// for the other numeric fields.
-			System.Decimal Indywid_odsetek = Table.table_5_SL_anal.Indywid_odsetek;
-			Edittable_5_SL_anal_Indywid_odsetek.SetValueIfDifferent(Indywid_odsetek);
+			Edittable_5_SL_anal_Indywid_odsetek.SetValueIfDifferent(Table.table_5_SL_anal.Indywid_odsetek);
 			
 			Edittable_5_SL_anal_Nip.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Nip = Table.table_5_SL_anal.Nip;
-			Edittable_5_SL_anal_Nip.SetTextIfDifferent(Nip);
+			Edittable_5_SL_anal_Nip.SetTextIfDifferent(Table.table_5_SL_anal.Nip);
 			
 			Edittable_5_SL_anal_Wsk_NIP.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Wsk_NIP = Table.table_5_SL_anal.Wsk_NIP_String;
-			Edittable_5_SL_anal_Wsk_NIP.SetTextIfDifferent(Wsk_NIP);
+			Edittable_5_SL_anal_Wsk_NIP.SetTextIfDifferent(Table.table_5_SL_anal.Wsk_NIP_String);
 			
 			Edittable_5_SL_anal_Czy_zbiorczy.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Czy_zbiorczy = Table.table_5_SL_anal.Czy_zbiorczy_String;
-			Edittable_5_SL_anal_Czy_zbiorczy.SetTextIfDifferent(Czy_zbiorczy);
+			Edittable_5_SL_anal_Czy_zbiorczy.SetTextIfDifferent(Table.table_5_SL_anal.Czy_zbiorczy_String);
 			
 			((KMPRuntime.UI.TextEditor)Edittable_5_SL_anal_Data_oswiad_VAT).ReadOnly = parentTask.executionControl.IsSelectMode;
 			// The date is passed as the record holds it, through the date editor's value setter,
 			// with no conversion.
-			System.DateTime Data_oswiad_VAT = Table.table_5_SL_anal.Data_oswiad_VAT;
-			Edittable_5_SL_anal_Data_oswiad_VAT.SetValueIfDifferent(Data_oswiad_VAT);
+			Edittable_5_SL_anal_Data_oswiad_VAT.SetValueIfDifferent(Table.table_5_SL_anal.Data_oswiad_VAT);
 			
 			Edittable_5_SL_anal_Nazwisko.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Nazwisko = Table.table_5_SL_anal.Nazwisko;
-			Edittable_5_SL_anal_Nazwisko.SetTextIfDifferent(Nazwisko);
+			Edittable_5_SL_anal_Nazwisko.SetTextIfDifferent(Table.table_5_SL_anal.Nazwisko);
 			
 			Edittable_5_SL_anal_Imie.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Imie = Table.table_5_SL_anal.Imie;
-			Edittable_5_SL_anal_Imie.SetTextIfDifferent(Imie);
+			Edittable_5_SL_anal_Imie.SetTextIfDifferent(Table.table_5_SL_anal.Imie);
 			
 			Edittable_5_SL_anal_Klucz_DOD.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Klucz_DOD = Table.table_5_SL_anal.Klucz_DOD;
-			Edittable_5_SL_anal_Klucz_DOD.SetTextIfDifferent(Klucz_DOD);
+			Edittable_5_SL_anal_Klucz_DOD.SetTextIfDifferent(Table.table_5_SL_anal.Klucz_DOD);
 			
 			Edittable_5_SL_anal_E_Mail.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String E_Mail = Table.table_5_SL_anal.E_Mail;
-			Edittable_5_SL_anal_E_Mail.SetTextIfDifferent(E_Mail);
+			Edittable_5_SL_anal_E_Mail.SetTextIfDifferent(Table.table_5_SL_anal.E_Mail);
 			
 			Edittable_5_SL_anal_1_Os_kont_IMIE.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String _1_Os_kont_IMIE = Table.table_5_SL_anal._1_Os_kont_IMIE;
-			Edittable_5_SL_anal_1_Os_kont_IMIE.SetTextIfDifferent(_1_Os_kont_IMIE);
+			Edittable_5_SL_anal_1_Os_kont_IMIE.SetTextIfDifferent(Table.table_5_SL_anal._1_Os_kont_IMIE);
 			
 			Edittable_5_SL_anal_1_Os_kont_NAZWISKO.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String _1_Os_kont_NAZWISKO = Table.table_5_SL_anal._1_Os_kont_NAZWISKO;
-			Edittable_5_SL_anal_1_Os_kont_NAZWISKO.SetTextIfDifferent(_1_Os_kont_NAZWISKO);
+			Edittable_5_SL_anal_1_Os_kont_NAZWISKO.SetTextIfDifferent(Table.table_5_SL_anal._1_Os_kont_NAZWISKO);
 			
 			Edittable_5_SL_anal_2_Os_kont_IMIE.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String _2_Os_kont_IMIE = Table.table_5_SL_anal._2_Os_kont_IMIE;
-			Edittable_5_SL_anal_2_Os_kont_IMIE.SetTextIfDifferent(_2_Os_kont_IMIE);
+			Edittable_5_SL_anal_2_Os_kont_IMIE.SetTextIfDifferent(Table.table_5_SL_anal._2_Os_kont_IMIE);
 			
 			Edittable_5_SL_anal_2_Os_kont_NAZWISKO.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String _2_Os_kont_NAZWISKO = Table.table_5_SL_anal._2_Os_kont_NAZWISKO;
-			Edittable_5_SL_anal_2_Os_kont_NAZWISKO.SetTextIfDifferent(_2_Os_kont_NAZWISKO);
+			Edittable_5_SL_anal_2_Os_kont_NAZWISKO.SetTextIfDifferent(Table.table_5_SL_anal._2_Os_kont_NAZWISKO);
 			
 			Edittable_5_SL_anal_Bylo_laczenie.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Bylo_laczenie = Table.table_5_SL_anal.Bylo_laczenie_String;
-			Edittable_5_SL_anal_Bylo_laczenie.SetTextIfDifferent(Bylo_laczenie);
+			Edittable_5_SL_anal_Bylo_laczenie.SetTextIfDifferent(Table.table_5_SL_anal.Bylo_laczenie_String);
 			
 			Edittable_5_SL_anal_Osoba_prawna_firma_.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Osoba_prawna_firma_ = Table.table_5_SL_anal.Osoba_prawna_firma__String;
-			Edittable_5_SL_anal_Osoba_prawna_firma_.SetTextIfDifferent(Osoba_prawna_firma_);
+			Edittable_5_SL_anal_Osoba_prawna_firma_.SetTextIfDifferent(Table.table_5_SL_anal.Osoba_prawna_firma__String);
 			
 			Edittable_5_SL_anal_Logical_36.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Logical_36 = Table.table_5_SL_anal.Logical_36_String;
-			Edittable_5_SL_anal_Logical_36.SetTextIfDifferent(Logical_36);
+			Edittable_5_SL_anal_Logical_36.SetTextIfDifferent(Table.table_5_SL_anal.Logical_36_String);
 			
 			Edittable_5_SL_anal_Logical_37.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Logical_37 = Table.table_5_SL_anal.Logical_37_String;
-			Edittable_5_SL_anal_Logical_37.SetTextIfDifferent(Logical_37);
+			Edittable_5_SL_anal_Logical_37.SetTextIfDifferent(Table.table_5_SL_anal.Logical_37_String);
 			
 			Edittable_5_SL_anal_Logical_38.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Logical_38 = Table.table_5_SL_anal.Logical_38_String;
-			Edittable_5_SL_anal_Logical_38.SetTextIfDifferent(Logical_38);
+			Edittable_5_SL_anal_Logical_38.SetTextIfDifferent(Table.table_5_SL_anal.Logical_38_String);
 			
 			Edittable_5_SL_anal_Alpha_39.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_39 = Table.table_5_SL_anal.Alpha_39;
-			Edittable_5_SL_anal_Alpha_39.SetTextIfDifferent(Alpha_39);
+			Edittable_5_SL_anal_Alpha_39.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_39);
 			
 			Edittable_5_SL_anal_Alpha_40.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_40 = Table.table_5_SL_anal.Alpha_40;
-			Edittable_5_SL_anal_Alpha_40.SetTextIfDifferent(Alpha_40);
+			Edittable_5_SL_anal_Alpha_40.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_40);
 			
 			Edittable_5_SL_anal_Alpha_41.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_41 = Table.table_5_SL_anal.Alpha_41;
-			Edittable_5_SL_anal_Alpha_41.SetTextIfDifferent(Alpha_41);
+			Edittable_5_SL_anal_Alpha_41.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_41);
 			
 			Edittable_5_SL_anal_Alpha_42.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_42 = Table.table_5_SL_anal.Alpha_42;
-			Edittable_5_SL_anal_Alpha_42.SetTextIfDifferent(Alpha_42);
+			Edittable_5_SL_anal_Alpha_42.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_42);
 			
 			Edittable_5_SL_anal_Alpha_43.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_43 = Table.table_5_SL_anal.Alpha_43;
-			Edittable_5_SL_anal_Alpha_43.SetTextIfDifferent(Alpha_43);
+			Edittable_5_SL_anal_Alpha_43.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_43);
 			
 			Edittable_5_SL_anal_Alpha_44.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_44 = Table.table_5_SL_anal.Alpha_44;
-			Edittable_5_SL_anal_Alpha_44.SetTextIfDifferent(Alpha_44);
+			Edittable_5_SL_anal_Alpha_44.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_44);
 			
 			Edittable_5_SL_anal_Alpha_45.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_45 = Table.table_5_SL_anal.Alpha_45;
-			Edittable_5_SL_anal_Alpha_45.SetTextIfDifferent(Alpha_45);
+			Edittable_5_SL_anal_Alpha_45.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_45);
 			
 			Edittable_5_SL_anal_Alpha_46.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_46 = Table.table_5_SL_anal.Alpha_46;
-			Edittable_5_SL_anal_Alpha_46.SetTextIfDifferent(Alpha_46);
+			Edittable_5_SL_anal_Alpha_46.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_46);
 			
 			Edittable_5_SL_anal_ROB_dla_przenum_KAS.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String ROB_dla_przenum_KAS = Table.table_5_SL_anal.ROB_dla_przenum_KAS;
-			Edittable_5_SL_anal_ROB_dla_przenum_KAS.SetTextIfDifferent(ROB_dla_przenum_KAS);
+			Edittable_5_SL_anal_ROB_dla_przenum_KAS.SetTextIfDifferent(Table.table_5_SL_anal.ROB_dla_przenum_KAS);
 			
 			Edittable_5_SL_anal_Alpha_48.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_48 = Table.table_5_SL_anal.Alpha_48;
-			Edittable_5_SL_anal_Alpha_48.SetTextIfDifferent(Alpha_48);
+			Edittable_5_SL_anal_Alpha_48.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_48);
 			
 			Edittable_5_SL_anal_Opis_klucza_DOD.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Opis_klucza_DOD = Table.table_5_SL_anal.Opis_klucza_DOD;
-			Edittable_5_SL_anal_Opis_klucza_DOD.SetTextIfDifferent(Opis_klucza_DOD);
+			Edittable_5_SL_anal_Opis_klucza_DOD.SetTextIfDifferent(Table.table_5_SL_anal.Opis_klucza_DOD);
 			
 			Edittable_5_SL_anal_Alpha_50.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Alpha_50 = Table.table_5_SL_anal.Alpha_50;
-			Edittable_5_SL_anal_Alpha_50.SetTextIfDifferent(Alpha_50);
+			Edittable_5_SL_anal_Alpha_50.SetTextIfDifferent(Table.table_5_SL_anal.Alpha_50);
 			
 			Edittable_5_SL_anal_Panstwo.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Panstwo = Table.table_5_SL_anal.Panstwo;
-			Edittable_5_SL_anal_Panstwo.SetTextIfDifferent(Panstwo);
+			Edittable_5_SL_anal_Panstwo.SetTextIfDifferent(Table.table_5_SL_anal.Panstwo);
 			
 			Edittable_5_SL_anal_Nip_UE.ReadOnly = parentTask.executionControl.IsSelectMode;
-			System.String Nip_UE = Table.table_5_SL_anal.Nip_UE;
-			Edittable_5_SL_anal_Nip_UE.SetTextIfDifferent(Nip_UE);
+			Edittable_5_SL_anal_Nip_UE.SetTextIfDifferent(Table.table_5_SL_anal.Nip_UE);
 			
 			// The row becomes visible only after all editors hold the current record's values.
 			Visible = true;

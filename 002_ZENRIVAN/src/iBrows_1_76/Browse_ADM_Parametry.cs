@@ -805,8 +805,7 @@ namespace ZENRIVAN.iBrows_1_76 {
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Infra1.SetTextIfDifferent(this.tableADM_Parametry.Infra1);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DL_strony_DL_strony_wydruku.ReadOnly = this.executionControl.IsSelectMode;
                 // Numeric fields go to their controls as Decimal through SetValueIfDifferent.
-                Decimal toValue14 = (Decimal)this.tableADM_Parametry.DL_strony.DL_strony_wydruku;
-                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DL_strony_DL_strony_wydruku.SetValueIfDifferent(toValue14);
+                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DL_strony_DL_strony_wydruku.SetValueIfDifferent((Decimal)this.tableADM_Parametry.DL_strony.DL_strony_wydruku);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Czy_druk_nr_str_na_1_Tak_Nie.ReadOnly = this.executionControl.IsSelectMode;
                 // The yes/no flag is shown through its text form, Tak_Nie_String, not as a bool.
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Czy_druk_nr_str_na_1_Tak_Nie.SetTextIfDifferent(this.tableADM_Parametry.Czy_druk_nr_str_na_1.Tak_Nie_String);
@@ -823,17 +822,13 @@ namespace ZENRIVAN.iBrows_1_76 {
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Condensed_Elite_Kody_ster_druka.ReadOnly = this.executionControl.IsSelectMode;
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Condensed_Elite_Kody_ster_druka.SetTextIfDifferent(this.tableADM_Parametry.Condensed_Elite.Kody_ster_drukarki);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_Pica.ReadOnly = this.executionControl.IsSelectMode;
-                Decimal toValue22 = (Decimal)this.tableADM_Parametry.DEF_Szer_Pica;
-                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_Pica.SetValueIfDifferent(toValue22);
+                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_Pica.SetValueIfDifferent((Decimal)this.tableADM_Parametry.DEF_Szer_Pica);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_Elite.ReadOnly = this.executionControl.IsSelectMode;
-                Decimal toValue23 = (Decimal)this.tableADM_Parametry.DEF_Szer_Elite;
-                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_Elite.SetValueIfDifferent(toValue23);
+                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_Elite.SetValueIfDifferent((Decimal)this.tableADM_Parametry.DEF_Szer_Elite);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_C_Pica.ReadOnly = this.executionControl.IsSelectMode;
-                Decimal toValue24 = (Decimal)this.tableADM_Parametry.DEF_Szer_C_Pica;
-                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_C_Pica.SetValueIfDifferent(toValue24);
+                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_C_Pica.SetValueIfDifferent((Decimal)this.tableADM_Parametry.DEF_Szer_C_Pica);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_C_Elite.ReadOnly = this.executionControl.IsSelectMode;
-                Decimal toValue25 = (Decimal)this.tableADM_Parametry.DEF_Szer_C_Elite;
-                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_C_Elite.SetValueIfDifferent(toValue25);
+                this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_DEF_Szer_C_Elite.SetValueIfDifferent((Decimal)this.tableADM_Parametry.DEF_Szer_C_Elite);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Program_1_Program_INFRA.ReadOnly = this.executionControl.IsSelectMode;
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Program_1_Program_INFRA.SetTextIfDifferent(this.tableADM_Parametry.Program_1.Program_INFRA);
                 this.TableBrowse_ADM_Parametry.SelectedRow.EdittableADM_Parametry_Program_2_Program_INFRA.ReadOnly = this.executionControl.IsSelectMode;

@@ -122,14 +122,11 @@ namespace ZENRIVAN.iBrows_1_76 {
         // pattern for any new column so the editors are handled the same way on every load.
         EdittableBaza_wydrukow_Operator.SetTextIfDifferent(v_Baza_wydrukow_Operator);
         EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Nazwa_pliku = Table.tableBaza_wydrukow.Nazwa_pliku.Krotki_plik;
-        EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik.SetTextIfDifferent(v_Baza_wydrukow_Nazwa_pliku);
+        EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik.SetTextIfDifferent(Table.tableBaza_wydrukow.Nazwa_pliku.Krotki_plik);
         EdittableBaza_wydrukow_Pelna_sciezka_pliku.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Pelna_sciezka_pliku = Table.tableBaza_wydrukow.Pelna_sciezka_pliku;
-        EdittableBaza_wydrukow_Pelna_sciezka_pliku.SetTextIfDifferent(v_Baza_wydrukow_Pelna_sciezka_pliku);
+        EdittableBaza_wydrukow_Pelna_sciezka_pliku.SetTextIfDifferent(Table.tableBaza_wydrukow.Pelna_sciezka_pliku);
         EdittableBaza_wydrukow_Komentarz.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Komentarz = Table.tableBaza_wydrukow.Komentarz;
-        EdittableBaza_wydrukow_Komentarz.SetTextIfDifferent(v_Baza_wydrukow_Komentarz);
+        EdittableBaza_wydrukow_Komentarz.SetTextIfDifferent(Table.tableBaza_wydrukow.Komentarz);
         EdittableBaza_wydrukow_Data_utworzenia.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableBaza_wydrukow_Data_utworzenia.SetValueIfDifferent(Table.tableBaza_wydrukow.Data_utworzenia);
         EdittableBaza_wydrukow_Godzina.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -140,14 +137,11 @@ namespace ZENRIVAN.iBrows_1_76 {
         EdittableBaza_wydrukow_Logical_8_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The yes/no fields are shown and edited through their string form, Tak_Nie_String, not a
         // boolean. The Validated handlers for these fields write the same string property back.
-        String v_Baza_wydrukow_Logical_8_Tak_Nie = Table.tableBaza_wydrukow.Logical_8.Tak_Nie_String;
-        EdittableBaza_wydrukow_Logical_8_Tak_Nie.SetTextIfDifferent(v_Baza_wydrukow_Logical_8_Tak_Nie);
+        EdittableBaza_wydrukow_Logical_8_Tak_Nie.SetTextIfDifferent(Table.tableBaza_wydrukow.Logical_8.Tak_Nie_String);
         EdittableBaza_wydrukow_Logical_9_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Logical_9_Tak_Nie = Table.tableBaza_wydrukow.Logical_9.Tak_Nie_String;
-        EdittableBaza_wydrukow_Logical_9_Tak_Nie.SetTextIfDifferent(v_Baza_wydrukow_Logical_9_Tak_Nie);
+        EdittableBaza_wydrukow_Logical_9_Tak_Nie.SetTextIfDifferent(Table.tableBaza_wydrukow.Logical_9.Tak_Nie_String);
         EdittableBaza_wydrukow_Logical_10_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Logical_10_Tak_Nie = Table.tableBaza_wydrukow.Logical_10.Tak_Nie_String;
-        EdittableBaza_wydrukow_Logical_10_Tak_Nie.SetTextIfDifferent(v_Baza_wydrukow_Logical_10_Tak_Nie);
+        EdittableBaza_wydrukow_Logical_10_Tak_Nie.SetTextIfDifferent(Table.tableBaza_wydrukow.Logical_10.Tak_Nie_String);
         EdittableBaza_wydrukow_Numeric_11_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableBaza_wydrukow_Numeric_11_Obroty.SetValueIfDifferent(Table.tableBaza_wydrukow.Numeric_11.Obroty);
         EdittableBaza_wydrukow_Numeric_12_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -161,23 +155,17 @@ namespace ZENRIVAN.iBrows_1_76 {
         EdittableBaza_wydrukow_Date_16.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableBaza_wydrukow_Date_16.SetValueIfDifferent(Table.tableBaza_wydrukow.Date_16);
         EdittableBaza_wydrukow_Alpha_17.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Alpha_17 = Table.tableBaza_wydrukow.Alpha_17;
-        EdittableBaza_wydrukow_Alpha_17.SetTextIfDifferent(v_Baza_wydrukow_Alpha_17);
+        EdittableBaza_wydrukow_Alpha_17.SetTextIfDifferent(Table.tableBaza_wydrukow.Alpha_17);
         EdittableBaza_wydrukow_Alpha_18.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Alpha_18 = Table.tableBaza_wydrukow.Alpha_18;
-        EdittableBaza_wydrukow_Alpha_18.SetTextIfDifferent(v_Baza_wydrukow_Alpha_18);
+        EdittableBaza_wydrukow_Alpha_18.SetTextIfDifferent(Table.tableBaza_wydrukow.Alpha_18);
         EdittableBaza_wydrukow_Alpha_19.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Alpha_19 = Table.tableBaza_wydrukow.Alpha_19;
-        EdittableBaza_wydrukow_Alpha_19.SetTextIfDifferent(v_Baza_wydrukow_Alpha_19);
+        EdittableBaza_wydrukow_Alpha_19.SetTextIfDifferent(Table.tableBaza_wydrukow.Alpha_19);
         EdittableBaza_wydrukow_Alpha_20.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Alpha_20 = Table.tableBaza_wydrukow.Alpha_20;
-        EdittableBaza_wydrukow_Alpha_20.SetTextIfDifferent(v_Baza_wydrukow_Alpha_20);
+        EdittableBaza_wydrukow_Alpha_20.SetTextIfDifferent(Table.tableBaza_wydrukow.Alpha_20);
         EdittableBaza_wydrukow_Alpha_21.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Alpha_21 = Table.tableBaza_wydrukow.Alpha_21;
-        EdittableBaza_wydrukow_Alpha_21.SetTextIfDifferent(v_Baza_wydrukow_Alpha_21);
+        EdittableBaza_wydrukow_Alpha_21.SetTextIfDifferent(Table.tableBaza_wydrukow.Alpha_21);
         EdittableBaza_wydrukow_Alpha_22.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String v_Baza_wydrukow_Alpha_22 = Table.tableBaza_wydrukow.Alpha_22;
-        EdittableBaza_wydrukow_Alpha_22.SetTextIfDifferent(v_Baza_wydrukow_Alpha_22);
+        EdittableBaza_wydrukow_Alpha_22.SetTextIfDifferent(Table.tableBaza_wydrukow.Alpha_22);
         // Visible is set last, after every editor holds the new record's values.
         Visible = true;
       } else {

@@ -123,13 +123,11 @@ namespace ZENRIVAN.iBrows_1_76
                 this.EdittableGrupy_inwalidzkie_Grupa.ReadOnly = parentTask.executionControl.IsSelectMode;
                 EdittableGrupy_inwalidzkie_Grupa.SetTextIfDifferent(Table.tableGrupy_inwalidzkie.Grupa);
                 ((TextEditor)(this.EdittableGrupy_inwalidzkie_Data_przyznania)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime Val13 = Table.tableGrupy_inwalidzkie.Data_przyznania;
-                EdittableGrupy_inwalidzkie_Data_przyznania.SetValueIfDifferent(Val13);
+                EdittableGrupy_inwalidzkie_Data_przyznania.SetValueIfDifferent(Table.tableGrupy_inwalidzkie.Data_przyznania);
                 this.EdittableGrupy_inwalidzkie_Nr_KIZ.ReadOnly = parentTask.executionControl.IsSelectMode;
                 EdittableGrupy_inwalidzkie_Nr_KIZ.SetTextIfDifferent(Table.tableGrupy_inwalidzkie.Nr_KIZ);
                 ((TextEditor)(this.EdittableGrupy_inwalidzkie_Data_waznosci)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime Val15 = Table.tableGrupy_inwalidzkie.Data_waznosci;
-                EdittableGrupy_inwalidzkie_Data_waznosci.SetValueIfDifferent(Val15);
+                EdittableGrupy_inwalidzkie_Data_waznosci.SetValueIfDifferent(Table.tableGrupy_inwalidzkie.Data_waznosci);
                 this.EdittableGrupy_inwalidzkie_Schorzenie.ReadOnly = parentTask.executionControl.IsSelectMode;
                 EdittableGrupy_inwalidzkie_Schorzenie.SetTextIfDifferent(Table.tableGrupy_inwalidzkie.Schorzenie);
                 ((TextEditor)(this.EdittableGrupy_inwalidzkie_Nr_archiwalny)).ReadOnly = parentTask.executionControl.IsSelectMode;

@@ -91,8 +91,7 @@ namespace ZENRIVAN.iBrows_1_76 {
 				EdittableINFO_Administratora_Klucz_2.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableINFO_Administratora_Klucz_2.SetTextIfDifferent(Table.tableINFO_Administratora.Klucz_2);
 				EdittableINFO_Administratora_Data_wykonania.ReadOnly = parentTask.executionControl.IsSelectMode;
-					System.DateTime draftINFO_Administratora_Data_wykonania = Table.tableINFO_Administratora.Data_wykonania;
-				EdittableINFO_Administratora_Data_wykonania.SetValueIfDifferent(draftINFO_Administratora_Data_wykonania);
+				EdittableINFO_Administratora_Data_wykonania.SetValueIfDifferent(Table.tableINFO_Administratora.Data_wykonania);
 				EdittableINFO_Administratora_Czas_wykonania.ReadOnly = parentTask.executionControl.IsSelectMode;
 					System.TimeSpan draftINFO_Administratora_Czas_wykonania = Table.tableINFO_Administratora.Czas_wykonania;
 				EdittableINFO_Administratora_Czas_wykonania.SetValueIfDifferent(draftINFO_Administratora_Czas_wykonania);

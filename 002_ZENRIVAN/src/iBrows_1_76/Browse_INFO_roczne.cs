@@ -756,8 +756,7 @@ namespace ZENRIVAN.iBrows_1_76
                 // Every editor is read-only in select mode and editable in update and insert
                 // modes.
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Typ_operacji.ReadOnly = executionControl.IsSelectMode;
-                String v_Typ_operacji = tableINFO_roczne.Typ_operacji;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Typ_operacji.SetTextIfDifferent(v_Typ_operacji);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Typ_operacji.SetTextIfDifferent(tableINFO_roczne.Typ_operacji);
 
                 ((TextEditor)TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Data).ReadOnly = executionControl.IsSelectMode;
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Data.SetValueIfDifferent(tableINFO_roczne.Data);
@@ -767,28 +766,22 @@ namespace ZENRIVAN.iBrows_1_76
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Czas.SetValueIfDifferent(v_Czas);
 
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Operator_Operator.ReadOnly = executionControl.IsSelectMode;
-                String v_Operator_Operator = tableINFO_roczne.Operator.Operator;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Operator_Operator.SetTextIfDifferent(v_Operator_Operator);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Operator_Operator.SetTextIfDifferent(tableINFO_roczne.Operator.Operator);
 
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Klucz_1.ReadOnly = executionControl.IsSelectMode;
-                String v_Klucz_1 = tableINFO_roczne.Klucz_1;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Klucz_1.SetTextIfDifferent(v_Klucz_1);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Klucz_1.SetTextIfDifferent(tableINFO_roczne.Klucz_1);
 
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Klucz_2.ReadOnly = executionControl.IsSelectMode;
-                String v_Klucz_2 = tableINFO_roczne.Klucz_2;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Klucz_2.SetTextIfDifferent(v_Klucz_2);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Klucz_2.SetTextIfDifferent(tableINFO_roczne.Klucz_2);
 
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Stare_INFO.ReadOnly = executionControl.IsSelectMode;
-                String v_Stare_INFO = tableINFO_roczne.Stare_INFO;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Stare_INFO.SetTextIfDifferent(v_Stare_INFO);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Stare_INFO.SetTextIfDifferent(tableINFO_roczne.Stare_INFO);
 
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Nowe_INFO.ReadOnly = executionControl.IsSelectMode;
-                String v_Nowe_INFO = tableINFO_roczne.Nowe_INFO;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Nowe_INFO.SetTextIfDifferent(v_Nowe_INFO);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Nowe_INFO.SetTextIfDifferent(tableINFO_roczne.Nowe_INFO);
 
                 TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Akcja.ReadOnly = executionControl.IsSelectMode;
-                String v_Akcja = tableINFO_roczne.Akcja;
-                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Akcja.SetTextIfDifferent(v_Akcja);
+                TableBrowse_INFO_roczne.SelectedRow.EdittableINFO_roczne_Akcja.SetTextIfDifferent(tableINFO_roczne.Akcja);
             }
 
             Runtime.UpdateActiveControl(this);

@@ -91,16 +91,13 @@ namespace ZENRIVAN.iBrows_1_76
             if (rowLoaded)
             {
                 this.EdittableIniOper_Operator_Operator.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.String EdittableIniOper_Operator_Operator_Temp = this.Table.tableIniOper.Operator.Operator;
-                this.EdittableIniOper_Operator_Operator.SetTextIfDifferent(EdittableIniOper_Operator_Operator_Temp);
+                this.EdittableIniOper_Operator_Operator.SetTextIfDifferent(this.Table.tableIniOper.Operator.Operator);
                 this.EdittableIniOper_NrLinii_Nr_kolejny.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The number editor works in decimal, and its range is 0 to 9999 as set in
                 // InitializeComponent.
-                System.Decimal EdittableIniOper_NrLinii_Nr_kolejny_Temp = (System.Decimal)this.Table.tableIniOper.NrLinii.Nr_kolejny;
-                this.EdittableIniOper_NrLinii_Nr_kolejny.SetValueIfDifferent(EdittableIniOper_NrLinii_Nr_kolejny_Temp);
+                this.EdittableIniOper_NrLinii_Nr_kolejny.SetValueIfDifferent((System.Decimal)this.Table.tableIniOper.NrLinii.Nr_kolejny);
                 this.EdittableIniOper_Linia.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.String EdittableIniOper_Linia_Temp = this.Table.tableIniOper.Linia;
-                this.EdittableIniOper_Linia.SetTextIfDifferent(EdittableIniOper_Linia_Temp);
+                this.EdittableIniOper_Linia.SetTextIfDifferent(this.Table.tableIniOper.Linia);
                 this.Visible = true;
             }
             else

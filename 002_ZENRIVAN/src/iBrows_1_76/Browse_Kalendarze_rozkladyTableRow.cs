@@ -83,8 +83,7 @@ namespace ZENRIVAN.iBrows_1_76
                 // editor to 0..99.
                 EdittableKalendarze_rozklady_Rozklad_czasu_pracy_K_Roz.SetValueIfDifferent(((decimal)(Table.tableKalendarze_rozklady.Rozklad_czasu_pracy.K_Rozklad_czasu_pracy)));
                 EdittableKalendarze_rozklady_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime RozladTableKalendarze_rozklady_Data = Table.tableKalendarze_rozklady.Data;
-                EdittableKalendarze_rozklady_Data.SetValueIfDifferent(RozladTableKalendarze_rozklady_Data);
+                EdittableKalendarze_rozklady_Data.SetValueIfDifferent(Table.tableKalendarze_rozklady.Data);
                 EdittableKalendarze_rozklady_Rodzaj_dnia.ReadOnly = parentTask.executionControl.IsSelectMode;
                 EdittableKalendarze_rozklady_Rodzaj_dnia.SetTextIfDifferent(Table.tableKalendarze_rozklady.Rodzaj_dnia);
                 this.Visible = true;

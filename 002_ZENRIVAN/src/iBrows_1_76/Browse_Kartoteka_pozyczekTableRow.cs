@@ -175,8 +175,7 @@ namespace ZENRIVAN.iBrows_1_76
 							EdittableKartoteka_pozyczek_Nr_archiwalny_K_Nr_archiwa.ReadOnly = parentTask.executionControl.IsSelectMode;
 							EdittableKartoteka_pozyczek_Nr_archiwalny_K_Nr_archiwa.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Nr_archiwalny.K_Nr_archiwalny);
 							EdittableKartoteka_pozyczek_Znak.ReadOnly = parentTask.executionControl.IsSelectMode;
-							String Znak_4 = Table.tableKartoteka_pozyczek.Znak ;
-							EdittableKartoteka_pozyczek_Znak.SetTextIfDifferent(Znak_4);
+							EdittableKartoteka_pozyczek_Znak.SetTextIfDifferent(Table.tableKartoteka_pozyczek.Znak);
 							EdittableKartoteka_pozyczek_Kwota_udzielona_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
 							EdittableKartoteka_pozyczek_Kwota_udzielona_Obroty.SetValueIfDifferent(Table.tableKartoteka_pozyczek.Kwota_udzielona.Obroty);
 							EdittableKartoteka_pozyczek_Naliczone_odsetki_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;

@@ -101,14 +101,11 @@ namespace ZENRIVAN.iBrows_1_76
 				EdittableKartoteka_stalych_Wartosc_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableKartoteka_stalych_Wartosc_wartosc.SetValueIfDifferent(Table.tableKartoteka_stalych.Wartosc.wartosc);
 				EdittableKartoteka_stalych_Wazne_od.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime KartotekaStalychWazneod = Table.tableKartoteka_stalych.Wazne_od;
-				EdittableKartoteka_stalych_Wazne_od.SetValueIfDifferent(KartotekaStalychWazneod);
+				EdittableKartoteka_stalych_Wazne_od.SetValueIfDifferent(Table.tableKartoteka_stalych.Wazne_od);
 				EdittableKartoteka_stalych_Wazne_do.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime KartotekaStalychWaznedo = Table.tableKartoteka_stalych.Wazne_do;
-				EdittableKartoteka_stalych_Wazne_do.SetValueIfDifferent(KartotekaStalychWaznedo);
+				EdittableKartoteka_stalych_Wazne_do.SetValueIfDifferent(Table.tableKartoteka_stalych.Wazne_do);
 				EdittableKartoteka_stalych_Ostat_wyplata.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime KartotekaStalychOstatwyplata = Table.tableKartoteka_stalych.Ostat_wyplata;
-				EdittableKartoteka_stalych_Ostat_wyplata.SetValueIfDifferent(KartotekaStalychOstatwyplata);
+				EdittableKartoteka_stalych_Ostat_wyplata.SetValueIfDifferent(Table.tableKartoteka_stalych.Ostat_wyplata);
 				// A row is shown only when DataInitialize returns true for its row number.
 				// Otherwise it is hidden, so slots past the last record stay empty rather than
 				// showing stale values.

@@ -178,8 +178,7 @@ namespace ZENRIVAN.iBrows_1_76
                 this.EdittableNormy_czasu_pracy_Data_zapisu.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 // The save date is passed as a DateTime as it stands; any display formatting is
                 // left to the editor.
-                System.DateTime value_62 = this.Table.tableNormy_czasu_pracy.Data_zapisu;
-                this.EdittableNormy_czasu_pracy_Data_zapisu.SetValueIfDifferent(value_62);
+                this.EdittableNormy_czasu_pracy_Data_zapisu.SetValueIfDifferent(this.Table.tableNormy_czasu_pracy.Data_zapisu);
                 this.EdittableNormy_czasu_pracy_Operator_Operator.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableNormy_czasu_pracy_Operator_Operator.SetTextIfDifferent(this.Table.tableNormy_czasu_pracy.Operator.Operator);
                 // Visibility is set only after every editor has been filled, so the row never

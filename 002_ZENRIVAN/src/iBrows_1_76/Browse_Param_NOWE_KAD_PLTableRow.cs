@@ -118,16 +118,13 @@ namespace ZENRIVAN.iBrows_1_76 {
 				this.EdittableParam_NOWE_KAD_PL_Data.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				// Date and number columns use SetValueIfDifferent with typed values instead of
 				// text. Their Validated handlers write Value back, not Text.
-				System.DateTime value6 = this.Table.tableParam_NOWE_KAD_PL.Data;
-				this.EdittableParam_NOWE_KAD_PL_Data.SetValueIfDifferent(value6);
+				this.EdittableParam_NOWE_KAD_PL_Data.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Data);
 				this.EdittableParam_NOWE_KAD_PL_Liczba.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				this.EdittableParam_NOWE_KAD_PL_Liczba.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Liczba);
 				this.EdittableParam_NOWE_KAD_PL_Data_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				System.DateTime value8 = this.Table.tableParam_NOWE_KAD_PL.Data_2;
-				this.EdittableParam_NOWE_KAD_PL_Data_2.SetValueIfDifferent(value8);
+				this.EdittableParam_NOWE_KAD_PL_Data_2.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Data_2);
 				this.EdittableParam_NOWE_KAD_PL_Data_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-				System.DateTime value9 = this.Table.tableParam_NOWE_KAD_PL.Data_3;
-				this.EdittableParam_NOWE_KAD_PL_Data_3.SetValueIfDifferent(value9);
+				this.EdittableParam_NOWE_KAD_PL_Data_3.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Data_3);
 				this.EdittableParam_NOWE_KAD_PL_Liczba_2.ReadOnly = this.parentTask.executionControl.IsSelectMode;
 				this.EdittableParam_NOWE_KAD_PL_Liczba_2.SetValueIfDifferent(this.Table.tableParam_NOWE_KAD_PL.Liczba_2);
 				this.EdittableParam_NOWE_KAD_PL_Liczba_3.ReadOnly = this.parentTask.executionControl.IsSelectMode;

@@ -149,8 +149,7 @@ namespace ZENRIVAN.iBrows_1_76
             EdittableParam_systemu_KAD_PL_Jednostka_waluty_Waluta.ReadOnly = parentTask.executionControl.IsSelectMode;
             EdittableParam_systemu_KAD_PL_Jednostka_waluty_Waluta.SetTextIfDifferent(Table.tableParam_systemu_KAD_PL.Jednostka_waluty.Waluta);
             EdittableParam_systemu_KAD_PL_Data_ost_pobrania.ReadOnly = parentTask.executionControl.IsSelectMode;
-            System.DateTime Param_systemu_KAD_PL_Data_ost_pobrania_Temp = (System.DateTime)Table.tableParam_systemu_KAD_PL.Data_ost_pobrania;
-            EdittableParam_systemu_KAD_PL_Data_ost_pobrania.SetValueIfDifferent(Param_systemu_KAD_PL_Data_ost_pobrania_Temp);
+            EdittableParam_systemu_KAD_PL_Data_ost_pobrania.SetValueIfDifferent((System.DateTime)Table.tableParam_systemu_KAD_PL.Data_ost_pobrania);
             EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.ReadOnly = parentTask.executionControl.IsSelectMode;
             EdittableParam_systemu_KAD_PL_Standard_PL_zbiorow.SetValueIfDifferent((decimal)Table.tableParam_systemu_KAD_PL.Standard_PL_zbiorow);
             EdittableParam_systemu_KAD_PL_Polecenie_export_ZUS.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -188,8 +187,7 @@ namespace ZENRIVAN.iBrows_1_76
             EdittableParam_systemu_KAD_PL_Nazwa_firmy_3_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
             EdittableParam_systemu_KAD_PL_Nazwa_firmy_3_Nazwa.SetTextIfDifferent(Table.tableParam_systemu_KAD_PL.Nazwa_firmy_3.Nazwa);
             EdittableParam_systemu_KAD_PL_BO_Bilansu_cz_pr_.ReadOnly = parentTask.executionControl.IsSelectMode;
-            System.DateTime Param_systemu_KAD_PL_BO_Bilansu_cz_pr__Temp = (System.DateTime)Table.tableParam_systemu_KAD_PL.BO_Bilansu_cz_pr_;
-            EdittableParam_systemu_KAD_PL_BO_Bilansu_cz_pr_.SetValueIfDifferent(Param_systemu_KAD_PL_BO_Bilansu_cz_pr__Temp);
+            EdittableParam_systemu_KAD_PL_BO_Bilansu_cz_pr_.SetValueIfDifferent((System.DateTime)Table.tableParam_systemu_KAD_PL.BO_Bilansu_cz_pr_);
             EdittableParam_systemu_KAD_PL_Skladnik_zaniech_pod_K_K.ReadOnly = parentTask.executionControl.IsSelectMode;
             EdittableParam_systemu_KAD_PL_Skladnik_zaniech_pod_K_K.SetTextIfDifferent(Table.tableParam_systemu_KAD_PL.Skladnik_zaniech_pod.K_Kod_ze_slownika);
             

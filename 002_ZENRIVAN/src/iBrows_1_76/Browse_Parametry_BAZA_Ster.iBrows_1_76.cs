@@ -64,20 +64,16 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 				// EdittableParametry_BAZA_Ster_Program
 				EdittableParametry_BAZA_Ster_Program.ReadOnly = (parentTask.executionControl.IsSelectMode);
-				String Parametry_BAZA_Ster_ProgramData = Table.tableParametry_BAZA_Ster.Program;
-				this.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(Parametry_BAZA_Ster_ProgramData);
+				this.EdittableParametry_BAZA_Ster_Program.SetTextIfDifferent(Table.tableParametry_BAZA_Ster.Program);
 				// EdittableParametry_BAZA_Ster_Symbol
 				EdittableParametry_BAZA_Ster_Symbol.ReadOnly = (parentTask.executionControl.IsSelectMode);
-				String Parametry_BAZA_Ster_SymbolData = Table.tableParametry_BAZA_Ster.Symbol;
-				this.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(Parametry_BAZA_Ster_SymbolData);
+				this.EdittableParametry_BAZA_Ster_Symbol.SetTextIfDifferent(Table.tableParametry_BAZA_Ster.Symbol);
 				// EdittableParametry_BAZA_Ster_Opis
 				EdittableParametry_BAZA_Ster_Opis.ReadOnly = (parentTask.executionControl.IsSelectMode);
-				String Parametry_BAZA_Ster_OpisData = Table.tableParametry_BAZA_Ster.Opis;
-				this.EdittableParametry_BAZA_Ster_Opis.SetTextIfDifferent(Parametry_BAZA_Ster_OpisData);
+				this.EdittableParametry_BAZA_Ster_Opis.SetTextIfDifferent(Table.tableParametry_BAZA_Ster.Opis);
 				// EdittableParametry_BAZA_Ster_Uprawnienie
 				EdittableParametry_BAZA_Ster_Uprawnienie.ReadOnly = (parentTask.executionControl.IsSelectMode);
-				String Parametry_BAZA_Ster_UprawnienieData = Table.tableParametry_BAZA_Ster.Uprawnienie;
-				this.EdittableParametry_BAZA_Ster_Uprawnienie.SetTextIfDifferent(Parametry_BAZA_Ster_UprawnienieData);
+				this.EdittableParametry_BAZA_Ster_Uprawnienie.SetTextIfDifferent(Table.tableParametry_BAZA_Ster.Uprawnienie);
 				this.Visible = true;
 			} else {
 				this.Visible = false;

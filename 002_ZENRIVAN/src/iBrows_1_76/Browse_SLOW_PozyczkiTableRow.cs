@@ -125,23 +125,18 @@ namespace ZENRIVAN.iBrows_1_76
 				System.String K_Kod_ze_slownika = Table.tableSLOW_Pozyczki.Kod_skladnik_splaty.K_Kod_ze_slownika;
 				EdittableSLOW_Pozyczki_Kod_skladnik_splaty_K_Kod_ze_sl.SetTextIfDifferent(K_Kod_ze_slownika);
 				EdittableSLOW_Pozyczki_Kod_skladnik_skladki_K_Kod_ze_s.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String K_Kod_ze_slownika1 = Table.tableSLOW_Pozyczki.Kod_skladnik_skladki.K_Kod_ze_slownika;
-				EdittableSLOW_Pozyczki_Kod_skladnik_skladki_K_Kod_ze_s.SetTextIfDifferent(K_Kod_ze_slownika1);
+				EdittableSLOW_Pozyczki_Kod_skladnik_skladki_K_Kod_ze_s.SetTextIfDifferent(Table.tableSLOW_Pozyczki.Kod_skladnik_skladki.K_Kod_ze_slownika);
 				EdittableSLOW_Pozyczki_kod_skladnik_odsetek_K_Kod_ze_s.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String K_Kod_ze_slownika2 = Table.tableSLOW_Pozyczki.kod_skladnik_odsetek.K_Kod_ze_slownika;
-				EdittableSLOW_Pozyczki_kod_skladnik_odsetek_K_Kod_ze_s.SetTextIfDifferent(K_Kod_ze_slownika2);
+				EdittableSLOW_Pozyczki_kod_skladnik_odsetek_K_Kod_ze_s.SetTextIfDifferent(Table.tableSLOW_Pozyczki.kod_skladnik_odsetek.K_Kod_ze_slownika);
 				EdittableSLOW_Pozyczki_Kod_skladnik_zaliczk_K_Kod_ze_s.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String K_Kod_ze_slownika3 = Table.tableSLOW_Pozyczki.Kod_skladnik_zaliczk.K_Kod_ze_slownika;
-				EdittableSLOW_Pozyczki_Kod_skladnik_zaliczk_K_Kod_ze_s.SetTextIfDifferent(K_Kod_ze_slownika3);
+				EdittableSLOW_Pozyczki_Kod_skladnik_zaliczk_K_Kod_ze_s.SetTextIfDifferent(Table.tableSLOW_Pozyczki.Kod_skladnik_zaliczk.K_Kod_ze_slownika);
 				EdittableSLOW_Pozyczki_Kod_skladnik_wpisowe_K_Kod_ze_s.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String K_Kod_ze_slownika4 = Table.tableSLOW_Pozyczki.Kod_skladnik_wpisowe.K_Kod_ze_slownika;
-				EdittableSLOW_Pozyczki_Kod_skladnik_wpisowe_K_Kod_ze_s.SetTextIfDifferent(K_Kod_ze_slownika4);
+				EdittableSLOW_Pozyczki_Kod_skladnik_wpisowe_K_Kod_ze_s.SetTextIfDifferent(Table.tableSLOW_Pozyczki.Kod_skladnik_wpisowe.K_Kod_ze_slownika);
 				EdittableSLOW_Pozyczki_Czy_usuwac_po_rozlic_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.String Tak_Nie_String = Table.tableSLOW_Pozyczki.Czy_usuwac_po_rozlic.Tak_Nie_String;
 				EdittableSLOW_Pozyczki_Czy_usuwac_po_rozlic_Tak_Nie.SetTextIfDifferent(Tak_Nie_String);
 				EdittableSLOW_Pozyczki_Drukuj_stan_na_pasku_Tak_Nie.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String Tak_Nie_String1 = Table.tableSLOW_Pozyczki.Drukuj_stan_na_pasku.Tak_Nie_String;
-				EdittableSLOW_Pozyczki_Drukuj_stan_na_pasku_Tak_Nie.SetTextIfDifferent(Tak_Nie_String1);
+				EdittableSLOW_Pozyczki_Drukuj_stan_na_pasku_Tak_Nie.SetTextIfDifferent(Table.tableSLOW_Pozyczki.Drukuj_stan_na_pasku.Tak_Nie_String);
 				// Set only after all nine editors are filled, so a shown row never mixes old and
 				// new values.
 				this.Visible = true;

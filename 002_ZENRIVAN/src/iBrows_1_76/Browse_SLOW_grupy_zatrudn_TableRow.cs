@@ -63,12 +63,10 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 				// initialize EdittableSLOW_grupy_zatrudn_KOD_K_Kod_ze_slownika
 				EdittableSLOW_grupy_zatrudn_KOD_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String fieldKOD_K_Kod_ze_slownika = Table.tableSLOW_grupy_zatrudn_.KOD.K_Kod_ze_slownika;
-				EdittableSLOW_grupy_zatrudn_KOD_K_Kod_ze_slownika.SetTextIfDifferent(fieldKOD_K_Kod_ze_slownika);
+				EdittableSLOW_grupy_zatrudn_KOD_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_grupy_zatrudn_.KOD.K_Kod_ze_slownika);
 				// initialize EdittableSLOW_grupy_zatrudn_NAZWA_Nazwa
 				EdittableSLOW_grupy_zatrudn_NAZWA_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String fieldNAZWA_Nazwa = Table.tableSLOW_grupy_zatrudn_.NAZWA.Nazwa;
-				EdittableSLOW_grupy_zatrudn_NAZWA_Nazwa.SetTextIfDifferent(fieldNAZWA_Nazwa);
+				EdittableSLOW_grupy_zatrudn_NAZWA_Nazwa.SetTextIfDifferent(Table.tableSLOW_grupy_zatrudn_.NAZWA.Nazwa);
 				Visible = true;
 			}
 			else

@@ -712,8 +712,7 @@ namespace ZENRIVAN.iBrows_1_76
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_System_czasu_pracy.ReadOnly = this.executionControl.IsSelectMode;
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_System_czasu_pracy.SetTextIfDifferent(this.tableSLOW_kalendarze.System_czasu_pracy);
             ((KMPRuntime.UI.TextEditor)this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Data_zapisu).ReadOnly = this.executionControl.IsSelectMode;
-            System.DateTime bindControlsSLOW_kalendarze_Data_zapisu = this.tableSLOW_kalendarze.Data_zapisu;
-            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Data_zapisu.SetValueIfDifferent(bindControlsSLOW_kalendarze_Data_zapisu);
+            this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Data_zapisu.SetValueIfDifferent(this.tableSLOW_kalendarze.Data_zapisu);
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Operator_Operator.ReadOnly = this.executionControl.IsSelectMode;
             this.TableBrowse_SLOW_kalendarze.SelectedRow.EdittableSLOW_kalendarze_Operator_Operator.SetTextIfDifferent(this.tableSLOW_kalendarze.Operator.Operator);
 

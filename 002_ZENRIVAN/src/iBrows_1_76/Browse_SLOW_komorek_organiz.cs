@@ -552,11 +552,9 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 				// Both editors are read-only in select mode.
 				TableBrowse_SLOW_komorek_organiz.SelectedRow.EdittableSLKORG_KOD.ReadOnly = executionControl.IsSelectMode;
-				String KodOpisuKomorki = tableSLKORG.KOD;
-				TableBrowse_SLOW_komorek_organiz.SelectedRow.EdittableSLKORG_KOD.SetTextIfDifferent(KodOpisuKomorki);
+				TableBrowse_SLOW_komorek_organiz.SelectedRow.EdittableSLKORG_KOD.SetTextIfDifferent(tableSLKORG.KOD);
 				TableBrowse_SLOW_komorek_organiz.SelectedRow.EdittableSLKORG_NAZWA.ReadOnly = executionControl.IsSelectMode;
-				String NazwaKomorkiOrganizacyjnej = tableSLKORG.NAZWA;
-				TableBrowse_SLOW_komorek_organiz.SelectedRow.EdittableSLKORG_NAZWA.SetTextIfDifferent(NazwaKomorkiOrganizacyjnej);
+				TableBrowse_SLOW_komorek_organiz.SelectedRow.EdittableSLKORG_NAZWA.SetTextIfDifferent(tableSLKORG.NAZWA);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -698,11 +698,9 @@ private void BindControls( )
       {
       // Fields are read-only in select mode and editable in update and create modes.
       TableBrowse_SLOW_piony.SelectedRow.EdittableSLPION_KOD.ReadOnly = executionControl.IsSelectMode;
-                              String Edittable_KODValue = tableSLPION.KOD ;
-   TableBrowse_SLOW_piony.SelectedRow.EdittableSLPION_KOD.SetTextIfDifferent( Edittable_KODValue);
+   TableBrowse_SLOW_piony.SelectedRow.EdittableSLPION_KOD.SetTextIfDifferent( tableSLPION.KOD);
             TableBrowse_SLOW_piony.SelectedRow.EdittableSLPION_NAZWA.ReadOnly = executionControl.IsSelectMode;
-                              String Edittable_NAZWAValue = tableSLPION.NAZWA ;
-   TableBrowse_SLOW_piony.SelectedRow.EdittableSLPION_NAZWA.SetTextIfDifferent( Edittable_NAZWAValue);
+   TableBrowse_SLOW_piony.SelectedRow.EdittableSLPION_NAZWA.SetTextIfDifferent( tableSLPION.NAZWA);
       }
 
    

@@ -80,8 +80,7 @@ namespace ZENRIVAN.iBrows_1_76
 					
 				EdittableSLPION_NAZWA.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				String setVal_NAZWA = Table.tableSLPION.NAZWA;
-				EdittableSLPION_NAZWA.SetTextIfDifferent(setVal_NAZWA);
+				EdittableSLPION_NAZWA.SetTextIfDifferent(Table.tableSLPION.NAZWA);
 					
 				Visible = true;
 			}

@@ -214,20 +214,15 @@ using KMPRuntime.Flow;
         EdittableSLOW_rozne_dane_Date_14.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Dates are plain System.DateTime values handed to the date editors; this code does no
         // empty-date handling.
-        System.DateTime newValueEdittableSLOW_rozne_dane_Date_14 = Table.tableSLOW_rozne_dane.Date_14;
-        EdittableSLOW_rozne_dane_Date_14.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Date_14);
+        EdittableSLOW_rozne_dane_Date_14.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Date_14);
         EdittableSLOW_rozne_dane_Date_15.ReadOnly = parentTask.executionControl.IsSelectMode;
-        System.DateTime newValueEdittableSLOW_rozne_dane_Date_15 = Table.tableSLOW_rozne_dane.Date_15;
-        EdittableSLOW_rozne_dane_Date_15.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Date_15);
+        EdittableSLOW_rozne_dane_Date_15.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Date_15);
         EdittableSLOW_rozne_dane_Date_16.ReadOnly = parentTask.executionControl.IsSelectMode;
-        System.DateTime newValueEdittableSLOW_rozne_dane_Date_16 = Table.tableSLOW_rozne_dane.Date_16;
-        EdittableSLOW_rozne_dane_Date_16.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Date_16);
+        EdittableSLOW_rozne_dane_Date_16.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Date_16);
         EdittableSLOW_rozne_dane_Date_17.ReadOnly = parentTask.executionControl.IsSelectMode;
-        System.DateTime newValueEdittableSLOW_rozne_dane_Date_17 = Table.tableSLOW_rozne_dane.Date_17;
-        EdittableSLOW_rozne_dane_Date_17.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Date_17);
+        EdittableSLOW_rozne_dane_Date_17.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Date_17);
         EdittableSLOW_rozne_dane_Date_18.ReadOnly = parentTask.executionControl.IsSelectMode;
-        System.DateTime newValueEdittableSLOW_rozne_dane_Date_18 = Table.tableSLOW_rozne_dane.Date_18;
-        EdittableSLOW_rozne_dane_Date_18.SetValueIfDifferent(newValueEdittableSLOW_rozne_dane_Date_18);
+        EdittableSLOW_rozne_dane_Date_18.SetValueIfDifferent(Table.tableSLOW_rozne_dane.Date_18);
         EdittableSLOW_rozne_dane_Numeric_19_Obroty.ReadOnly = parentTask.executionControl.IsSelectMode;
         // Numeric_19 to Numeric_23 each read Obroty from a nested member, so each nested member
         // must be non-null. Their editors show 2 decimal places.

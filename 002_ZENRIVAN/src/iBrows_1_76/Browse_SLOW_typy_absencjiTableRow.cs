@@ -123,14 +123,11 @@ namespace ZENRIVAN.iBrows_1_76
                 this.EdittableSLOW_typy_absencji_Logical_13.ReadOnly = parentTask.executionControl.IsSelectMode;
                 this.EdittableSLOW_typy_absencji_Logical_13.SetTextIfDifferent(this.Table.tableSLOW_typy_absencji.Logical_13_String);
                 this.EdittableSLOW_typy_absencji_Date_14.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime EdittableSLOW_typy_absencji_Date_14CurrentValue = this.Table.tableSLOW_typy_absencji.Date_14;
-                this.EdittableSLOW_typy_absencji_Date_14.SetValueIfDifferent(EdittableSLOW_typy_absencji_Date_14CurrentValue);
+                this.EdittableSLOW_typy_absencji_Date_14.SetValueIfDifferent(this.Table.tableSLOW_typy_absencji.Date_14);
                 this.EdittableSLOW_typy_absencji_Date_15.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime EdittableSLOW_typy_absencji_Date_15CurrentValue = this.Table.tableSLOW_typy_absencji.Date_15;
-                this.EdittableSLOW_typy_absencji_Date_15.SetValueIfDifferent(EdittableSLOW_typy_absencji_Date_15CurrentValue);
+                this.EdittableSLOW_typy_absencji_Date_15.SetValueIfDifferent(this.Table.tableSLOW_typy_absencji.Date_15);
                 this.EdittableSLOW_typy_absencji_Date_16.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime EdittableSLOW_typy_absencji_Date_16CurrentValue = this.Table.tableSLOW_typy_absencji.Date_16;
-                this.EdittableSLOW_typy_absencji_Date_16.SetValueIfDifferent(EdittableSLOW_typy_absencji_Date_16CurrentValue);
+                this.EdittableSLOW_typy_absencji_Date_16.SetValueIfDifferent(this.Table.tableSLOW_typy_absencji.Date_16);
                 // Visible is set last, so the row appears only after all sixteen editors hold the
                 // new record's values.
                 this.Visible = true;

@@ -193,208 +193,158 @@ namespace ZENRIVAN.iBrows_1_76
                 this.EdittableSciezki_SCDIR_Naza_programu.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Naza_programu);
 
                 EdittableSciezki_SCDIR_Nazwa_Logiczna.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Nazwa_Logiczna = Table.tableSciezki_SCDIR.Nazwa_Logiczna;
-                this.EdittableSciezki_SCDIR_Nazwa_Logiczna.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Nazwa_Logiczna);
+                this.EdittableSciezki_SCDIR_Nazwa_Logiczna.SetTextIfDifferent(Table.tableSciezki_SCDIR.Nazwa_Logiczna);
 
                 EdittableSciezki_SCDIR_SC_biezacy.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_SC_biezacy = Table.tableSciezki_SCDIR.SC_biezacy;
-                this.EdittableSciezki_SCDIR_SC_biezacy.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_SC_biezacy);
+                this.EdittableSciezki_SCDIR_SC_biezacy.SetTextIfDifferent(Table.tableSciezki_SCDIR.SC_biezacy);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_B_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Years are taken from the Rok member of each year field and passed on as Decimal,
                 // the type SetValueIfDifferent receives here.
-                Decimal Value_EdittableSciezki_SCDIR_Rok_B_Rok = Table.tableSciezki_SCDIR.Rok_B.Rok;
-                this.EdittableSciezki_SCDIR_Rok_B_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_B_Rok);
+                this.EdittableSciezki_SCDIR_Rok_B_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_B.Rok);
 
                 EdittableSciezki_SCDIR_SC_nastepny.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_SC_nastepny = Table.tableSciezki_SCDIR.SC_nastepny;
-                this.EdittableSciezki_SCDIR_SC_nastepny.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_SC_nastepny);
+                this.EdittableSciezki_SCDIR_SC_nastepny.SetTextIfDifferent(Table.tableSciezki_SCDIR.SC_nastepny);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_N_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_N_Rok = Table.tableSciezki_SCDIR.Rok_N.Rok;
-                this.EdittableSciezki_SCDIR_Rok_N_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_N_Rok);
+                this.EdittableSciezki_SCDIR_Rok_N_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_N.Rok);
 
                 // The fifteen archive slots that follow all use the same three editors: folder,
                 // description and year, always in that order.
                 EdittableSciezki_SCDIR_Sc_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A1 = Table.tableSciezki_SCDIR.Sc_A1;
-                this.EdittableSciezki_SCDIR_Sc_A1.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A1);
+                this.EdittableSciezki_SCDIR_Sc_A1.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A1);
 
                 EdittableSciezki_SCDIR_Opis_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_1 = Table.tableSciezki_SCDIR.Opis_1;
-                this.EdittableSciezki_SCDIR_Opis_1.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_1);
+                this.EdittableSciezki_SCDIR_Opis_1.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_1);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_1_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_1_Rok = Table.tableSciezki_SCDIR.Rok_1.Rok;
-                this.EdittableSciezki_SCDIR_Rok_1_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_1_Rok);
+                this.EdittableSciezki_SCDIR_Rok_1_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_1.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A2 = Table.tableSciezki_SCDIR.Sc_A2;
-                this.EdittableSciezki_SCDIR_Sc_A2.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A2);
+                this.EdittableSciezki_SCDIR_Sc_A2.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A2);
 
                 EdittableSciezki_SCDIR_Opis_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_2 = Table.tableSciezki_SCDIR.Opis_2;
-                this.EdittableSciezki_SCDIR_Opis_2.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_2);
+                this.EdittableSciezki_SCDIR_Opis_2.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_2);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_2_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_2_Rok = Table.tableSciezki_SCDIR.Rok_2.Rok;
-                this.EdittableSciezki_SCDIR_Rok_2_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_2_Rok);
+                this.EdittableSciezki_SCDIR_Rok_2_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_2.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A3 = Table.tableSciezki_SCDIR.Sc_A3;
-                this.EdittableSciezki_SCDIR_Sc_A3.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A3);
+                this.EdittableSciezki_SCDIR_Sc_A3.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A3);
 
                 EdittableSciezki_SCDIR_Opis_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_3 = Table.tableSciezki_SCDIR.Opis_3;
-                this.EdittableSciezki_SCDIR_Opis_3.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_3);
+                this.EdittableSciezki_SCDIR_Opis_3.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_3);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_3_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_3_Rok = Table.tableSciezki_SCDIR.Rok_3.Rok;
-                this.EdittableSciezki_SCDIR_Rok_3_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_3_Rok);
+                this.EdittableSciezki_SCDIR_Rok_3_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_3.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A4 = Table.tableSciezki_SCDIR.Sc_A4;
-                this.EdittableSciezki_SCDIR_Sc_A4.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A4);
+                this.EdittableSciezki_SCDIR_Sc_A4.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A4);
 
                 EdittableSciezki_SCDIR_Opis_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_4 = Table.tableSciezki_SCDIR.Opis_4;
-                this.EdittableSciezki_SCDIR_Opis_4.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_4);
+                this.EdittableSciezki_SCDIR_Opis_4.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_4);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_4_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_4_Rok = Table.tableSciezki_SCDIR.Rok_4.Rok;
-                this.EdittableSciezki_SCDIR_Rok_4_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_4_Rok);
+                this.EdittableSciezki_SCDIR_Rok_4_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_4.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A5 = Table.tableSciezki_SCDIR.Sc_A5;
-                this.EdittableSciezki_SCDIR_Sc_A5.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A5);
+                this.EdittableSciezki_SCDIR_Sc_A5.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A5);
 
                 EdittableSciezki_SCDIR_Opis_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_5 = Table.tableSciezki_SCDIR.Opis_5;
-                this.EdittableSciezki_SCDIR_Opis_5.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_5);
+                this.EdittableSciezki_SCDIR_Opis_5.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_5);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_5_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_5_Rok = Table.tableSciezki_SCDIR.Rok_5.Rok;
-                this.EdittableSciezki_SCDIR_Rok_5_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_5_Rok);
+                this.EdittableSciezki_SCDIR_Rok_5_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_5.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A6.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A6 = Table.tableSciezki_SCDIR.Sc_A6;
-                this.EdittableSciezki_SCDIR_Sc_A6.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A6);
+                this.EdittableSciezki_SCDIR_Sc_A6.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A6);
 
                 EdittableSciezki_SCDIR_Opis_6.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_6 = Table.tableSciezki_SCDIR.Opis_6;
-                this.EdittableSciezki_SCDIR_Opis_6.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_6);
+                this.EdittableSciezki_SCDIR_Opis_6.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_6);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_6_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_6_Rok = Table.tableSciezki_SCDIR.Rok_6.Rok;
-                this.EdittableSciezki_SCDIR_Rok_6_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_6_Rok);
+                this.EdittableSciezki_SCDIR_Rok_6_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_6.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A7.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A7 = Table.tableSciezki_SCDIR.Sc_A7;
-                this.EdittableSciezki_SCDIR_Sc_A7.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A7);
+                this.EdittableSciezki_SCDIR_Sc_A7.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A7);
 
                 EdittableSciezki_SCDIR_Opis_7.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_7 = Table.tableSciezki_SCDIR.Opis_7;
-                this.EdittableSciezki_SCDIR_Opis_7.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_7);
+                this.EdittableSciezki_SCDIR_Opis_7.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_7);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_7_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_7_Rok = Table.tableSciezki_SCDIR.Rok_7.Rok;
-                this.EdittableSciezki_SCDIR_Rok_7_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_7_Rok);
+                this.EdittableSciezki_SCDIR_Rok_7_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_7.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A8.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A8 = Table.tableSciezki_SCDIR.Sc_A8;
-                this.EdittableSciezki_SCDIR_Sc_A8.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A8);
+                this.EdittableSciezki_SCDIR_Sc_A8.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A8);
 
                 EdittableSciezki_SCDIR_Opis_8.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_8 = Table.tableSciezki_SCDIR.Opis_8;
-                this.EdittableSciezki_SCDIR_Opis_8.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_8);
+                this.EdittableSciezki_SCDIR_Opis_8.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_8);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_8_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_8_Rok = Table.tableSciezki_SCDIR.Rok_8.Rok;
-                this.EdittableSciezki_SCDIR_Rok_8_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_8_Rok);
+                this.EdittableSciezki_SCDIR_Rok_8_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_8.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A9.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A9 = Table.tableSciezki_SCDIR.Sc_A9;
-                this.EdittableSciezki_SCDIR_Sc_A9.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A9);
+                this.EdittableSciezki_SCDIR_Sc_A9.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A9);
 
                 EdittableSciezki_SCDIR_Opis_9.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_9 = Table.tableSciezki_SCDIR.Opis_9;
-                this.EdittableSciezki_SCDIR_Opis_9.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_9);
+                this.EdittableSciezki_SCDIR_Opis_9.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_9);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_9_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_9_Rok = Table.tableSciezki_SCDIR.Rok_9.Rok;
-                this.EdittableSciezki_SCDIR_Rok_9_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_9_Rok);
+                this.EdittableSciezki_SCDIR_Rok_9_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_9.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A10.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A10 = Table.tableSciezki_SCDIR.Sc_A10;
-                this.EdittableSciezki_SCDIR_Sc_A10.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A10);
+                this.EdittableSciezki_SCDIR_Sc_A10.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A10);
 
                 EdittableSciezki_SCDIR_Opis_10.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_10 = Table.tableSciezki_SCDIR.Opis_10;
-                this.EdittableSciezki_SCDIR_Opis_10.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_10);
+                this.EdittableSciezki_SCDIR_Opis_10.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_10);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_10_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_10_Rok = Table.tableSciezki_SCDIR.Rok_10.Rok;
-                this.EdittableSciezki_SCDIR_Rok_10_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_10_Rok);
+                this.EdittableSciezki_SCDIR_Rok_10_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_10.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A11.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A11 = Table.tableSciezki_SCDIR.Sc_A11;
-                this.EdittableSciezki_SCDIR_Sc_A11.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A11);
+                this.EdittableSciezki_SCDIR_Sc_A11.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A11);
 
                 EdittableSciezki_SCDIR_Opis_11.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_11 = Table.tableSciezki_SCDIR.Opis_11;
-                this.EdittableSciezki_SCDIR_Opis_11.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_11);
+                this.EdittableSciezki_SCDIR_Opis_11.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_11);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_11_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_11_Rok = Table.tableSciezki_SCDIR.Rok_11.Rok;
-                this.EdittableSciezki_SCDIR_Rok_11_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_11_Rok);
+                this.EdittableSciezki_SCDIR_Rok_11_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_11.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A12.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A12 = Table.tableSciezki_SCDIR.Sc_A12;
-                this.EdittableSciezki_SCDIR_Sc_A12.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A12);
+                this.EdittableSciezki_SCDIR_Sc_A12.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A12);
 
                 EdittableSciezki_SCDIR_Opis_12.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_12 = Table.tableSciezki_SCDIR.Opis_12;
-                this.EdittableSciezki_SCDIR_Opis_12.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_12);
+                this.EdittableSciezki_SCDIR_Opis_12.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_12);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_12_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_12_Rok = Table.tableSciezki_SCDIR.Rok_12.Rok;
-                this.EdittableSciezki_SCDIR_Rok_12_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_12_Rok);
+                this.EdittableSciezki_SCDIR_Rok_12_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_12.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A13.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A13 = Table.tableSciezki_SCDIR.Sc_A13;
-                this.EdittableSciezki_SCDIR_Sc_A13.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A13);
+                this.EdittableSciezki_SCDIR_Sc_A13.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A13);
 
                 EdittableSciezki_SCDIR_Opis_13.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_13 = Table.tableSciezki_SCDIR.Opis_13;
-                this.EdittableSciezki_SCDIR_Opis_13.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_13);
+                this.EdittableSciezki_SCDIR_Opis_13.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_13);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_13_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_13_Rok = Table.tableSciezki_SCDIR.Rok_13.Rok;
-                this.EdittableSciezki_SCDIR_Rok_13_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_13_Rok);
+                this.EdittableSciezki_SCDIR_Rok_13_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_13.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A14.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A14 = Table.tableSciezki_SCDIR.Sc_A14;
-                this.EdittableSciezki_SCDIR_Sc_A14.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A14);
+                this.EdittableSciezki_SCDIR_Sc_A14.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A14);
 
                 EdittableSciezki_SCDIR_Opis_14.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_14 = Table.tableSciezki_SCDIR.Opis_14;
-                this.EdittableSciezki_SCDIR_Opis_14.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_14);
+                this.EdittableSciezki_SCDIR_Opis_14.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_14);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_14_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_14_Rok = Table.tableSciezki_SCDIR.Rok_14.Rok;
-                this.EdittableSciezki_SCDIR_Rok_14_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_14_Rok);
+                this.EdittableSciezki_SCDIR_Rok_14_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_14.Rok);
 
                 EdittableSciezki_SCDIR_Sc_A15.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Sc_A15 = Table.tableSciezki_SCDIR.Sc_A15;
-                this.EdittableSciezki_SCDIR_Sc_A15.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Sc_A15);
+                this.EdittableSciezki_SCDIR_Sc_A15.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A15);
 
                 EdittableSciezki_SCDIR_Opis_15.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String Value_EdittableSciezki_SCDIR_Opis_15 = Table.tableSciezki_SCDIR.Opis_15;
-                this.EdittableSciezki_SCDIR_Opis_15.SetTextIfDifferent(Value_EdittableSciezki_SCDIR_Opis_15);
+                this.EdittableSciezki_SCDIR_Opis_15.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_15);
 
                 ((TextEditor)EdittableSciezki_SCDIR_Rok_15_Rok).ReadOnly = parentTask.executionControl.IsSelectMode;
-                Decimal Value_EdittableSciezki_SCDIR_Rok_15_Rok = Table.tableSciezki_SCDIR.Rok_15.Rok;
-                this.EdittableSciezki_SCDIR_Rok_15_Rok.SetValueIfDifferent(Value_EdittableSciezki_SCDIR_Rok_15_Rok);
+                this.EdittableSciezki_SCDIR_Rok_15_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_15.Rok);
 
                 // Set only after all editors have been filled, so a row is never shown half
                 // populated.

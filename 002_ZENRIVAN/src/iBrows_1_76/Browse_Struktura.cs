@@ -515,16 +515,13 @@ namespace ZENRIVAN.iBrows_1_76 {
                 // In select mode every field is read-only. In the other modes every field is
                 // editable.
                 browseRow.EdittableStruktura_Program.ReadOnly = this.executionControl.IsSelectMode;
-                String viewStruktura_Program = this.tableStruktura.Program;
-                browseRow.EdittableStruktura_Program.SetTextIfDifferent(viewStruktura_Program);
+                browseRow.EdittableStruktura_Program.SetTextIfDifferent(this.tableStruktura.Program);
                 
                 browseRow.EdittableStruktura_Wersja_Baz.ReadOnly = this.executionControl.IsSelectMode;
-                Decimal viewStruktura_Wersja_Baz = (Decimal)this.tableStruktura.Wersja_Baz;
-                browseRow.EdittableStruktura_Wersja_Baz.SetValueIfDifferent(viewStruktura_Wersja_Baz);
+                browseRow.EdittableStruktura_Wersja_Baz.SetValueIfDifferent((Decimal)this.tableStruktura.Wersja_Baz);
                 
                 browseRow.EdittableStruktura_Wersja_Programu.ReadOnly = this.executionControl.IsSelectMode;
-                Decimal viewStruktura_Wersja_Programu = (Decimal)this.tableStruktura.Wersja_Programu;
-                browseRow.EdittableStruktura_Wersja_Programu.SetValueIfDifferent(viewStruktura_Wersja_Programu);
+                browseRow.EdittableStruktura_Wersja_Programu.SetValueIfDifferent((Decimal)this.tableStruktura.Wersja_Programu);
                 
                 browseRow.EdittableStruktura_Data_zmiany.ReadOnly = this.executionControl.IsSelectMode;
                 browseRow.EdittableStruktura_Data_zmiany.SetValueIfDifferent(this.tableStruktura.Data_zmiany);
@@ -534,8 +531,7 @@ namespace ZENRIVAN.iBrows_1_76 {
                 browseRow.EdittableStruktura_Czas.SetValueIfDifferent(viewStruktura_Czas);
                 
                 browseRow.EdittableStruktura_Operator.ReadOnly = this.executionControl.IsSelectMode;
-                String viewStruktura_Operator = this.tableStruktura.Operator;
-                browseRow.EdittableStruktura_Operator.SetTextIfDifferent(viewStruktura_Operator);
+                browseRow.EdittableStruktura_Operator.SetTextIfDifferent(this.tableStruktura.Operator);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -86,20 +86,16 @@ namespace ZENRIVAN.iBrows_1_76
 			{
 				//initialize controls
 				EdittableTabela_progow_podatk_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal rok = Table.tableTabela_progow_podatk.Rok;
-				EdittableTabela_progow_podatk_Rok.SetValueIfDifferent(rok);
+				EdittableTabela_progow_podatk_Rok.SetValueIfDifferent(Table.tableTabela_progow_podatk.Rok);
 
 				EdittableTabela_progow_podatk_Dochod_od.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal dochodOd = Table.tableTabela_progow_podatk.Dochod_od;
-				EdittableTabela_progow_podatk_Dochod_od.SetValueIfDifferent(dochodOd);
+				EdittableTabela_progow_podatk_Dochod_od.SetValueIfDifferent(Table.tableTabela_progow_podatk.Dochod_od);
 
 				EdittableTabela_progow_podatk_Dochod_do.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal dochodDo = Table.tableTabela_progow_podatk.Dochod_do;
-				EdittableTabela_progow_podatk_Dochod_do.SetValueIfDifferent(dochodDo);
+				EdittableTabela_progow_podatk_Dochod_do.SetValueIfDifferent(Table.tableTabela_progow_podatk.Dochod_do);
 
 				EdittableTabela_progow_podatk_Stopa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.Decimal stopa = Table.tableTabela_progow_podatk.Stopa;
-				EdittableTabela_progow_podatk_Stopa.SetValueIfDifferent(stopa);
+				EdittableTabela_progow_podatk_Stopa.SetValueIfDifferent(Table.tableTabela_progow_podatk.Stopa);
 
 				this.Visible = true;
 			}

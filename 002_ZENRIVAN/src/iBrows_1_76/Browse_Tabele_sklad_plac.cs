@@ -631,14 +631,11 @@ namespace ZENRIVAN.iBrows_1_76
             if ((this.TableBrowse_Tabele_sklad_plac.SelectedRow != null))
             {
                 this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.ReadOnly = this.executionControl.IsSelectMode;
-                String value00000000 = this.tableTabele_sklad_plac.Kod_skladnika.K_Kod_ze_slownika;
-                this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.SetTextIfDifferent(value00000000);
+                this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.SetTextIfDifferent(this.tableTabele_sklad_plac.Kod_skladnika.K_Kod_ze_slownika);
                 this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany.ReadOnly = this.executionControl.IsSelectMode;
-                System.DateTime value00000001 = this.tableTabele_sklad_plac.Data_zmiany;
-                this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(value00000001);
+                this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(this.tableTabele_sklad_plac.Data_zmiany);
                 this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc.ReadOnly = this.executionControl.IsSelectMode;
-                System.Decimal value00000002 = this.tableTabele_sklad_plac.Wartosc.wartosc;
-                this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(value00000002);
+                this.TableBrowse_Tabele_sklad_plac.SelectedRow.EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(this.tableTabele_sklad_plac.Wartosc.wartosc);
             }
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -53,11 +53,9 @@ namespace ZENRIVAN.iBrows_1_76 {
         EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableTabele_sklad_plac_Kod_skladnika_K_Kod_ze_slow.SetTextIfDifferent(Table.tableTabele_sklad_plac.Kod_skladnika.K_Kod_ze_slownika);
         EdittableTabele_sklad_plac_Data_zmiany.ReadOnly = parentTask.executionControl.IsSelectMode;
-        System.DateTime Temp2 = Table.tableTabele_sklad_plac.Data_zmiany;
-        EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(Temp2);
+        EdittableTabele_sklad_plac_Data_zmiany.SetValueIfDifferent(Table.tableTabele_sklad_plac.Data_zmiany);
         EdittableTabele_sklad_plac_Wartosc_wartosc.ReadOnly = parentTask.executionControl.IsSelectMode;
-        System.Decimal Temp3 = Table.tableTabele_sklad_plac.Wartosc.wartosc;
-        EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(Temp3);
+        EdittableTabele_sklad_plac_Wartosc_wartosc.SetValueIfDifferent(Table.tableTabele_sklad_plac.Wartosc.wartosc);
         this.Visible = true;
         }
       else 

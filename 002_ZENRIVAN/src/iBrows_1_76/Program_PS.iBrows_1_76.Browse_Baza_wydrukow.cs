@@ -837,8 +837,7 @@ namespace ZENRIVAN.iBrows_1_76
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Komentarz.ReadOnly = executionControl.IsSelectMode ? true : false;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Komentarz.SetTextIfDifferent(tableBaza_wydrukow.Komentarz);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Data_utworzenia).ReadOnly = executionControl.IsSelectMode ? true : false;
-				System.DateTime v279 = tableBaza_wydrukow.Data_utworzenia;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Data_utworzenia.SetValueIfDifferent(v279);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Data_utworzenia.SetValueIfDifferent(tableBaza_wydrukow.Data_utworzenia);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Godzina).ReadOnly = executionControl.IsSelectMode ? true : false;
 				System.TimeSpan v280 = tableBaza_wydrukow.Godzina;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Godzina.SetValueIfDifferent(v280);
@@ -858,14 +857,11 @@ namespace ZENRIVAN.iBrows_1_76
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_13_Obroty).ReadOnly = executionControl.IsSelectMode ? true : false;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Numeric_13_Obroty.SetValueIfDifferent(tableBaza_wydrukow.Numeric_13.Obroty);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_14).ReadOnly = executionControl.IsSelectMode ? true : false;
-				System.DateTime v288 = tableBaza_wydrukow.Date_14;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_14.SetValueIfDifferent(v288);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_14.SetValueIfDifferent(tableBaza_wydrukow.Date_14);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_15).ReadOnly = executionControl.IsSelectMode ? true : false;
-				System.DateTime v289 = tableBaza_wydrukow.Date_15;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_15.SetValueIfDifferent(v289);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_15.SetValueIfDifferent(tableBaza_wydrukow.Date_15);
 				((TextEditor)TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_16).ReadOnly = executionControl.IsSelectMode ? true : false;
-				System.DateTime v290 = tableBaza_wydrukow.Date_16;
-				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_16.SetValueIfDifferent(v290);
+				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Date_16.SetValueIfDifferent(tableBaza_wydrukow.Date_16);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_17.ReadOnly = executionControl.IsSelectMode ? true : false;
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_17.SetTextIfDifferent(tableBaza_wydrukow.Alpha_17);
 				TableBrowse_Baza_wydrukow.SelectedRow.EdittableBaza_wydrukow_Alpha_18.ReadOnly = executionControl.IsSelectMode ? true : false;

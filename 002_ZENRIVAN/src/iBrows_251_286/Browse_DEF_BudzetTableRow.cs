@@ -331,8 +331,7 @@ namespace ZENRIVAN.iBrows_251_286 {
 				EdittableDEF_Budzet_Oper.SetTextIfDifferent(Table.tableDEF_Budzet.Oper);
 				EdittableDEF_Budzet_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The only DateTime field. It goes through a DateEditor rather than a masked text.
-				System.DateTime v38 = Table.tableDEF_Budzet.DataCzas;
-				EdittableDEF_Budzet_DataCzas.SetValueIfDifferent(v38);
+				EdittableDEF_Budzet_DataCzas.SetValueIfDifferent(Table.tableDEF_Budzet.DataCzas);
 				// The row is shown only after every editor holds the new record's values. Making
 				// it visible first could briefly display the previous record's data.
 				this.Visible = true;

@@ -101,39 +101,29 @@ namespace ZENRIVAN.iBrows_251_286
 				EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The value is read from the table's record, while the Validated handlers write to
 				// parentTask.tableDEF_wykaz_dok_dla_celu_poz.
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s = Table.tableDEF_wykaz_dok_dla_celu_poz.KodCelu.K_Kod_ze_slownika;
-				EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s);
+				EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.KodCelu.K_Kod_ze_slownika);
 				EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_ = Table.tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika;
-				EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_);
+				EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika);
 				EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_A5_1 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_1;
-				EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_A5_1);
+				EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.A5_1);
 				EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_A5_2 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_2;
-				EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_A5_2);
+				EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.A5_2);
 				EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_A5_3 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_3;
-				EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_A5_3);
+				EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.A5_3);
 				EdittableDEF_wykaz_dok_dla_celu_poz_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The L fields are shown and written through their _String properties, so the
 				// editor only ever handles text.
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_L1 = Table.tableDEF_wykaz_dok_dla_celu_poz.L1_String;
-				EdittableDEF_wykaz_dok_dla_celu_poz_L1.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_L1);
+				EdittableDEF_wykaz_dok_dla_celu_poz_L1.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.L1_String);
 				EdittableDEF_wykaz_dok_dla_celu_poz_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_L2 = Table.tableDEF_wykaz_dok_dla_celu_poz.L2_String;
-				EdittableDEF_wykaz_dok_dla_celu_poz_L2.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_L2);
+				EdittableDEF_wykaz_dok_dla_celu_poz_L2.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.L2_String);
 				EdittableDEF_wykaz_dok_dla_celu_poz_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_L3 = Table.tableDEF_wykaz_dok_dla_celu_poz.L3_String;
-				EdittableDEF_wykaz_dok_dla_celu_poz_L3.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_L3);
+				EdittableDEF_wykaz_dok_dla_celu_poz_L3.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.L3_String);
 				EdittableDEF_wykaz_dok_dla_celu_poz_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String ds_EdittableDEF_wykaz_dok_dla_celu_poz_Oper = Table.tableDEF_wykaz_dok_dla_celu_poz.Oper;
-				EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_Oper);
+				EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.Oper);
 				((TextEditor) EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas).ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The timestamp is carried as a DateTime and handed over with SetValueIfDifferent,
 				// not as text.
-				System.DateTime ds_EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas = Table.tableDEF_wykaz_dok_dla_celu_poz.DataCzas;
-				EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent(ds_EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas);
+				EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent(Table.tableDEF_wykaz_dok_dla_celu_poz.DataCzas);
 				// The row is made visible only after all ten editors have been filled.
 				Visible = true;
 			}

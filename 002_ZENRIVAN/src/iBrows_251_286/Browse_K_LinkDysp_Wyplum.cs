@@ -769,8 +769,7 @@ executionControl.AddSortColumn(structure[31]);
 				TableBrowse_K_LinkDysp_Wyplum.SelectedRow.EdittableK_LinkDysp_Wyplum_Oper.ReadOnly = executionControl.IsSelectMode;
 				TableBrowse_K_LinkDysp_Wyplum.SelectedRow.EdittableK_LinkDysp_Wyplum_Oper.SetTextIfDifferent(tableK_LinkDysp_Wyplum.Oper);
 				TableBrowse_K_LinkDysp_Wyplum.SelectedRow.EdittableK_LinkDysp_Wyplum_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				System.DateTime K_LinkDysp_Wyplum_DataCzas_temp = tableK_LinkDysp_Wyplum.DataCzas;
-				TableBrowse_K_LinkDysp_Wyplum.SelectedRow.EdittableK_LinkDysp_Wyplum_DataCzas.SetValueIfDifferent(K_LinkDysp_Wyplum_DataCzas_temp);
+				TableBrowse_K_LinkDysp_Wyplum.SelectedRow.EdittableK_LinkDysp_Wyplum_DataCzas.SetValueIfDifferent(tableK_LinkDysp_Wyplum.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

@@ -33,75 +33,57 @@ namespace ZENRIVAN.iBrows_251_286
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_NrEwid).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Same explicit decimal conversion as for LpZapisu. The numeric editor only
                 // receives decimal values in this method.
-                System.Decimal K_UdzieloneSwiadczenia_NrEwid_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.NrEwid;
-                EdittableK_UdzieloneSwiadczenia_NrEwid.SetValueIfDifferent(K_UdzieloneSwiadczenia_NrEwid_String);
+                EdittableK_UdzieloneSwiadczenia_NrEwid.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.NrEwid);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_LpCZR).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Converted to decimal for the numeric editor, like the other whole-number
                 // identifiers in this row.
-                System.Decimal K_UdzieloneSwiadczenia_LpCZR_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.LpCZR;
-                EdittableK_UdzieloneSwiadczenia_LpCZR.SetValueIfDifferent(K_UdzieloneSwiadczenia_LpCZR_String);
+                EdittableK_UdzieloneSwiadczenia_LpCZR.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.LpCZR);
                 // Text fields set ReadOnly directly, without the TextEditor cast that the numeric
                 // fields use a few lines above and below.
                 EdittableK_UdzieloneSwiadczenia_NrWniosku.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Text fields pass the record's string as it stands. No formatting or null
                 // replacement is done here, so an empty or null value reaches the editor
                 // unchanged.
-                System.String K_UdzieloneSwiadczenia_NrWniosku_String = Table.tableK_UdzieloneSwiadczenia.NrWniosku;
-                EdittableK_UdzieloneSwiadczenia_NrWniosku.SetTextIfDifferent(K_UdzieloneSwiadczenia_NrWniosku_String);
+                EdittableK_UdzieloneSwiadczenia_NrWniosku.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.NrWniosku);
                 EdittableK_UdzieloneSwiadczenia_DataWniosku.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The date is held as a string and shown as text. It is not parsed here, so its
                 // format is whatever the table supplies.
-                System.String K_UdzieloneSwiadczenia_DataWniosku_String = Table.tableK_UdzieloneSwiadczenia.DataWniosku;
-                EdittableK_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(K_UdzieloneSwiadczenia_DataWniosku_String);
+                EdittableK_UdzieloneSwiadczenia_DataWniosku.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataWniosku);
                 EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_KodSwiadczenia_String = Table.tableK_UdzieloneSwiadczenia.KodSwiadczenia;
-                EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(K_UdzieloneSwiadczenia_KodSwiadczenia_String);
+                EdittableK_UdzieloneSwiadczenia_KodSwiadczenia.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.KodSwiadczenia);
                 EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnionego_String = Table.tableK_UdzieloneSwiadczenia.Nazwisko_Imie_Uprawnionego;
-                EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.SetTextIfDifferent(K_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnionego_String);
+                EdittableK_UdzieloneSwiadczenia_Nazwisko_Imie_Uprawnio.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.Nazwisko_Imie_Uprawnionego);
                 EdittableK_UdzieloneSwiadczenia_EmerytRencista.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_EmerytRencista_String = Table.tableK_UdzieloneSwiadczenia.EmerytRencista;
-                EdittableK_UdzieloneSwiadczenia_EmerytRencista.SetTextIfDifferent(K_UdzieloneSwiadczenia_EmerytRencista_String);
+                EdittableK_UdzieloneSwiadczenia_EmerytRencista.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.EmerytRencista);
                 EdittableK_UdzieloneSwiadczenia_Uwagi.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_Uwagi_String = Table.tableK_UdzieloneSwiadczenia.Uwagi;
-                EdittableK_UdzieloneSwiadczenia_Uwagi.SetTextIfDifferent(K_UdzieloneSwiadczenia_Uwagi_String);
+                EdittableK_UdzieloneSwiadczenia_Uwagi.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.Uwagi);
                 EdittableK_UdzieloneSwiadczenia_CZR_KodPokrew.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_CZR_KodPokrew_String = Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew;
-                EdittableK_UdzieloneSwiadczenia_CZR_KodPokrew.SetTextIfDifferent(K_UdzieloneSwiadczenia_CZR_KodPokrew_String);
+                EdittableK_UdzieloneSwiadczenia_CZR_KodPokrew.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.CZR_KodPokrew);
                 EdittableK_UdzieloneSwiadczenia_TerminWyplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_TerminWyplaty_String = Table.tableK_UdzieloneSwiadczenia.TerminWyplaty;
-                EdittableK_UdzieloneSwiadczenia_TerminWyplaty.SetTextIfDifferent(K_UdzieloneSwiadczenia_TerminWyplaty_String);
+                EdittableK_UdzieloneSwiadczenia_TerminWyplaty.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.TerminWyplaty);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_CenaSwiadczenia).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Amount fields need no cast here, because the value is assigned to a decimal
                 // local without conversion.
-                System.Decimal K_UdzieloneSwiadczenia_CenaSwiadczenia_Number = Table.tableK_UdzieloneSwiadczenia.CenaSwiadczenia;
-                EdittableK_UdzieloneSwiadczenia_CenaSwiadczenia.SetValueIfDifferent(K_UdzieloneSwiadczenia_CenaSwiadczenia_Number);
+                EdittableK_UdzieloneSwiadczenia_CenaSwiadczenia.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.CenaSwiadczenia);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_CenaPracownika).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_CenaPracownika_Number = Table.tableK_UdzieloneSwiadczenia.CenaPracownika;
-                EdittableK_UdzieloneSwiadczenia_CenaPracownika.SetValueIfDifferent(K_UdzieloneSwiadczenia_CenaPracownika_Number);
+                EdittableK_UdzieloneSwiadczenia_CenaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.CenaPracownika);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_ProcentDofinansowania).ReadOnly = parentTask.executionControl.IsSelectMode;
                 System.Decimal K_UdzieloneSwiadczenia_ProcentDofinansowania_Number = Table.tableK_UdzieloneSwiadczenia.ProcentDofinansowania;
                 // Percentage fields go to the same decimal numeric editor as the amounts. Any
                 // scaling or rounding is left to the editor.
                 EdittableK_UdzieloneSwiadczenia_ProcentDofinansowania.SetValueIfDifferent(K_UdzieloneSwiadczenia_ProcentDofinansowania_Number);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaDofinansowania_Number = Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania;
-                EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaDofinansowania_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaDofinansowania.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaDofinansowania);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaIKS).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaIKS_Number = Table.tableK_UdzieloneSwiadczenia.KwotaIKS;
-                EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaIKS_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaIKS);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaPodatkuIKS_Number = Table.tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS;
-                EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaPodatkuIKS_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaPodatkuIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPodatkuIKS);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaPracownika).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaPracownika_Number = Table.tableK_UdzieloneSwiadczenia.KwotaPracownika;
-                EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaPracownika_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPracownika);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaPodatkuPracownika_Number = Table.tableK_UdzieloneSwiadczenia.KwotaPodatkuPracownika;
-                EdittableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaPodatkuPracownika_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaPodatkuPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaPodatkuPracownika);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaWolnaOdPodatku).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaWolnaOdPodatku_Number = Table.tableK_UdzieloneSwiadczenia.KwotaWolnaOdPodatku;
-                EdittableK_UdzieloneSwiadczenia_KwotaWolnaOdPodatku.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaWolnaOdPodatku_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaWolnaOdPodatku.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaWolnaOdPodatku);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_OgolemKwotaFSS).ReadOnly = parentTask.executionControl.IsSelectMode;
                 System.Decimal K_UdzieloneSwiadczenia_OgolemKwotaFSS_Number = Table.tableK_UdzieloneSwiadczenia.OgolemKwotaFSS;
                 // Totals are read from the record as stored and are not recomputed from the
@@ -109,208 +91,148 @@ namespace ZENRIVAN.iBrows_251_286
                 // add up if the stored data disagrees.
                 EdittableK_UdzieloneSwiadczenia_OgolemKwotaFSS.SetValueIfDifferent(K_UdzieloneSwiadczenia_OgolemKwotaFSS_Number);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_OgolemKwotaIKS).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_OgolemKwotaIKS_Number = Table.tableK_UdzieloneSwiadczenia.OgolemKwotaIKS;
-                EdittableK_UdzieloneSwiadczenia_OgolemKwotaIKS.SetValueIfDifferent(K_UdzieloneSwiadczenia_OgolemKwotaIKS_Number);
+                EdittableK_UdzieloneSwiadczenia_OgolemKwotaIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.OgolemKwotaIKS);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_OgolemKwotaPracownika_Number = Table.tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika;
-                EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.SetValueIfDifferent(K_UdzieloneSwiadczenia_OgolemKwotaPracownika_Number);
+                EdittableK_UdzieloneSwiadczenia_OgolemKwotaPracownika.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.OgolemKwotaPracownika);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaZaliczki).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaZaliczki_Number = Table.tableK_UdzieloneSwiadczenia.KwotaZaliczki;
-                EdittableK_UdzieloneSwiadczenia_KwotaZaliczki.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaZaliczki_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaZaliczki.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaZaliczki);
                 EdittableK_UdzieloneSwiadczenia_NrFaktury.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_NrFaktury_String = Table.tableK_UdzieloneSwiadczenia.NrFaktury;
-                EdittableK_UdzieloneSwiadczenia_NrFaktury.SetTextIfDifferent(K_UdzieloneSwiadczenia_NrFaktury_String);
+                EdittableK_UdzieloneSwiadczenia_NrFaktury.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.NrFaktury);
                 EdittableK_UdzieloneSwiadczenia_TerminWplatPracownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_TerminWplatPracownika_String = Table.tableK_UdzieloneSwiadczenia.TerminWplatPracownika;
-                EdittableK_UdzieloneSwiadczenia_TerminWplatPracownika.SetTextIfDifferent(K_UdzieloneSwiadczenia_TerminWplatPracownika_String);
+                EdittableK_UdzieloneSwiadczenia_TerminWplatPracownika.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.TerminWplatPracownika);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_IloscRat).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The instalment count is converted explicitly to decimal, like the other count
                 // and number fields, before being given to the numeric editor.
-                System.Decimal K_UdzieloneSwiadczenia_IloscRat_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.IloscRat;
-                EdittableK_UdzieloneSwiadczenia_IloscRat.SetValueIfDifferent(K_UdzieloneSwiadczenia_IloscRat_String);
+                EdittableK_UdzieloneSwiadczenia_IloscRat.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.IloscRat);
                 EdittableK_UdzieloneSwiadczenia_DataZatwDoWyplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_DataZatwDoWyplaty_String = Table.tableK_UdzieloneSwiadczenia.DataZatwDoWyplaty;
-                EdittableK_UdzieloneSwiadczenia_DataZatwDoWyplaty.SetTextIfDifferent(K_UdzieloneSwiadczenia_DataZatwDoWyplaty_String);
+                EdittableK_UdzieloneSwiadczenia_DataZatwDoWyplaty.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataZatwDoWyplaty);
                 EdittableK_UdzieloneSwiadczenia_GrAnal.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_GrAnal_String = Table.tableK_UdzieloneSwiadczenia.GrAnal;
-                EdittableK_UdzieloneSwiadczenia_GrAnal.SetTextIfDifferent(K_UdzieloneSwiadczenia_GrAnal_String);
+                EdittableK_UdzieloneSwiadczenia_GrAnal.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.GrAnal);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_NrKthPodmSwiadczacy).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Converted to decimal for the numeric editor, like LpZapisu and NrEwid.
-                System.Decimal K_UdzieloneSwiadczenia_NrKthPodmSwiadczacy_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.NrKthPodmSwiadczacy;
-                EdittableK_UdzieloneSwiadczenia_NrKthPodmSwiadczacy.SetValueIfDifferent(K_UdzieloneSwiadczenia_NrKthPodmSwiadczacy_String);
+                EdittableK_UdzieloneSwiadczenia_NrKthPodmSwiadczacy.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.NrKthPodmSwiadczacy);
                 EdittableK_UdzieloneSwiadczenia_NazwaPodmSwiadczacy.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_NazwaPodmSwiadczacy_String = Table.tableK_UdzieloneSwiadczenia.NazwaPodmSwiadczacy;
-                EdittableK_UdzieloneSwiadczenia_NazwaPodmSwiadczacy.SetTextIfDifferent(K_UdzieloneSwiadczenia_NazwaPodmSwiadczacy_String);
+                EdittableK_UdzieloneSwiadczenia_NazwaPodmSwiadczacy.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.NazwaPodmSwiadczacy);
                 EdittableK_UdzieloneSwiadczenia_OkresSwiadczeniaOd.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_OkresSwiadczeniaOd_String = Table.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaOd;
-                EdittableK_UdzieloneSwiadczenia_OkresSwiadczeniaOd.SetTextIfDifferent(K_UdzieloneSwiadczenia_OkresSwiadczeniaOd_String);
+                EdittableK_UdzieloneSwiadczenia_OkresSwiadczeniaOd.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaOd);
                 EdittableK_UdzieloneSwiadczenia_OkresSwiadczeniaDo.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_OkresSwiadczeniaDo_String = Table.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaDo;
-                EdittableK_UdzieloneSwiadczenia_OkresSwiadczeniaDo.SetTextIfDifferent(K_UdzieloneSwiadczenia_OkresSwiadczeniaDo_String);
+                EdittableK_UdzieloneSwiadczenia_OkresSwiadczeniaDo.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.OkresSwiadczeniaDo);
                 EdittableK_UdzieloneSwiadczenia_MiejsceSwiadczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_MiejsceSwiadczenia_String = Table.tableK_UdzieloneSwiadczenia.MiejsceSwiadczenia;
-                EdittableK_UdzieloneSwiadczenia_MiejsceSwiadczenia.SetTextIfDifferent(K_UdzieloneSwiadczenia_MiejsceSwiadczenia_String);
+                EdittableK_UdzieloneSwiadczenia_MiejsceSwiadczenia.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.MiejsceSwiadczenia);
                 EdittableK_UdzieloneSwiadczenia_DataRezygnacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_DataRezygnacji_String = Table.tableK_UdzieloneSwiadczenia.DataRezygnacji;
-                EdittableK_UdzieloneSwiadczenia_DataRezygnacji.SetTextIfDifferent(K_UdzieloneSwiadczenia_DataRezygnacji_String);
+                EdittableK_UdzieloneSwiadczenia_DataRezygnacji.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataRezygnacji);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaZwrotu).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // No cast here, unlike IleRatZwrotu below. The amount is assigned to a decimal
                 // local as it comes from the table.
-                System.Decimal K_UdzieloneSwiadczenia_KwotaZwrotu_String = Table.tableK_UdzieloneSwiadczenia.KwotaZwrotu;
-                EdittableK_UdzieloneSwiadczenia_KwotaZwrotu.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaZwrotu_String);
+                EdittableK_UdzieloneSwiadczenia_KwotaZwrotu.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaZwrotu);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_IleRatZwrotu).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The count of refund instalments needs an explicit decimal conversion before
                 // going to the numeric editor.
-                System.Decimal K_UdzieloneSwiadczenia_IleRatZwrotu_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.IleRatZwrotu;
-                EdittableK_UdzieloneSwiadczenia_IleRatZwrotu.SetValueIfDifferent(K_UdzieloneSwiadczenia_IleRatZwrotu_String);
+                EdittableK_UdzieloneSwiadczenia_IleRatZwrotu.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.IleRatZwrotu);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_LpKategorii).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Converted to decimal like the other whole-number identifiers.
-                System.Decimal K_UdzieloneSwiadczenia_LpKategorii_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.LpKategorii;
-                EdittableK_UdzieloneSwiadczenia_LpKategorii.SetValueIfDifferent(K_UdzieloneSwiadczenia_LpKategorii_String);
+                EdittableK_UdzieloneSwiadczenia_LpKategorii.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.LpKategorii);
                 EdittableK_UdzieloneSwiadczenia_CzyIKS.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // This field reads CzyIKS_String rather than CzyIKS, so the text editor receives
                 // the string form that the table exposes for this field.
-                System.String K_UdzieloneSwiadczenia_CzyIKS_String = Table.tableK_UdzieloneSwiadczenia.CzyIKS_String;
-                EdittableK_UdzieloneSwiadczenia_CzyIKS.SetTextIfDifferent(K_UdzieloneSwiadczenia_CzyIKS_String);
+                EdittableK_UdzieloneSwiadczenia_CzyIKS.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.CzyIKS_String);
                 EdittableK_UdzieloneSwiadczenia_OperatorProwadzacy.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_OperatorProwadzacy_String = Table.tableK_UdzieloneSwiadczenia.OperatorProwadzacy;
-                EdittableK_UdzieloneSwiadczenia_OperatorProwadzacy.SetTextIfDifferent(K_UdzieloneSwiadczenia_OperatorProwadzacy_String);
+                EdittableK_UdzieloneSwiadczenia_OperatorProwadzacy.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.OperatorProwadzacy);
                 EdittableK_UdzieloneSwiadczenia_Akceptacja.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Akceptacja is also taken through its _String member, so the editor shows the
                 // table's string form instead of the raw value.
-                System.String K_UdzieloneSwiadczenia_Akceptacja_String = Table.tableK_UdzieloneSwiadczenia.Akceptacja_String;
-                EdittableK_UdzieloneSwiadczenia_Akceptacja.SetTextIfDifferent(K_UdzieloneSwiadczenia_Akceptacja_String);
+                EdittableK_UdzieloneSwiadczenia_Akceptacja.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.Akceptacja_String);
                 EdittableK_UdzieloneSwiadczenia_OperatorAkceptujacy.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_OperatorAkceptujacy_String = Table.tableK_UdzieloneSwiadczenia.OperatorAkceptujacy;
-                EdittableK_UdzieloneSwiadczenia_OperatorAkceptujacy.SetTextIfDifferent(K_UdzieloneSwiadczenia_OperatorAkceptujacy_String);
+                EdittableK_UdzieloneSwiadczenia_OperatorAkceptujacy.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.OperatorAkceptujacy);
                 EdittableK_UdzieloneSwiadczenia_DataAkceptacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_DataAkceptacji_String = Table.tableK_UdzieloneSwiadczenia.DataAkceptacji;
-                EdittableK_UdzieloneSwiadczenia_DataAkceptacji.SetTextIfDifferent(K_UdzieloneSwiadczenia_DataAkceptacji_String);
+                EdittableK_UdzieloneSwiadczenia_DataAkceptacji.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataAkceptacji);
                 EdittableK_UdzieloneSwiadczenia_CzasAkceptacji.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_CzasAkceptacji_String = Table.tableK_UdzieloneSwiadczenia.CzasAkceptacji;
-                EdittableK_UdzieloneSwiadczenia_CzasAkceptacji.SetTextIfDifferent(K_UdzieloneSwiadczenia_CzasAkceptacji_String);
+                EdittableK_UdzieloneSwiadczenia_CzasAkceptacji.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.CzasAkceptacji);
                 EdittableK_UdzieloneSwiadczenia_TypZapisu.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_TypZapisu_String = Table.tableK_UdzieloneSwiadczenia.TypZapisu;
-                EdittableK_UdzieloneSwiadczenia_TypZapisu.SetTextIfDifferent(K_UdzieloneSwiadczenia_TypZapisu_String);
+                EdittableK_UdzieloneSwiadczenia_TypZapisu.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.TypZapisu);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_NrRozliczenia).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Converted to decimal for the numeric editor, like the other number fields.
-                System.Decimal K_UdzieloneSwiadczenia_NrRozliczenia_String = (System.Decimal)Table.tableK_UdzieloneSwiadczenia.NrRozliczenia;
-                EdittableK_UdzieloneSwiadczenia_NrRozliczenia.SetValueIfDifferent(K_UdzieloneSwiadczenia_NrRozliczenia_String);
+                EdittableK_UdzieloneSwiadczenia_NrRozliczenia.SetValueIfDifferent((System.Decimal)Table.tableK_UdzieloneSwiadczenia.NrRozliczenia);
                 EdittableK_UdzieloneSwiadczenia_DataRozliczenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_DataRozliczenia_String = Table.tableK_UdzieloneSwiadczenia.DataRozliczenia;
-                EdittableK_UdzieloneSwiadczenia_DataRozliczenia.SetTextIfDifferent(K_UdzieloneSwiadczenia_DataRozliczenia_String);
+                EdittableK_UdzieloneSwiadczenia_DataRozliczenia.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataRozliczenia);
                 EdittableK_UdzieloneSwiadczenia_Rozliczone_w_KP.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_Rozliczone_w_KP_String = Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP;
-                EdittableK_UdzieloneSwiadczenia_Rozliczone_w_KP.SetTextIfDifferent(K_UdzieloneSwiadczenia_Rozliczone_w_KP_String);
+                EdittableK_UdzieloneSwiadczenia_Rozliczone_w_KP.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.Rozliczone_w_KP);
                 EdittableK_UdzieloneSwiadczenia_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A1_String = Table.tableK_UdzieloneSwiadczenia.A1;
-                EdittableK_UdzieloneSwiadczenia_A1.SetTextIfDifferent(K_UdzieloneSwiadczenia_A1_String);
+                EdittableK_UdzieloneSwiadczenia_A1.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A1);
                 EdittableK_UdzieloneSwiadczenia_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A2_String = Table.tableK_UdzieloneSwiadczenia.A2;
-                EdittableK_UdzieloneSwiadczenia_A2.SetTextIfDifferent(K_UdzieloneSwiadczenia_A2_String);
+                EdittableK_UdzieloneSwiadczenia_A2.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A2);
                 EdittableK_UdzieloneSwiadczenia_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A3_String = Table.tableK_UdzieloneSwiadczenia.A3;
-                EdittableK_UdzieloneSwiadczenia_A3.SetTextIfDifferent(K_UdzieloneSwiadczenia_A3_String);
+                EdittableK_UdzieloneSwiadczenia_A3.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A3);
                 EdittableK_UdzieloneSwiadczenia_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A4_String = Table.tableK_UdzieloneSwiadczenia.A4;
-                EdittableK_UdzieloneSwiadczenia_A4.SetTextIfDifferent(K_UdzieloneSwiadczenia_A4_String);
+                EdittableK_UdzieloneSwiadczenia_A4.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A4);
                 EdittableK_UdzieloneSwiadczenia_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A5_String = Table.tableK_UdzieloneSwiadczenia.A5;
-                EdittableK_UdzieloneSwiadczenia_A5.SetTextIfDifferent(K_UdzieloneSwiadczenia_A5_String);
+                EdittableK_UdzieloneSwiadczenia_A5.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A5);
                 EdittableK_UdzieloneSwiadczenia_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A5_1_String = Table.tableK_UdzieloneSwiadczenia.A5_1;
-                EdittableK_UdzieloneSwiadczenia_A5_1.SetTextIfDifferent(K_UdzieloneSwiadczenia_A5_1_String);
+                EdittableK_UdzieloneSwiadczenia_A5_1.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A5_1);
                 EdittableK_UdzieloneSwiadczenia_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A5_2_String = Table.tableK_UdzieloneSwiadczenia.A5_2;
-                EdittableK_UdzieloneSwiadczenia_A5_2.SetTextIfDifferent(K_UdzieloneSwiadczenia_A5_2_String);
+                EdittableK_UdzieloneSwiadczenia_A5_2.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A5_2);
                 EdittableK_UdzieloneSwiadczenia_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A5_3_String = Table.tableK_UdzieloneSwiadczenia.A5_3;
-                EdittableK_UdzieloneSwiadczenia_A5_3.SetTextIfDifferent(K_UdzieloneSwiadczenia_A5_3_String);
+                EdittableK_UdzieloneSwiadczenia_A5_3.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A5_3);
                 EdittableK_UdzieloneSwiadczenia_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A5_4_String = Table.tableK_UdzieloneSwiadczenia.A5_4;
-                EdittableK_UdzieloneSwiadczenia_A5_4.SetTextIfDifferent(K_UdzieloneSwiadczenia_A5_4_String);
+                EdittableK_UdzieloneSwiadczenia_A5_4.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A5_4);
                 EdittableK_UdzieloneSwiadczenia_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A5_5_String = Table.tableK_UdzieloneSwiadczenia.A5_5;
-                EdittableK_UdzieloneSwiadczenia_A5_5.SetTextIfDifferent(K_UdzieloneSwiadczenia_A5_5_String);
+                EdittableK_UdzieloneSwiadczenia_A5_5.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A5_5);
                 EdittableK_UdzieloneSwiadczenia_K1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_K1_String = Table.tableK_UdzieloneSwiadczenia.K1;
-                EdittableK_UdzieloneSwiadczenia_K1.SetTextIfDifferent(K_UdzieloneSwiadczenia_K1_String);
+                EdittableK_UdzieloneSwiadczenia_K1.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.K1);
                 EdittableK_UdzieloneSwiadczenia_K2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_K2_String = Table.tableK_UdzieloneSwiadczenia.K2;
-                EdittableK_UdzieloneSwiadczenia_K2.SetTextIfDifferent(K_UdzieloneSwiadczenia_K2_String);
+                EdittableK_UdzieloneSwiadczenia_K2.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.K2);
                 EdittableK_UdzieloneSwiadczenia_K3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_K3_String = Table.tableK_UdzieloneSwiadczenia.K3;
-                EdittableK_UdzieloneSwiadczenia_K3.SetTextIfDifferent(K_UdzieloneSwiadczenia_K3_String);
+                EdittableK_UdzieloneSwiadczenia_K3.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.K3);
                 EdittableK_UdzieloneSwiadczenia_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // L1 through L5 are read through their _String members, like CzyIKS and
                 // Akceptacja. Any field added to this group should use the string form too, so the
                 // text editors stay consistent.
-                System.String K_UdzieloneSwiadczenia_L1_String = Table.tableK_UdzieloneSwiadczenia.L1_String;
-                EdittableK_UdzieloneSwiadczenia_L1.SetTextIfDifferent(K_UdzieloneSwiadczenia_L1_String);
+                EdittableK_UdzieloneSwiadczenia_L1.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.L1_String);
                 EdittableK_UdzieloneSwiadczenia_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_L2_String = Table.tableK_UdzieloneSwiadczenia.L2_String;
-                EdittableK_UdzieloneSwiadczenia_L2.SetTextIfDifferent(K_UdzieloneSwiadczenia_L2_String);
+                EdittableK_UdzieloneSwiadczenia_L2.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.L2_String);
                 EdittableK_UdzieloneSwiadczenia_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_L3_String = Table.tableK_UdzieloneSwiadczenia.L3_String;
-                EdittableK_UdzieloneSwiadczenia_L3.SetTextIfDifferent(K_UdzieloneSwiadczenia_L3_String);
+                EdittableK_UdzieloneSwiadczenia_L3.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.L3_String);
                 EdittableK_UdzieloneSwiadczenia_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_L4_String = Table.tableK_UdzieloneSwiadczenia.L4_String;
-                EdittableK_UdzieloneSwiadczenia_L4.SetTextIfDifferent(K_UdzieloneSwiadczenia_L4_String);
+                EdittableK_UdzieloneSwiadczenia_L4.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.L4_String);
                 EdittableK_UdzieloneSwiadczenia_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_L5_String = Table.tableK_UdzieloneSwiadczenia.L5_String;
-                EdittableK_UdzieloneSwiadczenia_L5.SetTextIfDifferent(K_UdzieloneSwiadczenia_L5_String);
+                EdittableK_UdzieloneSwiadczenia_L5.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.L5_String);
                 EdittableK_UdzieloneSwiadczenia_DataPrzyznania.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_DataPrzyznania_String = Table.tableK_UdzieloneSwiadczenia.DataPrzyznania;
-                EdittableK_UdzieloneSwiadczenia_DataPrzyznania.SetTextIfDifferent(K_UdzieloneSwiadczenia_DataPrzyznania_String);
+                EdittableK_UdzieloneSwiadczenia_DataPrzyznania.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataPrzyznania);
                 EdittableK_UdzieloneSwiadczenia_D2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_D2_String = Table.tableK_UdzieloneSwiadczenia.D2;
-                EdittableK_UdzieloneSwiadczenia_D2.SetTextIfDifferent(K_UdzieloneSwiadczenia_D2_String);
+                EdittableK_UdzieloneSwiadczenia_D2.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.D2);
                 EdittableK_UdzieloneSwiadczenia_D3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_D3_String = Table.tableK_UdzieloneSwiadczenia.D3;
-                EdittableK_UdzieloneSwiadczenia_D3.SetTextIfDifferent(K_UdzieloneSwiadczenia_D3_String);
+                EdittableK_UdzieloneSwiadczenia_D3.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.D3);
                 EdittableK_UdzieloneSwiadczenia_D4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_D4_String = Table.tableK_UdzieloneSwiadczenia.D4;
-                EdittableK_UdzieloneSwiadczenia_D4.SetTextIfDifferent(K_UdzieloneSwiadczenia_D4_String);
+                EdittableK_UdzieloneSwiadczenia_D4.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.D4);
                 EdittableK_UdzieloneSwiadczenia_D5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_D5_String = Table.tableK_UdzieloneSwiadczenia.D5;
-                EdittableK_UdzieloneSwiadczenia_D5.SetTextIfDifferent(K_UdzieloneSwiadczenia_D5_String);
+                EdittableK_UdzieloneSwiadczenia_D5.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.D5);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_ProcZajecieSadowe).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // Percentage of the court seizure. It is passed as a decimal without conversion,
                 // like the other percentages.
-                System.Decimal K_UdzieloneSwiadczenia_ProcZajecieSadowe_Number = Table.tableK_UdzieloneSwiadczenia.ProcZajecieSadowe;
-                EdittableK_UdzieloneSwiadczenia_ProcZajecieSadowe.SetValueIfDifferent(K_UdzieloneSwiadczenia_ProcZajecieSadowe_Number);
+                EdittableK_UdzieloneSwiadczenia_ProcZajecieSadowe.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.ProcZajecieSadowe);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KwotaZajecieSadoweIKS).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_KwotaZajecieSadoweIKS_Number = Table.tableK_UdzieloneSwiadczenia.KwotaZajecieSadoweIKS;
-                EdittableK_UdzieloneSwiadczenia_KwotaZajecieSadoweIKS.SetValueIfDifferent(K_UdzieloneSwiadczenia_KwotaZajecieSadoweIKS_Number);
+                EdittableK_UdzieloneSwiadczenia_KwotaZajecieSadoweIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KwotaZajecieSadoweIKS);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_ProcentPodatku).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_ProcentPodatku_Number = Table.tableK_UdzieloneSwiadczenia.ProcentPodatku;
-                EdittableK_UdzieloneSwiadczenia_ProcentPodatku.SetValueIfDifferent(K_UdzieloneSwiadczenia_ProcentPodatku_Number);
+                EdittableK_UdzieloneSwiadczenia_ProcentPodatku.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.ProcentPodatku);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_ProcentPodatkuIKS).ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.Decimal K_UdzieloneSwiadczenia_ProcentPodatkuIKS_Number = Table.tableK_UdzieloneSwiadczenia.ProcentPodatkuIKS;
-                EdittableK_UdzieloneSwiadczenia_ProcentPodatkuIKS.SetValueIfDifferent(K_UdzieloneSwiadczenia_ProcentPodatkuIKS_Number);
+                EdittableK_UdzieloneSwiadczenia_ProcentPodatkuIKS.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.ProcentPodatkuIKS);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_KorektaPodatekIKSZaokr).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The rounding correction is shown as stored. It is not derived here from
                 // ProcentPodatkuIKS or KwotaPodatkuIKS.
-                System.Decimal K_UdzieloneSwiadczenia_KorektaPodatekIKSZaokr_Number = Table.tableK_UdzieloneSwiadczenia.KorektaPodatekIKSZaokr;
-                EdittableK_UdzieloneSwiadczenia_KorektaPodatekIKSZaokr.SetValueIfDifferent(K_UdzieloneSwiadczenia_KorektaPodatekIKSZaokr_Number);
+                EdittableK_UdzieloneSwiadczenia_KorektaPodatekIKSZaokr.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.KorektaPodatekIKSZaokr);
                 EdittableK_UdzieloneSwiadczenia_NrUchwaly.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_NrUchwaly_String = Table.tableK_UdzieloneSwiadczenia.NrUchwaly;
-                EdittableK_UdzieloneSwiadczenia_NrUchwaly.SetTextIfDifferent(K_UdzieloneSwiadczenia_NrUchwaly_String);
+                EdittableK_UdzieloneSwiadczenia_NrUchwaly.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.NrUchwaly);
                 EdittableK_UdzieloneSwiadczenia_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A30_2_String = Table.tableK_UdzieloneSwiadczenia.A30_2;
-                EdittableK_UdzieloneSwiadczenia_A30_2.SetTextIfDifferent(K_UdzieloneSwiadczenia_A30_2_String);
+                EdittableK_UdzieloneSwiadczenia_A30_2.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A30_2);
                 EdittableK_UdzieloneSwiadczenia_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_A50_String = Table.tableK_UdzieloneSwiadczenia.A50;
-                EdittableK_UdzieloneSwiadczenia_A50.SetTextIfDifferent(K_UdzieloneSwiadczenia_A50_String);
+                EdittableK_UdzieloneSwiadczenia_A50.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.A50);
                 EdittableK_UdzieloneSwiadczenia_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.String K_UdzieloneSwiadczenia_Oper_String = Table.tableK_UdzieloneSwiadczenia.Oper;
-                EdittableK_UdzieloneSwiadczenia_Oper.SetTextIfDifferent(K_UdzieloneSwiadczenia_Oper_String);
+                EdittableK_UdzieloneSwiadczenia_Oper.SetTextIfDifferent(Table.tableK_UdzieloneSwiadczenia.Oper);
                 ((KMPRuntime.UI.TextEditor)EdittableK_UdzieloneSwiadczenia_DataCzas).ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The only DateTime field in this row. It goes through SetValueIfDifferent on a
                 // TextEditor, while the other dates are plain strings shown with
                 // SetTextIfDifferent.
-                System.DateTime K_UdzieloneSwiadczenia_DataCzas_String = Table.tableK_UdzieloneSwiadczenia.DataCzas;
-                EdittableK_UdzieloneSwiadczenia_DataCzas.SetValueIfDifferent(K_UdzieloneSwiadczenia_DataCzas_String);
+                EdittableK_UdzieloneSwiadczenia_DataCzas.SetValueIfDifferent(Table.tableK_UdzieloneSwiadczenia.DataCzas);
                 // Visibility is switched on only after every editor has been filled. A row that
                 // was hidden earlier becomes visible again here, already holding the current
                 // record's values.

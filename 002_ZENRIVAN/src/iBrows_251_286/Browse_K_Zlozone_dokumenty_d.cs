@@ -684,8 +684,7 @@ namespace ZENRIVAN.iBrows_251_286 {
                 TableBrowse_K_Zlozone_dokumenty_d.SelectedRow.EdittableK_Zlozone_dokumenty_do_poz_Oper.ReadOnly = executionControl.IsSelectMode;
                 TableBrowse_K_Zlozone_dokumenty_d.SelectedRow.EdittableK_Zlozone_dokumenty_do_poz_Oper.SetTextIfDifferent(tableK_Zlozone_dokumenty_do_poz.Oper);
                 ((TextEditor)TableBrowse_K_Zlozone_dokumenty_d.SelectedRow.EdittableK_Zlozone_dokumenty_do_poz_DataCzas).ReadOnly = executionControl.IsSelectMode;
-                System.DateTime DataCzas_kontrolka = tableK_Zlozone_dokumenty_do_poz.DataCzas;
-                TableBrowse_K_Zlozone_dokumenty_d.SelectedRow.EdittableK_Zlozone_dokumenty_do_poz_DataCzas.SetValueIfDifferent(DataCzas_kontrolka);
+                TableBrowse_K_Zlozone_dokumenty_d.SelectedRow.EdittableK_Zlozone_dokumenty_do_poz_DataCzas.SetValueIfDifferent(tableK_Zlozone_dokumenty_do_poz.DataCzas);
             }
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -295,8 +295,7 @@ namespace ZENRIVAN.iBrows_251_286
 	            // This is the only DateTime field. It uses SetValueIfDifferent because the editor
 	            // holds a DateTime, not text.
 	            EdittableK_Zyranci_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-	            System.DateTime EdittableK_Zyranci_DataCzasNewValue = Table.tableK_Zyranci.DataCzas;
-	            EdittableK_Zyranci_DataCzas.SetValueIfDifferent(EdittableK_Zyranci_DataCzasNewValue);
+	            EdittableK_Zyranci_DataCzas.SetValueIfDifferent(Table.tableK_Zyranci.DataCzas);
 	            // The row becomes visible only after every editor has been filled, so the user
 	            // never sees a half-updated row.
 	            Visible = true;

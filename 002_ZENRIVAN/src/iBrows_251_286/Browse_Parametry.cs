@@ -835,8 +835,7 @@ private void Browse_Parametry_Shown(object sender, EventArgs e)
 			TableBrowse_Parametry.SelectedRow.EdittableParametry_Oper.ReadOnly = executionControl.IsSelectMode;
 			TableBrowse_Parametry.SelectedRow.EdittableParametry_Oper.SetTextIfDifferent((string) tableParametry.Oper);
 			TableBrowse_Parametry.SelectedRow.EdittableParametry_DataCzas.ReadOnly = executionControl.IsSelectMode;
-			System.DateTime valuetableParametry_DataCzas = (System.DateTime) tableParametry.DataCzas;
-			TableBrowse_Parametry.SelectedRow.EdittableParametry_DataCzas.SetValueIfDifferent(valuetableParametry_DataCzas);
+			TableBrowse_Parametry.SelectedRow.EdittableParametry_DataCzas.SetValueIfDifferent((System.DateTime) tableParametry.DataCzas);
 			}
 
 			Runtime.UpdateActiveControl(this);

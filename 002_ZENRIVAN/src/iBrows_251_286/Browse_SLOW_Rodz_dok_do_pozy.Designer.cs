@@ -614,8 +614,7 @@ public class Browse_SLOW_Rodz_dok_do_pozy : System.Windows.Forms.Form
 			TableBrowse_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_Oper.ReadOnly = executionControl.IsSelectMode;
 			TableBrowse_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_Oper.SetTextIfDifferent(tableSLOW_Rodz_dok_do_pozyczki.Oper);
 			TableBrowse_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas.ReadOnly = executionControl.IsSelectMode;
-			System.DateTime dataCzas = tableSLOW_Rodz_dok_do_pozyczki.DataCzas;
-			TableBrowse_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas.SetValueIfDifferent(dataCzas);
+			TableBrowse_SLOW_Rodz_dok_do_pozy.SelectedRow.EdittableSLOW_Rodz_dok_do_pozyczki_DataCzas.SetValueIfDifferent(tableSLOW_Rodz_dok_do_pozyczki.DataCzas);
 		}
 		KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 	}

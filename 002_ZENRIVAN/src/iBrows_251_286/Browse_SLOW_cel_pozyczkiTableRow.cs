@@ -96,13 +96,11 @@ namespace ZENRIVAN.iBrows_251_286 {
 				// field.
 				EdittableSLOW_cel_pozyczki_KodCelu_K_Kod_ze_slownika.SetTextIfDifferent(tmpSLOW_cel_pozyczki_KodCelu_K_Kod_ze_slownika);
 				EdittableSLOW_cel_pozyczki_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_Nazwa = Table.tableSLOW_cel_pozyczki.Nazwa;
-				EdittableSLOW_cel_pozyczki_Nazwa.SetTextIfDifferent(tmpSLOW_cel_pozyczki_Nazwa);
+				EdittableSLOW_cel_pozyczki_Nazwa.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.Nazwa);
 				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The editor shows the string form of this column, and the matching Validated
 				// handler writes back through the same _String property.
-				String tmpSLOW_cel_pozyczki_WymogSplatyInnych = Table.tableSLOW_cel_pozyczki.WymogSplatyInnych_String;
-				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.SetTextIfDifferent(tmpSLOW_cel_pozyczki_WymogSplatyInnych);
+				EdittableSLOW_cel_pozyczki_WymogSplatyInnych.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.WymogSplatyInnych_String);
 				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableSLOW_cel_pozyczki_IloscWOkresieZatrudn.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.IloscWOkresieZatrudn);
 				EdittableSLOW_cel_pozyczki_CoIleLat.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -112,14 +110,11 @@ namespace ZENRIVAN.iBrows_251_286 {
 				EdittableSLOW_cel_pozyczki_IleMcyKarencji.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableSLOW_cel_pozyczki_IleMcyKarencji.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.IleMcyKarencji);
 				EdittableSLOW_cel_pozyczki_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_L1 = Table.tableSLOW_cel_pozyczki.L1_String;
-				EdittableSLOW_cel_pozyczki_L1.SetTextIfDifferent(tmpSLOW_cel_pozyczki_L1);
+				EdittableSLOW_cel_pozyczki_L1.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.L1_String);
 				EdittableSLOW_cel_pozyczki_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_L2 = Table.tableSLOW_cel_pozyczki.L2_String;
-				EdittableSLOW_cel_pozyczki_L2.SetTextIfDifferent(tmpSLOW_cel_pozyczki_L2);
+				EdittableSLOW_cel_pozyczki_L2.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.L2_String);
 				EdittableSLOW_cel_pozyczki_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_L3 = Table.tableSLOW_cel_pozyczki.L3_String;
-				EdittableSLOW_cel_pozyczki_L3.SetTextIfDifferent(tmpSLOW_cel_pozyczki_L3);
+				EdittableSLOW_cel_pozyczki_L3.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.L3_String);
 				EdittableSLOW_cel_pozyczki_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableSLOW_cel_pozyczki_N1.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.N1);
 				EdittableSLOW_cel_pozyczki_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -127,17 +122,13 @@ namespace ZENRIVAN.iBrows_251_286 {
 				EdittableSLOW_cel_pozyczki_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableSLOW_cel_pozyczki_N3.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.N3);
 				EdittableSLOW_cel_pozyczki_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_A30_1 = Table.tableSLOW_cel_pozyczki.A30_1;
-				EdittableSLOW_cel_pozyczki_A30_1.SetTextIfDifferent(tmpSLOW_cel_pozyczki_A30_1);
+				EdittableSLOW_cel_pozyczki_A30_1.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.A30_1);
 				EdittableSLOW_cel_pozyczki_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_A30_2 = Table.tableSLOW_cel_pozyczki.A30_2;
-				EdittableSLOW_cel_pozyczki_A30_2.SetTextIfDifferent(tmpSLOW_cel_pozyczki_A30_2);
+				EdittableSLOW_cel_pozyczki_A30_2.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.A30_2);
 				EdittableSLOW_cel_pozyczki_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_A50 = Table.tableSLOW_cel_pozyczki.A50;
-				EdittableSLOW_cel_pozyczki_A50.SetTextIfDifferent(tmpSLOW_cel_pozyczki_A50);
+				EdittableSLOW_cel_pozyczki_A50.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.A50);
 				EdittableSLOW_cel_pozyczki_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				String tmpSLOW_cel_pozyczki_Oper = Table.tableSLOW_cel_pozyczki.Oper;
-				EdittableSLOW_cel_pozyczki_Oper.SetTextIfDifferent(tmpSLOW_cel_pozyczki_Oper);
+				EdittableSLOW_cel_pozyczki_Oper.SetTextIfDifferent(Table.tableSLOW_cel_pozyczki.Oper);
 				EdittableSLOW_cel_pozyczki_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableSLOW_cel_pozyczki_DataCzas.SetValueIfDifferent(Table.tableSLOW_cel_pozyczki.DataCzas);
 				// Visibility is set last, after all values are loaded, so the row only appears

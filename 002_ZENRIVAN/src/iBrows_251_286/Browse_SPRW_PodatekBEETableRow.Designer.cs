@@ -302,8 +302,7 @@ namespace ZENRIVAN.iBrows_251_286 {
                 this.EdittableSPRW_PodatekBEE_Oper.ReadOnly = ((bool)(this.parentTask.executionControl.IsSelectMode));
                 this.EdittableSPRW_PodatekBEE_Oper.SetTextIfDifferent(((string)(this.Table.tableSPRW_PodatekBEE.Oper)));
                 this.EdittableSPRW_PodatekBEE_DataCzas.ReadOnly = ((bool)(this.parentTask.executionControl.IsSelectMode));
-                System.DateTime SPRW_PodatekBEE_DataCzas_ = ((System.DateTime)(this.Table.tableSPRW_PodatekBEE.DataCzas));
-                this.EdittableSPRW_PodatekBEE_DataCzas.SetValueIfDifferent(SPRW_PodatekBEE_DataCzas_);
+                this.EdittableSPRW_PodatekBEE_DataCzas.SetValueIfDifferent(((System.DateTime)(this.Table.tableSPRW_PodatekBEE.DataCzas)));
                 this.Visible = true;
             }
             else {

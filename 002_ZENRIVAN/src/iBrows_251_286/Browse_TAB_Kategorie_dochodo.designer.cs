@@ -712,8 +712,7 @@ namespace ZENRIVAN.iBrows_251_286 {
                 this.TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.ReadOnly = this.executionControl.IsSelectMode;
                 this.TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.SetTextIfDifferent(this.tableTAB_Kategorie_dochodow.Oper);
                 this.TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.ReadOnly = this.executionControl.IsSelectMode;
-                System.DateTime bnbl = this.tableTAB_Kategorie_dochodow.DataCzas;
-                this.TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.SetValueIfDifferent(bnbl);
+                this.TableBrowse_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.SetValueIfDifferent(this.tableTAB_Kategorie_dochodow.DataCzas);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -220,8 +220,7 @@ namespace ZENRIVAN.iBrows_251_286 {
         {
           // DataCzas is passed as DateTime to a DateEditor, unlike D1 and D2, which go through
           // text.
-          System.DateTime sourceValue36 = this.Table.tableTAB_NrWniosku.DataCzas;
-          this.EdittableTAB_NrWniosku_DataCzas.SetValueIfDifferent(sourceValue36);
+          this.EdittableTAB_NrWniosku_DataCzas.SetValueIfDifferent(this.Table.tableTAB_NrWniosku.DataCzas);
         }
         // The row becomes visible only after every editor holds the new record's values, so a
         // half-filled row is never shown.

@@ -283,160 +283,122 @@ namespace ZENRIVAN.iBrows_251_286
         EdittableTAB_WysokoscSwiadczen_Naglowek.SetTextIfDifferent(NaglowekTag);
         // inicjacja węzła: DataZmiany.Data_STRING
         EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String DataZmiany_Data_STRINGTag = Table.tableTAB_WysokoscSwiadczen.DataZmiany.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.SetTextIfDifferent(DataZmiany_Data_STRINGTag);
+        EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.DataZmiany.Data_STRING);
         // inicjacja węzła: KodSwiadczenia.K_Kod_ze_slownika
         EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String KodSwiadczenia_K_Kod_ze_slownikaTag = Table.tableTAB_WysokoscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.SetTextIfDifferent(KodSwiadczenia_K_Kod_ze_slownikaTag);
+        EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika);
         // inicjacja węzła: KategoriaOd
         EdittableTAB_WysokoscSwiadczen_KategoriaOd.ReadOnly = parentTask.executionControl.IsSelectMode;
         // KategoriaOd, KategoriaDo and Kategoria need an explicit cast to Decimal. The other
         // number fields are assigned without a cast.
-        Decimal KategoriaOdTag = (Decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaOd;
-        EdittableTAB_WysokoscSwiadczen_KategoriaOd.SetValueIfDifferent(KategoriaOdTag);
+        EdittableTAB_WysokoscSwiadczen_KategoriaOd.SetValueIfDifferent((Decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaOd);
         // inicjacja węzła: KategoriaDo
         EdittableTAB_WysokoscSwiadczen_KategoriaDo.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal KategoriaDoTag = (Decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaDo;
-        EdittableTAB_WysokoscSwiadczen_KategoriaDo.SetValueIfDifferent(KategoriaDoTag);
+        EdittableTAB_WysokoscSwiadczen_KategoriaDo.SetValueIfDifferent((Decimal) Table.tableTAB_WysokoscSwiadczen.KategoriaDo);
         // inicjacja węzła: Kategoria
         EdittableTAB_WysokoscSwiadczen_Kategoria.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal KategoriaTag = (Decimal) Table.tableTAB_WysokoscSwiadczen.Kategoria;
-        EdittableTAB_WysokoscSwiadczen_Kategoria.SetValueIfDifferent(KategoriaTag);
+        EdittableTAB_WysokoscSwiadczen_Kategoria.SetValueIfDifferent((Decimal) Table.tableTAB_WysokoscSwiadczen.Kategoria);
         // inicjacja węzła: MaxProcDofinansowania
         EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The maximum co-financing share and amount are shown as Decimal values. Keep them as
         // Decimal, because a cast to an integer type would cut off the fractional part.
-        Decimal MaxProcDofinansowaniaTag = Table.tableTAB_WysokoscSwiadczen.MaxProcDofinansowania;
-        EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.SetValueIfDifferent(MaxProcDofinansowaniaTag);
+        EdittableTAB_WysokoscSwiadczen_MaxProcDofinansowania.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.MaxProcDofinansowania);
         // inicjacja węzła: MaxKwotaDofinansowania
         EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal MaxKwotaDofinansowaniaTag = Table.tableTAB_WysokoscSwiadczen.MaxKwotaDofinansowania;
-        EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(MaxKwotaDofinansowaniaTag);
+        EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.MaxKwotaDofinansowania);
         // inicjacja węzła: A1
         EdittableTAB_WysokoscSwiadczen_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A1Tag = Table.tableTAB_WysokoscSwiadczen.A1;
-        EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(A1Tag);
+        EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A1);
         // inicjacja węzła: A2
         EdittableTAB_WysokoscSwiadczen_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A2Tag = Table.tableTAB_WysokoscSwiadczen.A2;
-        EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(A2Tag);
+        EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A2);
         // inicjacja węzła: A3
         EdittableTAB_WysokoscSwiadczen_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A3Tag = Table.tableTAB_WysokoscSwiadczen.A3;
-        EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(A3Tag);
+        EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A3);
         // inicjacja węzła: A4
         EdittableTAB_WysokoscSwiadczen_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A4Tag = Table.tableTAB_WysokoscSwiadczen.A4;
-        EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(A4Tag);
+        EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A4);
         // inicjacja węzła: A5
         EdittableTAB_WysokoscSwiadczen_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A5Tag = Table.tableTAB_WysokoscSwiadczen.A5;
-        EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(A5Tag);
+        EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5);
         // inicjacja węzła: A5_1
         EdittableTAB_WysokoscSwiadczen_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A5_1Tag = Table.tableTAB_WysokoscSwiadczen.A5_1;
-        EdittableTAB_WysokoscSwiadczen_A5_1.SetTextIfDifferent(A5_1Tag);
+        EdittableTAB_WysokoscSwiadczen_A5_1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_1);
         // inicjacja węzła: A5_2
         EdittableTAB_WysokoscSwiadczen_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A5_2Tag = Table.tableTAB_WysokoscSwiadczen.A5_2;
-        EdittableTAB_WysokoscSwiadczen_A5_2.SetTextIfDifferent(A5_2Tag);
+        EdittableTAB_WysokoscSwiadczen_A5_2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_2);
         // inicjacja węzła: A5_3
         EdittableTAB_WysokoscSwiadczen_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A5_3Tag = Table.tableTAB_WysokoscSwiadczen.A5_3;
-        EdittableTAB_WysokoscSwiadczen_A5_3.SetTextIfDifferent(A5_3Tag);
+        EdittableTAB_WysokoscSwiadczen_A5_3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_3);
         // inicjacja węzła: A5_4
         EdittableTAB_WysokoscSwiadczen_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A5_4Tag = Table.tableTAB_WysokoscSwiadczen.A5_4;
-        EdittableTAB_WysokoscSwiadczen_A5_4.SetTextIfDifferent(A5_4Tag);
+        EdittableTAB_WysokoscSwiadczen_A5_4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_4);
         // inicjacja węzła: A5_5
         EdittableTAB_WysokoscSwiadczen_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A5_5Tag = Table.tableTAB_WysokoscSwiadczen.A5_5;
-        EdittableTAB_WysokoscSwiadczen_A5_5.SetTextIfDifferent(A5_5Tag);
+        EdittableTAB_WysokoscSwiadczen_A5_5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_5);
         // inicjacja węzła: K1.K_Kod_ze_slownika
         EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String K1_K_Kod_ze_slownikaTag = Table.tableTAB_WysokoscSwiadczen.K1.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(K1_K_Kod_ze_slownikaTag);
+        EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K1.K_Kod_ze_slownika);
         // inicjacja węzła: K2.K_Kod_ze_slownika
         EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String K2_K_Kod_ze_slownikaTag = Table.tableTAB_WysokoscSwiadczen.K2.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(K2_K_Kod_ze_slownikaTag);
+        EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K2.K_Kod_ze_slownika);
         // inicjacja węzła: K3.K_Kod_ze_slownika
         EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String K3_K_Kod_ze_slownikaTag = Table.tableTAB_WysokoscSwiadczen.K3.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(K3_K_Kod_ze_slownikaTag);
+        EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K3.K_Kod_ze_slownika);
         // inicjacja węzła: L1_String
         EdittableTAB_WysokoscSwiadczen_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String L1_StringTag = Table.tableTAB_WysokoscSwiadczen.L1_String;
-        EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(L1_StringTag);
+        EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L1_String);
         // inicjacja węzła: L2_String
         EdittableTAB_WysokoscSwiadczen_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String L2_StringTag = Table.tableTAB_WysokoscSwiadczen.L2_String;
-        EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(L2_StringTag);
+        EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L2_String);
         // inicjacja węzła: L3_String
         EdittableTAB_WysokoscSwiadczen_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String L3_StringTag = Table.tableTAB_WysokoscSwiadczen.L3_String;
-        EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(L3_StringTag);
+        EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L3_String);
         // inicjacja węzła: L4_String
         EdittableTAB_WysokoscSwiadczen_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String L4_StringTag = Table.tableTAB_WysokoscSwiadczen.L4_String;
-        EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(L4_StringTag);
+        EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L4_String);
         // inicjacja węzła: L5_String
         EdittableTAB_WysokoscSwiadczen_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String L5_StringTag = Table.tableTAB_WysokoscSwiadczen.L5_String;
-        EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(L5_StringTag);
+        EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L5_String);
         // inicjacja węzła: D1.Data_STRING
         EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String D1_Data_STRINGTag = Table.tableTAB_WysokoscSwiadczen.D1.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.SetTextIfDifferent(D1_Data_STRINGTag);
+        EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D1.Data_STRING);
         // inicjacja węzła: D2.Data_STRING
         EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String D2_Data_STRINGTag = Table.tableTAB_WysokoscSwiadczen.D2.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.SetTextIfDifferent(D2_Data_STRINGTag);
+        EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D2.Data_STRING);
         // inicjacja węzła: D3.Data_STRING
         EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String D3_Data_STRINGTag = Table.tableTAB_WysokoscSwiadczen.D3.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.SetTextIfDifferent(D3_Data_STRINGTag);
+        EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D3.Data_STRING);
         // inicjacja węzła: D4.Data_STRING
         EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String D4_Data_STRINGTag = Table.tableTAB_WysokoscSwiadczen.D4.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.SetTextIfDifferent(D4_Data_STRINGTag);
+        EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D4.Data_STRING);
         // inicjacja węzła: D5.Data_STRING
         EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String D5_Data_STRINGTag = Table.tableTAB_WysokoscSwiadczen.D5.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.SetTextIfDifferent(D5_Data_STRINGTag);
+        EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D5.Data_STRING);
         // inicjacja węzła: N1
         EdittableTAB_WysokoscSwiadczen_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal N1Tag = Table.tableTAB_WysokoscSwiadczen.N1;
-        EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(N1Tag);
+        EdittableTAB_WysokoscSwiadczen_N1.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N1);
         // inicjacja węzła: N2
         EdittableTAB_WysokoscSwiadczen_N2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal N2Tag = Table.tableTAB_WysokoscSwiadczen.N2;
-        EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(N2Tag);
+        EdittableTAB_WysokoscSwiadczen_N2.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N2);
         // inicjacja węzła: N3
         EdittableTAB_WysokoscSwiadczen_N3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal N3Tag = Table.tableTAB_WysokoscSwiadczen.N3;
-        EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(N3Tag);
+        EdittableTAB_WysokoscSwiadczen_N3.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N3);
         // inicjacja węzła: N4
         EdittableTAB_WysokoscSwiadczen_N4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal N4Tag = Table.tableTAB_WysokoscSwiadczen.N4;
-        EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(N4Tag);
+        EdittableTAB_WysokoscSwiadczen_N4.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N4);
         // inicjacja węzła: N5
         EdittableTAB_WysokoscSwiadczen_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        Decimal N5Tag = Table.tableTAB_WysokoscSwiadczen.N5;
-        EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(N5Tag);
+        EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N5);
         // inicjacja węzła: A30_1
         EdittableTAB_WysokoscSwiadczen_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A30_1Tag = Table.tableTAB_WysokoscSwiadczen.A30_1;
-        EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(A30_1Tag);
+        EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A30_1);
         // inicjacja węzła: A30_2
         EdittableTAB_WysokoscSwiadczen_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A30_2Tag = Table.tableTAB_WysokoscSwiadczen.A30_2;
-        EdittableTAB_WysokoscSwiadczen_A30_2.SetTextIfDifferent(A30_2Tag);
+        EdittableTAB_WysokoscSwiadczen_A30_2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A30_2);
         // inicjacja węzła: A50
         EdittableTAB_WysokoscSwiadczen_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String A50Tag = Table.tableTAB_WysokoscSwiadczen.A50;
-        EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(A50Tag);
+        EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A50);
         // The row is shown only after all fields are filled, so a row never appears half-loaded.
         this.Visible = true;
       }

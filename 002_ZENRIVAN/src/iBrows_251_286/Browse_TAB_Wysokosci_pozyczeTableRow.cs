@@ -145,8 +145,7 @@ public class Browse_TAB_Wysokosci_pozyczeTableRow : System.Windows.Forms.UserCon
 			EdittableTAB_Wysokosci_pozyczek_Oper.SetTextIfDifferent(Table.tableTAB_Wysokosci_pozyczek.Oper);
 			EdittableTAB_Wysokosci_pozyczek_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 			
-			System.DateTime val_DataCzas = Table.tableTAB_Wysokosci_pozyczek.DataCzas;
-			EdittableTAB_Wysokosci_pozyczek_DataCzas.SetValueIfDifferent(val_DataCzas);
+			EdittableTAB_Wysokosci_pozyczek_DataCzas.SetValueIfDifferent(Table.tableTAB_Wysokosci_pozyczek.DataCzas);
 			// The row is shown only after every editor holds the new record's values. A hidden row
 			// never displays data left over from an earlier record.
 			this.Visible=true;

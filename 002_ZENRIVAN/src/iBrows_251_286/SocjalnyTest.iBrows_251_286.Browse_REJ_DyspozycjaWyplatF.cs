@@ -987,8 +987,7 @@ namespace ZENRIVAN.iBrows_251_286
 				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(this.tableREJ_DyspozycjaWyplatFS.Oper);
 			
 				((TextEditor)table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas).ReadOnly = executionControl.IsSelectMode;
-				System.DateTime DataCzas = this.tableREJ_DyspozycjaWyplatFS.DataCzas;
-				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(DataCzas);
+				table.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(this.tableREJ_DyspozycjaWyplatFS.DataCzas);
 			
 			}
 

@@ -1368,8 +1368,7 @@ namespace ZENRIVAN.iBrows_STER_SQL
       tmp_EditEmpty_Name = Strings.StrEquals(v_Tryb, "R")?"Czy tworzyć OLDy  ?":Strings.StrEquals(v_Tryb, "I")?"Czy kasować bazy ?":"";
       EditEmpty_Name.SetTextIfDifferent(tmp_EditEmpty_Name);
       Editv_Sciezka_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-      System.String tmp_Editv_Sciezka_Pelny_plik = v_Sciezka.Pelny_plik;
-      Editv_Sciezka_Pelny_plik.SetTextIfDifferent(tmp_Editv_Sciezka_Pelny_plik);
+      Editv_Sciezka_Pelny_plik.SetTextIfDifferent(v_Sciezka.Pelny_plik);
       // Every item starts with an empty string, so an out-of-range value leaves the last item
       // selected. Setting SelectedIndex raises SelectedValueChanged, which writes the text back
       // through the string setter. The equality check in the int setter is what ends that chain

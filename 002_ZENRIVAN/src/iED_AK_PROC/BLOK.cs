@@ -645,8 +645,7 @@ namespace ZENRIVAN.iED_AK_PROC
 			if (!executionControl.BindControls) { return; }
 			// The edit field is read-only in select mode.
 			EditPOM.ReadOnly = executionControl.IsSelectMode;
-			String POM_I_ = POM;
-			EditPOM.SetTextIfDifferent(POM_I_);
+			EditPOM.SetTextIfDifferent(POM);
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -434,8 +434,7 @@ namespace ZENRIVAN.iExport_170_226 {
                 return;
             }
             // The record editor shows the running count from Runtime.IterCount, not a table field.
-            Decimal iEmpty_Name = (Decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(iEmpty_Name);
+            EditEmpty_Name.SetValueIfDifferent((Decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         

@@ -480,8 +480,7 @@ public class Export_SLOW_konta_bankowe : System.Windows.Forms.Form {
     {
       return;
     }
-    Decimal numberValue = Runtime.IterCount(this, 0);
-    EditEmpty_Name.SetValueIfDifferent(numberValue);
+    EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
     Runtime.UpdateActiveControl(this);
   }
 

@@ -455,8 +455,7 @@ namespace ZENRIVAN.iExport_1_76
       if (executionControl == null || (!executionControl.BindControls))
         return;
       // The record counter shown in EditEmpty_Name comes from the runtime's iteration count.
-      Decimal d1 = Runtime.IterCount(this, 0);
-      this.EditEmpty_Name.SetValueIfDifferent(d1);
+      this.EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 
       Runtime.UpdateActiveControl(this);
     }

@@ -468,8 +468,7 @@ private void BindControls()
         return;
     
     // IterCount(0) is the running record count shown beside the "Rekord:" label.
-    Decimal value = (Decimal)Runtime.IterCount(this, 0);
-    EditEmpty_Name.SetValueIfDifferent( value );
+    EditEmpty_Name.SetValueIfDifferent( (Decimal)Runtime.IterCount(this, 0) );
     
     Runtime.UpdateActiveControl( this );
 }

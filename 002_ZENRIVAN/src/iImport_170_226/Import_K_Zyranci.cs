@@ -659,8 +659,7 @@ namespace ZENRIVAN.iImport_170_226
 
             // The counter editor's Maximum is built from the bits {1410065407, 2, 0, 0}, which
             // gives 2·2^32 + 1410065407 = 9,999,999,999. Its Minimum is 0.
-            Decimal edit_Emp_339 = (decimal)Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(edit_Emp_339);
+            EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

@@ -602,8 +602,7 @@ public class Import_SLOW_GrupySwiadczen : Form
 			if (executionControl == null || executionControl.BindControls == false) return;
 
 			// The iteration count is shown as the record number next to the Rekord label.
-			Decimal eof = (Decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(eof);
+			EditEmpty_Name.SetValueIfDifferent((Decimal)Runtime.IterCount(this, 0));
 
 				Runtime.UpdateActiveControl(this);
 

@@ -740,8 +740,7 @@ namespace ZENRIVAN.iImport_170_226
 
             // The counter shows the runtime's iteration count, which is the record number of the
             // import.
-            Decimal EditEmpty_NameValue = KMPRuntime.Lang.Runtime.IterCount(this, 0);
-            EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameValue);
+            EditEmpty_Name.SetValueIfDifferent(KMPRuntime.Lang.Runtime.IterCount(this, 0));
 
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }

@@ -500,8 +500,7 @@ namespace ZENRIVAN.iImport_1_76 {
             if (executionControl == null || !executionControl.BindControls) return;
             // The iteration count is shown as the record number next to the "Rekord:" label. It is
             // cast to decimal for the NumberEditor.
-            Decimal decEditEmpty_Name = (Decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(decEditEmpty_Name);
+            this.EditEmpty_Name.SetValueIfDifferent((Decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
 

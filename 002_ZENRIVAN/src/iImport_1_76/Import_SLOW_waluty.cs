@@ -407,8 +407,7 @@ namespace ZENRIVAN.iImport_1_76
 				return;
 
 			// The counter shows the current iteration count, not a field of the record.
-			Decimal displayValueEditEmpty_Name = Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(displayValueEditEmpty_Name);
+			EditEmpty_Name.SetValueIfDifferent(Runtime.IterCount(this, 0));
 			
 
 			Runtime.UpdateActiveControl(this);

@@ -462,8 +462,7 @@ namespace ZENRIVAN.iImport_1_76
 			
 			// The record counter comes from IterCount. The editor range is 0 to 9999999999, that
 			// is 2 × 4294967296 + 1410065407.
-			Decimal EditEmpty_NameNumberTemp = (Decimal)Runtime.IterCount(this, 0);
-			EditEmpty_Name.SetValueIfDifferent(EditEmpty_NameNumberTemp);
+			EditEmpty_Name.SetValueIfDifferent((Decimal)Runtime.IterCount(this, 0));
 			Runtime.UpdateActiveControl(this);
 		}
 		

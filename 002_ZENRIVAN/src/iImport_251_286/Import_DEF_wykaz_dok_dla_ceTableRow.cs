@@ -76,40 +76,31 @@ namespace ZENRIVAN.iImport_251_286 {
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_KodCelu_K_Kod_ze_s );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_ = Table.tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_ );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_RodzajDokumentu_K_.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.RodzajDokumentu.K_Kod_ze_slownika );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_A5_1 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_1;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_A5_1 );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_1.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.A5_1 );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_A5_2 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_2;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_A5_2 );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_2.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.A5_2 );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_A5_3 = Table.tableDEF_wykaz_dok_dla_celu_poz.A5_3;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_A5_3 );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_A5_3.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.A5_3 );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_L1 = Table.tableDEF_wykaz_dok_dla_celu_poz.L1_String;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_L1.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_L1 );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_L1.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.L1_String );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_L2 = Table.tableDEF_wykaz_dok_dla_celu_poz.L2_String;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_L2.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_L2 );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_L2.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.L2_String );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_L3 = Table.tableDEF_wykaz_dok_dla_celu_poz.L3_String;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_L3.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_L3 );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_L3.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.L3_String );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.String DEF_wykaz_dok_dla_celu_poz_Oper = Table.tableDEF_wykaz_dok_dla_celu_poz.Oper;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent( DEF_wykaz_dok_dla_celu_poz_Oper );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_Oper.SetTextIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.Oper );
 
 				this.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime DEF_wykaz_dok_dla_celu_poz_DataCzas = Table.tableDEF_wykaz_dok_dla_celu_poz.DataCzas;
-				this.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent( DEF_wykaz_dok_dla_celu_poz_DataCzas );
+				this.EdittableDEF_wykaz_dok_dla_celu_poz_DataCzas.SetValueIfDifferent( Table.tableDEF_wykaz_dok_dla_celu_poz.DataCzas );
 
 				this.Visible = true;
 			} else

@@ -1183,8 +1183,7 @@ private void BindControls()
         TableImport_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_Oper.SetTextIfDifferent(tableHIST_UdzieloneSwiadczenia.Oper);
         TableImport_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataCzas.ReadOnly = executionControl.IsSelectMode;
         // DataCzas is the only date-time column. It goes to its cell as a DateTime value.
-        System.DateTime __EDT_DataCzas = tableHIST_UdzieloneSwiadczenia.DataCzas;
-        TableImport_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataCzas.SetValueIfDifferent(__EDT_DataCzas);
+        TableImport_HIST_UdzieloneSwiadcz.SelectedRow.EdittableHIST_UdzieloneSwiadczenia_DataCzas.SetValueIfDifferent(tableHIST_UdzieloneSwiadczenia.DataCzas);
     }
     Runtime.UpdateActiveControl(this);
 }

@@ -290,8 +290,7 @@ public partial class Import_K_DyspozycjaPotrPMTableRow : System.Windows.Forms.Us
       EdittableK_DyspozycjaPotrPM_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
       // DataCzas is the only field read as a DateTime and shown in a date editor; every other
       // field is a decimal or a string.
-      System.DateTime Value_tableK_DyspozycjaPotrPM_DataCzas = Table.tableK_DyspozycjaPotrPM.DataCzas;
-      EdittableK_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(Value_tableK_DyspozycjaPotrPM_DataCzas);
+      EdittableK_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(Table.tableK_DyspozycjaPotrPM.DataCzas);
       // Visible is set only after every field has been filled, so a shown row never displays a mix
       // of values from this record and the previous one.
       Visible = true;

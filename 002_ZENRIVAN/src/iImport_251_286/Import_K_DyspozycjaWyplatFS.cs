@@ -956,8 +956,7 @@ tableK_DyspozycjaWyplatFS.CreateTable();
  TableImport_K_DyspozycjaWyplatFS.SelectedRow.EdittableK_DyspozycjaWyplatFS_Oper.ReadOnly = executionControl.IsSelectMode;
  TableImport_K_DyspozycjaWyplatFS.SelectedRow.EdittableK_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(tableK_DyspozycjaWyplatFS.Oper);
  TableImport_K_DyspozycjaWyplatFS.SelectedRow.EdittableK_DyspozycjaWyplatFS_DataCzas.ReadOnly = executionControl.IsSelectMode;
- System.DateTime V_58 = tableK_DyspozycjaWyplatFS.DataCzas;
- TableImport_K_DyspozycjaWyplatFS.SelectedRow.EdittableK_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(V_58);
+ TableImport_K_DyspozycjaWyplatFS.SelectedRow.EdittableK_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(tableK_DyspozycjaWyplatFS.DataCzas);
  
             }
 

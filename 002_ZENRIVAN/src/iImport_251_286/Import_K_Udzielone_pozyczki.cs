@@ -1057,8 +1057,7 @@ namespace ZENRIVAN.iImport_251_286
         TableImport_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_Oper.SetTextIfDifferent(tableK_Udzielone_pozyczki.Oper);
         TableImport_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_DataCzas.ReadOnly = executionControl.IsSelectMode;
         // DataCzas is the only DateTime among the bound fields.
-        System.DateTime Val61 = tableK_Udzielone_pozyczki.DataCzas;
-        TableImport_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(Val61);
+        TableImport_K_Udzielone_pozyczki.SelectedRow.EdittableK_Udzielone_pozyczki_DataCzas.SetValueIfDifferent(tableK_Udzielone_pozyczki.DataCzas);
       } // has selected row
       // Keyboard Focus Control
       KMPRuntime.Lang.Runtime.UpdateActiveControl(this);

@@ -174,8 +174,7 @@ namespace ZENRIVAN.iImport_251_286 {
                 this.EdittableK_Zlozone_dokumenty_do_poz_Oper.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 this.EdittableK_Zlozone_dokumenty_do_poz_Oper.SetTextIfDifferent(this.Table.tableK_Zlozone_dokumenty_do_poz.Oper);
                 this.EdittableK_Zlozone_dokumenty_do_poz_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                System.DateTime dval21 = this.Table.tableK_Zlozone_dokumenty_do_poz.DataCzas;
-                this.EdittableK_Zlozone_dokumenty_do_poz_DataCzas.SetValueIfDifferent(dval21);
+                this.EdittableK_Zlozone_dokumenty_do_poz_DataCzas.SetValueIfDifferent(this.Table.tableK_Zlozone_dokumenty_do_poz.DataCzas);
                 // The row becomes visible only after every editor has been filled, so a partly
                 // filled row is never shown.
                 this.Visible = true;

@@ -786,153 +786,116 @@ private void BindControls()
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrEwidZyranta.SetValueIfDifferent(tableK_Zyranci.NrEwidZyranta);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_SySlowZyranta.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciSySlowZyranta_String = tableK_Zyranci.SySlowZyranta;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_SySlowZyranta.SetTextIfDifferent(tableK_ZyranciSySlowZyranta_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_SySlowZyranta.SetTextIfDifferent(tableK_Zyranci.SySlowZyranta);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Nazwisko.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciNazwisko_String = tableK_Zyranci.Nazwisko;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Nazwisko.SetTextIfDifferent(tableK_ZyranciNazwisko_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Nazwisko.SetTextIfDifferent(tableK_Zyranci.Nazwisko);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Imie1.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciImie1_String = tableK_Zyranci.Imie1;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Imie1.SetTextIfDifferent(tableK_ZyranciImie1_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Imie1.SetTextIfDifferent(tableK_Zyranci.Imie1);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Imie2.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciImie2_String = tableK_Zyranci.Imie2;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Imie2.SetTextIfDifferent(tableK_ZyranciImie2_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Imie2.SetTextIfDifferent(tableK_Zyranci.Imie2);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_StanCywilny.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciStanCywilny_String = tableK_Zyranci.StanCywilny;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_StanCywilny.SetTextIfDifferent(tableK_ZyranciStanCywilny_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_StanCywilny.SetTextIfDifferent(tableK_Zyranci.StanCywilny);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrDowOsob.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciNrDowOsob_String = tableK_Zyranci.NrDowOsob;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrDowOsob.SetTextIfDifferent(tableK_ZyranciNrDowOsob_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_NrDowOsob.SetTextIfDifferent(tableK_Zyranci.NrDowOsob);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Pesel.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciPesel_String = tableK_Zyranci.Pesel;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Pesel.SetTextIfDifferent(tableK_ZyranciPesel_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Pesel.SetTextIfDifferent(tableK_Zyranci.Pesel);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresKraj.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresKraj_String = tableK_Zyranci.AdresKraj;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresKraj.SetTextIfDifferent(tableK_ZyranciAdresKraj_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresKraj.SetTextIfDifferent(tableK_Zyranci.AdresKraj);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresPoczta.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresPoczta_String = tableK_Zyranci.AdresPoczta;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresPoczta.SetTextIfDifferent(tableK_ZyranciAdresPoczta_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresPoczta.SetTextIfDifferent(tableK_Zyranci.AdresPoczta);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresMiasto.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresMiasto_String = tableK_Zyranci.AdresMiasto;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresMiasto.SetTextIfDifferent(tableK_ZyranciAdresMiasto_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresMiasto.SetTextIfDifferent(tableK_Zyranci.AdresMiasto);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresKodP.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresKodP_String = tableK_Zyranci.AdresKodP;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresKodP.SetTextIfDifferent(tableK_ZyranciAdresKodP_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresKodP.SetTextIfDifferent(tableK_Zyranci.AdresKodP);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresUlica.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresUlica_String = tableK_Zyranci.AdresUlica;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresUlica.SetTextIfDifferent(tableK_ZyranciAdresUlica_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresUlica.SetTextIfDifferent(tableK_Zyranci.AdresUlica);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresNrDomu.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresNrDomu_String = tableK_Zyranci.AdresNrDomu;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresNrDomu.SetTextIfDifferent(tableK_ZyranciAdresNrDomu_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresNrDomu.SetTextIfDifferent(tableK_Zyranci.AdresNrDomu);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresNrLokalu.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciAdresNrLokalu_String = tableK_Zyranci.AdresNrLokalu;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresNrLokalu.SetTextIfDifferent(tableK_ZyranciAdresNrLokalu_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_AdresNrLokalu.SetTextIfDifferent(tableK_Zyranci.AdresNrLokalu);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_StopPokrew.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciStopPokrew_String = tableK_Zyranci.StopPokrew;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_StopPokrew.SetTextIfDifferent(tableK_ZyranciStopPokrew_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_StopPokrew.SetTextIfDifferent(tableK_Zyranci.StopPokrew);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_CzyPracownik.ReadOnly = executionControl.IsSelectMode;
 		// The flag fields CzyPracownik and L1 to L5 are shown through their _String forms.
-		String tableK_ZyranciCzyPracownik_String = tableK_Zyranci.CzyPracownik_String;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_CzyPracownik.SetTextIfDifferent(tableK_ZyranciCzyPracownik_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_CzyPracownik.SetTextIfDifferent(tableK_Zyranci.CzyPracownik_String);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_RodzajUP_opis.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciRodzajUP_opis_String = tableK_Zyranci.RodzajUP_opis;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_RodzajUP_opis.SetTextIfDifferent(tableK_ZyranciRodzajUP_opis_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_RodzajUP_opis.SetTextIfDifferent(tableK_Zyranci.RodzajUP_opis);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataUP_Od.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciDataUP_Od_String = tableK_Zyranci.DataUP_Od;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataUP_Od.SetTextIfDifferent(tableK_ZyranciDataUP_Od_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataUP_Od.SetTextIfDifferent(tableK_Zyranci.DataUP_Od);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataUP_Do.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciDataUP_Do_String = tableK_Zyranci.DataUP_Do;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataUP_Do.SetTextIfDifferent(tableK_ZyranciDataUP_Do_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataUP_Do.SetTextIfDifferent(tableK_Zyranci.DataUP_Do);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_Nazwisko.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciWspolmalz_Nazwisko_String = tableK_Zyranci.Wspolmalz_Nazwisko;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_Nazwisko.SetTextIfDifferent(tableK_ZyranciWspolmalz_Nazwisko_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_Nazwisko.SetTextIfDifferent(tableK_Zyranci.Wspolmalz_Nazwisko);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_Imie.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciWspolmalz_Imie_String = tableK_Zyranci.Wspolmalz_Imie;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_Imie.SetTextIfDifferent(tableK_ZyranciWspolmalz_Imie_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_Imie.SetTextIfDifferent(tableK_Zyranci.Wspolmalz_Imie);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_NrDowOsob.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciWspolmalz_NrDowOsob_String = tableK_Zyranci.Wspolmalz_NrDowOsob;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_NrDowOsob.SetTextIfDifferent(tableK_ZyranciWspolmalz_NrDowOsob_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_NrDowOsob.SetTextIfDifferent(tableK_Zyranci.Wspolmalz_NrDowOsob);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_PESEL.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciWspolmalz_PESEL_String = tableK_Zyranci.Wspolmalz_PESEL;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_PESEL.SetTextIfDifferent(tableK_ZyranciWspolmalz_PESEL_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Wspolmalz_PESEL.SetTextIfDifferent(tableK_Zyranci.Wspolmalz_PESEL);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L1.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciL1_String = tableK_Zyranci.L1_String;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L1.SetTextIfDifferent(tableK_ZyranciL1_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L1.SetTextIfDifferent(tableK_Zyranci.L1_String);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L2.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciL2_String = tableK_Zyranci.L2_String;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L2.SetTextIfDifferent(tableK_ZyranciL2_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L2.SetTextIfDifferent(tableK_Zyranci.L2_String);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L3.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciL3_String = tableK_Zyranci.L3_String;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L3.SetTextIfDifferent(tableK_ZyranciL3_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L3.SetTextIfDifferent(tableK_Zyranci.L3_String);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L4.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciL4_String = tableK_Zyranci.L4_String;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L4.SetTextIfDifferent(tableK_ZyranciL4_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L4.SetTextIfDifferent(tableK_Zyranci.L4_String);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L5.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciL5_String = tableK_Zyranci.L5_String;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L5.SetTextIfDifferent(tableK_ZyranciL5_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_L5.SetTextIfDifferent(tableK_Zyranci.L5_String);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D1.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciD1_String = tableK_Zyranci.D1;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D1.SetTextIfDifferent(tableK_ZyranciD1_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D1.SetTextIfDifferent(tableK_Zyranci.D1);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D2.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciD2_String = tableK_Zyranci.D2;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D2.SetTextIfDifferent(tableK_ZyranciD2_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D2.SetTextIfDifferent(tableK_Zyranci.D2);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D3.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciD3_String = tableK_Zyranci.D3;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D3.SetTextIfDifferent(tableK_ZyranciD3_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D3.SetTextIfDifferent(tableK_Zyranci.D3);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D4.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciD4_String = tableK_Zyranci.D4;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D4.SetTextIfDifferent(tableK_ZyranciD4_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D4.SetTextIfDifferent(tableK_Zyranci.D4);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D5.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciD5_String = tableK_Zyranci.D5;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D5.SetTextIfDifferent(tableK_ZyranciD5_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_D5.SetTextIfDifferent(tableK_Zyranci.D5);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A30_1.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciA30_1_String = tableK_Zyranci.A30_1;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A30_1.SetTextIfDifferent(tableK_ZyranciA30_1_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A30_1.SetTextIfDifferent(tableK_Zyranci.A30_1);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A30_2.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciA30_2_String = tableK_Zyranci.A30_2;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A30_2.SetTextIfDifferent(tableK_ZyranciA30_2_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A30_2.SetTextIfDifferent(tableK_Zyranci.A30_2);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A50.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciA50_String = tableK_Zyranci.A50;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A50.SetTextIfDifferent(tableK_ZyranciA50_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_A50.SetTextIfDifferent(tableK_Zyranci.A50);
 
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Oper.ReadOnly = executionControl.IsSelectMode;
-		String tableK_ZyranciOper_String = tableK_Zyranci.Oper;
-		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Oper.SetTextIfDifferent(tableK_ZyranciOper_String);
+		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_Oper.SetTextIfDifferent(tableK_Zyranci.Oper);
 
 		((TextEditor)TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas).ReadOnly = executionControl.IsSelectMode;
 		TableImport_K_Zyranci.SelectedRow.EdittableK_Zyranci_DataCzas.SetValueIfDifferent(tableK_Zyranci.DataCzas);

@@ -220,8 +220,7 @@ namespace ZENRIVAN.iImport_251_286
 				EdittableK_Zyranci_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
 				EdittableK_Zyranci_Oper.SetTextIfDifferent(Table.tableK_Zyranci.Oper);
 				EdittableK_Zyranci_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime ARG_ObjectDataValue41 = Table.tableK_Zyranci.DataCzas;
-				EdittableK_Zyranci_DataCzas.SetValueIfDifferent(ARG_ObjectDataValue41);
+				EdittableK_Zyranci_DataCzas.SetValueIfDifferent(Table.tableK_Zyranci.DataCzas);
 				this.Visible = true;
 			}
 			else

@@ -748,8 +748,7 @@ namespace ZENRIVAN.iImport_251_286
             this.TableImport_Parametry.SelectedRow.EdittableParametry_Oper.ReadOnly = executionControl.IsSelectMode;
             this.TableImport_Parametry.SelectedRow.EdittableParametry_Oper.SetTextIfDifferent(tableParametry.Oper);
             ((TextEditor)this.TableImport_Parametry.SelectedRow.EdittableParametry_DataCzas).ReadOnly = executionControl.IsSelectMode;
-            System.DateTime bDataCzas = tableParametry.DataCzas;
-            this.TableImport_Parametry.SelectedRow.EdittableParametry_DataCzas.SetValueIfDifferent(bDataCzas);
+            this.TableImport_Parametry.SelectedRow.EdittableParametry_DataCzas.SetValueIfDifferent(tableParametry.DataCzas);
             }
 
             Runtime.UpdateActiveControl(this);

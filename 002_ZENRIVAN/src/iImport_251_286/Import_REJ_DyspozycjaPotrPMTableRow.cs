@@ -181,8 +181,7 @@ namespace ZENRIVAN.iImport_251_286 {
         this.EdittableREJ_DyspozycjaPotrPM_Oper.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         this.EdittableREJ_DyspozycjaPotrPM_Oper.SetTextIfDifferent(this.Table.tableREJ_DyspozycjaPotrPM.Oper);
         this.EdittableREJ_DyspozycjaPotrPM_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        System.DateTime valueREJ_DyspozycjaPotrPM_DataCzas = this.Table.tableREJ_DyspozycjaPotrPM.DataCzas;
-        this.EdittableREJ_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(valueREJ_DyspozycjaPotrPM_DataCzas);
+        this.EdittableREJ_DyspozycjaPotrPM_DataCzas.SetValueIfDifferent(this.Table.tableREJ_DyspozycjaPotrPM.DataCzas);
         // The row becomes visible only after all fields are loaded, so a half-filled row is never
         // shown.
         this.Visible = true;

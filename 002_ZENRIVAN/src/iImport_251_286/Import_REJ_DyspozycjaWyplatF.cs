@@ -794,13 +794,11 @@ namespace ZENRIVAN.iImport_251_286
 				// Each editor is read-only in select mode. The value is written only if it
 				// differs, so unchanged editors are not touched.
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Rok.ReadOnly = executionControl.IsSelectMode;
-				Decimal REJ_DyspozycjaWyplatFS_Rok = tableREJ_DyspozycjaWyplatFS.Rok;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Rok.SetValueIfDifferent(REJ_DyspozycjaWyplatFS_Rok);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Rok.SetValueIfDifferent(tableREJ_DyspozycjaWyplatFS.Rok);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.ReadOnly = executionControl.IsSelectMode;
-				Decimal REJ_DyspozycjaWyplatFS_NrDyspozycji = tableREJ_DyspozycjaWyplatFS.NrDyspozycji;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.SetValueIfDifferent(REJ_DyspozycjaWyplatFS_NrDyspozycji);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_NrDyspozycji.SetValueIfDifferent(tableREJ_DyspozycjaWyplatFS.NrDyspozycji);
 
 
 
@@ -811,165 +809,139 @@ namespace ZENRIVAN.iImport_251_286
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S = tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyOd_Data_S.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.TerminWyplatyOd.Data_STRING);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S = tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_TerminWyplatyDo_Data_S.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.TerminWyplatyDo.Data_STRING);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_EmerytRencista = tableREJ_DyspozycjaWyplatFS.EmerytRencista;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_EmerytRencista);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_EmerytRencista.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.EmerytRencista);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.ReadOnly = executionControl.IsSelectMode;
 				// The two boolean fields are bound through their string form because their editors
 				// take text.
-				String REJ_DyspozycjaWyplatFS_CzyZrodloDanych1 = tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_CzyZrodloDanych1);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych1.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych1_String);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_CzyZrodloDanych2 = tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_CzyZrodloDanych2);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_CzyZrodloDanych2.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.CzyZrodloDanych2_String);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1 = tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD1.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD1);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2 = tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_SposobPrzekazKP_ZD2.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.SposobPrzekazKP_ZD2);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST = tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataUtworzenia_Data_ST.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.DataUtworzenia.Data_STRING);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_OperatorUtworzyl = tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_OperatorUtworzyl);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorUtworzyl.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.OperatorUtworzyl);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST = tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_DataAkceptacji_Data_ST.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.DataAkceptacji.Data_STRING);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_OperatorAkceptujacy = tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_OperatorAkceptujacy);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_OperatorAkceptujacy.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.OperatorAkceptujacy);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A1 = tableREJ_DyspozycjaWyplatFS.A1;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A1);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A1.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A1);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A2 = tableREJ_DyspozycjaWyplatFS.A2;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A2);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A2.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A2);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A3 = tableREJ_DyspozycjaWyplatFS.A3;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A3);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A3.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A3);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A4 = tableREJ_DyspozycjaWyplatFS.A4;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A4);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A4.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A4);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A5 = tableREJ_DyspozycjaWyplatFS.A5;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A5);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A5.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A5);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A10_1 = tableREJ_DyspozycjaWyplatFS.A10_1;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A10_1);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_1.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_1);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A10_2 = tableREJ_DyspozycjaWyplatFS.A10_2;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A10_2);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_2.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_2);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A10_3 = tableREJ_DyspozycjaWyplatFS.A10_3;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A10_3);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_3.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_3);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A10_4 = tableREJ_DyspozycjaWyplatFS.A10_4;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A10_4);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_4.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_4);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_A10_5 = tableREJ_DyspozycjaWyplatFS.A10_5;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_A10_5);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_A10_5.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.A10_5);
 
 
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_D1_Data_STRING = tableREJ_DyspozycjaWyplatFS.D1.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_D1_Data_STRING);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D1_Data_STRING.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D1.Data_STRING);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_D2_Data_STRING = tableREJ_DyspozycjaWyplatFS.D2.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_D2_Data_STRING);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D2_Data_STRING.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D2.Data_STRING);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_D3_Data_STRING = tableREJ_DyspozycjaWyplatFS.D3.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_D3_Data_STRING);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D3_Data_STRING.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D3.Data_STRING);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_D4_Data_STRING = tableREJ_DyspozycjaWyplatFS.D4.Data_STRING;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_D4_Data_STRING);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_D4_Data_STRING.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.D4.Data_STRING);
 
 
 				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.ReadOnly = executionControl.IsSelectMode;
-				String REJ_DyspozycjaWyplatFS_Oper = tableREJ_DyspozycjaWyplatFS.Oper;
-				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(REJ_DyspozycjaWyplatFS_Oper);
+				TableImport_REJ_DyspozycjaWyplatF.SelectedRow.EdittableREJ_DyspozycjaWyplatFS_Oper.SetTextIfDifferent(tableREJ_DyspozycjaWyplatFS.Oper);
 
 
 

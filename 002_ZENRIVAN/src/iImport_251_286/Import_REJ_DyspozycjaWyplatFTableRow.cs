@@ -218,8 +218,7 @@ namespace ZENRIVAN.iImport_251_286
                 EdittableREJ_DyspozycjaWyplatFS_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // DataCzas is the only field using a DateEditor, so it moves as a DateTime rather
                 // than as text.
-                System.DateTime tempEdittableREJ_DyspozycjaWyplatFS_DataCzas = (System.DateTime) (Table.tableREJ_DyspozycjaWyplatFS.DataCzas);
-                this.EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent(tempEdittableREJ_DyspozycjaWyplatFS_DataCzas);
+                this.EdittableREJ_DyspozycjaWyplatFS_DataCzas.SetValueIfDifferent((System.DateTime) (Table.tableREJ_DyspozycjaWyplatFS.DataCzas));
                 // The row is made visible only after every editor holds the new record. Showing it
                 // earlier would briefly display the previous record's values.
                 this.Visible = true;

@@ -770,8 +770,7 @@ namespace ZENRIVAN.iImport_251_286 {
                 TableImport_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_Oper.ReadOnly = executionControl.IsSelectMode;
                 TableImport_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_Oper.SetTextIfDifferent(this.tableSLOW_Budzet.Oper);
                 TableImport_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_DataCzas.ReadOnly = executionControl.IsSelectMode;
-                System.DateTime EdittableSLOW_Budzet_DataCzas_Bind_1 = this.tableSLOW_Budzet.DataCzas;
-                TableImport_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_DataCzas.SetValueIfDifferent(EdittableSLOW_Budzet_DataCzas_Bind_1);
+                TableImport_SLOW_Budzet.SelectedRow.EdittableSLOW_Budzet_DataCzas.SetValueIfDifferent(this.tableSLOW_Budzet.DataCzas);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -264,8 +264,7 @@ namespace ZENRIVAN.iImport_251_286
 				EdittableSLOW_BudzetOkresy_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// DataCzas is the only field bound through a DateEditor, so it is set as a
 				// DateTime while the other dates go through text.
-				System.DateTime tmp_41 = Table.tableSLOW_BudzetOkresy.DataCzas;
-				EdittableSLOW_BudzetOkresy_DataCzas.SetValueIfDifferent(tmp_41);
+				EdittableSLOW_BudzetOkresy_DataCzas.SetValueIfDifferent(Table.tableSLOW_BudzetOkresy.DataCzas);
 				// The row is made visible only after every field is filled, so a half-filled row
 				// is never shown.
 				this.Visible = true;

@@ -133,74 +133,58 @@ namespace ZENRIVAN.iImport_251_286
                 // order. A new field needs this block, an Enter handler, a Validated handler and a
                 // designer entry.
                 EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow = Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow;
-                EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow);
+                EdittableSLOW_Rodzaje_zobowiazan_NazwaRodzajuZobow.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.NazwaRodzajuZobow);
 
                 EdittableSLOW_Rodzaje_zobowiazan_Instalacja.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The installation field goes through Instalacja_String, a string form of the
                 // field, both here and in its Validated handler. Any change to the field's type
                 // has to keep that property in step.
-                String _EdittableSLOW_Rodzaje_zobowiazan_Instalacja = Table.tableSLOW_Rodzaje_zobowiazan.Instalacja_String;
-                EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_Instalacja);
+                EdittableSLOW_Rodzaje_zobowiazan_Instalacja.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Instalacja_String);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A1 = Table.tableSLOW_Rodzaje_zobowiazan.A1;
-                EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A1);
+                EdittableSLOW_Rodzaje_zobowiazan_A1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A1);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A2 = Table.tableSLOW_Rodzaje_zobowiazan.A2;
-                EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A2);
+                EdittableSLOW_Rodzaje_zobowiazan_A2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A2);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A3 = Table.tableSLOW_Rodzaje_zobowiazan.A3;
-                EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A3);
+                EdittableSLOW_Rodzaje_zobowiazan_A3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A3);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A4 = Table.tableSLOW_Rodzaje_zobowiazan.A4;
-                EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A4);
+                EdittableSLOW_Rodzaje_zobowiazan_A4.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A4);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A5 = Table.tableSLOW_Rodzaje_zobowiazan.A5;
-                EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A5);
+                EdittableSLOW_Rodzaje_zobowiazan_A5.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A5_1 = Table.tableSLOW_Rodzaje_zobowiazan.A5_1;
-                EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A5_1);
+                EdittableSLOW_Rodzaje_zobowiazan_A5_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_1);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A5_2 = Table.tableSLOW_Rodzaje_zobowiazan.A5_2;
-                EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A5_2);
+                EdittableSLOW_Rodzaje_zobowiazan_A5_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_2);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A5_3 = Table.tableSLOW_Rodzaje_zobowiazan.A5_3;
-                EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A5_3);
+                EdittableSLOW_Rodzaje_zobowiazan_A5_3.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A5_3);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A20_1 = Table.tableSLOW_Rodzaje_zobowiazan.A20_1;
-                EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A20_1);
+                EdittableSLOW_Rodzaje_zobowiazan_A20_1.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A20_1);
 
                 EdittableSLOW_Rodzaje_zobowiazan_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_A20_2 = Table.tableSLOW_Rodzaje_zobowiazan.A20_2;
-                EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_A20_2);
+                EdittableSLOW_Rodzaje_zobowiazan_A20_2.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.A20_2);
 
                 EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The three date fields are edited as text through Data_STRING with the mask
                 // "####/##/##". That is eight digits with two separators, ten characters in all,
                 // and the whole string is written back as typed.
-                String _EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING = Table.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING;
-                EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING);
+                EdittableSLOW_Rodzaje_zobowiazan_D1_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D1.Data_STRING);
 
                 EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING = Table.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING;
-                EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING);
+                EdittableSLOW_Rodzaje_zobowiazan_D2_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D2.Data_STRING);
 
                 EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING = Table.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING;
-                EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING);
+                EdittableSLOW_Rodzaje_zobowiazan_D3_Data_STRING.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.D3.Data_STRING);
 
                 EdittableSLOW_Rodzaje_zobowiazan_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String _EdittableSLOW_Rodzaje_zobowiazan_Oper = Table.tableSLOW_Rodzaje_zobowiazan.Oper;
-                EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(_EdittableSLOW_Rodzaje_zobowiazan_Oper);
+                EdittableSLOW_Rodzaje_zobowiazan_Oper.SetTextIfDifferent(Table.tableSLOW_Rodzaje_zobowiazan.Oper);
 
                 EdittableSLOW_Rodzaje_zobowiazan_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
                 DateTime _EdittableSLOW_Rodzaje_zobowiazan_DataCzas = Table.tableSLOW_Rodzaje_zobowiazan.DataCzas;

@@ -64,8 +64,7 @@ EdittableSPRW_PodatekBEE_LpZapisu.SetValueIfDifferent( Table.tableSPRW_PodatekBE
 
 // Initialize EdittableSPRW_PodatekBEE_TYP
 EdittableSPRW_PodatekBEE_TYP.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_TYP_Text = Table.tableSPRW_PodatekBEE.TYP;
-EdittableSPRW_PodatekBEE_TYP.SetTextIfDifferent( EdittableSPRW_PodatekBEE_TYP_Text );
+EdittableSPRW_PodatekBEE_TYP.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.TYP );
 
 
 // Initialize EdittableSPRW_PodatekBEE_K_NrEwidencyjny
@@ -75,14 +74,12 @@ EdittableSPRW_PodatekBEE_K_NrEwidencyjny.SetValueIfDifferent( Table.tableSPRW_Po
 
 // Initialize EdittableSPRW_PodatekBEE_K_Wniosku
 EdittableSPRW_PodatekBEE_K_Wniosku.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_K_Wniosku_Text = Table.tableSPRW_PodatekBEE.K_Wniosku;
-EdittableSPRW_PodatekBEE_K_Wniosku.SetTextIfDifferent( EdittableSPRW_PodatekBEE_K_Wniosku_Text );
+EdittableSPRW_PodatekBEE_K_Wniosku.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.K_Wniosku );
 
 
 // Initialize EdittableSPRW_PodatekBEE_K_TerminWyplaty
 EdittableSPRW_PodatekBEE_K_TerminWyplaty.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_K_TerminWyplaty_Text = Table.tableSPRW_PodatekBEE.K_TerminWyplaty;
-EdittableSPRW_PodatekBEE_K_TerminWyplaty.SetTextIfDifferent( EdittableSPRW_PodatekBEE_K_TerminWyplaty_Text );
+EdittableSPRW_PodatekBEE_K_TerminWyplaty.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.K_TerminWyplaty );
 
 
 // Initialize EdittableSPRW_PodatekBEE_K_LpZapisu
@@ -102,8 +99,7 @@ EdittableSPRW_PodatekBEE_StPodNalezna.SetValueIfDifferent( Table.tableSPRW_Podat
 
 // Initialize EdittableSPRW_PodatekBEE_KluczDod
 EdittableSPRW_PodatekBEE_KluczDod.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_KluczDod_Text = Table.tableSPRW_PodatekBEE.KluczDod;
-EdittableSPRW_PodatekBEE_KluczDod.SetTextIfDifferent( EdittableSPRW_PodatekBEE_KluczDod_Text );
+EdittableSPRW_PodatekBEE_KluczDod.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.KluczDod );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kwota1
@@ -128,122 +124,102 @@ EdittableSPRW_PodatekBEE_Kwota4.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.
 
 // Initialize EdittableSPRW_PodatekBEE_Kod1
 EdittableSPRW_PodatekBEE_Kod1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_Kod1_Text = Table.tableSPRW_PodatekBEE.Kod1;
-EdittableSPRW_PodatekBEE_Kod1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_Kod1_Text );
+EdittableSPRW_PodatekBEE_Kod1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.Kod1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kod2
 EdittableSPRW_PodatekBEE_Kod2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_Kod2_Text = Table.tableSPRW_PodatekBEE.Kod2;
-EdittableSPRW_PodatekBEE_Kod2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_Kod2_Text );
+EdittableSPRW_PodatekBEE_Kod2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.Kod2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kod3
 EdittableSPRW_PodatekBEE_Kod3.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_Kod3_Text = Table.tableSPRW_PodatekBEE.Kod3;
-EdittableSPRW_PodatekBEE_Kod3.SetTextIfDifferent( EdittableSPRW_PodatekBEE_Kod3_Text );
+EdittableSPRW_PodatekBEE_Kod3.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.Kod3 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_Kod4
 EdittableSPRW_PodatekBEE_Kod4.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_Kod4_Text = Table.tableSPRW_PodatekBEE.Kod4;
-EdittableSPRW_PodatekBEE_Kod4.SetTextIfDifferent( EdittableSPRW_PodatekBEE_Kod4_Text );
+EdittableSPRW_PodatekBEE_Kod4.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.Kod4 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_W1
 EdittableSPRW_PodatekBEE_W1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_W1_Text = Table.tableSPRW_PodatekBEE.W1;
-EdittableSPRW_PodatekBEE_W1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_W1_Text );
+EdittableSPRW_PodatekBEE_W1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.W1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_W2
 EdittableSPRW_PodatekBEE_W2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_W2_Text = Table.tableSPRW_PodatekBEE.W2;
-EdittableSPRW_PodatekBEE_W2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_W2_Text );
+EdittableSPRW_PodatekBEE_W2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.W2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_W3
 EdittableSPRW_PodatekBEE_W3.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_W3_Text = Table.tableSPRW_PodatekBEE.W3;
-EdittableSPRW_PodatekBEE_W3.SetTextIfDifferent( EdittableSPRW_PodatekBEE_W3_Text );
+EdittableSPRW_PodatekBEE_W3.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.W3 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_W4
 EdittableSPRW_PodatekBEE_W4.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_W4_Text = Table.tableSPRW_PodatekBEE.W4;
-EdittableSPRW_PodatekBEE_W4.SetTextIfDifferent( EdittableSPRW_PodatekBEE_W4_Text );
+EdittableSPRW_PodatekBEE_W4.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.W4 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_L1
 EdittableSPRW_PodatekBEE_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_L1_Text = Table.tableSPRW_PodatekBEE.L1_String;
-EdittableSPRW_PodatekBEE_L1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_L1_Text );
+EdittableSPRW_PodatekBEE_L1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.L1_String );
 
 
 // Initialize EdittableSPRW_PodatekBEE_L2
 EdittableSPRW_PodatekBEE_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_L2_Text = Table.tableSPRW_PodatekBEE.L2_String;
-EdittableSPRW_PodatekBEE_L2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_L2_Text );
+EdittableSPRW_PodatekBEE_L2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.L2_String );
 
 
 // Initialize EdittableSPRW_PodatekBEE_L3
 EdittableSPRW_PodatekBEE_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_L3_Text = Table.tableSPRW_PodatekBEE.L3_String;
-EdittableSPRW_PodatekBEE_L3.SetTextIfDifferent( EdittableSPRW_PodatekBEE_L3_Text );
+EdittableSPRW_PodatekBEE_L3.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.L3_String );
 
 
 // Initialize EdittableSPRW_PodatekBEE_L4
 EdittableSPRW_PodatekBEE_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_L4_Text = Table.tableSPRW_PodatekBEE.L4_String;
-EdittableSPRW_PodatekBEE_L4.SetTextIfDifferent( EdittableSPRW_PodatekBEE_L4_Text );
+EdittableSPRW_PodatekBEE_L4.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.L4_String );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A1
 EdittableSPRW_PodatekBEE_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A1_Text = Table.tableSPRW_PodatekBEE.A1;
-EdittableSPRW_PodatekBEE_A1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A1_Text );
+EdittableSPRW_PodatekBEE_A1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A2
 EdittableSPRW_PodatekBEE_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A2_Text = Table.tableSPRW_PodatekBEE.A2;
-EdittableSPRW_PodatekBEE_A2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A2_Text );
+EdittableSPRW_PodatekBEE_A2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A5_1
 EdittableSPRW_PodatekBEE_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A5_1_Text = Table.tableSPRW_PodatekBEE.A5_1;
-EdittableSPRW_PodatekBEE_A5_1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A5_1_Text );
+EdittableSPRW_PodatekBEE_A5_1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A5_1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A5_2
 EdittableSPRW_PodatekBEE_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A5_2_Text = Table.tableSPRW_PodatekBEE.A5_2;
-EdittableSPRW_PodatekBEE_A5_2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A5_2_Text );
+EdittableSPRW_PodatekBEE_A5_2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A5_2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A20_1
 EdittableSPRW_PodatekBEE_A20_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A20_1_Text = Table.tableSPRW_PodatekBEE.A20_1;
-EdittableSPRW_PodatekBEE_A20_1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A20_1_Text );
+EdittableSPRW_PodatekBEE_A20_1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A20_1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A20_2
 EdittableSPRW_PodatekBEE_A20_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A20_2_Text = Table.tableSPRW_PodatekBEE.A20_2;
-EdittableSPRW_PodatekBEE_A20_2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A20_2_Text );
+EdittableSPRW_PodatekBEE_A20_2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A20_2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A50_1
 EdittableSPRW_PodatekBEE_A50_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A50_1_Text = Table.tableSPRW_PodatekBEE.A50_1;
-EdittableSPRW_PodatekBEE_A50_1.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A50_1_Text );
+EdittableSPRW_PodatekBEE_A50_1.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A50_1 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_A50_2
 EdittableSPRW_PodatekBEE_A50_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_A50_2_Text = Table.tableSPRW_PodatekBEE.A50_2;
-EdittableSPRW_PodatekBEE_A50_2.SetTextIfDifferent( EdittableSPRW_PodatekBEE_A50_2_Text );
+EdittableSPRW_PodatekBEE_A50_2.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.A50_2 );
 
 
 // Initialize EdittableSPRW_PodatekBEE_N1
@@ -278,8 +254,7 @@ EdittableSPRW_PodatekBEE_N6.SetValueIfDifferent( Table.tableSPRW_PodatekBEE.N6 )
 
 // Initialize EdittableSPRW_PodatekBEE_Oper
 EdittableSPRW_PodatekBEE_Oper.ReadOnly = parentTask.executionControl.IsSelectMode;
-String EdittableSPRW_PodatekBEE_Oper_Text = Table.tableSPRW_PodatekBEE.Oper;
-EdittableSPRW_PodatekBEE_Oper.SetTextIfDifferent( EdittableSPRW_PodatekBEE_Oper_Text );
+EdittableSPRW_PodatekBEE_Oper.SetTextIfDifferent( Table.tableSPRW_PodatekBEE.Oper );
 
 
 // Initialize EdittableSPRW_PodatekBEE_DataCzas

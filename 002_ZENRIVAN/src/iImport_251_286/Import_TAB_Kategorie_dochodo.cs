@@ -649,8 +649,7 @@ namespace ZENRIVAN.iImport_251_286
 				TableImport_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.ReadOnly = executionControl.IsSelectMode;
 				TableImport_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_Oper.SetTextIfDifferent(tableTAB_Kategorie_dochodow.Oper);
 				TableImport_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.ReadOnly = executionControl.IsSelectMode;
-				System.DateTime aux_38 = tableTAB_Kategorie_dochodow.DataCzas;
-				TableImport_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.SetValueIfDifferent(aux_38);
+				TableImport_TAB_Kategorie_dochodo.SelectedRow.EdittableTAB_Kategorie_dochodow_DataCzas.SetValueIfDifferent(tableTAB_Kategorie_dochodow.DataCzas);
 			}
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}

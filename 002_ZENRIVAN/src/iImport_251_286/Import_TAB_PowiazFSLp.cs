@@ -847,8 +847,7 @@ namespace ZENRIVAN.iImport_251_286
 				this.TableImport_TAB_PowiazFSLp.SelectedRow.EdittableTAB_PowiazFSLp_Oper.SetTextIfDifferent(value);
 				((TextEditor)this.TableImport_TAB_PowiazFSLp.SelectedRow.EdittableTAB_PowiazFSLp_DataCzas).ReadOnly = this.executionControl.IsSelectMode;
 				// DataCzas is bound as a DateTime value, not as text.
-				System.DateTime Value = this.tableTAB_PowiazFSLp.DataCzas;
-				this.TableImport_TAB_PowiazFSLp.SelectedRow.EdittableTAB_PowiazFSLp_DataCzas.SetValueIfDifferent(Value);
+				this.TableImport_TAB_PowiazFSLp.SelectedRow.EdittableTAB_PowiazFSLp_DataCzas.SetValueIfDifferent(this.tableTAB_PowiazFSLp.DataCzas);
 			}
 			Runtime.UpdateActiveControl(this);
 		}

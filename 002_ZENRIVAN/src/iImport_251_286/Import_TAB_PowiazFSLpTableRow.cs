@@ -193,8 +193,7 @@ namespace ZENRIVAN.iImport_251_286
 				// The date/time editor uses SetValueIfDifferent with a DateTime rather than text.
 				// All other fields, including the D1 to D5 dates, are bound as strings.
 				EdittableTAB_PowiazFSLp_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime val_TAB_PowiazFSLp_DataCzas_Value = Table.tableTAB_PowiazFSLp.DataCzas;
-				EdittableTAB_PowiazFSLp_DataCzas.SetValueIfDifferent(val_TAB_PowiazFSLp_DataCzas_Value);
+				EdittableTAB_PowiazFSLp_DataCzas.SetValueIfDifferent(Table.tableTAB_PowiazFSLp.DataCzas);
 				// Shown only after every editor holds the new record's values.
 				this.Visible = true;
 			}

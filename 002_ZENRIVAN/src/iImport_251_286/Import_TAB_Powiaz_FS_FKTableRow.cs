@@ -228,8 +228,7 @@ namespace ZENRIVAN.iImport_251_286
 				EdittableTAB_Powiaz_FS_FK_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// DataCzas is the only value handled as a DateTime, so it uses the date editor's
 				// SetValueIfDifferent instead of a text setter.
-				System.DateTime __EdittableTAB_Powiaz_FS_FK_DataCzasange = Table.tableTAB_Powiaz_FS_FK.DataCzas;
-				EdittableTAB_Powiaz_FS_FK_DataCzas.SetValueIfDifferent(__EdittableTAB_Powiaz_FS_FK_DataCzasange);
+				EdittableTAB_Powiaz_FS_FK_DataCzas.SetValueIfDifferent(Table.tableTAB_Powiaz_FS_FK.DataCzas);
 
 				// Becomes visible only after all editors are filled, so a reused row never shows
 				// values from an earlier record.

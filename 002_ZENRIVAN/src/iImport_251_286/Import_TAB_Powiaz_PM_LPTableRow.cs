@@ -245,8 +245,7 @@ namespace ZENRIVAN.iImport_251_286 {
         this.EdittableTAB_Powiaz_PM_LP_DataCzas.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         // DataCzas is the only column held as a DateTime. It goes to a DateEditor through
         // SetValueIfDifferent, not through text.
-        System.DateTime val294 = this.Table.tableTAB_Powiaz_PM_LP.DataCzas;
-        this.EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(val294);
+        this.EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(this.Table.tableTAB_Powiaz_PM_LP.DataCzas);
         // The row is shown only after every editor has been filled, so a half-filled row is never
         // visible.
         this.Visible = true;

@@ -180,14 +180,12 @@ namespace ZENRIVAN.iImport_251_286 {
         EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The date is read through the nested DataZmiany value's Data_STRING. The editor's mask
         // "####/##/##" shows it as four digits, two digits and two digits, for example 2024/01/31.
-        String fld_DataZmiany_Data_STRING = Table.tableTAB_WysokoscSwiadczen.DataZmiany.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.SetTextIfDifferent(fld_DataZmiany_Data_STRING);
+        EdittableTAB_WysokoscSwiadczen_DataZmiany_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.DataZmiany.Data_STRING);
         EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The benefit code is read from KodSwiadczenia's K_Kod_ze_slownika. The editor field
         // itself is named with a shorter suffix, while the K1 to K3 editors use the full member
         // name.
-        String fld_KodSwiadczenia_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.SetTextIfDifferent(fld_KodSwiadczenia_K_Kod_ze_slownika);
+        EdittableTAB_WysokoscSwiadczen_KodSwiadczenia_K_Kod_ze.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.KodSwiadczenia.K_Kod_ze_slownika);
         EdittableTAB_WysokoscSwiadczen_KategoriaOd.ReadOnly = parentTask.executionControl.IsSelectMode;
         decimal fld_KategoriaOd = Table.tableTAB_WysokoscSwiadczen.KategoriaOd;
         // Numeric fields are loaded with SetValueIfDifferent, the decimal counterpart of
@@ -210,80 +208,57 @@ namespace ZENRIVAN.iImport_251_286 {
         // last, flag int differs.
         EdittableTAB_WysokoscSwiadczen_MaxKwotaDofinansowania.SetValueIfDifferent(fld_MaxKwotaDofinansowania);
         EdittableTAB_WysokoscSwiadczen_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A1 = Table.tableTAB_WysokoscSwiadczen.A1;
-        EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(fld_A1);
+        EdittableTAB_WysokoscSwiadczen_A1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A1);
         EdittableTAB_WysokoscSwiadczen_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A2 = Table.tableTAB_WysokoscSwiadczen.A2;
-        EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(fld_A2);
+        EdittableTAB_WysokoscSwiadczen_A2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A2);
         EdittableTAB_WysokoscSwiadczen_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A3 = Table.tableTAB_WysokoscSwiadczen.A3;
-        EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(fld_A3);
+        EdittableTAB_WysokoscSwiadczen_A3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A3);
         EdittableTAB_WysokoscSwiadczen_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A4 = Table.tableTAB_WysokoscSwiadczen.A4;
-        EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(fld_A4);
+        EdittableTAB_WysokoscSwiadczen_A4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A4);
         EdittableTAB_WysokoscSwiadczen_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A5 = Table.tableTAB_WysokoscSwiadczen.A5;
-        EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(fld_A5);
+        EdittableTAB_WysokoscSwiadczen_A5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5);
         EdittableTAB_WysokoscSwiadczen_A5_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A5_1 = Table.tableTAB_WysokoscSwiadczen.A5_1;
-        EdittableTAB_WysokoscSwiadczen_A5_1.SetTextIfDifferent(fld_A5_1);
+        EdittableTAB_WysokoscSwiadczen_A5_1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_1);
         EdittableTAB_WysokoscSwiadczen_A5_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A5_2 = Table.tableTAB_WysokoscSwiadczen.A5_2;
-        EdittableTAB_WysokoscSwiadczen_A5_2.SetTextIfDifferent(fld_A5_2);
+        EdittableTAB_WysokoscSwiadczen_A5_2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_2);
         EdittableTAB_WysokoscSwiadczen_A5_3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A5_3 = Table.tableTAB_WysokoscSwiadczen.A5_3;
-        EdittableTAB_WysokoscSwiadczen_A5_3.SetTextIfDifferent(fld_A5_3);
+        EdittableTAB_WysokoscSwiadczen_A5_3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_3);
         EdittableTAB_WysokoscSwiadczen_A5_4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A5_4 = Table.tableTAB_WysokoscSwiadczen.A5_4;
-        EdittableTAB_WysokoscSwiadczen_A5_4.SetTextIfDifferent(fld_A5_4);
+        EdittableTAB_WysokoscSwiadczen_A5_4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_4);
         EdittableTAB_WysokoscSwiadczen_A5_5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A5_5 = Table.tableTAB_WysokoscSwiadczen.A5_5;
-        EdittableTAB_WysokoscSwiadczen_A5_5.SetTextIfDifferent(fld_A5_5);
+        EdittableTAB_WysokoscSwiadczen_A5_5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A5_5);
         EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
         // K1 to K3 are read through the same nested K_Kod_ze_slownika member as the benefit code,
         // and their editors use the same seven-character mask.
-        String fld_K1_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.K1.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(fld_K1_K_Kod_ze_slownika);
+        EdittableTAB_WysokoscSwiadczen_K1_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K1.K_Kod_ze_slownika);
         EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_K2_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.K2.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(fld_K2_K_Kod_ze_slownika);
+        EdittableTAB_WysokoscSwiadczen_K2_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K2.K_Kod_ze_slownika);
         EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_K3_K_Kod_ze_slownika = Table.tableTAB_WysokoscSwiadczen.K3.K_Kod_ze_slownika;
-        EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(fld_K3_K_Kod_ze_slownika);
+        EdittableTAB_WysokoscSwiadczen_K3_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.K3.K_Kod_ze_slownika);
         EdittableTAB_WysokoscSwiadczen_L1.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The L fields are read and written through their _String forms, so the editors exchange
         // only text with the record.
-        String fld_L1 = Table.tableTAB_WysokoscSwiadczen.L1_String;
-        EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(fld_L1);
+        EdittableTAB_WysokoscSwiadczen_L1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L1_String);
         EdittableTAB_WysokoscSwiadczen_L2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_L2 = Table.tableTAB_WysokoscSwiadczen.L2_String;
-        EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(fld_L2);
+        EdittableTAB_WysokoscSwiadczen_L2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L2_String);
         EdittableTAB_WysokoscSwiadczen_L3.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_L3 = Table.tableTAB_WysokoscSwiadczen.L3_String;
-        EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(fld_L3);
+        EdittableTAB_WysokoscSwiadczen_L3.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L3_String);
         EdittableTAB_WysokoscSwiadczen_L4.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_L4 = Table.tableTAB_WysokoscSwiadczen.L4_String;
-        EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(fld_L4);
+        EdittableTAB_WysokoscSwiadczen_L4.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L4_String);
         EdittableTAB_WysokoscSwiadczen_L5.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_L5 = Table.tableTAB_WysokoscSwiadczen.L5_String;
-        EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(fld_L5);
+        EdittableTAB_WysokoscSwiadczen_L5.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.L5_String);
         EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The D fields, like DataZmiany, go through a nested Data_STRING and use the same date
         // mask.
-        String fld_D1_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D1.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.SetTextIfDifferent(fld_D1_Data_STRING);
+        EdittableTAB_WysokoscSwiadczen_D1_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D1.Data_STRING);
         EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_D2_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D2.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.SetTextIfDifferent(fld_D2_Data_STRING);
+        EdittableTAB_WysokoscSwiadczen_D2_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D2.Data_STRING);
         EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_D3_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D3.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.SetTextIfDifferent(fld_D3_Data_STRING);
+        EdittableTAB_WysokoscSwiadczen_D3_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D3.Data_STRING);
         EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_D4_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D4.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.SetTextIfDifferent(fld_D4_Data_STRING);
+        EdittableTAB_WysokoscSwiadczen_D4_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D4.Data_STRING);
         EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_D5_Data_STRING = Table.tableTAB_WysokoscSwiadczen.D5.Data_STRING;
-        EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.SetTextIfDifferent(fld_D5_Data_STRING);
+        EdittableTAB_WysokoscSwiadczen_D5_Data_STRING.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.D5.Data_STRING);
         EdittableTAB_WysokoscSwiadczen_N1.ReadOnly = parentTask.executionControl.IsSelectMode;
         // The N fields are plain decimals, loaded without conversion and written back without a
         // cast.
@@ -297,14 +272,11 @@ namespace ZENRIVAN.iImport_251_286 {
         EdittableTAB_WysokoscSwiadczen_N5.ReadOnly = parentTask.executionControl.IsSelectMode;
         EdittableTAB_WysokoscSwiadczen_N5.SetValueIfDifferent(Table.tableTAB_WysokoscSwiadczen.N5);
         EdittableTAB_WysokoscSwiadczen_A30_1.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A30_1 = Table.tableTAB_WysokoscSwiadczen.A30_1;
-        EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(fld_A30_1);
+        EdittableTAB_WysokoscSwiadczen_A30_1.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A30_1);
         EdittableTAB_WysokoscSwiadczen_A30_2.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A30_2 = Table.tableTAB_WysokoscSwiadczen.A30_2;
-        EdittableTAB_WysokoscSwiadczen_A30_2.SetTextIfDifferent(fld_A30_2);
+        EdittableTAB_WysokoscSwiadczen_A30_2.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A30_2);
         EdittableTAB_WysokoscSwiadczen_A50.ReadOnly = parentTask.executionControl.IsSelectMode;
-        String fld_A50 = Table.tableTAB_WysokoscSwiadczen.A50;
-        EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(fld_A50);
+        EdittableTAB_WysokoscSwiadczen_A50.SetTextIfDifferent(Table.tableTAB_WysokoscSwiadczen.A50);
         // Visible is set to true only after every editor has been filled. The row therefore never
         // appears with a mix of old and new values.
         Visible = true;

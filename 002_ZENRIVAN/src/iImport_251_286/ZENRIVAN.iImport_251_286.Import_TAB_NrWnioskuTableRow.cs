@@ -211,8 +211,7 @@ namespace ZENRIVAN.iImport_251_286
 				EdittableTAB_NrWniosku_Oper.SetTextIfDifferent(Table.tableTAB_NrWniosku.Oper);
 				this.EdittableTAB_NrWniosku_DataCzas.ReadOnly = parentTask.executionControl.IsSelectMode;
 				
-				System.DateTime value25 = Table.tableTAB_NrWniosku.DataCzas;
-				EdittableTAB_NrWniosku_DataCzas.SetValueIfDifferent(value25);
+				EdittableTAB_NrWniosku_DataCzas.SetValueIfDifferent(Table.tableTAB_NrWniosku.DataCzas);
 
 				// The row is shown only after every editor has been filled, so a partly loaded row
 				// is never displayed.

@@ -889,8 +889,7 @@ namespace ZENRIVAN.iImport_251_286
 				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_Oper.SetTextIfDifferent(tableTAB_Powiaz_PM_LP.Oper);
 				// Zapisz wartość TAB-Powiaz_PM_LP.DataCzas w obiekcie GUI TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas
 				((TextEditor)TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas).ReadOnly = executionControl.IsSelectMode;
-				System.DateTime DataCzasvalue = tableTAB_Powiaz_PM_LP.DataCzas;
-				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(DataCzasvalue);
+				TableImport_TAB_Powiaz_PM_LP.SelectedRow.EdittableTAB_Powiaz_PM_LP_DataCzas.SetValueIfDifferent(tableTAB_Powiaz_PM_LP.DataCzas);
 			}
 			
 			// Runs even when no row is selected.

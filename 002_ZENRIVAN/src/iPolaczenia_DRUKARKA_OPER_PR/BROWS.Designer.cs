@@ -685,14 +685,11 @@ namespace ZENRIVAN.iPolaczenia_DRUKARKA_OPER_PR
             if (TableBROWS.SelectedRow != null)
             {
                 this.TableBROWS.SelectedRow.EdittableDrukarki_Operator_Symbol_dr_Operator.ReadOnly=(executionControl.IsSelectMode);
-                String operatorSymbol = tableDrukarki.Operator_Symbol_dr_.Operator;
-                this.TableBROWS.SelectedRow.EdittableDrukarki_Operator_Symbol_dr_Operator.SetTextIfDifferent(operatorSymbol);
+                this.TableBROWS.SelectedRow.EdittableDrukarki_Operator_Symbol_dr_Operator.SetTextIfDifferent(tableDrukarki.Operator_Symbol_dr_.Operator);
                 this.TableBROWS.SelectedRow.EdittableDrukarki_Symbol_Operator.ReadOnly=(executionControl.IsSelectMode);
-                String printerSymbol = tableDrukarki.Symbol.Operator;
-                this.TableBROWS.SelectedRow.EdittableDrukarki_Symbol_Operator.SetTextIfDifferent(printerSymbol);
+                this.TableBROWS.SelectedRow.EdittableDrukarki_Symbol_Operator.SetTextIfDifferent(tableDrukarki.Symbol.Operator);
                 this.TableBROWS.SelectedRow.EdittableDrukarkiLink4_Opis_definicji.ReadOnly=(executionControl.IsSelectMode);
-                String description = tableDrukarkiLink4.Opis_definicji;
-                this.TableBROWS.SelectedRow.EdittableDrukarkiLink4_Opis_definicji.SetTextIfDifferent(description);
+                this.TableBROWS.SelectedRow.EdittableDrukarkiLink4_Opis_definicji.SetTextIfDifferent(tableDrukarkiLink4.Opis_definicji);
             }
             
             Button_7.Text = KMPRuntime.Lang.Language.Str("&Usuń  ", "XXXXXXX");
