@@ -334,6 +334,46 @@ namespace ZENRIVAN.Tests
 			Assert.True(shown, "the first entry was not shown in the list");
 		}
 
+		[Fact]
+		public void BudgetPeriodAddedWhileChoosingAPeriodIsTheOneHandedBack()
+		{
+			Gui.LogIn();
+			// Period 1 of 2025; the choice of a period (as Tworzenie budżetu opens it) adds the next one with F4 and OK,
+			// and is then left with Esc.
+			var period = new Model.TableSLOW_BudzetOkresy { LpOkresu = 1 };
+			period.OdDnia.Data_STRING = "20250101";
+			period.DoDnia.Data_STRING = "20251231";
+			Data.Renew("SOCJALNY", "sbudzeto", period.CreateTable);
+			period.Insert();
+			SL_BudzetOkresy_PRF5.SL_BudzetOkresy_PRF5 choice = null;
+			int stage = 0;
+			Gui.Run(60, () => { choice = SL_BudzetOkresy_PRF5.SL_BudzetOkresy_PRF5.Provide(null); choice.Run(true, 0L); }, engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Okresy budżetowe FŚS")
+				{
+					stage = 1;
+					TestKeyDown.F4().Execute(engine);
+				}
+				else if (stage >= 1 && stage < 6 && window.Text == "Dopisz okres")
+					stage++;
+				else if (stage == 6 && window.Text == "Dopisz okres")
+				{
+					stage = 7;
+					new TestButtonPress("&OK").Execute(engine);
+				}
+				else if (stage >= 7 && window.Text == "Okresy budżetowe FŚS" && Data.Rows("SOCJALNY", "SELECT LpOkresu FROM sbudzeto").Count == 2)
+				{
+					stage++;
+					TestKeyDown.Esc().Execute(engine);
+				}
+			});
+			Assert.True(stage >= 8, "the period was not added");
+			Assert.Equal(2L, choice.RET_LpOkresu);
+		}
+
 		/// <summary>
 		/// Browse of parps (table 170) with 20 rows: after Ctrl+End the last row is the selected, bottom row of the
 		/// list, and it lies wholly inside the list's panel, where the user sees it.

@@ -287,9 +287,6 @@ public partial class Edycja : Form {
   public virtual void TaskFinalize() {
     if (!executionControl.IsActive) return;
     if (v_Byl_OK) {
-      // Przypisanie wartości #RET_LpOkresu <- «v-LpOkresu»
-  parent.parent.RET_LpOkresu = v_LpOkresu;
-  
       if (!P_Modyfikacja_) {
         // Nazwa logiczna modułu #LC_SLOW_BudzetOkresy 
         ProgLC_SLOW_BudzetOkresy = ZENRIVAN.LC_SLOW_BudzetOkresy.LC_SLOW_BudzetOkresy.Provide(this);
@@ -299,7 +296,9 @@ public partial class Edycja : Form {
         v_LpOkresu = ProgLC_SLOW_BudzetOkresy.PRET_LpOkresu;
         ProcessKeys(true);
       }
-      
+      // Przypisanie wartości #RET_LpOkresu <- «v-LpOkresu»
+  parent.parent.RET_LpOkresu = v_LpOkresu;
+  
       // Program modułowy: Zapisz #Zapisz 
       TaskZapisz = Zapisz.Provide(this);
       TaskZapisz.Run();
