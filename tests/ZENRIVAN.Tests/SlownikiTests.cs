@@ -374,6 +374,59 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(2L, choice.RET_LpOkresu);
 		}
 
+		[Fact]
+		public void BenefitOfAnotherExclusiveGroupIsRefusedNamingThatGroup()
+		{
+			Gui.LogIn();
+			// Exclusive groups G1 and G2, and G3; TUR is in G2, WCZ in G3. TUR marked in G1 (Definicja) is refused.
+			Data.Renew("SOCJALNY", "slgruss", new Model.TableSLOW_GrupySwiadczen().CreateTable);
+			foreach (string code in new[] { "G1", "G2", "G3" })
+			{
+				var group = new Model.TableSLOW_GrupySwiadczen { NazwaGrupy = "Grupa " + code, Rozlaczna = code != "G3" };
+				group.KodGrupy.K_Kod_ze_slownika = code;
+				group.Insert();
+			}
+			Data.Renew("SOCJALNY", "slrodzss", new Model.TableSLOW_Rodzaje_swiadczen_socj().CreateTable);
+			new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "TUR", NazwaSwiadczenia = "Turystyka" }.Insert();
+			new Model.TableSLOW_Rodzaje_swiadczen_socj { KodSwiadczenia = "WCZ", NazwaSwiadczenia = "Wczasy" }.Insert();
+			Data.Renew("SOCJALNY", "dfgruss", new Model.TableDEF_GrupySwiadczen().CreateTable);
+			foreach (string[] pair in new[] { new[] { "G2", "TUR" }, new[] { "G3", "WCZ" } })
+			{
+				var member = new Model.TableDEF_GrupySwiadczen();
+				member.KodGrupy.K_Kod_ze_slownika = pair[0];
+				member.KodSwiadczenia.K_Kod_ze_slownika = pair[1];
+				member.Insert();
+			}
+
+			string message = null;
+			int stage = 0;
+			Gui.Run(60, () => SL_GrupySw_PRF5.SL_GrupySw_PRF5.Provide(null).Run(), engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window == null)
+					return;
+				if (stage == 0 && window.Text == "Grupy świadczeń")
+				{
+					stage = 1;
+					new TestButtonPress("&Definicja").Execute(engine);
+				}
+				else if (stage == 1 && window.Text == "Definicja" && Data.Find(window, "ButtonEmpty_Name") != null)
+				{
+					stage = 2;
+					((Button)Data.Find(window, "ButtonEmpty_Name")).PerformClick();
+				}
+				else if (stage == 2 && Gui.Shows(window, "występuje już w grupie"))
+				{
+					stage = 3;
+					message = Gui.Shows(window, "grupie \"G2\"") ? "G2" : Gui.Shows(window, "grupie \"G3\"") ? "G3" : "?";
+					RuntimeFlowTests.Key(Keys.Return);
+				}
+				else if (stage >= 3 && (window.Text == "Definicja" || window.Text == "Grupy świadczeń"))
+					TestKeyDown.Esc().Execute(engine);
+			});
+			Assert.Equal("G2", message);
+		}
+
 		/// <summary>
 		/// Browse of parps (table 170) with 20 rows: after Ctrl+End the last row is the selected, bottom row of the
 		/// list, and it lies wholly inside the list's panel, where the user sees it.

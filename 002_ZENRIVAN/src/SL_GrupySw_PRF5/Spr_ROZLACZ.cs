@@ -124,7 +124,7 @@ namespace ZENRIVAN.SL_GrupySw_PRF5
 						parent.v_Jest_w_innej_GR_ROZLACZ = true;
 					}
 				}
-				if (parent.v_Jest_w_innej_GR_ROZLACZ == true)
+				if (parent.v_Jest_w_innej_GR_ROZLACZ == true && Strings.SLength(Strings.STrim(v_Pam_GRUPE.K_Kod_ze_slownika)) == 0)
 				{
 					v_Pam_GRUPE.K_Kod_ze_slownika = tableDEF_GrupySwiadczen.KodGrupy.K_Kod_ze_slownika;
 				}
