@@ -138,9 +138,9 @@ namespace ZENRIVAN.Szukanie_inne_POM {
 				// The street's 30th character is not incremented here, so this bound is inclusive
 				// as well.
 				this.DataSourcetable_5_SL_anal.AddOption("UlicaMin", this.table_5_SL_anal.PrepareUlica(Language.CondValue(parent.P_klucz == 3, Strings.SSubstring(parent.P_Ulica.Ulica, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Ulica.Ulica, 30, 1))))));
-				// The NIP bound is built from the row buffer's Nip, not from a parent field. It is
-				// cut at 12 characters plus the 13th character, with no increment.
-				this.DataSourcetable_5_SL_anal.AddOption("NipMin", this.table_5_SL_anal.PrepareNip(Language.CondValue(parent.P_klucz == 4, Strings.SSubstring(table_5_SL_anal.Nip, 1, 12) + Language.ToChar(Strings.Ascii(Strings.SSubstring(table_5_SL_anal.Nip, 13, 1))))));
+				// The NIP bound is cut at 12 characters plus the 13th character, with no increment,
+				// so it is inclusive as well.
+				this.DataSourcetable_5_SL_anal.AddOption("NipMin", this.table_5_SL_anal.PrepareNip(Language.CondValue(parent.P_klucz == 4, Strings.SSubstring(parent.P_Nip.Nip, 1, 12) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Nip.Nip, 13, 1))))));
 				// The account bound and the additional-key bound below are both rebuilt unchanged
 				// as 29 characters plus the 30th, so they are inclusive.
 				this.DataSourcetable_5_SL_anal.AddOption("KontoMin", this.table_5_SL_anal.PrepareKonto(Language.CondValue(parent.P_klucz == 5, Strings.SSubstring(parent.P_Konto.Konto, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Konto.Konto, 30, 1))))));
