@@ -486,5 +486,14 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(4, stage);
 			Assert.Equal(new[] { "0 KATEGORIA 1 20" }, Data.Rows("SOCJALNY", "SELECT LpOkresu, Symbol, Num1, Num2 FROM parps").Select(Data.Line));
 		}
+
+		/// <summary>Konwersja_HEX_do_DEC on the eight hexadecimal digits its input takes, the first of them 8 or more.</summary>
+		[Fact]
+		public void EightHexDigitsFrom80000000UpAreTurnedIntoTheirDecimal()
+		{
+			var conversion = Konwersja_HEX_do_DEC.Konwersja_HEX_do_DEC.Provide(null);
+			conversion.Run("80000000");
+			Assert.Equal(2147483648L, conversion.v_R_Liczba_DEC);
+		}
 	}
 }

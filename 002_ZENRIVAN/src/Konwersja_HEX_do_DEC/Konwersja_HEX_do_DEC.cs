@@ -18,7 +18,7 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
         /// </summary>
         private const string format_v_P_Liczba_HEX = "XXXXXXXX";
         /// <summary>
-        /// The result is an int with an eight-digit display format.
+        /// The result is a long with an eight-digit display format.
         /// </summary>
         private const string format_v_R_Liczba_DEC = "########";
         private const string format_v_dlugosc_HEX = "#";
@@ -44,7 +44,7 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
         public string field_v_P_Liczba_HEX = "".ZeroStr(format_v_P_Liczba_HEX);
         public bool isDirty_v_P_Liczba_HEX;
 
-        public int field_v_R_Liczba_DEC;
+        public long field_v_R_Liczba_DEC;
         public bool isDirty_v_R_Liczba_DEC;
 
         public int field_v_dlugosc_HEX;
@@ -116,7 +116,7 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
             }
         }
 
-        public virtual int v_R_Liczba_DEC
+        public virtual long v_R_Liczba_DEC
         {
             get
             {
@@ -125,9 +125,9 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
 
             set
             {
-                if (field_v_R_Liczba_DEC != (int)value)
+                if (field_v_R_Liczba_DEC != (long)value)
                 {
-                    field_v_R_Liczba_DEC = (int)value;
+                    field_v_R_Liczba_DEC = (long)value;
                     isDirty_v_R_Liczba_DEC = true;
                     if (eventUpdate_v_R_Liczba_DEC != null)
                         eventUpdate_v_R_Liczba_DEC(this, null);
@@ -141,7 +141,7 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
                 return Language.Str((object)v_R_Liczba_DEC, format_v_R_Liczba_DEC); 
             }
             set {
-                v_R_Liczba_DEC = Language.ValInt(value, format_v_R_Liczba_DEC); 
+                v_R_Liczba_DEC = Language.ValLong(value, format_v_R_Liczba_DEC); 
             }
         }
 
@@ -319,10 +319,10 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
                 delegate() { return (bool)isDirty_v_P_Liczba_HEX; }
             );
             reflect.Register("v-R Liczba DEC", null,
-                typeof(int), 
+                typeof(long), 
                 delegate() { return (object)v_R_Liczba_DEC; },
-                delegate(object val) { v_R_Liczba_DEC = (int)val; },
-                delegate(object val) { field_v_R_Liczba_DEC = (int)val; },
+                delegate(object val) { v_R_Liczba_DEC = (long)val; },
+                delegate(object val) { field_v_R_Liczba_DEC = (long)val; },
                 delegate() { return (bool)isDirty_v_R_Liczba_DEC; }
             );
             reflect.Register("v dlugosc HEX", null,
@@ -404,9 +404,8 @@ namespace ZENRIVAN.Konwersja_HEX_do_DEC
             // A negative index becomes 0, so such a character adds nothing to the result.
             if (v_indeks < 0)
                 v_indeks = 0;
-            // This accumulates value times place value. For "1A3": 1*256 + 10*16 + 3*1 = 419. The
-            // long product is narrowed to int.
-            v_R_Liczba_DEC = (int)(v_R_Liczba_DEC + (v_dzielnik * v_indeks));
+            // This accumulates value times place value. For "1A3": 1*256 + 10*16 + 3*1 = 419.
+            v_R_Liczba_DEC = (long)(v_R_Liczba_DEC + (v_dzielnik * v_indeks));
             // Dividing by 16 moves the place value one digit to the right for the next row, going
             // from 256 to 16 to 1.
             v_dzielnik = (long)Numbers.div(v_dzielnik, 16L);
