@@ -301,8 +301,8 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
     }
         public virtual void EventCustomActivationUser_Action_4() {
     
-    TaskPoprzedni_2 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_2.Provide(this);
-    TaskPoprzedni_2.Run();
+    TaskNastepny_2 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_2.Provide(this);
+    TaskNastepny_2.Run();
     
     ProcessKeys( true );
     ProcessKeys( true );
@@ -311,8 +311,8 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
     }
         public virtual void EventCustomActivationUser_Action_3() {
     
-    TaskNastepny_2 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_2.Provide(this);
-    TaskNastepny_2.Run();
+    TaskPoprzedni_2 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_2.Provide(this);
+    TaskPoprzedni_2.Run();
     
     ProcessKeys( true );
     ProcessKeys( true );

@@ -326,8 +326,8 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
     }
         public virtual void EventCustomActivationUser_Action_4() {
     
-    TaskPoprzedni_3 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_3.Provide(this);
-    TaskPoprzedni_3.Run();
+    TaskNastepny_3 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_3.Provide(this);
+    TaskNastepny_3.Run();
     
     ProcessKeys( true );
     ProcessKeys( true );
@@ -336,8 +336,8 @@ namespace ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed {
     }
         public virtual void EventCustomActivationUser_Action_3() {
     
-    TaskNastepny_3 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Nastepny_3.Provide(this);
-    TaskNastepny_3.Run();
+    TaskPoprzedni_3 = ZENRIVAN.Decyzja_Tak_Nie_Nast_Poprzed.Poprzedni_3.Provide(this);
+    TaskPoprzedni_3.Run();
     
     ProcessKeys( true );
     ProcessKeys( true );
