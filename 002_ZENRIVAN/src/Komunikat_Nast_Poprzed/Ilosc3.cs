@@ -253,16 +253,16 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 
 		public virtual void EventCustomActivationUser_Action_4()
 		{
-			TaskPoprzedni_2 = Poprzedni_2.Provide(this);
-			TaskPoprzedni_2.Run();
+			TaskNastepny_2 = Nastepny_2.Provide(this);
+			TaskNastepny_2.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 
 		public virtual void EventCustomActivationUser_Action_3()
 		{
-			TaskNastepny_2 = Nastepny_2.Provide(this);
-			TaskNastepny_2.Run();
+			TaskPoprzedni_2 = Poprzedni_2.Provide(this);
+			TaskPoprzedni_2.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}

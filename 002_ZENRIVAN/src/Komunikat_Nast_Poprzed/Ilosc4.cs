@@ -278,16 +278,16 @@ namespace ZENRIVAN.Komunikat_Nast_Poprzed
 
 		public virtual void EventCustomActivationUser_Action_4()
 		{
-			TaskPoprzedni_3 = Poprzedni_3.Provide(this);
-			TaskPoprzedni_3.Run();
+			TaskNastepny_3 = Nastepny_3.Provide(this);
+			TaskNastepny_3.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 
 		public virtual void EventCustomActivationUser_Action_3()
 		{
-			TaskNastepny_3 = Nastepny_3.Provide(this);
-			TaskNastepny_3.Run();
+			TaskPoprzedni_3 = Poprzedni_3.Provide(this);
+			TaskPoprzedni_3.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
