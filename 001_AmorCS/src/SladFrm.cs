@@ -237,7 +237,7 @@ namespace AmorCS
                                             abort = true;
                                             }
 
-                                    if (!ex.Message.Contains("duplicate key")) abort = true;
+                                    if (!ex.Message.Contains("FOREIGN KEY") && !ex.Message.Contains("duplicate key")) { ok = false; abort = true; }
                                     }
                                 }
 
@@ -254,7 +254,7 @@ namespace AmorCS
                 return (!abort);
                 }
 
-            AmorCntrl.baza.ZamknijTransakcje(true);
+            AmorCntrl.baza.ZamknijTransakcje(!abort);
             AmorCntrl.baza.ZamknijPolaczenie();
             sr.Close();
             Cursor.Show();

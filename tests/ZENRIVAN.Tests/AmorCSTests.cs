@@ -142,6 +142,17 @@ namespace ZENRIVAN.Tests
         }
 
         [Fact]
+        public void ImportStopsAtALineThatFailsForAnotherReasonThanARepeatedKeyAndWritesNothing()
+        {
+            string plik = Path.Combine(folder, "nkastra.txt");
+            File.WriteAllLines(plik, new[] { "Rok,Miesiac,KRST,NrInw,Sezon", "2024,3,1,'A-1',0", "2024,3,2,'A-2',null", "2024,3,3,'A-3',0" });
+
+            Assert.False(new SladFrm().Import("nkastra", plik));
+
+            Assert.Equal(0, AmorCntrl.baza.PolDajInt("select count(*) from nkastra"));
+        }
+
+        [Fact]
         public void ImportKeepsTwoCommasInsideATextAndTakesAnEmptyFieldAsNull()
         {
             string plik = Path.Combine(folder, "skrst.txt");
