@@ -97,5 +97,23 @@ namespace ZENRIVAN.Tests
             Gui.Run(60, () => iExport_1_76.iExport_1_76.Provide(null).Run(46, file), engine => { });
             Assert.Equal(new[] { "A1      KADRY".PadRight(48), "B2      PŁACE".PadRight(48) }, File.ReadAllLines(file));
         }
+
+        /// <summary>
+        /// Export nr 175 (słownik pozycji budżetu), run by the export dispatcher: a budget item's name of the full 60
+        /// characters is written whole in its 60 columns from column 44.
+        /// </summary>
+        [Fact]
+        public void BudgetExportWritesTheWholeSixtyCharacterName()
+        {
+            var item = new Model.TableSLOW_Budzet();
+            Data.Renew("SOCJALNY", "slbudzet", item.CreateTable);
+            string name = "FUNDUSZ SOCJALNY - DOFINANSOWANIE WYPOCZYNKU DZIECI I MLODZY";
+            item.LpZapisu = 1;
+            item.NazwaPozycjiBudzetu = name;
+            item.Insert();
+            Gui.Run(60, () => iExport_251_286.iExport_251_286.Provide(null).Run(175, file), engine => { });
+            Assert.Equal(60, name.Length);
+            Assert.Equal(name, File.ReadAllLines(file)[0].Substring(44, 60));
+        }
     }
 }
