@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using KMPRuntime.Report;
 using Xunit;
 
@@ -114,6 +115,29 @@ namespace ZENRIVAN.Tests
             Gui.Run(60, () => iExport_251_286.iExport_251_286.Provide(null).Run(175, file), engine => { });
             Assert.Equal(60, name.Length);
             Assert.Equal(name, File.ReadAllLines(file)[0].Substring(44, 60));
+        }
+
+        /// <summary>
+        /// Export nr 193 (żyranci) then import nr 193, both run by their dispatchers: a guarantor with a 7-digit registry
+        /// number comes back with that number, his dictionary code and his surname.
+        /// </summary>
+        [Fact]
+        public void GuarantorExportedReadsBackThroughTheImport()
+        {
+            var guarantor = new Model.TableK_Zyranci();
+            Data.Renew("SOCJALNY", "SQLkzyrant", guarantor.CreateTable);
+            guarantor.LpZapisuPM = 5;
+            guarantor.LpZyranta = 1;
+            guarantor.NrEwidZyranta = 1234567;
+            guarantor.SySlowZyranta = "ABC";
+            guarantor.Nazwisko = "Kowalski";
+            guarantor.Insert();
+            Gui.Run(60, () => iExport_251_286.iExport_251_286.Provide(null).Run(193, file), engine => { });
+            Data.Renew("SOCJALNY", "SQLkzyrant", guarantor.CreateTable);
+            Gui.Run(60, () => iImport_251_286.iImport_251_286.Provide(null).Run(193, file), engine => { });
+
+            Assert.Equal(new[] { "1234567 ABC Kowalski" },
+                Data.Rows("SOCJALNY", "SELECT NrEwidZyranta, SySlowZyranta, Nazwisko FROM SQLkzyrant").Select(Data.Line).ToArray());
         }
     }
 }

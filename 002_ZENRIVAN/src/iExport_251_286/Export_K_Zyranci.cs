@@ -92,8 +92,9 @@ namespace ZENRIVAN.iExport_251_286 {
 			// 50-character X mask and Pesel an 11-character one, which keeps every column at a
 			// fixed position in the line. The two arrays are built from identical calls, so a mask
 			// changed in one must be changed in the other. The order of entries must match the
-			// field order expected by the report class.
-			IOExport_K_Zyranci.Append(typeof(ZENRIVAN.iExport_170_226.Report_Export_K_Zyranci_Export_K_Zyranci_1), new object[] {
+			// field order expected by the report class. The line is laid out by the 251 import's report,
+			// the only copy of the layout that import reads back.
+			IOExport_K_Zyranci.Append(typeof(ZENRIVAN.iImport_251_286.Report_Import_K_Zyranci_Import_K_Zyranci), new object[] {
 				KMPRuntime.Lang.Language.Str(this.tableK_Zyranci.LpZapisuPM, "##########"),
 				KMPRuntime.Lang.Language.Str(this.tableK_Zyranci.LpZyranta, "##########"),
 				KMPRuntime.Lang.Language.Str(this.tableK_Zyranci.NrEwidZyranta, "##########P0Z0"),

@@ -48,9 +48,9 @@ namespace ZENRIVAN.iImport_251_286
 			// the default alignment.
 			TextField(0, 0, 10, 1, (String) ((object[]) record.Data)[0],HorizontalAlign.Right);
 			TextField(11, 0, 10, 1, (String) ((object[]) record.Data)[1],HorizontalAlign.Right);
-			TextField(22, 0, 10, 1, (String) ((object[]) record.Data)[2],HorizontalAlign.Right);
-			// This field starts at column 30, while the field before it runs from 22 for 10
-			// columns. Columns and widths here must match Read exactly, or values will come back
+			TextField(22, 0, 7, 1, KMPRuntime.Lang.Strings.RightSubstring((String) ((object[]) record.Data)[2], 7),HorizontalAlign.Right);
+			// This field starts at column 30, one blank column after the 7-digit registry number at
+			// 22..28. Columns and widths here must match Read exactly, or values will come back
 			// shifted.
 			TextField(30, 0, 3, 1, (String) ((object[]) record.Data)[3]);
 			TextField(34, 0, 50, 1, (String) ((object[]) record.Data)[4]);
@@ -105,7 +105,7 @@ namespace ZENRIVAN.iImport_251_286
 			// Format property.
 			parent.tableK_Zyranci.LpZapisuPM_String = TextRead(0, 0, 10, 1);
 			parent.tableK_Zyranci.LpZyranta_String = TextRead(11, 0, 10, 1);
-			parent.tableK_Zyranci.NrEwidZyranta_String = TextRead(22, 0, 10, 1);
+			parent.tableK_Zyranci.NrEwidZyranta_String = TextRead(22, 0, 7, 1);
 			// Every ValStr call pairs a field with its own Format property; a new column needs
 			// both a property and its format.
 			parent.tableK_Zyranci.SySlowZyranta = Language.ValStr(TextRead(30, 0, 3, 1), parent.tableK_Zyranci.FormatSySlowZyranta);
