@@ -153,17 +153,19 @@ namespace ZENRIVAN.iPolaczenia_DRUKARKA_OPER_PR
 			tableDrukarki.SetFields("Typ,Operator_Symbol_dr_,Symbol");
 			tableDrukarki.CreateTable();
 			// Each condition is bypassed when its Option parameter equals 1; otherwise it matches
-			// type and operator exactly.
-			tableDrukarki.SetWhereFilter("((@TypMinOption = 1) OR ((Typ = @TypMin))) AND ((@Operator_Symbol_dr_MinOption = 1) OR ((Operator_Symbol_dr_ = @Operator_Symbol_dr_Min)))");
+			// type, operator and symbol exactly.
+			tableDrukarki.SetWhereFilter("((@TypMinOption = 1) OR ((Typ = @TypMin))) AND ((@Operator_Symbol_dr_MinOption = 1) OR ((Operator_Symbol_dr_ = @Operator_Symbol_dr_Min))) AND ((@SymbolMinOption = 1) OR ((Symbol = @SymbolMin)))");
 			// A custom sort, when active, replaces the first key.
 			tableDrukarki.SetOrder(executionControl.IsCustomSort ? (executionControl.CustomSort) : (tableDrukarki.GetKey(1, true)));
 			DataSourcetableDrukarki = tableDrukarki.GetSource();
 			if (DataSourcetableDrukarki != null) {
 				DataSourcetableDrukarki.AddOption("TypMin", tableDrukarki.PrepareTyp("O"));
 				DataSourcetableDrukarki.AddOption("TypMax", tableDrukarki.PrepareTyp("O"));
-				// Selects rows by the parent's operator only, not by symbol.
+				// Selects the parent's current row: its operator and its symbol.
 				DataSourcetableDrukarki.AddOption("Operator_Symbol_dr_Min", tableDrukarki.PrepareOperator_Symbol_dr_(parent.tableDrukarki.Operator_Symbol_dr_.Operator));
 				DataSourcetableDrukarki.AddOption("Operator_Symbol_dr_Max", tableDrukarki.PrepareOperator_Symbol_dr_(parent.tableDrukarki.Operator_Symbol_dr_.Operator));
+				DataSourcetableDrukarki.AddOption("SymbolMin", tableDrukarki.PrepareSymbol(parent.tableDrukarki.Symbol.Operator));
+				DataSourcetableDrukarki.AddOption("SymbolMax", tableDrukarki.PrepareSymbol(parent.tableDrukarki.Symbol.Operator));
 				DataSourcetableDrukarki.InitSource();
 			}
 		}
