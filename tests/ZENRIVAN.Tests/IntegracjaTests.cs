@@ -495,5 +495,16 @@ namespace ZENRIVAN.Tests
 			conversion.Run("80000000");
 			Assert.Equal(2147483648L, conversion.v_R_Liczba_DEC);
 		}
+
+		/// <summary>iPicture_PROC on a mask that begins with a placeholder: every character built is kept, the first one too.</summary>
+		[Fact]
+		public void APictureKeepsEveryCharacterItBuilds()
+		{
+			var picture = iPicture_PROC.iPicture_PROC.Provide(null);
+			picture.PAR_PIC = "##-##";
+			picture.PAR_VAR = "1234";
+			picture.Run();
+			Assert.Equal("12-34", picture.RET_STRING.TrimEnd());
+		}
 	}
 }

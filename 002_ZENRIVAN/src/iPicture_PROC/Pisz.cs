@@ -197,7 +197,7 @@ namespace ZENRIVAN.iPicture_PROC
             // This keeps the first IterCount - 1 characters already built and appends one more. If
             // the mask character is "U", "#" or "X", the appended character comes from PAR_VAR at
             // v_i_variable. Any other mask character is copied through unchanged.
-            parent.RET_STRING = parent.RET_STRING.SSubstring(0, Runtime.IterCount(this) - 1) + (((Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "U") || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "#")) || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "X")) ? parent.PAR_VAR.SSubstring(v_i_variable, 1) : parent.PAR_PIC.SSubstring(v_i_picture, 1));
+            parent.RET_STRING = parent.RET_STRING.SSubstring(1, Runtime.IterCount(this) - 1) + (((Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "U") || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "#")) || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "X")) ? parent.PAR_VAR.SSubstring(v_i_variable, 1) : parent.PAR_PIC.SSubstring(v_i_picture, 1));
             // The mask cursor moves on every row, so the output gains exactly one character per
             // mask character.
             v_i_picture++;
