@@ -506,5 +506,16 @@ namespace ZENRIVAN.Tests
 			picture.Run();
 			Assert.Equal("12-34", picture.RET_STRING.TrimEnd());
 		}
+
+		/// <summary>iPicture_PROC on a mask that begins with a literal: each placeholder takes the next value character, from the first.</summary>
+		[Fact]
+		public void AMaskThatBeginsWithALiteralTakesTheValueFromItsFirstCharacter()
+		{
+			var picture = iPicture_PROC.iPicture_PROC.Provide(null);
+			picture.PAR_PIC = "(###)";
+			picture.PAR_VAR = "123";
+			picture.Run();
+			Assert.Equal("(123)", picture.RET_STRING.TrimEnd());
+		}
 	}
 }

@@ -19,7 +19,7 @@ namespace ZENRIVAN.iPicture_PROC
         private const string format_v_i_picture = "##";
         /// <summary>
         /// This is the 1-based position in PAR_VAR of the next value character to copy. It only
-        /// moves forward when a placeholder is about to be filled.
+        /// moves forward once a placeholder has taken a character from it.
         /// </summary>
         private const string format_v_i_variable = "##";
 
@@ -201,10 +201,10 @@ namespace ZENRIVAN.iPicture_PROC
             // The mask cursor moves on every row, so the output gains exactly one character per
             // mask character.
             v_i_picture++;
-            // The value cursor advances only when the mask character now under v_i_picture is a
-            // placeholder. This test reads the position after the increment, so it depends on the
-            // line above running first.
-            v_i_variable = (((Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "U") || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "#")) || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture, 1), "X")) ? (v_i_variable + 1) : v_i_variable);
+            // The value cursor advances only when the mask character just consumed is a
+            // placeholder. This test reads v_i_picture - 1 because the line above has already
+            // moved the mask cursor on.
+            v_i_variable = (((Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture - 1, 1), "U") || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture - 1, 1), "#")) || Strings.StrEquals(parent.PAR_PIC.SSubstring(v_i_picture - 1, 1), "X")) ? (v_i_variable + 1) : v_i_variable);
         }
 
         /* RUN */
