@@ -447,6 +447,26 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(3L, search.P_Anal.Konto_anal_);
 		}
 
+		[Fact]
+		public void SearchNextInAccountOrderGoesPastACurrentEntryThatMatches()
+		{
+			Gui.LogIn();
+			// Three entries in account order: ALFA 1 (the current one, itself a match), BETA 2, ALFA 3; the next "ALFA" is entry 3.
+			Data.Renew("SOCJALNY", "SQLslanal", new Model.Table_5_SL_anal().CreateTable);
+			foreach (string[] entry in new[] { new[] { "1", "ALFA PIERWSZA", "1111111111" }, new[] { "2", "BETA", "2222222222" }, new[] { "3", "ALFA TRZECIA", "3333333333" } })
+				new Model.Table_5_SL_anal { RD_Analityk = "K", Anal = long.Parse(entry[0]), NZ_Skr_ = entry[1], Konto = entry[2] }.Insert();
+
+			Szukanie_inne_POM.Szukanie_inne_POM search = null;
+			Gui.Run(60, () => { search = Szukanie_inne_POM.Szukanie_inne_POM.Provide(null); search.Run("K", 5, 1L, "ALFA PIERWSZA", "", "", "", "1111111111", "", false, "ALFA", "ALFA"); }, engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window != null && window.Text == "Szukanie")
+					new TestKeyDown("~").Execute(engine);
+			});
+			Assert.True(search.P_MAM);
+			Assert.Equal(3L, search.P_Anal.Konto_anal_);
+		}
+
 		/// <summary>
 		/// Browse of parps (table 170) with 20 rows: after Ctrl+End the last row is the selected, bottom row of the
 		/// list, and it lies wholly inside the list's panel, where the user sees it.

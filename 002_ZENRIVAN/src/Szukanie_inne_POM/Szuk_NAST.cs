@@ -112,8 +112,8 @@ namespace ZENRIVAN.Szukanie_inne_POM {
 			this.table_5_SL_anal.SetFields("RD_Analityk,Anal,NZ_Skr_,NZ_1,NZ_2,NZ_3,Miasto,Ulica,Nip,Konto,Klucz_DOD,Panstwo,Nip_UE");
 			this.table_5_SL_anal.CreateTable();
 			// Each bound is active only when its option flag is not 1. Only the bound for the
-			// active P_klucz receives a meaningful value, so the scan begins at the current entry
-			// in that order.
+			// active P_klucz receives a meaningful value, so the scan begins just after the current
+			// entry in that order (for key 6, at the searched key text).
 			this.table_5_SL_anal.SetWhereFilter("((@RD_AnalitykMinOption = 1) OR ((RD_Analityk = @RD_AnalitykMin))) AND ((@AnalMinOption = 1) OR ((Anal >= @AnalMin))) AND "
 									+"((@NZ_Skr_MinOption = 1) OR ((NZ_Skr_ >= @NZ_Skr_Min))) AND ((@MiastoMinOption = 1) OR ((Miasto >= @MiastoMin))) AND "
 									+"((@UlicaMinOption = 1) OR ((Ulica >= @UlicaMin))) AND ((@NipMinOption = 1) OR ((Nip >= @NipMin))) AND ((@KontoMinOption "
@@ -135,15 +135,16 @@ namespace ZENRIVAN.Szukanie_inne_POM {
 				// For key 3 the city is used unchanged, so the bound is inclusive and the current
 				// city is scanned again.
 				this.DataSourcetable_5_SL_anal.AddOption("MiastoMin", this.table_5_SL_anal.PrepareMiasto(Language.CondValue(parent.P_klucz == 3, parent.P_Miasto.Miasto)));
-				// The street's 30th character is not incremented here, so this bound is inclusive
-				// as well.
-				this.DataSourcetable_5_SL_anal.AddOption("UlicaMin", this.table_5_SL_anal.PrepareUlica(Language.CondValue(parent.P_klucz == 3, Strings.SSubstring(parent.P_Ulica.Ulica, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Ulica.Ulica, 30, 1))))));
-				// The NIP bound is cut at 12 characters plus the 13th character, with no increment,
-				// so it is inclusive as well.
-				this.DataSourcetable_5_SL_anal.AddOption("NipMin", this.table_5_SL_anal.PrepareNip(Language.CondValue(parent.P_klucz == 4, Strings.SSubstring(parent.P_Nip.Nip, 1, 12) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Nip.Nip, 13, 1))))));
-				// The account bound and the additional-key bound below are both rebuilt unchanged
-				// as 29 characters plus the 30th, so they are inclusive.
-				this.DataSourcetable_5_SL_anal.AddOption("KontoMin", this.table_5_SL_anal.PrepareKonto(Language.CondValue(parent.P_klucz == 5, Strings.SSubstring(parent.P_Konto.Konto, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Konto.Konto, 30, 1))))));
+				// The street's 30th character is raised by one code, as the name's is for key 2, so
+				// the current entry (same city, same street) is skipped.
+				this.DataSourcetable_5_SL_anal.AddOption("UlicaMin", this.table_5_SL_anal.PrepareUlica(Language.CondValue(parent.P_klucz == 3, Strings.SSubstring(parent.P_Ulica.Ulica, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Ulica.Ulica, 30, 1)) + 1))));
+				// The NIP bound keeps 12 characters and raises the 13th by one code, so the current
+				// NIP is skipped.
+				this.DataSourcetable_5_SL_anal.AddOption("NipMin", this.table_5_SL_anal.PrepareNip(Language.CondValue(parent.P_klucz == 4, Strings.SSubstring(parent.P_Nip.Nip, 1, 12) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Nip.Nip, 13, 1)) + 1))));
+				// The account bound keeps 29 characters and raises the 30th by one code, so the
+				// current account is skipped. The additional-key bound below is the searched key
+				// text itself (29 characters plus the 30th, unchanged), so it is inclusive.
+				this.DataSourcetable_5_SL_anal.AddOption("KontoMin", this.table_5_SL_anal.PrepareKonto(Language.CondValue(parent.P_klucz == 5, Strings.SSubstring(parent.P_Konto.Konto, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Konto.Konto, 30, 1)) + 1))));
 				this.DataSourcetable_5_SL_anal.AddOption("Klucz_DODMin", this.table_5_SL_anal.PrepareKlucz_DOD(Language.CondValue(parent.P_klucz == 6, Strings.SSubstring(parent.v_POM_Kl_glowny, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.v_POM_Kl_glowny, 30, 1))))));
 				this.DataSourcetable_5_SL_anal.InitSource();
 			}
