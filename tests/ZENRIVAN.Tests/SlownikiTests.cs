@@ -467,6 +467,26 @@ namespace ZENRIVAN.Tests
 			Assert.Equal(3L, search.P_Anal.Konto_anal_);
 		}
 
+		[Fact]
+		public void SearchNextInAdditionalKeyOrderGoesPastACurrentEntryThatMatches()
+		{
+			Gui.LogIn();
+			// Three entries in additional-key order: ALFA1 (the current one, itself a match), ALFA3, BETA2; the next "ALFA" is entry 3.
+			Data.Renew("SOCJALNY", "SQLslanal", new Model.Table_5_SL_anal().CreateTable);
+			foreach (string[] entry in new[] { new[] { "1", "ALFA1" }, new[] { "2", "BETA2" }, new[] { "3", "ALFA3" } })
+				new Model.Table_5_SL_anal { RD_Analityk = "K", Anal = long.Parse(entry[0]), NZ_Skr_ = "X", Klucz_DOD = entry[1] }.Insert();
+
+			Szukanie_inne_POM.Szukanie_inne_POM search = null;
+			Gui.Run(60, () => { search = Szukanie_inne_POM.Szukanie_inne_POM.Provide(null); search.Run("K", 6, 1L, "X", "", "", "", "", "ALFA1", false, "ALFA", "ALFA"); }, engine =>
+			{
+				Form window = engine.ActiveWindow;
+				if (window != null && window.Text == "Szukanie")
+					new TestKeyDown("~").Execute(engine);
+			});
+			Assert.True(search.P_MAM);
+			Assert.Equal(3L, search.P_Anal.Konto_anal_);
+		}
+
 		/// <summary>
 		/// Browse of parps (table 170) with 20 rows: after Ctrl+End the last row is the selected, bottom row of the
 		/// list, and it lies wholly inside the list's panel, where the user sees it.

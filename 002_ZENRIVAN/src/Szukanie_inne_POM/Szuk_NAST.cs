@@ -113,7 +113,7 @@ namespace ZENRIVAN.Szukanie_inne_POM {
 			this.table_5_SL_anal.CreateTable();
 			// Each bound is active only when its option flag is not 1. Only the bound for the
 			// active P_klucz receives a meaningful value, so the scan begins just after the current
-			// entry in that order (for key 6, at the searched key text).
+			// entry in that order.
 			this.table_5_SL_anal.SetWhereFilter("((@RD_AnalitykMinOption = 1) OR ((RD_Analityk = @RD_AnalitykMin))) AND ((@AnalMinOption = 1) OR ((Anal >= @AnalMin))) AND "
 									+"((@NZ_Skr_MinOption = 1) OR ((NZ_Skr_ >= @NZ_Skr_Min))) AND ((@MiastoMinOption = 1) OR ((Miasto >= @MiastoMin))) AND "
 									+"((@UlicaMinOption = 1) OR ((Ulica >= @UlicaMin))) AND ((@NipMinOption = 1) OR ((Nip >= @NipMin))) AND ((@KontoMinOption "
@@ -142,10 +142,10 @@ namespace ZENRIVAN.Szukanie_inne_POM {
 				// NIP is skipped.
 				this.DataSourcetable_5_SL_anal.AddOption("NipMin", this.table_5_SL_anal.PrepareNip(Language.CondValue(parent.P_klucz == 4, Strings.SSubstring(parent.P_Nip.Nip, 1, 12) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Nip.Nip, 13, 1)) + 1))));
 				// The account bound keeps 29 characters and raises the 30th by one code, so the
-				// current account is skipped. The additional-key bound below is the searched key
-				// text itself (29 characters plus the 30th, unchanged), so it is inclusive.
+				// current account is skipped. The additional-key bound below does the same with the
+				// current entry's key.
 				this.DataSourcetable_5_SL_anal.AddOption("KontoMin", this.table_5_SL_anal.PrepareKonto(Language.CondValue(parent.P_klucz == 5, Strings.SSubstring(parent.P_Konto.Konto, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_Konto.Konto, 30, 1)) + 1))));
-				this.DataSourcetable_5_SL_anal.AddOption("Klucz_DODMin", this.table_5_SL_anal.PrepareKlucz_DOD(Language.CondValue(parent.P_klucz == 6, Strings.SSubstring(parent.v_POM_Kl_glowny, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.v_POM_Kl_glowny, 30, 1))))));
+				this.DataSourcetable_5_SL_anal.AddOption("Klucz_DODMin", this.table_5_SL_anal.PrepareKlucz_DOD(Language.CondValue(parent.P_klucz == 6, Strings.SSubstring(parent.P_KL_Glowny, 1, 29) + Language.ToChar(Strings.Ascii(Strings.SSubstring(parent.P_KL_Glowny, 30, 1)) + 1))));
 				this.DataSourcetable_5_SL_anal.InitSource();
 			}
 		}
